@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class CarController : MonoBehaviour
+{
+
+    private float moveAmount;
+
+
+    public float carSpeed;
+
+    private float turnAmount;
+
+    public float carRotationSpeed;
+    public CarController()
+    {
+        carSpeed = 5.0f;
+        carRotationSpeed = 100.0f;
+    }
+
+    void Update()
+    {
+    }
+
+    void LateUpdate()
+    {
+        // Moves along the local forward axis, then turns about the local up axis, applying each
+        // amount once per frame.
+        transform.Translate((float)0, (float)0, moveAmount);
+        transform.Rotate((float)0, turnAmount, (float)0);
+    }
+}

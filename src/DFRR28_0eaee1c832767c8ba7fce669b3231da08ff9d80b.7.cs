@@ -1,0 +1,156 @@
+#pragma warning disable 109
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : UnityEngine.MonoBehaviour {
+    [System.Serializable]
+    internal sealed partial class fh : Boo.Lang.GenericGenerator<object> {
+        internal object aps;
+
+        internal object apt;
+
+        internal object apu;
+
+        internal object apv;
+
+        internal object apw;
+
+        internal DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b apx;
+
+        /// <summary>
+        /// Holds the placement routine's arguments; each call to GetEnumerator starts a fresh
+        /// enumerator from them.
+        /// </summary>
+        public fh(
+                object fade,
+                object x,
+                object z,
+                object angle,
+                object extra,
+                DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b self_) {
+            aps = fade;
+            apt = x;
+            apu = z;
+            apv = angle;
+            apw = extra;
+            apx = self_;
+        }
+
+        /// <summary>
+        /// A new enumerator per call keeps separate iterations from sharing state.
+        /// </summary>
+        public override System.Collections.Generic.IEnumerator<object> GetEnumerator() {
+            return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fh.fi(aps, apt, apu, apv, apw, apx);
+        }
+
+        [System.Serializable]
+        internal sealed partial class fi : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator {
+            internal bool apy;
+
+            internal UnityEngine.GameObject apz;
+
+            internal float aqa;
+
+            internal float aqb;
+
+            internal int aqc;
+
+            internal object aqd;
+
+            internal object aqe;
+
+            internal object aqf;
+
+            internal object aqg;
+
+            internal object aqh;
+
+            internal DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b aqi;
+
+            public fi(
+                    object fade,
+                    object x,
+                    object z,
+                    object angle,
+                    object extra,
+                    DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b self_) {
+                aqd = fade;
+                aqe = x;
+                aqf = z;
+                aqg = angle;
+                aqh = extra;
+                aqi = self_;
+            }
+        }
+    }
+
+    private void DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
+            object renderers,
+            UnityEngine.Material[] mats,
+            object chance) {
+        // Renderers is late-bound, so its length and elements are looked up by name each pass;
+        // anything with a length property and an indexer works here.
+        for (int i = 0;
+                Boo.Lang.Runtime.RuntimeServices.ToBool(
+                        Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
+                                "op_LessThan",
+                                (object) (i),
+                                UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,
+                                        "length")));) {
+            // The helper is called with 1 and chance; a swap happens only when it returns 1, so a
+            // larger chance makes swaps rarer. UnboxInt32 requires chance to hold an int.
+            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1,
+                        Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
+                // The returned index only gates the swap: a renderer is changed only when its
+                // current shared material gives a result above -1. The material assigned is drawn
+                // separately.
+                int matIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array) ((System.Array) mats),
+                        UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(
+                                        renderers,
+                                        string.Empty,
+                                        new object[]{((object) (i))}),
+                                "sharedMaterial"));
+                // The replacement is chosen by the helper over 0 to length minus 1, so mats must
+                // not be empty. Setting sharedMaterial changes the material asset every renderer
+                // sharing it uses.
+                if (matIndex > -1
+                    ) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers,
+                            string.Empty,
+                            new object[]{((object) (i))}), "sharedMaterial", mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.
+                                DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) ((object) mats)) - 1)]);
+            }
+
+            i++;
+        }
+    }
+
+    public override void Main() {
+    }
+    /// <summary>
+    /// Orders objects by world x position, with a null before any non-null and two nulls equal, so
+    /// it can serve as a sort comparison.
+    /// </summary>
+    internal int apq ( DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1,DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2 ) { 
+		int result = default(int);
+		if (((UnityEngine.Object)o1) == null && ((UnityEngine.Object)o2) == null) result = 0;
+		else if (((UnityEngine.Object)o1) == null) result = -1;
+		else if (((UnityEngine.Object)o2) == null) result = 1;
+		else {
+			UnityEngine.Vector3 v1_position = o1.gameObject.transform.position;
+			result = v1_position.x.CompareTo(o2.gameObject.transform.position.x);
+		}
+		return result;
+	}
+    /// <summary>
+    /// Same ordering as apr's neighbour above: null first, then ascending world x.
+    /// </summary>
+    internal int apr ( DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1,DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2 ) { 
+		int result = default(int);
+		if (((UnityEngine.Object)o1) == null && ((UnityEngine.Object)o2) == null) result = 0;
+		else if (((UnityEngine.Object)o1) == null) result = -1;
+		else if (((UnityEngine.Object)o2) == null) result = 1;
+		else {
+			UnityEngine.Vector3 v2_position = o1.gameObject.transform.position;
+			result = v2_position.x.CompareTo(o2.gameObject.transform.position.x);
+		}
+		return result;
+	}
+}
+#pragma warning restore 109

@@ -1,0 +1,105 @@
+public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngine.MonoBehaviour {
+
+    public static string DFRR28_380232530fcec3958b9029040f6668e3a2df7a66 (string part0, string part1, string part2, string part3, string part4, string part5, string part6) {
+        // Reuses one shared array, so overlapping calls would overwrite each other's parts.
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[0] = part0;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[1] = part1;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[2] = part2;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[3] = part3;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[4] = part4;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[5] = part5;
+        DFRR28_cc6f000a051db5264346a86a0644473fe971641e[6] = part6;
+        
+        return string.Join (string.Empty, DFRR28_cc6f000a051db5264346a86a0644473fe971641e, 0, 7);
+    }
+
+    public virtual void DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3 (object temp, object arg) {
+        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
+        self.StartCoroutine(self.ExplodeAfterDelay(temp, arg));
+    }
+
+    /// <summary>
+    /// Each call bumps explodeNum and remembers it; if another call bumps it again during the
+    /// delay, this older call stops after the wait, so only the latest explosion goes off.
+    /// </summary>
+    private System.Collections.IEnumerator ExplodeAfterDelay (object temp, object arg) {
+        doHitTimes = 0;
+        DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463.radius = explosionRange;
+        explodeNum ++;
+        temp = explodeNum;
+        yield return new UnityEngine.WaitForSeconds(explosionDelayTime);
+        // temp holds the boxed count, so this compares it through the Boo runtime rather than by
+        // reference.
+        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)explodeNum))	yield break;
+        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
+        if ((bool) audioComponent) {
+            audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward in steps of 0.1, for example
+            // 3 gives 1.1.
+            audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
+            audioComponent.Play();
+        }
+        // Opens the hit window: targets are gathered for the next three physics steps, then
+        // applied.
+        doHitTimes = 3;
+    }
+
+    public virtual void Update() {
+    }
+
+    public virtual void OnTriggerStay (UnityEngine.Collider other) {
+        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
+        self.CollectTarget(other);
+    }
+
+    private void CollectTarget (UnityEngine.Collider other) {
+        // Outside the hit window (before the blast, or after the hits start) trigger contacts are
+        // ignored.
+        if (doHitTimes == 0)	return;
+        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) && !other.isTrigger) {
+            // OnTriggerStay fires every physics step, so the list check keeps each object to one
+            // entry.
+            if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
+                DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
+            }
+        } else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) && !other.isTrigger) {
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+            // A bandit explosion skips targets that carry this component.
+            if (isABandit && (bool) (DFRR28_c785f090268eab564da435ca6a279e1449a3ed34) target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34)))	return;
+            // Bandit explosions add any remaining target; otherwise the pvp check decides.
+            if (isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum))	if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
+                DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
+            }
+        }
+    }
+
+    public virtual void FixedUpdate() {
+        DFRR28_f72bce71992a475dfdfbb46cb9a93f868f22d43a();
+    }
+
+    public virtual void DFRR28_f72bce71992a475dfdfbb46cb9a93f868f22d43a () {
+        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
+        // Counts 3, 2, 1 down to zero, then starts ApplyHits exactly once and leaves the counter
+        // at zero.
+        if (doHitTimes > 0) {
+            doHitTimes --;
+            if (doHitTimes <= 0) {
+                doHitTimes = 0;
+                self.StartCoroutine_Auto(self.ApplyHits());
+            }
+        }
+    }
+
+    private System.Collections.IEnumerator ApplyHits () {
+        return new DFRR28_158e757d50ddc7cb326953bb66136b652864b266.ng(this).GetEnumerator();
+    }
+
+    public virtual void Awake() {
+        audioComponent = GetComponent<UnityEngine.AudioSource>();
+        DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463 = GetComponent<UnityEngine.SphereCollider>();
+        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e = GetComponent<Detonator>();
+    }
+
+
+}

@@ -1,0 +1,93 @@
+using UnityEngine;
+using System;
+using System.Collections;
+using Boo.Lang;
+using UnityScript.Lang;
+
+public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehaviour {
+	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0() {
+	}
+	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed) {
+		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+		// Folds the seed into the table by repeated subtraction, at most 1000 times; a seed of
+		// 1000 or more table lengths, or a negative seed, is left out of range.
+		for (int i = 1; i <= 1000; i++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else {
+			break;
+		}
+	}
+	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max) {
+		// Wraps the position back once before reading, so the sequence cycles through the table;
+		// with table length 100 and position 100, it reads index 0.
+		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		int range = max - min + 1;
+		// Mapping is modulo range, so for min 1, max 6 and entry 17 the result is 17 % 6 + 1 = 6;
+		// a negative entry can give a value below min.
+		int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
+		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		return result;
+	}
+	public static float Rand(int min, int max) {
+		// The int overload of Random.Range excludes its upper bound, so max + 1 makes max
+		// reachable.
+		float result = Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
+		if (result == max + 1) result = max;
+		return result;
+	}
+	public static int DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array values, object item) {
+		for (int i = 0; i < values.length; i++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, values[i])) {
+			return i;
+		}
+		return -1;
+	}
+	[Boo.Lang.DuckTyped]
+	public static object DFRR28_4be2d72b87331f67641d5aac925eefb2693dcfa9(UnityScript.Lang.Array keys, UnityScript.Lang.Array results, object item) {
+		int index = DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, item);
+		// Returns -1 when the item is absent, which cannot be told apart from a stored -1.
+		if (index != -1) return results[index];
+		return -1;
+	}
+	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string) {
+		// Rejects text containing a comma before parsing, so "1,000" counts as not a number.
+		if (@string.IndexOf(",") > -1) return false;
+		double parsed;
+		return double.TryParse(@string, out parsed);
+	}
+	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string) {
+		double parsed;
+		object text = @string;
+		// Non-string input is coerced to text first, so a boxed number is checked by its string
+		// form.
+		if (!(@string is string)) text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
+		return double.TryParse((string)text, out parsed);
+	}
+	[System.Serializable]
+	internal sealed partial class ng : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+		internal DFRR28_158e757d50ddc7cb326953bb66136b652864b266 ckj;
+		public ng(DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self_) => ckj = self_;
+		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ng.nh(ckj);
+		[System.Serializable]
+		internal sealed partial class nh : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+			internal float ckk;
+			internal int ckl;
+			internal int ckm;
+			internal string[] ckn;
+			internal string cko;
+			internal int ckp;
+			internal int ckq;
+			internal UnityEngine.Vector3 ckr;
+			internal float cks;
+			internal float ckt;
+			internal float cku;
+			internal UnityEngine.Vector3 ckv;
+			internal int ckw;
+			internal bool ckx;
+			internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 cky;
+			internal string ckz;
+			internal float cla;
+			internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 clb;
+			internal float clc;
+			internal DFRR28_158e757d50ddc7cb326953bb66136b652864b266 cld;
+			public nh(DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self_) => cld = self_;
+		}
+	}
+}

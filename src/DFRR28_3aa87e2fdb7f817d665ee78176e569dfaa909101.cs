@@ -1,0 +1,657 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehaviour
+{
+	[NonSerialized]
+	public static object DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb;
+
+	[NonSerialized]
+	public static GameObject[] DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5;
+
+	[NonSerialized]
+	public static DFRR28_7af73664c32283db591e6d128cbcc8862e6c49be[] DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8;
+
+	[NonSerialized]
+	public static GameObject[] bloodDecal;
+
+	[NonSerialized]
+	public static DFRR28_f323a4b0604dc24666925411ad38c8390bfaefa5[] DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6;
+
+	[NonSerialized]
+	public static int DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93;
+
+	[NonSerialized]
+	public static int DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a;
+
+	[NonSerialized]
+	public static float DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a;
+
+	[NonSerialized]
+	public static GameObject[] rainDrop;
+
+	[NonSerialized]
+	public static dl[] DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15;
+
+	[NonSerialized]
+	public static int DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267;
+
+	[NonSerialized]
+	public static GameObject[] toxicRainDrop;
+
+	[NonSerialized]
+	public static dl[] DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901;
+
+	[NonSerialized]
+	public static GameObject[] DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a;
+
+	[NonSerialized]
+	public static DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[] DFRR28_099ed894d5a729f055cea923d659459912c73748;
+
+	[NonSerialized]
+	public static int DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5;
+
+	[NonSerialized]
+	public static GameObject[] DFRR28_1623c8e7f05f12e4d36edbb6a3920211cf2af6ef;
+
+	[NonSerialized]
+	public static int DFRR28_0556d334f2ea5be751810cddf5a330a9fd700c21;
+
+	[NonSerialized]
+	public static GameObject mainPlayer;
+
+	[NonSerialized]
+	public static int DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = 1;
+
+	public static void DFRR28_c8b8de6bb4f5858efc971eed196ad9aefda65df2()
+	{
+		// The effect manifest is fetched only when not already set. Every pool builder and spawner
+		// below reads prefabs from it by name, so this method has to run before any of them.
+		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb)) DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEffectManifest;
+		DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5 = new GameObject[30];
+		bloodDecal = new GameObject[50];
+		DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8 = new DFRR28_7af73664c32283db591e6d128cbcc8862e6c49be[30];
+		DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6 = new DFRR28_f323a4b0604dc24666925411ad38c8390bfaefa5[50];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5); i++)
+		{
+			// Pooled objects are created far below the level (y -100000) and deactivated. Any
+			// frame in which they are briefly active happens out of view.
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodEffectEmitter"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[i] = DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<DFRR28_7af73664c32283db591e6d128cbcc8862e6c49be>();
+			// Emission is turned off before deactivating, so a reactivated spray stays silent
+			// until its own Emit coroutine starts it.
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<ParticleEmitter>().emit = false;
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<ParticleEmitter>().enabled = false;
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].SetActive(false);
+		}
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(bloodDecal); i++)
+		{
+			// Each decal slot takes one bloodDecal variant, picked at random once at creation. The
+			// mix of variants is fixed for the life of the pool.
+			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[i] = bloodDecal[i].GetComponent<DFRR28_f323a4b0604dc24666925411ad38c8390bfaefa5>();
+			bloodDecal[i].SetActive(false);
+		}
+	}
+
+	/// <summary>
+	/// Must run after the manifest is cached by the blood pool setup, because it reads prefabs from
+	/// it.
+	/// </summary>
+	public static void DFRR28_eb5ab76e6440634bc6861759b0e89be39a260bce()
+	{
+		rainDrop = new GameObject[100];
+		DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15 = new dl[100];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(rainDrop); i++)
+		{
+			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "rainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[i] = rainDrop[i].GetComponent<dl>();
+			rainDrop[i].SetActive(false);
+		}
+		toxicRainDrop = new GameObject[100];
+		DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901 = new dl[100];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(toxicRainDrop); i++)
+		{
+			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "toxicRainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[i] = toxicRainDrop[i].GetComponent<dl>();
+			toxicRainDrop[i].SetActive(false);
+		}
+	}
+
+	/// <summary>
+	/// Snow pool of 200, filled from the manifest's snowWeather prefab. The manifest must already
+	/// be cached.
+	/// </summary>
+	public static void DFRR28_9fb2c3b84076d12f1de20c0a4b4c55c23e16cf92()
+	{
+		DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a = new GameObject[200];
+		DFRR28_099ed894d5a729f055cea923d659459912c73748 = new DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[200];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a); i++)
+		{
+			DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "snowWeather"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			DFRR28_099ed894d5a729f055cea923d659459912c73748[i] = (DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb)DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i].GetComponent(typeof(DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb));
+			DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i].SetActive(false);
+		}
+	}
+
+	public static void DFRR28_a070ed5047a5db9269cd9511a2d291b30d80f64a()
+	{
+		// Stops when either weather switch is off. The player is looked up lazily and cached; with
+		// no player yet, nothing spawns this call.
+		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
+		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (!(bool)mainPlayer) return;
+		// Drops land in an area of roughly 18 by 18 around the player, starting at a fixed world
+		// height of 12. The height does not follow the player.
+		float dropX = mainPlayer.transform.position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9);
+		float dropHeight = 12;
+		Vector3 dropPosition = new Vector3(dropX, dropHeight, mainPlayer.transform.position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9));
+		// Toxic and normal rain share one ring index. This works only while both pools have the
+		// same length (100 each). If one pool grows, the index can run past the end of the smaller
+		// array.
+		if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+		{
+			toxicRainDrop[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].transform.position = dropPosition;
+			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].SetActive(true);
+			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].Rain();
+			DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267++;
+			if (DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 == UnityScript.Lang.Extensions.get_length(toxicRainDrop)) DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 = 0;
+		}
+		else
+		{
+			rainDrop[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].transform.position = dropPosition;
+			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].SetActive(true);
+			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].Rain();
+			DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267++;
+			if (DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 == UnityScript.Lang.Extensions.get_length(rainDrop)) DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 = 0;
+		}
+	}
+
+	public static void DFRR28_9f26939c598f77a57d778a446c4f5182e5428b08()
+	{
+		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
+		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (!(bool)mainPlayer) return;
+		// Flakes start at a fixed world height of 8 within about 9 units of the player on x and z.
+		float flakeX = mainPlayer.transform.position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9);
+		float flakeHeight = 8;
+		Vector3 flakePosition = new Vector3(flakeX, flakeHeight, mainPlayer.transform.position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9));
+		// The snow ring has its own index and wraps at 200. The oldest flake is reused even if it
+		// is still falling.
+		DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5].transform.position = flakePosition;
+		DFRR28_099ed894d5a729f055cea923d659459912c73748[DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5].SetActive(true);
+		DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5++;
+		if (DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5 == UnityScript.Lang.Extensions.get_length(DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a)) DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5 = 0;
+	}
+
+	public static void DFRR28_eab07acdbd4200ddf8a1fdf33ab75e131d1f7aa9()
+	{
+	}
+
+	public static void DFRR28_8a41badc8502194727df8df8a3a6bd774c4754c5(Vector3 position, string searchType)
+	{
+		// The first substring that matches wins, in the order checked here. Any searchType with no
+		// match falls through to the cryo burst.
+		if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42b3cda9cc9d9a8dcb82e79d5b24cfff89f17269f())) DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(position); else if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())) DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(position); else if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f())) DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(position); else DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(position);
+	}
+
+	public static void DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(Vector3 position)
+	{
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticCryoExplosion"), position, Quaternion.identity), typeof(GameObject));
+		DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa cosmetic = explosion.GetComponent<DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa>();
+		cosmetic.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3();
+	}
+
+	public static void DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(Vector3 position)
+	{
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticEasterExplosion"), position, Quaternion.identity), typeof(GameObject));
+		DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa cosmetic = explosion.GetComponent<DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa>();
+		cosmetic.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3();
+	}
+
+	public static void DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(Vector3 position)
+	{
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticSandExplosion"), position, Quaternion.identity), typeof(GameObject));
+		DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa cosmetic = explosion.GetComponent<DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa>();
+		cosmetic.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3();
+	}
+
+	public static void DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(Vector3 position)
+	{
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticHalloweenExplosion"), position, Quaternion.identity), typeof(GameObject));
+		DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa cosmetic = explosion.GetComponent<DFRR28_c3823204d33ede7c074bf29f41dc9aba02d80aaa>();
+		cosmetic.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3();
+	}
+
+	public static void DFRR28_0a92f186d0c7a81e63f46bad2117a04bf49186e9(Vector3 position)
+	{
+		// The cryostorm burst lies flat (90 degrees on x, 180 on z) with a random spin about y.
+		// Nothing else is set up on it.
+		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticCryostormExplosion"), position, Quaternion.Euler((float)90, UnityEngine.Random.Range((float)0, 360f), (float)180)), typeof(GameObject));
+	}
+
+	public static void DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
+	{
+		// Prefab choice is layered: base or heavy first, then the elemental type, then unique
+		// attributes. Each later match overrides the earlier ones, so a unique-attribute match
+		// beats elemental type and heavy.
+		object grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "grenadeExplosion");
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(isHeavy)) grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "heavyGrenadeExplosion");
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()))
+		{
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cryoGrenadeExplosion");
+		}
+		else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c67bfee289dd9713ddedf9171b0b517d9600724f()))
+		{
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "grenadeSmallExplosion");
+		}
+		// Needs the ContainsKey check first so the key lookup is never made on a dictionary
+		// without that key.
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3183894eb9cb7984e7fcf162d1ec03b6b9d61089f()))
+		{
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cryoGrenadeExplosion");
+		}
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f47fca89241f3b54889f3f80ad2c5a6c8d6182ef()))
+		{
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "dynamiteGrenadeExplosion");
+		}
+		GameObject grenade = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)grenadeExplosion, (Vector3)position, Quaternion.identity), typeof(GameObject));
+		// Smoke follows the global setting at spawn time. Changing the setting later does not
+		// affect explosions already placed.
+		grenade.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		DFRR28_158e757d50ddc7cb326953bb66136b652864b266 component = (DFRR28_158e757d50ddc7cb326953bb66136b652864b266)grenade.GetComponent(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266));
+		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+		component.willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(willGrantExp);
+		component.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+		component.explodeAltFire = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(explodeAltFire);
+		component.explodeDirection = (Vector3)explodeDirection;
+		component.memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(memberID);
+		component.playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum);
+		component.pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pvp);
+		component.maxDamStamp = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(maxDamStamp);
+		component.wSelected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wSelected);
+		object weapon = pWeapon;
+		// pWeapon and the other loosely typed arguments are coerced here. A value that cannot
+		// convert fails at runtime, not at compile time.
+		if (!(pWeapon is DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)) weapon = Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
+		component.pWeapon = (DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)weapon;
+		// Fields assigned after this call (bandit flag, knockback, elemental values, unique
+		// attributes) are not yet set while the call runs.
+		component.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(0, 0);
+		component.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
+		// The knockback multiplier is looked up by name through the runtime. Renaming that method
+		// breaks this only at run time.
+		component.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new object[]{knockbackSource}, typeof(MonoBehaviour)));
+		object elementalTypeName = elementalType;
+		if (!(elementalType is string)) elementalTypeName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementalTypeName, typeof(string));
+		component.wElementalType = (string)elementalTypeName;
+		component.wElementalAmount = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(elementalAmount);
+		component.wElementalDuration = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(elementalDuration);
+		object uniqueAttributes = wUniqueAttributes;
+		if (!(wUniqueAttributes is System.Collections.Generic.Dictionary<string, string>)) uniqueAttributes = Boo.Lang.Runtime.RuntimeServices.Coerce(uniqueAttributes, typeof(System.Collections.Generic.Dictionary<string, string>));
+		component.wUniqueAttributes = (System.Collections.Generic.Dictionary<string, string>)uniqueAttributes;
+	}
+
+	public static void DFRR28_f4a1d173593309e1e7aca0417ef50532891d8ad6()
+	{
+	}
+
+	public static void DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	{
+		// Blood-based explosions spawn 2 units above the given position. position must support
+		// adding a Vector3.
+		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		bloodExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)bloodExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
+		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+		component.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+		component.explosionEnemyHandlerComponent = enemyHandler;
+		component.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+		// All explosion settings are assigned before this call, so it sees the full configuration.
+		component.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(0, 0);
+	}
+
+	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	{
+		// Same setup as the plain blood explosion, using the winter prefab.
+		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		winterExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)winterExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
+		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+		component.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+		component.explosionEnemyHandlerComponent = enemyHandler;
+		component.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+		component.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(0, 0);
+	}
+
+	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	{
+		// Same setup as the plain blood explosion, using the scream prefab.
+		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		screamExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a mainComponent = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)screamExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
+		mainComponent.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+		mainComponent.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+		mainComponent.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+		mainComponent.explosionEnemyHandlerComponent = enemyHandler;
+		mainComponent.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+		mainComponent.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(0, 0);
+	}
+
+	public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, int crit, bool flag)
+	{
+		// Defaults range to 1, giving a spread of 0.1 per Rand step.
+		DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(position, rotation, crit, flag, 1f);
+	}
+
+	public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
+	{
+		// With the global blood switch off, no spray, decal or timestamp is produced.
+		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		float spread = range / 10f;
+		// Stores the real time of the latest blood spray. realtimeSinceStartup keeps counting
+		// while the game is paused or time-scaled.
+		DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a = UnityEngine.Time.realtimeSinceStartup;
+		int sprayCount = 1;
+		if (crit == 1)
+		{
+			// The Rand result is truncated to int, so a crit yields 3 or 4 sprays, depending on
+			// Rand's range.
+			sprayCount = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(3, 4);
+		}
+		for (int spray = 1; spray <= sprayCount; spray++)
+		{
+			// Each axis is offset by Rand(1,10)*spread - 5*spread. If Rand gives 1 to 10, the
+			// offset spans -4*spread to +5*spread. With the default range 1, spread is 0.1, so the
+			// offset is -0.4 to +0.5.
+			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread);
+			// Spray emitters are a ring buffer. The oldest one is reused without checking whether
+			// it is still emitting.
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
+			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].DFRR28_9be2bca9026f0ee0e3f7ad5e1abd8f70e78366b3((float)spray);
+			// Only the first spray passes true to Emit. It is also the only spray that places a
+			// ground decal.
+			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
+			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
+			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			if (spray == 1)
+			{
+				// rotation is a by-value copy, so flattening it here also changes the rotation
+				// used by every later spray in this loop, not just the decal. Sprays after the
+				// first therefore come out with zero pitch and roll and the random yaw chosen
+				// here.
+				Vector3 euler = rotation.eulerAngles;
+				euler.x = 0;
+				rotation.eulerAngles = euler;
+				float decalYaw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 360);
+				euler = rotation.eulerAngles;
+				euler.y = decalYaw;
+				rotation.eulerAngles = euler;
+				euler = rotation.eulerAngles;
+				euler.z = 0;
+				rotation.eulerAngles = euler;
+				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
+				// The decal goes on the ground plane at y 0 under the first spray, whatever the
+				// spray's height.
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
+				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].DFRR28_15501431a9c1c65c9ceb62f603d86bbf468e4242();
+				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
+				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
+			}
+		}
+	}
+
+	public static void DFRR28_496456eea10f10ec99666f0bfd34b8714ab5c870(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
+	{
+		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		float spread = range / 5f;
+		DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a = UnityEngine.Time.realtimeSinceStartup;
+		int sprayCount = 1;
+		if (crit == 1)
+		{
+			// A crit here can ask for up to 15 sprays, while the spray pool holds 30. Two quick
+			// crits wrap the ring and restart emitters that are still playing.
+			sprayCount = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(10, 15);
+		}
+		for (int spray = 1; spray <= sprayCount; spray++)
+		{
+			// Same scatter as the narrow variant, but wider. Each axis gets Rand(1,15)*spread -
+			// 7*spread with spread = range/5. For range 1 and Rand in 1 to 15, that is -1.2 to
+			// +1.6 per axis.
+			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread);
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
+			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
+			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].DFRR28_9be2bca9026f0ee0e3f7ad5e1abd8f70e78366b3((float)spray);
+			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
+			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
+			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			if (spray == 1)
+			{
+				// rotation is a by-value copy, so flattening it here also changes the rotation
+				// used by every later spray in this loop. Sprays after the first come out with
+				// zero pitch and roll and the random yaw chosen here.
+				Vector3 euler = rotation.eulerAngles;
+				euler.x = 0;
+				rotation.eulerAngles = euler;
+				float decalYaw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 360);
+				euler = rotation.eulerAngles;
+				euler.y = decalYaw;
+				rotation.eulerAngles = euler;
+				euler = rotation.eulerAngles;
+				euler.z = 0;
+				rotation.eulerAngles = euler;
+				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
+				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].DFRR28_15501431a9c1c65c9ceb62f603d86bbf468e4242();
+				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
+				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
+			}
+		}
+	}
+
+	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_c7af82d8eebd25a022119d9a76002114f5c02917(GameObject obj, float width, float length)
+	{
+		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "shotFlash");
+		// Spawned at the origin with the owner's rotation. It is scaled first, then moved onto the
+		// owner and parented. The world pose is fixed before parenting, so the local offset ends
+		// up at zero.
+		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3((float)0, (float)0, (float)0), obj.transform.rotation), typeof(GameObject));
+		Vector3 scale = flash.transform.localScale;
+		// x and y both take width; z takes length along the barrel direction.
+		scale.x = width;
+		flash.transform.localScale = scale;
+		scale = flash.transform.localScale;
+		scale.y = width;
+		flash.transform.localScale = scale;
+		scale = flash.transform.localScale;
+		scale.z = length;
+		flash.transform.localScale = scale;
+		flash.transform.position = new Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
+		flash.transform.parent = obj.transform;
+		return flash.GetComponent<DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749>();
+	}
+
+	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_e13c23e923a768605dd602d30b8790e5ce031a31(GameObject obj, float width, float length)
+	{
+		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "shotFlashFrost");
+		// Frost variant of the muzzle flash, with the same scale and parenting rules.
+		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3((float)0, (float)0, (float)0), obj.transform.rotation), typeof(GameObject));
+		Vector3 scale = flash.transform.localScale;
+		scale.x = width;
+		flash.transform.localScale = scale;
+		scale = flash.transform.localScale;
+		scale.y = width;
+		flash.transform.localScale = scale;
+		scale = flash.transform.localScale;
+		scale.z = length;
+		flash.transform.localScale = scale;
+		flash.transform.position = new Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
+		flash.transform.parent = obj.transform;
+		return flash.GetComponent<DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749>();
+	}
+
+	public static DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 DFRR28_9354e44041ed7ff38613f579625fd987cadf7223(Transform origin)
+	{
+		// The position is set again after instantiating, even though it matches origin. The smoke
+		// is not parented, so it stays where the shot was.
+		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "smokeSystemPrefab"), origin.position, Quaternion.identity), typeof(GameObject));
+		Transform smokeTransform = smoke.transform;
+		smokeTransform.position = origin.position;
+		return smoke.GetComponent<DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274>();
+	}
+
+	public static GameObject DFRR28_4ec7bc601e27bcd6502acd22847d85cbd4b44188(Transform origin)
+	{
+		GameObject bloodSmoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodSmokePrefab"), origin.position, Quaternion.identity), typeof(GameObject));
+		Transform smokeTransform = bloodSmoke.transform;
+		smokeTransform.position = origin.position;
+		return bloodSmoke;
+	}
+
+	public static GameObject DFRR28_90a8de64cdc99c603902d0d7f00b77df97dd3bd5(GameObject source)
+	{
+		// Uses the source's rotation and only its position at this moment. It does not follow the
+		// source afterwards.
+		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "smokeSystemPrefab"), new Vector3((float)0, (float)0, (float)0), source.transform.rotation), typeof(GameObject));
+		smoke.transform.position = new Vector3(source.transform.position.x, source.transform.position.y, source.transform.position.z);
+		return smoke;
+	}
+
+	public static void DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(int playerNum, Vector3 screenPosition, float damageValue, Vector3 damageDirection, int damageType)
+	{
+		// Damage numbers are shown only for player 0, only when both singletons exist, and only
+		// when the option is on. If the pool gives back null, the number is dropped.
+		if (playerNum == 0 && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.damageNumbersOn)
+		{
+			DFRR28_e92103b2c58293fd3424811c67aa52895f1e4cfd damageNumber = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_281447ea88fbddbba01a6f564e3eec2da86812a4();
+			if (damageNumber != null)
+			{
+				damageNumber.gameObject.SetActive(true);
+				damageNumber.screenPosition = screenPosition;
+				damageNumber.damageValue = damageValue;
+				damageNumber.damageDirection = damageDirection;
+				damageNumber.DFRR28_5f9c93c1c4c6a2ded0dfc2c1e71b0aecff7a89bb(damageType);
+			}
+		}
+	}
+
+	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor)
+	{
+		// Without a locked origin, the tracer draws between the fixed start and end points.
+		DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, end, duration, tracerStartColor, tracerEndColor, (Transform)null);
+	}
+
+	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
+	{
+		// Tracers follow the same rule: player 0 only, both singletons present, option on.
+		if (playerNum == 0 && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.tracersOn)
+		{
+			DFRR28_538021a5e283b97d69cd4b6c4d9104da7eb72ac8 tracer = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_c891d203b8542d6c67bd6d1ebf1fa5a970fd33cf();
+			if (tracer != null)
+			{
+				tracer.gameObject.SetActive(true);
+				tracer.DFRR28_1713be007f72db5a0ad45892463a4bfbb741e565(start, end, duration, tracerStartColor, tracerEndColor, lockedOrigin);
+			}
+		}
+	}
+
+	public static void DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(object shotType, object hitCollider, object hitPoint, object direction, object weaponName)
+	{
+		// Only shotType 1 leaves a bolt, and only when the collider lacks the first excluded tag.
+		if (DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
+		{
+			GameObject bolt = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPoolHolder);
+			// An IndexOf result of 0 means weaponName begins with the flaming marker. In that case
+			// the bolt comes from the flaming pool.
+			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff3dab80c48d2b1169bd8016253b9c50fe74fdd4f(), 0}, typeof(MonoBehaviour)), 0))
+			{
+				// The plain bolt taken above is left active in its pool holder if it was not null.
+				// Each flaming shot takes one item from both pools.
+				bolt = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPoolHolder);
+			}
+			if (bolt != null)
+			{
+				bolt.gameObject.SetActive(true);
+				// The lifetime is set by component name through reflection. Renaming that
+				// component silently breaks it.
+				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("DFRR28_c46749718f5be25ae65a953c7e096086ed018aac"), "totalLifetimeSeconds", 5f);
+				bool hitHead = false;
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f()}, typeof(MonoBehaviour))))
+				{
+					hitHead = true;
+				}
+				bool hitCharacter = false;
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()}, typeof(MonoBehaviour))) || hitHead)
+				{
+					hitCharacter = true;
+				}
+				object boltPosition;
+				if (hitCharacter || Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()}, typeof(MonoBehaviour))))
+				{
+					// Bolts parented to the target move with it. A head hit parents to the head's
+					// parent, so the bolt follows the body rather than the head collider.
+					bolt.transform.parent = (Transform)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "gameObject"), "transform"), typeof(Transform));
+					if (hitHead)
+					{
+						bolt.transform.parent = (Transform)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "gameObject"), "transform"), "parent"), typeof(Transform));
+					}
+					// The scale is set after parenting, so it is local to the new parent.
+					bolt.transform.localScale = new Vector3(1.5f, 1.5f, 1.6f);
+					// Subtracting direction times a negative amount pushes the bolt forward past
+					// the hit point. It goes 0.2 into characters and tagged objects and 0.32 into
+					// other surfaces.
+					boltPosition = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -0.2f));
+				}
+				else
+				{
+					boltPosition = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -0.32f));
+				}
+				if (hitHead)
+				{
+					// Head hits override the earlier offset and sink the bolt 1.3 units along the
+					// shot.
+					boltPosition = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -1.3f));
+				}
+				// Raises the bolt 0.35 above the computed point. Character hits then replace this
+				// height with a fixed 1.8.
+				bolt.transform.position = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "x")), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "y"), 0.35f)), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "z")));
+				Quaternion boltRotation = Quaternion.LookRotation((Vector3)direction, Vector3.up);
+				// Zeroing x and z leaves only the y and w parts of the look rotation.
+				boltRotation.x = 0;
+				boltRotation.z = 0;
+				bolt.transform.rotation = boltRotation;
+				if (hitCharacter)
+				{
+					// Both branches register the bolt on the root object's component, so the bolt
+					// is tracked whether or not the collider has a parent. The root must carry
+					// that component, or the Add call fails.
+					if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "parent")))
+					{
+						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
+					}
+					else
+					{
+						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
+					}
+					bolt.transform.position = new Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
+				}
+			}
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

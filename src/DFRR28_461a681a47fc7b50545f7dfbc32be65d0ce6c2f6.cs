@@ -1,0 +1,50 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 : MonoBehaviour
+{
+    public LineRenderer lineRenderer;
+
+    public Transform lockedOrigin;
+
+    public Vector3 lockedEndPoint = Vector3.zero;
+
+    public virtual void Awake()
+    {
+        lineRenderer = (LineRenderer)GetComponent(typeof(LineRenderer));
+    }
+
+    public virtual void OnEnable()
+    {
+        // Re-enabling drops any anchor from a previous use, so a pooled object starts unanchored.
+        lockedOrigin = null;
+    }
+
+    public virtual void Update()
+    {
+        // With no anchor the line stays where ShowLine last set it.
+        if (lockedOrigin != null)
+        {
+            lineRenderer.SetPosition(0, lockedOrigin.position);
+            lineRenderer.SetPosition(1, lockedEndPoint);
+        }
+    }
+
+    public virtual void ShowLine(Vector3 origin, Vector3 direction, float range)
+    {
+        ShowLine(origin, direction, range, null);
+    }
+
+    public virtual void ShowLine(Vector3 origin, Vector3 direction, float range, Transform anchor)
+    {
+        if (anchor != null)
+        {
+            lockedOrigin = anchor;
+            // The end point is fixed here, so later moves of the anchor only shift the start;
+            // range 10 ends the line 9 units along direction.
+            lockedEndPoint = origin + direction * (range - 1f);
+        }
+        lineRenderer.SetPosition(0, origin);
+        lineRenderer.SetPosition(1, origin + direction * (range - 1f));
+    }
+}

@@ -1,0 +1,84 @@
+public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour {
+	public static void DFRR28_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b (int stairNum) {
+		LoadStairOfFirstKind(stairNum);
+	}
+
+	private static void LoadStairOfFirstKind (int stairNum) {
+		// FindObjectsOfType scans every active object on each call, so each stair load costs a
+		// full scene search. Inactive stairs are never matched.
+		DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2[] stairs = UnityEngine.Object.FindObjectsOfType<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>();
+		// Only the first stair with a matching number is used. If none matches, nothing is loaded
+		// and the camera is left as it was.
+		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
+			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+			// The camera refresh runs after the load call, so it sees the stair that was just
+			// loaded.
+			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraComponent.DFRR28_b646f8362283d13c06f6ad3b6065fa768593b1da();
+			break;
+		}
+	}
+
+	public static void DFRR28_bf46f86a691f2f5fb9542ac94064799008f055a0 (int stairNum) {
+		LoadStairOfSecondKind(stairNum);
+	}
+
+	/// <summary>
+	/// This is the same flow as LoadStairOfFirstKind, but over the second stair component type.
+	/// Keep the two in step when changing either.
+	/// </summary>
+	private static void LoadStairOfSecondKind (int stairNum) {
+		DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63[] stairs = UnityEngine.Object.FindObjectsOfType<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63>();
+		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
+			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraComponent.DFRR28_b646f8362283d13c06f6ad3b6065fa768593b1da();
+			break;
+		}
+	}
+
+	public static void DFRR28_402b6c5347542106e8b5c41080a7cf484e30b7c7 () {
+		SelectDefaultEntry();
+	}
+
+	private static void ResetCounters () {
+		DFRR28_7d6ae41e88bfaea9d24b3ea3c52cab20bcadcfe0 = 0;
+		DFRR28_c5d0268de26a539d3139dcf035ddf2f598d9cace = 0;
+		DFRR28_28d62594652de062633bbb6f40e1811c408498fe = 0;
+		DFRR28_595d98031eebcf32880c1ab8ec9d3cf41fe13509 = "0";
+	}
+
+	private static void SelectDefaultEntry () {
+		// The selection is cleared first, so an empty registry leaves it null rather than holding
+		// a stale entry.
+		if (DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965 != null) DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
+		if (DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1.Count == 0) return;
+		// The default is the first element of a separate list. This assumes that list is non-empty
+		// whenever the registry is.
+		DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965 = DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2[0];
+		// The preferred entry wins only if its GameObject name is a key in the registry.
+		if (DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 != null && DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6.gameObject.name)) DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965 = DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+	}
+
+	public static void DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0 () {
+		foreach (object entry in DFRR28_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c) {
+			UnityEngine.GameObject target = (UnityEngine.GameObject) entry;
+			// Entries that are null or destroyed are skipped without a record but are still
+			// dropped by the Clear below.
+			if (target != null) {
+				DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a component = target.GetComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+				UnityEngine.Vector3 position = target.transform.position;
+				string record = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()) + " "
+					+ DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()) + " "
+					+ DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()) + " "
+					+ position.x.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
+					+ position.y.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
+					+ position.z.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
+				DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(record);
+				// This assumes every tracked object carries the component. Without it, the call
+				// throws partway through, before the list is cleared.
+				component.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
+			}
+		}
+		// The list is cleared only after every entry is recorded and released.
+		DFRR28_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c.Clear();
+	}
+}

@@ -1,0 +1,385 @@
+using System;
+using System.Text;
+using System.Security.Cryptography;
+using System.Reflection;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
+	[NonSerialized]
+	public static DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+	[NonSerialized]
+	public static bool DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09;
+	string[] trustedAssemblyHashes;
+	Dictionary<string, bool> knownAssemblies;
+	Dictionary<string, string> methodBodyHashes;
+	Dictionary<string, MethodInfo> registeredMethods;
+	SHA1 sha1;
+	StringBuilder hashBuilder;
+	Dictionary<string, int> detectedAssemblies;
+	public DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd() {
+		knownAssemblies = new Dictionary<string, bool> ();
+		methodBodyHashes = new Dictionary<string, string> ();
+		registeredMethods = new Dictionary<string, MethodInfo> ();
+		sha1 = new SHA1CryptoServiceProvider ();
+		hashBuilder = new StringBuilder (64);
+		detectedAssemblies = new Dictionary<string, int> ();
+	}
+	public virtual void Awake() {
+		// Keeps a single instance; a later copy destroys its whole GameObject, not only this
+		// component.
+		if ( DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 == null ) {
+			DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 = this;
+		}
+		else if ( DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != this ) {
+			UnityEngine.Object.Destroy (this.gameObject);
+		}
+	}
+	public virtual void Start() {
+		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		// Order matters: the trusted hash list must exist before methods are registered, and the
+		// ready flag is set last so the checks never run against a partial snapshot.
+		DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed ();
+		thisScript.RegisterLoadedAssemblies ();
+		thisScript.RegisterTrustedMethods ();
+		DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = true;
+	}
+	public virtual void Update() {
+	}
+	public virtual void DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed () {
+		trustedAssemblyHashes = (new string [] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257a117e967c66ed788d2a31442011e083166396f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f ()});
+	}
+	public virtual Dictionary<string, int> DFRR28_8f99f79efce7268413f1dfbde323684b497766bf () {
+		return detectedAssemblies;
+	}
+	public virtual string DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f () {
+		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		StringBuilder report = new StringBuilder (64);
+		KeyValuePair<string, int> kvp;
+		System.Collections.IEnumerator enumerator = UnityRuntimeServices.GetEnumerator (detectedAssemblies);
+		while (enumerator.MoveNext ()) {
+			kvp = (KeyValuePair<string, int>) enumerator.Current;
+			{
+				// Entries set to 1 were already acknowledged and are left out; the rest are joined
+				// with ^ and the joined text is Base64 encoded, so an empty map gives an empty
+				// string.
+				if ( kvp.Value == 1 ) {
+				}
+				else {
+					if ( report.Length > 0 )
+						report.Append ("^");
+					report.Append (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (kvp.Key));
+					UnityRuntimeServices.Update (enumerator, (object) kvp);
+				}
+			}
+		}
+		return thisScript.ToBase64 (report.ToString ());
+	}
+	string ToBase64 (string text) {
+		byte[] bytes = System.Text.Encoding.UTF8.GetBytes (text);
+		return System.Convert.ToBase64String (bytes);
+	}
+	/// <summary>
+	/// Marks every detected assembly as acknowledged so the next report leaves it out. Keys are
+	/// copied first because writing to the dictionary while enumerating its keys would throw.
+	/// </summary>
+	public virtual void DFRR28_eacd5b6064493d8d54e80fadfed5a5ff35665e10 () {
+		string[] keys = new string[detectedAssemblies.Count];
+		detectedAssemblies.Keys.CopyTo (keys, 0);
+		for (int i = 0; i < keys.Length; i++) {
+			string key = keys[i];
+			detectedAssemblies[key] = 1;
+		}
+	}
+	/// <summary>
+	/// Returns the MD5 of the UTF-8 bytes of the text, one formatted piece per byte, in the same
+	/// format as the IL hashes.
+	/// </summary>
+	static string Md5Hex (string text) {
+		System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider ();
+		byte[] bytes = System.Text.Encoding.UTF8.GetBytes (text);
+		byte[] hash = md5.ComputeHash (bytes);
+		System.Text.StringBuilder builder = new System.Text.StringBuilder ();
+		for (int i = 0; i < hash.Length; i++)
+			builder.Append (hash[i].ToString (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
+		return builder.ToString ();
+	}
+	/// <summary>
+	/// Returns the hex of the SHA-1 of the method IL, a fixed marker when there is no body or the
+	/// IL is empty, or a prefix plus the exception message on failure. The shared SHA-1 and builder
+	/// make this not reentrant.
+	/// </summary>
+	string GetMethodBodyHash (MethodInfo method) {
+		try {
+			MethodBody body = method.GetMethodBody ();
+			if ( body == null )
+				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f ();
+			byte[] il = body.GetILAsByteArray ();
+			if ( il == null || il.Length == 0 )
+				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f ();
+			byte[] hash = sha1.ComputeHash (il);
+			// Reused builder is cleared, otherwise the previous hash would stay in front.
+			hashBuilder.Length = 0;
+			for (int i = 0; i < hash.Length; i++)
+				hashBuilder.Append (hash[i].ToString (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
+			return hashBuilder.ToString ();
+		}
+		catch (Exception ex) {
+			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ff3886ff473647a223a2260eb93970bc76673c0f () + ex.Message;
+		}
+	}
+	/// <summary>
+	/// Builds DeclaringType.FullName.Name(param types) followed by the return type, so overloads
+	/// get distinct keys; on failure falls back to a name-only form that can collide between
+	/// overloads.
+	/// </summary>
+	string GetMethodSignature (MethodInfo method) {
+		try {
+			Type declaringType = method.DeclaringType;
+			if ( declaringType == null )
+				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ed173bd27d9d3031c172aa4ccad4ef2c79c8dd78f () + method.Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
+			System.Text.StringBuilder signature = new System.Text.StringBuilder ();
+			signature.Append (declaringType.FullName);
+			signature.Append (".");
+			signature.Append (method.Name);
+			signature.Append ("(");
+			ParameterInfo[] parameters = method.GetParameters ();
+			for (int i = 0; i < parameters.Length; i++) {
+				Type parameterType = parameters[i].ParameterType;
+				signature.Append (parameterType == null ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19da5897372c3a1862a4e9ce7c9d71e020a19667f () : parameterType.FullName);
+				if ( i < parameters.Length - 1 )
+					signature.Append (",");
+			}
+			signature.Append (")");
+			Type returnType = method.ReturnType;
+			if ( returnType != null )
+				signature.Append (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe2c22b9874fe2d363a260e8aa69ed68deeabed8f ()).Append (returnType.FullName);
+			else
+				signature.Append (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b6f4e59bed50537c741f049b28c2b20138aafab3f ());
+			return signature.ToString ();
+		}
+		catch (Exception) {
+			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec298b6151cb5154f6a4c6c051b4aee1ad21d056f () + method.Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
+		}
+	}
+	/// <summary>
+	/// Takes the startup snapshot: signature to method and signature to IL hash, for every public
+	/// and non-public, static and instance method declared in a trusted assembly. Any assembly,
+	/// type or method that throws during reflection is skipped.
+	/// </summary>
+	void RegisterTrustedMethods () {
+		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd nk = this;
+		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
+		for (int i = 0; i < assemblies.Length; i++) {
+			Assembly assembly = assemblies[i];
+			string assemblyName = null;
+			try {
+				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			string assemblyHash = Md5Hex (assemblyName);
+			// Trusted assemblies are matched by the MD5 hex of their name plus a fixed suffix, so
+			// the list holds only hashes and an assembly must be named exactly to match.
+			if ( Array.IndexOf (trustedAssemblyHashes, assemblyHash) == -1 ) {
+				continue;
+			}
+			Type[] types = null;
+			try {
+				types = assembly.GetTypes ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			for (int j = 0; j < types.Length; j++) {
+				Type type = types[j];
+				MethodInfo[] methods = null;
+				try {
+					methods = type.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+				}
+				catch (Exception) {
+					continue;
+				}
+				for (int k = 0; k < methods.Length; k++) {
+					MethodInfo method = methods[k];
+					Type declaringType = null;
+					try {
+						declaringType = method.DeclaringType;
+					}
+					catch (Exception) {
+						continue;
+					}
+					// GetMethods also returns methods inherited from other assemblies, so the
+					// declaring assembly is checked against the trusted list separately from the
+					// assembly being walked.
+					if ( declaringType == null ) {
+						continue;
+					}
+					string declaringAssemblyName = null;
+					try {
+						declaringAssemblyName = declaringType.Assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+					}
+					catch (Exception) {
+						continue;
+					}
+					string declaringAssemblyHash = Md5Hex (declaringAssemblyName);
+					if ( Array.IndexOf (trustedAssemblyHashes, declaringAssemblyHash) == -1 ) {
+						continue;
+					}
+					string signature = nk.GetMethodSignature (method);
+					// Only the first method seen for a signature is kept; later duplicates, such
+					// as the same inherited method listed again under a derived type, keep the
+					// first body hash.
+					if ( !registeredMethods.ContainsKey (signature) ) {
+						registeredMethods[signature] = method;
+						methodBodyHashes[signature] = nk.GetMethodBodyHash (method);
+					}
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// Records every assembly name loaded at startup, so later scans report only assemblies loaded
+	/// afterwards.
+	/// </summary>
+	void RegisterLoadedAssemblies () {
+		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
+		for (int i = 0; i < assemblies.Length; i++) {
+			Assembly assembly = assemblies[i];
+			string assemblyName = null;
+			try {
+				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			knownAssemblies[assemblyName] = true;
+		}
+	}
+	public virtual void DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f () {
+		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		// Does nothing until Start has built the snapshot, so an early call cannot report every
+		// method as new.
+		if ( !DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 )
+			return;
+		Dictionary<string, MethodInfo> currentMethods = new Dictionary<string, MethodInfo> ();
+		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
+		for (int i = 0; i < assemblies.Length; i++) {
+			Assembly assembly = assemblies[i];
+			string assemblyName = null;
+			try {
+				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			string assemblyHash = Md5Hex (assemblyName);
+			if ( Array.IndexOf (trustedAssemblyHashes, assemblyHash) == -1 ) {
+				continue;
+			}
+			Type[] types = null;
+			try {
+				types = assembly.GetTypes ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			for (int j = 0; j < types.Length; j++) {
+				Type type = types[j];
+				MethodInfo[] methods = null;
+				try {
+					methods = type.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+				}
+				catch (Exception) {
+					continue;
+				}
+				for (int k = 0; k < methods.Length; k++) {
+					MethodInfo method = methods[k];
+					string signature = thisScript.GetMethodSignature (method);
+					// Every method seen in a trusted assembly is recorded here before any check,
+					// so the removal pass below counts it as present even when it is reported as
+					// new or changed.
+					currentMethods[signature] = method;
+					// A signature missing from the startup snapshot is reported with code 2 only
+					// if its declaring assembly is also trusted; methods inherited from untrusted
+					// base types are listed by GetMethods but ignored here.
+					if ( !registeredMethods.ContainsKey (signature) ) {
+						string declaringAssemblyName = null;
+						try {
+							declaringAssemblyName = method.DeclaringType.Assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+						}
+						catch (Exception) {
+							continue;
+						}
+						string declaringAssemblyHash = Md5Hex (declaringAssemblyName);
+						if ( Array.IndexOf (trustedAssemblyHashes, declaringAssemblyHash) != -1 )
+							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
+					}
+					else {
+						string bodyHash = thisScript.GetMethodBodyHash (method);
+						string registeredHash = methodBodyHashes[signature];
+						// Methods whose body hash was recorded or is now read as one of the two
+						// placeholder results (no body, or empty IL) are skipped, since those
+						// strings are fixed markers that say nothing about a change in the IL.
+						if ( registeredHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || registeredHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () || bodyHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || bodyHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () ) {
+							continue;
+						}
+						// A different SHA-1 of the IL for a known signature is reported with code
+						// 1.
+						if ( bodyHash != registeredHash ) {
+							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
+						}
+					}
+				}
+			}
+		}
+		// Second pass: any signature registered at startup that no longer appears among the
+		// current trusted methods is reported with code 3, once per missing signature.
+		KeyValuePair<string, MethodInfo> entry;
+		System.Collections.IEnumerator enumerator = UnityRuntimeServices.GetEnumerator (registeredMethods);
+		while (enumerator.MoveNext ()) {
+			entry = (KeyValuePair<string, MethodInfo>) enumerator.Current;
+			string signature = entry.Key;
+			UnityRuntimeServices.Update (enumerator, (object) entry);
+			if ( !currentMethods.ContainsKey (signature) ) {
+				DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
+			}
+		}
+	}
+	/// <summary>
+	/// Scans for assemblies loaded since startup and adds them to the detected map; does nothing
+	/// before Start has finished.
+	/// </summary>
+	public virtual void DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7 () {
+		if ( !DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 )
+			return;
+		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
+		for (int i = 0; i < assemblies.Length; i++) {
+			Assembly assembly = assemblies[i];
+			string assemblyName = null;
+			try {
+				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+			}
+			catch (Exception) {
+				continue;
+			}
+			// An assembly is reported only the first time it is seen after startup; it is added to
+			// the known set even when its name prefix causes it to be skipped.
+			if ( !knownAssemblies.ContainsKey (assemblyName) ) {
+				knownAssemblies[assemblyName] = true;
+				if ( assemblyName.StartsWith (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76b02bd687ce09e57b8432e357edcc1290c5facdf ()) || assemblyName.StartsWith (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5662c25d997523cf77e1136b2c4fe99ed191af2ef ()) ) {
+					continue;
+				}
+				// Keys are the encoded names; a new entry starts at 0, meaning not yet
+				// acknowledged.
+				if ( !detectedAssemblies.ContainsKey (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)) )
+					detectedAssemblies[DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)] = 0;
+			}
+		}
+	}
+	public virtual void Main() {
+	}
+}

@@ -1,0 +1,109 @@
+using System.Collections;
+using UnityScript.Lang;
+
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEngine.MonoBehaviour
+{
+	/// <summary>
+	/// Moves the player to position, turns it to angle and restarts its physics body there. range
+	/// is not read here.
+	/// </summary>
+	public override void DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81( UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle )
+	{
+		float c = 24.5f;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
+		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 82.75f;
+		player.transform.position = position;
+		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int) (DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 + DFRR28_70c596355aa9456033d0b2090f356d74ae270abe);
+		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+		// The angle is turned into a whole number before it is handed on, so any fraction of a
+		// degree is lost.
+		player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().DFRR28_35fac38427e77372d3ced0b6221e1ee9855072ea( UnityBuiltins.parseInt( angle ) );
+		DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 138;
+		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().DFRR28_35fac38427e77372d3ced0b6221e1ee9855072ea( UnityBuiltins.parseInt( angle ) );
+		DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f;
+		// The player must carry a Rigidbody, or rb is null and the next use throws.
+		UnityEngine.Rigidbody rb = (UnityEngine.Rigidbody) player.GetComponent( typeof( UnityEngine.Rigidbody ) );
+        DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 99.5f;
+        // Matches the body's position to the transform so physics does not pull the player back to
+        // where it was.
+        rb.position = player.transform.position;
+        DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int) c;
+		rb.isKinematic = false;
+		DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
+		// Clears leftover velocity so the player does not keep its earlier motion after the move.
+		rb.velocity = new UnityEngine.Vector3(0, 0, 0);
+        DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = 40.5f;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b( 0 );
+		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 4.75f - DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
+	}
+	
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, UnityEngine.GameObject player, float range )
+	{
+		// Picks a sideways offset of (Rand(1, 1000) - 500) * range / 1000, which puts the spot
+		// within about half of range on either side of the object. For example, a draw of 750 with
+		// range 10 gives 250 * 0.01 = 2.5.
+		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		// Height ignores the object's own y. The spot sits 0.1 plus yHeightBonus above world zero,
+		// and only the object's x and z are kept.
+		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
+		// The offset runs along the object's local x axis turned into world space, so the shift
+		// stays sideways to the way the object faces. The object's scale does not stretch it.
+		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
+		// The player takes the object's yaw as its heading.
+		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+	}
+	
+	/// <summary>
+	/// Same placement as the overload above, for another object type. Keep these bodies in step
+	/// when changing one.
+	/// </summary>
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, UnityEngine.GameObject player, float range )
+	{
+		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
+		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
+		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+	}
+	
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, UnityEngine.GameObject player, float range )
+	{
+		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
+		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
+		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+	}
+	
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range )
+	{
+		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
+		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
+		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+	}
+	
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, UnityEngine.GameObject player, float range )
+	{
+		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
+		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
+		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 22 + DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567;
+	}
+	
+	public override System.Collections.IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05( object argument )
+	{
+		return new DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.hu( argument, this ).GetEnumerator();
+	}
+	
+	public override System.Collections.IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object data, object state, object extra )
+	{
+		return new DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.hw( x, y, cars, misc, data, state, this ).GetEnumerator();
+	}
+	
+	public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
+	{
+		DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 _context = this;
+		_context.DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d();
+        DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int) ( DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 );
+	}
+}

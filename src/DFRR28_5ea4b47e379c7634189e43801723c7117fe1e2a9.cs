@@ -1,0 +1,367 @@
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[System.Serializable]
+public class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehaviour
+{
+    [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+    public bool cCall;
+
+    public float aRad;
+
+    public float vRad;
+
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+
+    public ParticleEmitter vEm;
+
+    public Transform animationTorso;
+
+    [System.NonSerialized]
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attackComponent;
+
+    [System.NonSerialized]
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComponent;
+
+    [System.NonSerialized]
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 damageComponent;
+
+    [System.NonSerialized]
+    public DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d armourComponent;
+
+    [System.NonSerialized]
+    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+
+    private Shader shaderMain;
+
+    private Shader shaderDetail;
+
+    private Shader shaderTrans;
+
+    public string gender;
+
+    private Component[] lights;
+
+    [System.NonSerialized]
+    public int DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7;
+
+    [System.NonSerialized]
+    public int DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd;
+
+    [System.NonSerialized]
+    public int DFRR28_7d08224770c747bca9904b24f03a190895515d0c;
+
+    [System.NonSerialized]
+    public float DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+
+    [System.NonSerialized]
+    public int fadeDirection;
+
+    [System.NonSerialized]
+    public float fadeAlpha;
+
+    [System.NonSerialized]
+    public Renderer mainBody;
+
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9()
+    {
+        // Defaults: both radii are 1, gender is "male", two index fields start at -1, and the
+        // stored scaled mass starts at a large value until stats are applied.
+        aRad = 1f;
+        vRad = 1f;
+        gender = "male";
+        DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = -1;
+        DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = -1;
+        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = 99999f;
+        fadeDirection = 1;
+    }
+
+    public virtual DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
+    {
+        return enemyComponents;
+    }
+
+    public virtual void DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6()
+    {
+        ResetAppearance();
+    }
+
+    void ResetAppearance()
+    {
+        DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
+
+        // Needs lights to be filled by Awake first; before that the array is null.
+        for (int i = 0; i < lights.Length; i++)
+        {
+            // Lights are switched off when either setting check holds; otherwise they are switched
+            // on. The cast assumes every entry is a Light, which GetComponentsInChildren<Light> in
+            // InitializeAppearance provides.
+            if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            {
+                (lights[i] as Light).enabled = false;
+            }
+            else
+            {
+                (lights[i] as Light).enabled = true;
+            }
+        }
+    }
+
+    public virtual void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938()
+    {
+        fadeDirection = 1;
+        fadeAlpha = 0;
+
+        // The renderer is looked up again only when missing, so this can run before Awake has
+        // cached it.
+        if (!(bool)(Object)mainBody)
+            mainBody = ((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).renderBody.GetComponent(typeof(Renderer))as Renderer;
+
+        // If the current shader is missing or its name lacks the expected text, the transparent
+        // shader goes on and alpha is set to 0, so the fade in UpdateFade starts from invisible.
+        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
+        {
+            mainBody.material.shader = shaderTrans;
+            Color color = mainBody.material.color;
+            color.a = 0;
+            mainBody.material.color = color;
+        }
+    }
+
+    public virtual void DFRR28_93e45e760eb132745df50402e6941b09ad9be593(string enemyType, object data)
+    {
+        ApplyEnemyStats(enemyType, data);
+    }
+
+    string GetEnemyStat(string typeKey, string statName)
+    {
+        return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
+    }
+
+    void ApplyEnemyStats(string enemyType, object data)
+    {
+        // Components are fetched only when not already cached, so calling this method again reuses
+        // the references it found before.
+        if (!(bool)(Object)attackComponent)
+            attackComponent = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)(object)((Component)this).GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
+
+        if (!(bool)(Object)movementComponent)
+            movementComponent = (DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345)(object)((Component)this).GetComponent(typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345));
+
+        if (!(bool)(Object)damageComponent)
+            damageComponent = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+
+        // The armour component is optional; it is only fetched when present, and the armour stats
+        // further down are skipped without it.
+        if (!(bool)(Object)armourComponent && (Object)(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)(object)((Component)this).GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)) != null)
+            armourComponent = (DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)(object)((Component)this).GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d));
+
+        if (!(bool)(Object)enemyComponents)
+            enemyComponents = ((Component)this).GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+
+        string typeKey = enemyType.ToLower();
+        // Each stat is written twice, once through the shared wrapper call and once as a scaled
+        // duplicate. Both copies must come from the same stat key, or the pair no longer agrees.
+        damageComponent.totalEnemyExp = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
+        damageComponent.expGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
+        int firstIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b375fa23c25de211be6a6d3617cc355778a9648ff()));
+        int secondIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615a9820518cb4877a13a288b3554011d63f8969f()));
+
+        // A table index is only written when both values are at least 0, so a -1 in either entry
+        // leaves the previous pair in place.
+        if (firstIndex > -1 && secondIndex > -1)
+        {
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = firstIndex;
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_6ec19d655a1509af89dffacf9685035fbfd2d818 = secondIndex;
+        }
+
+        string damageKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
+        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey));
+        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.explodeDamage = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
+        damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
+        // Attributes are cleared before parsing, so values from an earlier enemy type never carry
+        // over when this object is reused.
+        damageComponent.eUniqueAttributes.Clear();
+        damageComponent.zedKnockbackResistance = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+        string attributeList = GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f());
+
+        // Entries are comma-separated "key=value" pairs; parts without exactly one "=" are
+        // skipped, keys and values are trimmed, and a repeated key keeps its last value.
+        if (attributeList != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        {
+            string[] attributePairs = attributeList.Split(new char[]
+            {
+                ","[0]
+            });
+
+            for (int i = 0; i < attributePairs.Length; i++)
+            {
+                string[] pair = attributePairs[i].Split(new char[]
+                {
+                    "="[0]
+                });
+
+                if (pair.Length != 2)
+                    continue;
+                damageComponent.eUniqueAttributes[pair[0].Trim()] = pair[1].Trim();
+            }
+        }
+
+        if (armourComponent != null)
+        {
+            armourComponent.maxArmourHealth = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ae75f47028647e29f90abeb7129fb3ebda22d3c7f())));
+            armourComponent.armourInstaBreak = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba22ac8a28498fba1c0314f7a81208d28be62d12f())));
+        }
+
+        attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+
+        // The two calls inside run only when this stat parses to a positive number; zero or a
+        // negative value leaves the attack component as it was.
+        if (!(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())) <= 0))
+        {
+            attackComponent.DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())));
+            attackComponent.DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a21e2954a38f8e98fa8c0469473202639761e0b7f())));
+        }
+
+        // The rate multiplier is only overwritten when the stat is neither -1 nor empty, so
+        // missing entries keep the current multiplier.
+        if (!RuntimeServices.EqualityOperator(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()), -1) && GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()) != string.Empty)
+        {
+            attackComponent.attackRateMulti = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()));
+        }
+
+        movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
+        movementComponent.DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
+        movementComponent.hidden_walkSpeed = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
+        movementComponent.DFRR28_0e4de5f7562976feda76baa83bb2eb86cbcd0cea = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
+        movementComponent.hidden_runSpeed = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+        movementComponent.DFRR28_726dc098a8bcd5d56d7232787123423a54393053 = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+
+        // The two movement calls receive the same stat with second arguments 1 and 0; they are
+        // skipped when the stat equals the compared value.
+        if (GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        {
+            movementComponent.DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 1f);
+            movementComponent.DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 0f);
+        }
+
+        ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f()));
+        ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass * 5;
+        // Stored separately from the Rigidbody mass, with the same factor of 5; if the multiplier
+        // changes, change it in both places or the two values drift apart.
+        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f())) * 5;
+
+        // The two flags are set to true for every type key except the one compared here. Nothing
+        // in this method sets them back to false.
+        if (typeKey != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e624320f79760aa862f538aa516d81ae00fbbc89f())
+        {
+            movementComponent.DFRR28_0fcc91babf59ac79e1cc6343857f9b4a5c59e3f9 = true;
+            attackComponent.DFRR28_491c481b19a2ea0b1b4afa989f8c895ee6805335 = true;
+        }
+
+        if (movementComponent)
+        {
+            movementComponent.DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+        }
+    }
+
+    float ToGhostValue(float value)
+    {
+        int offset = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        // Maps a stat onto a scaled duplicate: subtract the shared offset, add 1, multiply by 66.
+        // With value 10 and offset 4 the result is (10 - 4 + 1) * 66 = 462. The int overload
+        // applies the same formula, so both must change together.
+        return (value - offset + 1) * 66;
+    }
+
+    int ToGhostValue(int value)
+    {
+        int offset = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        // Integer twin of the float overload above; the int product can overflow for large values,
+        // since nothing here clamps the input or the offset.
+        return (value - offset + 1) * 66;
+    }
+
+    public virtual void Awake()
+    {
+        InitializeAppearance();
+    }
+
+    void InitializeAppearance()
+    {
+        shaderMain = GlobalPlayerManifest.DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3;
+        shaderDetail = GlobalPlayerManifest.DFRR28_2166172538ef159388d37889bc0b4f59634c940d;
+        shaderTrans = GlobalPlayerManifest.DFRR28_26cf23458d0fb1411cf0ef7247546bd652a06c73;
+        enemyComponents = this.gameObject.GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        mainBody = ((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).renderBody.GetComponent(typeof(Renderer))as Renderer;
+
+        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
+        {
+            mainBody.material.shader = GlobalPlayerManifest.DFRR28_6b9fcdb9820d4b66a2374c0406bb45f27635ab3a(mainBody.material);
+            Color color = mainBody.material.color;
+            color.a = 0;
+            mainBody.material.color = color;
+        }
+
+        // Collects lights from the object and all of its children, so lights added later are not
+        // switched by ResetAppearance.
+        lights = ((Component)this).gameObject.GetComponentsInChildren<Light>();
+    }
+
+    public virtual void Update()
+    {
+        // The shown code sets this flag to 0 here and UpdateFade sets it to 1; if it is still 0
+        // after UpdateFade returns, the call below runs with argument 1. Keep the reset before
+        // UpdateFade and the check after it, or the check no longer tells whether UpdateFade ran
+        // to its first line.
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf = 0;
+        UpdateFade();
+        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf == 0) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf(), 1);
+    }
+
+    void UpdateFade()
+    {
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf = 1;
+        // The attack flag is false by default and only turns true while a fade is running.
+        attackComponent.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 = false;
+
+        if (fadeDirection != 0)
+        {
+            attackComponent.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 = true;
+            // The fade moves at twice the frame time, so a full fade from 0 to 1 takes about half
+            // a second.
+            fadeAlpha += Time.deltaTime * fadeDirection * 2f;
+            Color color = mainBody.material.color;
+            color.a = fadeAlpha;
+            mainBody.material.color = color;
+
+            // Once the body is fully opaque, a shader chosen from the material replaces the fading
+            // one and the fade stops at exactly 1.
+            if (fadeAlpha >= 1)
+            {
+                mainBody.material.shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(mainBody.material);
+                fadeDirection = 0;
+                fadeAlpha = 1f;
+            }
+
+            // A fade going down stops at 0 and keeps the transparent shader.
+            if (fadeAlpha <= 0)
+            {
+                fadeDirection = 0;
+                fadeAlpha = 0;
+            }
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using Boo.Lang.Runtime;
+
+[Serializable]
+[global::System.Reflection.Obfuscation(ApplyToMembers = true, Exclude = false, Feature = (@"encryptstrings;encryptconstants"))]
+public class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngine.MonoBehaviour
+{
+    public DFRR28_628b7270c668695814486a502c9110171cf66906()
+    {
+    }
+
+    public void Awake()
+    {
+        var self = this;
+        self.InitializeSession();
+    }
+
+    private void InitializeSession()
+    {
+        // Only the Windows and OS X web players are checked. Every other platform skips the host
+        // check and the page call and goes straight to initialisation.
+        if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsWebPlayer || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.OSXWebPlayer)
+        {
+            bool isForeignHost = false;
+            // The URL counts as approved only if it starts with one of the three prefixes (IndexOf
+            // from 0 must return 0). A prefix found later in the URL still marks the host as
+            // foreign.
+            if (UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a94a5f09693cda67e3d2d363fdb94d5a90f421df(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e33c945134ebfe452739f6f86a7e2a90ef960fb4f(), 0) != 0)
+                isForeignHost = true;
+            // A foreign host does not stop startup. The initialisation below still runs after the
+            // error is shown.
+            if (isForeignHost)
+            {
+                SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+                // Disconnect only when both the cached multiplayer object and its smartFox client
+                // exist. Boo's equality operator is used for the smartFox null test.
+                if (multiplayer != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplayer.smartFox, null)) multiplayer.DisconnectFromMP();
+                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
+                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            }
+
+            // This runs on every web-player start, whether or not the host was approved, because
+            // it sits outside the foreign-host branch.
+            UnityEngine.Application.ExternalEval(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_254dd6eec2d0566c6a9c828a7b57a743a7f21a3cf());
+        }
+
+        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+        DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_6639cc97f769bcd9a72530f39a8ac457c7680697();
+        // This is late-bound through the UnityScript runtime, while line 48 calls a method of the
+        // same name directly on another type with an extra argument.
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]
+        {
+            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(),
+            1
+        }, typeof (UnityEngine.MonoBehaviour));
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+    }
+
+    /// <summary>
+    /// All three arguments are ignored. Each call starts another refresh loop, so repeated calls
+    /// stack loops that run side by side.
+    /// </summary>
+    public void DFRR28_99f483545303724fba9efc5c8870129cc6cd6464(object first, object second, object third)
+    {
+        var self = this;
+        StartCoroutine_Auto(self.RefreshLoop());
+    }
+
+    /// <summary>
+    /// The first refresh happens immediately, before any wait. After that the loop repeats every
+    /// 5.5 seconds with no exit, and it ends only when Unity stops the coroutine with this
+    /// behaviour.
+    /// </summary>
+    private System.Collections.IEnumerator RefreshLoop()
+    {
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(1);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(2);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(3);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(4);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        for (; ; )
+        {
+            yield return new UnityEngine.WaitForSeconds(5.5F);
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(1);
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(2);
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(3);
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
+            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_923538d26ae34a49b96e458566445494b6aae1ab();
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+        }
+    }
+}

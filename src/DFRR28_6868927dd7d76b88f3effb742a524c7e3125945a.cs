@@ -1,0 +1,276 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehaviour
+{
+	[NonSerialized]
+	public float footstepTime = 1f;
+
+	[NonSerialized]
+	public float slowWalkFootstepTime = 1f;
+
+	[NonSerialized]
+	public float slowWalk2FootstepTime = 1f;
+
+	[NonSerialized]
+	public float fastWalkFootstepTime = 1f;
+
+	[NonSerialized]
+	public float runFootstepTime = 0.5f;
+
+	public float footstepVolumeMulti = 1f;
+
+	public float footstepPitch = 1f;
+
+	public float voiceVolumeMulti = 1f;
+
+	public float voicePitch = 1f;
+
+	private GlobalPlayerManifest playerManifest;
+
+	private DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+
+	public GameObject footstepSoundGO;
+
+	private AudioSource footstepSource;
+
+	public GameObject voiceSoundGO;
+
+	private AudioSource voiceSource;
+
+	private float voiceTimer;
+
+	private float footstepTimer;
+
+	private float footstepVolume = 1f;
+
+	private void Awake()
+	{
+		CacheComponents();
+	}
+
+	private void Update()
+	{
+		UpdateIdleVoice();
+		UpdateFootstepTime();
+		UpdateFootsteps();
+	}
+
+	private void CacheComponents()
+	{
+		enemyComponents = GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+		footstepSource = footstepSoundGO.GetComponent<AudioSource>();
+		voiceSource = voiceSoundGO.GetComponent<AudioSource>();
+	}
+
+	public virtual void DFRR28_728678cf11845b0ad626b36f783cd54c24899330()
+	{
+		voiceSource.Stop();
+		footstepSource.Stop();
+		// Restarting the footstep timer means the next step waits a full footstepTime after this
+		// call.
+		footstepTimer = 0f;
+	}
+
+	private void EnsureManifest()
+	{
+		// The manifest is looked up on first use rather than in Awake.
+		if (!playerManifest)
+		{
+			playerManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+		}
+	}
+
+	private void PrepareSource(AudioSource source)
+	{
+		if (source == null)
+		{
+			// A missing source is only logged; callers go on and use the source after this
+			// returns.
+			UnityEngine.Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_60ecbf66e25e453e305fbd95f62334f6589f8cc6f());
+			return;
+		}
+		// Every play goes through here first, so the source always uses fixed velocity updates and
+		// any clip still playing is stopped before the new one starts.
+		source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+		source.Stop();
+	}
+
+	public virtual void DFRR28_9c418596b99090d457d861dfaed19987effbef64()
+	{
+		EnsureManifest();
+		PrepareSource(voiceSource);
+		AudioClip audioClip = null;
+		if (enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
+		{
+			audioClip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff1ba1ad00f89feaeb729433ceaa49e7ebdbe52ff());
+		}
+		else
+		{
+			audioClip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_99c42c9ff76ca299cbc3c9120e17e1393641dc62f());
+		}
+		voiceSource.pitch = voicePitch;
+		// Voice volume is scaled by the value computed from this object's position and then
+		// doubled.
+		voiceSource.volume = voiceVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.clip = audioClip;
+		voiceSource.Play();
+	}
+
+	public virtual void DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1()
+	{
+		EnsureManifest();
+		PrepareSource(voiceSource);
+		// Pitch is fixed at 1 here, so voicePitch has no effect on this sound.
+		voiceSource.pitch = 1f;
+		// Quadrupled here, where other voice lines double it, so this sound is the loudest the
+		// character makes.
+		voiceSource.volume = voiceVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 4f;
+		voiceSource.clip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f());
+		voiceSource.Play();
+	}
+
+	public virtual void DFRR28_46a624efcba1827f0198e762d174ea5b5a7f08d9(float volume)
+	{
+		// Only a share of footstep calls make a sound, those where Rand(1, 4) returns 1; every
+		// other call returns before touching the source.
+		if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) <= 1))
+		{
+			return;
+		}
+		EnsureManifest();
+		PrepareSource(footstepSource);
+		footstepSource.volume = volume * footstepVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position);
+		// Pitch is footstepPitch * (0.8 + 0.1 * r) for a random r from Rand(1, 4); with
+		// footstepPitch 1 and r from 1 to 4 that spans 0.9 to 1.2, so steps never repeat at the
+		// same pitch.
+		footstepSource.pitch = footstepPitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (footstepPitch * 0.1f);
+		int variant = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2);
+		if (1 == variant)
+		{
+			footstepSource.clip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615d41e055ae3c88d3d44e5c5d138178b3320094f());
+		}
+		else
+		{
+			footstepSource.clip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b5c679ccc13f189b330f09b1434cd38476a06f03f());
+		}
+		footstepSource.Play();
+	}
+
+	public virtual void DFRR28_c2d185806e887c5c1cfa2065141f61a786de8945()
+	{
+		// The idle voice never cuts off a voice line that is still playing.
+		if (!voiceSource.isPlaying)
+		{
+			EnsureManifest();
+			PrepareSource(voiceSource);
+			voiceSource.volume = voiceVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+			voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+			voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38ca00320d0972b8919d19ae452f84ed0ea3c9c1f(), 3);
+			voiceSource.Play();
+		}
+	}
+
+	public virtual void DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592()
+	{
+		EnsureManifest();
+		PrepareSource(voiceSource);
+		voiceSource.volume = voiceVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf(), 3);
+		voiceSource.Play();
+	}
+
+	public virtual void DFRR28_42e2f875cf483ba63af01d4ef4fe031f0512f6ce()
+	{
+		EnsureManifest();
+		PrepareSource(voiceSource);
+		voiceSource.volume = voiceVolumeMulti * DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f(), 3);
+		voiceSource.Play();
+	}
+
+	private AudioClip GetVoiceClip(string gender, string voiceType, int variantCount)
+	{
+		AudioClip audioClip = null;
+		// For this gender the caller's variantCount is replaced: two variants, or one for the
+		// voice type tested below, so the clip name can only end in a number that exists for it.
+		if (gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62f6728ed30d376289c50ef28af892a1efb22995f())
+		{
+			variantCount = 2;
+			if (voiceType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f())
+			{
+				variantCount = 1;
+			}
+		}
+		// The variant number becomes part of the clip name, so variantCount must not exceed the
+		// numbered clips available for the gender and voice type.
+		int variant = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, variantCount);
+		audioClip = playerManifest.DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, voiceType, variant.ToString()));
+		return audioClip;
+	}
+
+	private void UpdateFootstepTime()
+	{
+		// These checks run in order and none returns early, so if several of the animations are
+		// playing at once the last match wins and run takes precedence over the walks.
+		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()))
+		{
+			footstepTime = slowWalkFootstepTime;
+			footstepVolume = 0.5f;
+		}
+		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()))
+		{
+			footstepTime = slowWalk2FootstepTime;
+			footstepVolume = 0.5f;
+		}
+		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()))
+		{
+			footstepTime = fastWalkFootstepTime;
+			footstepVolume = 0.6f;
+		}
+		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()))
+		{
+			footstepTime = runFootstepTime;
+			footstepVolume = 0.7f;
+		}
+	}
+
+	private void UpdateIdleVoice()
+	{
+		voiceTimer -= Time.deltaTime;
+		// Checked about once a second; each check plays the idle voice only when Rand(1, 30)
+		// returns 1, and the timer is reset whether or not it did.
+		if (!(voiceTimer > 0f))
+		{
+			if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 30) == 1)
+			{
+				DFRR28_c2d185806e887c5c1cfa2065141f61a786de8945();
+			}
+			voiceTimer = 1f;
+		}
+	}
+
+	private void UpdateFootsteps()
+	{
+		if (enemyComponents.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92())
+		{
+			footstepTimer += DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
+			// Written as "not less than" so the step fires as soon as the timer reaches
+			// footstepTime; the timer restarts at zero rather than keeping the overshoot.
+			if (!(footstepTimer < footstepTime))
+			{
+				footstepTimer = 0f;
+				DFRR28_46a624efcba1827f0198e762d174ea5b5a7f08d9(footstepVolume);
+			}
+		}
+		else
+		{
+			// Clearing the timer whenever the condition above fails makes the first step after
+			// moving again wait a full footstepTime.
+			footstepTimer = 0f;
+		}
+	}
+}

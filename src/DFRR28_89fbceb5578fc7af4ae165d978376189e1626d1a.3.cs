@@ -1,0 +1,201 @@
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour
+{
+    public virtual bool DFRR28_c58c456fc990d2800aafe09b35a6135f10904471(
+        string first,
+        string second
+    )
+    {
+        // True when either string is a prefix of the other, so equal strings and an empty string
+        // always give true. Example: "ab" and "abc" give true, "ab" and "ac" give false.
+        int firstLength = first.Length;
+        int secondLength = second.Length;
+        int firstIndex = 0;
+        int secondIndex = 0;
+        while (
+            firstIndex < firstLength
+            && secondIndex < secondLength
+            && (
+                first[firstIndex]
+                == second[secondIndex]
+            )
+        )
+        {
+            secondIndex++;
+            firstIndex++;
+        }
+
+        // Reaching the end of second means second is a prefix of first; the length check keeps
+        // that reading.
+        bool isPrefix = secondIndex == secondLength;
+        if (secondIndex == secondLength)
+        {
+            isPrefix = firstLength >= secondLength;
+        }
+
+        if (!isPrefix)
+        {
+            // Otherwise test the reverse case, where first ran out and is a prefix of second.
+            isPrefix = firstIndex == firstLength;
+            if (firstIndex == firstLength)
+            {
+                isPrefix = secondLength >= firstLength;
+            }
+        }
+
+        return isPrefix;
+    }
+
+    /// <summary>
+    /// Deactivates every registered object whose key shares a prefix with gender plus the
+    /// separator, so parts of this gender are hidden before new ones are shown.
+    /// </summary>
+    public virtual void DFRR28_fb682d2c509911ced39c28454595aead597383e0()
+    {
+        string key;
+        IEnumerator enumerator =
+        UnityRuntimeServices.GetEnumerator(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars.Keys);
+        while (enumerator.MoveNext())
+        {
+            object current = enumerator.Current;
+            // Keys arrive untyped from the runtime enumerator and are coerced to string before
+            // matching.
+            if (!(current is string))
+            current = RuntimeServices.Coerce(current, typeof(string));
+            key = (string)current;
+            if (DFRR28_c58c456fc990d2800aafe09b35a6135f10904471(
+                    key,
+                    RuntimeServices.op_Addition(
+                        gender,
+                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f()
+                    )
+                )
+                && DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars[key]
+                != null
+            )
+            {
+                DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars[key].SetActive(false);
+                // Writes the key back through the runtime helper after the object is hidden.
+                UnityRuntimeServices.Update(enumerator, key);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Input is "part" or "part_variant", split at the first underscore, so "coat_red_2" gives part
+    /// "coat" and variant "red_2".
+    /// </summary>
+    public virtual void DFRR28_cd87ea49da7014c0c6906cdb81c43e2a2c61aa79(
+        string itemName
+    )
+    {
+        string variant = string.Empty;
+        string part = itemName;
+        int separatorIndex = itemName.IndexOf("_", 0);
+        if (separatorIndex > -1)
+        {
+            variant = itemName.Substring(
+                separatorIndex + 1,
+                itemName.Length - (separatorIndex + 1)
+            );
+            part = itemName.Substring(0, separatorIndex);
+        }
+
+        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+            gender,
+            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f(),
+            part
+        );
+        // This part name is skipped before any lookup, so no object is shown for it.
+        if (part == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        return;
+        GameObject partObject = DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(
+            objectName
+        );
+        // Unknown parts are ignored, which leaves visibleRenderers unchanged.
+        if (!partObject)
+        return;
+        Renderer partRenderer = partObject.GetComponent<Renderer>();
+        // The shader and alpha read here are defaults that both later branches overwrite.
+        Material material = partRenderer.material;
+        Shader shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(material);
+        float alpha = material.color.a;
+        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+        // The renderer is recorded whether or not a variant is applied.
+        visibleRenderers.Add(partRenderer);
+        if (variant.Length > 0)
+        {
+            material = globalManifest.DFRR28_ab3f08186414e840fae8119f135384e480e83e48(
+                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+                    part,
+                    "_",
+                    variant
+                )
+            );
+        }
+
+        // Below full opacity the fade shader from the chosen material is used; at 1 or above the
+        // main shader is used. Either way the fade value becomes the alpha.
+        if (!(fadeAlpha >= 1f))
+        {
+            shader = GlobalPlayerManifest.DFRR28_5d1daa9e7200944f3100b6ab07b9e6e7917a93be(material);
+            alpha = fadeAlpha;
+        }
+        else
+        {
+            if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b()
+                || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+            {
+                shader = shaderMain;
+            }
+            else
+            {
+                shader = shaderMain;
+            }
+
+            alpha = fadeAlpha;
+        }
+
+        // The shared material is assigned first, so the shader and color writes below go to the
+        // renderer's own material instance.
+        partRenderer.sharedMaterial = material;
+        partRenderer.material.shader = shader;
+        Color color = partRenderer.material.color;
+        color.a = alpha;
+        partRenderer.material.color = color;
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.DFRR28_99285762d406a49fe78d9900c3623c13ad974105(
+            partRenderer.sharedMaterial
+        );
+    }
+
+    public virtual void OnDisable()
+    {
+        Hide(0, 0);
+    }
+
+    public virtual void DFRR28_d3661ec6cb83be9ea9b55d4dc701ee4eded1fdf0()
+    {
+        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+            gender,
+            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
+        );
+        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(false);
+    }
+
+    public virtual void DFRR28_83df2dbf04030cfcaadeed0093794f39819f334b()
+    {
+        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+            gender,
+            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
+        );
+        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+    }
+
+    public virtual void OnDestroy()
+    {
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour {
+
+	public virtual Rigidbody GetRigidbody() {
+		return DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
+	}
+
+	public virtual Collider GetPlayerCollider() {
+		return playerCollider;
+	}
+
+	public virtual void OnDestroy() {
+		// Drop this player's entry, keyed by its GameObject instance ID, from the shared table so
+		// it does not outlive the object.
+		if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) {
+			DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
+		}
+	}
+
+	public virtual void Update() {
+	UpdateLights();
+}
+
+	public virtual string GetId() {
+		return DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9;
+	}
+
+	public virtual Dictionary<string,string> GetRates() {
+		return DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84;
+	}
+
+	public virtual void LoadRates() {
+	// Cleared first, so an early return below leaves an empty table, not stale rates.
+	DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84.Clear();
+	int index = DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_359e7746d56c5b4330b7360346a9ca056c733fc8(
+			DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+					DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9,
+					DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f())));
+	if (index == -1) return;
+	string rateInfo = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04616ab3dd648092c8ef042bc15cb148ad121ad8f(),
+				index.ToString(),
+				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f()));
+	// Parsing is skipped when the looked-up text equals the value this call returns.
+	if (rateInfo != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
+			// Expects comma-separated key=value entries. "a=1, b, c=2=3" keeps only a, because
+			// entries must split into exactly two parts.
+			string[] pairs = rateInfo.Split(new char[] {','});
+			for (int i = 0; i < pairs.Length; i++) {
+				string[] pair = pairs[i].Split(new char[] {'='});
+				if (pair.Length != 2) {
+					continue;
+				}
+				// Keys and values are trimmed before conversion. A repeated key keeps its last
+				// value.
+				DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84[DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(pair[0].Trim())] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(pair[1].Trim());
+			}
+		}
+}
+
+	/// <summary>
+	/// Runs every frame. The activeSelf checks make SetActive fire only on a real change.
+	/// </summary>
+	public virtual void UpdateLights() {
+		bool active = true;
+
+		if ((!DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+				|| DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+				|| DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3())
+				&& !DFRR28_3eb917c63053596780c57044c12e22e96c01295e) {
+				if (sL && !sL.activeSelf) sL.SetActive(active);
+				if (mFL && !mFL.activeSelf) mFL.SetActive(active);
+				if (fFL && !fFL.activeSelf) fFL.SetActive(active);
+		} else {
+			if (sL && sL.activeSelf==active) sL.SetActive(!active);
+			if (mFL && mFL.activeSelf==active) mFL.SetActive(!active);
+			if (fFL && fFL.activeSelf==active) fFL.SetActive(!active);
+		}
+		// Must run after the block above: it can turn mFL and sL back off. fFL is left as set.
+		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
+				|| DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==0
+				|| DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==1) {
+			if (mFL && mFL.activeSelf==active) mFL.SetActive(!active);
+			if (sL && sL.activeSelf==active) sL.SetActive(!active);
+		}
+}
+
+	public virtual void SetPvpStatus(object temp)
+{
+// Takes an object so untyped callers can pass a boxed int.
+pvpStatus=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
+}
+
+}

@@ -1,0 +1,276 @@
+using System;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using System.Linq.Expressions;
+using UnityScript.Lang;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Boo.Lang.Runtime.DynamicDispatching;
+using System.ComponentModel;
+using Boo.Lang.Runtime.Execution;
+
+public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngine.MonoBehaviour
+{
+    /// <summary>
+    /// Any input containing a comma returns false before parsing, so comma-separated or
+    /// comma-decimal text is never accepted. The parsed number is discarded; only success is
+    /// reported.
+    /// </summary>
+    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    {
+        bool result;
+        if (@string.IndexOf(",") > -1) result = false;
+        else
+        {
+            double parsed;
+            parsed = default(double);
+            result = System.Double.TryParse(@string, out parsed);
+        }
+        return result;
+    }
+    private static void DFRR28_3503e72ab1e6af1e92e3ef17134d4800201ddf79(object first,object second,object third,object fourth,object fifth)
+    {
+        float value = -31.25f;
+        DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 + DFRR28_d86291428046bb11447bc352227af90712e93943;
+        DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 73;
+        DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 30 - DFRR28_13ab065af084c9975e570c6387d01849a8592064;
+        DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = 69f;
+        DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 54.25f;
+        DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = (int)(64.75f - DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65);
+        if(!(DFRR28_13ab065af084c9975e570c6387d01849a8592064 < 63.5f))DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4 = (int)value;
+        DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = DFRR28_544d7b6180123fbeb1f64027cf25ed2490690d30 - DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4;
+        DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = DFRR28_13ab065af084c9975e570c6387d01849a8592064 + DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d;
+    }
+    /// <summary>
+    /// Non-string arguments are coerced to string through the Boo runtime first. Unlike the string
+    /// overload, there is no comma check, so the two overloads can disagree on the same text.
+    /// </summary>
+    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    {
+        double parsed;
+        parsed = default(double);
+        object text = @string;
+        if(!(@string is string))text = Boo.Lang.Runtime.RuntimeServices.Coerce(text,typeof(string));
+        return System.Double.TryParse(((string)(text)), out parsed);
+    }
+    public virtual void Main()
+    {
+        float value = 23.25f;
+        DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)value;
+    }
+    [Serializable]
+    internal sealed class ji : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    {
+        internal object passValue;
+        internal DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de owner;
+        public ji(object pass,DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self)
+        {
+            passValue = pass;
+            owner = self;
+        }
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.ji.jj(passValue, owner);
+        }
+        [Serializable]
+        internal sealed class jj : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        {
+            internal UnityEngine.AudioSource audioSource;
+            internal UnityEngine.Transform spawnPoint;
+            internal UnityEngine.Transform spawned;
+            internal DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 spawnedBody;
+            internal DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 killInfo;
+            internal DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 shooter;
+            internal UnityEngine.Vector3 shotDirection;
+            internal object passValue;
+            internal DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de owner;
+            public jj(object pass,DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self)
+            {
+                passValue = pass;
+                owner = self;
+            }
+            /// <summary>
+            /// State machine. State 0 runs the death sequence. State 2 resumes after the 3 s wait
+            /// and state 3 after the 1.5 s wait. State 1 means finished and always returns false.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                float filler1 = 83f;
+                float filler2 = -33.25f;
+                float filler3 = 53f;
+                float filler4 = 47.5f;
+                float filler5 = 112f;
+                float filler6 = 29.75f;
+                float filler7 = -13.75f;
+                switch(_state)
+                {
+                    case 1: return false;
+                    case 2: return ResumeAfterFirstWait();
+                    // The last step runs its work and then ends in the same call, so nothing
+                    // further is yielded.
+                    case 3:
+                        ResumeAfterSecondWait();
+                        return Finish();
+                }
+                // The sequence runs only when passValue equals this value. Otherwise the coroutine
+                // ends at once with no sound, ragdoll or cleanup.
+                if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(passValue, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))
+                {
+                    return false;
+                }
+                // This is made kinematic here, and the same object is destroyed further down.
+                // Physics stops acting on it for the rest of this frame.
+                owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().isKinematic = true;
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = ((int)(DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19));
+                audioSource = owner.DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<UnityEngine.AudioSource>();
+                // Stop first so the old clip does not keep playing when the clip is replaced.
+                audioSource.Stop();
+                UnityEngine.AudioSource source = audioSource;
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                if(!(clip is UnityEngine.AudioClip))clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip,typeof(UnityEngine.AudioClip));
+                source.clip = ((UnityEngine.AudioClip)(clip));
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(filler1);
+                audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 26f;
+                // Volume comes from the character's world position, so the death sound scales with
+                // where the body is.
+                audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler2);
+                audioSource.Play();
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = -58;
+                // The female spawn point is the default. It is replaced only when gender matches
+                // the value below, so any other gender value gets the female point.
+                spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
+                if(owner.gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
+                {
+                    spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
+                }
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.ji.jj enumerator = this;
+                object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "DFRR28_d62d9cd0301b709d5901290199bce1bd840b7350", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
+                if(!(prefab is UnityEngine.Object))prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab,typeof(UnityEngine.Object));
+                // The ragdoll takes the exact position and rotation of the chosen spawn point, so
+                // the swap lines up with the live pose.
+                object instance = UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), spawnPoint.position, spawnPoint.rotation);
+                if(!(instance is UnityEngine.Transform))instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance,typeof(UnityEngine.Transform));
+                enumerator.spawned = ((UnityEngine.Transform)(instance));
+                // This may be null if the prefab lacks the component. Every later use is guarded
+                // by a bool check.
+                spawnedBody = ((UnityEngine.Component)(spawned)).GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+                // Loot and the second sound happen only when this kill record exists.
+                if((bool)(owner.DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb()))
+                {
+                    killInfo = owner.DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb();
+                    // Loot is eligible if the killer's participation reaches the individual
+                    // threshold, or if the other value is not below its limit. It then also needs
+                    // the call with 999 to return true and a ragdoll component to be present.
+                    if(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.DFRR28_603d6f163c660ca4528011007880b6fd3483be1e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                    // A new AudioSource is added on the spawned ragdoll and plays the same death
+                    // clip with the same volume rule. Its lifetime follows the ragdoll, not the
+                    // original source.
+                    audioSource = ((UnityEngine.Component)(spawned)).gameObject.AddComponent<UnityEngine.AudioSource>();
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b = (int)(filler3);
+                    audioSource.Stop();
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(filler4);
+                    UnityEngine.AudioSource newSource = audioSource;
+                    object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "DFRR28_1ac3eacf418985fd59aa6d0e432955f5eeceeb0c", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                    if(!(newClip is UnityEngine.AudioClip))newClip = Boo.Lang.Runtime.RuntimeServices.Coerce(newClip,typeof(UnityEngine.AudioClip));
+                    newSource.clip = ((UnityEngine.AudioClip)(newClip));
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
+                    audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = 10;
+                    audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 77;
+                    audioSource.Play();
+                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
+                }
+                // This runs while spawnPoint is still active, because the spawn point is disabled
+                // right after.
+                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(spawnPoint,spawned);
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler5);
+                ((UnityEngine.Component)(spawnPoint)).gameObject.SetActive(false);
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 67.25f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
+                // The two objects are destroyed only after their state has been read and the
+                // ragdoll has been placed. Moving these earlier would break the calls above that
+                // use them.
+                UnityEngine.Object.Destroy(((UnityEngine.Object)(owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41())));
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_d86291428046bb11447bc352227af90712e93943 = (int)(filler6);
+                UnityEngine.Object.Destroy(((UnityEngine.Object)(owner.DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4())));
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = (int)(filler7);
+                // Bandits never get the impact push. Other characters get it only if a last hitter
+                // is recorded.
+                if(!owner.isABandit && owner.lastHitByPlayerGO != null)
+                {
+                    shooter = owner.lastHitByPlayerGO.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+                    // Every condition must hold: the shooter has a nozzle, the global flag is set,
+                    // the gun type matches, the shot time is at least 50, and the shooter's
+                    // current slot entry is not the excluded value. The array is indexed without a
+                    // bounds check.
+                    if(shooter != null && shooter.gNozz != null && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()&&!(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f)&&!(shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b == null)&&shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                    {
+                        // Local +Z of the nozzle converted to world space, so the push follows the
+                        // barrel's facing.
+                        shotDirection = shooter.gNozz.transform.TransformDirection(new UnityEngine.Vector3(((float)(0)), ((float)(0)), ((float)(1))));
+                        // The fixed magnitude 26000 is applied along that direction, and only if
+                        // the ragdoll component exists.
+                        if((bool)(spawnedBody))spawnedBody.DFRR28_be4de083889bafd03d2475bde82e1093dc63a807(shotDirection,26000f);
+                    }
+                }
+                // The same clearing call is applied to each of the four attachments, and each one
+                // is skipped if it is absent.
+                if((bool)(owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a()))owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56()))owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()))owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                // The fetched string goes through UnityScript parseInt before conversion. The
+                // result is stored as Int32 here, while the same value is stored as Int64 below.
+                owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
+                owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 84.5f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
+                // playerNum indexes the shared arrays directly, so it must be within their length.
+                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
+                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = (float)(124.75f);
+                // Any nonzero playerNum ends here with no waits. Only playerNum 0 goes on to the
+                // timed steps.
+                if(owner.playerNum != 0)
+                {
+                    // Only numbers 1 to 19 are reported through the handler. Negative values or
+                    // values of 20 and above finish without a report.
+                    if(owner.playerNum < 20 && owner.playerNum > 0)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(owner.playerNum,true);
+                    return Finish();
+                }
+                // Wait 3 s, then resume in state 2.
+                return Yield(2, new UnityEngine.WaitForSeconds(((float)(3))));
+            }
+            private bool ResumeAfterFirstWait()
+            {
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = 78.75f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
+                // These two calls run back to back after the first wait, in this order.
+                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 = 24;
+                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 50 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552;
+                // Wait a further 1.5 s, so the final step runs about 4.5 s after the death
+                // started.
+                return Yield(3, new UnityEngine.WaitForSeconds(1.5f));
+            }
+            private void ResumeAfterSecondWait()
+            {
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 80;
+                // Reset to 0 as the last effect of the sequence.
+                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;
+            }
+            private bool Finish()
+            {
+                // Marks the state as finished (1), so any later MoveNext returns false at once.
+                YieldDefault(1);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+[System.Serializable]
+[System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants",ApplyToMembers=true, Exclude=false)]
+public class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngine.MonoBehaviour {
+    public DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f() {
+	}
+
+    [System.NonSerialized]
+    private static int encodingKey = 1;
+
+    [System.NonSerialized]
+    private static System.Collections.Generic.Dictionary<string, string> pendingValues = new Dictionary<string, string>();
+
+    [System.NonSerialized]
+    private static System.Collections.Generic.Dictionary<string, string> savedValues = new Dictionary<string, string>();
+
+    [System.NonSerialized]
+    private static string checksum = string.Empty;
+
+    [System.NonSerialized]
+    public static string DFRR28_6d52b68ae3f97ffa9f948c56c67cd08e7510a8d8 = string.Empty;
+
+    [System.NonSerialized]
+    private static int checkCounter = 89;
+
+    [System.NonSerialized]
+    public static string[] DFRR28_196c56b4ec548fcc96a5051270205028bafaf616 = new string[50000];
+
+    [System.NonSerialized]
+    public static System.Collections.Generic.List<string> DFRR28_52550f1abd978c033816478436d4449f603ba37d = new System.Collections.Generic.List<string>();
+
+    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, int value, object context) {
+        // encodingKey stays 1 until the first numeric store. That store replaces it once with
+        // Rand(2, 999), so the key is fixed per session after that.
+        if ((encodingKey == 1)) {
+            encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+        }
+        // The stored number is (value + 1) * encodingKey. For example, 5 with key 7 is stored as
+        // 42. This int product wraps on overflow without raising an error.
+        value = (value + 1) * encodingKey;
+        DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
+    }
+
+    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, float value, object context) {
+        if ((encodingKey == 1)) {
+            encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+        }
+        value = (value + 1) * encodingKey;
+        DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
+    }
+
+    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, string value, object context) {
+        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value)) {
+            if ((encodingKey == 1)) {
+                encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+            }
+            // Numeric strings use the same scaling as int and float values, so the reader at line
+            // 77 can decode all three the same way.
+            double number = Convert.ToDouble(value) + 1.0;
+            number = number * encodingKey;
+            value = number.ToString();
+        } else {
+            value = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        }
+        DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
+    }
+
+    public static void DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(string key, object value, object context) {
+        // Writing an existing key again replaces its staged value. A null value throws here.
+        pendingValues[key] = value.ToString();
+    }
+
+    public static string DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(string key) {
+        string value = null;
+		// A key that was never committed returns the fallback string, not null.
+		if (!(savedValues.TryGetValue(key, out value))) {
+			return (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
+		}
+		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value)) {
+			// This reverses the scaling: (42 - 7) / 7 = 5. The key must still be the one used when
+			// the value was stored.
+			value = (((Convert.ToDouble(value) - (double) encodingKey) / (double) encodingKey)).ToString();
+		} else {
+			value = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+		}
+		// If the text decode yields null, the same fallback is returned.
+		return ((value != null)? value : (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()));
+    }
+
+    public static void DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab() {
+        VerifyChecksum();
+    }
+
+    private static void VerifyChecksum() {
+		// A mismatch only reports an error. It does not stop the commit, which continues
+		// afterwards.
+		if (ChecksumMismatch() != 0) {
+            checkCounter = ((System.Int32)(checkCounter + 3));
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+		} else {
+            checkCounter = ((System.Int32)(checkCounter + 3));
+		}
+    }
+
+    public static void DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6() {
+        CommitPending();
+    }
+
+    private static void CommitPending() {
+        // Committing with nothing staged returns early. The checks are skipped and the checksum is
+        // not recomputed.
+        if ((pendingValues.Count == 0)) {
+            return;
+        }
+        // Checksum and security checks only run after a first commit has set a checksum, so the
+        // very first commit is never verified.
+        if (checksum != string.Empty) {
+            DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+            DFRR28_a459bac0b694ac0e8ce75749acf08103a53a2187();
+        }
+		// checkCounter grows by 3 on every verification. Once it passes 9999 it wraps back to 89.
+		if (checkCounter > 9999) {
+			checkCounter = 89;
+		}
+		DFRR28_6d52b68ae3f97ffa9f948c56c67cd08e7510a8d8 = System.DateTime.Now.ToString();
+        // The checksum is stored before the staged values are copied, and the next commit verifies
+        // against it.
+        checksum = global::DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(System.Convert.ToString(BuildChecksumSource(true)));
+        // This loop reads pendingValues and writes only savedValues, so changing the saved
+        // dictionary here is allowed. A key that is already saved is overwritten.
+        foreach (KeyValuePair<string, string> entry in pendingValues) {
+            savedValues[entry.Key] = pendingValues[entry.Key];
+        }
+        pendingValues.Clear();
+        DFRR28_923538d26ae34a49b96e458566445494b6aae1ab();
+    }
+
+    public static void DFRR28_264cbdf634def2169210315064ddee2e99779524(object key, bool flag) {
+    }
+
+    [Boo.Lang.DuckTypedAttribute]
+    private static object BuildChecksumSource(bool full) {
+        return "1";
+    }
+
+    private static int ChecksumMismatch() {
+		string source = System.Convert.ToString(BuildChecksumSource(false));
+		string hash = DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(source);
+		return ((hash == checksum)? 0 : 1);
+    }
+
+    public static void DFRR28_a459bac0b694ac0e8ce75749acf08103a53a2187() {
+        VerifySecurity();
+    }
+
+    private static void VerifySecurity() {
+		// All three conditions must hold: the saved value under that key parses to 1, the cached
+		// checker exists, and the named scene object exists. If any one fails, an error is
+		// reported.
+		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+		}
+    }
+
+    public static void DFRR28_923538d26ae34a49b96e458566445494b6aae1ab() {
+        ResetPending();
+    }
+
+    private static void ResetPending() {
+		pendingValues = new System.Collections.Generic.Dictionary<string, string>();
+    }
+
+    public static void DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(string key, object value) {
+        // Staged values are cleared first, so this call commits only the one key given here.
+        DFRR28_2bef095da17a423882661802270e232cfff5118c();
+        // The invoke is dynamic, so the overload is chosen by the runtime type of value: int,
+        // float, string, or the object fallback.
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {key, value, 0}, typeof(UnityEngine.MonoBehaviour));
+        DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+    }
+
+    public static void DFRR28_2bef095da17a423882661802270e232cfff5118c() {
+        pendingValues.Clear();
+    }
+
+}

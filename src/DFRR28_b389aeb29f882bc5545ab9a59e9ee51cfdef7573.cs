@@ -1,0 +1,68 @@
+using System;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class DFRR28_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : MonoBehaviour
+{
+	public virtual void Main()
+	{
+	}
+	public static int TableRand(int min, int max)
+	{
+		// The cursor wraps by subtracting the table length once, so it stays in range only if it
+		// never exceeds twice the length.
+		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		int a = ((max - min) + 1);
+		// A negative table entry gives a negative remainder and a result below min. Example: entry
+		// 17 with min 1 and max 6 gives 17 % 6 + 1 = 6.
+		int b = ((DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % a) + min);
+		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		return b;
+	}
+	public static float Rand(int min, int max)
+	{
+		// The integer overload of Random.Range excludes its upper bound, so max + 1 lets max be
+		// drawn.
+		float a = Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
+		if (a == max + 1) a = max;
+		return a;
+	}
+	public static int IndexOf(UnityScript.Lang.Array array, object value)
+	{
+		int a = 0;
+		for (; a < array.length; a++) if (RuntimeServices.EqualityOperator(value, array[a]))
+				return a;
+		return -1;
+	}
+	[DuckTyped()]
+	public static object Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
+	{
+		int a = IndexOf(keys, key);
+		// A missing key returns -1, which is indistinguishable from a stored value of -1.
+		return a != -1 ? values[a] : -1;
+	}
+	public static bool IsNumeric(string @string)
+	{
+		bool b;
+		// Any comma makes the text non-numeric.
+		if (@string.IndexOf(",") > -1)
+			b = false;
+		else
+		{
+			double a;
+			a = default(double);
+			b = double.TryParse(@string, out a);
+		}
+		return b;
+	}
+	public static bool IsNumeric(object @string)
+	{
+		double a;
+		a = default(double);
+		object b = @string;
+		if (!(@string is string)) b = RuntimeServices.Coerce(b, typeof(string));
+		return double.TryParse((string)b, out a);
+	}
+}

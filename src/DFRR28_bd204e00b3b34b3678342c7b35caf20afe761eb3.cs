@@ -1,0 +1,165 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Draws the weapon panel each frame from the player's weapon component, which it finds on first
+/// use.
+/// </summary>
+[Serializable]
+public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
+{
+    public Text[] weaponNameTexts;
+
+    public Image weaponImage;
+
+    public Text weaponAmmoCountText;
+
+    [NonSerialized]
+    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 playerWeaponScriptUI;
+
+    [NonSerialized]
+    public Texture2D weaponImage0;
+
+    [NonSerialized]
+    public Texture2D weaponImage1;
+
+    [NonSerialized]
+    public Texture2D weaponImage2;
+
+    [NonSerialized]
+    public Texture2D weaponImage3;
+
+    [NonSerialized]
+    public int currentWeaponAmmunitionCount;
+
+    [NonSerialized]
+    public int totalWeaponAmmunitionCount;
+
+    [NonSerialized]
+    public int weaponIsMelee;
+
+    public DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3()
+    {
+        weaponNameTexts = new Text[3];
+    }
+
+    private void Start()
+    {
+        // Gives each icon a 1x1 texture, so the sprite code has something to read before real
+        // icons are assigned.
+        weaponImage0 = new Texture2D(1, 1);
+        weaponImage1 = new Texture2D(1, 1);
+        weaponImage2 = new Texture2D(1, 1);
+        weaponImage3 = new Texture2D(1, 1);
+    }
+
+    /// <summary>
+    /// Only stores the values; they show up on the next Update, and isMelee is not read by this
+    /// class when drawing.
+    /// </summary>
+    public virtual void SetWeaponAmmunition(int currentAmmunition, int totalAmmunition, int isMelee)
+    {
+        currentWeaponAmmunitionCount = currentAmmunition;
+        totalWeaponAmmunitionCount = totalAmmunition;
+        weaponIsMelee = isMelee;
+    }
+
+    private void Update()
+    {
+        UpdateWeaponDisplay();
+    }
+
+    public virtual void UpdateWeaponDisplay()
+    {
+        // Until the player exists, each frame only tries to find its weapon component and draws
+        // nothing, so the panel stays blank for the first frame after the player appears.
+        if (!playerWeaponScriptUI)
+        {
+            if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
+            {
+                playerWeaponScriptUI = ((DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)));
+            }
+        }
+        else
+        {
+            // The panel shows ammunition only when this check returns 0; any other result blanks
+            // the text, as for melee weapons.
+            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerWeaponScriptUI.wMeleeWeapon) == 0)
+            {
+                // Reserve is shown as total minus loaded, so SetWeaponAmmunition expects the total
+                // to include the rounds in the magazine; for example, total 90 and loaded 30 shows
+                // 60 in reserve.
+                weaponAmmoCountText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(currentWeaponAmmunitionCount.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), (totalWeaponAmmunitionCount - currentWeaponAmmunitionCount).ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
+                // Runs after the count is written, so while reloading the notice replaces the
+                // count within the same frame.
+                if (playerWeaponScriptUI.weaponIsReloading)
+                {
+                    weaponAmmoCountText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
+                }
+            }
+            else
+            {
+                weaponAmmoCountText.text = string.Empty;
+            }
+            if (playerWeaponScriptUI)
+            {
+                var selectedWeapon = playerWeaponScriptUI.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a;
+                // A selection outside 0 to 3 keeps whatever sprite was last assigned.
+                if (selectedWeapon == 0)
+                {
+                    // A new sprite is built every frame from the whole texture, with its pivot at
+                    // the bottom-left corner.
+                    weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage0, new Rect(0, 0, weaponImage0.width, weaponImage0.height), Vector2.zero);
+                }
+                else
+                {
+                    if (selectedWeapon == 1)
+                    {
+                        weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage1, new Rect(0, 0, weaponImage1.width, weaponImage1.height), Vector2.zero);
+                    }
+                    else
+                    {
+                        if (selectedWeapon == 2)
+                        {
+                            weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage2, new Rect(0, 0, weaponImage2.width, weaponImage2.height), Vector2.zero);
+                        }
+                        else
+                        {
+                            if (selectedWeapon == 3)
+                            {
+                                weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage3, new Rect(0, 0, weaponImage3.width, weaponImage3.height), Vector2.zero);
+                            }
+                        }
+                    }
+                }
+                // Slots run from 1 to 3 while the text array is indexed from 0, which is why every
+                // access uses slot - 1; the name array must have at least four entries.
+                for (int slot = 1;slot <= 3;slot++)
+                {
+                    // An empty name hides that slot's text, so only carried weapons are listed.
+                    if (playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot].Length > 0)
+                    {
+                        weaponNameTexts[slot - 1].gameObject.SetActive(true);
+                        weaponNameTexts[slot - 1].text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b640528be4d2412d017a51073b5af7546018dca9f(), playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]);
+                        weaponNameTexts[slot - 1].color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_white100;
+                        // The selected slot starts white, turns red, and then takes the crosshair
+                        // colour only when that settings instance exists and its toggle is on.
+                        if (slot == playerWeaponScriptUI.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)
+                        {
+                            weaponNameTexts[slot - 1].color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_red100;
+                            if (DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != null && DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.weaponSelectionColorToggle)
+                            {
+                                weaponNameTexts[slot - 1].color = DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairColor;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        weaponNameTexts[slot - 1].gameObject.SetActive(false);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using Boo.Lang;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityScript.Lang;    
+    
+[System.Serializable]
+public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehaviour
+{
+    public Boolean wDbg;
+    public Boolean cCall;
+    /// <summary>
+    /// Being a serialized public field, an inspector value replaces this default of 1.
+    /// </summary>
+    public Single aRad = 1;
+    public Single vRad = 1;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    /// <summary>
+    /// NonSerialized keeps this field out of the inspector and scene data, so every instance starts
+    /// from its initializer rather than a saved value.
+    /// </summary>
+    [NonSerialized]
+    public Int32 playerNum = 9999;
+    [NonSerialized]
+    public String playerName = "";
+    [NonSerialized]
+    public String playerId = "";
+    /// <summary>
+    /// Runs in the field initializer, when the component object is constructed, before Awake or
+    /// Start.
+    /// </summary>
+    private String appearance = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+    [NonSerialized]
+    public String gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+    private object storedObject;
+    private GameObject spawnedObject;
+    [NonSerialized]
+    public Boolean isReady;
+    private Int32 counter;
+    [NonSerialized]
+    public Int32 pvpStatus;
+    [NonSerialized]
+    public Boolean isABandit;
+    public GameObject pSB;
+    [NonSerialized]
+    public Collider lastCollider;
+    private object pendingObject;
+    private Int32 stateIndex;
+    private object extraObject;
+    [NonSerialized]
+    public GameObject lastHitByPlayerGO;
+    public GameObject mL;
+    public GameObject sL;
+    public GameObject mFL;
+    public GameObject fFL;
+    private AudioSource audioSource;
+    private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 firstComponent;
+    private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 secondComponent;
+    private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 thirdComponent;
+    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
+    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 fifthComponent;
+    private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 sixthComponent;
+    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b seventhComponent;
+    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a eighthComponent;
+    private Rigidbody playerRigidbody;
+    private Collider playerCollider;
+    /// <summary>
+    /// Unity does not serialize a Dictionary, so this table starts empty on every instance.
+    /// </summary>
+    private Dictionary<String,String> valueTable = new Dictionary<String,String>();
+    [NonSerialized]
+    public Int32 statValue;
+    private Single timer;
+}

@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class DilTintFog : MonoBehaviour
+{
+	public string seasonToToggleOnFor;
+
+	public virtual void OnEnable()
+	{
+		string str = ScriptEngine.GetSeasonName(Gvs.GetSeason());
+		// Deactivates itself when the season differs; once inactive it never re-enables here, so a
+		// later season change will not bring it back.
+		if (this.seasonToToggleOnFor != str)
+		{
+			base.gameObject.SetActive(false);
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,22 @@
+public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
+{
+	/// <summary>
+	/// Keeps the material's own shader when its name contains any of three marker strings, checked
+	/// in order. A null material never matches, so it falls through to the fallback shader.
+	/// Otherwise the result is the dye-capable unlit transparent shader if the current shader
+	/// passes the dye check, else the plain unlit transparent one.
+	/// </summary>
+	public static UnityEngine.Shader DFRR28_5d1daa9e7200944f3100b6ab07b9e6e7917a93be(UnityEngine.Material material) => !(material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf())) ? !(material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f678d9434a114ae4ac0889c2153cfb138e82424f())) ? !(material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_160e377b73ac0ce3a106eebb2b3448b78f877130f())) ? !(material == null) ? !DFRR28_ea1c767098a9401090cf6d4e9dc36907a8d81102(material.shader) ? shader_unlitTransparent : shader_unlitTransparentDye : DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3 : material.shader : material.shader : material.shader;
+	/// <summary>
+	/// A null material returns the fallback at once, before any other check. Shaders whose names
+	/// contain a marker are kept unchanged. Only when the settings check passes and the flag is
+	/// exactly true does it use the first pair of shaders. Otherwise a dye-capable shader yields
+	/// the alternate variant, and any other shader yields the fallback.
+	/// </summary>
+	public static UnityEngine.Shader DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(UnityEngine.Material material) => !(material != null) ? DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3 : material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()) ? material.shader : material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f678d9434a114ae4ac0889c2153cfb138e82424f()) ? material.shader : material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_160e377b73ac0ce3a106eebb2b3448b78f877130f()) ? material.shader : DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() && DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf == true ? (DFRR28_ea1c767098a9401090cf6d4e9dc36907a8d81102(material.shader) ? DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f : DFRR28_2166172538ef159388d37889bc0b4f59634c940d) : (DFRR28_ea1c767098a9401090cf6d4e9dc36907a8d81102(material.shader) ? DFRR28_9df547debb521bed0b4363293c6f65ebcbcd02d4 : DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3);
+	/// <summary>
+	/// This follows the same marker and settings rules as above but has no null guard. With a null
+	/// material, the dye check receives material.shader and throws.
+	/// </summary>
+	public static UnityEngine.Shader DFRR28_6b9fcdb9820d4b66a2374c0406bb45f27635ab3a(UnityEngine.Material material) => material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()) ? material.shader : material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f678d9434a114ae4ac0889c2153cfb138e82424f()) ? material.shader : material != null && material.shader != null && material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_160e377b73ac0ce3a106eebb2b3448b78f877130f()) ? material.shader : DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() && DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf == true ? (DFRR28_ea1c767098a9401090cf6d4e9dc36907a8d81102(material.shader) ? DFRR28_dc8778463ea5259e35dff0a2b8ddffcb7c3dc169 : DFRR28_26cf23458d0fb1411cf0ef7247546bd652a06c73) : (DFRR28_ea1c767098a9401090cf6d4e9dc36907a8d81102(material.shader) ? DFRR28_931d4cbc27e89a716fcfca1393855d47b1bf1236 : DFRR28_b47c30fc79f7ac329c876a65a61bf0710da62a17);
+}

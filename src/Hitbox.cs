@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+[Serializable]
+public partial class Hitbox : MonoBehaviour {
+    public bool wDbg;
+    public bool cCall;
+    public float aRad;
+    public float vRad;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    [NonSerialized] public int playerNum;
+    [NonSerialized] public String playerName;
+    [NonSerialized] public String playerId;
+    private String appearance;
+    [NonSerialized] public String gender;
+    private object spawnedObject;
+    private GameObject playerObject;
+    [NonSerialized] public bool isDead;
+    private int stateCounter;
+    [NonSerialized] public int pvpStatus;
+    [NonSerialized] public bool isABandit;
+    public GameObject pSB;
+    [NonSerialized] public Collider hitCollider;
+    private object lastAttacker;
+    private int hitCount;
+    private object targetObject;
+    [NonSerialized] public GameObject lastHitByPlayerGO;
+    public GameObject mL;
+    public GameObject sL;
+    public GameObject mFL;
+    public GameObject fFL;
+    private AudioSource audioSource;
+    private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 scriptRef1;
+    private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 scriptRef2;
+    private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 scriptRef3;
+    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
+    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 scriptRef5;
+    private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 scriptRef6;
+    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b scriptRef7;
+    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a scriptRef8;
+    private Rigidbody playerRigidbody;
+    private Collider playerCollider;
+    private Dictionary<String, String> stringTable;
+    [NonSerialized] public int playerState;
+    private float timer;
+    /// <summary>
+    /// Field defaults for a fresh component; Unity runs this constructor before deserializing, so
+    /// serialized inspector values for aRad and vRad replace these, while NonSerialized fields such
+    /// as playerNum keep them.
+    /// </summary>
+    public Hitbox() {
+        aRad = 1f;
+        vRad = 1f;
+        // 9999 is the value playerNum holds until something assigns a real player number; code
+        // comparing numbers sees 9999 until then.
+        playerNum = 9999;
+        // Empty rather than null, so string operations on the name and id before assignment do not
+        // throw.
+        playerName = String.Empty;
+        playerId = String.Empty;
+        appearance = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+        gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+        // Starts empty and is never null, so lookups need no null check.
+        stringTable = new Dictionary<String, String>();
+    }
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class NetworkPickup : MonoBehaviour
+{
+	public virtual void ReleaseFromGrabbedBy()
+	{
+		if (DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50) {
+			Rigidbody rb=DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.GetComponent<NetworkGrabber>().GetComponent<Rigidbody>();
+			// Player zero keeps its current mass when PersistentGameManager reports it as local.
+			// Every other holder gets mass 20.
+			if (DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.playerNum == 0) {
+				if (!PersistentGameManager.instance.playerZeroLocal && rb)
+					rb.mass=20;
+			} else if (rb)
+				rb.mass=20;
+
+			// This clears the flag on the holder's own NetworkPickup component, not on this
+			// object.
+			DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.GetComponent<NetworkPickup>().isGrabbed=false;
+			
+			// Cleared last so that a repeated call, such as a second OnDisable, does nothing.
+			DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50=null;
+		}
+	}
+
+	public virtual void OnDisable()
+	{
+		ReleaseFromGrabbedBy();
+
+	}
+
+	public virtual void FixedUpdate()
+	{
+	}
+
+	private bool IsValueTampered(float value, float check)
+	{
+		// True when the decoded value lies outside check ± 0.1, e.g. with check 5, 5.05 passes and
+		// 5.2 fails. The negated <= also flags NaN, which fails every comparison.
+		return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) < check - 0.1f
+			|| !(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) <= check + 0.1f);
+	}
+
+	private void CheckSecureFields()
+	{
+		// Later checks overwrite earlier ones, so when several fields fail only the
+		// highest-numbered one is reported.
+		int failedField = 0;
+		if (IsValueTampered(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf, DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19))
+			failedField = 1;
+		if (IsValueTampered(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1))
+			failedField = 2;
+		if (IsValueTampered(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c, DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0))
+			failedField = 3;
+		if (IsValueTampered(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3, DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb))
+			failedField = 4;
+		if (failedField > 0) {
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 " + failedField, string.Empty);
+			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using UnityEngine;
+using System.Collections;
+using UnityEngine.UI;
+
+public partial class PlayerControl : MonoBehaviour
+{
+	/// <summary>
+	/// Runs for the life of the component, refreshing shared open-play state every 0.2 seconds; it
+	/// is started only for player slot 0.
+	/// </summary>
+	public IEnumerator CheckOpenPlay ()
+	{
+		while (true) {
+			yield return new WaitForSeconds (.2f);
+			// int.Parse throws if the inventory text is not a whole number, which ends this
+			// coroutine.
+			if (int.Parse (cutPoi.GetText (wdb.PlayerInventory ())) < 1) {
+				bsGlo.playGloss [0] = 0;
+				bsGlo.chooseOpen [0] = false;
+			} else {
+				bsGlo.playGloss [0] = System.Convert.ToInt64 (bsGlo.PlayArrayDat (int.Parse (cutStore.GetText (wdb.CurrentSlot ()))));
+				bsGlo.chooseOpen [0] = true;
+			}
+		}
+	}
+
+	/// <summary>
+	/// thMask must convert to an int usable as an index into bsGlo.playerJnames; temp is ignored.
+	/// </summary>
+	public void UpdateMask (object thMask, object temp)
+	{
+		playerNum = System.Convert.ToInt32 (thMask);
+		// Slot 0 loads from the persistent path and starts polling; other slots read a named file
+		// if one is set, otherwise a file named by the slot number.
+		if (playerNum == 0) {
+			DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = wdb.PersistentDataPath ();
+			StartCoroutine (CheckOpenPlay ());
+		} else if (bsGlo.playerJnames [playerNum].Length != 0) {
+			DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = wdb.ReadFile (wdb.DataPath (), bsGlo.playerJnames [playerNum].ToString (), "_");
+		} else {
+			DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = wdb.ReadFile (wdb.ConfigPath (), playerNum.ToString (), wdb.Settings ());
+		}
+		GetSerializer ().LoadGame (DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, 0);
+	}
+
+	public void SetGender (object temp)
+	{
+		gender = (string)temp;
+	}
+
+	void FixedUpdate ()
+	{
+		UpdatePlayer ();
+	}
+
+	void UpdatePlayer ()
+	{
+		if (!wDbg) {
+			// Keeps the character within 10..192 on x and z; each clamp is wrapped in
+			// ReFinQui/EndFinQui.
+			if (!dbg.debugBool || dbg.goUnder == true) {
+				if (transform.position.x > 192) {
+					bsGlo.ReFinQui (playerNum, wDbg);
+					int temp61 = 192;
+					Vector3 temp71 = transform.position;
+					float temp76 = (float)(temp61);
+					temp71.x = temp76;
+					// The rigidbody is moved to the same point so physics does not push the
+					// character back out next step.
+					transform.position = gameObject.transform.position = temp71;
+					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
+					bsGlo.EndFinQui (playerNum, wDbg);
+				}
+				if (transform.position.z > 192) {
+					bsGlo.ReFinQui (playerNum, wDbg);
+					int temp60 = 192;
+					Vector3 temp72 = transform.position;
+					float temp77 = (float)(temp60);
+					temp72.z = temp77;
+					transform.position = gameObject.transform.position = temp72;
+					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
+					bsGlo.EndFinQui (playerNum, wDbg);
+				}
+				if (transform.position.x < 10) {
+					bsGlo.ReFinQui (playerNum, wDbg);
+					int temp63 = 10;
+					Vector3 temp73 = transform.position;
+					float temp78 = (float)(temp63);
+					temp73.x = temp78;
+					transform.position = gameObject.transform.position = temp73;
+					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
+					bsGlo.EndFinQui (playerNum, wDbg);
+				}
+				if (transform.position.z < 10) {
+					bsGlo.ReFinQui (playerNum, wDbg);
+					int temp64 = 10;
+					Vector3 temp74 = transform.position;
+					float temp79 = (float)(temp64);
+					temp74.z = temp79;
+					transform.position = gameObject.transform.position = temp74;
+					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
+					bsGlo.EndFinQui (playerNum, wDbg);
+				}
+			}
+		}
+		MovePart ();
+		if (playerNum == 0) {
+			PlayerData.isMain = true;
+			// Shared state is rewritten only when the stored main position differs from the
+			// current one.
+			if (cutPoi.ReUn (PlayerData.mainMovX) != transform.position.x || cutPoi.ReUn (PlayerData.mainMovZ) != transform.position.z) {
+				PlayerData.LType = System.Convert.ToSingle (PlayerData.CapeHin (transform.position.x));
+				PlayerData.MType = System.Convert.ToSingle (PlayerData.CapeHin (transform.position.z));
+				PlayerData.mainMovX = cutPoi.EnUn (transform.position.x);
+				PlayerData.mainMovZ = cutPoi.EnUn (transform.position.z);
+				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerX", transform.position.x);
+				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerZ", transform.position.z);
+			}
+		}
+		// A character no longer registered in massClim for its slot destroys itself, though
+		// SendingData still runs this step.
+		if (!wDbg && bsGlo.massClim [playerNum] != gameObject) {
+			Destroy (gameObject);
+		}
+		SendingData ();
+	}
+}

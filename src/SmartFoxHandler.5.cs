@@ -1,0 +1,72 @@
+using UnityEngine;
+using UnityEngine.UI;
+using System.Collections;
+using SmartFoxClientAPI;
+using SmartFoxClientAPI.Data;
+
+public partial class SmartFoxHandler
+{
+    /// <summary>
+    /// Handles a user leaving. The user is looked up by the name l. If the name is not found, the
+    /// leave is ignored, so an unknown or repeated leave changes nothing.
+    /// </summary>
+    private void HandleUserLeaveRoom(int roomId, int CurrentId, string l)
+    {
+        int spot_leave = -1;
+        for (var j = 0; j < DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430.Length; j++)
+        {
+            if (DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[j] == l)
+            {
+                spot_leave = j;
+                break;
+            }
+        }
+        if (spot_leave > -1)
+        {
+            // Removal from the instance list uses CurrentId, while the slot lookup uses the name.
+            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.RemoveFromInstanceList(CurrentId);
+            SetUserlistEntry(spot_leave, false);
+
+            // If the flag at this slot is set, it is cleared and the usual leave notice is
+            // skipped. A cleared flag means later leaves from this slot will post the notice.
+            if (DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[spot_leave])
+            {
+                DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[spot_leave] = false;
+            }
+            else
+            {
+                SystemMessage(l + " left the room");
+            }
+
+            RemoveUserEntry(l);
+        }
+    }
+
+    private void HandleUserEnterRoom(int roomId, User user)
+    {
+        DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.AddToInstanceList(user.GetId());
+        SystemMessage(user.GetName() + " has joined the room");
+    }
+
+    public override void ReceiveMessage(string message, Color color)
+    {
+        chat.ReceiveMessage(string.Empty, message, color);
+    }
+
+    public override void SystemMessage(string message)
+    {
+        chat.ReceiveMessage(string.Empty, message, Color.yellow);
+    }
+
+    public override void HandleClientMessage(Hashtable temp)
+    {
+        // Keys "0" and "1" are passed through as they are. The value under key "2" must be a
+        // Color, or the cast throws.
+        chat.HandleClientMessage(temp["0"], temp["1"], (Color)temp["2"]);
+    }
+
+    public override void ConvertAllToLocal()
+    {
+        nameConverter.ConvertAllToLocal();
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using UnityEngine;
+using System.Runtime.CompilerServices;
+[Serializable]
+public class WeaponHeatEffect : MonoBehaviour {
+	public WeaponHeatEffect() {
+		materialMaxAlpha = (float)0.75;
+		materialFadeInSpeed = (float)2.5;
+		materialFadeOutSpeed = (float)1;
+	}
+
+	private WeaponController weapon;
+	public Renderer targetRendererHeatEffect;
+	public float materialMaxAlpha;
+	public float materialFadeInSpeed;
+	public float materialFadeOutSpeed;
+	private Material heatMaterial;
+	private float currentAlpha;
+
+	public void Awake() {
+		weapon = (WeaponController)transform.root.GetComponent(typeof(WeaponController));
+		if (targetRendererHeatEffect != null) {
+			// Only the first material fades; other slots are left unchanged.
+			heatMaterial = targetRendererHeatEffect.materials[(int)0];
+		}
+	}
+	public void Update() {
+		if (weapon == null || heatMaterial == null) return;
+		float targetAlpha = (!weapon.isFiring ? (float)0 : materialMaxAlpha);
+		float fadeSpeed = (!weapon.isFiring ? materialFadeOutSpeed : materialFadeInSpeed);
+		// MoveTowards caps each frame's step at speed times deltaTime, so with the defaults a full
+		// fade to 0.75 takes 0.3 seconds in and 0.75 seconds out, and alpha never overshoots the
+		// target.
+		currentAlpha = Mathf.MoveTowards(currentAlpha, targetAlpha, (fadeSpeed * Time.deltaTime));
+		Color color = heatMaterial.color;
+		color.a = currentAlpha;
+		heatMaterial.color = color;
+	}
+	public void OnDisable() {
+		if (heatMaterial != null) {
+			Color color = heatMaterial.color;
+			color.a = (float)0;
+			heatMaterial.color = color;
+		}
+		// Resetting alpha makes the glow restart from zero on re-enable instead of jumping back.
+		currentAlpha = (float)0;
+	}
+}

@@ -1,0 +1,59 @@
+using UnityEngine;
+
+[System.Serializable]
+public class WindSway : MonoBehaviour
+{
+    public float windSwayAmount;
+    public float windSwaySpeed;
+    float swayAmount;
+    float swaySpeed;
+    Quaternion initialRotation;
+    bool swayEnabled;
+    public WindSway()
+    {
+        windSwayAmount = 5f;
+        windSwaySpeed = 0.5f;
+    }
+    void Start()
+    {
+        initialRotation = transform.rotation;
+    }
+    void OnEnable()
+    {
+        // The setting is read only on enable, so a change takes effect after the object is
+        // re-enabled.
+        CheckSwayEnabled();
+        InitSway();
+    }
+    void Update()
+    {
+        ApplySway();
+    }
+    void ApplySway()
+    {
+        if(!swayEnabled || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1) return;
+        // Sin gives -1..1, so the tilt runs between -swayAmount and +swayAmount degrees about
+        // local X; e.g. amount 5 and speed 0.5 repeat every 2π/0.5 ≈ 12.6 s.
+        float angle = swayAmount*Mathf.Sin(Time.time*swaySpeed);
+        // Applied on top of the rotation stored in Start, so the sway never builds up from frame
+        // to frame.
+        transform.rotation = initialRotation*Quaternion.Euler(angle, 0f, 0f);
+    }
+    void InitSway()
+    {
+        swayAmount = windSwayAmount;
+        swaySpeed = windSwaySpeed;
+        // Per-copy offsets so copies don't move in step; speed can drop to 0.2 with the default
+        // 0.5.
+        swayAmount += Random.Range(-0.1f, 0.1f);
+        swaySpeed += Random.Range(-0.3f, 0.3f);
+    }
+    void CheckSwayEnabled()
+    {
+        if(DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
+            swayEnabled = true;
+        } else {
+            swayEnabled = false;
+        }
+    }
+}

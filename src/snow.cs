@@ -1,0 +1,67 @@
+using System;
+
+using UnityEngine;
+
+[Serializable]
+public class snow : MonoBehaviour {
+	
+	public Renderer[] snowParticlePlanes;
+   
+	public float snowFallSpeed = 5.0f;
+	public float snowDespawnYValue = -10.0f;
+   
+	public Vector2 snowRandomStartSize = Vector2.zero;
+   
+	public float snowXPingPongRange;
+	public float snowZPingPongRange;
+   
+	public float snowXPingPongSpeed = 1.0f;
+	public float snowZPingPongSpeed = 1.0f;
+   
+	public float snowColorStartAlpha = 0.15f;
+	public float snowColorChangeSpeed = 1.0f;
+   
+	public void SetActive (object isActive) {
+		// Takes an object so a message argument can drive it. Convert throws on strings other than
+		// true or false.
+		bool active = Convert.ToBoolean(isActive);
+		gameObject.SetActive(active);
+		foreach (Transform child in gameObject.transform) {
+			child.gameObject.SetActive(active);
+		}
+		float size = UnityEngine.Random.Range(snowRandomStartSize.x, snowRandomStartSize.y);
+		// The height is half the width and depth. A size of 4 gives a scale of (4, 2, 4).
+		transform.localScale = new Vector3(size, size / 2, size);
+	}
+   
+	void Update () {
+		UpdateSnowMovement();
+	}
+   
+	void UpdateSnowMovement () {
+		// The offset is added every frame rather than set, so the snow keeps drifting toward +x.
+		// The Z range and speeds go unused.
+		transform.position = new Vector3(transform.position.x + Mathf.PingPong(Time.time * 0.03f, snowXPingPongRange), transform.position.y, transform.position.z);
+		float newYValue = transform.position.y - Time.deltaTime * snowFallSpeed;
+		Vector3 position = transform.position;
+		position.y = newYValue;
+		transform.position = position;
+		// Below the despawn height the object and its direct children are hidden until SetActive
+		// shows them again.
+		if (transform.position.y < snowDespawnYValue) {
+			gameObject.SetActive(false);
+			foreach (Transform child in gameObject.transform) {
+				child.gameObject.SetActive(false);
+			}
+		}
+	}
+   
+	void UpdateSnowColor () {
+		// Alpha is recomputed from the start value each call, so it does not keep fading.
+		float snowColorAlpha = snowColorStartAlpha - Time.deltaTime / snowColorChangeSpeed;
+		Color snowColor = new Color (snowColorAlpha, snowColorAlpha, snowColorAlpha, snowColorAlpha);
+		for (int i = 0; i < snowParticlePlanes.Length; i++) {
+			snowParticlePlanes[i].material.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), snowColor);
+		}
+	}
+}

@@ -7,7 +7,7 @@ using System.Reflection;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-internal static class Program
+public static partial class Program
 {
     private const string Usage =
 @"usage: dotnet run --project stubs/UnityPlayer -- [options] [Component ...] [-- player arguments]
@@ -31,6 +31,8 @@ internal static class Program
   --data DIR       folder for saved preferences and persistent data (DIR/Data: the data folder)
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
+  --show NAME      at the end prints the object's position and active state (and its AudioSource's
+                   volume and playing state); NAME is an object's name or a component type
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
 Any TEXT, T, B, A or NAME written @Class.Member is the text that static member of the game returns.";
@@ -65,16 +67,15 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed",
+        "--mouse", "--web", "--data", "--seed", "--show",
     };
 
-    private static Assembly game;
+    private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
 
     private static int Main(string[] args)
     {
         try
         {
-            game = Assembly.Load("Assembly-CSharp");
             return Run(args);
         }
         catch (ArgumentException e)
@@ -85,9 +86,11 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         }
     }
 
-    private static int Run(string[] args)
+    /// <summary>One run of the player, as Main runs it (tests start the game through it too).</summary>
+    public static int Run(string[] args)
     {
         int frames = 10;
+        var shows = new List<string>();
         int at = 1;
         bool realtime = false;
         var specs = new List<string>();
@@ -169,6 +172,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 case "--seed":
                     UnityEngine.Random.InitState(Int(value));
                     break;
+                case "--show":
+                    shows.Add(value);
+                    break;
             }
         }
 
@@ -209,6 +215,8 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             Console.WriteLine("[host] click not taken: " + click);
         if (GUIHost.pendingTyping.Length > 0)
             Console.WriteLine("[host] typing not taken: " + GUIHost.pendingTyping);
+        foreach (string name in shows)
+            Show(Text(name));
         if (PlayerLoop.quitRequested)
             Console.WriteLine("[host] the player quit");
         return 0;
@@ -300,6 +308,22 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             go.SendMessage(method);
         else
             go.SendMessage(method, Text(message.Substring(eq + 1)));
+    }
+
+    /// <summary>Prints what a run's result is when it is not text: position, active state, sound.</summary>
+    private static void Show(string name)
+    {
+        GameObject go = FindObject(name);
+        if (go == null)
+        {
+            Console.WriteLine("[host] " + name + ": not found");
+            return;
+        }
+        string text = "[host] " + name + ": position " + go.transform.position + ", active " + go.activeInHierarchy;
+        AudioSource audio = go.GetComponent<AudioSource>();
+        if (audio != null)
+            text += ", volume " + audio.volume.ToString("0.###", CultureInfo.InvariantCulture) + ", playing " + audio.isPlaying;
+        Console.WriteLine(text);
     }
 
     private static GameObject FindObject(string name)

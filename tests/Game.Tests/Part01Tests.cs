@@ -165,11 +165,13 @@ public class Part01Tests
         System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(args, token)) });
     }
 
-    // Job 1.1: with a launch token the main loop hands it over and StartGame opens the menu over the HUD.
+    // Job 1.1: with a launch token the main loop hands it over and StartGame opens the menu over the HUD;
+    // the scene holds what the saved-value check and the music look up, so nothing is reported.
     [Fact]
     public void FirstSceneStartsTheGame()
     {
         RunFirstScene("4711 a1b2c3d4e5f6g7");
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]") || line.StartsWith("[Exception]"));
         Assert.False(PlayerLoop.quitRequested);
         Assert.Contains("[MenuScreen]", GUIHost.lastFrameText);
         Assert.Contains("[HUD]", GUIHost.lastFrameText);

@@ -1,0 +1,37 @@
+// Stand-in for the first scene's saved data (part of the Unity player stand-in): what the scene file would
+// hold for the first scene's objects and no script gives, in its plainest form (opaque names, blank prefabs).
+using UnityEngine;
+
+public static partial class Program
+{
+    /// <summary>
+    /// MusicAI's track lists (one opaque bundle name a track, as many tracks as the class sizes its
+    /// parallel arrays) and its fader prefab with the audio source and fader that newTrack looks up.
+    /// </summary>
+    private static void StartScene()
+    {
+        foreach (MusicAI music in Object.FindObjectsOfType<MusicAI>())
+        {
+            int tracks = music.trackIsLoaded.Length;
+            if (music.lowTracks.Length == 0)
+                music.lowTracks = TrackNames(nameof(music.lowTracks), tracks);
+            if (music.midTracks.Length == 0)
+                music.midTracks = TrackNames(nameof(music.midTracks), tracks);
+            if (music.highTracks.Length == 0)
+                music.highTracks = TrackNames(nameof(music.highTracks), tracks);
+            // A prefab's components get no messages: they wake in its clones.
+            if (music.faderPrefab.GetComponent<AudioSource>() == null)
+                ((AudioSource)music.faderPrefab.Attach(typeof(AudioSource), false)).loop = true;
+            if (music.faderPrefab.GetComponent<TimeAudio>() == null)
+                music.faderPrefab.Attach(typeof(TimeAudio), false);
+        }
+    }
+
+    private static string[] TrackNames(string list, int count)
+    {
+        var names = new string[count];
+        for (int i = 0; i < count; i++)
+            names[i] = list + i;
+        return names;
+    }
+}

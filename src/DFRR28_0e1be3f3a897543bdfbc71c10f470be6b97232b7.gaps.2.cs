@@ -30,13 +30,41 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
 
     internal sealed partial class j {
         internal sealed partial class k {
+            // The world teardown (_e99bc8f3) while it runs.
+            private System.Collections.IEnumerator cleanup;
+
             /// <summary>
-            /// The steps of this area routine are held by no file, so the enumerator ends at once:
-            /// its callers start it as a coroutine and read no result from it.
+            /// The area routine that the travel routines start once the player stands in the new
+            /// area (qm, qn are the stored area, 1000-based): the old area's level is torn down, the
+            /// level of the area's grid cell (x - 999, y - 980, as the travel check indexes it) is
+            /// loaded through the loading object, and once its root stands (or after 10 s) the
+            /// loading object's level setup runs for that cell.
             /// </summary>
             public override bool MoveNext() {
-                YieldDefault(1);
-                return false;
+                switch (_state) {
+                    case 1:
+                        return false;
+                    case 2:
+                        if (cleanup.MoveNext())
+                            return Yield(2, cleanup.Current);
+                        qd = qm - 1000 + 1;
+                        qj = qn - 1000 + 20;
+                        qh = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.gameObject;
+                        qc = UnityEngine.Time.time;
+                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
+                        return YieldDefault(3);
+                    case 3:
+                        qa = UnityEngine.GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
+                        qf = UnityEngine.Time.time - qc;
+                        if ((UnityEngine.Application.isLoadingLevel || !qa) && qf < 10f)
+                            return YieldDefault(3);
+                        qh.GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().SpawnAt(qd, qj, true, true, true);
+                        YieldDefault(1);
+                        return false;
+                    default:
+                        cleanup = DFRR28_e99bc8f38d03c13aaa734e7f378f923ae3c8d91d();
+                        return YieldDefault(2);
+                }
             }
         }
     }

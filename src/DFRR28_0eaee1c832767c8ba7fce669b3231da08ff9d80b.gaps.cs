@@ -22,6 +22,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
         }
     }
 
+    // The travel routine the area travel entry starts is, in this loader, fh.
+    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    {
+        return new fh(fade, x, z, angle, extra, this).GetEnumerator();
+    }
+
     // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
     public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
 

@@ -44,6 +44,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
         return new hn(x, y, sceneName, rotation, this).GetEnumerator();
     }
 
+    // The travel routine the area travel entry starts is, in this loader, hj.
+    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    {
+        return new hj(fade, x, z, angle, extra, this).GetEnumerator();
+    }
+
     // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
     public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
 

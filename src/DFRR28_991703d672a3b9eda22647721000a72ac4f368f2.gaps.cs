@@ -118,10 +118,23 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
         return box.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
     }
 
-    // The wave set-up routine started before the wave size is chosen; no file gives its steps, so it ends at once.
+    // The wave routine the level setup starts just before it chooses the wave size: the enemy pool
+    // is built once (Difficulty's pool build), then, a frame later, the level's opening wave comes
+    // through the enemy manifest around the player, one enemy a frame: as many as the level's
+    // difficulty rating, while the pool has fewer in use than the wave size and this level stays.
     public virtual System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
     {
-        yield break;
+        if (!Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0])
+            Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
+        yield return null;
+        string level = DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6;
+        for (int wave = 0; wave < Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c && level == DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6; wave++)
+        {
+            if (System.Array.FindAll(Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606, inUse => inUse).Length >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
+                break;
+            SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+            yield return null;
+        }
     }
 
     // The wave size is kept within the 0..500 that the level setup passes on to Difficulty.
@@ -168,6 +181,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
                 }
             }
         }
+    }
+
+    // The travel routine the area travel entry starts is, in this loader, jk (its readable entry is TeleportPlayer).
+    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    {
+        return new jk(fade, x, z, angle, extra, this).GetEnumerator();
     }
 
     // The spawn routine SpawnAt starts is, in this loader, the level setup (its generator is js).

@@ -174,7 +174,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static GameObject DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4;
     public static GameObject DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3;
     public static GameObject DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7;
-    public static GameObject mapMarkerPrefab;
+    // The map marker the HUD hands on (HUD.Awake sets HudManager's).
+    public static GameObject mapMarkerPrefab { get { return HudManager.mapMarkerPrefab; } set { HudManager.mapMarkerPrefab = value; } }
     public static Camera DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85;
     public static Camera DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52;
     public static AudioListener DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27;

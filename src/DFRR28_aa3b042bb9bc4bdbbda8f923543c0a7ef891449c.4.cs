@@ -13,7 +13,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     /// zombie prefab, and 20 each of arm, leg, torso and head pieces. Everything is left inactive
     /// so it can be handed out later.
     /// </summary>
-    static void DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02()
+    internal static void DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02()
     {
         var constantA = 143.5F;
         var constantB = 3.25F;

@@ -53,7 +53,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f=SmartFoxHandler",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf=DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f=DFRR28_628b7270c668695814486a502c9110171cf66906",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=DFRR28_991703d672a3b9eda22647721000a72ac4f368f2",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef=HUD",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f=MusicAI+AudioListener",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff=Light",
@@ -198,6 +198,8 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             }
         }
         LoadScene(specs);
+        if (specs.Count > 0 && specs[0] == FirstScene[0])
+            LoadWorldScene();
 
         var clock = System.Diagnostics.Stopwatch.StartNew();
         for (int frame = 1; frame <= frames && !PlayerLoop.quitRequested; frame++)

@@ -67,22 +67,28 @@ public class Part05aTests
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
     }
 
-    // Job 5.1: the level-setup coroutine (SpawnAt of the level-setup loader) rates the difficulty,
-    // resets the barricade store's scene set and keeps loot boxes spaced apart: with a spacing of 20
-    // the box at (15, 15) lies within 20 of the kept one at (10, 10) on both axes and is dropped.
+    // Job 5.1: in the host's world, the area routine that travel ends in (the stored area 1001, 1000:
+    // grid cell 2, 20) clears the old area, loads that cell's street level through the first
+    // scene's loading object and runs its level setup: of each pair of boxes 4 apart one is kept
+    // (spacing 10), and the wave routine builds the enemy pool.
     [Fact]
-    public void LevelSetupKeepsLootBoxesSpacedApart()
+    public void AreaLoadsItsStreetLevelAndTheSetupKeepsBoxesApart()
     {
+        PlayerLoop.Reset();
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { new[] { "--frames", "5", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" } });
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), (object)"20");
-        foreach (float at in new[] { 10f, 15f, 30f })
-            new GameObject("Box" + at).AddComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>().transform.position = new Vector3(at, 0, at);
-        var setup = new GameObject("Setup").AddComponent<DFRR28_991703d672a3b9eda22647721000a72ac4f368f2>();
-        setup.SpawnAt(0, 0, true, false, false);
-        PlayerLoop.RunFrames(20);
-        var kept = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(Object.FindObjectsOfType<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>(), b => b.gameObject.name));
-        Assert.Equal(new[] { "Box10", "Box30" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(kept, n => n)));
+        Program.Run(new[] { "--frames", "5", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), (object)"10");
+        var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+        loader.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        PlayerLoop.RunFrames(60);
+        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
+        Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
+        var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>(), b => b.gameObject.name);
+        Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));
+        Assert.True(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0]);
     }
 
     // Job 5.1: the interior loader loads an interior on top of the current scene, waits for the

@@ -44,6 +44,9 @@ namespace UnityEngine
         /// <summary>Names of the levels by build index, so LoadLevel(int) and LoadLevel(string) can name each other.</summary>
         public static string[] levelNames = new string[0];
 
+        /// <summary>What loading a level creates: no scene files exist, so the host gives the objects a level's scene holds (by level name).</summary>
+        public static Action<string> sceneContents;
+
         /// <summary>Everything written to the log (Debug, exceptions, OpenURL/ExternalEval/Quit), one entry a line.</summary>
         public static IList<string> log
         {
@@ -132,6 +135,7 @@ namespace UnityEngine
             quitHandled = false;
             frameTime = 1f / 60f;
             levelNames = new string[0];
+            sceneContents = null;
             Time.Reset();
             Input.Reset();
             PlayerPrefs.Reset();
@@ -225,6 +229,7 @@ namespace UnityEngine
                 if (!level.additive)
                     foreach (GameObject go in GameObject.all.ToArray())
                         if (!go.destroyed && (object)go.transform.parentTransform == null && !go.keepOnLoad) go.DestroyNow();
+                if (sceneContents != null) sceneContents(level.name);
                 Application.loadedLevel = level.index;
                 Application.loadedLevelName = level.name;
                 Broadcast("OnLevelWasLoaded", level.index);

@@ -1,0 +1,78 @@
+// Stand-in for the world's scene data (part of the Unity player's host): the map grid's enterable cells around the
+// start cell, the placement manager, and what a street level's scene holds when it loads (no scene files exist).
+using UnityEngine;
+using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+
+public static partial class Program
+{
+    /// <summary>
+    /// The world the first scene plays in. The map grid (WorldFlags' cell flags, street scenes and
+    /// turns, which the game's map data holds) marks the cells around the start cell (1, 20: the
+    /// stored area 1000, 1000) enterable, with one of the game's street scenes, unturned; the placement manager
+    /// stands in the scene; each street scene, when it loads, gives its objects.
+    /// </summary>
+    private static void LoadWorldScene()
+    {
+        new GameObject("Placement").AddComponent<DFRR28_5c8555a960cd79ec0f823b203051a79b58591ada>();
+        for (int x = 1; x <= 3; x++)
+            for (int y = 19; y <= 21; y++)
+            {
+                WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
+                WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
+                WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
+            }
+        PlayerLoop.sceneContents = StreetContents;
+        // Prefabs the world's routines clone, as the scene's inspector fields hold them: the big
+        // map's tile quad (a renderer) and pointers (their aim), and the enemy manifest's gore
+        // pieces (their settling body).
+        var cache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+        cache.cached_hud.bigMapQuad.AddComponent<MeshRenderer>();
+        cache.cached_hud.missionPointerPrefab.AddComponent<LookAtAimPoint>();
+        cache.cached_hud.outpostPointerPrefab.AddComponent<LookAtAimPoint>();
+        var manifest = cache.cached_globalEnemyManifest;
+        // The exterior manifest's prop lists hold one blank prop each (missing art).
+        var exterior = Object.FindObjectOfType(typeof(GlobalExteriorManifest));
+        foreach (System.Reflection.FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
+            if (field.FieldType == typeof(GameObject[]))
+                field.SetValue(exterior, new[] { Prefab(field.Name) });
+        foreach (GameObject gore in new[] { manifest.goreArm, manifest.goreLeg, manifest.goreHead, manifest.goreTorso })
+        {
+            GameObject body = Prefab("body");
+            body.AddComponent<MeshRenderer>();
+            body.transform.parent = gore.transform;
+            gore.AddComponent<Rigidbody>();
+            gore.AddComponent<DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f>().body = body;
+        }
+    }
+
+    /// <summary>A blank prefab: an asset outside the scene, cloned by Instantiate.</summary>
+    private static GameObject Prefab(string name)
+    {
+        var prefab = new GameObject(name);
+        GameObject.all.Remove(prefab);
+        return prefab;
+    }
+
+    /// <summary>
+    /// A street scene's objects: its root (the name the loading object looks the new level up by),
+    /// and under it a spawn point and loot boxes in pairs 4 apart across the area (the level setup
+    /// keeps boxes its spacing apart).
+    /// </summary>
+    private static void StreetContents(string level)
+    {
+        if (level != Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f())
+            return;
+        var root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+        var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
+        spawn.transform.position = new Vector3(100f, 0f, 60f);
+        spawn.transform.parent = root.transform;
+        for (int i = 0; i < 6; i++)
+            for (int pair = 0; pair < 2; pair++)
+            {
+                var box = new GameObject("Box" + i + "_" + pair).AddComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                box.transform.position = new Vector3(30f + 25f * i + 4f * pair, 0f, 150f);
+                box.transform.parent = root.transform;
+            }
+    }
+}

@@ -71,6 +71,35 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public Collider playerCollider;
 
+    // The status bar's collider, which the wake takes from pSB.
+    public Collider DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02;
+
+    // The wake, as the readable copy of it (Player.cs) has it: the body child and its voice, the manifest and the
+    // multiplayer object from the scene cache, then the player's components from its own object; the body's mass is
+    // taken five times.
+    public virtual void Awake()
+    {
+        if (!wDbg)
+        {
+            DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 = transform.Find(PN.pBdy()).gameObject;
+            DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 = DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<AudioSource>();
+            DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        }
+        if (pSB) DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02 = pSB.GetComponent<Collider>();
+        DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        DFRR28_e108221768201d961403160f341077fe9a5a7f6b = GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+        DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
+        DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>();
+        DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6>();
+        DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
+        DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+        DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = GetComponent<Rigidbody>();
+        playerCollider = GetComponent<Collider>();
+        DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.mass = DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.mass * 5;
+    }
+
     // The player's components, as the player class (_9e65a1bb) hands them out.
     public virtual DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;

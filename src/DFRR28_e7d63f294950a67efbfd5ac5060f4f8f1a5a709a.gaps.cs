@@ -27,8 +27,13 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
         HUDManager.ShowMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HandleEmptySearch)), 2);
     }
 
-    // The game's phase: a new local character sets it to 1 (ObjectCacheMethods).
-    public static int phase;
+    // The game's phase: a new local character sets it to 1 (ObjectCacheMethods); it is the in-play flag that the
+    // controls, the main loop's routines and the level load's release read (BarricadeStore's).
+    public static int phase
+    {
+        get { return BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; }
+        set { BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; }
+    }
 
     // The HUD's loot markers (HUDManager hides them with the HUD).
     [System.NonSerialized]

@@ -24,6 +24,7 @@ public static partial class Program
   --click TEXT     clicks the first control drawn with this text, or ""#n"" (its number in the frame)
   --type TEXT      types into the focused text field (the first one drawn when none has focus)
   --key K          presses key K (a KeyCode name) for that frame; --hold K / --release K hold it on
+                   (K a virtual button's name when it is no KeyCode)
   --button B       presses the virtual button B for that frame
   --axis A=V       sets axis A to V from then on
   --mouse X,Y[,B]  moves the mouse (screen pixels, y up) and holds button B (0-2) in that frame
@@ -31,7 +32,8 @@ public static partial class Program
   --data DIR       folder for saved preferences and persistent data (DIR/Data: the data folder)
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
-  --show NAME      at the end prints the object's position and active state (and its AudioSource's
+  --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
+  --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state); NAME is an object's name or a component type
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
@@ -60,6 +62,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f=",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f=",
         "SingleInstanceLock",
+        "SettingsManager",
         "Global",
         "ErrorLogger",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
@@ -68,7 +71,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -148,10 +151,10 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     actions.Add(new KeyValuePair<int, Action>(frame + 1, () => Input.SetKey(Key(value), false)));
                     break;
                 case "--hold":
-                    actions.Add(new KeyValuePair<int, Action>(frame, () => Input.SetKey(Key(value), true)));
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => Hold(value, true)));
                     break;
                 case "--release":
-                    actions.Add(new KeyValuePair<int, Action>(frame, () => Input.SetKey(Key(value), false)));
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => Hold(value, false)));
                     break;
                 case "--button":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => Input.SetButton(Text(value), true)));
@@ -175,6 +178,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     break;
                 case "--show":
                     shows.Add(value);
+                    break;
+                case "--player":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PlacePlayer(value)));
                     break;
             }
         }
@@ -248,6 +254,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 if (type == null || !typeof(Component).IsAssignableFrom(type))
                     throw new ArgumentException("no component type " + typeName);
                 Component component = go.Attach(type, false);
+                FillPlayerScene(component);
                 FillAssets(component);
                 if (component is MonoBehaviour)
                     scripts.Add((MonoBehaviour)component);
@@ -314,7 +321,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             go.SendMessage(method, Text(message.Substring(eq + 1)));
     }
 
-    /// <summary>Prints what a run's result is when it is not text: position, active state, sound.</summary>
+    /// <summary>Prints what a run's result is when it is not text: position, rotation, active state, sound.</summary>
     private static void Show(string name)
     {
         GameObject go = FindObject(name);
@@ -323,7 +330,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             Console.WriteLine("[host] " + name + ": not found");
             return;
         }
-        string text = "[host] " + name + ": position " + go.transform.position + ", active " + go.activeInHierarchy;
+        string text = "[host] " + name + ": position " + go.transform.position + ", rotation " + go.transform.eulerAngles + ", active " + go.activeInHierarchy;
         AudioSource audio = go.GetComponent<AudioSource>();
         if (audio != null)
             text += ", volume " + audio.volume.ToString("0.###", CultureInfo.InvariantCulture) + ", playing " + audio.isPlaying;
@@ -391,6 +398,16 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         if (!Enum.TryParse(value, true, out key))
             throw new ArgumentException("no KeyCode " + value);
         return key;
+    }
+
+    /// <summary>Holds or lets go a key, or a virtual button when K is no KeyCode name.</summary>
+    private static void Hold(string value, bool pressed)
+    {
+        KeyCode key;
+        if (Enum.TryParse(value, true, out key))
+            Input.SetKey(key, pressed);
+        else
+            Input.SetButton(Text(value), pressed);
     }
 
     private static void Axis(string value)

@@ -319,4 +319,22 @@ public class Part06Tests
         PlayerLoop.RunFrame();
         Assert.False(core.fFL.activeSelf);
     }
+
+    // Jobs 6.1 and 6.3 from the start: the player that the game's spawn places (the manifest's prefab, let go by the
+    // level load) walks with the horizontal axis, runs faster while sprint is held, turns toward the mouse, and the
+    // follow camera keeps 11 above and 4 behind it; a button the controls ignore changes nothing.
+    [Fact]
+    public void PlacedPlayerWalksSprintsAimsAndIsFollowed()
+    {
+        PlayerLoop.Reset();
+        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        Program.Run(new[] { "--frames", "180", "--at", "10", "--player", "50,50", "--at", "120",
+            "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
+            "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Assert.Equal(50 + 0.5f * 0.895f * 3 + 0.5f * 0.895f * 5, player.transform.position.x, 2);
+        Assert.Equal(50f, player.transform.position.z, 3);
+        Assert.InRange(player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 80f, 100f);
+        Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
+    }
 }

@@ -1,0 +1,136 @@
+// Stand-in for the game's player prefab (the Unity player's part): the object the player manifest hands out to the spawn.
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Reflection;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+public static partial class Program
+{
+    // JOBS.md 6.1-6.8: the components the spawn (ObjectCacheMethods), the handler's wake and the other player
+    // scripts look up on the player, in the order they wake.
+    private static readonly Type[] PlayerComponents =
+    {
+        typeof(Rigidbody), typeof(CapsuleCollider), typeof(AudioSource),
+        typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8), typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6),
+        typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
+        typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
+        typeof(DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
+        typeof(PlayerRotation), typeof(PlayerEquipment), typeof(PlayerExperience),
+    };
+
+    /// <summary>
+    /// What the scene links to the player's scripts: the player manifest's player prefab
+    /// (GlobalPlayerManifest.mainPlayerPrefab), and the follow camera's angle mover and its environment sound
+    /// object (the thunder's AudioSource and Light).
+    /// </summary>
+    private static void FillPlayerScene(Component component)
+    {
+        GlobalPlayerManifest manifest = component as GlobalPlayerManifest;
+        if (manifest != null && manifest.mainPlayerPrefab == null)
+            manifest.mainPlayerPrefab = PlayerPrefab();
+        MainCamera camera = component as MainCamera;
+        if (camera != null)
+        {
+            camera.angleMover = new GameObject("angleMover").transform;
+            camera.enviromentSound = new GameObject("enviromentSound");
+            camera.enviromentSound.AddComponent<AudioSource>();
+            camera.enviromentSound.AddComponent<Light>().enabled = false;
+        }
+    }
+
+    /// <summary>
+    /// The player prefab: outside the scene (no messages until Instantiate clones it), its components, the children
+    /// the scripts find by name (the body with its voice, the movement's two sound objects), the two bodies with their
+    /// animation, torso and cloak under the movement's direction object, the weapon's nozzle, the lights and the status bar, linked as the prefab links them;
+    /// art is left blank.
+    /// </summary>
+    public static GameObject PlayerPrefab()
+    {
+        GameObject root = PrefabPart("mainPlayerPrefab", null);
+        foreach (Type type in PlayerComponents)
+        {
+            Component component = root.Attach(type, false);
+            if (component is MonoBehaviour)
+                FillAssets(component);
+        }
+        // No floor holds the body here (the stand-in's physics has no contact solver), so it keeps its height.
+        root.GetComponent<Rigidbody>().useGravity = false;
+        PrefabPart(PN.pBdy(), root).Attach(typeof(AudioSource), false);
+        PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f(), root).Attach(typeof(AudioSource), false);
+        PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f(), root).Attach(typeof(AudioSource), false);
+
+        var movement = root.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        GameObject direction = PrefabPart("direction", root);
+        movement.playerDirectionObject = direction.transform;
+        movement.playerMathObject = PrefabPart("heading", root).transform;
+        movement.DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = root.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+
+        PlayerAnimator animator = root.GetComponent<PlayerAnimator>();
+        animator.mainMale = PrefabBody("male", direction, out animator.animationMeshMale, out animator.animationTorsoMale, out animator.animationTorsoMale2, out animator.animationCloakMale);
+        animator.mainFemale = PrefabBody("female", direction, out animator.animationMeshFemale, out animator.animationTorsoFemale, out animator.animationTorsoFemale2, out animator.animationCloakFemale);
+        animator.animationBody = animator.mainMale;
+        animator.mainFemale.gameObject.SetActive(false);
+        root.GetComponent<AnimationSource>().animationMesh = animator.animationMeshMale;
+
+        var weapon = root.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        weapon.gNozz = PrefabPart("nozzle", animator.animationTorsoMale.gameObject);
+        weapon.gNozz.transform.localPosition = new Vector3(0, 1, 0.5f);
+        weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
+
+        var handler = root.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        handler.sL = PrefabPart("spotLight", root);
+        handler.sL.Attach(typeof(Light), false);
+        handler.mL = PrefabPart("marker", root);
+        handler.pSB = PrefabPart("statusBar", root);
+        handler.pSB.Attach(typeof(BoxCollider), false);
+        return root;
+    }
+
+    /// <summary>One body of the player: its model with the animation, the torso (and the torso's mixing part) and the cloak.</summary>
+    private static Transform PrefabBody(string gender, GameObject parent, out Animation mesh, out Transform torso, out Transform torso2, out Transform cloak)
+    {
+        GameObject body = PrefabPart(gender, parent);
+        mesh = (Animation)body.Attach(typeof(Animation), false);
+        torso = PrefabPart(gender + "Torso", body).transform;
+        torso2 = PrefabPart(gender + "Torso2", torso.gameObject).transform;
+        cloak = PrefabPart(gender + "Cloak", torso.gameObject).transform;
+        return body.transform;
+    }
+
+    private static GameObject PrefabPart(string name, GameObject parent)
+    {
+        var part = new GameObject(name);
+        GameObject.all.Remove(part);
+        if (parent != null)
+            part.transform.parent = parent.transform;
+        return part;
+    }
+
+    /// <summary>
+    /// --player X,Z: the local player placed at X,Z through the game's spawn for slot 0 (NetworkSettings'), as the
+    /// start's spawn does: within a frame (after its updates), so the parts the spawn removes go at its end; then
+    /// the level load's release.
+    /// </summary>
+    private static void PlacePlayer(string value)
+    {
+        string[] parts = value.Split(',');
+        float x, z;
+        if (parts.Length != 2 || !float.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+            || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
+            throw new ArgumentException("--player needs X,Z: " + value);
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(SpawnPlayer(x, z));
+    }
+
+    private static IEnumerator SpawnPlayer(float x, float z)
+    {
+        yield return null;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, x, z, 90);
+        // The level load's release: once the player is in play, its physics and the controls are let go.
+        var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+        loader.StartCoroutine((IEnumerator)typeof(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e)
+            .GetMethod("DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(loader, new object[] { DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 }));
+    }
+}

@@ -10,11 +10,13 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
     }
 
-    // No file holds the steps of these two routines; they do nothing, as the barricade store's.
+    // The wave reset: the barricade store's.
     private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
+    // No file holds the steps of this routine; it does nothing, as the barricade store's.
     private static void DFRR28_20c9f0b0c359f29ba9072eee8ea1a29f25d9c570()
     {
     }

@@ -48,15 +48,25 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
         return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591)));
     }
 
-    // No file holds the steps of the stage end's last routine; it does nothing.
-    private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
+    // The wave reset that ends a stage, a death and a map reset, after the rush is cleared and the
+    // spawner set idle (the readable copy BarricadeManager calls it ResetWave): the level's spawn
+    // slots are cleared and every pooled enemy in play goes back to the pool.
+    internal static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4();
+        for (int slot = 0; slot < DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880.Length; slot++)
+            if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot])
+            {
+                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot].SetActive(false);
+                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] = false;
+            }
     }
 
-    // No file holds the steps of the area step (the map position, entry point and entrance the
-    // wrappers pass on, as the loot store's of the same name); it does nothing.
+    // The area step (the map position, entry point and entrance the wrappers pass on): the map
+    // travel class's, which keeps its state here.
     private static void DFRR28_c447c7f079669466301d4301caa67d6c066b6798(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
     {
+        DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
     }
 
     // The barricade log under the names the server handler (SmartFoxHandler.7) uses: the positions

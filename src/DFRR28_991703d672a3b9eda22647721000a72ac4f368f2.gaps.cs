@@ -25,7 +25,6 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     public static float DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
     public static float DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25;
     public static float DFRR28_5a2b112a043dc576b05866496837f09170168016;
-    public string DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6;
     internal sealed partial class js {
         internal sealed partial class jt {
             public DFRR28_935cd2840b857320c2a573d726f20432c322b884 btf;

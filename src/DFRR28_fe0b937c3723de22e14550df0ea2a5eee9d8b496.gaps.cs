@@ -23,16 +23,18 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
 
     private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
-    // No file holds the steps of these routines (the move to a position, the area step with its entry
-    // point, the end of a run); they do nothing.
+    // No file holds the steps of these routines (the move to a position, the end of a run); they do nothing.
     private static void DFRR28_60f33564a8b4fe239c3755eb775d3be90a225d82(object x, object z)
     {
     }
 
+    // The area step with its entry point: the map travel class's, which keeps its state in BarricadeStore.
     private static void DFRR28_c447c7f079669466301d4301caa67d6c066b6798(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
     {
+        DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
     }
 
     private static void DFRR28_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(object died, object first, object second, object flag)

@@ -12,6 +12,26 @@ public class Part05bTests
         return go;
     }
 
+    // Job 5.4: in the started game the placed player walks right over the area's east edge (5 s in,
+    // when the travel check first allows a crossing); the travel check moves the stored area one
+    // cell east (1000 to 1001), the travel routine places the player in the west of the new area
+    // and the area routine loads that cell's street level, whose root stands tagged as the level.
+    [Fact]
+    public void WalkingOverTheEastEdgeTravelsToTheNextArea()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "10", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        string area = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
+        Assert.Equal("1001", area);
+        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
+        Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
+        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x < 150f);
+    }
+
     // Job 5.4 (stairs): the player's ground contact entering a step claims its number; leaving it
     // clears the claim, and a step never claimed leaves the current one alone.
     [Fact]

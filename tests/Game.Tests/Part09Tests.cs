@@ -12,35 +12,29 @@ using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
 {
+    // Job 9.1: in the started game with the player placed, the area routine loads the area of cell
+    // 2, 20 (difficulty 2); its level setup's wave routine builds the enemy pool and the enemy
+    // manifest hands out two pooled enemies, each on the ground 8 off the player on one axis.
     [Fact]
-    public void ManifestSpawnsAnEnemyFromThePoolBesideThePlayer()
+    public void LevelSetupSpawnsItsWaveFromThePoolAroundThePlayer()
     {
         PlayerLoop.Reset();
-        // The scene cache gives the manifest the player it spawns around.
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        var cache = holder.AddComponent<SceneCache>();
-        SceneCache.instance = cache;
-        cache.cached_player0 = new GameObject("Player");
-        cache.cached_player0.transform.position = new Vector3(10f, 0f, 20f);
-        // The enemy pool: placeholders parked inactive and free, as the pool build leaves them.
-        GameObject[] pool = Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880;
-        for (int i = 0; i < pool.Length; i++)
-        {
-            pool[i] = new GameObject();
-            pool[i].SetActive(false);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
+        for (int i = 0; i < Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606.Length; i++)
             Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i] = false;
+        GameObject player = SceneCache.instance.cached_player0;
+        SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        PlayerLoop.RunFrames(60);
+        var spawned = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880, (go, i) => Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]));
+        Assert.Equal(2, spawned.Length);
+        foreach (GameObject enemy in spawned)
+        {
+            Vector3 offset = enemy.transform.position - player.transform.position;
+            Assert.True(enemy.activeSelf);
+            Assert.Equal(0.3f, enemy.transform.position.y);
+            Assert.True(Mathf.Abs(Mathf.Abs(offset.x) - 8f) < 1f || Mathf.Abs(Mathf.Abs(offset.z) - 8f) < 1f, offset.ToString());
         }
-        var manifest = new GameObject("Manifest").AddComponent<DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918>();
-        manifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
-        // The first free slot is taken: active, in use, on the ground 8 units off the player.
-        Assert.True(pool[0].activeSelf);
-        Assert.True(Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[0]);
-        Assert.False(pool[1].activeSelf);
-        Vector3 spot = pool[0].transform.position;
-        Assert.Equal(0.3f, spot.y);
-        Assert.True(Mathf.Abs(spot.x - 10f) <= 8f && Mathf.Abs(spot.z - 20f) <= 8f);
-        Assert.True(Mathf.Abs(spot.x - 10f) == 8f || Mathf.Abs(spot.z - 20f) == 8f);
     }
 
     [Fact]

@@ -29,26 +29,128 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         }
     }
 
-    // No file holds what the ambient effects and the other background routines did: they end at once.
+    // The ambient effects: the effect pools are built from the effect manifest (blood, rain, snow),
+    // then rain or snow falls around the player while the weather applied last is rain or snow.
     public virtual void StartAmbientEffects(object first, object second)
     {
+        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_c8b8de6bb4f5858efc971eed196ad9aefda65df2();
+        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_eb5ab76e6440634bc6861759b0e89be39a260bce();
+        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_9fb2c3b84076d12f1de20c0a4b4c55c23e16cf92();
+        StartCoroutine(AmbientEffectsRoutine());
     }
 
-    public virtual System.Collections.IEnumerator AutosaveRoutine(object first, object second) { yield break; }
+    private System.Collections.IEnumerator AmbientEffectsRoutine()
+    {
+        while (true)
+        {
+            string weather = DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+            if (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_a070ed5047a5db9269cd9511a2d291b30d80f64a();
+            else if (weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
+                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_9f26939c598f77a57d778a446c4f5182e5428b08();
+            yield return null;
+        }
+    }
 
-    public virtual System.Collections.IEnumerator ClockRoutine(object first, object second) { yield break; }
+    // Autosave: the staged saved values are committed every minute while autosave is on.
+    public virtual System.Collections.IEnumerator AutosaveRoutine(object first, object second)
+    {
+        while (true)
+        {
+            yield return new UnityEngine.WaitForSeconds(60);
+            if (GameSettings.autosave)
+            {
+                IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+            }
+        }
+    }
 
-    public virtual System.Collections.IEnumerator WeatherRoutine(object first, object second) { yield break; }
+    // The clock: the stored counter that goes down every 120 s (CountdownGenerator).
+    public virtual System.Collections.IEnumerator ClockRoutine(object first, object second)
+    {
+        return new CountdownGenerator().GetEnumerator();
+    }
 
-    public virtual System.Collections.IEnumerator StatsRoutine(object first, object second) { yield break; }
+    // The weather: the time of day of the 4-hour cycle and the scheduled weather (WorldFlags) are
+    // applied through the weather presets now and every minute after.
+    public virtual System.Collections.IEnumerator WeatherRoutine(object first, object second)
+    {
+        while (true)
+        {
+            WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
+            yield return new UnityEngine.WaitForSeconds(60);
+        }
+    }
 
-    public virtual System.Collections.IEnumerator MusicRoutine(object first, object second) { yield break; }
+    // The stats panels: the boosts and character info (every 5 s) and the character info (every 0.3 s).
+    public virtual System.Collections.IEnumerator StatsRoutine(object first, object second)
+    {
+        StartCoroutine(new BoostsRefreshGenerator().GetEnumerator());
+        return new CharacterInfoRefreshGenerator().GetEnumerator();
+    }
 
-    public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second) { yield break; }
+    // The music's aggro level: every second the active enemies are counted for MusicAI, each one an
+    // aggro entry (its name).
+    public virtual System.Collections.IEnumerator MusicRoutine(object first, object second)
+    {
+        while (true)
+        {
+            int active = 0;
+            UnityEngine.GameObject[] pool = Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880;
+            for (int i = 0; i < pool.Length; i++)
+            {
+                if (!Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i] || pool[i] == null || !pool[i].activeSelf)
+                    continue;
+                if (active < TrackLevelInfo.playersAgro.Length)
+                    TrackLevelInfo.playersAgro[active] = pool[i].name;
+                active++;
+            }
+            for (int i = active; i < TrackLevelInfo.playersAgro.Length; i++)
+                TrackLevelInfo.playersAgro[i] = null;
+            TrackLevelInfo.activeEnemies = active;
+            yield return new UnityEngine.WaitForSeconds(1);
+        }
+    }
 
-    public virtual System.Collections.IEnumerator NetworkRoutine(object first, object second) { yield break; }
+    // The enemies: the pool is built from the enemy manifest, then every 2 s the manifest spawns one
+    // around the player while fewer than the level's limit are in use.
+    public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second)
+    {
+        Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
+        while (true)
+        {
+            yield return new UnityEngine.WaitForSeconds(2);
+            if (SceneCache.instance.cached_player0 == null)
+                continue;
+            int inUse = 0;
+            foreach (bool used in Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606)
+                if (used) inUse++;
+            if (inUse < Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
+                SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+        }
+    }
 
-    public virtual System.Collections.IEnumerator HeartbeatRoutine(object first, object second) { yield break; }
+    // The network: the queued web requests are sent one at a time (ProcessQueueGenerator), and the
+    // multiplayer server is connected to, again after a lost or refused connection (the handler
+    // has then moved on to the next server), unless the game is played alone.
+    public virtual System.Collections.IEnumerator NetworkRoutine(object first, object second)
+    {
+        StartCoroutine(new ProcessQueueGenerator().GetEnumerator());
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        while (true)
+        {
+            if (!GameSession.singlePlayerOn && multiplayer.smartFox == null && multiplayer.serverIPs.Length > 0)
+                ServerConnectionData.ConnectToServer();
+            yield return new UnityEngine.WaitForSeconds(5);
+        }
+    }
+
+    // The heartbeat: the idle check every second (IdleCheckGenerator).
+    public virtual System.Collections.IEnumerator HeartbeatRoutine(object first, object second)
+    {
+        return new IdleCheckGenerator(this).GetEnumerator();
+    }
 
     // Scratch values of the mixing statements (written, read only by each other).
     public static float DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa;

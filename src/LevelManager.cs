@@ -1,4 +1,6 @@
 // LevelManager: the level being played and its loading steps (terrain, objects, spawn), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
+// The level is the area the account plays in: its room is joined on the server, then the loading object
+// loads the room's level (its level-load entry) and runs its spawn routine (the level setup).
 public static class LevelManager
 {
     public static int currentLevelId;
@@ -21,15 +23,48 @@ public static class LevelManager
         return index;
     }
 
+    // The current level is the area to play in (saved under the area key the server handler joins
+    // by); the connection starts and the level loads once its room is joined.
     public static void PrepareTerrain()
     {
         loading = true;
-        terrainReady = 1;
+        terrainReady = 0;
+        StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f(), currentLevelName);
+        SceneCache.instance.cached_loadingObject.StartCoroutine(LoadLevel());
     }
 
-    // The spawn points come with the level's objects.
+    // The level's objects and spawn points come with its setup, after the terrain.
     public static void PrepareObjects()
     {
+        objectsReady = 0;
+        spawnReady = 0;
+    }
+
+    // Connects (unless played alone) and waits until the area's room is joined or no server
+    // answered; then the room's level (or, offline, the current level) loads and is set up.
+    private static System.Collections.IEnumerator LoadLevel()
+    {
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        // A server that does not answer makes the handler move on to the next: each is tried once.
+        for (int tries = 0; !GameSession.singlePlayerOn && !multiplayer.isInRoom && tries < multiplayer.serverIPs.Length; tries++)
+        {
+            if (multiplayer.smartFox == null)
+                ServerConnectionData.ConnectToServer();
+            while (multiplayer.smartFox != null && !multiplayer.isInRoom)
+                yield return null;
+        }
+        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e loader = SceneCache.instance.cached_loadingObject;
+        string level = multiplayer.isInRoom ? multiplayer.roomObj.GetName() : currentLevelName;
+        UnityEngine.Debug.Log("Level " + level + " loads (" + (multiplayer.isInRoom ? "its room is joined" : "offline") + ")");
+        loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(0, 0, level, 0f);
+        do
+        {
+            yield return null;
+        }
+        while (UnityEngine.Application.isLoadingLevel);
+        terrainReady = 1;
+        UnityEngine.Debug.Log("Level " + level + " loaded; its setup runs");
+        yield return loader.StartCoroutine(loader.SpawnAtRoutine(0, 0, false, false, false));
         objectsReady = 1;
         spawnReady = 1;
     }
@@ -39,9 +74,14 @@ public static class LevelManager
         loading = false;
     }
 
+    // The local player: the player manifest's player prefab, placed at the spawn point and turned to
+    // the angle, under the name the scene cache finds the player by.
     public static void SpawnPlayer(object x, object y, object z, object angle, object slot)
     {
         spawnPosition = new UnityEngine.Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(y), System.Convert.ToSingle(z));
         spawnAngle = System.Convert.ToSingle(angle);
+        UnityEngine.GameObject player = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(SceneCache.instance.cached_globalPlayerManifest.mainPlayerPrefab, spawnPosition, UnityEngine.Quaternion.Euler(0f, spawnAngle, 0f));
+        player.name = Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af();
+        UnityEngine.Debug.Log("Player placed at " + spawnPosition + ", facing " + spawnAngle);
     }
 }

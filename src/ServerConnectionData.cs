@@ -96,6 +96,8 @@ public class ServerConnectionData : object
 			return;
 		}
 		userId = RuntimeServices.UnboxInt32(newUserId);
+		// The user is the account the multiplayer server logs in (ConnectToServer reads its name).
+		DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
 	}
 
 	public static void SendPassword(object newPassword)

@@ -12,6 +12,9 @@ namespace SmartFoxClientAPI
         // False makes every Connect answer onConnection(false, error), as an unreachable server would.
         public static bool AcceptsConnections { get; set; } = true;
 
+        // The addresses the server answers at (this machine); a Connect to any other is refused.
+        public static readonly HashSet<string> Addresses = new HashSet<string> { "localhost", "127.0.0.1" };
+
         internal sealed class Zone
         {
             public readonly Hashtable rooms = new Hashtable();
@@ -86,6 +89,9 @@ namespace SmartFoxClientAPI
         {
             zones.Clear();
             AcceptsConnections = true;
+            Addresses.Clear();
+            Addresses.Add("localhost");
+            Addresses.Add("127.0.0.1");
         }
     }
 }

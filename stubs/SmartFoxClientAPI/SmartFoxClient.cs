@@ -57,7 +57,7 @@ namespace SmartFoxClientAPI
             if (isConnected) return;
             ipAddress = ipAdr;
             this.port = port;
-            if (!LocalServer.AcceptsConnections)
+            if (!LocalServer.AcceptsConnections || !LocalServer.Addresses.Contains(ipAdr))
             {
                 Deliver(c => c.onConnection?.Invoke(false, "Connection refused by " + ipAdr + ":" + port));
                 return;

@@ -10,6 +10,8 @@ public static partial class Program
     /// </summary>
     private static void StartScene()
     {
+        DesktopServers();
+        ServerZone();
         foreach (MusicAI music in Object.FindObjectsOfType<MusicAI>())
         {
             int tracks = music.trackIsLoaded.Length;
@@ -25,6 +27,34 @@ public static partial class Program
             if (music.faderPrefab.GetComponent<TimeAudio>() == null)
                 music.faderPrefab.Attach(typeof(TimeAudio), false);
         }
+    }
+
+    /// <summary>
+    /// The multiplayer object's server list as the desktop build holds it (the page's list replaces
+    /// it on the web): the server on this machine, its game port and its policy port.
+    /// </summary>
+    private static void DesktopServers()
+    {
+        foreach (SFSMultiplayer multiplayer in Object.FindObjectsOfType<SFSMultiplayer>())
+        {
+            if (multiplayer.serverIPs.Length > 0)
+                continue;
+            multiplayer.serverIPs = new[] { "localhost" };
+            multiplayer.serverPorts = new[] { "9339" };
+            multiplayer.cdPorts = new[] { "843" };
+        }
+    }
+
+    /// <summary>
+    /// The multiplayer server's configuration: its login zone holds the lobby, which a login joins,
+    /// and the rooms of the areas the start can choose (the catalog's first and fourth level).
+    /// </summary>
+    private static void ServerZone()
+    {
+        SmartFoxClientAPI.LocalServer.Reset();
+        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
+        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), Catalog.GetLevelName(0), false);
+        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), Catalog.GetLevelName(3), false);
     }
 
     private static string[] TrackNames(string list, int count)

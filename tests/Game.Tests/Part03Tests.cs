@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using Xunit;
 
 // Part 03: multiplayer and chat.
@@ -69,55 +70,56 @@ public class Part03Tests
         return cache.cached_sfsHandler;
     }
 
-    // Job 3.1: a refused connection moves the handler to the next server, and the next connect goes there.
-    [Fact]
-    public void RefusedConnectionRotatesToTheNextServer()
+    private const string Bridge = nameof(DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3);
+
+    // The host started with the launcher's token and these options before it.
+    private static void StartGame(params string[] options)
     {
         PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("first.invalid", "second.invalid");
-        SmartFoxClientAPI.LocalServer.AcceptsConnections = false;
-        ServerConnectionData.ConnectToServer();
-        PlayerLoop.RunFrames(2);
-        Assert.Equal(1, handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
-        Assert.Null(handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.smartFox);
-        SmartFoxClientAPI.LocalServer.AcceptsConnections = true;
-        ServerConnectionData.ConnectToServer();
-        Assert.Equal("second.invalid", handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.smartFox.ipAddress);
-        SmartFoxClientAPI.LocalServer.Reset();
+        ServerConnectionData.mpServersReceived = ServerConnectionData.mpPortsReceived = ServerConnectionData.cdPortsReceived = false;
+        var args = new System.Collections.Generic.List<string> { "--data", System.IO.Directory.CreateTempSubdirectory().FullName };
+        args.AddRange(options);
+        args.AddRange(new[] { "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(args.ToArray());
     }
 
-    // Job 3.2: connected, the handler logs in, auto-joins the lobby and from there joins the area's room.
+    // Job 3.1: the page's first server does not answer; the handler moves on to the next, which the game connects to.
     [Fact]
-    public void ConnectLogsInAndJoinsTheAreaRoomThroughTheLobby()
+    public void ServerThatDoesNotAnswerRotatesToTheNext()
     {
-        PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("server.invalid");
-        string area = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f());
-        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
-        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), area, false);
-        ServerConnectionData.ConnectToServer();
-        PlayerLoop.RunFrames(6);
-        SFSMultiplayer multiplayer = handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
+        StartGame("--frames", "10", "--send", Bridge + ".SendMPServers=nowhere.test,localhost", "--send", Bridge + ".SendMPPorts=9339,9339", "--send", Bridge + ".SendCDPorts=843,843");
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        Assert.Equal(1, SceneCache.instance.cached_sfsHandler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
+        Assert.Equal("localhost", multiplayer.smartFox.ipAddress);
+        Assert.True(multiplayer.isLoggedIn);
+    }
+
+    // Job 3.2: from the start the game connects, logs in as the token's user, joins the lobby and from it
+    // the area's room, whose level then loads.
+    [Fact]
+    public void StartConnectsLogsInAndJoinsTheAreaRoomWhoseLevelLoads()
+    {
+        StartGame("--frames", "10");
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        Assert.Equal("4711", multiplayer.accountName);
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
-        Assert.False(multiplayer.isInLobby);
-        Assert.Equal(area, multiplayer.roomObj.GetName());
-        Assert.Equal(1, multiplayer.instanceID);
-        SmartFoxClientAPI.LocalServer.Reset();
+        Assert.Equal(Catalog.GetLevelName(0), multiplayer.roomObj.GetName());
+        Assert.Equal(Catalog.GetLevelName(0), Application.loadedLevelName);
     }
 
     // This handler and a peer ("bob", its own multiplayer object and handler, in the room first), both in the area room.
     private static SmartFoxHandler HandlerWithPeer(out SmartFoxHandler peer)
     {
         PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("server.invalid");
+        SmartFoxHandler handler = Multiplayer("localhost");
         string area = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f());
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), area, false);
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[0] = new GameObject("Barricade");
         peer = new GameObject("PeerHandler").AddComponent<SmartFoxHandler>();
         peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = new GameObject("PeerSmartFox").AddComponent<SFSMultiplayer>();
-        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverIPs = new[] { "peer.invalid" };
+        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverIPs = new[] { "localhost" };
         peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverPorts = new[] { "9339" };
         peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.Connect("bob", 0);
         PlayerLoop.RunFrames(6);
@@ -149,7 +151,7 @@ public class Part03Tests
     public void FpsDisplayShowsThePingMeasuredEveryThreeSeconds()
     {
         PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("server.invalid");
+        SmartFoxHandler handler = Multiplayer("localhost");
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
         ServerConnectionData.ConnectToServer();
         PlayerLoop.RunFrames(4);

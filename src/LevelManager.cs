@@ -74,14 +74,14 @@ public static class LevelManager
         loading = false;
     }
 
-    // The local player: the player manifest's player prefab, placed at the spawn point and turned to
-    // the angle, under the name the scene cache finds the player by.
+    // The local player: unless the level has placed it already, the game's spawn for this slot
+    // (NetworkSettings') makes it from the player manifest's prefab at the spawn point, turned to the angle.
     public static void SpawnPlayer(object x, object y, object z, object angle, object slot)
     {
         spawnPosition = new UnityEngine.Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(y), System.Convert.ToSingle(z));
         spawnAngle = System.Convert.ToSingle(angle);
-        UnityEngine.GameObject player = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(SceneCache.instance.cached_globalPlayerManifest.mainPlayerPrefab, spawnPosition, UnityEngine.Quaternion.Euler(0f, spawnAngle, 0f));
-        player.name = Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af();
+        if (SceneCache.instance.cached_player0 == null)
+            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(System.Convert.ToInt32(slot), spawnPosition.x, spawnPosition.z, (int)spawnAngle);
         UnityEngine.Debug.Log("Player placed at " + spawnPosition + ", facing " + spawnAngle);
     }
 }

@@ -8,8 +8,11 @@ public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36
 		return value;
 	}
 
-    // No file holds the steps of the two slot routines the damage routines call for the local player
-    // (slot 0) when it is downed and when its loot is taken; they do nothing.
-    public static void DFRR28_b6ae675e36e34215dafff15610126862230491d7(int slot) { }
+    // The slot's death, which the damage routines call for the local player (slot 0) on the hit that
+    // downs it: the routine of the .2 part that hands the slot's handler its death (or reports an
+    // inactive one).
+    public static void DFRR28_b6ae675e36e34215dafff15610126862230491d7(int slot) { DFRR28_7686759a70c9d61e3c95040c3c6add9aea95d10b(slot); }
+    // No file holds the steps of the slot routine the damage routines call when the local player
+    // falls below a quarter of its health; it does nothing.
     public static void DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(int slot) { }
 }

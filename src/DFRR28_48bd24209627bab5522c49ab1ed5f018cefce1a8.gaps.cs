@@ -55,7 +55,8 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public static float DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061;
     public static float DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47;
     public static float DFRR28_f80727172bac514178454ba6b49ab4c32fd48ec1;
-    public string gender;
+    // The default gender, as the player class (_9e65a1bb) sets it when built.
+    public string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
     public bool isABandit;
     public GameObject lastHitByPlayerGO;
     public int playerNum;
@@ -113,6 +114,8 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public virtual DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() => DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public virtual bool DFRR28_1c3a6023a93e37cfea7f9dbee794d73fb771f826() => wDbg;
     public int pvpStatus;
+    // The PvP status the player list broadcasts to the player (as the look-alikes' SetPvpStatus sets it).
+    public virtual void DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719(object temp) { pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp); }
     public GameObject sL;
     public GameObject mL;
     // The name and look the spawn (ObjectCacheMethods) gives the character, the status bar a

@@ -27,8 +27,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// neither saves them nor resets them on scene load. They keep their values for the whole run
     /// unless code clears them.
     /// </summary>
-    [NonSerialized]
-    public static int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
+    // The step counter of the damage routine: the barricade store's, whose guard checks it after the hit.
+    public static int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
 
     [NonSerialized]
     public static int DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
@@ -69,17 +69,16 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static int DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe;
 
-    [NonSerialized]
-    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f;
+    // The in-play, countdown, death and logout flags this damage routine reads and sets are the barricade store's
+    // (the two share one field block; the controls and the logout watch read the store's).
+    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
 
     [NonSerialized]
     public static int DFRR28_6b085420a68d058c3210686e52cf6135a6764475;
 
-    [NonSerialized]
-    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964;
+    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
 
-    [NonSerialized]
-    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e;
+    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = value; } }
 
     [NonSerialized]
     public static int DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347;
@@ -108,8 +107,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static bool DFRR28_89e49c8a6f8760bd049284ee1b4fbbb5bb77e332;
 
-    [NonSerialized]
-    public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f;
+    public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
 
     [NonSerialized]
     public static bool DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23;

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Globalization;
 using System.Reflection;
 using UnityEngine;
+using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using Object = UnityEngine.Object;
 
 public static partial class Program
@@ -29,7 +30,14 @@ public static partial class Program
     {
         GlobalPlayerManifest manifest = component as GlobalPlayerManifest;
         if (manifest != null && manifest.mainPlayerPrefab == null)
+        {
             manifest.mainPlayerPrefab = PlayerPrefab();
+            // The ragdolls, under the field names and the hidden part names the death asks for (gender and ragdoll).
+            manifest.male_Ragdoll = RagdollPrefab("male_Ragdoll");
+            manifest.female_Ragdoll = RagdollPrefab("female_Ragdoll");
+            manifest.objectVars[Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f(), Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = manifest.male_Ragdoll;
+            manifest.objectVars[Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_62f6728ed30d376289c50ef28af892a1efb22995f(), Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = manifest.female_Ragdoll;
+        }
         MainCamera camera = component as MainCamera;
         if (camera != null)
         {
@@ -48,7 +56,11 @@ public static partial class Program
     /// </summary>
     public static GameObject PlayerPrefab()
     {
+        // The project's layers for the local player and the others (the player list sets them by name).
+        LayerMask.layers[8] = Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af();
+        LayerMask.layers[9] = Keys.DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf();
         GameObject root = PrefabPart("mainPlayerPrefab", null);
+        root.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         foreach (Type type in PlayerComponents)
         {
             Component component = root.Attach(type, false);
@@ -86,6 +98,20 @@ public static partial class Program
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(BoxCollider), false);
         return root;
+    }
+
+    /// <summary>A ragdoll: the corpse with its body (renderer) and one bone.</summary>
+    private static Transform RagdollPrefab(string name)
+    {
+        GameObject root = PrefabPart(name, null);
+        var corpse = (DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6)root.Attach(typeof(DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6), false);
+        FillAssets(corpse);
+        corpse.body = PrefabPart("body", root);
+        corpse.bodyRenderer = (Renderer)corpse.body.Attach(typeof(MeshRenderer), false);
+        GameObject bone = PrefabPart("bone", root);
+        bone.Attach(typeof(BoxCollider), false);
+        corpse.bones.Add((Rigidbody)bone.Attach(typeof(Rigidbody), false));
+        return root.transform;
     }
 
     /// <summary>One body of the player: its model with the animation, the torso (and the torso's mixing part) and the cloak.</summary>

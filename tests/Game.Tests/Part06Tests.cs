@@ -328,7 +328,8 @@ public class Part06Tests
     {
         PlayerLoop.Reset();
         const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
-        Program.Run(new[] { "--frames", "180", "--at", "10", "--player", "50,50", "--at", "120",
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "10", "--player", "50,50", "--at", "120",
             "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
             "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -336,5 +337,43 @@ public class Part06Tests
         Assert.Equal(50f, player.transform.position.z, 3);
         Assert.InRange(player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 80f, 100f);
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
+    }
+
+    // Job 6.7 in play: the placed player, low on health, stands in a siren's vomit; the hit that takes its health to 0
+    // downs it: the controls stop, its slot is marked dead, the live body gives way to the manifest's ragdoll where it
+    // stood, and after the respawn wait the logout flag drops (the player goes back to the site).
+    [Fact]
+    public void PlacedPlayerKilledByABlastBecomesARagdoll()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "10", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Transform body = player.GetComponent<PlayerAnimator>().mainMale;
+        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 30);
+        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        var siren = new GameObject("Siren").AddComponent<DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1>();
+        siren.transform.position = player.transform.position;
+        var vomit = new GameObject("VomitBox");
+        vomit.transform.parent = siren.transform;
+        vomit.transform.localPosition = Vector3.zero;
+        vomit.AddComponent<BoxCollider>().isTrigger = true;
+        vomit.AddComponent<DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938>().DFRR28_95a17c582a93d845b831ef868b710598a9240a71(40f, 0);
+        PlayerLoop.RunFrames(30);
+        Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
+        Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+        Assert.False(body.gameObject.activeSelf);
+        Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
+        Assert.True(body.position == ragdoll.position);
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+        PlayerLoop.RunFrames(300);
+        Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+        // The game's statics outlive the run: the next tests start alive.
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
     }
 }

@@ -124,7 +124,13 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        private static readonly string[] builtIn = { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" };
+        // Unity's built-in layers, then the project's user layers (8..31) as the host names them.
+        internal static readonly string[] layers = new string[32];
+
+        static LayerMask()
+        {
+            new[] { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" }.CopyTo(layers, 0);
+        }
 
         public int value;
 
@@ -138,10 +144,10 @@ namespace UnityEngine
             return new LayerMask { value = intVal };
         }
 
-        /// <summary>The layer of that name among Unity's built-in layers; -1 when there is none.</summary>
+        /// <summary>The layer of that name among the built-in and the project's layers; -1 when there is none.</summary>
         public static int NameToLayer(string layerName)
         {
-            return layerName == null ? -1 : Array.IndexOf(builtIn, layerName);
+            return layerName == null ? -1 : Array.IndexOf(layers, layerName);
         }
     }
 }

@@ -154,6 +154,23 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     private System.Collections.Generic.Dictionary<string, string> DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84 = new System.Collections.Generic.Dictionary<string, string>();
     public virtual System.Collections.Generic.Dictionary<string, string> DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6() => DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84;
 
-    // The refresh the look (_89fbceb5) asks for after its update: no file holds its steps; it does nothing.
-    public virtual void Update() { }
+    // The frame's refresh (the look _89fbceb5 also asks for it after its update): the lights, as the look-alike
+    // player core _8dc2fe58 (Update = UpdateLights) switches them: spot, male and female torches on at night or
+    // indoors while alive, off otherwise; the spot and male torch stay off with lights disabled or at low quality.
+    public GameObject mFL;
+    public GameObject fFL;
+
+    public virtual void Update()
+    {
+        bool night = !DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+            || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+            || DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3();
+        foreach (GameObject light in new[] { sL, mFL, fFL })
+            if (light && light.activeSelf != (night && !DFRR28_3eb917c63053596780c57044c12e22e96c01295e)) light.SetActive(!light.activeSelf);
+        if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
+            || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0
+            || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+            foreach (GameObject light in new[] { mFL, sL })
+                if (light && light.activeSelf) light.SetActive(false);
+    }
 }

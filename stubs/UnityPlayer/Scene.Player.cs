@@ -94,6 +94,10 @@ public static partial class Program
         var handler = root.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         handler.sL = PrefabPart("spotLight", root);
         handler.sL.Attach(typeof(Light), false);
+        handler.mFL = PrefabPart("maleTorch", animator.animationTorsoMale.gameObject);
+        handler.mFL.Attach(typeof(Light), false);
+        handler.fFL = PrefabPart("femaleTorch", animator.animationTorsoFemale.gameObject);
+        handler.fFL.Attach(typeof(Light), false);
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(BoxCollider), false);

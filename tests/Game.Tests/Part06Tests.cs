@@ -340,8 +340,8 @@ public class Part06Tests
     }
 
     // Job 6.7 in play: the placed player, low on health, stands in a siren's vomit; the hit that takes its health to 0
-    // downs it: the controls stop, its slot is marked dead, the live body gives way to the manifest's ragdoll where it
-    // stood, and after the respawn wait the logout flag drops (the player goes back to the site).
+    // downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the manifest's
+    // ragdoll where it stood, and after the respawn wait the logout flag drops (the player goes back to the site).
     [Fact]
     public void PlacedPlayerKilledByABlastBecomesARagdoll()
     {
@@ -366,6 +366,7 @@ public class Part06Tests
         Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
         Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
         Assert.False(body.gameObject.activeSelf);
+        Assert.False(player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().sL.activeSelf);
         Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
         Assert.True(body.position == ragdoll.position);
         Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);

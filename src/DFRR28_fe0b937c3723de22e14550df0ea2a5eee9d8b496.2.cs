@@ -12,7 +12,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static void DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0()
     {
         GameObject obj;
-        global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a component;
+        global::SearchableItemScript component;
         string message;
         // The queue is walked through the UnityScript runtime enumerator, so entries can be of any
         // type and are coerced below.
@@ -28,7 +28,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             // entries are skipped here but still removed by the Clear below.
             if ((bool) obj)
             {
-                component = obj.GetComponent<global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                component = obj.GetComponent<global::SearchableItemScript>();
                 UnityRuntimeServices.Update(enumerator, obj);
                 // The command starts with three resolved tokens, each followed by a space, and the
                 // x, y and z values are appended after them.
@@ -83,10 +83,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     {
         // FindObjectsOfType returns only active loaded objects, so inactive ones are never
         // counted.
-        global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[] found = (global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[]) UnityEngine.Object.FindObjectsOfType(typeof (global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a)) as global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[];
+        global::SearchableItemScript[] found = (global::SearchableItemScript[]) UnityEngine.Object.FindObjectsOfType(typeof (global::SearchableItemScript)) as global::SearchableItemScript[];
         int count = 0;
         // Exempt objects are left out of the count but are still returned by the search.
-        foreach (global::DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a item in found)
+        foreach (global::SearchableItemScript item in found)
         if(!item.exemptFromChecks)
         count += 1;
         // The limit is text converted with Convert.ToInt64, so a value that is not a whole number

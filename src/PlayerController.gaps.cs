@@ -5,11 +5,12 @@ using System.Collections.Generic;
 public partial class PlayerController
 {
     // The searchable the player has selected, the one being searched, and those touching the player
-    // (by object name and in order of contact).
-    public static SearchableItemScript targetSearchable;
-    public static SearchableItemScript activeSearchable;
-    public static Dictionary<string, SearchableItemScript> nearbySearchablesByName = new Dictionary<string, SearchableItemScript>();
-    public static List<SearchableItemScript> nearbySearchables = new List<SearchableItemScript>();
+    // (by object name and in order of contact): the barricade store's selection, which its
+    // SelectDefaultEntry (_402b6c53) makes from them.
+    public static SearchableItemScript targetSearchable { get { return BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965; } set { BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965 = value; } }
+    public static SearchableItemScript activeSearchable { get { return BarricadeStore.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6; } set { BarricadeStore.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = value; } }
+    public static Dictionary<string, SearchableItemScript> nearbySearchablesByName => BarricadeStore.DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1;
+    public static List<SearchableItemScript> nearbySearchables => BarricadeStore.DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2;
 
     // What keeps the player from searching: busy, an action under way, items in hand, stunned.
     public static int busyState;

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [System.Serializable]
-public class SearchableItemScript : MonoBehaviour
+public partial class SearchableItemScript : MonoBehaviour
 {
     [System.NonSerialized]
     [System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
@@ -380,6 +380,7 @@ public class SearchableItemScript : MonoBehaviour
             PlayerController.nearbySearchablesByName[gameObject.name] = this;
             PlayerController.nearbySearchables.Add(this);
             isCollidingWithPlayer = true;
+            BarricadeStore.DFRR28_402b6c5347542106e8b5c41080a7cf484e30b7c7();
         }
         if (hideOverlappedObject && other.gameObject.name == "DFRR28_b2e42236afd185923f1808d7646adcc73a721527")
         {
@@ -396,6 +397,7 @@ public class SearchableItemScript : MonoBehaviour
             PlayerController.nearbySearchablesByName.Remove(gameObject.name);
             PlayerController.nearbySearchables.Remove(this);
             isCollidingWithPlayer = false;
+            BarricadeStore.DFRR28_402b6c5347542106e8b5c41080a7cf484e30b7c7();
         }
         if (hideOverlappedObject && hiddenObject != (null))
         {

@@ -176,7 +176,8 @@ public partial class StringTable
     public static string PickupLayer() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PickupLayer));
     public static string PickupTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PickupTag));
     public static string PlacedSubBlockName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlacedSubBlockName));
-    public static string PlayerName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerName));
+    // The local player's object name, as the spawn names slot 0 (ObjectCacheMethods).
+    public static string PlayerName() => GameStrings.Concat2(GameStrings.PlayerPrefix(), 0.ToString());
     public static string PlayerObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerObjectName));
     public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
     public static string ProgressText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressText));

@@ -62,8 +62,8 @@ public static partial class Program
 
     /// <summary>
     /// A street scene's objects: its root (the name the loading object looks the new level up by),
-    /// and under it a spawn point and loot boxes in pairs 4 apart across the area (the level setup
-    /// keeps boxes its spacing apart).
+    /// and under it a spawn point and crates with a search box in pairs 4 apart across the area (the
+    /// level setup keeps boxes its spacing apart).
     /// </summary>
     private static void StreetContents(string level)
     {
@@ -76,9 +76,16 @@ public static partial class Program
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
             {
-                var box = new GameObject("Box" + i + "_" + pair).AddComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
-                box.transform.position = new Vector3(30f + 25f * i + 4f * pair, 0f, 150f);
-                box.transform.parent = root.transform;
+                // A crate (the searchable tints it) holding the search box: its body and trigger.
+                var crate = new GameObject("Box" + i + "_" + pair);
+                crate.transform.position = new Vector3(30f + 25f * i + 4f * pair, 0f, 150f);
+                crate.transform.parent = root.transform;
+                var box = new GameObject("SearchBox");
+                box.transform.parent = crate.transform;
+                box.transform.localPosition = Vector3.zero;
+                box.AddComponent<Rigidbody>().isKinematic = true;
+                box.AddComponent<BoxCollider>().isTrigger = true;
+                box.AddComponent<SearchableItemScript>();
             }
     }
 }

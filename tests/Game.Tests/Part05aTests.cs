@@ -87,7 +87,7 @@ public class Part05aTests
         PlayerLoop.RunFrames(60);
         Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
-        var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>(), b => b.gameObject.name);
+        var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));
         Assert.True(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0]);
     }

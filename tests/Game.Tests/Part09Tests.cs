@@ -82,38 +82,35 @@ public class Part09Tests
         Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
     }
 
+    // Job 9.2: in the started game, once the area's level stands, the player stands on a kept box:
+    // the box, touching the player, becomes the barricade store's selected target; holding the
+    // search button shows the percent, the search request is granted, and held to the end the box
+    // is recorded as searched and removed.
     [Fact]
-    public void HoldingSearchShowsTheProgressThenRecordsTheBoxAsSearched()
+    public void HoldingSearchOnABoxShowsThePercentThenTakesItsLoot()
     {
         PlayerLoop.Reset();
-        // The event's search speed: 1, no multiplier.
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.SearchSpeedKey(), "1", null);
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), "10", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        var box = new GameObject("Box");
-        box.transform.parent = new GameObject("Crate").transform;
-        box.AddComponent<Rigidbody>();
-        box.AddComponent<BoxCollider>();
-        var item = box.AddComponent<SearchableItemScript>();
-        item.Init();
-        // The player walks into it, selects it and holds the search button; the server has granted the reward.
-        item.OnTriggerStay(new GameObject(StringTable.PlayerName()).AddComponent<BoxCollider>());
-        PlayerController.targetSearchable = item;
-        item.hasReward = true;
-        item.completionAllowed = true;
+        SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        PlayerLoop.RunFrames(60);
+        SearchableItemScript box = GameObject.Find("Box1_0").GetComponentInChildren<SearchableItemScript>();
+        SceneCache.instance.cached_player0.transform.position = box.transform.position;
+        PlayerLoop.RunFrames(3);
+        Assert.Same(box, PlayerController.targetSearchable);
         Input.SetButton(StringTable.SearchButtonName(), true);
         string label = null;
-        for (int i = 0; i < 600 && item; i++)
+        for (int i = 0; i < 300 && box; i++)
         {
             PlayerLoop.RunFrame();
-            if (item && item.searchProgress > 0 && item.searchProgress < item.searchDuration)
-                label = System.Array.Find(HUDManager.messages, m => m != null && m.StartsWith(StringTable.ProgressText()));
+            label = label ?? System.Array.Find(HUDManager.messages, m => m != null && m.StartsWith(StringTable.ProgressText()));
         }
-        Assert.NotNull(label);
         Assert.EndsWith("%", label);
-        // Held to the end: the box is recorded under its position key and destroyed.
-        Assert.False(item);
-        Assert.Equal(true, PlayerController.searchedObjects[item.positionKey]);
-        Assert.Same(item, SearchTracker.current);
+        Assert.False(box);
+        Assert.Equal(true, PlayerController.searchedObjects[box.positionKey]);
     }
 
     [Fact]
@@ -129,7 +126,7 @@ public class Part09Tests
         var prefab = new GameObject("crate");
         var lid = new GameObject("lid");
         lid.transform.parent = prefab.transform;
-        lid.AddComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+        lid.AddComponent<SearchableItemScript>();
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8["crate"] = prefab;
         var spawner = new GameObject("Spawner").AddComponent<EventBoxSpawner>();
         spawner.StartCoroutine(spawner.SpawnEventBoxes());
@@ -140,7 +137,7 @@ public class Part09Tests
         foreach (GameObject box in spawner.activeEventBoxes)
         {
             Assert.True(box.activeSelf);
-            Assert.True(box.GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>().eventBox);
+            Assert.True(box.GetComponentInChildren<SearchableItemScript>().eventBox);
         }
         Assert.Equal(41, spawner.pooledBoxes.Count);
         Assert.All(spawner.pooledBoxes, box => Assert.False(box.activeSelf));

@@ -77,6 +77,7 @@ public class Part05aTests
     {
         PlayerLoop.Reset();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.searchedObjects.Clear();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "5", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);

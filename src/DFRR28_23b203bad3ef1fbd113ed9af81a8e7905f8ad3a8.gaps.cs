@@ -72,13 +72,16 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         return new CountdownGenerator().GetEnumerator();
     }
 
-    // The weather: the time of day of the 4-hour cycle and the scheduled weather (WorldFlags) are
-    // applied through the weather presets now and every minute after.
+    // The weather: once the server's time has come with the account's data, the time of day of the
+    // 4-hour cycle and the scheduled weather (WorldFlags) are applied through the weather presets,
+    // then every minute after.
     public virtual System.Collections.IEnumerator WeatherRoutine(object first, object second)
     {
+        double serverTime;
         while (true)
         {
-            WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
+            if (double.TryParse(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af()), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out serverTime))
+                WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
             yield return new UnityEngine.WaitForSeconds(60);
         }
     }
@@ -113,21 +116,25 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         }
     }
 
-    // The enemies: the pool is built from the enemy manifest, then every 2 s the manifest spawns one
-    // around the player while fewer than the level's limit are in use.
+    // The enemies: the pool is built from the enemy manifest (unless the level's wave built it),
+    // then every 2 s, while a rush is pending, the manifest spawns one of it around the player
+    // (within the level's limit) and the pending rush goes down by one.
     public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second)
     {
-        Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
+        if (Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] == null)
+            Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
         while (true)
         {
             yield return new UnityEngine.WaitForSeconds(2);
-            if (SceneCache.instance.cached_player0 == null)
+            if (SceneCache.instance.cached_player0 == null || Difficulty.rushSize <= 0)
                 continue;
             int inUse = 0;
             foreach (bool used in Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606)
                 if (used) inUse++;
-            if (inUse < Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
-                SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+            if (inUse >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
+                continue;
+            SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
         }
     }
 

@@ -41,7 +41,7 @@ public static class LevelManager
     }
 
     // Connects (unless played alone) and waits until the area's room is joined or no server
-    // answered; then the room's level (or, offline, the current level) loads and is set up.
+    // answered; then the area's level loads and is set up.
     private static System.Collections.IEnumerator LoadLevel()
     {
         SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
@@ -53,20 +53,17 @@ public static class LevelManager
             while (multiplayer.smartFox != null && !multiplayer.isInRoom)
                 yield return null;
         }
+        // The area routine (WorldFlags') loads the level of the saved area's map cell through the
+        // loading object and, once its root stands, runs the loading object's level setup there.
+        int x = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        int y = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        UnityEngine.Debug.Log("Area " + x + ", " + y + " loads (" + (multiplayer.isInRoom ? "room " + multiplayer.roomObj.GetName() + " joined" : "offline") + ")");
         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e loader = SceneCache.instance.cached_loadingObject;
-        string level = multiplayer.isInRoom ? multiplayer.roomObj.GetName() : currentLevelName;
-        UnityEngine.Debug.Log("Level " + level + " loads (" + (multiplayer.isInRoom ? "its room is joined" : "offline") + ")");
-        loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(0, 0, level, 0f);
-        do
-        {
-            yield return null;
-        }
-        while (UnityEngine.Application.isLoadingLevel);
+        yield return loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y));
         terrainReady = 1;
-        UnityEngine.Debug.Log("Level " + level + " loaded; its setup runs");
-        yield return loader.StartCoroutine(loader.SpawnAtRoutine(0, 0, false, false, false));
         objectsReady = 1;
         spawnReady = 1;
+        UnityEngine.Debug.Log("Level " + UnityEngine.Application.loadedLevelName + " loaded; its setup runs");
     }
 
     public static void FinishLoading()
@@ -75,13 +72,20 @@ public static class LevelManager
     }
 
     // The local player: unless the level has placed it already, the game's spawn for this slot
-    // (NetworkSettings') makes it from the player manifest's prefab at the spawn point, turned to the angle.
+    // (NetworkSettings') makes it from the player manifest's prefab; where the level has a spawn
+    // point, the loading object's spawn-point routine moves the player there and lets it go.
     public static void SpawnPlayer(object x, object y, object z, object angle, object slot)
     {
         spawnPosition = new UnityEngine.Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(y), System.Convert.ToSingle(z));
         spawnAngle = System.Convert.ToSingle(angle);
+        var point = (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24)UnityEngine.Object.FindObjectOfType(typeof(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
+        if (point != null)
+            spawnPosition = point.transform.position;
         if (SceneCache.instance.cached_player0 == null)
             NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(System.Convert.ToInt32(slot), spawnPosition.x, spawnPosition.z, (int)spawnAngle);
+        var loader = SceneCache.instance.cached_loadingObject as DFRR28_991703d672a3b9eda22647721000a72ac4f368f2;
+        if (point != null && loader != null)
+            loader.StartCoroutine(new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.ActivateRoutineE(point, loader).GetEnumerator());
         UnityEngine.Debug.Log("Player placed at " + spawnPosition + ", facing " + spawnAngle);
     }
 }

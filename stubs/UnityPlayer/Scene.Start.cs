@@ -12,6 +12,8 @@ public static partial class Program
     {
         DesktopServers();
         ServerZone();
+        StartWebApi();
+        EffectPrefabs();
         foreach (MusicAI music in Object.FindObjectsOfType<MusicAI>())
         {
             int tracks = music.trackIsLoaded.Length;
@@ -55,6 +57,42 @@ public static partial class Program
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), Catalog.GetLevelName(0), false);
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), Catalog.GetLevelName(3), false);
+    }
+
+    /// <summary>
+    /// The effect manifest's pooled prefabs with what the effect pools look up on their copies: the
+    /// blood spray (its emitter, sound and renderer), the three blood decals (their timeout and
+    /// quad), the rain drops (their two streak planes) and the snow flake (its planes).
+    /// </summary>
+    private static void EffectPrefabs()
+    {
+        foreach (GlobalEffectManifest manifest in Object.FindObjectsOfType<GlobalEffectManifest>())
+        {
+            GameObject spray = manifest.bloodEffectEmitter;
+            spray.Attach(typeof(AudioSource), false);
+            spray.Attach(typeof(ParticleEmitter), false);
+            ((Renderer)spray.Attach(typeof(MeshRenderer), false)).sharedMaterial = new Material((Shader)Placeholder.Create(typeof(Shader), "bloodEffectEmitter"));
+            spray.Attach(typeof(ParticleSoundEffect), false);
+            if (manifest.bloodDecal.Length == 0)
+                manifest.bloodDecal = new[] { Prefab("bloodDecal0"), Prefab("bloodDecal1"), Prefab("bloodDecal2") };
+            foreach (GameObject decal in manifest.bloodDecal)
+                ((QuadTimeout)decal.Attach(typeof(QuadTimeout), false)).quad = Child(decal, "quad");
+            foreach (GameObject drop in new[] { manifest.rainDrop, manifest.toxicRainDrop })
+            {
+                var rain = (dl)drop.Attach(typeof(dl), false);
+                rain.plane1 = (Renderer)Child(drop, "plane1").Attach(typeof(MeshRenderer), false);
+                rain.plane2 = (Renderer)Child(drop, "plane2").Attach(typeof(MeshRenderer), false);
+            }
+            ((snow)manifest.snowWeather.Attach(typeof(snow), false)).snowParticlePlanes = new[] { (Renderer)Child(manifest.snowWeather, "plane").Attach(typeof(MeshRenderer), false) };
+        }
+    }
+
+    /// <summary>A child of a prefab, outside the scene as the prefab is.</summary>
+    private static GameObject Child(GameObject prefab, string name)
+    {
+        GameObject child = Prefab(name);
+        child.transform.parent = prefab.transform;
+        return child;
     }
 
     private static string[] TrackNames(string list, int count)

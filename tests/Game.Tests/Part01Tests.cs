@@ -217,6 +217,24 @@ public class Part01Tests
         Assert.Contains("[Log] " + Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f(), PlayerLoop.log);
     }
 
+    // Job 1.8 from the start: a request queued while playing is sent by the main loop's network routine through the
+    // server bridge to the web API (the host's stand-in on this machine), whose signed reply is imported.
+    [Fact]
+    public void QueuedRequestIsSentByTheMainLoopAndItsReplyImported()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "20", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
+        string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+        for (int frame = 0; frame < 2000 && !long.TryParse(SecurePrefs.GetValue(stamp), out _); frame++)
+        {
+            PlayerLoop.RunFrame();
+            System.Threading.Thread.Sleep(1);
+        }
+        Assert.Empty(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12);
+        Assert.InRange(long.Parse(SecurePrefs.GetValue(stamp)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+    }
+
     private static string Sign(string payload, string key)
     {
         return DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, key));

@@ -95,7 +95,7 @@ public class Part03Tests
     }
 
     // Job 3.2: from the start the game connects, logs in as the token's user, joins the lobby and from it
-    // the area's room, whose level then loads.
+    // the area's room; then the level of the saved area's map cell loads.
     [Fact]
     public void StartConnectsLogsInAndJoinsTheAreaRoomWhoseLevelLoads()
     {
@@ -105,7 +105,7 @@ public class Part03Tests
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
         Assert.Equal(Catalog.GetLevelName(0), multiplayer.roomObj.GetName());
-        Assert.Equal(Catalog.GetLevelName(0), Application.loadedLevelName);
+        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20], Application.loadedLevelName);
     }
 
     // This handler and a peer ("bob", its own multiplayer object and handler, in the room first), both in the area room.

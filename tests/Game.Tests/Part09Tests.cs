@@ -20,7 +20,7 @@ public class Part09Tests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "30", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
         for (int i = 0; i < Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606.Length; i++)
             Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i] = false;
         GameObject player = SceneCache.instance.cached_player0;

@@ -4,3 +4,17 @@ public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
     // Muzzle-flash lights on (nonzero) or off (0); the shot's light stays dark when off.
     public static int muzzleLights = 1;
 }
+
+// GraphicsOptions under the names the options window (GameGUI, GraphicsQuality) reads it by: the level,
+// the automatic adjustment flag (saved with the level), the level the adjustment last chose, and the setter.
+public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
+{
+    public static int currentLevel { get { return DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85; } }
+    public static bool autoQuality { get { return DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6; } set { DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = value; } }
+    public static int autoLevel { get { return DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc; } }
+
+    public static void SetLevel(int level, bool runtimeChange)
+    {
+        DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(level, runtimeChange);
+    }
+}

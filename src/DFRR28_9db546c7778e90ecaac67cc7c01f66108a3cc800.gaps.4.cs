@@ -1,3 +1,5 @@
+using UnityEngine;
+
 // GameSession: members that its files and callers use and no file holds, over its own fields (out of the
 // build with its main files). Routines whose steps no file holds are declared with a note and do nothing.
 public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
@@ -24,12 +26,49 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] = 4f;
     }
 
-    // No file holds the steps of these routines (window reset, session start reset, stage end, level
-    // reset, player-status refresh, display refresh); they do nothing.
-    public static void DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578() { }
+    // The window reset, the close path of every window and dialog (their draw routines never clear
+    // their own state): each opener's state back to 0, the open-window mark off (as the forfeit
+    // countdown's cancel clears it, also in the saved value), the player free to move again (mass 20,
+    // as the chat's close sets it) and the cursor hidden again.
+    public static void DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578()
+    {
+        DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
+        DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
+        DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 = 0;
+        DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f = 0;
+        DFRR28_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 0;
+        DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = 0;
+        DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 0;
+        DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 0;
+        DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+        DFRR28_37b5301af580163160684eff9dc2d31f705b29cc = 0;
+        DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 0;
+        Window_x = 0;
+        DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
+        DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+        if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
+        DFRR28_f31cee211d91eba1c2a151456879bbfed1efe561();
+    }
+
+    // The session's start (the main loop's Start, once it has the multiplayer client): the client the
+    // windows use, and the instructions: shown until they are closed once (their close saves 1 under
+    // their key and sets the started flag the frame-rate check and the main loop wait for), so a start
+    // after that reads the saved 1 back into the flag instead.
+    public static void DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977()
+    {
+        MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        if (DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1)
+            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
+        else
+            DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
+    }
+
+    // No file holds the steps of these routines (stage end, level reset, player-status refresh,
+    // display refresh); they do nothing.
     // The second of the two session resets the level setup runs before placing the player; no file holds its steps.
     public static void DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9() { }
-    public static void DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977() { }
     public static void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938() { }
     public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { }
     public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { }
@@ -43,9 +82,15 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     // Real time of the last area change (the loot store waits five seconds after it).
     public static float DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d;
 
-    // No file holds the steps of these routines either (after a loot pickup, the map's refresh with
-    // its flag); they do nothing.
-    public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac() { }
+    // A hit on the local player (its callers pass only hits above 1): the HUD's blood overlay shows
+    // and fades out over a second (HUDManager.DrawBloodOverlay).
+    public static float bloodOverlayTime = -1f;
+    public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac()
+    {
+        bloodOverlayTime = Time.time;
+    }
+
+    // No file holds the steps of this routine (the map's refresh with its flag); it does nothing.
     public static void DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(object flag) { }
 
     // The HUD key (TPSController): hides the HUD, or shows it again (the HUD's drawing stops while hideHud is set).

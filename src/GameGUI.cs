@@ -281,7 +281,7 @@ public partial class GameGUI : MonoBehaviour
                 if (previousSinglePlayer != singlePlayerOn)
                 {
                     PrefsStore.SaveSetting(Strings.SinglePlayerKey(), singlePlayerOn);
-                    SessionState.instance.singlePlayerIsOn = singlePlayerOn;
+                    GameSession.singlePlayerOn = singlePlayerOn;
                     if (!singlePlayerOn)
                     {
                         singlePlayerOffTime = Time.realtimeSinceStartup;
@@ -384,15 +384,15 @@ public partial class GameGUI : MonoBehaviour
                     SetHideHud(hideHud);
                 }
 
-                previousMinimapTransparency = Minimap.instance.minimapTransparencyValue;
+                previousMinimapTransparency = MyMinimapAlphaScript.instance.minimapTransparencyValue;
                 // The slider range 0.42 to 0.7 limits minimap transparency, so the map never goes
                 // fully clear or fully opaque from this menu.
-                Minimap.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(DrawSlider(controlSize,
+                MyMinimapAlphaScript.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(DrawSlider(controlSize,
                     Strings.MinimapTransparencyLabel(),
-                    Minimap.instance.minimapTransparencyValue, 0.42f, 0.7f));
-                if (previousMinimapTransparency != Minimap.instance.minimapTransparencyValue)
+                    MyMinimapAlphaScript.instance.minimapTransparencyValue, 0.42f, 0.7f));
+                if (previousMinimapTransparency != MyMinimapAlphaScript.instance.minimapTransparencyValue)
                 {
-                    Minimap.instance.SetMinimapTransparency(Minimap.instance.minimapTransparencyValue);
+                    MyMinimapAlphaScript.instance.DFRR28_e8310855d32511b851a2f045726e3438eb4540d9(MyMinimapAlphaScript.instance.minimapTransparencyValue);
                 }
 
                 previousParticleTransparency = GameOptions.instance.particleTransparency;

@@ -124,3 +124,7 @@ global using LocalInput = TPSController;
 global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GameObjectRegistry = ProximityActivator;
 global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;
+global using GameOptions = SettingsManager;
+global using GraphicsQuality = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using CpuAffinity = ProcessAffinity;
+global using MenuController = CrosshairMenu;

@@ -4,55 +4,73 @@ using UnityEngine;
 // (GlobalUsings.cs): the damage popups hide with the HUD and draw with its skins.
 public partial class HUDManager : MonoBehaviour
 {
-    // The player's choice to hide the HUD (ToggleHud saves it, SetupHUD loads it).
-    public static bool hideHud;
+    // The player's choice to hide the HUD (ToggleHud saves it, SetupHUD loads it): GameSession's, which
+    // its windows and gauges read.
+    public static bool hideHud { get { return GameSession.hideHud; } set { GameSession.hideHud = value; } }
 
-    // The skins of the HUD's texts and of the windows; SetupHUD styles them. Null draws with the built-in skin.
-    public static GUISkin hudSkin;
-    public static GUISkin mainSkin;
+    // The skins of the HUD's texts and of the windows (GameSession's, which its windows draw with);
+    // SetupHUD styles them. Null draws with the built-in skin. The HUD skin's own named styles join the
+    // style library as it is handed over.
+    public static GUISkin hudSkin
+    {
+        get { return GameSession.hudSkin; }
+        set
+        {
+            GameSession.hudSkin = value;
+            if (value)
+                foreach (GUIStyle style in value.customStyles)
+                    _hudStyleLibrary[style.name] = style;
+        }
+    }
+    public static GUISkin mainSkin { get { return GameSession.mainSkin; } set { GameSession.mainSkin = value; } }
 
     // The other choices SetupHUD loads (sprint meter hidden by default) and the single-player flag.
     public static bool hideBackpack;
     public static bool hideSprintMeter;
-    public static bool singlePlayerOn;
+    public static bool singlePlayerOn { get { return GameSession.singlePlayerOn; } set { GameSession.singlePlayerOn = value; } }
 
-    // The multiplayer client SetupHUD finds.
-    public static SFSMultiplayer MPScript;
+    // The multiplayer client SetupHUD finds (GameSession's, which its windows use).
+    public static SFSMultiplayer MPScript { get { return GameSession.MPScript; } set { GameSession.MPScript = value; } }
 
     // The HUD's fonts (HUD's Awake gives them), the black texture SetupHUD makes and the named styles
     // GetHUDStyle looks up.
     public static Font hudFont;
-    public static Font miniFont;
-    public static Font arialFont;
+    public static Font miniFont { get { return GameSession.miniFont; } set { GameSession.miniFont = value; } }
+    public static Font arialFont { get { return GameSession.arialFont; } set { GameSession.arialFont = value; } }
     public static Texture2D blackTex;
-    private static System.Collections.Generic.Dictionary<string, GUIStyle> _hudStyleLibrary = new System.Collections.Generic.Dictionary<string, GUIStyle>();
+    // The named styles GetHUDStyle looks up: GameSession's style library.
+    private static System.Collections.Generic.Dictionary<string, GUIStyle> _hudStyleLibrary { get { return GameSession.DFRR28_afba4e95b18ce65c3f03a23376c7a3e426865e30; } }
     // --- What HUD (the scene's HUD component, also called HudManager) hands over in Awake and draws
     // through in OnGUI. ---
 
-    // The HUD's crosshair and icons, its map prefabs and the map object and camera made from them.
+    // The HUD's crosshair and icons (those GameSession's windows and gauges draw are its own), its map
+    // prefabs and the map object and camera made from them.
     public static Texture hudCrosshair;
-    public static Texture2D hudFood;
-    public static Texture2D hudHealth;
-    public static Texture2D hudBackpack;
+    public static Texture2D hudFood { get { return GameSession.hudFood; } set { GameSession.hudFood = value; } }
+    public static Texture2D hudHealth { get { return GameSession.hudHealth; } set { GameSession.hudHealth = value; } }
+    public static Texture2D hudBackpack { get { return GameSession.hudBackpack; } set { GameSession.hudBackpack = value; } }
     public static Texture2D hudBag;
     public static Texture2D hudBagHighlighted;
-    public static Texture2D hudSkull;
+    public static Texture2D hudSkull { get { return GameSession.hudSkull; } set { GameSession.hudSkull = value; } }
     public static Texture2D fogScreenOverlay;
-    public static Texture2D instructionsImage;
-    public static GameObject mapMarkerPrefab;
+    public static Texture2D instructionsImage { get { return GameSession.instructionsImage; } set { GameSession.instructionsImage = value; } }
+    // The map's prefabs, its background and its camera are the map MapController.InitMap builds
+    // (GameSession's map, which its minimap and Hud draw).
+    public static GameObject mapMarkerPrefab { get { return MapController.mapMarkerPrefab; } set { MapController.mapMarkerPrefab = value; } }
     public static GameObject mapMarkerCirclePrefab;
-    public static GameObject mapMPMarkerPrefab;
-    public static GameObject mapPrefab;
-    public static GameObject mapObject;
-    public static Camera mapCamera;
+    public static GameObject mapMPMarkerPrefab { get { return MapController.mapMPMarkerPrefab; } set { MapController.mapMPMarkerPrefab = value; } }
+    public static GameObject mapPrefab { get { return MapController.mapPrefab; } set { MapController.mapPrefab = value; } }
+    public static GameObject mapObject { get { return MapController.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5; } }
+    public static Camera mapCamera { get { return MapController.DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52; } }
 
     // Set once the shared display state is made (HUD's Awake calls Initialize only while it is false).
     public static bool initialized;
 
-    // The open windows and menus (HUD's idle timer runs while one is open; 1 = open).
-    public static bool pauseMenuOpen;
+    // The open windows and menus (HUD's idle timer runs while one is open; 1 = open): the main menu and
+    // the map are GameSession's.
+    public static bool pauseMenuOpen { get { return GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 == 1; } set { GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = value ? 1 : 0; } }
     public static int inventoryOpen;
-    public static int mapOpen;
+    public static int mapOpen { get { return GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } set { GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = value; } }
     public static int craftingOpen;
     public static int menuState;
     public static int dialogState;
@@ -83,12 +101,10 @@ public partial class HUDManager : MonoBehaviour
         initialized = true;
     }
 
-    // Makes the map object from its prefab once and takes its camera.
+    // Builds the map once (MapController.InitMap: background, marker and camera).
     public static void InitializeMap()
     {
-        if (mapObject || !mapPrefab) return;
-        mapObject = (GameObject)Object.Instantiate(mapPrefab);
-        mapCamera = mapObject.GetComponentInChildren<Camera>();
+        if (!mapCamera) MapController.InitMap();
     }
 
     // Puts a message in the slot whose time ran out first, shown for the given seconds (GameSession's
@@ -116,25 +132,28 @@ public partial class HUDManager : MonoBehaviour
         mapCamera.pixelRect = new Rect(Screen.width - size - 10f, Screen.height - size - 10f, size, size);
     }
 
+    // GameSession's minimap frame, the labels of its map snippet and its map window.
     public static void DrawMap()
     {
         if (!mapCamera) return;
         if (showBigMap) mapCamera.pixelRect = new Rect(0f, 0f, Screen.width, Screen.height);
+        GameSession.DFRR28_b939ad4ca6c3cdfe4cdc91f7342c5ff268af96a8();
+        GameSession.DFRR28_f16493ca04eeb2c18949a9acd365b5239d18cd39();
+        GameSession.DFRR28_ca730e8eec7d4b62e5b66a93a512fc2eef8a869b();
     }
 
-    public static void DrawHudFrame()
-    {
-        if (hudCrosshair && !hideHud)
-            GUI.DrawTexture(new Rect(screenCenterX - hudCrosshair.width / 2, screenCenterY - hudCrosshair.height / 2, hudCrosshair.width, hudCrosshair.height), hudCrosshair);
-    }
+    // The crosshair: GameSession's, in the crosshair editor's colour and size at the aim point.
+    public static void DrawHudFrame() { GameSession.DFRR28_68d82ab2aac6f33e85bbc3db58899a1dc713445b(); }
 
     private static void DrawIcon(Texture2D icon, float x, float y)
     {
         if (icon && !hideHud) GUI.DrawTexture(new Rect(x, y, icon.width, icon.height), icon);
     }
 
-    public static void DrawHealthBar() { DrawIcon(hudHealth, 10f, Screen.height - 74f); }
-    public static void DrawFoodBar() { DrawIcon(hudFood, 10f, Screen.height - 42f); }
+    // The status gauges (health, hunger, the extra stat and the inventory) are GameSession's row; the
+    // food bar is its rush gauge beside the minimap.
+    public static void DrawHealthBar() { GameSession.DFRR28_c88b82ab3bf5d039b5b830f7ea3f925c7e0cc70a(); }
+    public static void DrawFoodBar() { GameSession.DFRR28_5d0052aebbc514e473b4b56f296fc8a7ddc94d12(); }
     public static void DrawBackpack() { if (!hideBackpack) DrawIcon(hudBackpack, Screen.width - 74f, Screen.height - 74f); }
     public static void DrawInventory() { DrawIcon(inventoryOpen == 1 ? hudBagHighlighted : hudBag, Screen.width - 42f, Screen.height - 74f); }
 
@@ -152,29 +171,60 @@ public partial class HUDManager : MonoBehaviour
     }
 
     public static void DrawFogOverlay() { if (fogScreenOverlay && mapOpen == 0) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fogScreenOverlay); }
-    public static void DrawInstructions() { if (instructionsImage && menuState == 0 && dialogState == 1) GUI.DrawTexture(new Rect(screenCenterX - instructionsImage.width / 2, screenCenterY - instructionsImage.height / 2, instructionsImage.width, instructionsImage.height), instructionsImage); }
+    // The instructions window (GameSession's; its opener marks it open).
+    public static void DrawInstructions() { GameSession.DFRR28_e3dddb5063a519bf00fe362a12b49b62da79b3f6(); }
     public static void DrawDeathScreen(Texture black) { if (black && hudSkull && dialogState == 2) { GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); DrawIcon(hudSkull, screenCenterX - hudSkull.width / 2, screenCenterY - hudSkull.height / 2); } }
-    public static void DrawLoadingScreen(Texture black) { if (black && menuState == 2) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); }
+    // The loading notice and GameSession's dialogs (popup blocked, the single-button dialog, the
+    // message box, login, follow): each draws only while its opener has marked it open.
+    public static void DrawLoadingScreen(Texture black)
+    {
+        if (black && menuState == 2) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black);
+        GameSession.DFRR28_bb8604b19c87ccf53f4fd4421adf979ec8bfe81d();
+    }
     public static void DrawFadeOverlay(Texture black) { if (black && menuState == 3) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); }
 
-    // No file says what these show (compass, pointers, names, ammo, weapon, time, weather, notices,
-    // kill feed, score, chat, blood, bars); the scene's HUD prefab carried them. They draw nothing.
+    // The game's windows and menus: GameSession's main menu and the windows it leads to (the stats
+    // window, the options screens), which HUD's OnGUI draws over the HUD.
+    public static void DrawWindows()
+    {
+        GameSession.DrawMainMenu();
+        GameSession.DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42();
+        MenuScript.OnGUI();
+        GameSession.DFRR28_c81a790191a76be9e3fefadc4634ba099fc034db();
+        GameSession.DFRR28_a2ebb7f54b4dc6ad8656de5ead2adb9396e3d628();
+        GameSession.DFRR28_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2();
+        GameSession.DFRR28_b1da7e9bb7bd8cf86ef50c63a2f4deb09e20945f();
+        GameSession.DFRR28_9b95c6975a235edf4fe6ca2df903254d368417ae();
+    }
+
+    // The HUD's other parts, each GameSession's: the time-of-day and weather icons beside the minimap; the names and lines over the
+    // players; the weapon's status line; the session's status lines; the timed message lines; the chat
+    // log and chat box; the three progress bars.
     public static void DrawCompass() { }
     public static void DrawMissionPointers() { }
     public static void DrawOutpostPointers() { }
-    public static void DrawPlayerNames() { }
-    public static void DrawAmmo() { }
+    public static void DrawPlayerNames() { GameSession.DFRR28_7eb521f25de838b84a7a429e51af40b94c88f9e4(); }
+    public static void DrawAmmo() { GameSession.DFRR28_612fbbdec303c856f845c010f48d9dde780db5f7(); }
     public static void DrawWeaponInfo() { }
-    public static void DrawDayTime() { }
+    public static void DrawDayTime() { GameSession.DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd(); }
     public static void DrawWeather() { }
-    public static void DrawNotifications() { }
-    public static void DrawKillFeed() { }
-    public static void DrawScore() { }
-    public static void DrawChat() { }
-    public static void DrawBloodOverlay(Texture blood) { }
-    public static void DrawProgressBar(Texture2D bar) { }
-    public static void DrawReloadBar(Texture2D bar) { }
-    public static void DrawStaminaBar(Texture2D bar) { }
+    public static void DrawNotifications() { GameSession.DFRR28_fd6c7ba3b35fa34338ad227bb4e8561929973f33(); }
+    public static void DrawKillFeed() { GameSession.DFRR28_386a3f044fbf2b72fd5e3c772aa20ba76e618990(); }
+    public static void DrawScore() { GameSession.DFRR28_d5d593e5edc69a62b49619ac88bd807d17464a91(); }
+    public static void DrawChat() { GameSession.DFRR28_778640c386bd6a0d47d586d38650c37126380404(); }
+    // A second after a hit (GameSession's hit mark) the blood overlay has faded out.
+    public static void DrawBloodOverlay(Texture blood)
+    {
+        float alpha = 1f - (Time.time - GameSession.bloodOverlayTime);
+        if (!blood || GameSession.bloodOverlayTime < 0f || alpha <= 0f) return;
+        Color previous = GUI.color;
+        GUI.color = new Color(1f, 1f, 1f, alpha);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), blood);
+        GUI.color = previous;
+    }
+    public static void DrawProgressBar(Texture2D bar) { GameSession.DFRR28_86fdd595abcefe0ceabfbc2517c1f0504e35471c(bar); }
+    public static void DrawReloadBar(Texture2D bar) { GameSession.DFRR28_d680d33d591d524fd4fc8dfc9f68c71eb51f231c(bar); }
+    public static void DrawStaminaBar(Texture2D bar) { GameSession.DFRR28_a45412d8399a2ea2a5077ad0b5d55b36eade3be8(bar); }
     public static void DrawExperienceBar(Texture2D bar) { }
 
     // The main loop's start builds the HUD's panels, menus, overlays and tooltips: the shared
@@ -184,7 +234,7 @@ public partial class HUDManager : MonoBehaviour
     public static void BuildOverlays() { InitializeMap(); }
     public static void BuildTooltips() { screenCenterX = Screen.width / 2; screenCenterY = Screen.height / 2; }
 
-    // The options screen's way back: the pause menu opens again.
+    // The options screen's way back: GameSession's main menu opens again.
     public void OpenPauseMenu() { pauseMenuOpen = true; }
 
     // A menu click's sound, from the HUD object's audio source when it has one.

@@ -1,16 +1,6 @@
-using UnityEngine;
-
-// HUDResources: a class that no file holds, written from its callers (HUDLoader fills its bars with the
-// bar texture): the HUD's shared images, on one object of the scene.
-[System.Serializable]
-public class HUDResources : MonoBehaviour
+// HUDResources: the name HUDLoader reads the HUD's shared images by (the bar texture): the scene cache,
+// which holds them for the whole scene.
+public static class HUDResources
 {
-    public static HUDResources instance;
-
-    public Texture2D uiBarTexture;
-
-    public void Awake()
-    {
-        if (instance == null) instance = this;
-    }
+    public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
 }

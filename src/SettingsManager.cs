@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 [global::System.Serializable]
-public class SettingsManager : global::UnityEngine.MonoBehaviour
+public partial class SettingsManager : global::UnityEngine.MonoBehaviour
 {
     [global::System.NonSerialized]
     public static global::SettingsManager instance;

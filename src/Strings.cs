@@ -97,6 +97,7 @@ public partial class Strings
     public static string ModeOptionKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ModeOptionKey));
     public static string MultiplayerHeader() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MultiplayerHeader));
     public static string MultiplayerOptionLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MultiplayerOptionLabel));
+    public static string MultiplayerOptionKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MultiplayerOptionKey));
     public static string NamePrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NamePrefix));
     public static string NoticeEnd() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoticeEnd));
     public static string NoticeStart() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoticeStart));

@@ -261,6 +261,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             }
         }
         StartScene();
+        scripts.AddRange(MenusScene());
         foreach (MonoBehaviour script in scripts)
             PlayerLoop.Activated(script);
     }

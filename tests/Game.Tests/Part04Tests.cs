@@ -1,6 +1,7 @@
 using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 using GraphicsOptions = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
 
@@ -230,6 +231,36 @@ public class Part04Tests
         {
             MenuScript.menuStatus = 0;
         }
+    }
+
+    // The first scene with the launcher's token, for the given frames, saving into the given folder.
+    private static void StartGame(string data, int frames)
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", frames.ToString(), "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+    }
+
+    // Job 4.3: the first start shows GameSession's instructions window over the HUD; its close button
+    // saves that they were seen and sets the started flag the main loop waits for, so the next start
+    // shows none.
+    [Fact]
+    public void InstructionsShowOnTheFirstStartUntilClosed()
+    {
+        string data = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string title = Keys.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef();
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+        StartGame(data, 2);
+        Assert.Contains(title, GUIHost.lastFrameText);
+        Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
+        GUIHost.Click(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
+        PlayerLoop.RunFrames(2);
+        Assert.DoesNotContain(title, GUIHost.lastFrameText);
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
+        Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+        StartGame(data, 2);
+        Assert.DoesNotContain(title, GUIHost.lastFrameText);
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
     }
 
     // The options screen's OnGUI is static; this draws it each frame.

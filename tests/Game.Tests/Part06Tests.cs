@@ -329,7 +329,8 @@ public class Part06Tests
         PlayerLoop.Reset();
         const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "30", "--player", "50,50", "--at", "120",
+        // The first start's instructions window holds the player until its close button is clicked.
+        Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "50,50", "--at", "120",
             "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
             "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -347,7 +348,8 @@ public class Part06Tests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "10", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        // The first start's instructions window holds the player until its close button is clicked.
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "10", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Transform body = player.GetComponent<PlayerAnimator>().mainMale;
         IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 30);

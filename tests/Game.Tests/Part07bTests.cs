@@ -92,6 +92,8 @@ public class Part07bTests
         var player = new GameObject("Player").AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         player.transform.position = new Vector3(0f, 0f, 1f);
         cache.cached_player0Handler = player;
+        // No game window left open by an earlier run (a player in a window is not attacked).
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;

@@ -144,6 +144,8 @@ public class Part08Tests
     public void MeleeEnemyFacesThePlayerAndHurtsAndSlowsIt()
     {
         PlayerLoop.Reset();
+        // No game window left open by an earlier run (a player in a window is not attacked).
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         System.Func<GameObject> parked = () => { var o = new GameObject("Parked"); o.SetActive(false); return o; };
         var player = new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
         player.transform.position = new Vector3(1.5f, 0f, 0f);
@@ -282,6 +284,8 @@ public class Part08Tests
     public void SirenVomitBoxHurtsThePlayerInItOnce()
     {
         PlayerLoop.Reset();
+        // No game window left open by an earlier run (a player in a window is not attacked).
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         var player = new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
         player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         player.AddComponent<BoxCollider>();

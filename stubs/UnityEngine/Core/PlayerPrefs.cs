@@ -68,6 +68,12 @@ namespace UnityEngine
             Set(key, value ?? string.Empty);
         }
 
+        /// <summary>Writes the changed values to the file now.</summary>
+        public static void Save()
+        {
+            Flush();
+        }
+
         public static void DeleteKey(string key)
         {
             if (Values.Remove(key)) dirty = true;

@@ -12,5 +12,6 @@ namespace UnityEngine
         public GUIStyle toggle { get; set; } = new GUIStyle(15, 3);
         public GUIStyle horizontalScrollbar { get; set; } = new GUIStyle(0, 0);
         public GUIStyle verticalScrollbar { get; set; } = new GUIStyle(0, 0);
+        public GUIStyle[] customStyles { get; set; } = new GUIStyle[0];
     }
 }

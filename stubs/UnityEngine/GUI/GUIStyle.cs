@@ -21,6 +21,7 @@ namespace UnityEngine
         private const float CharWidth = 7f;
         private const float LineHeight = 16f;
 
+        public string name { get; set; } = string.Empty;
         public GUIStyleState normal { get; set; } = new GUIStyleState();
         public GUIStyleState hover { get; set; } = new GUIStyleState();
         public GUIStyleState active { get; set; } = new GUIStyleState();
@@ -38,6 +39,7 @@ namespace UnityEngine
 
         public GUIStyle(GUIStyle other)
         {
+            name = other.name;
             normal = other.normal.Copy();
             hover = other.hover.Copy();
             active = other.active.Copy();

@@ -1,0 +1,46 @@
+using UnityEngine;
+
+// GameSession: its main menu, which no file draws. The exit countdown's end (_fdfafd78) opens it with the
+// state _e8bb56e2 and the player held; the windows return to it when they close (the instructions and the
+// stats window through _fdfafd78 while their from-the-menu flag is set, the display options' done button
+// through the HUD's OpenPauseMenu). Written from those callers: its buttons lead back to the game (the
+// window reset) and to those windows, each captioned with its window's title.
+public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+{
+    // The locks the options window (GameGUI) honours: offline play, a fixed instance, a restricted
+    // account. Nothing in the files sets them.
+    public static bool offlineLocked;
+    public static bool instanceLocked;
+    public static bool restricted;
+
+    public static void DrawMainMenu()
+    {
+        if (DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 != 1)
+            return;
+        float x = Screen.width / 2 - 100;
+        float y = Screen.height / 2 - 110;
+        GUI.Box(new Rect(x - 10, y - 10, 220, 210), string.Empty);
+        if (GUI.Button(new Rect(x, y, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
+        {
+            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            return;
+        }
+        if (GUI.Button(new Rect(x, y + 50, 200, 40), Strings.OptionsTitle()))
+        {
+            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            GameGUI.menuPage = 1;
+        }
+        if (GUI.Button(new Rect(x, y + 100, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
+        {
+            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 1;
+            DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
+        }
+        if (GUI.Button(new Rect(x, y + 150, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))
+        {
+            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            Window_x = 1;
+            stunter_optionz_enabled = true;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using UnityEngine;
+
+// GameGUI: the members its options window uses and no file of this class holds. The window is GameSession's
+// options window (its state _337c40ca: the opener _ae192caa marks it, the crosshair editor's close returns
+// to it, the frame-rate check waits while it is open); its controls are GameSession's (.21/.22), its values
+// and savers GameSession's options (.12) and the HUD's, its close pair GameSession's window reset and main
+// menu (the way the instructions and the stats window close).
+public partial class GameGUI
+{
+    public static int menuPage
+    {
+        get { return GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5; }
+        set { GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = value; }
+    }
+
+    // The title screen's variant of the window; nothing in the files sets it.
+    public static bool atTitleScreen;
+
+    public static Vector2 optionsScroll;
+
+    // A dialog's popup and the chat box block the window's clicks and its Escape, as they block the
+    // other windows' (GameSession's instructions window).
+    public static int blockingPopup { get { return GameSession.DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428; } }
+    public static int keyBlock { get { return GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c; } }
+
+    public static SFSMultiplayer MPScript { get { return GameSession.MPScript; } }
+    public static Font arialFont { get { return GameSession.arialFont; } }
+    public static Color Colour_white100 { get { return GameSession.Colour_white100; } }
+    public static Color Colour_status_brightorange { get { return GameSession.Colour_status_brightorange; } }
+
+    // The options' values: GameSession's, the HUD's and the game settings'.
+    public static bool hideBackpack { get { return HUDManager.hideBackpack; } set { HUDManager.hideBackpack = value; } }
+    public static bool hideHud { get { return GameSession.hideHud; } set { GameSession.hideHud = value; } }
+    public static bool singlePlayerOn { get { return GameSession.singlePlayerOn; } set { GameSession.singlePlayerOn = value; } }
+    public static bool vSyncOn { get { return GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2; } set { GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = value; } }
+    public static int frameRateCap { get { return GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1; } set { GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = value; } }
+    public static float volume { get { return GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f; } set { GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = value; } }
+    public static float mouseSensitivity { get { return GameSettings.mouseSensitivity; } set { GameSettings.mouseSensitivity = value; } }
+    public static bool multiplayerOption;
+    public static bool audioToggle;
+    public static bool extraOptionA;
+    public static bool extraOptionB;
+    public static bool extraOptionC;
+    public static bool extraHudOption;
+    public static string privateInstanceKeyword = string.Empty;
+    public static float singlePlayerOffTime;
+
+    // The controls, GameSession's: button, caption button, text field, slider and labelled toggle.
+    public static bool DrawButton(Vector3 size, string caption) { return GameSession.DFRR28_8a4ba413f6fb7035fe3dfb60167060a35e24fcd1(size, caption); }
+    public static bool DrawValueButton(Vector3 size, string label, string caption) { return GameSession.DFRR28_aa8809b36969727844a224123bfd0d49e23553c2(size, label, caption); }
+    public static string DrawTextField(Vector3 size, string label, string text, int maxLength) { return GameSession.DFRR28_07a45be2f4364a0a8547289b63fd951c482e6d7e(size, label, text, maxLength); }
+    public static float DrawSlider(Vector3 size, string label, float value, float minValue, float maxValue) { return GameSession.DFRR28_d0d58a3a2f605087202dd5eb5194957229c8fe80(size, label, value, minValue, maxValue); }
+    public static bool DrawToggle(Vector3 size, string label, bool value) { return GameSession.LabeledToggle(size, label, value); }
+
+    // The savers: GameSession's (sync, frame cap, volume) and the HUD's (backpack, HUD).
+    public static void SetVSync(bool on) { GameSession.DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(on); }
+    public static void SetFrameRateCap(int fps) { GameSession.DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(fps); }
+    public static void SetVolume(double value) { GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93((float)value); }
+    public static void SetHideBackpack(bool hide) { HUDManager.ToggleBackpack(hide); }
+    public static void SetHideHud(bool hide) { HUDManager.ToggleHud(hide); }
+    public static void SetMouseSensitivity(float sensitivity) { GameSettings.SetMouseSensitivity(sensitivity); }
+    public static void SetMultiplayerOption(bool on) { PrefsStore.SaveSetting(Strings.MultiplayerOptionKey(), on); }
+
+    // The close pair: the window reset (back to the game), or the reset and the main menu again.
+    public static void ResumeGame() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+    public static void ShowTitleScreen()
+    {
+        GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+    }
+
+    // Each option is saved as it changes; closing writes the saved values out.
+    public static void SaveOptions() { PlayerPrefs.Save(); }
+
+    // The title screen's options: the display options screen (MenuScript).
+    public static void DrawTitleOptions() { MenuScript.menuStatus = 1; }
+
+    // The session's bottom status line, drawn over the windows (as GameSession's windows end).
+    public static void DrawOverlay() { GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f(); }
+
+    // The saved values of the session (AccountPrefs, where GameSession's options save theirs).
+    private static class PrefsStore
+    {
+        public static void SaveSetting(string key, bool value) { AccountPrefs.SetGlobal(key, value); }
+        public static void SaveSetting(string key, string value) { AccountPrefs.SetGlobal(key, value); }
+    }
+
+    // The Escape/F1 latch every window shares (BarricadeStore's).
+    private static class InputGuard
+    {
+        public static bool escapeHeld
+        {
+            get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad; }
+            set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = value; }
+        }
+    }
+
+    // A launch option: the player's command-line argument written key=value, or empty.
+    private static class LaunchOptions
+    {
+        public static string Get(string key)
+        {
+            foreach (string argument in System.Environment.GetCommandLineArgs())
+                if (argument.StartsWith(key + "=", System.StringComparison.Ordinal))
+                    return argument.Substring(key.Length + 1);
+            return string.Empty;
+        }
+    }
+
+    // The display settings (MenuScript's screen: resolution, full screen, sync), in the options' place.
+    private static class DisplaySettings
+    {
+        public static void Open() { menuPage = 0; MenuScript.menuStatus = 1; }
+    }
+}

@@ -1,0 +1,49 @@
+// Stand-in for the first scene's HUD prefab and settings objects (part of the Unity player stand-in): what the
+// scene file would hold beside the HUD and no script gives, in its plainest form (blank prefabs and assets).
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+public static partial class Program
+{
+    // The HUD object's other components, looked up on it by HUDManager (its panels) and by name or
+    // instance by the game (Hud's minimap).
+    private static readonly string[] HudPrefab =
+    {
+        "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI",
+        "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI", "PlayerChatUI",
+        "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b",
+    };
+
+    private static readonly string[] HudStyles =
+    {
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_286e7f15cf1bb43a9c533eb1c09613bb1451fa16f",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f97650f3e8356425d0f06f3f7bf5e7982f0ae62ff",
+    };
+
+    /// <summary>
+    /// Puts the HUD prefab's components on the first scene's HUD object (their scene fields filled as
+    /// the others'), gives its map prefab the renderer the map's material is taken from and its skin the named styles, and hands back
+    /// the scripts to wake with the scene's.
+    /// </summary>
+    private static List<MonoBehaviour> MenusScene()
+    {
+        var scripts = new List<MonoBehaviour>();
+        HUD hud = (HUD)Object.FindObjectOfType(typeof(HUD));
+        if (hud == null)
+            return scripts;
+        if (hud.mapPrefab.GetComponent<Renderer>() == null)
+            hud.mapPrefab.Attach(typeof(MeshRenderer), false);
+        // The HUD skin's named styles, the ones the HUD's texts are drawn with.
+        if (hud.hudSkin.customStyles.Length == 0)
+            hud.hudSkin.customStyles = HudStyles.Select(key => new GUIStyle(hud.hudSkin.label) { name = Text(key) }).ToArray();
+        foreach (string name in HudPrefab)
+        {
+            Component component = hud.gameObject.Attach(FindType(name), false);
+            FillAssets(component);
+            scripts.Add((MonoBehaviour)component);
+        }
+        return scripts;
+    }
+}

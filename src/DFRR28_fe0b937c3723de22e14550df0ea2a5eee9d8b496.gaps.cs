@@ -26,10 +26,14 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
-    // No file holds the steps of these routines (the move to a position, the end of a run); they do nothing.
+    // The player's position handed on each frame of a match: the map travel class's area-edge check, as
+    // BarricadeStore's entry of the same name leads there.
     private static void DFRR28_60f33564a8b4fe239c3755eb775d3be90a225d82(object x, object z)
     {
+        DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(x, z);
     }
+
+    // No file holds the steps of this routine (the end of a run); it does nothing.
 
     // The area step with its entry point: the map travel class's, which keeps its state in BarricadeStore.
     private static void DFRR28_c447c7f079669466301d4301caa67d6c066b6798(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)

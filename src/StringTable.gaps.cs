@@ -176,8 +176,8 @@ public partial class StringTable
     public static string PickupLayer() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PickupLayer));
     public static string PickupTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PickupTag));
     public static string PlacedSubBlockName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlacedSubBlockName));
-    // The local player's object name, as the spawn names slot 0 (ObjectCacheMethods).
-    public static string PlayerName() => GameStrings.Concat2(GameStrings.PlayerPrefix(), 0.ToString());
+    // The local player's object name (the player the scene cache holds, however its spawn named it).
+    public static string PlayerName() => SceneCache.instance && SceneCache.instance.cached_player0 ? SceneCache.instance.cached_player0.name : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af();
     public static string PlayerObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerObjectName));
     public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
     public static string ProgressText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressText));

@@ -62,8 +62,8 @@ public static partial class Program
 
     /// <summary>
     /// A street scene's objects: its root (the name the loading object looks the new level up by),
-    /// and under it a spawn point and crates with a search box in pairs 4 apart across the area (the
-    /// level setup keeps boxes its spacing apart).
+    /// and under it a spawn point by the first crate and crates with a search box (its trigger reaching
+    /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart).
     /// </summary>
     private static void StreetContents(string level)
     {
@@ -71,7 +71,7 @@ public static partial class Program
             return;
         var root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
-        spawn.transform.position = new Vector3(100f, 0f, 60f);
+        spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
@@ -84,7 +84,9 @@ public static partial class Program
                 box.transform.parent = crate.transform;
                 box.transform.localPosition = Vector3.zero;
                 box.AddComponent<Rigidbody>().isKinematic = true;
-                box.AddComponent<BoxCollider>().isTrigger = true;
+                BoxCollider trigger = box.AddComponent<BoxCollider>();
+                trigger.isTrigger = true;
+                trigger.size = new Vector3(8f, 2f, 8f);
                 box.AddComponent<SearchableItemScript>();
             }
     }

@@ -225,6 +225,8 @@ public class Part01Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "20", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
+        SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
+        SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(false);
         for (int frame = 0; frame < 2000 && !long.TryParse(SecurePrefs.GetValue(stamp), out _); frame++)
         {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class BasicWeapon : MonoBehaviour {
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehaviour {
 	
 	void FireProjectile(object damage, object damageType)
 	{
@@ -29,9 +29,9 @@ public partial class BasicWeapon : MonoBehaviour {
 			Vector3 screenPoint = new Vector3(mouseX, mouseY, mainCamera.transform.position.y);
 			Vector3 worldPoint = mainCamera.ScreenToWorldPoint(screenPoint);
 			Vector3 aimPoint = new Vector3(
-				worldPoint.x + (RandomUtil.Rand(0, Global.Value(fAccuracy) * 2) - Global.Value(fAccuracy)) * 0.125f,
+				worldPoint.x + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 2) - SecureValue.Decode(fAccuracy)) * 0.125f,
 				1f,
-				worldPoint.z + (RandomUtil.Rand(0, Global.Value(fAccuracy) * 2) - Global.Value(fAccuracy)) * 0.125f);
+				worldPoint.z + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 2) - SecureValue.Decode(fAccuracy)) * 0.125f);
 			
 			// Aim is capped at 13 units from the weapon, so a far cursor still fires in its
 			// direction.
@@ -48,35 +48,35 @@ public partial class BasicWeapon : MonoBehaviour {
 		
 		// Extra shots start at 2 because the first was spawned above. Each spreads from the
 		// previous target, so the scatter builds up shot by shot.
-		for(int shot = 2; shot <= Global.Value(wShotsFired); shot++)
+		for(int shot = 2; shot <= SecureValue.Decode(wShotsFired); shot++)
 		{
 			target = new Vector3(
-				target.x + (RandomUtil.Rand(0, Global.Value(fAccuracy) * 7) - Global.Value(fAccuracy)) * 0.12f,
+				target.x + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 7) - SecureValue.Decode(fAccuracy)) * 0.12f,
 				1f,
-				target.z + (RandomUtil.Rand(0, Global.Value(fAccuracy) * 7) - Global.Value(fAccuracy)) * 0.12f);
+				target.z + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 7) - SecureValue.Decode(fAccuracy)) * 0.12f);
 			SpawnProjectile(target, damage, damageType);
 		}
 	}
 	
 	void SpawnProjectile(Vector3 target, object damage, object damageType)
 	{
-		ProjectileSpawner.Spawn(
+		DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(
 			target,
-			UnityBuiltins.parseFloat(Global.Value(wExplosive)) / 60f,
+			UnityBuiltins.parseFloat(SecureValue.Decode(wExplosive)) / 60f,
 			damage,
 			damageType,
-			UnityBuiltins.parseFloat(Global.Value(wShotSize)) / 40f,
+			UnityBuiltins.parseFloat(SecureValue.Decode(wShotSize)) / 40f,
 			playerNum,
 			memberID,
 			pvpStatus,
-			Global.gameMode,
+			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1,
 			DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2,
 			DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a,
 			this,
 			DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit,
-			Global.Value(wElementalType),
-			Global.Value(wElementalAmount),
-			Global.Value(wElementalDuration),
+			SecureValue.Decode(wElementalType),
+			SecureValue.Decode(wElementalAmount),
+			SecureValue.Decode(wElementalDuration),
 			wUniqueAttributes,
 			false,
 			Vector3.zero,
@@ -88,10 +88,10 @@ public partial class BasicWeapon : MonoBehaviour {
 		RaycastHit hit = new RaycastHit();
 		if(Physics.Raycast(gNozz.transform.position, (Vector3)direction, out hit, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask)))
 		{
-			DrawWeaponEffect(hit, direction);
-			HitBlocking(hit, direction, damage, force, damageType, crit, range, DEF_TYPED_DMGMOD, layerMask, DEF_TYPED_entityTag);
+			ShowShotEffects(hit, direction);
+			DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hit, direction, damage, force, damageType, crit, range, DEF_TYPED_DMGMOD, layerMask, DEF_TYPED_entityTag);
 		} else {
-			DrawWeaponEffectWithNoHit(direction, range);
+			Shoot(direction, range);
 		}
 	}
 	
@@ -112,7 +112,7 @@ public partial class BasicWeapon : MonoBehaviour {
 			// Stops at the first of: hits exhausted or the hit budget used up.
 			// currentWeaponHitCount is only read here, never advanced, so any increase comes from
 			// outside this method.
-			for(int i = 0; i < hits.Length && currentWeaponHitCount < Global.Value(weaponHitAmount); i++)
+			for(int i = 0; i < hits.Length && currentWeaponHitCount < SecureValue.Decode(weaponHitAmount); i++)
 			{
 				if(!hits[i].collider)
 					continue;
@@ -132,15 +132,15 @@ public partial class BasicWeapon : MonoBehaviour {
 					tempNoz = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFRR28_8c1319017c7381e88c9c0c547e0795ddc826c585[currentWeaponHitCount]);
 				}
 				// A false return from HitBlocking ends the pierce at this target.
-				if(!HitBlocking(hits[i], direction, tempNoz, force, damageType, crit, range, DEF_TYPED_DMGMOD, layerMask, DEF_TYPED_entityTag))
+				if(!DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hits[i], direction, tempNoz, force, damageType, crit, range, DEF_TYPED_DMGMOD, layerMask, DEF_TYPED_entityTag))
 					break;
 			}
 		}
 		// The effect is drawn with a hit only when at least one object was damaged.
 		if(DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Count <= 0)
-			DrawWeaponEffectWithNoHit(direction, range, true);
+			Shoot(direction, range, true);
 		else
-			DrawWeaponEffect(primaryHit, direction, true);
+			ShowShotEffects(primaryHit, direction, true);
 		// Resets the count so the next shot starts with a full hit budget.
 		currentWeaponHitCount = 0;
 	}

@@ -73,6 +73,7 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
     public virtual void DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 point, float temp, float time, float speed)
     {
         if (time == 0) time = Time.deltaTime;
+        targetPosition = point;
         Transform body = playerDirectionObject != null ? playerDirectionObject : transform;
         point.y = body.position.y;
         if (point == body.position) return;

@@ -75,7 +75,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public float filler32;
     public int filler33;
     public float filler34;
-    public string fireAnimation;
+    public string fireAnimation = string.Empty;
     public bool fireStarted;
     public bool isEquipped;
     public static float JALVENIX28_07e5e2841bcf74e97124197820ed718c85469aa7;
@@ -170,13 +170,32 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(hits, slot);
     }
 
-    // The element colour tables start with the default key's colours, the grey of a plain tracer (start faint,
-    // end stronger), so a weapon with no element of its own still finds its tracer colours.
+    // The weapon's wake (the steps of its readable copy PlayerShooter.Initialize on the weapon's own fields):
+    // the nozzle's sound, the movement and handler of its player, the damage bonuses at their neutral values,
+    // the melee hit boxes of the big and small blast objects, the player manifest; and the element colour
+    // tables start with the default key's colours, the grey of a plain tracer (start faint, end stronger), so
+    // a weapon with no element of its own still finds its tracer colours.
     public virtual void Awake()
     {
+        if (gNozz) gNozzAudioSource = gNozz.GetComponent<UnityEngine.AudioSource>();
+        movementComponent = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        wDB = SecureValue.Encode(1f);
+        wCDB = SecureValue.Encode(1f);
+        wDxB = SecureValue.Encode(0f);
+        if (bMB) DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = bMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+        if (sMB) DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = sMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+        if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance) globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+        fAccuracy = SecureValue.Encode(0);
         string defaultKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7e2a2c62cd4e16b88dd76e890a090012fc3a521f();
         if (!DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.ContainsKey(defaultKey)) DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.Add(defaultKey, new UnityEngine.Color(0.4f, 0.4f, 0.4f, 0.1f));
         if (!DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(defaultKey)) DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.Add(defaultKey, new UnityEngine.Color(0.5f, 0.5f, 0.5f, 0.7f));
+    }
+
+    // The match's versus setting that the player's objects are told (the hit boxes take it too).
+    public virtual void DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719(object temp)
+    {
+        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
     }
 
     // The nozzle the shots leave from.
@@ -268,12 +287,6 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         currentSlot = slot;
     }
 
-    // The weapon's main loop: the generator ok.
-    public virtual System.Collections.IEnumerator MainLoop()
-    {
-        return new ok(this).GetEnumerator();
-    }
-
     // Whether the weapon's beam is on (a burst turns it on for each shot after the first).
     public bool beamOn;
 
@@ -282,34 +295,17 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         beamOn = on;
     }
 
-    // The scope sound of a burst's shot: no clip of its own is named anywhere, so nothing plays.
-    public virtual void DFRR28_478fd17608b527ec931643791e2f14512ba793d6()
+    // Equip under the name its callers use (the fire button held, the idle outlaw, a burst run dry): the
+    // weapon stays equipped on a slot with rounds, moving off an empty one.
+    public virtual void DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(object password, object temp)
     {
+        Equip(password, temp);
     }
 
-    // Plays the weapon action's animation on the model, when the model has one by that name (the weapon
-    // controller's PlayWeaponAction, called when a burst runs out of ammo).
-    public virtual void DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(string action, int temp)
-    {
-        if (animationMesh && animationMesh[action] != null) animationMesh.CrossFade(action);
-    }
-
-    // A muzzle ray that hit nothing: nothing is drawn or dealt (the shot data goes no further).
+    // An explosive's muzzle ray that hit nothing: the shot lands at the aim point (FireProjectile).
     public virtual void DFRR28_ee314a1fbb0f17cdbc9a2116c10d7acd5bf00d21(object shotData, object shotIndex)
     {
-    }
-
-    internal sealed partial class ok
-    {
-        internal sealed partial class ol
-        {
-            // No file holds the steps of the weapon's main loop (only its seventy state fields in the .9 part):
-            // it ends at once. The burst, equip and fire routines run without it.
-            public override bool MoveNext()
-            {
-                return false;
-            }
-        }
+        FireProjectile(shotData, shotIndex);
     }
 
     // What a remote player's sync (_53614eac) does with its weapon: select the slot its update names,
@@ -369,10 +365,18 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
     }
 
-    // The reload key (TPSController): the weapon is marked reloading (the ammo panel shows its reload
-    // notice in place of the count); no file holds a clip size to refill from.
+    // The reload key (TPSController): the clip of the slot in hand is filled to the weapon's clip size; the
+    // weapon is marked reloading (the ammo panel shows its reload notice) for that frame.
     public virtual void DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498()
     {
+        DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[currentSlot] = SecureValue.Encode(SecureValue.Decode(wClipSize));
         weaponIsReloading = true;
+        StartCoroutine_Auto(EndReload());
+    }
+
+    System.Collections.IEnumerator EndReload()
+    {
+        yield return null;
+        weaponIsReloading = false;
     }
 }

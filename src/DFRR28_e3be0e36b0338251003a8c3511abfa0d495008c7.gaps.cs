@@ -183,9 +183,10 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
 
     /// <summary>
     /// A hit (the weapons' call, with the same arguments as the readable copy boss3DVD.ApplyDamage):
-    /// the damage routine runs as a coroutine; a hit on an inactive body is dropped.
+    /// the damage routine runs as a coroutine; a hit on an inactive body is dropped. The weapon's shot routines
+    /// pass no hit point or knockback (none: no push).
     /// </summary>
-    public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float damage, Vector3 force, float hitType, object crit, object source, object count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint, float knockback)
+    public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float damage, Vector3 force, float hitType, object crit, object source, object count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint = default(Vector3), float knockback = 0f)
     {
         if (gameObject.activeSelf)
             StartCoroutine(new ex(damage, force, (int)hitType, crit, source, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(count), option2, option3, option4, option5, option6, option7, hitPoint, knockback, this).GetEnumerator());

@@ -262,6 +262,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         }
         StartScene();
         scripts.AddRange(MenusScene());
+        WeaponScene();
         foreach (MonoBehaviour script in scripts)
             PlayerLoop.Activated(script);
     }

@@ -90,6 +90,7 @@ public static partial class Program
         weapon.gNozz = PrefabPart("nozzle", animator.animationTorsoMale.gameObject);
         weapon.gNozz.transform.localPosition = new Vector3(0, 1, 0.5f);
         weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
+        WeaponParts(weapon);
 
         var handler = root.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         handler.sL = PrefabPart("spotLight", root);

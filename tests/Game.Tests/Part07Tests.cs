@@ -128,4 +128,76 @@ public class Part07Tests
         weapon.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(key, 0);
         Assert.False(weapon.isFiring);
     }
+
+    // The weapon's loadout as the stat load gives it to slot 1 (encoded, as the weapon keeps its stats): a
+    // pistol of 25 damage a shot, one shot every 30/60 s, a clip of 3.
+    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    {
+        weapon.slotItems[1] = "pistol";
+        weapon.wShotTime = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(30f);
+        weapon.wShotsFired = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1);
+        weapon.wClipSize = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(3);
+        weapon.wShotDamage = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(25f);
+        weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0);
+        weapon.wCritLevel = weapon.wCritChance = weapon.fAccuracy = weapon.wHasAltFire = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0);
+        weapon.wGunType = weapon.wSelectiveFireType = weapon.wElementalType = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(string.Empty);
+        weapon.wElementalAmount = weapon.wElementalDuration = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0f);
+        weapon.wDamageFalloffAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(-1f);
+        weapon.weaponHitAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1f);
+        weapon.DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498();
+    }
+
+    // Job 7.1 from the start: the placed player's weapon, equipped once the session has loaded, fires while
+    // the fire button is held: each shot spends a round, the shots keep the weapon's rate, an empty clip
+    // fires no more, the reload key fills it again; the shot at an enemy in line takes its damage off.
+    [Fact]
+    public void PlayersWeaponFiresWithTheFireButtonAtItsRateUntilTheClipIsEmpty()
+    {
+        PlayerLoop.Reset();
+        // Damage numbers on (the saved setting).
+        PlayerPrefs.SetInt(SettingsKeys.DamageNumbers(), 1);
+        // The first start's instructions closed, the player placed.
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        var weapon = player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        Pistol(weapon);
+        // The session's load state (no file sets it yet): the weapon's equip loop equips.
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 1;
+        PlayerLoop.RunFrames(2);
+        Assert.True(weapon.isEquipped);
+        Assert.Equal(3, weapon.GetSlotAmount(1));
+        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+        Input.SetButton(fire, true);
+        PlayerLoop.RunFrames(10);
+        Assert.True(weapon.isFiring);
+        Assert.Equal(2, weapon.GetSlotAmount(1));
+        PlayerLoop.RunFrames(25);
+        Assert.Equal(2, weapon.GetSlotAmount(1));
+        PlayerLoop.RunFrames(10);
+        Assert.Equal(1, weapon.GetSlotAmount(1));
+        PlayerLoop.RunFrames(100);
+        Assert.Equal(0, weapon.GetSlotAmount(1));
+        Input.SetButton(fire, false);
+        PlayerLoop.RunFrame();
+        Assert.False(weapon.isFiring);
+        // The reload key fills the clip again; an enemy 5 ahead of the nozzle takes the next shot's 25 and
+        // shows the number.
+        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
+        PlayerLoop.RunFrame();
+        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), false);
+        Assert.Equal(3, weapon.GetSlotAmount(1));
+        var body = Part07bTests.Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5f);
+        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(100f);
+        Input.SetButton(fire, true);
+        PlayerLoop.RunFrames(10);
+        Input.SetButton(fire, false);
+        Assert.Equal(2, weapon.GetSlotAmount(1));
+        var number = Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool).GetComponent<DamagePopup>();
+        Assert.Equal(25f, number.damageValue);
+        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
 }

@@ -6,7 +6,7 @@ using Xunit;
 public class Part07bTests
 {
     // An enemy body: a solid box, its rendered mesh, and the rig whose bone scales it keeps.
-    static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 Enemy(Vector3 at)
+    internal static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 Enemy(Vector3 at)
     {
         var enemy = new GameObject("Enemy");
         enemy.transform.position = at;

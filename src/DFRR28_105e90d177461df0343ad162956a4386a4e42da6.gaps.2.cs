@@ -1,0 +1,7 @@
+// DFRR28_105e90d177461df0343ad162956a4386a4e42da6 (player movement): the point the player last turned to
+// face, which the weapon's explosive shots of players other than 0 aim at (BasicWeapon.FireProjectile,
+// FireWeapon's aim point).
+public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+{
+    public UnityEngine.Vector3 targetPosition;
+}

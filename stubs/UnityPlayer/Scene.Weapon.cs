@@ -1,0 +1,69 @@
+// Stand-in for the player prefab's weapon parts (part of the Unity player stand-in): what the prefab would
+// hold for a player's weapon (DFRR28_b5780532) and no script gives, in its plainest form.
+using UnityEngine;
+
+public static partial class Program
+{
+    /// <summary>
+    /// Each weapon the host creates gets its prefab parts: the aim pivot with the nozzle the shots leave
+    /// from (its AudioSource the shot sound), the big and small melee hit boxes (attack areas on trigger
+    /// boxes, asleep until a strike) and the model's animation linked through its AnimationSource.
+    /// </summary>
+    private static void WeaponScene()
+    {
+        var weapons = Object.FindObjectsOfType<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        foreach (var weapon in weapons)
+            WeaponParts(weapon);
+        // The scene's weapon effect pools, where the shots' damage numbers and tracers come from (a scene with
+        // players or weapons holds them).
+        if (Object.FindObjectsOfType<DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3>().Length == 0 && (weapons.Length > 0 || Object.FindObjectsOfType<GlobalPlayerManifest>().Length > 0))
+        {
+            var pools = (DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3)new GameObject("WeaponEffects").Attach(typeof(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3), false);
+            FillAssets(pools);
+            pools.damageNumberPrefab.Attach(typeof(DamagePopup), false);
+            pools.damageNumberPrefab.SetActive(false);
+            pools.tracerPrefab.Attach(typeof(Assets.Scripts.BulletTracer), false);
+            pools.tracerPrefab.SetActive(false);
+            PlayerLoop.Activated(pools);
+        }
+    }
+
+    /// <summary>A weapon's prefab parts (of a weapon in the scene, or of the player prefab's weapon).</summary>
+    public static void WeaponParts(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    {
+        Transform player = weapon.transform;
+        if (weapon.gNozz == null || weapon.gNozz.transform.root != player.root)
+        {
+            Transform pivot = Part("Aim", player).transform;
+            weapon.gNozz = Part(nameof(weapon.gNozz), pivot);
+            weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
+        }
+        weapon.bMB = HitBox(player, weapon.bMB, nameof(weapon.bMB));
+        weapon.sMB = HitBox(player, weapon.sMB, nameof(weapon.sMB));
+        var source = weapon.GetComponent<AnimationSource>();
+        if (source != null && source.animationMesh == null)
+            source.animationMesh = weapon.GetComponent<Animation>() ?? (Animation)weapon.gameObject.Attach(typeof(Animation), false);
+    }
+
+    // A part under the weapon's object, in the scene with it or, on a prefab, outside it.
+    private static GameObject Part(string name, Transform parent)
+    {
+        var part = new GameObject(name);
+        if (!GameObject.all.Contains(parent.gameObject))
+            GameObject.all.Remove(part);
+        part.transform.parent = parent;
+        part.transform.localPosition = Vector3.zero;
+        return part;
+    }
+
+    private static GameObject HitBox(Transform player, GameObject box, string name)
+    {
+        if (box != null && box.transform.root == player.root)
+            return box;
+        box = Part(name, player);
+        box.SetActive(false);
+        ((BoxCollider)box.Attach(typeof(BoxCollider), false)).isTrigger = true;
+        box.Attach(typeof(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5), false);
+        return box;
+    }
+}

@@ -12,7 +12,7 @@ public partial class DFRR28
     public static float DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
     public static int[] DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa;
     public static float DFRR28_2506e888c5a51d32cf9b597e4b181dd48c657153;
-    public static int DFRR28_2531f0b1c58ce49e59e3b3503d8167d058d571c3;
+    public static float DFRR28_2531f0b1c58ce49e59e3b3503d8167d058d571c3;
     public static int DFRR28_295cc46d6333fa2b471f607b562202dabaf16edd;
     public static bool[] DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606;
     public static float DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4;
@@ -33,8 +33,8 @@ public partial class DFRR28
     public static float DFRR28_694b80cab8891708d9e39ff3cc3d94c698417106;
     public static int DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50;
     public static float DFRR28_6b64e6a56e2a47a7bc552abfc29ec83000f529a7;
-    public static int DFRR28_71140d9c2804b25c4c5a0e3639455597d66e4d88;
-    public static int DFRR28_78f325e00b7de20721f226da7533a683e9197c2e;
+    public static float DFRR28_71140d9c2804b25c4c5a0e3639455597d66e4d88;
+    public static float DFRR28_78f325e00b7de20721f226da7533a683e9197c2e;
     public static int DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c { get => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; set => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = value; }
     public static float DFRR28_85c33e6249652d04d39a5b9ff320ab1a260f3070;
     public static int DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 { get => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099; set => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = value; }
@@ -44,7 +44,7 @@ public partial class DFRR28
     public static int DFRR28_92fcc7ccd904719451e0c98045d0548f24daabfb;
     public static int[] DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8;
     public static float DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a;
-    public static int DFRR28_97c009ad33982e2c6da6ec7f7789e5b09573a4e2;
+    public static float DFRR28_97c009ad33982e2c6da6ec7f7789e5b09573a4e2;
     public static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
     public static int DFRR28_a940ee3511f3ea13a1c653f7e3412850424670d6;
     public static int[] DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37;
@@ -62,14 +62,23 @@ public partial class DFRR28
     public static float DFRR28_d9bc56cf948d47e4007a15f29f38ef78f329555f;
     public static int DFRR28_dc16036eb643ab4a097838c1a5357510d3e03f5a;
     public static int DFRR28_dfb0b580a384d1ab41d8dd41dddfc9d5bf1a170e;
-    public static int DFRR28_eed83831e4d913ec3e6432eca48fab394db3f57b;
+    public static float DFRR28_eed83831e4d913ec3e6432eca48fab394db3f57b;
     public static float DFRR28_ef7d4d28eeb78a41c9a9fb9712538b6641dfc954;
-    public static int DFRR28_f0b0c0bb1f5db0c635f17352af52b964ceb2fd50;
+    public static float DFRR28_f0b0c0bb1f5db0c635f17352af52b964ceb2fd50;
     public bool DFRR28_f0dc97778741873356ae8741718e392889ab0ef9;
     public static float DFRR28_f0e4e003484e551af4366b36adec13fc96e7620d;
     public static int DFRR28_f0fa93846bb8dca65ac5bc539b4ed17dabc01b0f;
     public static float DFRR28_f892e424fcc086636e300cf4a7ffcbabe37ed7cc;
-    public bool targetPlayer;
+    // The player the trigger part watches for, and the refresh that takes it from the enemy's movement (as
+    // the melee attack _54992ccd's refresh of the same name does).
+    public UnityEngine.GameObject targetPlayer;
+
+    public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636()
+    {
+        var movement = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        if ((bool)movement)
+            targetPlayer = movement.targetPlayer;
+    }
 
     // The tables below are Difficulty's: these rules read and fill the same slot and drop tables.
     public static int[] DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2;
@@ -117,5 +126,19 @@ public partial class DFRR28
     {
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5beb679df68ee7369423afaeef66c9edec039f11(zNum, id, amount, 0, enabled, visible, 0);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5bbce6ce308c59d448f27c6fb71a398369ebac86(id, state, zNum);
+    }
+
+    internal sealed partial class ja
+    {
+        internal sealed partial class jb
+        {
+            // The routine's steps are held by no file, nor are its look-alikes' (the siren's he, the arrow
+            // shooter's en.eo), and nothing starts it: it ends at once, as theirs do.
+            public override bool MoveNext()
+            {
+                YieldDefault(1);
+                return false;
+            }
+        }
     }
 }

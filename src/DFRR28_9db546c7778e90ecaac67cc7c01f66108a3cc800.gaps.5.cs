@@ -13,6 +13,15 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static bool instanceLocked;
     public static bool restricted;
 
+    // The per-slot texts (the lines said over the players and the two name tables beside them) start
+    // empty: the drawing and the speakers read their lengths.
+    static DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800()
+    {
+        foreach (string[] texts in new[] { DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c, DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19, DFRR28_50c1851d55cd54810037ab175884d11d7d775618 })
+            for (int slot = 0; slot < texts.Length; slot++)
+                texts[slot] = string.Empty;
+    }
+
     public static void DrawMainMenu()
     {
         if (DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 != 1)

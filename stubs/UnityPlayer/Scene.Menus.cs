@@ -44,6 +44,18 @@ public static partial class Program
             FillAssets(component);
             scripts.Add((MonoBehaviour)component);
         }
+        // The weapon panel's texts (the ammunition count and the three slot names) and its image.
+        var weaponPanel = hud.GetComponent<DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3>();
+        weaponPanel.weaponAmmoCountText = Child<UnityEngine.UI.Text>(hud.transform, "WeaponAmmo");
+        weaponPanel.weaponNameTexts = new[] { Child<UnityEngine.UI.Text>(hud.transform, "WeaponName1"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName2"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName3") };
+        weaponPanel.weaponImage = Child<UnityEngine.UI.Image>(hud.transform, "WeaponImage");
         return scripts;
+    }
+
+    private static T Child<T>(Transform parent, string name) where T : Component
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(parent);
+        return (T)child.Attach(typeof(T), false);
     }
 }

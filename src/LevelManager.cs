@@ -58,6 +58,17 @@ public static class LevelManager
         int x = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         int y = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         UnityEngine.Debug.Log("Area " + x + ", " + y + " loads (" + (multiplayer.isInRoom ? "room " + multiplayer.roomObj.GetName() + " joined" : "offline") + ")");
+        // The level setup places the player that stands in the scene: the game's spawn for the
+        // local slot makes it first (SpawnPlayer moves it to the level's spawn point at the end).
+        if (SceneCache.instance.cached_player0 == null)
+        {
+            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 0f, 0f, 0);
+            do
+            {
+                yield return null;
+            }
+            while (SceneCache.instance.cached_player0 == null);
+        }
         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e loader = SceneCache.instance.cached_loadingObject;
         yield return loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y));
         terrainReady = 1;

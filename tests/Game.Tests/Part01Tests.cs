@@ -158,10 +158,10 @@ public class Part01Tests
         Assert.Equal("abc", UnityThreadHelper.GetCookie("localhost", "sid"));
     }
 
-    // Runs the host as `dotnet run --project stubs/UnityPlayer -- --frames 5 [-- token]`: the first scene's objects.
+    // Runs the host as `dotnet run --project stubs/UnityPlayer -- --frames 3 [-- token]`: the first scene's objects.
     private static void RunFirstScene(params string[] token)
     {
-        string[] args = new[] { "--frames", "5", "--data", NewDataFolder(), "--" };
+        string[] args = new[] { "--frames", "3", "--data", NewDataFolder(), "--" };
         System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(args, token)) });
     }
 
@@ -223,7 +223,7 @@ public class Part01Tests
     public void QueuedRequestIsSentByTheMainLoopAndItsReplyImported()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "20", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "60", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
         SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
         SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();

@@ -79,7 +79,7 @@ public class Part05aTests
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.searchedObjects.Clear();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "5", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), (object)"10");

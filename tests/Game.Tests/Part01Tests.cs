@@ -228,9 +228,7 @@ public class Part01Tests
         SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
         SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(false);
-        // The saved values outlive a world: an earlier run's reply may have stamped them already.
-        string before = SecurePrefs.GetValue(stamp);
-        for (int frame = 0; frame < 2000 && (SecurePrefs.GetValue(stamp) == before || !long.TryParse(SecurePrefs.GetValue(stamp), out _)); frame++)
+        for (int frame = 0; frame < 2000 && !long.TryParse(SecurePrefs.GetValue(stamp), out _); frame++)
         {
             PlayerLoop.RunFrame();
             System.Threading.Thread.Sleep(1);

@@ -20,13 +20,14 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         StartBackgroundRoutines();
     }
 
-    // The loading screen stays until the level's three loading steps are done.
+    // The loading screen (the start menu) stays until the level's three loading steps are done.
     public virtual System.Collections.IEnumerator LoadingScreenRoutine(object first, object second)
     {
         while (LevelManager.terrainReady != 1 || LevelManager.objectsReady != 1 || LevelManager.spawnReady != 1)
         {
             yield return null;
         }
+        MenuScreen.Close();
     }
 
     // The ambient effects: the effect pools are built from the effect manifest (blood, rain, snow),

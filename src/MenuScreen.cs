@@ -17,6 +17,14 @@ public class MenuScreen : UnityEngine.MonoBehaviour
             instance = new UnityEngine.GameObject(nameof(MenuScreen)).AddComponent<MenuScreen>();
     }
 
+    // The start menu goes once the level has loaded (the main loop's loading screen routine).
+    public static void Close()
+    {
+        if (instance)
+            Destroy(instance.gameObject);
+        instance = null;
+    }
+
     public static void ShowUpdateNotice()
     {
         updateNotice = true;

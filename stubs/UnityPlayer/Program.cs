@@ -61,6 +61,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff=Light",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f=",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f=",
+        "OverheadChat",
         "SingleInstanceLock",
         "SettingsManager",
         "Global",

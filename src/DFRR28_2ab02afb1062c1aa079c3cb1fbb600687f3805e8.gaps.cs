@@ -108,7 +108,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     {
     }
 
-    private static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag)
+    internal static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag)
     {
     }
 

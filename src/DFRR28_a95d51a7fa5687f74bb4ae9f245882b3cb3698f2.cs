@@ -1,7 +1,13 @@
-// Stair marker, first kind (registered in EntryRegistry's secondary list): a class that no file holds, written from its callers.
-public partial class DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : UnityEngine.MonoBehaviour
+// Stair marker, first kind (registered in EntryRegistry's secondary list): a class that no file holds, written from its
+// callers. Its stair number, height bonus and the claim of the player's ground contact are StairTrigger's (its readable copy).
+public partial class DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : StairTrigger
 {
-    public int stairNum;
-    /// <summary>Height added above the marker when something is placed on it.</summary>
-    public float yHeightBonus;
+    // The stair's use: while the player's ground contact holds this stair and the player holds the alt action
+    // (TPSController publishes it in BarricadeStore), the barricade store's stair load (called nowhere else) takes the
+    // player to the second-kind stair of the same number.
+    public virtual void Update()
+    {
+        if (first == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
+            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bf46f86a691f2f5fb9542ac94064799008f055a0(stairNum);
+    }
 }

@@ -242,12 +242,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     }
 
     /// <summary>
-    /// The step every move-to awaits before the player is moved to target. No file holds its
-    /// steps, so it ends at once (the move then follows in the same frame).
+    /// The step every move-to awaits before the player is moved to target: its readable copy
+    /// PlayerWarp.PrepareWarp holds the steps (send the position, hold the player, wait for the
+    /// acknowledgement).
     /// </summary>
     public virtual IEnumerator DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(Transform target)
     {
-        yield break;
+        return PlayerWarp.PrepareWarp(target);
     }
 
     /// <summary>

@@ -6,7 +6,7 @@ public partial class PlayerWarp : MonoBehaviour {
 	/// Coroutine run before every Warp overload; it only ends once NetSync.ackState reads 1, so
 	/// callers waiting on it block until then.
 	/// </summary>
-	IEnumerator PrepareWarp (Transform target) {
+	internal static IEnumerator PrepareWarp (Transform target) {
 		float s = -26.75f;
 		float t = 47.25f;
 		float v = 37.75f;

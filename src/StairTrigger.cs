@@ -6,7 +6,7 @@ public class StairTrigger : MonoBehaviour
 {
     public int stairNum = 1;
     public float yHeightBonus = 0;
-    private int first = 0;
+    protected int first = 0;
 
 public void Awake() {
     gameObject.tag = StairStrings.StairTag();

@@ -102,7 +102,33 @@ public static partial class Program
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(BoxCollider), false);
+        // The ground contact that a stair claims (StairTrigger asks for its name and tag).
+        GameObject ground = PrefabPart(StairStrings.GroundName(), root);
+        ground.tag = StairStrings.PlayerTag();
+        ground.Attach(typeof(BoxCollider), false);
         return root;
+    }
+
+    /// <summary>
+    /// A level's stair pair (number 1): the first kind on the street east of 50,50, the second on a roof 3 up (its
+    /// height bonus), each with its trigger box.
+    /// </summary>
+    private static void LevelStairs()
+    {
+        StairTrigger[] stairs =
+        {
+            new GameObject("stairUp").AddComponent<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>(),
+            new GameObject("stairDown").AddComponent<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63>(),
+        };
+        stairs[0].transform.position = new Vector3(53f, 0f, 50f);
+        stairs[1].transform.position = new Vector3(120f, 3f, 140f);
+        stairs[1].yHeightBonus = 3f;
+        foreach (StairTrigger stair in stairs)
+        {
+            var box = stair.gameObject.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(2f, 2f, 2f);
+        }
     }
 
     /// <summary>A ragdoll: the corpse with its body (renderer) and one bone.</summary>

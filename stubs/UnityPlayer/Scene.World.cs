@@ -22,7 +22,7 @@ public static partial class Program
                 WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
                 WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
             }
-        PlayerLoop.sceneContents = StreetContents;
+        PlayerLoop.sceneContents = level => { StreetContents(level); LevelStairs(); };
         // An account with no saved area starts in the start area, as a new account is handed it.
         if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
         {

@@ -340,6 +340,33 @@ public class Part06Tests
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
     }
 
+    // Job 6.4 in play: the player placed on the level's stair uses it (the alt action): the barricade store's stair
+    // load and the loading object's move-to (hold, acknowledgement, place, release) take it to the other stair of the
+    // same number on the roof, and after the release wait it moves freely again; the alt action on the roof stair
+    // takes it back down.
+    [Fact]
+    public void PlacedPlayerTakesTheStairsUpAndDown()
+    {
+        PlayerLoop.Reset();
+        // The stair state is static: a run that ended on a stair leaves it claimed.
+        StairState.currentStair = 0;
+        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "260", "--data", folder, "--at", "10", "--player", "53,50", "--at", "120",
+            "--button", keys + "DFRR28_2572182093f637eb274a5888e203dec2e57236baf", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Assert.Equal(120f, player.transform.position.x, 0);
+        Assert.Equal(3.1f, player.transform.position.y, 3);
+        Assert.Equal(140f, player.transform.position.z, 3);
+        Assert.False(player.GetComponent<Rigidbody>().isKinematic);
+        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), true);
+        PlayerLoop.RunFrame();
+        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), false);
+        PlayerLoop.RunFrames(5);
+        Assert.Equal(53f, player.transform.position.x, 0);
+        Assert.Equal(0.1f, player.transform.position.y, 3);
+    }
+
     // Job 6.7 in play: the placed player, low on health, stands in a siren's vomit; the hit that takes its health to 0
     // downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the manifest's
     // ragdoll where it stood, and after the respawn wait the logout flag drops (the player goes back to the site).

@@ -352,7 +352,8 @@ public class Part06Tests
         StairState.currentStair = 0;
         const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "260", "--data", folder, "--at", "10", "--player", "53,50", "--at", "120",
+        Program.Run(new[] { "--frames", "260", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "53,50", "--at", "120",
             "--button", keys + "DFRR28_2572182093f637eb274a5888e203dec2e57236baf", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Assert.Equal(120f, player.transform.position.x, 0);

@@ -62,15 +62,13 @@ public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
     public int willGrantExp;
     public int wSelected;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
-    // TODO	DFRR28_9f64c24b847d9356e234190b8b1dfe8e369a09c7	False	METHOD(object, object, object, object, object, object, object, object, object, object, object, object, object, object, object, object)×1	DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60.cs:152
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;
-    // TODO	DFRR28_eaf86957c16df44be758026fa0c5ab2d24265e13	False	METHOD()×1	DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60.cs:88
 
-    // The hit pass over the collected targets is the attack area DFRR28_32887123's, run over this hitbox's fields.
-    private DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 hitPass;
-
+    // Clears the targets collected this activation (the readable copy DefaultAxisControl's ClearTriggers): at the
+    // end of its life, after its own hit pass (PerformSwipe), and when it is set up again while still active.
     private void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
     {
-        hitPass = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5.HitPass(hitPass, gameObject, DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190, wUniqueAttributes, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9, DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4, DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5, ref DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, playerNum, DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, pWeapon, wSelected, DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, willGrantExp, DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+        if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 != null) DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Clear();
+        if (DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 != null) DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Clear();
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class CrosshairMenu : UnityEngine.MonoBehaviour {
+public class CrosshairMenu : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static CrosshairMenu instance;
 

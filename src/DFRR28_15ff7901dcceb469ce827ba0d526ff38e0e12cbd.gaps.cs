@@ -18,3 +18,18 @@ public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
         DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(level, runtimeChange);
     }
 }
+
+// GraphicsOptions' frame sampler as the main loop runs it: every frame hands the frame's rate and time to
+// the sampler (_a47c2172), which steps the level when the averaged rate calls for it.
+public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
+{
+    public static System.Collections.IEnumerator SampleFrames()
+    {
+        while (true)
+        {
+            yield return null;
+            if (UnityEngine.Time.deltaTime > 0f)
+                DFRR28_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(1f / UnityEngine.Time.deltaTime, UnityEngine.Time.deltaTime);
+        }
+    }
+}

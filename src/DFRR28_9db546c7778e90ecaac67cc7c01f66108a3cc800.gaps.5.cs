@@ -22,6 +22,23 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
                 texts[slot] = string.Empty;
     }
 
+    // The session's windows, drawn over the HUD (the HUD object holds this component after its HUD): the
+    // main menu and the windows it leads to (the stats window, the options, the display options) and the
+    // dialogs (popup blocked, the single-button dialog, the message box, login, follow), each only while
+    // its state is 1.
+    private void OnGUI()
+    {
+        DrawMainMenu();
+        DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42();
+        GameGUI.DrawOptionsMenu();
+        MenuScript.OnGUI();
+        DFRR28_c81a790191a76be9e3fefadc4634ba099fc034db();
+        DFRR28_a2ebb7f54b4dc6ad8656de5ead2adb9396e3d628();
+        DFRR28_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2();
+        DFRR28_b1da7e9bb7bd8cf86ef50c63a2f4deb09e20945f();
+        DFRR28_9b95c6975a235edf4fe6ca2df903254d368417ae();
+    }
+
     public static void DrawMainMenu()
     {
         if (DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 != 1)

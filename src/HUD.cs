@@ -220,7 +220,6 @@ public class HUD : MonoBehaviour
             // cover the bars and messages drawn before them.
             HudManager.DrawFadeOverlay(this.hudBlack);
             HudManager.DrawInstructions();
-            HudManager.DrawWindows();
             HudManager.DrawDeathScreen(this.hudBlack);
             HudManager.DrawLoadingScreen(this.hudBlack);
             HudManager.DrawReloadBar(this.barTexture);

@@ -183,20 +183,6 @@ public partial class HUDManager : MonoBehaviour
     }
     public static void DrawFadeOverlay(Texture black) { if (black && menuState == 3) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); }
 
-    // The game's windows and menus: GameSession's main menu and the windows it leads to (the stats
-    // window, the options screens), which HUD's OnGUI draws over the HUD.
-    public static void DrawWindows()
-    {
-        GameSession.DrawMainMenu();
-        GameSession.DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42();
-        MenuScript.OnGUI();
-        GameSession.DFRR28_c81a790191a76be9e3fefadc4634ba099fc034db();
-        GameSession.DFRR28_a2ebb7f54b4dc6ad8656de5ead2adb9396e3d628();
-        GameSession.DFRR28_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2();
-        GameSession.DFRR28_b1da7e9bb7bd8cf86ef50c63a2f4deb09e20945f();
-        GameSession.DFRR28_9b95c6975a235edf4fe6ca2df903254d368417ae();
-    }
-
     // The HUD's other parts, each GameSession's: the time-of-day and weather icons beside the minimap; the names and lines over the
     // players; the weapon's status line; the session's status lines; the timed message lines; the chat
     // log and chat box; the three progress bars.
@@ -236,6 +222,12 @@ public partial class HUDManager : MonoBehaviour
 
     // The options screen's way back: GameSession's main menu opens again.
     public void OpenPauseMenu() { pauseMenuOpen = true; }
+
+    // The options window's close (MenuController to it): the menu's sound as it closes, and the window's
+    // state back to 0 once closed; its crosshair button opens the crosshair editor through the flag here.
+    public void OnMenuClosing() { ExecuteMenuSelectedSound(); }
+    public void OnMenuClosed() { GameGUI.menuPage = 0; }
+    public bool crosshairMenuOpen { get { return CrosshairMenu.instance.crosshairMenuOpen; } set { CrosshairMenu.instance.crosshairMenuOpen = value; } }
 
     // A menu click's sound, from the HUD object's audio source when it has one.
     public void ExecuteMenuSelectedSound()

@@ -12,13 +12,13 @@ public partial class MenuScript
     public static Color Colour_status_brightorange = new Color(1f, 0.6f, 0f);
 
     // The options' values and the layout and scratch numbers of the screen.
-    public static bool hideBackpack;
-    public static bool hideHud;
+    public static bool hideBackpack { get { return HUDManager.hideBackpack; } set { HUDManager.hideBackpack = value; } }
+    public static bool hideHud { get { return GameSession.hideHud; } set { GameSession.hideHud = value; } }
     public static bool invertMouseOn;
     public static bool muteChatOn;
     public static bool showFps;
     public static bool singlePlayerOn;
-    public static bool vSyncOn;
+    public static bool vSyncOn { get { return GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2; } set { GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = value; } }
     public static float bottomMenuCenter;
     public static float bottomOfTheMenu;
     public static float bottomRowOffset;
@@ -31,7 +31,7 @@ public partial class MenuScript
     public static float horizontalMenuOffset;
     public static float horizontalSpacingBetweenTopMenuRows;
     public static float lowerRowSpacer;
-    public static float masterVolume;
+    public static float masterVolume { get { return GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f; } set { GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = value; } }
     public static float menuLayoutOffset;
     public static float menuSpacerBalancer;
     public static float menuSpacing;
@@ -57,15 +57,15 @@ public partial class MenuScript
     public static float topMenuSpacing;
     public static float verticalScrollOffset;
     public static float verticalSpacingBetweenTopMenuRows;
-    public static int frameRateLimit;
+    public static int frameRateLimit { get { return GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1; } set { GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = value; } }
     public static int lowerMenuRow;
     public static int lowerMenuSpacer;
     public static int menuBottomOffset;
     public static int menuStatus;
     public static int rotationEulerAnglesY;
     public static int rowHeight;
-    public static int safetyShield;
-    public static int safetyValue;
+    public static int safetyShield { get { return GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c; } }
+    public static int safetyValue { get { return GameSession.DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428; } }
     public static int subConstForn;
     public static int subConstOffset;
     public static int subLeftOfTheMenu;
@@ -93,22 +93,20 @@ public partial class MenuScript
         if (CrosshairMenu.instance) CrosshairMenu.instance.crosshairSize = size;
     }
 
+    // Sync, frame cap and volume are GameSession's options and savers (its .12 setters).
     public static void SetVSync(bool on)
     {
-        QualitySettings.vSyncCount = on ? 1 : 0;
-        PlayerPrefsX.SetBool(OptionsMenuText.VSyncKey(), on);
+        GameSession.DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(on);
     }
 
     public static void SetFrameRateLimit(int limit)
     {
-        Application.targetFrameRate = limit;
-        PlayerPrefs.SetInt(OptionsMenuText.FrameRateLimitKey(), limit);
+        GameSession.DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(limit);
     }
 
     public static void SaveMasterVolume(double volume)
     {
-        GameSettings.SetMasterVolume(volume);
-        PlayerPrefs.SetFloat(OptionsMenuText.MasterVolumeKey(), (float)volume);
+        GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93((float)volume);
     }
 
     public static void SetChatMute(bool mute)

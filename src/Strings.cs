@@ -1,5 +1,6 @@
 // Hidden texts that callers use on Strings, a class no file holds: each is an opaque placeholder made from its
 // own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// The keys of the settings SettingsManager loads are its own keys (SettingsKeys), where the options save them.
 public partial class Strings
 {
     // The weapon's key: the one its callers and its hashed twins (the equip generator oe, the player's death) pass.
@@ -15,9 +16,9 @@ public partial class Strings
     public static string BalanceKey4() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BalanceKey4));
     public static string BalanceKey5() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BalanceKey5));
     public static string BalanceKey6() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BalanceKey6));
-    public static string BoostsInHudKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BoostsInHudKey));
+    public static string BoostsInHudKey() => SettingsKeys.DisplayBoostsInHUD();
     public static string BoostsInHudLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BoostsInHudLabel));
-    public static string BossHealthBarsKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BossHealthBarsKey));
+    public static string BossHealthBarsKey() => SettingsKeys.BossHealthBars();
     public static string BossHealthBarsLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BossHealthBarsLabel));
     public static string BubbleQuote() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BubbleQuote));
     public static string ChainsawClipName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ChainsawClipName));
@@ -30,11 +31,11 @@ public partial class Strings
     public static string ConnectionLostGameText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ConnectionLostGameText));
     public static string ConnectionLostLoginText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ConnectionLostLoginText));
     public static string ConnectionSuccessText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ConnectionSuccessText));
-    public static string CpuAffinityKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CpuAffinityKey));
+    public static string CpuAffinityKey() => SettingsKeys.CpuAffinity();
     public static string CpuCoresLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CpuCoresLabel));
     public static string CpuCoresNote() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CpuCoresNote));
     public static string CrosshairButtonLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CrosshairButtonLabel));
-    public static string DamageNumbersKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DamageNumbersKey));
+    public static string DamageNumbersKey() => SettingsKeys.DamageNumbers();
     public static string DamageNumbersLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DamageNumbersLabel));
     public static string DataKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DataKey));
     public static string DefaultPagePrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DefaultPagePrefix));
@@ -50,7 +51,7 @@ public partial class Strings
     public static string ExtraOptionCLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExtraOptionCLabel));
     public static string ExtraSlotCountKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExtraSlotCountKey));
     public static string ExtraSlotPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExtraSlotPrefix));
-    public static string FilmGrainKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FilmGrainKey));
+    public static string FilmGrainKey() => SettingsKeys.FilmGrain();
     public static string FilmGrainLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FilmGrainLabel));
     public static string FireAnimTagA() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireAnimTagA));
     public static string FireAnimTagB() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireAnimTagB));
@@ -70,7 +71,7 @@ public partial class Strings
     public static string ImageQuery() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ImageQuery));
     public static string InstanceHeader() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InstanceHeader));
     public static string InterfaceHeader() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InterfaceHeader));
-    public static string InventoryCountKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InventoryCountKey));
+    public static string InventoryCountKey() => SettingsKeys.InventoryCountHUD();
     public static string InventoryCountLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InventoryCountLabel));
     public static string ItemA1() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ItemA1));
     public static string ItemA2() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ItemA2));
@@ -128,7 +129,7 @@ public partial class Strings
     public static string PageCountKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PageCountKey));
     public static string PagePrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PagePrefix));
     public static string PageSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PageSuffix));
-    public static string ParticleTransparencyKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ParticleTransparencyKey));
+    public static string ParticleTransparencyKey() => SettingsKeys.ParticleTransparency();
     public static string ParticleTransparencyLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ParticleTransparencyLabel));
     public static string PercentFormat() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PercentFormat));
     public static string PercentPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PercentPrefix));
@@ -137,7 +138,7 @@ public partial class Strings
     public static string PlayerNameKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerNameKey));
     public static string PrivateInstanceKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrivateInstanceKey));
     public static string PrivateInstanceLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrivateInstanceLabel));
-    public static string ProgressBarsKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressBarsKey));
+    public static string ProgressBarsKey() => SettingsKeys.ProgressBars();
     public static string ProgressBarsLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressBarsLabel));
     public static string QualityAuto() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(QualityAuto));
     public static string QualityLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(QualityLabel));
@@ -216,12 +217,12 @@ public partial class Strings
     public static string StoredKey7() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(StoredKey7));
     public static string StoredKey8() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(StoredKey8));
     public static string StoredKey9() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(StoredKey9));
-    public static string TracersKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TracersKey));
+    public static string TracersKey() => SettingsKeys.Tracers();
     public static string TracersLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TracersLabel));
     public static string VSyncLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(VSyncLabel));
     public static string ValueSeparator() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ValueSeparator));
     public static string VolumeLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(VolumeLabel));
-    public static string WeaponScrollKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponScrollKey));
+    public static string WeaponScrollKey() => SettingsKeys.WeaponScroll();
     public static string WeaponScrollLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponScrollLabel));
     public static string WelcomeMessage() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WelcomeMessage));
 

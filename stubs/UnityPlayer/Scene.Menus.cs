@@ -7,12 +7,12 @@ using UnityEngine;
 public static partial class Program
 {
     // The HUD object's other components, looked up on it by HUDManager (its panels) and by name or
-    // instance by the game (Hud's minimap).
+    // instance by the game (Hud's minimap), and GameSession, whose windows draw over the HUD.
     private static readonly string[] HudPrefab =
     {
         "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI",
         "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI", "PlayerChatUI",
-        "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b",
+        "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b", "DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800",
     };
 
     private static readonly string[] HudStyles =

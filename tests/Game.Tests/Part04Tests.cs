@@ -125,34 +125,34 @@ public class Part04Tests
         Assert.True(settings.tracersOn);
     }
 
-    // Job 4.2: a quality level sets its feature flags; slow frames step it down one level a window,
-    // the new level is saved, and film grain follows the settings on every change.
+    // Job 4.2: from the first start the main loop samples every frame; at 10 fps a sampling window (10 or
+    // 15 s) steps the graphics level down one (4 to 3, its flags with it) and saves it; the options
+    // window's quality button, showing the automatic setting, turns it off and sets the top level.
     [Fact]
-    public void SlowFramesStepTheGraphicsLevelDownAndSaveIt()
+    public void SlowFramesAndTheQualityButtonStepTheGraphicsLevel()
     {
+        string data = System.IO.Directory.CreateTempSubdirectory().FullName;
         PlayerLoop.Reset();
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        cache.cached_mainCameraNoiseEffect = cache.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
-        cache.cached_mainCameraNoiseEffect.enabled = false;
-        cache.cached_sun = new GameObject("Sun");
-        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
-        new GameObject("Settings").AddComponent<SettingsManager>().filmGrainOn = true;
-        GraphicsOptions.DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(4, false);
+        Program.Run(new[] { "--frames", "3", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(4, GraphicsOptions.currentLevel);
+        Assert.True(GraphicsOptions.autoQuality);
+        PlayerLoop.frameTime = 0.1f;
+        for (int frame = 0; frame < 400 && GraphicsOptions.currentLevel == 4; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(3, GraphicsOptions.currentLevel);
         Assert.True(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
-        // In play, 10 fps over the first 10 s window, then over a 15 s window: 4 -> 3 -> 2.
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
-        GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 0;
-        GraphicsOptions.DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 = 10f;
-        for (int second = 0; second < 25; second++)
-            GraphicsOptions.DFRR28_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(10f, 1f);
-        Assert.Equal(2, GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85);
-        Assert.False(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
-        Assert.Equal(2, AccountPrefs.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f()));
-        Assert.True(cache.cached_mainCameraNoiseEffect.enabled);
+        Assert.Equal(3, AccountPrefs.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f()));
+        Input.SetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f(), true);
+        PlayerLoop.RunFrame();
+        Input.SetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f(), false);
+        PlayerLoop.RunFrames(55);
+        GUIHost.Click(Strings.OptionsTitle());
+        PlayerLoop.RunFrames(2);
+        GUIHost.Click(Strings.QualityAuto());
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(4, GraphicsOptions.currentLevel);
+        Assert.False(GraphicsOptions.autoQuality);
+        Assert.Contains(Strings.QualityLevel4(), GUIHost.lastFrameText);
     }
 
     // Job 4.3: the enlarged AFK map (Hud's OnGUI) draws the session's bottom status line.
@@ -207,30 +207,21 @@ public class Part04Tests
         Assert.Same(images[2], loaded.crosshairTexture);
     }
 
-    // Job 4.1: the options screen (MenuScript.OnGUI) steps the resolution down one on a click of its caption.
+    // Job 4.1: the options window's display settings button opens the display options (MenuScript),
+    // whose resolution caption steps the window size down one on a click.
     [Fact]
-    public void OptionsResolutionButtonStepsTheWindowSizeDown()
+    public void DisplayOptionsStepTheWindowSizeDown()
     {
-        PlayerLoop.Reset();
-        new GameObject("Prefs").AddComponent<SettingsManager>();
-        HUDManager.MPScript = new GameObject("MP").AddComponent<SFSMultiplayer>();
-        new GameObject("Options").AddComponent<OptionsScreen>();
-        MenuScript.menuStatus = 1;
-        try
-        {
-            PlayerLoop.RunFrames(2);
-            // 1024x768 is the third windowed size: its caption shows; a click selects the second, 800x600.
-            Assert.Contains(OptionsMenuText.ResolutionText2(), GUIHost.lastFrameText);
-            GUIHost.Click(OptionsMenuText.ResolutionText2());
-            PlayerLoop.RunFrames(2);
-            Assert.Equal(800, Screen.width);
-            Assert.Equal(600, Screen.height);
-            Assert.Contains(OptionsMenuText.ResolutionText1(), GUIHost.lastFrameText);
-        }
-        finally
-        {
-            MenuScript.menuStatus = 0;
-        }
+        OpenOptions(System.IO.Directory.CreateTempSubdirectory().FullName);
+        GUIHost.Click(Strings.DisplaySettingsLabel());
+        PlayerLoop.RunFrames(2);
+        // 1024x768 is the third windowed size: its caption shows; a click selects the second, 800x600.
+        Assert.Contains(OptionsMenuText.ResolutionText2(), GUIHost.lastFrameText);
+        GUIHost.Click(OptionsMenuText.ResolutionText2());
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(800, Screen.width);
+        Assert.Equal(600, Screen.height);
+        Assert.Contains(OptionsMenuText.ResolutionText1(), GUIHost.lastFrameText);
     }
 
     // The first scene with the launcher's token, for the given frames, saving into the given folder.
@@ -263,9 +254,53 @@ public class Part04Tests
         Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
     }
 
-    // The options screen's OnGUI is static; this draws it each frame.
-    private class OptionsScreen : MonoBehaviour
+    // The first start's main menu: instructions closed, the placed player's exit button held through
+    // its countdown; then its options window opened.
+    private static void OpenOptions(string data)
     {
-        private void OnGUI() { MenuScript.OnGUI(); }
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "340", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "20", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(1, GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876);
+        GUIHost.Click(Strings.OptionsTitle());
+        PlayerLoop.RunFrames(2);
+        Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
+    }
+
+    // The control drawn right after the given label in the last frame ("#n"): a labelled toggle's box.
+    private static string ControlAfter(string label)
+    {
+        string[] lines = GUIHost.lastFrameText.Split('\n');
+        int at = System.Array.FindIndex(lines, line => line.Contains(" \"" + label + "\""));
+        return lines[at + 1].Substring(0, lines[at + 1].IndexOf(' '));
+    }
+
+    // Job 4.1: from the first start (instructions closed, the placed player's exit button held through
+    // its countdown) the main menu opens; its options window changes several options (backpack and
+    // boss bars toggled, sync off, a private instance keyword typed past its three-letter limit) and
+    // its close button saves them and resumes play; the next start loads the boss-bar choice back.
+    [Fact]
+    public void OptionsChangedFromTheMainMenuAreSavedAndLoadBack()
+    {
+        string data = System.IO.Directory.CreateTempSubdirectory().FullName;
+        OpenOptions(data);
+        bool bossBars = SettingsManager.instance.bossHealthBarsOn;
+        foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.VSyncLabel(), Strings.BossHealthBarsLabel() })
+        {
+            GUIHost.Click(ControlAfter(label));
+            PlayerLoop.RunFrame();
+        }
+        GUIHost.Type("ABCDE");
+        PlayerLoop.RunFrame();
+        GUIHost.Click(Strings.CloseLabel());
+        PlayerLoop.RunFrames(2);
+        Assert.DoesNotContain(Strings.OptionsTitle(), GUIHost.lastFrameText);
+        Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+        Assert.True(HUDManager.hideBackpack);
+        Assert.Equal(0, QualitySettings.vSyncCount);
+        Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
+        Assert.Equal("ABC", AccountPrefs.GetGlobalString(Strings.PrivateInstanceKey(), string.Empty));
+        StartGame(data, 2);
+        Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
     }
 }

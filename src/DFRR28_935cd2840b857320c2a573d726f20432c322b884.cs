@@ -8,16 +8,40 @@ public partial class DFRR28_935cd2840b857320c2a573d726f20432c322b884 : UnityEngi
     public bool isBarricaded;
     // The strength the barricade store applies with the state (1000 when barricaded, 0 when open).
     public int strength;
+    // The boards shown while the exit is barricaded, and the sounds of the work on them.
+    public UnityEngine.GameObject barricadeObject;
+    public DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b barricadeSoundComp;
 
     // Sets the barricaded state; the second value (0 from every caller) is not used.
     public virtual void DFRR28_df31e7da4dd453e430dce63dd23945d114056270(object barricaded, object unused)
     {
         isBarricaded = Boo.Lang.Runtime.RuntimeServices.ToBool(barricaded);
+        if (barricadeObject) barricadeObject.SetActive(isBarricaded);
     }
 
     // Sets the strength; the second value (0 from every caller) is not used.
     public virtual void DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(object value, object unused)
     {
         strength = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(value);
+    }
+
+    // The names the barricade work (PlayerInteraction) calls the two setters by.
+    public virtual void SetBarricaded(bool barricaded, int unused) { DFRR28_df31e7da4dd453e430dce63dd23945d114056270(barricaded, unused); }
+    public virtual void SetBarricadeHealth(int value, int unused) { DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(value, unused); }
+
+    // The local player standing in the exit's trigger makes it the exit the barricade work acts on (the
+    // store's current exit and its number, which the area step clears); leaving it clears them.
+    public virtual void OnTriggerStay(UnityEngine.Collider other)
+    {
+        if (other.gameObject.name != StringTable.PlayerName()) return;
+        BarricadeStore.DFRR28_d0ccc89895798c8670b92fe2453649929c75f739 = this;
+        BarricadeStore.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = exitNum;
+    }
+
+    public virtual void OnTriggerExit(UnityEngine.Collider other)
+    {
+        if (other.gameObject.name != StringTable.PlayerName() || BarricadeStore.DFRR28_d0ccc89895798c8670b92fe2453649929c75f739 != this) return;
+        BarricadeStore.DFRR28_d0ccc89895798c8670b92fe2453649929c75f739 = null;
+        BarricadeStore.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = 0;
     }
 }

@@ -114,7 +114,7 @@ currentBuilding.barricadeSoundComp.PlayEnd();
 Hud.ShowMessage( Texts.BarricadeRemovedMessage(), 1.35f );
 pad04 = (int)z;
 // The log key is slot_map_zone_exitNum; 0 marks this exit as unbarricaded.
-barricadeLog[ Texts.Concat7( SaveData.Get( Texts.SlotKey() ), "_", SaveData.Get( Texts.MapKey() ), "_", SaveData.Get( Texts.ZoneKey() ), "_", currentBuilding.exitNum.ToString() ) ] = 0;
+barricadeLog[ ExitLogKey( currentBuilding.exitNum ) ] = 0;
 pad07 = 170.25f;
 UpdateExits( false, 0, currentBuilding.exitNum, false );
 pad02 = (int)@as;
@@ -154,7 +154,7 @@ pad07 = 140f;
 Hud.ShowMessage( Texts.BarricadeBuiltMessage(), 1.35f );
 pad13 = (int)@do;
 // A random value from 1 to 9999 marks the exit as barricaded, keeping it nonzero.
-barricadeLog[ Texts.Concat7( SaveData.Get( Texts.SlotKey() ), "_", SaveData.Get( Texts.MapKey() ), "_", SaveData.Get( Texts.ZoneKey() ), "_", currentBuilding.exitNum.ToString() ) ] = RandomUtil.Rand( 1, 9999 );
+barricadeLog[ ExitLogKey( currentBuilding.exitNum ) ] = RandomUtil.Rand( 1, 9999 );
 pad10 = (int)( 73.5f - pad17 );
 UpdateExits( false, currentBuilding.exitNum, 0, false );
 pad09 = pad07 - pad17;

@@ -23,6 +23,8 @@ public static partial class Program
                 WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
             }
         PlayerLoop.sceneContents = level => { StreetContents(level); LevelStairs(); };
+        // The barricade work's prompts and timers run on their own object.
+        new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
         // An account with no saved area starts in the start area, as a new account is handed it.
         if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
         {
@@ -63,13 +65,30 @@ public static partial class Program
     /// <summary>
     /// A street scene's objects: its root (the name the loading object looks the new level up by),
     /// and under it a spawn point by the first crate and crates with a search box (its trigger reaching
-    /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart).
+    /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart), and a
+    /// building's exit.
     /// </summary>
     private static void StreetContents(string level)
     {
         if (level != Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f())
             return;
         var root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+        // A building's exit 1 at 30, 125: its trigger reaching 3 around, its boards (shown while
+        // barricaded) and the work's sounds on its audio source.
+        var exit = new GameObject("Exit1");
+        exit.transform.position = new Vector3(30f, 0f, 125f);
+        exit.transform.parent = root.transform;
+        exit.AddComponent<Rigidbody>().isKinematic = true;
+        BoxCollider doorway = exit.AddComponent<BoxCollider>();
+        doorway.isTrigger = true;
+        doorway.size = new Vector3(6f, 2f, 6f);
+        exit.AddComponent<AudioSource>();
+        var barricade = exit.AddComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+        barricade.exitNum = 1;
+        barricade.barricadeSoundComp = exit.AddComponent<DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b>();
+        barricade.barricadeObject = new GameObject("Boards");
+        barricade.barricadeObject.transform.parent = exit.transform;
+        barricade.barricadeObject.SetActive(false);
         var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
         spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;

@@ -37,23 +37,48 @@ public class Part09Tests
         }
     }
 
+    // Job 9.3: in the started game the player steps into a building's exit of the street level (its
+    // trigger makes it the store's current exit). With a barricade owned, holding the barricade
+    // button works for 10 s (the store's build timer, which the progress bar draws), then the exit
+    // is barricaded with its boards shown, one barricade is used and the exit's log entry saved:
+    // lost from memory, the saved log brings it back. Stepped out and in again, held 5 s, the
+    // barricade comes off and the entry is zeroed.
     [Fact]
-    public void BarricadeLogKeepsBuiltPositionsThroughSaveAndLoad()
+    public void HoldingTheBarricadeButtonInAnExitBuildsThenRemovesItsBarricade()
     {
         PlayerLoop.Reset();
-        // The log is kept under the signed-in account.
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        // The first start's instructions window is closed with its button.
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        // The account (its log is kept under it) owns one barricade.
         AccountPrefs.SetAccount("survivor");
-        BarricadeStore.barricadeLog.Clear();
-        BarricadeStore.barricadeLog["a_1_2_3"] = 1000;
-        BarricadeStore.barricadeLog["a_1_2_4"] = 250;
-        BarricadeStore.barricadeLog["a_1_2_5"] = 0;
-        BarricadeStore.DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a();
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        var exit = GameObject.Find("Exit1").GetComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+        GameObject player = SceneCache.instance.cached_player0;
+        player.transform.position = exit.transform.position;
+        PlayerLoop.RunFrames(3);
+        Assert.Same(exit, BarricadeStore.DFRR28_d0ccc89895798c8670b92fe2453649929c75f739);
+        Input.SetButton(Texts.BarricadeButton(), true);
+        PlayerLoop.RunFrames(300);
+        Assert.InRange(BarricadeStore.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666, 4.9f, 5.1f);
+        Assert.False(exit.isBarricaded);
+        PlayerLoop.RunFrames(310);
+        Assert.True(exit.isBarricaded);
+        Assert.True(exit.barricadeObject.activeSelf);
+        Assert.Equal("1", StringPrefs.Get(Texts.BarricadesUsedKey()));
+        string key = (string)System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<object>(BarricadeStore.barricadeLog.Keys), k => ((string)k).EndsWith("_1"));
         BarricadeStore.barricadeLog.Clear();
         BarricadeStore.DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e();
-        // Only the built (positive) entries were saved, and come back.
-        Assert.Equal(2, BarricadeStore.barricadeLog.Count);
-        Assert.True(BarricadeStore.barricadeLog.ContainsKey("a_1_2_3"));
-        Assert.True(BarricadeStore.barricadeLog.ContainsKey("a_1_2_4"));
+        Assert.True(System.Convert.ToSingle(BarricadeStore.barricadeLog[key]) > 0);
+        player.transform.position += new Vector3(20f, 0f, 0f);
+        PlayerLoop.RunFrames(3);
+        player.transform.position = exit.transform.position;
+        PlayerLoop.RunFrames(310);
+        Assert.False(exit.isBarricaded);
+        Assert.False(exit.barricadeObject.activeSelf);
+        Assert.Equal(0, BarricadeStore.barricadeLog[key]);
     }
 
     [Fact]

@@ -1,0 +1,10 @@
+// Stats: a class no file holds, written from its caller (the barricade work records the player once a
+// barricade is built and its count written): the saved values are committed, as the autosave does.
+public partial class Stats
+{
+    public static void Record(bool force)
+    {
+        IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+    }
+}

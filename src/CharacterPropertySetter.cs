@@ -382,12 +382,14 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		return GetComponent<StatsPumpingUI>();
 	}
 
-	MouseControlHandler GetMouseControlHandler() {
-		return GetComponent<MouseControlHandler>();
+	// The motion is the player's movement (its run energy and walk and run speeds), the held item's
+	// speeds are the animator's.
+	DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetMouseControlHandler() {
+		return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
 	}
 
-	Hand3Object GetHand3Object() {
-		return GetComponent<Hand3Object>();
+	PlayerAnimator GetHand3Object() {
+		return GetComponent<PlayerAnimator>();
 	}
 
 	// A bandit's look: the seven saved setup values.
@@ -406,21 +408,4 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		}
 	}
 
-	// The character's motion: stamina and the two attack speeds.
-	public class MouseControlHandler : MonoBehaviour {
-		public float stamina;
-		public float attackSpeed;
-		public float attackSpeed2;
-		public void ChangeWindow(float value, float temp) { stamina = value; }
-		public void ChangeTerminal(float value, float temp) { attackSpeed = value; }
-		public void ChangeTerminal2(float value, float temp) { attackSpeed2 = value; }
-	}
-
-	// The held item's animation speeds.
-	public class Hand3Object : MonoBehaviour {
-		public float attackSpeed;
-		public float attackSpeed2;
-		public void SetAttackSpeed(float value) { attackSpeed = value; }
-		public void SetAttackSpeed2(float value) { attackSpeed2 = value; }
-	}
 }

@@ -1,7 +1,15 @@
 // CharacterStaticData: a class no file holds, written from its caller (CharacterPropertySetter): per
-// player slot, the preset text of a remote character (empty for a local one) and its seed.
+// player slot, the preset text of a character (empty for a player, its type for an NPC) and its seed: the
+// slot tables' NPC types and ids that the spawn fills (NetworkSettings').
 public class CharacterStaticData
 {
-    public static string[] characterPrefsArray = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
-    public static float[] characterTypesArray = new float[4];
+    public static string[] characterPrefsArray
+    {
+        get { return DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; }
+    }
+
+    public static long[] characterTypesArray
+    {
+        get { return DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_ed822dcf1e4f0b60873248a1238d3dae63022bfa; }
+    }
 }

@@ -39,13 +39,13 @@ public partial class CharacterStats : MonoBehaviour
         return GetComponent<CharacterPropertySetter.StatsPumpingUI>();
     }
 
-    CharacterPropertySetter.MouseControlHandler GetStatusPanel()
+    DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetStatusPanel()
     {
-        return GetComponent<CharacterPropertySetter.MouseControlHandler>();
+        return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
     }
 
-    CharacterPropertySetter.Hand3Object GetRateDisplay()
+    PlayerAnimator GetRateDisplay()
     {
-        return GetComponent<CharacterPropertySetter.Hand3Object>();
+        return GetComponent<PlayerAnimator>();
     }
 }

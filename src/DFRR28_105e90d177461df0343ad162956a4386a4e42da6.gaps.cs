@@ -118,6 +118,23 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
         hidden_runSpeed = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(speed);
     }
 
+    // The stats routine's names for them (CharacterPropertySetter): the run energy its defense gives, and the
+    // walk and run speeds its strength gives.
+    public virtual void ChangeWindow(float energy, float temp)
+    {
+        SetMaxRunEnergy(energy, temp);
+    }
+
+    public virtual void ChangeTerminal(float speed, float temp)
+    {
+        DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
+    }
+
+    public virtual void ChangeTerminal2(float speed, float temp)
+    {
+        DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
+    }
+
     public virtual float DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()
     {
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_walkSpeed);

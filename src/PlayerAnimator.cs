@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [System.Serializable()]
-public class PlayerAnimator : UnityEngine.MonoBehaviour
+public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 {
 
     public bool cCall;

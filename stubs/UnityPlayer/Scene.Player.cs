@@ -18,7 +18,7 @@ public static partial class Program
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
         typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
         typeof(DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
-        typeof(PlayerRotation), typeof(PlayerEquipment), typeof(PlayerExperience),
+        typeof(PlayerRotation), typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
     };
 
     /// <summary>
@@ -150,6 +150,11 @@ public static partial class Program
     {
         GameObject body = PrefabPart(gender, parent);
         mesh = (Animation)body.Attach(typeof(Animation), false);
+        // The clips the animator plays and sets the speed of (blank: missing art).
+        foreach (string clip in new[] { Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f(), Keys.DFRR28_26243154cdcf31ecc919d42802e6991d96fe323cf(),
+            Keys.DFRR28_2ffa85b7f36d7536f0b52006c9f7e0ce689e9ec5f(), Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f(), Keys.DFRR28_59de75f6750229ee8e4f4cf05eec4132afd246adf(),
+            Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf(), Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), Keys.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f() })
+            mesh.AddClip(new AnimationClip(), clip);
         torso = PrefabPart(gender + "Torso", body).transform;
         torso2 = PrefabPart(gender + "Torso2", torso.gameObject).transform;
         cloak = PrefabPart(gender + "Cloak", torso.gameObject).transform;

@@ -106,16 +106,20 @@ public class Part06Tests
         Assert.Contains(7, UnlockService.unlocked);
     }
 
-    // Job 6.6: the character's stats are built from its saved profile: defense sets the stamina,
-    // too little currency for its power halves agility (shows the hint), and the derived attack
-    // range is saved under the character's key.
+    // Job 6.6 in play: once the game has started, the local player's profile (the values the server hands the account of
+    // the launch token, kept in the protected store) gives the player that the game's spawn places its stats: defense sets
+    // its run energy, too little currency for its power halves strength and agility, strength sets its walk speed, and the
+    // derived attack range is saved under the local player's key.
     [Fact]
-    public void StatsAreBuiltFromTheSavedProfile()
+    public void PlacedPlayerTakesItsStatsFromTheSavedProfile()
     {
         PlayerLoop.Reset();
-        void Set(string name, string value) => IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildKey("P0", name), value);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        string local = GameStrings.LocalPlayerKey();
+        void Set(string name, string value) => IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildKey(local, name), value);
         for (int slot = 1; slot <= 3; slot++)
-            IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildSlotKey("P0", StorageCommand.GetCommand(), slot.ToString(), StorageCommand.ItemCommand()), string.Empty);
+            IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildSlotKey(local, StorageCommand.GetCommand(), slot.ToString(), StorageCommand.ItemCommand()), string.Empty);
         Set(StorageCommand.AccessoryCommand(), string.Empty);
         Set(StorageCommand.IntelligenceCommand(), "10");
         Set(StorageCommand.DefenseCommand(), "50");
@@ -130,17 +134,13 @@ public class Part06Tests
         Set(StorageCommand.ReserveCommand(), "5");
         Set(StorageCommand.LuckCommand(), "7");
         Set(StorageCommand.SpeedModeCommand(), "1");
+        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.PlayerCurrencyCommand(), "0");
         IntPrefs.CommitAll();
-        GameObject character = new GameObject("Character");
-        CharacterPropertySetter setter = character.AddComponent<CharacterPropertySetter>();
-        setter.keyPrefix = "P0";
-        setter.playerNum = 1;
-        var motion = character.AddComponent<CharacterPropertySetter.MouseControlHandler>();
-        var hint = character.AddComponent<CharacterPropertySetter.StatsPumpingUI>();
-        character.SendMessage("SetCharacterValues", false);
-        Assert.Equal(63.28f, motion.stamina, 2);
-        Assert.True(hint.tutorialMessage);
-        Assert.Equal(22.8f, float.Parse(IntPrefs.GetString(StorageCommand.BuildKey("P0", StorageCommand.AttackRangeCommand())), System.Globalization.CultureInfo.InvariantCulture), 3);
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 50f, 50f, 90);
+        var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        Assert.Equal(63.28f, motion.maxRunEnergy, 2);
+        Assert.Equal(2.3f * 1.16f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
+        Assert.Equal(22.8f, float.Parse(IntPrefs.GetString(StorageCommand.BuildKey(local, StorageCommand.AttackRangeCommand())), System.Globalization.CultureInfo.InvariantCulture), 3);
     }
 
     // Job 6.5: the player object reads its relations from the saved relation table (pairs "a=b",

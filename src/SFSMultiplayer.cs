@@ -120,7 +120,8 @@ public class SFSMultiplayer : MonoBehaviour
 		JoinGameRoom();
 	}
 
-	// Starts playing in the joined room: this user takes the room's instance and tells the others.
+	// Starts playing in the joined room: this user takes the room's instance and tells the others; the
+	// users already playing in that instance (their instance variable) are in it with this one.
 	public virtual void JoinInstance(string area, Hashtable entry)
 	{
 		areaName = area;
@@ -129,6 +130,9 @@ public class SFSMultiplayer : MonoBehaviour
 		UsersInInstance.Clear();
 		SetInstanceId(1);
 		AddToInstanceList(smartFox.myUserId);
+		foreach (SmartFoxClientAPI.Data.User user in roomObj.GetUserList().Values)
+			if (UnityScript.Lang.UnityBuiltins.parseInt(System.Convert.ToString(user.GetVariable(StringTable.InstanceKey()))) == instanceID)
+				AddToInstanceList(user.GetId());
 	}
 
 	public virtual void SetInstanceFollow(string name)

@@ -37,7 +37,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	Quaternion target = default(Quaternion);
 	float posX = 0f;
 	float posZ = 0f;
-		if(GameUtils.Rand(1,10) == 1 && CallbackValidator.IsValid(data.callbackCheckString,data.callbackHash))
+		// One update in ten is checked: one whose checksum fails blocks its sender.
+		if(GameUtils.Rand(1,10) == 1 && !CallbackValidator.IsValid(data.callbackCheckString,data.callbackHash))
 		{
 			_messageArray.Push(playername);
 			index = GameUtils.IndexOf(_currentNoteArray, playername);

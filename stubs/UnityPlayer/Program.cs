@@ -33,6 +33,9 @@ public static partial class Program
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
+  --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
+                   east of the spawn and sends its state through its own handler (printed at the end)
+  --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state); NAME is an object's name or a component type
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -62,6 +65,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f=",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f=",
         "OverheadChat",
+        "ChatManager",
         "SingleInstanceLock",
         "SettingsManager",
         "Global",
@@ -72,7 +76,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show", "--player",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--peer", "--peer-say", "--peer-leave",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -94,6 +98,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     /// <summary>One run of the player, as Main runs it (tests start the game through it too).</summary>
     public static int Run(string[] args)
     {
+        peers.Clear();
         int frames = 10;
         var shows = new List<string>();
         int at = 1;
@@ -145,7 +150,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     actions.Add(new KeyValuePair<int, Action>(frame, () => GUIHost.Click(Text(value))));
                     break;
                 case "--type":
-                    actions.Add(new KeyValuePair<int, Action>(frame, () => GUIHost.Type(Text(value))));
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => TypeText(Text(value))));
                     break;
                 case "--key":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => Input.SetKey(Key(value), true)));
@@ -182,6 +187,15 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     break;
                 case "--player":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlacePlayer(value)));
+                    break;
+                case "--peer":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => StartPeer(value)));
+                    break;
+                case "--peer-say":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PeerSays(value)));
+                    break;
+                case "--peer-leave":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PeerLeaves(value)));
                     break;
             }
         }
@@ -227,6 +241,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             Console.WriteLine("[host] typing not taken: " + GUIHost.pendingTyping);
         foreach (string name in shows)
             Show(Text(name));
+        ShowPeers();
         if (PlayerLoop.quitRequested)
             Console.WriteLine("[host] the player quit");
         return 0;

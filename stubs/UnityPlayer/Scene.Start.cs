@@ -1,5 +1,6 @@
 // Stand-in for the first scene's saved data (part of the Unity player stand-in): what the scene file would
 // hold for the first scene's objects and no script gives, in its plainest form (opaque names, blank prefabs).
+using System.Collections.Generic;
 using UnityEngine;
 
 public static partial class Program
@@ -14,6 +15,7 @@ public static partial class Program
         ServerZone();
         StartWebApi();
         EffectPrefabs();
+        ChatBox();
         foreach (MusicAI music in Object.FindObjectsOfType<MusicAI>())
         {
             int tracks = music.trackIsLoaded.Length;
@@ -85,6 +87,31 @@ public static partial class Program
             }
             ((snow)manifest.snowWeather.Attach(typeof(snow), false)).snowParticlePlanes = new[] { (Renderer)Child(manifest.snowWeather, "plane").Attach(typeof(MeshRenderer), false) };
         }
+    }
+
+    /// <summary>
+    /// The chat box of the scene's UI under the chat manager: its background, input field, scroll bar and
+    /// message holder, the message prefab (a text line), an empty pool and the scene's multiplayer object.
+    /// </summary>
+    private static void ChatBox()
+    {
+        foreach (ChatManager chat in Object.FindObjectsOfType<ChatManager>())
+        {
+            chat.messagePrefab.Attach(typeof(UnityEngine.UI.Text), false);
+            chat.chatBoxBackground = SceneChild(chat, "Background");
+            chat.chatBoxInputField = SceneChild(chat, "InputField").AddComponent<UnityEngine.UI.InputField>();
+            chat.chatBoxScrollbar = SceneChild(chat, "Scrollbar").AddComponent<UnityEngine.UI.Scrollbar>();
+            chat.chatBoxMessageHolder = SceneChild(chat, "Messages").transform;
+            chat.messageObjectPool = new List<UnityEngine.UI.Text>();
+            chat.sfsMultiplayerScript = (SFSMultiplayer)Object.FindObjectOfType(typeof(SFSMultiplayer));
+        }
+    }
+
+    private static GameObject SceneChild(Component parent, string name)
+    {
+        var child = new GameObject(name);
+        child.transform.parent = parent.transform;
+        return child;
     }
 
     /// <summary>A child of a prefab, outside the scene as the prefab is.</summary>

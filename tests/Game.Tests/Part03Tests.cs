@@ -108,6 +108,19 @@ public class Part03Tests
         Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20], Application.loadedLevelName);
     }
 
+    // Job 3.3 from the host: another player (--peer) logs in with its own client and handler, joins the lobby and
+    // the local player's room, and both count each other in their instance.
+    [Fact]
+    public void PeerFromTheHostJoinsTheLocalPlayersRoomAndInstance()
+    {
+        StartGame("--frames", "80", "--at", "40", "--peer", "bob");
+        SFSMultiplayer local = SceneCache.instance.cached_sfsMultiplayer;
+        var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
+        Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());
+        Assert.Contains(peer.mainUserObj.GetId(), local.UsersInInstance);
+        Assert.Contains(local.mainUserObj.GetId(), peer.UsersInInstance);
+    }
+
     // This handler and a peer ("bob", its own multiplayer object and handler, in the room first), both in the area room.
     private static SmartFoxHandler HandlerWithPeer(out SmartFoxHandler peer)
     {

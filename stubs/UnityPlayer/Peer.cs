@@ -1,0 +1,125 @@
+// Stand-in for another player's game (part of the Unity player stand-in): a second user of the same in-process
+// SmartFox zone, with its own multiplayer object and handler, whose moves and chat lines the host plays.
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using UnityEngine;
+
+public static partial class Program
+{
+    private sealed class Peer
+    {
+        public string name;
+        public SFSMultiplayer client;
+        public SmartFoxHandler handler;
+        public Vector2 position;
+    }
+
+    private static readonly List<Peer> peers = new List<Peer>();
+
+    /// <summary>The peer's player state: the fields it sets, every other field of a player update 0.</summary>
+    private sealed class PeerState : Hashtable
+    {
+        public override object this[object key]
+        {
+            get { return ContainsKey(key) ? base[key] : 0; }
+            set { base[key] = value; }
+        }
+    }
+
+    /// <summary>
+    /// --peer NAME: the peer connects to the first server of the scene's list as NAME (its own token),
+    /// its handler logs it in, joins the lobby and the area's room; from then on, every half second, it
+    /// walks a step east of the local player's spawn and its state goes out through the handler's own
+    /// sender (RefreshZone: the packed player update with its checksum).
+    /// </summary>
+    private static void StartPeer(string name)
+    {
+        SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        var peer = new Peer { name = name };
+        peer.client = new GameObject("Peer " + name + " SmartFox").AddComponent<SFSMultiplayer>();
+        peer.client.serverIPs = scene.serverIPs;
+        peer.client.serverPorts = scene.serverPorts;
+        peer.client.cdPorts = scene.cdPorts;
+        var handlerObject = new GameObject("Peer " + name);
+        handlerObject.SetActive(false);
+        peer.handler = handlerObject.AddComponent<SmartFoxHandler>();
+        peer.handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = peer.client;
+        handlerObject.SetActive(true);
+        peer.client.Connect(name, 0);
+        peers.Add(peer);
+        peer.handler.StartCoroutine(PeerMoves(peer));
+    }
+
+    private static IEnumerator PeerMoves(Peer peer)
+    {
+        while (!peer.client.isInRoom)
+            yield return null;
+        peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
+        while (peer.client.smartFox != null)
+        {
+            var state = new PeerState();
+            state[PlayerKeys.Id()] = peer.client.mainUserObj.GetId();
+            state[PlayerKeys.PositionX()] = Mathf.RoundToInt(peer.position.x * 10f);
+            state[PlayerKeys.PositionZ()] = Mathf.RoundToInt(peer.position.y * 10f);
+            peer.handler.RefreshZone(state, false);
+            yield return new WaitForSeconds(0.5f);
+            peer.position.x += 0.5f;
+        }
+    }
+
+    private static Peer FindPeer(string name)
+    {
+        Peer found = peers.Find(p => p.name == name);
+        if (found == null)
+            throw new System.ArgumentException("no peer " + name + " (start it with --peer " + name + ")");
+        return found;
+    }
+
+    /// <summary>--peer-say NAME=TEXT: the peer sends a chat line to its room.</summary>
+    private static void PeerSays(string value)
+    {
+        int eq = value.IndexOf('=');
+        if (eq <= 0)
+            throw new System.ArgumentException("--peer-say needs NAME=TEXT: " + value);
+        FindPeer(value.Substring(0, eq)).client.ChatMessage(Text(value.Substring(eq + 1)));
+    }
+
+    /// <summary>--peer-leave NAME: the peer leaves the game (its multiplayer disconnects).</summary>
+    private static void PeerLeaves(string name)
+    {
+        FindPeer(name).client.DisconnectFromMP();
+    }
+
+    /// <summary>What the run shows of each peer: its slot in the local handler and the position it holds there.</summary>
+    private static void ShowPeers()
+    {
+        SmartFoxHandler local = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance == null ? null : DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+        foreach (Peer peer in peers)
+        {
+            int slot = local == null ? -1 : System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, peer.name);
+            if (slot < 0)
+            {
+                System.Console.WriteLine("[host] peer " + peer.name + ": no slot, " + (peer.client.isInRoom ? "in room " + peer.client.roomObj.GetName() + " with " + (peer.client.UsersInInstance.Count - 1) + " other player(s)" : "not in a room"));
+                continue;
+            }
+            float x = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionX[slot]);
+            float z = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionZ[slot]);
+            System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + ")");
+        }
+    }
+
+    /// <summary>--type: the text goes into the focused input field of the scene's UI, else the focused (or first) GUI text field.</summary>
+    private static void TypeText(string text)
+    {
+        foreach (UnityEngine.UI.InputField field in Object.FindObjectsOfType<UnityEngine.UI.InputField>())
+        {
+            if (field.isFocused)
+            {
+                field.text += text;
+                return;
+            }
+        }
+        GUIHost.Type(text);
+    }
+}

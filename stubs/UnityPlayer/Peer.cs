@@ -29,9 +29,10 @@ public static partial class Program
 
     /// <summary>
     /// --peer NAME: the peer connects to the first server of the scene's list as NAME (its own token),
-    /// its handler logs it in, joins the lobby and the area's room; from then on, every half second, it
-    /// walks a step east of the local player's spawn and its state goes out through the handler's own
-    /// sender (RefreshZone: the packed player update with its checksum).
+    /// its handler logs it in, joins the lobby and the area's room, and it follows to the game room of
+    /// the area; from then on, every half second, it walks a step east of the local player's spawn and
+    /// its state goes out through the handler's own sender (RefreshZone: the packed player update with
+    /// its checksum).
     /// </summary>
     private static void StartPeer(string name)
     {
@@ -56,8 +57,16 @@ public static partial class Program
         while (!peer.client.isInRoom)
             yield return null;
         peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
+        SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         while (peer.client.smartFox != null)
         {
+            // The peer plays in the same game as the local player: when that game moves to its area's
+            // game room, the peer's game names the same room and moves there too.
+            if (scene.isInRoom && peer.client.isInRoom && scene.roomObj.GetName() != peer.client.roomObj.GetName() && scene.roomObj.GetName() == scene.MPGameName)
+            {
+                peer.client.MPGameName = scene.MPGameName;
+                peer.client.ChangeRoom(peer.client.areaName, peer.client.entryPoint);
+            }
             var state = new PeerState();
             state[PlayerKeys.Id()] = peer.client.mainUserObj.GetId();
             state[PlayerKeys.PositionX()] = Mathf.RoundToInt(peer.position.x * 10f);

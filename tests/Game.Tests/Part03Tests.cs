@@ -113,7 +113,7 @@ public class Part03Tests
     [Fact]
     public void PeerFromTheHostJoinsTheLocalPlayersRoomAndInstance()
     {
-        StartGame("--frames", "80", "--at", "40", "--peer", "bob");
+        StartGame("--frames", "120", "--at", "40", "--peer", "bob");
         SFSMultiplayer local = SceneCache.instance.cached_sfsMultiplayer;
         var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
         Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());

@@ -227,7 +227,16 @@ public partial class HUDManager : MonoBehaviour
     // state back to 0 once closed; its crosshair button opens the crosshair editor through the flag here.
     public void OnMenuClosing() { ExecuteMenuSelectedSound(); }
     public void OnMenuClosed() { GameGUI.menuPage = 0; }
-    public bool crosshairMenuOpen { get { return CrosshairMenu.instance.crosshairMenuOpen; } set { CrosshairMenu.instance.crosshairMenuOpen = value; } }
+    // The editor is switched off in the HUD prefab until it first opens (then its settings load).
+    public bool crosshairMenuOpen
+    {
+        get { return CrosshairMenu.instance.crosshairMenuOpen; }
+        set
+        {
+            CrosshairMenu.instance.enabled = true;
+            CrosshairMenu.instance.crosshairMenuOpen = value;
+        }
+    }
 
     // A menu click's sound, from the HUD object's audio source when it has one.
     public void ExecuteMenuSelectedSound()

@@ -414,7 +414,7 @@ public partial class MenuScript : global::UnityEngine.MonoBehaviour
 			{
 				menuStatus = 0;
 				topMenuCenter = 31.25f;
-				CrosshairMenu.instance.crosshairMenuOpen = true;
+				GameUI.instance.crosshairMenuOpen = true;
 				subIndividualCenter = (int)(78.75f - subLeftOfTheMenu);
 			}
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect(screenHalfOfWidth - 30, screenHalfOfHeight + 210, 100f, 40f), OptionsMenuText.DoneButton()) && safetyValue == 0)

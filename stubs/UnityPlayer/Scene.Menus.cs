@@ -25,7 +25,7 @@ public static partial class Program
     /// <summary>
     /// Puts the HUD prefab's components on the first scene's HUD object (their scene fields filled as
     /// the others'), gives its map prefab the renderer the map's material is taken from and its skin the named styles, and hands back
-    /// the scripts to wake with the scene's.
+    /// the scripts to wake with the scene's; and the crosshair editor, switched off until it opens.
     /// </summary>
     private static List<MonoBehaviour> MenusScene()
     {
@@ -49,6 +49,12 @@ public static partial class Program
         weaponPanel.weaponAmmoCountText = Child<UnityEngine.UI.Text>(hud.transform, "WeaponAmmo");
         weaponPanel.weaponNameTexts = new[] { Child<UnityEngine.UI.Text>(hud.transform, "WeaponName1"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName2"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName3") };
         weaponPanel.weaponImage = Child<UnityEngine.UI.Image>(hud.transform, "WeaponImage");
+        // The crosshair editor, switched off until the options open it, with its three crosshair images.
+        var crosshair = (CrosshairMenu)new GameObject("CrosshairMenu").Attach(typeof(CrosshairMenu), false);
+        FillAssets(crosshair);
+        crosshair.crosshairImages = new[] { new Texture2D(32, 32) { name = "crosshair0" }, new Texture2D(32, 32) { name = "crosshair1" }, new Texture2D(32, 32) { name = "crosshair2" } };
+        crosshair.enabled = false;
+        scripts.Add(crosshair);
         return scripts;
     }
 

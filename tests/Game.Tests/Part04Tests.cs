@@ -171,22 +171,34 @@ public class Part04Tests
         Assert.Contains(line, GUIHost.lastFrameText);
     }
 
-    // Job 4.5: the crosshair colour, size and image chosen in the menu are saved and load back.
-    [Fact]
-    public void CrosshairChoicesSaveAndLoadBack()
+    // The n-th control of the given kind drawn by the given component in the last frame ("#n").
+    private static string NthControl(string owner, string kind, int n)
     {
-        PlayerLoop.Reset();
-        var images = new[] { new Texture2D(8, 8), new Texture2D(8, 8), new Texture2D(8, 8) };
-        var menu = new GameObject("Crosshair").AddComponent<CrosshairMenu>();
-        menu.crosshairImages = images;
-        // The saved defaults are hidden texts (no numbers here), so the menu's own zeros are saved first.
-        menu.SaveSettings();
-        menu.crosshairMenuOpen = true;
-        // Red 9 typed in the first field, size 7 in the fifth; the pointer over the fields makes them count.
+        string[] lines = GUIHost.lastFrameText.Split('\n');
+        int at = System.Array.IndexOf(lines, "[" + owner + "]");
+        for (int line = at + 1; line < lines.Length && !lines[line].StartsWith("["); line++)
+            if (lines[line].Contains(" " + kind + " ") && --n == 0)
+                return lines[line].Substring(0, lines[line].IndexOf(' '));
+        return null;
+    }
+
+    // Job 4.5: the options window's crosshair button opens the crosshair editor (switched on as it opens,
+    // the crosshair saved before loaded: its own defaults are hidden texts, not numbers); red 9 typed in
+    // the first field, size 7 in the fifth, the image stepped on twice; its done button saves them, loads
+    // them back from the saved values and returns to the options.
+    [Fact]
+    public void CrosshairChosenFromTheOptionsIsSavedAndLoadsBack()
+    {
+        string data = System.IO.Directory.CreateTempSubdirectory().FullName;
+        OpenOptions(data);
+        CrosshairMenu.instance.SaveSettings();
+        GUIHost.Click(Strings.CrosshairButtonLabel());
+        PlayerLoop.RunFrames(2);
+        // The pointer over the fields makes typing count.
         Input.SetMousePosition(new Vector3(Screen.width / 2 - 60, Screen.height / 2, 0f));
         GUIHost.Type("9");
         PlayerLoop.RunFrame();
-        GUIHost.Click("#17");
+        GUIHost.Click(NthControl(nameof(CrosshairMenu), "TextField", 5));
         PlayerLoop.RunFrame();
         GUIHost.Type("7");
         PlayerLoop.RunFrame();
@@ -194,17 +206,13 @@ public class Part04Tests
         PlayerLoop.RunFrame();
         GUIHost.Click(">");
         PlayerLoop.RunFrame();
-        GUIHost.Click(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
-        PlayerLoop.RunFrame();
-        Assert.False(menu.crosshairMenuOpen);
-        Object.Destroy(menu.gameObject);
-        PlayerLoop.RunFrame();
-        var loaded = new GameObject("Crosshair").AddComponent<CrosshairMenu>();
-        loaded.crosshairImages = images;
-        PlayerLoop.RunFrame();
-        Assert.Equal(9, loaded.crosshairColor.r);
-        Assert.Equal(7f, loaded.crosshairSize);
-        Assert.Same(images[2], loaded.crosshairTexture);
+        GUIHost.Click(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
+        PlayerLoop.RunFrames(2);
+        Assert.False(CrosshairMenu.instance.crosshairMenuOpen);
+        Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
+        Assert.Equal(9, CrosshairMenu.instance.crosshairColor.r);
+        Assert.Equal(7f, CrosshairMenu.instance.crosshairSize);
+        Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 
     // Job 4.1: the options window's display settings button opens the display options (MenuScript),

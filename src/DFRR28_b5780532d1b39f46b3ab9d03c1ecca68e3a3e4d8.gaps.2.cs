@@ -10,7 +10,6 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // encoded, as its other stats; the stat load sets them per slot).
     [System.NonSerialized] public int wCritChance;
     [System.NonSerialized] public int wCritLevel;
-    [System.NonSerialized] public float wShotDamage;
     [System.NonSerialized] public int wClipSize;
     [System.NonSerialized] public float wStamUsePerSwing;
     [System.NonSerialized] public float wMeleeSpeed;
@@ -46,7 +45,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // among the pellets of the shot.
     Vector3 CalculateKnockback(int shotsFired, float damage, Vector3 direction, int multiplier, string gunType)
     {
-        return direction.normalized * SecureValue.Decode(DFRR28_d261d682a97231c461f0d0f2431fdc76ee4a646a) * multiplier / Mathf.Max(shotsFired, 1);
+        return direction.normalized * SecureValue.Decode(wKnockback) * multiplier / Mathf.Max(shotsFired, 1);
     }
 
     // The shot's muzzle effects: the smoke of the slot in hand (the flash is fired beside it).
@@ -229,7 +228,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                     cog = 5;
                     coh = 2;
                 }
-                coi = w.ApplyDamageModifiers(SecureValue.Decode(w.wShotDamage));
+                coi = w.ApplyDamageModifiers(SecureValue.Decode(w.wDamage));
                 coj = 1f;
                 cok = SecureValue.Decode(w.wGunType);
                 com = w.CalculateKnockback(SecureValue.Decode(w.wShotsFired), coi, cof, coh, cok);

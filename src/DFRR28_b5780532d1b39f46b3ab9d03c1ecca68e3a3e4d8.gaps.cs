@@ -172,7 +172,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     // The weapon's wake (the steps of its readable copy PlayerShooter.Initialize on the weapon's own fields):
     // the nozzle's sound, the movement and handler of its player, the damage bonuses at their neutral values,
-    // the melee hit boxes of the big and small blast objects, the player manifest; and the element colour
+    // the melee hit boxes of the big and small blast objects, the player manifest, the slots empty; and the element colour
     // tables start with the default key's colours, the grey of a plain tracer (start faint, end stronger), so
     // a weapon with no element of its own still finds its tracer colours.
     public virtual void Awake()
@@ -187,6 +187,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (sMB) DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = sMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
         if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance) globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
         fAccuracy = SecureValue.Encode(0);
+        // SetupWeapons: a slot the loadout has not filled holds no weapon (an empty id and name).
+        for (int slot = 0; slot < slotItems.Length; slot++)
+        {
+            if (slotItems[slot] == null) slotItems[slot] = string.Empty;
+            if (DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[slot] == null) DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[slot] = string.Empty;
+        }
         string defaultKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7e2a2c62cd4e16b88dd76e890a090012fc3a521f();
         if (!DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.ContainsKey(defaultKey)) DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.Add(defaultKey, new UnityEngine.Color(0.4f, 0.4f, 0.4f, 0.1f));
         if (!DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(defaultKey)) DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.Add(defaultKey, new UnityEngine.Color(0.5f, 0.5f, 0.5f, 0.7f));
@@ -280,11 +286,6 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             if (!string.IsNullOrEmpty(slotItems[slot]) && GetSlotAmount(slot) > 0) return slot;
         }
         return from;
-    }
-
-    public virtual void SelectSlot(int slot, int temp)
-    {
-        currentSlot = slot;
     }
 
     // Whether the weapon's beam is on (a burst turns it on for each shot after the first).

@@ -64,7 +64,8 @@ public partial class StatKeys
     public static string ElementalAmountColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ElementalAmountColumn));
     public static string ElementalDurationColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ElementalDurationColumn));
     public static string ElementalTypeColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ElementalTypeColumn));
-    public static string EmptyValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EmptyValue));
+    // The marker the saved values read as when a key holds none (IntPrefs gives it for a missing key).
+    public static string EmptyValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
     public static string ExplosiveColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExplosiveColumn));
     public static string FireRateBonusKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireRateBonusKey));
     public static string FireRateColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireRateColumn));
@@ -151,6 +152,7 @@ public partial class StatKeys
     public static string TurnStepKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TurnStepKey));
     public static string TurnThresholdKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TurnThresholdKey));
     public static string UniqueAttributesColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(UniqueAttributesColumn));
+    public static string TypeDamageKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TypeDamageKey));
     public static string WeaponTable() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponTable));
 
     // Joiners: the pieces glued in order with no separator.

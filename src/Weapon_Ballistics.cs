@@ -1,8 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-[System.Serializable]
-public partial class Weapon_Ballistics : MonoBehaviour
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehaviour
 {
 	/// <summary>
 	/// Rebuilds every w-prefixed stat of the current weapon from the weapon table and the player's
@@ -12,7 +11,7 @@ public partial class Weapon_Ballistics : MonoBehaviour
 	/// </summary>
 	private void RefreshWeaponStats()
 	{
-		Weapon_Ballistics self = this;
+		DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 self = this;
 		float a = SecureValue.Encode(1f);
 		float b = SecureValue.Encode(1f);
 		// An empty damage-bonus stat leaves the multiplier at 1, so a player without the stat
@@ -43,7 +42,7 @@ public partial class Weapon_Ballistics : MonoBehaviour
 			this.wGunName = SecureValue.Encode(string.Empty);
 			// Unarmed shot time is 60 frames shortened by both bonuses. A fire-rate bonus of 0.1
 			// and a wDxB of 0.05 give 60 * 0.85 = 51.
-			this.wShotTime = SecureValue.Encode(60f * (1 - UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
+			this.wShotTime = SecureValue.Encode(60f * (1 - UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
 			this.wShotsFired = SecureValue.Encode(1);
 			this.wClipSize = SecureValue.Encode(0);
 			this.wShotSize = SecureValue.Encode(20);
@@ -431,7 +430,7 @@ public partial class Weapon_Ballistics : MonoBehaviour
 			// wShotTime is the table fire rate, lengthened by the swing penalty and shortened by
 			// the bonuses. A rate of 30, a penalty of 0.1 and bonuses summing to 0.15 give 30 *
 			// 1.1 * 0.85 = 28.05.
-			this.wShotTime = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.FireRateColumn()))) * (1f + SecureValue.Decode(this.wFireRatePenalty)) * (1 - UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
+			this.wShotTime = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.FireRateColumn()))) * (1f + SecureValue.Decode(this.wFireRatePenalty)) * (1 - UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
 			this.wShotsFired = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ShotsFiredColumn()))));
 			this.wClipSize = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ClipSizeColumn()))));
 			this.wShotSize = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ShotSizeColumn()))));
@@ -453,7 +452,7 @@ public partial class Weapon_Ballistics : MonoBehaviour
 			this.wRange = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.RangeColumn()))));
 			// wRateMulti mirrors the shot-time factor: a bonus of 0.1 and a wDxB of 0.05 give
 			// 1.15.
-			this.wRateMulti = SecureValue.Encode(1 + UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) + SecureValue.Decode(this.wDxB));
+			this.wRateMulti = SecureValue.Encode(1 + UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) + SecureValue.Decode(this.wDxB));
 			if (SecureValue.Decode(this.wChainsaw) != 0)
 			{
 				this.wAimMulti = SecureValue.Encode(0.075f);
@@ -560,7 +559,7 @@ public partial class Weapon_Ballistics : MonoBehaviour
 				this.wSequenceTimings = new float[0];
 			}
 			this.wSelectiveFireType = SecureValue.Encode(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.SelectiveFireTypeColumn())));
-			this.wSelectiveFireDuration = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.SelectiveFireDurationColumn()))) * (1 - UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
+			this.wSelectiveFireDuration = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.SelectiveFireDurationColumn()))) * (1 - UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
 			this.wSelectiveFireAmount = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.SelectiveFireAmountColumn()))));
 			this.wSelectiveFireSplit = SecureValue.Encode(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.SelectiveFireSplitColumn())));
 			this.wDamageFalloffAmount = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.DamageFalloffAmountColumn()))));
@@ -640,15 +639,15 @@ public partial class Weapon_Ballistics : MonoBehaviour
 			{
 				recoilBase = 60;
 			}
-			this.fRecoil = SecureValue.Encode(UnityBuiltins.parseFloat(recoilBase + UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.RecoilBaseKey()))) * (SecureValue.Decode(this.wRecoil) * SecureValue.Decode(this.wRecoilMulti))));
+			this.fRecoil = SecureValue.Encode(UnityBuiltins.parseFloat(recoilBase + UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.RecoilBaseKey()))) * (SecureValue.Decode(this.wRecoil) * SecureValue.Decode(this.wRecoilMulti))));
 		}
 		if (SecureValue.Decode(this.wKnockback) > 0)
 		{
-			this.fKnockback = SecureValue.Encode(UnityBuiltins.parseInt(UnityBuiltins.parseFloat(SecureValue.Read(StatKeys.Value(this.statSource, StatKeys.KnockbackBaseKey()))) * UnityBuiltins.parseFloat(SecureValue.Decode(this.wKnockback))));
+			this.fKnockback = SecureValue.Encode(UnityBuiltins.parseInt(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.KnockbackBaseKey()))) * UnityBuiltins.parseFloat(SecureValue.Decode(this.wKnockback))));
 		}
 		// Accuracy = base * wAccuracyPenalty + wAccuracyBonus + wAccuracyPenaltyFlat. Any negative
 		// result is raised to 0 below, so fAccuracy is never negative.
-		this.fAccuracy = SecureValue.Encode(UnityBuiltins.parseInt(UnityBuiltins.parseFloat(SecureValue.Read(Boo.Lang.Runtime.RuntimeServices.op_Addition(this.statSource, StatKeys.AccuracyBaseKey()))) * SecureValue.Decode(this.wAccuracyPenalty) + UnityBuiltins.parseFloat(SecureValue.Decode(this.wAccuracyBonus) + SecureValue.Decode(this.wAccuracyPenaltyFlat))));
+		this.fAccuracy = SecureValue.Encode(UnityBuiltins.parseInt(UnityBuiltins.parseFloat(StatReader.Read(Boo.Lang.Runtime.RuntimeServices.op_Addition(this.statSource, StatKeys.AccuracyBaseKey()))) * SecureValue.Decode(this.wAccuracyPenalty) + UnityBuiltins.parseFloat(SecureValue.Decode(this.wAccuracyBonus) + SecureValue.Decode(this.wAccuracyPenaltyFlat))));
 		if (SecureValue.Decode(this.fAccuracy) < 0)
 		{
 			this.fAccuracy = SecureValue.Encode(0);

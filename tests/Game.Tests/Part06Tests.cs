@@ -261,44 +261,39 @@ public class Part06Tests
         Assert.False(body.isKinematic);
     }
 
-    // Job 6.2: the controller's weapon keys: key 3 selects slot 3, the weapon axis steps on round the
-    // end to the next slot that holds a weapon, the reload key sets the weapon reloading, and the
+    // Job 6.2 from the start: the placed player's weapon keys: key 3 selects slot 3, the weapon axis steps on
+    // round the end to the next slot that holds a weapon, the reload key sets the weapon reloading, and the
     // fullscreen key flips fullscreen once per press.
     [Fact]
     public void WeaponKeysSelectScrollAndReload()
     {
         PlayerLoop.Reset();
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c = 0;
-        GameObject holder = new GameObject("Cache");
-        holder.SetActive(false);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        GameObject player = new GameObject("Player");
-        player.SetActive(false);
-        var core = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-        var weapon = player.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        weapon.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[1] = "pistol";
-        weapon.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[3] = "rifle";
-        core.DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = weapon;
-        TPSController controller = player.AddComponent<TPSController>();
-        controller.Awake();
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf(), true);
-        controller.ReadInput();
-        controller.HandleWeaponSelect();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        // The loadout: a pistol in slot 1, a rifle in slot 3.
+        weapon.slotItems[1] = "pistol";
+        weapon.slotItems[3] = "rifle";
+        void Press(string button)
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+            PlayerLoop.RunFrame();
+        }
+        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         Assert.Equal(3, weapon.currentSlot);
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf(), false);
         Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 1);
-        controller.ReadInput();
-        controller.HandleWeaponSelect();
-        controller.HandleWeaponSelect();
+        PlayerLoop.RunFrame();
+        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 0);
+        PlayerLoop.RunFrame();
         Assert.Equal(1, weapon.currentSlot);
         Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f(), true);
         PlayerLoop.RunFrame();
-        bool fullScreen = Screen.fullScreen;
-        controller.HandleReload();
-        controller.HandleFullscreenToggle();
-        controller.HandleFullscreenToggle();
         Assert.True(weapon.weaponIsReloading);
+        bool fullScreen = Screen.fullScreen;
+        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f());
         Assert.Equal(!fullScreen, Screen.fullScreen);
     }
 

@@ -97,57 +97,33 @@ public class Part07Tests
         Assert.Contains(EncodedStrings.AverageDpsLabel() + 150f.ToString(EncodedStrings.DpsFormat()), GUIHost.lastFrameText);
     }
 
-    // Job 7.1: run by the host, the weapon equips once the session has loaded (its own equip loop,
-    // with the key its callers pass), moving off an empty slot to the first one held; fire starts
-    // only with that key and stops with it.
-    [Fact]
-    public void WeaponEquipsWhenTheSessionLoadsAndFiresWithItsKey()
-    {
-        PlayerLoop.Reset();
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 0;
-        GameObject gun = new GameObject("Gun");
-        gun.AddComponent<AnimationSource>().animationMesh = gun.AddComponent<Animation>();
-        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = gun.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        weapon.slotItems[1] = "pistol";
-        weapon.slotItems[2] = string.Empty;
-        weapon.currentSlot = 2;
-        weapon.fireAnimation = "fire";
-        // Neither chainsaw nor flamethrower (the weapon's flags are kept encoded).
-        weapon.wChainsaw = weapon.wFlamethrower = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0);
-        PlayerLoop.RunFrames(2);
-        Assert.False(weapon.isEquipped);
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 1;
-        PlayerLoop.RunFrame();
-        Assert.True(weapon.isEquipped);
-        Assert.Equal(1, weapon.currentSlot);
-        string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f();
-        weapon.StartFire("other", 0);
-        Assert.False(weapon.isFiring);
-        weapon.StartFire(key, 0);
-        Assert.True(weapon.isFiring && weapon.fireStarted);
-        weapon.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(key, 0);
-        Assert.False(weapon.isFiring);
-    }
-
-    // The weapon's loadout as the stat load gives it to slot 1 (encoded, as the weapon keeps its stats): a
-    // pistol of 25 damage a shot, one shot every 30/60 s, a clip of 3.
+    // The saved values the player's data brings for a pistol in slot 1: the player's fire-rate bonus (none), the
+    // loadout entry of its id and its row of the weapon table (24 damage, one shot every 30/60 s, a clip of 3, a
+    // shot size of 20, no falloff; its other figures 0 or 1).
     static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
     {
+        string player = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+        void Save(string key, string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
+        void Cell(string column, string value) => Save(StatKeys.Cell(StatKeys.WeaponTable(), "1", column), value);
+        Save(StatKeys.Value(player, StatKeys.FireRateBonusKey()), "0");
+        Save(StatKeys.Entry(player, StatKeys.LoadoutTable(), "pistol", StatKeys.GunIdColumn()), "pistol");
+        Cell(StatKeys.GunIdColumn(), "pistol");
+        foreach (string column in new[] { StatKeys.PenetrationColumn(), StatKeys.RecoilColumn(), StatKeys.MeleeColumn(), StatKeys.ChainsawColumn(), StatKeys.ExplosiveColumn(), StatKeys.LauncherColumn(), StatKeys.FlamethrowerColumn(), StatKeys.AmmoTypeColumn(), StatKeys.AccuracyBonusColumn(), StatKeys.HasAltFireColumn(), StatKeys.ElementalAmountColumn(), StatKeys.ElementalDurationColumn() })
+            Cell(column, "0");
+        foreach (string column in new[] { StatKeys.KnockbackColumn(), StatKeys.TurnSpeedColumn(), StatKeys.MoveSpeedColumn() })
+            Cell(column, "1");
+        Cell(StatKeys.DamageColumn(), "24");
+        Cell(StatKeys.FireRateColumn(), "30");
+        Cell(StatKeys.ShotsFiredColumn(), "1");
+        Cell(StatKeys.ClipSizeColumn(), "3");
+        Cell(StatKeys.ShotSizeColumn(), "20");
+        Cell(StatKeys.DamageFalloffAmountColumn(), "-1");
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
+        weapon.slotItems[0] = weapon.slotItems[2] = weapon.slotItems[3] = string.Empty;
         weapon.slotItems[1] = "pistol";
-        weapon.wShotTime = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(30f);
-        weapon.wShotsFired = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1);
-        weapon.wClipSize = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(3);
-        weapon.wShotDamage = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(25f);
-        weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0);
-        weapon.wCritLevel = weapon.wCritChance = weapon.fAccuracy = weapon.wHasAltFire = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0);
-        weapon.wGunType = weapon.wSelectiveFireType = weapon.wElementalType = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(string.Empty);
-        weapon.wElementalAmount = weapon.wElementalDuration = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0f);
-        weapon.wDamageFalloffAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(-1f);
-        weapon.weaponHitAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1f);
-        weapon.DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498();
     }
 
-    // Job 7.1 from the start: the placed player's weapon, equipped once the session has loaded, fires while
+    // Job 7.1 from the start: the placed player's weapon, equipped once the level is released, fires while
     // the fire button is held: each shot spends a round, the shots keep the weapon's rate, an empty clip
     // fires no more, the reload key fills it again; the shot at an enemy in line takes its damage off.
     [Fact]
@@ -162,11 +138,18 @@ public class Part07Tests
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         var weapon = player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        Pistol(weapon);
-        // The session's load state (no file sets it yet): the weapon's equip loop equips.
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 1;
-        PlayerLoop.RunFrames(2);
+        // The level released, the weapon is equipped; with its loadout the equip button selects slot 1, whose
+        // stats load from the table, and the reload key fills its clip.
         Assert.True(weapon.isEquipped);
+        Pistol(weapon);
+        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+        Input.SetButton(equip, true);
+        PlayerLoop.RunFrame();
+        Input.SetButton(equip, false);
+        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+        Input.SetButton(reload, true);
+        PlayerLoop.RunFrame();
+        Input.SetButton(reload, false);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
         Input.SetButton(fire, true);
@@ -184,9 +167,9 @@ public class Part07Tests
         Assert.False(weapon.isFiring);
         // The reload key fills the clip again; an enemy 5 ahead of the nozzle takes the next shot's 25 and
         // shows the number.
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
+        Input.SetButton(reload, true);
         PlayerLoop.RunFrame();
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), false);
+        Input.SetButton(reload, false);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         var body = Part07bTests.Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();

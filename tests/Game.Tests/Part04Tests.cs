@@ -296,7 +296,9 @@ public class Part04Tests
         foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.VSyncLabel(), Strings.BossHealthBarsLabel() })
         {
             GUIHost.Click(ControlAfter(label));
-            PlayerLoop.RunFrame();
+            // A second frame, so the next control is found in the layout the toggle left (the HUD drawn
+            // without the backpack has fewer controls before the window).
+            PlayerLoop.RunFrames(2);
         }
         GUIHost.Type("ABCDE");
         PlayerLoop.RunFrame();

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class PlayerEquipment : MonoBehaviour
+public partial class PlayerEquipment : SwapEquipment
 {
 /// <summary>
 /// Dresses one slot, chosen by _molecule: MasculineSex is hair, FemaleSex is beard, SSXSex is skin.
@@ -331,17 +331,15 @@ public virtual Material retrieveEquipment(string materialFolder, string equipmen
 	return _material;
 }
 
-    // Values the files use and no file declares, typed from their use.
+    // Values the files use and no file declares, typed from their use (the gender, manifest and the shared renderer and
+    // material lists are SwapEquipment's, the class this one is the child of).
     public string beardColor;
     public string beardName;
     public int currentPlayer;
-    public string gender;
     public System.Collections.Generic.Dictionary<string, string> genderData = new System.Collections.Generic.Dictionary<string, string>();
-    public GlobalPlayerManifest globalManifest;
     public string hairColor;
     public string hairName;
     public PlayerEquipment.LastCharacter lastCharacter = new PlayerEquipment.LastCharacter();
-    public System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> materialsToCombine = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>>();
     public System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> materialsToCombineBeard = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>>();
     public System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> materialsToCombineHair = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>>();
     public System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> materialsToCombineSkin = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>>();
@@ -370,7 +368,6 @@ public virtual Material retrieveEquipment(string materialFolder, string equipmen
     public bool refreshglobalManifestSkinmesh;
     public string skinColor;
     public string skinName;
-    public System.Collections.Generic.List<Renderer> visibleRenderers = new System.Collections.Generic.List<Renderer>();
     public System.Collections.Generic.List<Renderer> visibleRenderersBeard = new System.Collections.Generic.List<Renderer>();
     public System.Collections.Generic.List<Renderer> visibleRenderersHair = new System.Collections.Generic.List<Renderer>();
     public System.Collections.Generic.List<Renderer> visibleRenderersSkin = new System.Collections.Generic.List<Renderer>();

@@ -44,15 +44,21 @@ public partial class ObjectCacheMethods
         NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(playerIndex);
     }
 
+    // The key prefix of a slot's saved values, as the spawn picks it: the local player's own keys or the
+    // slot's remote prefix.
+    internal static string SlotKeyPrefix(int playerIndex)
+    {
+        return playerIndex == 0 ? GameStrings.LocalPlayerKey() : GameStrings.Concat3(GameStrings.PlayerPrefix(), playerIndex.ToString(), GameStrings.RemoteSuffix());
+    }
+
     // The per-slot update: the character's stats from its saved profile (the stats routine that the
-    // readable copy CharacterPropertySetter holds, on the player object), under the key prefix this
-    // routine picks for the slot: the local player's own keys or the slot's remote prefix. A slot whose
+    // readable copy CharacterPropertySetter holds, on the player object), under the slot's key prefix. A slot whose
     // profile holds no values (the store holds nothing under its power key) keeps the prefab's stats.
     static void UpdatePlayer(int playerIndex)
     {
         CharacterPropertySetter stats = playerObjects[playerIndex].GetComponent<CharacterPropertySetter>();
         stats.playerNum = playerIndex;
-        stats.keyPrefix = playerIndex == 0 ? GameStrings.LocalPlayerKey() : GameStrings.Concat3(GameStrings.PlayerPrefix(), playerIndex.ToString(), GameStrings.RemoteSuffix());
+        stats.keyPrefix = SlotKeyPrefix(playerIndex);
         if (PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(stats.keyPrefix, StorageCommand.PowerCommand())) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
             stats.SendMessage("SetCharacterValues", false);
     }

@@ -1,6 +1,24 @@
 // PlayerEquipment: the members that callers use and no file of this class holds (built with its file).
 public partial class PlayerEquipment
 {
-    // The character's slot, set by the spawn (ObjectCacheMethods) as the other components' SetPlayerNum.
-    public virtual void Setup(int temp, int unused) { playerNum = temp; }
+    // The spawn (ObjectCacheMethods) sets up the character's equipment: its slot, the player manifest that the
+    // dressing takes parts and materials from, the body's gender (the handler's), and the item code that each
+    // equipment slot holds in the slot's saved profile (its key prefix and the slot's key; none when the store holds
+    // nothing there); then each slot is dressed (SwapEquipment, the class this one is the child of).
+    public virtual void Setup(int temp, int unused)
+    {
+        playerNum = temp;
+        globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+        gender = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().gender;
+        string prefix = ObjectCacheMethods.SlotKeyPrefix(temp);
+        foreach (string key in new[] { GlobalPlayerManifestSerialized.HAT_KEY, GlobalPlayerManifestSerialized.MASK_KEY, GlobalPlayerManifestSerialized.COAT_KEY,
+            GlobalPlayerManifestSerialized.SHIRT_KEY, GlobalPlayerManifestSerialized.PANTS_KEY, GlobalPlayerManifestSerialized.ARMOUR_KEY, GlobalPlayerManifestSerialized.PRIMARY_HAND_KEY })
+        {
+            string code = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.GetString(prefix + key);
+            equipmentTypeToAssetBundle[key] = code == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() ? string.Empty : code;
+        }
+        foreach (string slot in new[] { GlobalPlayerManifestSerialized.HAT, GlobalPlayerManifestSerialized.MASK, GlobalPlayerManifestSerialized.COAT,
+            GlobalPlayerManifestSerialized.SHIRT, GlobalPlayerManifestSerialized.PANTS, GlobalPlayerManifestSerialized.ARMOUR })
+            SwapEquipmentAsset(slot);
+    }
 }

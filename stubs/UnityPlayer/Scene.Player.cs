@@ -37,6 +37,7 @@ public static partial class Program
             manifest.female_Ragdoll = RagdollPrefab("female_Ragdoll");
             manifest.objectVars[Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f(), Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = manifest.male_Ragdoll;
             manifest.objectVars[Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_62f6728ed30d376289c50ef28af892a1efb22995f(), Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = manifest.female_Ragdoll;
+            manifest.objectVars["hat01_red"] = new Material((Shader)null) { name = "hat01 red" };
         }
         MainCamera camera = component as MainCamera;
         if (camera != null)
@@ -102,6 +103,11 @@ public static partial class Program
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(BoxCollider), false);
+        // One outfit part of the male body, hidden until a hat of its name is dressed, and its red material in the
+        // manifest's table (art blank).
+        GameObject hat = PrefabPart(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01", animator.animationTorsoMale.gameObject);
+        hat.Attach(typeof(MeshRenderer), false);
+        hat.SetActive(false);
         // The ground contact that a stair claims (StairTrigger asks for its name and tag).
         GameObject ground = PrefabPart(StairStrings.GroundName(), root);
         ground.tag = StairStrings.PlayerTag();

@@ -138,9 +138,13 @@ public class Part06Tests
         IntPrefs.CommitAll();
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 50f, 50f, 90);
         var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        string range = IntPrefs.GetString(StorageCommand.BuildKey(local, StorageCommand.AttackRangeCommand()));
+        // The store outlives the run: the next tests start with no profile (the value of a key the store does not hold).
+        Set(StorageCommand.PowerCommand(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
+        IntPrefs.CommitAll();
         Assert.Equal(63.28f, motion.maxRunEnergy, 2);
         Assert.Equal(2.3f * 1.16f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
-        Assert.Equal(22.8f, float.Parse(IntPrefs.GetString(StorageCommand.BuildKey(local, StorageCommand.AttackRangeCommand())), System.Globalization.CultureInfo.InvariantCulture), 3);
+        Assert.Equal(22.8f, float.Parse(range, System.Globalization.CultureInfo.InvariantCulture), 3);
     }
 
     // Job 6.5: the player object reads its relations from the saved relation table (pairs "a=b",
@@ -166,29 +170,24 @@ public class Part06Tests
         Assert.False(player.sL.activeSelf);
     }
 
-    // Job 6.8, dressing: swapping the hat shows the hat object of the player's gender in its material
-    // from the manifest ("asset#material" code) and keeps it among the visible hat renderers; the
-    // same hat again is only shown, not loaded twice.
+    // Job 6.8 in play: an item that the local player's profile holds in its hat slot (the code of a hat and its
+    // material, in the protected store when the game starts) is dressed when the game's spawn places the player: the
+    // player's hidden hat part shows, in the material the manifest holds for that code, among the visible hat renderers.
     [Fact]
-    public void HatIsDressedInItsMaterial()
+    public void PlacedPlayerWearsTheHatItsProfileHolds()
     {
         PlayerLoop.Reset();
-        GlobalPlayerManifest manifest = new GameObject("Manifest").AddComponent<GlobalPlayerManifest>();
-        Material red = new Material((Shader)null) { name = "hat01 red" };
-        manifest.objectVars["hat01_red"] = red;
-        GameObject hat = new GameObject("male_hat01");
-        Renderer hatRenderer = hat.AddComponent<MeshRenderer>();
-        SwapEquipment dresser = new GameObject("Player").AddComponent<SwapEquipment>();
-        dresser.globalManifest = manifest;
-        dresser.gender = "male";
-        dresser.equipmentTypeToAssetBundle[GlobalPlayerManifestSerialized.HAT_KEY] = "hat01#red";
-        dresser.SwapEquipmentAsset(GlobalPlayerManifestSerialized.HAT);
-        Assert.Equal(new[] { hatRenderer }, dresser.visibleRenderersHats);
-        Assert.StartsWith("hat01 red", hatRenderer.sharedMaterial.name);
-        dresser.visibleRenderers.Clear();
-        dresser.SwapEquipmentAsset(GlobalPlayerManifestSerialized.HAT);
-        Assert.Single(dresser.visibleRenderersHats);
-        Assert.Single(dresser.visibleRenderers);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.LocalPlayerKey() + GlobalPlayerManifestSerialized.HAT_KEY, "hat01#red");
+        IntPrefs.CommitAll();
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Transform hat = player.GetComponent<PlayerAnimator>().animationTorsoMale.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01");
+        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.LocalPlayerKey() + GlobalPlayerManifestSerialized.HAT_KEY, string.Empty);
+        IntPrefs.CommitAll();
+        Assert.True(hat.gameObject.activeInHierarchy);
+        Assert.StartsWith("hat01 red", hat.GetComponent<Renderer>().sharedMaterial.name);
+        Assert.Equal(new[] { hat.GetComponent<Renderer>() }, player.GetComponent<PlayerEquipment>().visibleRenderersHats);
     }
 
     // Job 6.7: the local player's death swaps the live body for the ragdoll from the manifest in

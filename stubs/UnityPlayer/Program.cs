@@ -37,7 +37,7 @@ public static partial class Program
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
-                   volume and playing state); NAME is an object's name or a component type
+                   volume and playing state, its UI text); NAME is an object's name or a component type
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
 Any TEXT, T, B, A or NAME written @Class.Member is the text that static member of the game returns.";
@@ -352,6 +352,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         AudioSource audio = go.GetComponent<AudioSource>();
         if (audio != null)
             text += ", volume " + audio.volume.ToString("0.###", CultureInfo.InvariantCulture) + ", playing " + audio.isPlaying;
+        UnityEngine.UI.Text label = go.GetComponent<UnityEngine.UI.Text>();
+        if (label != null)
+            text += ", text \"" + label.text + "\"";
         Console.WriteLine(text);
     }
 

@@ -124,8 +124,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static bool DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d;
 
-    [NonSerialized]
-    public static int DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110;
+    // The run's score and the scoring switch are the barricade store's (the main loop clears the store's
+    // score at the start of a run; the heartbeat's idle check clears the store's flag: an idle player scores nothing).
+    public static int DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = value; } }
 
     [NonSerialized]
     public static int DFRR28_7d6ae41e88bfaea9d24b3ea3c52cab20bcadcfe0;
@@ -442,8 +443,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static int DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 = 1;
 
-    [NonSerialized]
-    public static bool DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
+    public static bool DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = value; } }
 
     [NonSerialized]
     public static string DFRR28_846b2ef472b6348ab27b3fb11cf17c2861d09cab = string.Empty;

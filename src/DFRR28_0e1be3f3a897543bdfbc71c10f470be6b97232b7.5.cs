@@ -59,7 +59,7 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBehav
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_distanceChecker.ClearAll();
         DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = ((int)e);
         // FindObjectsOfType returns only active instances, so inactive markers are left in place.
-        DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb[] markers = (DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb[])(Object.FindObjectsOfType(typeof(DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb)) as DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb[]);
+        Placement_script[] markers = (Placement_script[])(Object.FindObjectsOfType(typeof(Placement_script)) as Placement_script[]);
         int k = 0;
         while (k < ((System.Array)markers).Length)
         {

@@ -51,7 +51,7 @@ GameObject go = (GameObject) Instantiate(obj, new Vector3(posXint, 0.027f, posZi
 
 go.name = name;
 DFRR28_bbaebd54f5d85b116dabd2fab36f8dbf5cc00ef5++;
-DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5=50f; var philp = (DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb) go.GetComponentInChildren(typeof(DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb));
+DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5=50f; var philp = (Placement_script) go.GetComponentInChildren(typeof(Placement_script));
 // The counter only rises when a placement object also has this component.
 if(philp && Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject)) {philp.isPlacementObject=true; DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788++; }
 if(Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject)) {

@@ -67,7 +67,7 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEngi
                 DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = (int)(markerB);
                 // Every instance found is cleared through its "parent" value rather than itself,
                 // so the holder object goes with it.
-                pu = UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb)) as DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb[];
+                pu = UnityEngine.Object.FindObjectsOfType(typeof(Placement_script)) as Placement_script[];
                 pv = 0;
                 while (pv < pu.Length) {
                     // The property is read by name at run time, so renaming "parent" on that type

@@ -18,7 +18,7 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
         }
 
         internal sealed partial class f {
-            public DFRR28_4ab580c02e477670b668f8a15017a12f6f5db5cb[] pu;
+            public Placement_script[] pu;
             public DecalPlacementCollider[] pw;
             public UnityEngine.AsyncOperation px;
             public UnityEngine.GameObject pr;

@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public class Placement_script : MonoBehaviour {
+public partial class Placement_script : MonoBehaviour {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public int isActive;
 	public int isVehicle;

@@ -39,11 +39,19 @@ public static partial class Program
         cache.cached_hud.missionPointerPrefab.AddComponent<LookAtAimPoint>();
         cache.cached_hud.outpostPointerPrefab.AddComponent<LookAtAimPoint>();
         var manifest = cache.cached_globalEnemyManifest;
-        // The exterior manifest's prop lists hold one blank prop each (missing art).
+        // The exterior manifest's prop lists hold one blank prop each (missing art), with its placement
+        // check on a child trigger.
         var exterior = Object.FindObjectOfType(typeof(GlobalExteriorManifest));
         foreach (System.Reflection.FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
             if (field.FieldType == typeof(GameObject[]))
-                field.SetValue(exterior, new[] { Prefab(field.Name) });
+            {
+                GameObject prop = Prefab(field.Name);
+                GameObject check = Prefab("Placement");
+                check.transform.parent = prop.transform;
+                check.AddComponent<BoxCollider>().isTrigger = true;
+                check.Attach(typeof(Placement_script), false);
+                field.SetValue(exterior, new[] { prop });
+            }
         foreach (GameObject gore in new[] { manifest.goreArm, manifest.goreLeg, manifest.goreHead, manifest.goreTorso })
         {
             GameObject body = Prefab("body");

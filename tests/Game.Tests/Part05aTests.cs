@@ -71,7 +71,8 @@ public class Part05aTests
     // Job 5.1: in the host's world, the area routine that travel ends in (the stored area 1001, 1000:
     // grid cell 2, 20) clears the old area, loads that cell's street level through the first
     // scene's loading object and runs its level setup: of each pair of boxes 4 apart one is kept
-    // (spacing 10), and the wave routine builds the enemy pool.
+    // (spacing 10), the wave routine builds the enemy pool, and each prop it spawns answers the
+    // spawn's activation through its placement check.
     [Fact]
     public void AreaLoadsItsStreetLevelAndTheSetupKeepsBoxesApart()
     {
@@ -91,6 +92,7 @@ public class Part05aTests
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));
         Assert.True(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0]);
+        Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("has no receiver"));
     }
 
     // Job 5.1: the interior loader loads an interior on top of the current scene, waits for the

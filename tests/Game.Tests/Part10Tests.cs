@@ -6,40 +6,34 @@ using Xunit;
 // Part 10: music (job 10.1) and effects (job 10.2).
 public class Part10Tests
 {
+    // Job 10.1 from the first start: the music's first track (its three layers, file:// bundles in the
+    // data folder's music folder for this music version) loads and starts; at the calm aggro level the
+    // low layer fades in at 0.35 x 0.7 a second and plays (0.245 after a second), the other two stay
+    // silent.
     [Fact]
-    public void MusicLoadsItsFirstTrackAndFadesItsLowLayerIn()
+    public void MusicFromTheStartFadesItsCalmLayerIn()
     {
         PlayerLoop.Reset();
         string data = Directory.CreateTempSubdirectory().FullName;
-        PlayerLoop.SetDataFolders(data, Directory.CreateTempSubdirectory().FullName);
-        // The three layers of track 0, in the music folder beside the data, for this music version.
-        string folder = Path.Combine(data, AssetBundleLoaderBase.music);
+        string folder = Path.Combine(data, "Data", AssetBundleLoaderBase.music);
         Directory.CreateDirectory(folder);
-        foreach (string name in new[] { "low0", "mid0", "high0" })
-            File.WriteAllBytes(Path.Combine(folder, name + StringTable.BundleSuffix() + ServerConnectionData.musicVersion), new byte[] { 1 });
-        // The scene cache gives MusicAI the camera it follows (kept inactive: no scene to cache here).
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        var fader = new GameObject("Fader");
-        fader.AddComponent<AudioSource>().loop = true;
-        fader.AddComponent<TimeAudio>();
-        var music = new GameObject("Music").AddComponent<MusicAI>();
-        music.faderPrefab = fader;
-        music.lowTracks = new[] { "low0" };
-        music.midTracks = new[] { "mid0" };
-        music.highTracks = new[] { "high0" };
-        music.Initialize();
-        PlayerLoop.RunFrames(70);
+        foreach (string layer in new[] { "lowTracks", "midTracks", "highTracks" })
+            for (int track = 0; track < 11; track++)
+                File.WriteAllBytes(Path.Combine(folder, layer + track + StringTable.BundleSuffix() + ServerConnectionData.musicVersion), new byte[] { 1 });
+        Program.Run(new[] { "--frames", "1", "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+        var music = (MusicAI)Object.FindObjectOfType(typeof(MusicAI));
         var layers = new List<AudioSource>();
-        foreach (Transform layer in music.transform) layers.Add(layer.GetComponent<AudioSource>());
-        // Calm level: the low layer fades in at 0.35 x 0.7 a second and plays; the others stay silent.
+        for (int frame = 0; frame < 600 && layers.Count == 0; frame++)
+        {
+            PlayerLoop.RunFrame();
+            foreach (Transform layer in music.transform) layers.Add(layer.GetComponent<AudioSource>());
+        }
+        PlayerLoop.RunFrames(60);
         Assert.Equal(3, layers.Count);
         Assert.True(layers[0].isPlaying);
-        Assert.True(layers[0].volume > 0.2f);
+        Assert.Equal(0.245f, layers[0].volume, 2);
         Assert.Equal(0f, layers[1].volume);
+        Assert.Equal(0f, layers[2].volume);
     }
 
     private static AudioSource Track(string name)

@@ -102,6 +102,17 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
     }
 
+    // The weapon in hand as its projectiles know it (a shot stops hitting once another is selected): its slot.
+    public int equipId { get { return currentSlot; } }
+
+    // Each slot's wear: a projectile's hit takes from the weapon that fired it, while it is still in hand.
+    [System.NonSerialized] public int[] durabilityLost = new int[4];
+
+    public virtual void ReduceDurability(int amount, int id)
+    {
+        if (id == equipId) durabilityLost[id] += amount;
+    }
+
     // The slot select: the slot's stats are loaded (PlayerWeapon.ChangeWeapon loads its weapon the same way).
     public virtual void SelectSlot(int slot, int temp)
     {

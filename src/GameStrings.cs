@@ -40,8 +40,9 @@ public partial class GameStrings
     public static string DetailGroupName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DetailGroupName));
     public static string EffectAttributeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EffectAttributeKey));
     public static string ElementalTypeName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ElementalTypeName));
-    public static string EnemySubColliderName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EnemySubColliderName));
-    public static string EnemyTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EnemyTag));
+    public static string EnemySubColliderName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf();
+    // The enemies' and the players' tags and the enemy sub-collider's name, as the weapon's hit scan tells them.
+    public static string EnemyTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
     public static string ExteriorObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExteriorObjectName));
     public static string FireElement() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireElement));
     public static string FireModeDouble() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FireModeDouble));
@@ -101,7 +102,7 @@ public partial class GameStrings
     public static string PlacedBlockName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlacedBlockName));
     public static string PlacedBlockTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlacedBlockTag));
     public static string PlayerPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerPrefix));
-    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
+    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
     public static string PoisonElement() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PoisonElement));
     public static string PvpDamageMultiplierKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PvpDamageMultiplierKey));
     public static string RecoverAnimName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RecoverAnimName));

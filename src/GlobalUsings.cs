@@ -137,3 +137,6 @@ global using PortalD = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
 global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 global using NetSync = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
 global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;

@@ -122,7 +122,7 @@ public class StraightProjectile : MonoBehaviour
             // Emission stops once 0.25 s have elapsed since the shot started.
             if (!(selfDestructTimer > this.projectileSelfDestructTime - 0.25f) && (bool) this.projectileRendererComponent)
             {
-                this.projectileRendererComponent.SetEmission(false);
+                this.projectileRendererComponent.DFRR28_02179e1fab4dc0e32e00f1e75380d15f7a20c2e0(false);
             }
             // After 0.5 s the projectile leaves its parent, so it stops following the weapon's
             // movement.
@@ -153,9 +153,9 @@ public class StraightProjectile : MonoBehaviour
                 // by hand, as if their collider overlapped the trigger.
                 if (!(playerCheckDelay > 0))
                 {
-                    for (int i = 0; i < PlayerManager.playerObjects.Length; i++)
+                    for (int i = 0; i < DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; i++)
                     {
-                        GameObject player = PlayerManager.playerObjects[i];
+                        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
                         if (player != null && player.activeSelf
                             && !(player.transform.position.x > base.transform.position.x + 1f)
                             && !(player.transform.position.x < base.transform.position.x - 1f)
@@ -284,7 +284,7 @@ public class StraightProjectile : MonoBehaviour
             {
                 rendererAttributes = RuntimeServices.Coerce(rendererAttributes, typeof(Dictionary<string, string>));
             }
-            this.projectileRendererComponent.Setup((Dictionary<string, string>) rendererAttributes, newProjectileWeapon);
+            this.projectileRendererComponent.DFRR28_dbd9286c11bc26ce5c030a3589b5ce4a69cab65c((Dictionary<string, string>) rendererAttributes, newProjectileWeapon);
             // The renderer stays hidden until the projectile has passed distanceToNozzle in
             // FixedUpdate.
             this.projectileRendererComponent.gameObject.SetActive(false);
@@ -369,21 +369,21 @@ public class StraightProjectile : MonoBehaviour
         float damage;
         if (other.CompareTag(GameStrings.EnemyTag()))
         {
-            EnemyReference enemyReference = null;
+            DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyReference = null;
             EnemyHealth enemyHealth = null;
-            EnemyInfo enemyInfo = null;
+            DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 enemyInfo = null;
             // A hit on an enemy sub-collider is redirected to the enemy's main collider, so the
             // recorded name is the main one and duplicates are caught.
-            if (other.gameObject.name == GameStrings.EnemySubColliderName() && EnemyRegistry.enemiesByInstanceId.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
+            if (other.gameObject.name == GameStrings.EnemySubColliderName() && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
             {
-                other = enemyReference.GetEnemy().GetCollider();
+                other = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_95c5e59bbdf5f485887ae7845c43a4bd89a55f3d();
             }
-            if (!(bool) enemyReference && !EnemyRegistry.enemiesByInstanceId.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
+            if (!(bool) enemyReference && !DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
             {
                 return;
             }
-            enemyHealth = enemyReference.GetEnemy().GetHealth();
-            enemyInfo = enemyReference.GetEnemy().GetInfo();
+            enemyHealth = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+            enemyInfo = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5();
             if (!(bool) enemyHealth || !(bool) enemyInfo)
             {
                 return;
@@ -393,9 +393,9 @@ public class StraightProjectile : MonoBehaviour
             if (ownerPlayerNum == 0)
             {
                 sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);
-                StatsTracker.ReportEnemyHit(enemyInfo.enemyId);
+                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(enemyInfo.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
             }
-            enemyHealth.TakeDamage(damage, this.knockback * this.knockbackMultiplier, (float) ownerPlayerNum, this.critValue, true, 0, 0f, true, false, SecureValues.Decode(this.sourceWeapon.wElementalType), SecureValues.Decode(this.sourceWeapon.wElementalDuration), SecureValues.Decode(this.sourceWeapon.wElementalAmount), this.uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), this.staggerPower);
+            enemyHealth.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damage, this.knockback * this.knockbackMultiplier, (float) ownerPlayerNum, this.critValue, true, 0, 0f, true, false, SecureValues.Decode(this.sourceWeapon.wElementalType), SecureValues.Decode(this.sourceWeapon.wElementalDuration), SecureValues.Decode(this.sourceWeapon.wElementalAmount), this.uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), this.staggerPower);
             ApplyElementalEffect(enemyHealth);
             // The shot is switched off as soon as its last allowed hit lands.
             if (hitCount >= this.projectileHitCap)
@@ -409,8 +409,8 @@ public class StraightProjectile : MonoBehaviour
             {
                 return;
             }
-            PlayerCharacter targetPlayer = PlayerManager.playersByInstanceId[other.gameObject.GetInstanceID()];
-            PlayerCharacter ownerPlayer = this.sourceWeapon.ownerPlayer;
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 targetPlayer = other.gameObject.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ownerPlayer = this.sourceWeapon.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0;
             if (!(bool) targetPlayer || !(bool) ownerPlayer)
             {
                 return;
@@ -425,7 +425,7 @@ public class StraightProjectile : MonoBehaviour
                 return;
             }
             // Bandits may hit any player; others need PlayerManager.CanDamage to allow it.
-            if (ownerPlayer.isABandit || PlayerManager.CanDamage(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
+            if (ownerPlayer.isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
             {
                 damage = RegisterHit(other.gameObject.name, other.transform.position);
                 float damageScale = pvpDamageMultiplier;
@@ -444,7 +444,7 @@ public class StraightProjectile : MonoBehaviour
                     SecureValues.lastPvpDamageTime = SecureValues.Encode(Time.realtimeSinceStartup);
                     SecureValues.pvpDamageTaken = SecureValues.Encode(SecureValues.Decode(SecureValues.pvpDamageTaken) + UnityBuiltins.parseFloat(pvpDamage));
                 }
-                targetPlayer.TakeDamage(UnityBuiltins.parseFloat(pvpDamage), 0, true, memberId, ownerPlayerNum, false);
+                targetPlayer.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(UnityBuiltins.parseFloat(pvpDamage), 0, true, memberId, ownerPlayerNum, false);
                 if (ownerPlayerNum == 0)
                 {
                     if (targetPlayer.isABandit)
@@ -455,9 +455,9 @@ public class StraightProjectile : MonoBehaviour
                         {
                             critValue = 1;
                         }
-                        DamageNumbers.Show(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
+                        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
                     }
-                    StatsTracker.ReportPlayerHit(targetPlayer.playerNum);
+                    DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayer.playerNum);
                     sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);
                 }
             }

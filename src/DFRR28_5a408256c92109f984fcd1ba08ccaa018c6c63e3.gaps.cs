@@ -49,21 +49,37 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
         return new hj(fade, x, z, angle, extra, this).GetEnumerator();
     }
 
+    // The spawn routine SpawnAt starts is, in this loader, hs.
+    public override System.Collections.IEnumerator SpawnAtRoutine(int x, int y, object argument1, object argument2, object argument3)
+    {
+        return new hs(x, y, argument1, argument2, argument3, this).GetEnumerator();
+    }
+
     // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
     public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
 
     internal sealed partial class hs
     {
-        // hs's enumerator: no file holds its steps, so it ends at once.
+        // hs's steps are the level setup (the first scene's loader's js.jt: difficulty, barricade
+        // reset, boxes kept apart, wave, room and graphics), run with this routine's values and this loader.
         [System.Serializable]
         internal sealed class ht : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            public ht(int x, int y, object optionA, object optionB, object optionC, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_) { }
+            private readonly DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt steps;
+
+            public ht(int x, int y, object optionA, object optionB, object optionC, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+            {
+                steps = new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt(x, y, optionA, optionB, optionC, self_);
+            }
 
             public override bool MoveNext()
             {
-                YieldDefault(1);
-                return false;
+                if (!steps.MoveNext())
+                {
+                    YieldDefault(1);
+                    return false;
+                }
+                return Yield(2, steps.Current);
             }
         }
     }

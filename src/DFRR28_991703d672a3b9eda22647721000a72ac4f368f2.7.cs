@@ -657,7 +657,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         internal object thirdOption;
 
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
 
         public js(
             int x,
@@ -665,7 +665,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             object optionA,
             object optionB,
             object optionC,
-            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
         {
             areaX = x;
             areaY = y;

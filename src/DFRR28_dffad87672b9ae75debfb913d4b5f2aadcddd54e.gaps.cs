@@ -334,4 +334,50 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         loadedTiles.Add(x + "," + y + ":" + path + "@" + angle);
     }
     public void LoadCustomTile(int x, int y, string name, int angle) { LoadTile(x, y, name, angle); }
+
+    // The level setup (js/jt, which runs on whichever loader's SpawnAt starts it) sorts its boxes with
+    // these two (its readable part names them).
+    internal int bqa(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    {
+        return CompareByPositionX(o1, o2);
+    }
+
+    internal int bqb(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    {
+        return CompareByX(o1, o2);
+    }
+
+    // When the last room change was asked for (realtimeSinceStartup), as the sibling loader keeps it.
+    public float DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28;
+
+    // A box is dropped outright when it is spent and locked (a refused search request marks it so).
+    public virtual bool DFRR28_377ee4bcb88b50abf2f5ac324288f68aaafbf770(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box)
+    {
+        return box.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
+    }
+
+    // The wave routine the level setup starts just before it chooses the wave size: the enemy pool
+    // is built once (Difficulty's pool build), then, a frame later, the level's opening wave comes
+    // through the enemy manifest around the player, one enemy a frame: as many as the level's
+    // difficulty rating, while the pool has fewer in use than the wave size and this level stays.
+    public virtual System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
+    {
+        if (!Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0])
+            Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
+        yield return null;
+        string level = DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6;
+        for (int wave = 0; wave < Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c && level == DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6; wave++)
+        {
+            if (System.Array.FindAll(Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606, inUse => inUse).Length >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
+                break;
+            SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+            yield return null;
+        }
+    }
+
+    // The wave size is kept within the 0..500 that the level setup passes on to Difficulty.
+    public virtual int DFRR28_d579b8ffedfcba3d3c8e72542cd135e747c34171(int size)
+    {
+        return UnityEngine.Mathf.Clamp(size, 0, 500);
+    }
 }

@@ -96,7 +96,8 @@ public class Part05aTests
     }
 
     // Job 5.1: the interior loader loads an interior on top of the current scene, waits for the
-    // load, then names, tags and turns the interior's root about the town centre.
+    // load, then names, tags and turns the interior's root about the town centre; its SpawnAt runs the
+    // level setup on it (which lets the player move again).
     [Fact]
     public void InteriorLoaderLoadsTheInteriorAndNamesTagsAndTurnsItsRoot()
     {
@@ -112,5 +113,9 @@ public class Part05aTests
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
+        loader.SpawnAt(3, 4, false, false, false);
+        PlayerLoop.RunFrames(30);
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe);
     }
 }

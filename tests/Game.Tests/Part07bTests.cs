@@ -209,4 +209,38 @@ public class Part07bTests
         Assert.False(bolt.activeSelf);
         Assert.Equal(70f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
+    // Job 7.5: a slime trap armed by its slime hurts the player standing in it once for its damage.
+    [Fact]
+    public void ArmedSlimeTrapHurtsThePlayerInItOnce()
+    {
+        PlayerLoop.Reset();
+        var holder = new GameObject("Cache");
+        holder.SetActive(false);
+        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
+        var player = new GameObject("Player");
+        player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+        player.AddComponent<BoxCollider>();
+        cache.cached_player0Handler = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+        // The slime and its trap: a trigger box on a kinematic body, over the player.
+        var slime = new GameObject("Slime");
+        slime.AddComponent<SlimeController>();
+        slime.AddComponent<PlayerDistance>();
+        var trapObject = new GameObject("Trap");
+        trapObject.transform.parent = slime.transform;
+        trapObject.AddComponent<BoxCollider>().isTrigger = true;
+        trapObject.AddComponent<Rigidbody>().isKinematic = true;
+        var trap = trapObject.AddComponent<SlimeTrap>();
+        trap.StartHit(20f, 0);
+        PlayerLoop.RunFrames(5);
+        Assert.Equal("80", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+    }
 }

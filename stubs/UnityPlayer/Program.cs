@@ -272,11 +272,13 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 Component component = go.Attach(type, false);
                 FillPlayerScene(component);
                 FillAssets(component);
+                EffectParts(component);
                 if (component is MonoBehaviour)
                     scripts.Add((MonoBehaviour)component);
             }
         }
         StartScene();
+        EffectsScene();
         scripts.AddRange(MenusScene());
         WeaponScene();
         foreach (MonoBehaviour script in scripts)

@@ -70,44 +70,17 @@ public class Part10Tests
         }
     }
 
+    // Job 10.2 from the host: a rain drop (dl) run as its prefab holds it (the host gives its two streak
+    // planes) falls 15 a second and fades its planes' colour from 0.14 by 1/6.5 a second.
     [Fact]
-    public void RainFallsFromThePoolAroundThePlayer()
+    public void RainDropFromTheHostFallsAndFades()
     {
         PlayerLoop.Reset();
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_player0 = new GameObject("Player");
-        cache.cached_player0.transform.position = new Vector3(40, 0, -20);
-        // The manifest's rain drop: a falling drop with its two streak planes.
-        var drop = new GameObject("RainDrop").AddComponent<dl>();
-        drop.plane1 = GameObject.CreatePrimitive(PrimitiveType.Quad).GetComponent<Renderer>();
-        drop.plane2 = GameObject.CreatePrimitive(PrimitiveType.Quad).GetComponent<Renderer>();
-        drop.plane1.transform.parent = drop.plane2.transform.parent = drop.transform;
-        var manifest = new GameObject("Effects").AddComponent<GlobalEffectManifest>();
-        manifest.rainDrop = manifest.toxicRainDrop = drop.gameObject;
-        bool weather = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7;
-        try
-        {
-            DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb = manifest;
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_eb5ab76e6440634bc6861759b0e89be39a260bce();
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 = 0;
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_a070ed5047a5db9269cd9511a2d291b30d80f64a();
-            PlayerLoop.RunFrames(30);
-        }
-        finally
-        {
-            DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = weather;
-        }
-        // One pooled drop falls near the player: from height 12 at 15 a second, half a second in.
-        GameObject rain = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.rainDrop[0];
-        Assert.True(rain.activeSelf);
-        Assert.False(DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.rainDrop[1].activeSelf);
-        Assert.InRange(rain.transform.position.x, 31f, 49f);
-        Assert.InRange(rain.transform.position.z, -29f, -11f);
-        Assert.Equal(4.5f, rain.transform.position.y, 1);
+        Program.Run(new[] { "--frames", "30", "Drop=dl" });
+        var drop = (dl)Object.FindObjectOfType(typeof(dl));
+        Assert.Equal(-7.5f, drop.transform.position.y, 3);
+        Assert.Equal(0.14f - 0.5f / 6.5f, drop.plane1.material.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()).a, 3);
+        Assert.Same(drop.transform, drop.plane2.transform.parent);
     }
 
     [Fact]

@@ -390,12 +390,20 @@ public partial class SmartFoxHandler
 
 	// Per player slot, what the timer routine (.13) ticks every 0.1 s: an effect's time left, its value
 	// and state, and a cooldown's time left, id and end flag (protected numbers, as IntPrefs keeps them).
-	[NonSerialized] public float[] effectTimers = new float[20];
-	[NonSerialized] public float[] effectValues = new float[20];
+	// They start at a protected zero (a raw 0 reads back as -1, a cooldown that ends on every pass).
+	[NonSerialized] public float[] effectTimers = ProtectedZeros();
+	[NonSerialized] public float[] effectValues = ProtectedZeros();
 	[NonSerialized] public int[] effectStates = new int[20];
-	[NonSerialized] public float[] cooldownTimers = new float[20];
-	[NonSerialized] public float[] cooldownIds = new float[20];
-	[NonSerialized] public float[] cooldownFlags = new float[20];
+	[NonSerialized] public float[] cooldownTimers = ProtectedZeros();
+	[NonSerialized] public float[] cooldownIds = ProtectedZeros();
+	[NonSerialized] public float[] cooldownFlags = ProtectedZeros();
+
+	private static float[] ProtectedZeros()
+	{
+		float[] values = new float[20];
+		for (int slot = 0; slot < values.Length; slot++) values[slot] = SecureValue.FromFloat(0);
+		return values;
+	}
 
 	// The state an effect is set to (the routine clears expired effects with 0).
 	public int CreateState(int state)

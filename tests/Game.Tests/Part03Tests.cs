@@ -109,9 +109,9 @@ public class Part03Tests
     }
 
     // Job 3.3 from the host: another player (--peer) logs in with its own client and handler, joins the lobby and
-    // the local player's room, and both count each other in their instance.
+    // the local player's room, both count each other in their instance, and its updates give it a player slot.
     [Fact]
-    public void PeerFromTheHostJoinsTheLocalPlayersRoomAndInstance()
+    public void PeerFromTheHostJoinsTheLocalPlayersRoomAndGetsASlot()
     {
         StartGame("--frames", "120", "--at", "40", "--peer", "bob");
         SFSMultiplayer local = SceneCache.instance.cached_sfsMultiplayer;
@@ -119,6 +119,7 @@ public class Part03Tests
         Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());
         Assert.Contains(peer.mainUserObj.GetId(), local.UsersInInstance);
         Assert.Contains(local.mainUserObj.GetId(), peer.UsersInInstance);
+        Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
     }
 
     // This handler and a peer ("bob", its own multiplayer object and handler, in the room first), both in the area room.
@@ -129,7 +130,7 @@ public class Part03Tests
         string area = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f());
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
         SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), area, false);
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[0] = new GameObject("Barricade");
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
         peer = new GameObject("PeerHandler").AddComponent<SmartFoxHandler>();
         peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = new GameObject("PeerSmartFox").AddComponent<SFSMultiplayer>();
         peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverIPs = new[] { "localhost" };
@@ -146,17 +147,6 @@ public class Part03Tests
     {
         public override object this[object key] { get { return 7; } set { } }
         public override int Count { get { return 1; } }
-    }
-
-    // Job 3.3: a second client in the same room sends its state; this handler gives it a player slot.
-    [Fact]
-    public void PeerInTheRoomFillsAPlayerSlot()
-    {
-        SmartFoxHandler handler = HandlerWithPeer(out SmartFoxHandler peer);
-        peer.RefreshZone(new EveryField(), false);
-        PlayerLoop.RunFrames(2);
-        Assert.Contains("bob", handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
-        SmartFoxClientAPI.LocalServer.Reset();
     }
 
     // Job 3.6: every 3 seconds FPSDisplay asks for a round trip; the ping that comes back is shown with the fps.

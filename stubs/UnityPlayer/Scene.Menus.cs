@@ -11,7 +11,7 @@ public static partial class Program
     private static readonly string[] HudPrefab =
     {
         "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI",
-        "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI", "PlayerChatUI",
+        "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI",
         "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b", "DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800",
     };
 

@@ -275,6 +275,26 @@ public class Part04Tests
         Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
     }
 
+    // Job 4.3: a chat button opens GameSession's chat box (the player held, the cursor shown); the typed
+    // line goes out with Return, which closes the box, and comes back as the player's line.
+    [Fact]
+    public void ChatBoxSendsTheTypedLineOnReturn()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "30", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(1, GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c);
+        GUIHost.Type("hello");
+        PlayerLoop.RunFrames(2);
+        Input.SetKey(KeyCode.Return, true);
+        PlayerLoop.RunFrame();
+        Input.SetKey(KeyCode.Return, false);
+        PlayerLoop.RunFrames(10);
+        Assert.Equal(0, GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c);
+        Assert.Contains(": hello", GUIHost.lastFrameText);
+    }
+
     // The control drawn right after the given label in the last frame ("#n"): a labelled toggle's box.
     private static string ControlAfter(string label)
     {

@@ -46,6 +46,9 @@ public static partial class Program
             camera.enviromentSound = new GameObject("enviromentSound");
             camera.enviromentSound.AddComponent<AudioSource>();
             camera.enviromentSound.AddComponent<Light>().enabled = false;
+            // The camera's trigger volume (it pulls in inside buildings) on a body that the camera itself moves.
+            camera.gameObject.AddComponent<SphereCollider>().isTrigger = true;
+            camera.gameObject.AddComponent<Rigidbody>().isKinematic = true;
         }
     }
 
@@ -116,11 +119,17 @@ public static partial class Program
     }
 
     /// <summary>
-    /// A level's stair pair (number 1): the first kind on the street east of 50,50, the second on a roof 3 up (its
-    /// height bonus), each with its trigger box.
+    /// A level's stair pair (number 1): the first kind on the street east of 50,50, the second 3 up (its height bonus)
+    /// inside a building, whose inside volume (tagged as the camera asks) stands round it; each with its trigger box.
     /// </summary>
     private static void LevelStairs()
     {
+        var inside = new GameObject("buildingInside");
+        inside.tag = e_Tags.tagInside();
+        inside.transform.position = new Vector3(120f, 10f, 140f);
+        var volume = inside.AddComponent<BoxCollider>();
+        volume.isTrigger = true;
+        volume.size = new Vector3(20f, 30f, 20f);
         StairTrigger[] stairs =
         {
             new GameObject("stairUp").AddComponent<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>(),

@@ -334,10 +334,10 @@ public class Part06Tests
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
     }
 
-    // Job 6.4 in play: the player placed on the level's stair uses it (the alt action): the barricade store's stair
-    // load and the loading object's move-to (hold, acknowledgement, place, release) take it to the other stair of the
-    // same number on the roof, and after the release wait it moves freely again; the alt action on the roof stair
-    // takes it back down.
+    // Jobs 6.4 and 6.3 in play: the player placed on the level's stair uses it (the alt action): the barricade
+    // store's stair load and the loading object's move-to (hold, acknowledgement, place, release) take it to the other
+    // stair of the same number inside a building, where the follow camera pulls in, and after the release wait it moves
+    // freely again; the alt action on the upper stair takes it back down.
     [Fact]
     public void PlacedPlayerTakesTheStairsUpAndDown()
     {
@@ -354,6 +354,8 @@ public class Part06Tests
         Assert.Equal(3.1f, player.transform.position.y, 3);
         Assert.Equal(140f, player.transform.position.z, 3);
         Assert.False(player.GetComponent<Rigidbody>().isKinematic);
+        // The roof stair stands inside a building: the follow camera has pulled in straight above the player.
+        Assert.True(player.transform.position + new Vector3(0, 11, 0) == Camera.main.transform.position);
         Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), true);
         PlayerLoop.RunFrame();
         Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), false);

@@ -172,9 +172,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     // The weapon's wake (the steps of its readable copy PlayerShooter.Initialize on the weapon's own fields):
     // the nozzle's sound, the movement and handler of its player, the damage bonuses at their neutral values,
-    // the melee hit boxes of the big and small blast objects, the player manifest, the slots empty; and the element colour
-    // tables start with the default key's colours, the grey of a plain tracer (start faint, end stronger), so
-    // a weapon with no element of its own still finds its tracer colours.
+    // the melee hit boxes of the big and small blast objects, the player manifest, the slots empty; and the tracer
+    // colour tables of the elements (WeaponController's, the default key's grey among them).
     public virtual void Awake()
     {
         if (gNozz) gNozzAudioSource = gNozz.GetComponent<UnityEngine.AudioSource>();
@@ -193,9 +192,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             if (slotItems[slot] == null) slotItems[slot] = string.Empty;
             if (DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[slot] == null) DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[slot] = string.Empty;
         }
-        string defaultKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7e2a2c62cd4e16b88dd76e890a090012fc3a521f();
-        if (!DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.ContainsKey(defaultKey)) DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25.Add(defaultKey, new UnityEngine.Color(0.4f, 0.4f, 0.4f, 0.1f));
-        if (!DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(defaultKey)) DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.Add(defaultKey, new UnityEngine.Color(0.5f, 0.5f, 0.5f, 0.7f));
+        InitShotTypeColorList();
+        InitShotTypeColor();
     }
 
     // The match's versus setting that the player's objects are told (the hit boxes take it too).

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System;
 
-public partial class WeaponController : UnityEngine.MonoBehaviour
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngine.MonoBehaviour
 {
     System.Collections.IEnumerator DoBlastFire(object direction, object blastLength, object blastOrigin, object shotDataA, object shotDataB, object shotDataC, object shotDataD)
     {
@@ -13,14 +13,14 @@ public partial class WeaponController : UnityEngine.MonoBehaviour
         // Without a split list every step gets an equal share of blastLength, e.g. 30 over 3 steps
         // gives 10 each.
         float fireIf = Convert.ToSingle(blastLength) / selectiveFireAmount;
-        while(isFiring)
+        while(burstFiring)
         {
             // Stop if the slot's profile changed since the burst began or the nozzle is gone.
             if (startProfile != shotProfiles[currentSlot] || gNozz == null)
             {
                 shotsFired = 0;
                 fireCount = 0;
-                isFiring = false;
+                burstFiring = false;
                 break;
             }
             if (SecureValue.Get(wSelectiveFireSplit) != String.Empty)
@@ -40,7 +40,7 @@ public partial class WeaponController : UnityEngine.MonoBehaviour
                     PlayWeaponAction(WeaponTypes.OutOfAmmo(), 0);
                     shotsFired = 0;
                     fireCount = 0;
-                    isFiring = false;
+                    burstFiring = false;
                     yield break;
                 }
                 Beam(true);
@@ -88,7 +88,7 @@ public partial class WeaponController : UnityEngine.MonoBehaviour
             {
                 shotsFired = 0;
                 fireCount = 0;
-                isFiring = false;
+                burstFiring = false;
                 yield break;
             }
             float waitTime = SecureValue.Get(wSelectiveFireDuration);

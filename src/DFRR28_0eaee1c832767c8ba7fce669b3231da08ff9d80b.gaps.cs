@@ -34,9 +34,6 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
         return GridRoutine(x, y, argument1, argument2, argument3);
     }
 
-    // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
-    public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
-
     // The argument routine (_f8a18f54): no file of this loader holds its steps; they are the loading
     // object's own routine (aj), run for this loader.
     [System.Serializable]

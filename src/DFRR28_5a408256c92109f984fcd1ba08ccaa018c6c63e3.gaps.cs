@@ -55,9 +55,6 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
         return new hs(x, y, argument1, argument2, argument3, this).GetEnumerator();
     }
 
-    // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
-    public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
-
     internal sealed partial class hs
     {
         // hs's steps are the level setup (the first scene's loader's js.jt: difficulty, barricade

@@ -96,9 +96,6 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
         return new jm(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), sceneName, rotation, this).GetEnumerator();
     }
 
-    // The start hook that every loader's reset calls first; no file gives this one's routines, so it starts none.
-    public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d() { }
-
 
     internal sealed partial class jm
     {

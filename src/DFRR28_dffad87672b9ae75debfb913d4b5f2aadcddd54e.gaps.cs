@@ -380,4 +380,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     {
         return UnityEngine.Mathf.Clamp(size, 0, 500);
     }
+
+    // The first step of every loader's placement entry (_7aa1a494: the base runs its bounds search
+    // there, the loaders call this): the placement bounds from the scene's corner markers.
+    public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d()
+    {
+        FindBounds();
+    }
 }

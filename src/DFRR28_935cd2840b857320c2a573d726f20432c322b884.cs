@@ -25,9 +25,11 @@ public partial class DFRR28_935cd2840b857320c2a573d726f20432c322b884 : UnityEngi
         strength = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(value);
     }
 
-    // The names the barricade work (PlayerInteraction) calls the two setters by.
+    // The names the barricade work (PlayerInteraction) and the blocking copy (ShowHideBlocking) call the two
+    // setters by.
     public virtual void SetBarricaded(bool barricaded, int unused) { DFRR28_df31e7da4dd453e430dce63dd23945d114056270(barricaded, unused); }
     public virtual void SetBarricadeHealth(int value, int unused) { DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(value, unused); }
+    public virtual void SetPenalty(int value, int unused) { DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(value, unused); }
 
     // The local player standing in the exit's trigger makes it the exit the barricade work acts on (the
     // store's current exit and its number, which the area step clears); leaving it clears them.

@@ -37,4 +37,8 @@ public partial class SearchableItemScript
     {
         SetColor(marker, tint);
     }
+
+    // The names the stage end's readable copy (BarricadeManager, Interactable to it) calls these by.
+    public virtual void Tint(UnityEngine.Transform marker, UnityEngine.Color tint) { SetColor(marker, tint); }
+    public virtual void SetHighlight(bool active, bool keepSearch) { DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(active, keepSearch); }
 }

@@ -17,6 +17,7 @@ global using PlayerMotor = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using ExitScript = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using EntranceScript = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using Interactable = SearchableItemScript;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SearchBox = SearchableItemScript;

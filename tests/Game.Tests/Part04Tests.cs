@@ -155,20 +155,33 @@ public class Part04Tests
         Assert.Contains(Strings.QualityLevel4(), GUIHost.lastFrameText);
     }
 
-    // Job 4.3: the enlarged AFK map (Hud's OnGUI) draws the session's bottom status line.
+    // Job 4.4: over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
+    // button enlarges Hud's minimap (450 on this screen: GameSession's centred map box 470 wide, Hud's
+    // footer line under it); a second press shrinks it back to 180.
     [Fact]
-    public void AfkMapDrawsTheSessionStatusLine()
+    public void MapButtonEnlargesTheMinimapAndShrinksItBack()
     {
+        string map = Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef();
         PlayerLoop.Reset();
-        GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65 = new Material((Shader)null);
-        var hud = new GameObject("Hud").AddComponent<Hud>();
+        // Rendering not paused by the page (an earlier run's pause stays in the static flag).
+        GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
+        Program.Run(new[] { "--frames", "30", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Contains("Texture \"hudHealth\"", GUIHost.lastFrameText);
+        Input.SetButton(map, true);
         PlayerLoop.RunFrame();
-        string line = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e84ca675b3e5d2671227907dcd37e04cceb7801ef();
-        Assert.DoesNotContain(line, GUIHost.lastFrameText);
-        hud.enlargedMinimap = true;
-        hud.enlargeMinimapAFKVersion = true;
+        Input.SetButton(map, false);
+        PlayerLoop.RunFrames(2);
+        Assert.True(Hud.instance.enlargedMinimap);
+        Assert.Equal(450f, Hud.instance.minimapSize);
+        Assert.Contains("Box \"\" (277, 139, 470, 480)", GUIHost.lastFrameText);
+        Assert.Contains(Keys.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f(), GUIHost.lastFrameText);
+        Input.SetButton(map, true);
         PlayerLoop.RunFrame();
-        Assert.Contains(line, GUIHost.lastFrameText);
+        Input.SetButton(map, false);
+        PlayerLoop.RunFrames(2);
+        Assert.False(Hud.instance.enlargedMinimap);
+        Assert.Equal(180f, Hud.instance.minimapSize);
     }
 
     // The n-th control of the given kind drawn by the given component in the last frame ("#n").

@@ -71,8 +71,10 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747
     // The blast's effect object; the push direction is taken from it.
     public UnityEngine.GameObject explosion;
 
-    // Called once after the damage pass; nothing else of it is known from its callers, and none reads a result.
+    // After the damage pass: the blast, which lingers 3 s for its effects before it is destroyed, switches its
+    // trigger sphere off, so nothing touches it any more (its collection window has closed).
     public virtual void DFRR28_851f43bdcb5e13da0b8dbe09ca6d641ad37e5fa7()
     {
+        if (sphereCollider) sphereCollider.enabled = false;
     }
 }

@@ -1,15 +1,16 @@
-// DelayedExplosion: fields that the code of this class uses and no file of it holds, typed from their use.
-public partial class DelayedExplosion
+// DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee (an explosion; DelayedExplosion.cs is its part under another class
+// name: the delay, the collection of what its trigger touches, the countdown that starts its damage pass iw): the
+// fields that part uses and no file of the explosion holds, typed from their use.
+public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee
 {
     public UnityEngine.AudioSource audioComponent;
     public Detonator detonator;
-    public int doHitTimes;
     public int explodeNum;
     public float explosionDelayTime;
     public float explosionRange;
     public UnityEngine.SphereCollider hitArea;
-    public System.Collections.Generic.List<UnityEngine.GameObject> hitObjects;
     public bool isABandit;
-    public int playerNum;
     public int pvpStatus;
+    // What the trigger collected: the targets the damage pass goes through.
+    public System.Collections.Generic.List<UnityEngine.GameObject> hitObjects { get { return DFRR28_1d3f7061e133d3d443c0429cf544932928abae38; } set { DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = value; } }
 }

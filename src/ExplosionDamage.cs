@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 
-public partial class ExplosionDamage : MonoBehaviour
+public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehaviour
 {
     System.Collections.IEnumerator ExplodeAfterDelay(
             object temp, 
@@ -22,9 +22,9 @@ public partial class ExplosionDamage : MonoBehaviour
         }
         detonator.Explode();
         if (((bool) audioComponent)) {
-            audioComponent.volume = SoundFalloff.GetVolume(transform.position);
+            audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), so 2 gives 1.0.
-            audioComponent.pitch = 0.8f + (SetRandomPitch.Rand(0, 4) * 0.1f);
+            audioComponent.pitch = 0.8f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f);
             audioComponent.Play();
         }
         // Three FixedUpdate steps of trigger contacts are gathered before hits are applied, so
@@ -36,7 +36,7 @@ public partial class ExplosionDamage : MonoBehaviour
     }
     new public virtual void OnTriggerStay(
             Collider other) {
-        var a = ((ExplosionDamage) (this));
+        var a = ((DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747) (this));
         a.CheckHit(other);
     }
     void CheckHit(
@@ -52,12 +52,12 @@ public partial class ExplosionDamage : MonoBehaviour
                 hitObjects.Add(other.gameObject);
             }
         } else if (other.CompareTag(Tags.GetPlayerTag()) && !(other.isTrigger)) {
-            var a = ((SteamVR_TrackedObject) (other.gameObject.GetComponent(typeof(SteamVR_TrackedObject))));
-            // A bandit explosion never hurts a player carrying BanditControl.
-            if (isABandit && ((bool) ((BanditControl) (a.gameObject.GetComponent(typeof(BanditControl)))))) {
+            var a = ((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) (other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8))));
+            // A bandit explosion never hurts a player carrying DFRR28_919cbed360a0346efad261516f3776d5b9d747d2.
+            if (isABandit && ((bool) ((DFRR28_919cbed360a0346efad261516f3776d5b9d747d2) (a.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2)))))) {
                 return;
             }
-            if (isABandit || PlayerDamageRules.PlayerCanHurtPlayer(a, pvpStatus, playerNum)) {
+            if (isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(a, pvpStatus, playerNum)) {
                 if (!(hitObjects.Contains(other.gameObject))) {
                     hitObjects.Add(other.gameObject);
                 }
@@ -79,7 +79,7 @@ public partial class ExplosionDamage : MonoBehaviour
         }
     }
     System.Collections.IEnumerator ApplyHits() {
-        return (new ExplosionDamage.ks(this)).GetEnumerator();
+        return (new DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.ks(this)).GetEnumerator();
     }
     new public virtual void Awake() {
         audioComponent = ((AudioSource) GetComponent(typeof(AudioSource)));

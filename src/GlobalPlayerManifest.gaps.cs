@@ -84,6 +84,13 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         return IsDyeShader(shader);
     }
 
+    // The names the appearance's fade copy (EachFrame) uses: a part's fading and full shaders for its material, the
+    // detail check and the settings check, as the appearance's part dressing takes them.
+    public static Shader FindDeferred(Material material) => DFRR28_5d1daa9e7200944f3100b6ab07b9e6e7917a93be(material);
+    public static Shader FindOpaque(Material material) => DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(material);
+    public static bool IsShaderSupported(Shader shader) => DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(shader);
+    public static bool UseRealGraphics() => DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b();
+
     // The tint added when a colour variation gives none.
     public static float DEFAULT_TINT_VALUE;
 

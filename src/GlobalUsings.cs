@@ -144,3 +144,5 @@ global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
+global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;

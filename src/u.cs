@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Reflection;
 
 [System.Serializable]
-public class u : MonoBehaviour
+public partial class u : MonoBehaviour
 {
 	[Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool cCall;

@@ -190,6 +190,30 @@ public class Part06Tests
         Assert.Equal(new[] { hat.GetComponent<Renderer>() }, player.GetComponent<PlayerEquipment>().visibleRenderersHats);
     }
 
+    // Job 6.8 fades (EachFrame, the appearance's fade copy): hidden and held to the building fade of 0.6, a part fades
+    // in at half an alpha a second and stops at 0.6; faded out, it is destroyed once its alpha reaches 0.
+    [Fact]
+    public void PartFadesInToItsLimitAndOutOfTheScene()
+    {
+        PlayerLoop.Reset();
+        EachFrame fade = new GameObject("Part").AddComponent<EachFrame>();
+        fade.shaderAdd = Shader.Find("Wake");
+        Renderer part = fade.gameObject.AddComponent<MeshRenderer>();
+        part.material = new Material((Shader)null);
+        fade.visibleRenderers.Add(part);
+        fade.HideBuild(0, 0);
+        fade.Hide(0, 0);
+        fade.FadeIn(0, 0);
+        PlayerLoop.RunFrames(60);
+        Assert.Equal(0.5f, part.material.color.a, 2);
+        PlayerLoop.RunFrames(30);
+        Assert.Equal(0.6f, part.material.color.a, 3);
+        Assert.Equal(0, fade.fadeDirection);
+        fade.FadeOut(0, 0);
+        PlayerLoop.RunFrames(80);
+        Assert.True(fade == null);
+    }
+
     // Job 6.7: the local player's death swaps the live body for the ragdoll from the manifest in
     // place (the body hidden, its rigidbody and collider destroyed), marks its slot dead in the
     // player records and keeps its death stamp for the stamp check; a wrong pass does nothing.

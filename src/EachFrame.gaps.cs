@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// EachFrame, the readable copy of the appearance _89fbceb5's fades (each frame's step, fade out and in, hide, show):
+// its own fields, as the appearance holds them, and the detail pass it took.
+public partial class EachFrame
+{
+    public int fadeDirection;
+    public float fadeAlpha;
+    public float maxFade = 1f;
+    public Shader shaderAdd;
+    public List<Renderer> visibleRenderers = new List<Renderer>();
+    public object DFRR28_4e5c73aa70860dfeee615df764577c7e8b214db3;
+}

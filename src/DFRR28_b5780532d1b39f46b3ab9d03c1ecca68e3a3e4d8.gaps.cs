@@ -220,20 +220,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
     }
 
-    // A shot that hit nothing: its tracer runs from the nozzle along direction for the whole range, in the
-    // weapon's tracer colours (the tagged ones when useTagged), as ShowShotEffects draws it for a hit.
+    // A shot that hit nothing: its tracer over the whole range from the weapon's charger (the readable part
+    // WSRailBlaster's wRailBlasterShot).
     public virtual void DFRR28_52453fc429715689d889164f3b1d23093463da26(object direction, object range, bool useTagged)
     {
-        if (wDbg) return;
-        UnityEngine.Vector3 start = DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
-        float distance = System.Convert.ToSingle(range);
-        if (useTagged)
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, (UnityEngine.Vector3)direction, distance,
-                DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()),
-                DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()));
-        else
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, (UnityEngine.Vector3)direction, distance,
-                DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+        wRailBlasterShot(direction, range, useTagged);
     }
 
     // Damage falloff: beyond falloffStart the value halves every halfDistance, never below value * minFactor

@@ -119,12 +119,13 @@ public static partial class Program
     }
 
     /// <summary>
-    /// A level's stair pair (number 1): the first kind on the street east of 50,50, the second 3 up (its height bonus)
-    /// inside a building, whose inside volume (tagged as the camera asks) stands round it; each with its trigger box.
+    /// A street level's stair pair (number 1): the first kind on the street east of 50,50, the second 3 up (its height
+    /// bonus) inside a building, whose inside volume (tagged as the camera asks) stands round it; each with its trigger box.
     /// </summary>
-    private static void LevelStairs()
+    private static void StreetStairs(GameObject root)
     {
         var inside = new GameObject("buildingInside");
+        inside.transform.parent = root.transform;
         inside.tag = e_Tags.tagInside();
         inside.transform.position = new Vector3(120f, 10f, 140f);
         var volume = inside.AddComponent<BoxCollider>();
@@ -143,6 +144,7 @@ public static partial class Program
             var box = stair.gameObject.AddComponent<BoxCollider>();
             box.isTrigger = true;
             box.size = new Vector3(2f, 2f, 2f);
+            stair.transform.parent = root.transform;
         }
     }
 

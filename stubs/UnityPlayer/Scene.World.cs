@@ -22,7 +22,7 @@ public static partial class Program
                 WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
                 WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
             }
-        PlayerLoop.sceneContents = level => { StreetContents(level); LevelStairs(); };
+        PlayerLoop.sceneContents = StreetContents;
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
         // An account with no saved area starts in the start area, as a new account is handed it.
@@ -100,6 +100,7 @@ public static partial class Program
         var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
         spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;
+        StreetStairs(root);
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
             {

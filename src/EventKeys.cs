@@ -1,8 +1,9 @@
-// Hidden texts that callers use on EventKeys, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// Hidden texts that callers use on EventKeys, a class no file holds (DESIGN.md, "Hidden strings"; no text is
+// decoded). The prop pool's readable copy (RandomLoot) reads the prop kind, count and none value under these names:
+// they are the saved-value keys the prop pool reads (SaveKeys).
 public partial class EventKeys
 {
-    public static string ExteriorType() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExteriorType));
-    public static string LootCount() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LootCount));
-    public static string None() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(None));
+    public static string ExteriorType() => SaveKeys.ExteriorPropKey();
+    public static string LootCount() => SaveKeys.ExteriorPropCountKey();
+    public static string None() => SaveKeys.NoneValue();
 }

@@ -12,4 +12,7 @@ public partial class ExteriorProp : UnityEngine.MonoBehaviour
     {
         initialized = true;
     }
+
+    // RandomLoot (the prop pool's readable copy, EventEntity to it) calls the same step initialize.
+    public virtual void initialize() { Initialize(); }
 }

@@ -67,7 +67,8 @@ public partial class RandomLoot
         }
     }
 
-    // The placement's network hold and release of the player, and the store's battle flag.
+    // NetworkSettings' steps before and after the player is moved (as the loader's placement takes them), and the
+    // store's random-spawn switch.
     static class ConnectPath
     {
         public static void BeginMove(int slot) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(slot); }

@@ -66,15 +66,41 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
             DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
     }
 
-    // No file holds the steps of these routines (stage end, level reset, player-status refresh,
-    // display refresh); they do nothing.
-    // The second of the two session resets the level setup runs before placing the player; no file holds its steps.
+    // No file holds the steps of these routines (the level setup's second reset before placing the
+    // player, after the window reset; the pair the area changes, the loot store and the barricade store
+    // run before the status bars' refresh); they do nothing.
     public static void DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9() { }
-    public static void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938() { }
     public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { }
     public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { }
-    public static void DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3() { }
-    public static void DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c() { }
+
+    // The screen's fade, under the names the enemy body (_5ea4b47e) and the look (_89fbceb5) fade
+    // themselves by: in once a level has loaded (from black, at 2 a second), out on a death or an area
+    // change (to black); the HUD draws its black texture at this alpha (HUDManager.DrawFadeOverlay).
+    public static float screenFadeStart = -1f;
+    public static int screenFadeDirection;
+    public static void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938()
+    {
+        screenFadeStart = Time.time;
+        screenFadeDirection = -1;
+    }
+    public static void DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3()
+    {
+        screenFadeStart = Time.time;
+        screenFadeDirection = 1;
+    }
+    public static float ScreenFadeAlpha()
+    {
+        if (screenFadeDirection == 0) return 0f;
+        float done = Mathf.Clamp01((Time.time - screenFadeStart) * 2f);
+        return screenFadeDirection > 0 ? done : 1f - done;
+    }
+
+    // The boosts' display, redrawn once its values are set (.9), under the name the main loop redraws
+    // the HUD's boost panel by.
+    public static void DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c()
+    {
+        if (HUDManager.instance && HUDManager.instance.playerBoostsUI) HUDManager.instance.playerBoostsUI.DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c();
+    }
     // No file holds the steps of the main loop's two HUD refreshes either (after the countdown is saved,
     // and the 0.3 s character-info tick); they do nothing.
     public static void DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501() { }

@@ -181,7 +181,16 @@ public partial class HUDManager : MonoBehaviour
         if (black && menuState == 2) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black);
         GameSession.DFRR28_bb8604b19c87ccf53f4fd4421adf979ec8bfe81d();
     }
-    public static void DrawFadeOverlay(Texture black) { if (black && menuState == 3) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); }
+    // GameSession's screen fade: the black texture over the game at the fade's alpha.
+    public static void DrawFadeOverlay(Texture black)
+    {
+        float alpha = GameSession.ScreenFadeAlpha();
+        if (!black || alpha <= 0f) return;
+        Color previous = GUI.color;
+        GUI.color = new Color(1f, 1f, 1f, alpha);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black);
+        GUI.color = previous;
+    }
 
     // The HUD's other parts, each GameSession's: the time-of-day and weather icons beside the minimap; the names and lines over the
     // players; the weapon's status line; the session's status lines; the timed message lines; the chat

@@ -85,9 +85,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     /// The fixed step (PlayerWeapon's UpdateWeaponState and TryFire): while the trigger is held the fire
     /// blend winds up; once it reaches 0.15 and the shot cooldown has run out, a shot is fired (the
     /// generator ok spends its round) and the cooldown starts again from the shot time, so shots come
-    /// every wShotTime 60ths of a second. An empty clip fires nothing: the weapon turns to a slot with
-    /// rounds, as the burst does when it runs dry. Released, the blend decays and the fire animation
-    /// blends out.
+    /// every wShotTime 60ths of a second. An empty clip fires nothing (a melee weapon swings without rounds):
+    /// the weapon turns to a slot with rounds, as the burst does when it runs dry. Released, the blend decays
+    /// and the fire animation blends out.
     /// </summary>
     public virtual void FixedUpdate()
     {
@@ -112,7 +112,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (!(shotCooldown > 0) && !(DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b < 0.15f) && (isFiring || DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398) && !weaponIsReloading && !DFRR28_e8acddcf1233a14a2c4839bdf67b3ad080d38913)
         {
             DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398 = false;
-            if (GetSlotAmount(currentSlot) > 0)
+            if (GetSlotAmount(currentSlot) > 0 || SecureValue.Decode(wMeleeWeapon) != 0)
             {
                 shotCooldown = SecureValue.Decode(wShotTime);
                 StartCoroutine_Auto(new ok(this).GetEnumerator());

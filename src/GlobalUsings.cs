@@ -24,6 +24,14 @@ global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using DaggerfallBlockEntranceTo = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
 global using PlayerSpawnPoint = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+// The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
+global using AreaMinCorner = DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0;
+global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
+global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
+global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using SpinReward = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SearchBox = SearchableItemScript;

@@ -1,5 +1,6 @@
 // Stand-in for the player prefab's weapon parts (part of the Unity player stand-in): what the prefab would
-// hold for a player's weapon (DFRR28_b5780532) and no script gives, in its plainest form.
+// hold for a player's weapon (DFRR28_b5780532) and the effect manifest for the shots and blasts, and no script
+// gives, in its plainest form.
 using UnityEngine;
 
 public static partial class Program
@@ -25,6 +26,27 @@ public static partial class Program
             pools.tracerPrefab.Attach(typeof(Assets.Scripts.BulletTracer), false);
             pools.tracerPrefab.SetActive(false);
             PlayerLoop.Activated(pools);
+        }
+        // The effect manifest's prefabs the shots and blasts clone: the grenade explosions (a trigger sphere on a
+        // kinematic body, its sound, detonator and explosion script) and the muzzle flashes.
+        foreach (GlobalEffectManifest manifest in Object.FindObjectsOfType<GlobalEffectManifest>())
+        {
+            foreach (GameObject blast in new[] { manifest.grenadeExplosion, manifest.cryoGrenadeExplosion, manifest.dynamiteGrenadeExplosion, manifest.heavyGrenadeExplosion, manifest.grenadeSmallExplosion })
+            {
+                if (blast == null || blast.GetComponent<DFRR28_158e757d50ddc7cb326953bb66136b652864b266>() != null)
+                    continue;
+                ((SphereCollider)blast.Attach(typeof(SphereCollider), false)).isTrigger = true;
+                ((Rigidbody)blast.Attach(typeof(Rigidbody), false)).isKinematic = true;
+                blast.Attach(typeof(AudioSource), false);
+                blast.Attach(typeof(Detonator), false);
+                FillAssets(blast.Attach(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266), false));
+            }
+            foreach (GameObject flash in new[] { manifest.shotFlash, manifest.shotFlashFrost })
+            {
+                if (flash == null || flash.GetComponent<ParticlesAndLight>() != null)
+                    continue;
+                ((ParticlesAndLight)flash.Attach(typeof(ParticlesAndLight), false)).tlight = (Light)flash.Attach(typeof(Light), false);
+            }
         }
     }
 

@@ -100,7 +100,7 @@ public class Part07Tests
     // The saved values the player's data brings for a pistol in slot 1: the player's fire-rate bonus (none), the
     // loadout entry of its id and its row of the weapon table (24 damage, one shot every 30/60 s, a clip of 3, a
     // shot size of 20, no falloff; its other figures 0 or 1).
-    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, string explosive = "0")
     {
         string player = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
         void Save(string key, string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
@@ -108,7 +108,8 @@ public class Part07Tests
         Save(StatKeys.Value(player, StatKeys.FireRateBonusKey()), "0");
         Save(StatKeys.Entry(player, StatKeys.LoadoutTable(), "pistol", StatKeys.GunIdColumn()), "pistol");
         Cell(StatKeys.GunIdColumn(), "pistol");
-        foreach (string column in new[] { StatKeys.PenetrationColumn(), StatKeys.RecoilColumn(), StatKeys.MeleeColumn(), StatKeys.ChainsawColumn(), StatKeys.ExplosiveColumn(), StatKeys.LauncherColumn(), StatKeys.FlamethrowerColumn(), StatKeys.AmmoTypeColumn(), StatKeys.AccuracyBonusColumn(), StatKeys.HasAltFireColumn(), StatKeys.ElementalAmountColumn(), StatKeys.ElementalDurationColumn() })
+        Cell(StatKeys.ExplosiveColumn(), explosive);
+        foreach (string column in new[] { StatKeys.PenetrationColumn(), StatKeys.RecoilColumn(), StatKeys.MeleeColumn(), StatKeys.ChainsawColumn(), StatKeys.LauncherColumn(), StatKeys.FlamethrowerColumn(), StatKeys.AmmoTypeColumn(), StatKeys.AccuracyBonusColumn(), StatKeys.HasAltFireColumn(), StatKeys.ElementalAmountColumn(), StatKeys.ElementalDurationColumn() })
             Cell(column, "0");
         foreach (string column in new[] { StatKeys.KnockbackColumn(), StatKeys.TurnSpeedColumn(), StatKeys.MoveSpeedColumn() })
             Cell(column, "1");
@@ -123,6 +124,25 @@ public class Part07Tests
         weapon.slotItems[1] = "pistol";
     }
 
+    // The game started (the first start's instructions closed) and the player placed: its weapon.
+    static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
+    {
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+    }
+
+    // An enemy body 5 ahead of the weapon's nozzle, tagged and with its movement (held still), health 100.
+    static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 EnemyAhead(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    {
+        var body = Part07bTests.Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5f);
+        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(100f);
+        return body;
+    }
+
     // Job 7.1 from the start: the placed player's weapon, equipped once the level is released, fires while
     // the fire button is held: each shot spends a round, the shots keep the weapon's rate, an empty clip
     // fires no more, the reload key fills it again; the shot at an enemy in line takes its damage off.
@@ -132,12 +152,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         // Damage numbers on (the saved setting).
         PlayerPrefs.SetInt(SettingsKeys.DamageNumbers(), 1);
-        // The first start's instructions closed, the player placed.
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
-            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        var weapon = player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapon = PlacedPlayersWeapon();
         // The level released, the weapon is equipped; with its loadout the equip button selects slot 1, whose
         // stats load from the table, and the reload key fills its clip.
         Assert.True(weapon.isEquipped);
@@ -171,10 +186,7 @@ public class Part07Tests
         PlayerLoop.RunFrame();
         Input.SetButton(reload, false);
         Assert.Equal(3, weapon.GetSlotAmount(1));
-        var body = Part07bTests.Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5f);
-        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(100f);
+        var body = EnemyAhead(weapon);
         Input.SetButton(fire, true);
         PlayerLoop.RunFrames(10);
         Input.SetButton(fire, false);
@@ -182,5 +194,32 @@ public class Part07Tests
         var number = Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool).GetComponent<DamagePopup>();
         Assert.Equal(25f, number.damageValue);
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
+
+    // Job 7.4 from the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
+    // effect manifest's), whose blast hurts the enemy in its range.
+    [Fact]
+    public void ExplosiveShotBlastsTheEnemyAhead()
+    {
+        PlayerLoop.Reset();
+        var weapon = PlacedPlayersWeapon();
+        Pistol(weapon, "60");
+        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+        foreach (string button in new[] { equip, reload })
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+        }
+        var body = EnemyAhead(weapon);
+        Input.SetButton(fire, true);
+        PlayerLoop.RunFrames(10);
+        Input.SetButton(fire, false);
+        PlayerLoop.RunFrames(30);
+        // The lone target takes 0.7 of the blast: 25 x 5 x 0.7 = 87.5 off its 100.
+        Assert.Equal(12.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(2, weapon.GetSlotAmount(1));
     }
 }

@@ -137,12 +137,14 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
         DFRR28_cbf91c27f50069e6681558adb156d676774b236b(amount, index, enabled, id, pn, local);
     }
 
-    // The death stamp's store step: the stamp built from the stored time is kept, and the integrity
-    // check (DFRR28_89fe35fe) later compares it with one built again.
+    // The frame routine's per-step status update (its readable copy _Actor calls it UpdateEffectLength, as the enemy
+    // body's step of the same name counts its effect down): a hit's effect runs down one step a check. (The death
+    // routine stores the death stamp and the dead flag itself.)
+    public int hitEffectLength;
+
     public virtual void DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c()
     {
-        DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = (int)DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
-        DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
+        if (hitEffectLength > 0) hitEffectLength--;
     }
 
     // The name and clan the score board draws over the player (as the look-alike handler _8dc2fe58 holds them).
@@ -153,6 +155,14 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     // handler's GetRates hands out its own.
     private System.Collections.Generic.Dictionary<string, string> DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84 = new System.Collections.Generic.Dictionary<string, string>();
     public virtual System.Collections.Generic.Dictionary<string, string> DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6() => DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84;
+
+    // Each physics step runs the frame routine (map bounds, the main player's position record, stray copies
+    // removed), as the classes of the same shape (_15f1c812, _158e757d) and the handler's readable copies (Player,
+    // GhostBuffer, PlayerCharacter: their FixedUpdate) have it.
+    public virtual void FixedUpdate()
+    {
+        DFRR28_f72bce71992a475dfdfbb46cb9a93f868f22d43a();
+    }
 
     // The frame's refresh (the look _89fbceb5 also asks for it after its update): the lights, as the look-alike
     // player core _8dc2fe58 (Update = UpdateLights) switches them: spot, male and female torches on at night or

@@ -34,6 +34,10 @@ public class SFSMultiplayer : MonoBehaviour
 	[NonSerialized] public Hashtable users;
 	[NonSerialized] public SmartFoxClientAPI.Data.User mainUserObj;
 
+	// The main player's position as its handler records it each physics step (set late-bound by name).
+	[NonSerialized] public float mainPlayerX;
+	[NonSerialized] public float mainPlayerZ;
+
 	// The instance of the room this user plays in, and the users seen in the same instance.
 	[NonSerialized] public int instanceID;
 	[NonSerialized] public List<int> UsersInInstance = new List<int>();

@@ -388,6 +388,21 @@ public class Part06Tests
         Assert.Equal(0.1f, player.transform.position.y, 3);
     }
 
+    // Job 6.5 bounds in play: each physics step the handler keeps the placed player inside the map (at most 192 on x)
+    // and records the main player's position for the multiplayer object.
+    [Fact]
+    public void PlacedPlayerStopsAtTheMapEdge()
+    {
+        PlayerLoop.Reset();
+        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "240", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "190,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Assert.InRange(player.transform.position.x, 191.9f, 192.1f);
+        Assert.Equal(192f, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.mainPlayerX);
+    }
+
     // Job 6.7 in play: the placed player, low on health, stands in a siren's vomit; the hit that takes its health to 0
     // downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the manifest's
     // ragdoll where it stood, and after the respawn wait the logout flag drops (the player goes back to the site).

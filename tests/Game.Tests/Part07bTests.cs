@@ -223,6 +223,10 @@ public class Part07bTests
         player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         player.AddComponent<BoxCollider>();
         cache.cached_player0Handler = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        // Player 0 in its slot and inside the map, as the spawn enters it (each physics step the handler removes a copy
+        // its slot does not hold and moves the player back inside 10..192).
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
+        player.transform.position = new Vector3(50, 0, 50);
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
@@ -236,6 +240,7 @@ public class Part07bTests
         slime.AddComponent<PlayerDistance>();
         var trapObject = new GameObject("Trap");
         trapObject.transform.parent = slime.transform;
+        slime.transform.position = player.transform.position;
         trapObject.AddComponent<BoxCollider>().isTrigger = true;
         trapObject.AddComponent<Rigidbody>().isKinematic = true;
         var trap = trapObject.AddComponent<SlimeTrap>();

@@ -83,7 +83,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     /// <summary>
     /// The fixed step (PlayerWeapon's UpdateWeaponState and TryFire): while the trigger is held the fire
-    /// blend winds up; once it reaches 0.15 and the shot cooldown has run out, a shot is fired (the
+    /// blend winds up (by the step and the dexterity bonus; the inventory's fire-rate entry it also adds is
+    /// held by no file and counts as 0); once it reaches 0.15 and the shot cooldown has run out, a shot is fired (the
     /// generator ok spends its round) and the cooldown starts again from the shot time, so shots come
     /// every wShotTime 60ths of a second. An empty clip fires nothing (a melee weapon swings without rounds):
     /// the weapon turns to a slot with rounds, as the burst does when it runs dry. Released, the blend decays

@@ -283,10 +283,20 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     internal sealed partial class FadeGenerator {
         internal sealed partial class Enumerator {
-            /// <summary>No file holds the steps of this routine, so it ends at once.</summary>
+            // The travel routine's steps are the sibling loaders' same-shaped routine (the interior
+            // loader's fh.fi, which _5a408256's hk runs too: the penalty for a quick re-entry, the level
+            // reset, the player placed at x, z or the stored spot and turned to angle, then the next
+            // load), run with this routine's values and this loader.
+            private DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fh.fi steps;
+
             public override bool MoveNext() {
-                YieldDefault(1);
-                return false;
+                if (steps == null)
+                    steps = new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fh.fi(fade, x, z, angle, extra, owner);
+                if (!steps.MoveNext()) {
+                    YieldDefault(1);
+                    return false;
+                }
+                return Yield(2, steps.Current);
             }
         }
     }

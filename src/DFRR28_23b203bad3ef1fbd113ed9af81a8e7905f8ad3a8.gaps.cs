@@ -139,18 +139,29 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         }
     }
 
-    // The network: the queued web requests are sent one at a time (ProcessQueueGenerator), and the
+    // The network: the queued web requests are sent one at a time (ProcessQueueGenerator), the local
+    // player's state goes out every half second through the map travel class's state send, and the
     // multiplayer server is connected to, again after a lost or refused connection (the handler
     // has then moved on to the next server), unless the game is played alone.
     public virtual System.Collections.IEnumerator NetworkRoutine(object first, object second)
     {
         StartCoroutine(new ProcessQueueGenerator().GetEnumerator());
+        StartCoroutine(StateSendRoutine());
         SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
         while (true)
         {
             if (!GameSession.singlePlayerOn && multiplayer.smartFox == null && multiplayer.serverIPs.Length > 0)
                 ServerConnectionData.ConnectToServer();
             yield return new UnityEngine.WaitForSeconds(5);
+        }
+    }
+
+    private System.Collections.IEnumerator StateSendRoutine()
+    {
+        while (true)
+        {
+            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(false);
+            yield return new UnityEngine.WaitForSeconds(0.5f);
         }
     }
 

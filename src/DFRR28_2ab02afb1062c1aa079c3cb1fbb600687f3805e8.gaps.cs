@@ -84,7 +84,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
     public static float DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268;
     public static float DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261;
-    public static bool DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78;
+    // The player's position record is set (the barricade store's flag, which the player handler sets).
+    public static bool DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 { get { return BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78; } }
     public static Hashtable DFRR28_f90201cf79ec043e7cba2de54244d08163f5abb6 = new Hashtable();
     public static float DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024;
     public static int DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2;
@@ -108,11 +109,14 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     {
     }
 
+    // The state send: its steps are its readable copy's (PlayerStateSender).
     internal static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag)
     {
+        PlayerStateSender.Send(flag, 0, 0, false);
     }
 
     private static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag, object x, object z, object refresh)
     {
+        PlayerStateSender.Send(flag, x, z, refresh);
     }
 }

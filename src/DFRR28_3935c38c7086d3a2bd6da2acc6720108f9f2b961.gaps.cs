@@ -996,8 +996,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
 
     // Hidden texts that callers use but no file holds: an opaque placeholder made from the getter's name.
     public static string AccuracyKey() => NamedText(nameof(AccuracyKey));
-    public static string Active() => NamedText(nameof(Active));
-    public static string ActiveValue() => NamedText(nameof(ActiveValue));
+    public static string Active() => ZoneNames.Name13();
+    public static string ActiveValue() => ZoneNames.Name14();
     public static string AgilityKey() => NamedText(nameof(AgilityKey));
     public static string AimBonusKey() => NamedText(nameof(AimBonusKey));
     public static string AngleSync() => NamedText(nameof(AngleSync));
@@ -1006,7 +1006,7 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string BurdenKey() => NamedText(nameof(BurdenKey));
     public static string CamouflageKey() => NamedText(nameof(CamouflageKey));
     public static string ChaseState() => NamedText(nameof(ChaseState));
-    public static string CountKey() => NamedText(nameof(CountKey));
+    public static string CountKey() => PlayerValues.HealthKey();
     public static string CoverKey() => NamedText(nameof(CoverKey));
     public static string CritChanceKey() => NamedText(nameof(CritChanceKey));
     public static string CriticalKey() => NamedText(nameof(CriticalKey));
@@ -1872,13 +1872,13 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf() => NamedText(nameof(DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf));
     public static string DeadState() => NamedText(nameof(DeadState));
     public static string EmptyValue() => NamedText(nameof(EmptyValue));
-    public static string Event() => NamedText(nameof(Event));
-    public static string Extra1() => NamedText(nameof(Extra1));
-    public static string Extra2() => NamedText(nameof(Extra2));
-    public static string Extra3() => NamedText(nameof(Extra3));
-    public static string Extra4() => NamedText(nameof(Extra4));
+    public static string Event() => ZoneNames.Name07();
+    public static string Extra1() => ZoneNames.Name08();
+    public static string Extra2() => ZoneNames.Name10();
+    public static string Extra3() => ZoneNames.Name11();
+    public static string Extra4() => ZoneNames.Name12();
     public static string ExtraItemKey() => NamedText(nameof(ExtraItemKey));
-    public static string Flag() => NamedText(nameof(Flag));
+    public static string Flag() => ZoneNames.Name09();
     public static string HandlingKey() => NamedText(nameof(HandlingKey));
     public static string HealthKey() => NamedText(nameof(HealthKey));
     public static string HealthRatioKey() => NamedText(nameof(HealthRatioKey));
@@ -1894,11 +1894,11 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string MaxHealthStatKey() => NamedText(nameof(MaxHealthStatKey));
     public static string MaxRefresh() => NamedText(nameof(MaxRefresh));
     public static string MinRefresh() => NamedText(nameof(MinRefresh));
-    public static string Name() => NamedText(nameof(Name));
-    public static string ObjectKey() => NamedText(nameof(ObjectKey));
+    public static string Name() => ZoneNames.Name02();
+    public static string ObjectKey() => DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f();
     public static string Option() => NamedText(nameof(Option));
-    public static string Ping() => NamedText(nameof(Ping));
-    public static string PlayerName() => NamedText(nameof(PlayerName));
+    public static string Ping() => ZoneNames.Name18();
+    public static string PlayerName() => DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf();
     public static string PlayerTag() => NamedText(nameof(PlayerTag));
     public static string PosXSync() => NamedText(nameof(PosXSync));
     public static string PosZSync() => NamedText(nameof(PosZSync));
@@ -1908,10 +1908,14 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string RankStatKey() => NamedText(nameof(RankStatKey));
     public static string RecoveryTimeKey() => NamedText(nameof(RecoveryTimeKey));
     public static string RunSpeedKey() => NamedText(nameof(RunSpeedKey));
-    public static string Rush() => NamedText(nameof(Rush));
+    public static string Rush() => ZoneNames.Name21();
     public static string SecondaryMaxKey() => NamedText(nameof(SecondaryMaxKey));
     public static string Separator() => NamedText(nameof(Separator));
-    public static string Session() => NamedText(nameof(Session));
+    // The state send (PlayerStateSender) under the handler's player field list (SmartFoxHandler.11): its
+    // fields in the order it writes them, the shared literal key aside, the counts text in the list's text
+    // field (.8 reads Name22 as text and Name23 as a number); the account name, the registry's object and
+    // health keys.
+    public static string Session() => ZoneNames.Name01();
     public static string SetupKey2() => NamedText(nameof(SetupKey2));
     public static string SetupKey3() => NamedText(nameof(SetupKey3));
     public static string SetupKey4() => NamedText(nameof(SetupKey4));
@@ -1920,27 +1924,27 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string SetupKey7() => NamedText(nameof(SetupKey7));
     public static string SpeedFactorKey() => NamedText(nameof(SpeedFactorKey));
     public static string SpeedKey() => NamedText(nameof(SpeedKey));
-    public static string SquadA() => NamedText(nameof(SquadA));
-    public static string SquadB() => NamedText(nameof(SquadB));
+    public static string SquadA() => ZoneNames.Name19();
+    public static string SquadB() => ZoneNames.Name20();
     public static string StalkPosSync() => NamedText(nameof(StalkPosSync));
     public static string StatMarker() => NamedText(nameof(StatMarker));
     public static string StateSync() => NamedText(nameof(StateSync));
-    public static string Target() => NamedText(nameof(Target));
-    public static string Team() => NamedText(nameof(Team));
+    public static string Target() => ZoneNames.Name06();
+    public static string Team() => ZoneNames.Name05();
     public static string TimerKey() => NamedText(nameof(TimerKey));
-    public static string Toggle() => NamedText(nameof(Toggle));
+    public static string Toggle() => ZoneNames.Name17();
     public static string ToggleSetting() => NamedText(nameof(ToggleSetting));
     public static string ToughnessKey() => NamedText(nameof(ToughnessKey));
     public static string TransitionSync() => NamedText(nameof(TransitionSync));
     public static string UnitTag() => NamedText(nameof(UnitTag));
-    public static string Units() => NamedText(nameof(Units));
-    public static string ValueA() => NamedText(nameof(ValueA));
-    public static string ValueB() => NamedText(nameof(ValueB));
-    public static string Version() => NamedText(nameof(Version));
+    public static string Units() => ZoneNames.Name22();
+    public static string ValueA() => ZoneNames.Name15();
+    public static string ValueB() => ZoneNames.Name16();
+    public static string Version() => ZoneNames.Name23();
     public static string VigourKey() => NamedText(nameof(VigourKey));
     public static string WalkSpeedKey() => NamedText(nameof(WalkSpeedKey));
-    public static string X() => NamedText(nameof(X));
-    public static string Y() => NamedText(nameof(Y));
+    public static string X() => ZoneNames.Name03();
+    public static string Y() => ZoneNames.Name04();
 
     // Joiners that callers use through Keys: the pieces glued in order with no separator, as the getters
     // join their fragments. The hashed ones have the shape of the joiners of DFRR28_158e757d... that bear

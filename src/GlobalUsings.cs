@@ -160,3 +160,4 @@ global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
 global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -115,6 +115,12 @@ public static partial class Program
             float x = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionX[slot]);
             float z = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionZ[slot]);
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + ")");
+            string account = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.accountName;
+            int seen = System.Array.IndexOf(peer.handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, account);
+            if (seen < 0)
+                System.Console.WriteLine("[host] peer " + peer.name + " holds no slot of " + account);
+            else
+                System.Console.WriteLine("[host] peer " + peer.name + " holds " + account + " in slot " + seen + " at (" + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(peer.handler.positionX[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ", " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(peer.handler.positionZ[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ")");
         }
     }
 

@@ -7,29 +7,29 @@ using Xunit;
 // Part 03: multiplayer and chat.
 public class Part03Tests
 {
-    // Job 3.5: Return with a typed line shows it stamped with time and this user's name and empties the field.
+    // Job 3.5 from the host: Return on the empty chat field opens the chat box, Return on a typed line sends it (the
+    // chat box shows it stamped with the time and the account, the overlay shows it), and the peer's line shows too.
     [Fact]
-    public void ChatReturnShowsTheTypedLine()
+    public void ChatFromTheHostBothWays()
     {
-        PlayerLoop.Reset();
-        var chat = new GameObject("Chat").AddComponent<ChatManager>();
-        chat.messagePrefab = new GameObject("Line");
-        chat.messagePrefab.AddComponent<Text>();
-        chat.chatBoxBackground = new GameObject("Background");
-        chat.chatBoxInputField = new GameObject("Field").AddComponent<InputField>();
-        chat.chatBoxScrollbar = new GameObject("Scrollbar").AddComponent<Scrollbar>();
-        chat.chatBoxMessageHolder = new GameObject("Holder").transform;
-        chat.messageObjectPool = new List<Text>();
-        chat.sfsMultiplayerScript = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
-        chat.sfsMultiplayerScript.accountName = "ann";
-        PlayerLoop.RunFrame();
-        chat.chatBoxInputField.text = "hello";
-        Input.SetKey(KeyCode.Return, true);
-        PlayerLoop.RunFrame();
-        Input.SetKey(KeyCode.Return, false);
+        StartGame("--frames", "220", "--at", "40", "--peer", "bob", "--at", "150", "--key", "Return", "--at", "152", "--type", "hello", "--at", "154", "--key", "Return", "--at", "200", "--peer-say", "bob=hi there");
+        var chat = (ChatManager)Object.FindObjectOfType(typeof(ChatManager));
         Text shown = chat.messageObjectPool.Find(line => line.gameObject.activeSelf);
-        Assert.EndsWith("] ann: hello", shown.text);
+        Assert.EndsWith("] 4711: hello", shown.text);
         Assert.Equal(string.Empty, chat.chatBoxInputField.text);
+        Assert.Contains("4711: hello", GUIHost.lastFrameText);
+        Assert.Contains("bob: hi there", GUIHost.lastFrameText);
+    }
+
+    // Job 3.5's empty line: Return on the empty field only opens the chat box; no line is shown or sent.
+    [Fact]
+    public void EmptyChatLineOpensTheChatBoxAndSendsNothing()
+    {
+        StartGame("--frames", "160", "--at", "40", "--peer", "bob", "--at", "150", "--key", "Return", "--at", "152", "--key", "Return");
+        var chat = (ChatManager)Object.FindObjectOfType(typeof(ChatManager));
+        Assert.True(chat.chatBoxBackground.activeSelf);
+        Assert.DoesNotContain(chat.messageObjectPool, line => line.gameObject.activeSelf);
+        Assert.DoesNotContain("4711: ", GUIHost.lastFrameText);
     }
 
     // Job 3.1 rests on this: Connect goes to the server at the given index, and a refused connection
@@ -122,33 +122,6 @@ public class Part03Tests
         Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
     }
 
-    // This handler and a peer ("bob", its own multiplayer object and handler, in the room first), both in the area room.
-    private static SmartFoxHandler HandlerWithPeer(out SmartFoxHandler peer)
-    {
-        PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("localhost");
-        string area = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f());
-        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
-        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), area, false);
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
-        peer = new GameObject("PeerHandler").AddComponent<SmartFoxHandler>();
-        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = new GameObject("PeerSmartFox").AddComponent<SFSMultiplayer>();
-        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverIPs = new[] { "localhost" };
-        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.serverPorts = new[] { "9339" };
-        peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.Connect("bob", 0);
-        PlayerLoop.RunFrames(6);
-        ServerConnectionData.ConnectToServer();
-        PlayerLoop.RunFrames(6);
-        return handler;
-    }
-
-    // A peer's player state with every field set (the field list is the handler's own).
-    private class EveryField : System.Collections.Hashtable
-    {
-        public override object this[object key] { get { return 7; } set { } }
-        public override int Count { get { return 1; } }
-    }
-
     // Job 3.6: every 3 seconds FPSDisplay asks for a round trip; the ping that comes back is shown with the fps.
     [Fact]
     public void FpsDisplayShowsThePingMeasuredEveryThreeSeconds()
@@ -170,51 +143,43 @@ public class Part03Tests
         SmartFoxClientAPI.LocalServer.Reset();
     }
 
-    // A peer's state: the fields set here, every other field 0.
-    private class PeerState : System.Collections.Hashtable
+    private const string Keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";
+
+    // The slot the handler holds a user's updates in, and the x and z it holds there.
+    private static Vector2 SlotPlace(SmartFoxHandler handler, string name)
     {
-        public override object this[object key] { get { return ContainsKey(key) ? base[key] : 0; } set { base[key] = value; } }
+        int slot = System.Array.IndexOf(handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, name);
+        Assert.True(slot > 0, name + " has no slot");
+        return new Vector2(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionX[slot]), DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionZ[slot]));
     }
 
-    // Job 3.4: a peer packs its state and sends it; this handler parses it into the peer's slot.
+    // Job 3.4 from the host: the placed player walks east; the main loop's network routine sends its state (the map
+    // travel class's state send, PlayerStateSender's steps) and the peer's handler holds it where the player walked;
+    // the peer's own moves land in the local handler's slot.
     [Fact]
-    public void PeerUpdateLandsInItsSlotValues()
+    public void StateSyncFromTheHostBothWays()
     {
-        SmartFoxHandler handler = HandlerWithPeer(out SmartFoxHandler peer);
-        var state = new PeerState();
-        state[PlayerKeys.Id()] = peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.mainUserObj.GetId();
-        state[PlayerKeys.PositionX()] = 250;
-        state[PlayerKeys.PositionZ()] = -130;
-        state[PlayerKeys.Level()] = 12;
-        state[PlayerKeys.Look()] = "a3";
-        state[PlayerKeys.Hunger()] = 140;
-        peer.RefreshZone(state, false);
-        PlayerLoop.RunFrames(2);
-        int slot = System.Array.IndexOf(handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
-        Assert.Equal(25f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionX[slot]), 3);
-        Assert.Equal(-13f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionZ[slot]), 3);
-        Assert.Equal(12, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.playerLevels[slot]));
-        Assert.Equal("a3", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeString(handler.playerLooks[slot]));
-        Assert.Equal(100, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.playerHunger[slot]));
-        Assert.Equal("bob", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeString(handler.playerNames[slot]));
-        SmartFoxClientAPI.LocalServer.Reset();
+        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1");
+        SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
+        var peer = (SmartFoxHandler)System.Array.Find(Object.FindObjectsOfType(typeof(SmartFoxHandler)), h => h != local);
+        Vector3 player = SceneCache.instance.cached_player0.transform.position;
+        Vector2 seen = SlotPlace(peer, "4711");
+        Assert.InRange(seen.x, LevelManager.spawnPosition.x + 1f, player.x + 0.01f);
+        Assert.Equal(player.z, seen.y, 1);
+        Assert.True(SlotPlace(local, "bob").x > LevelManager.spawnPosition.x + 3f);
     }
 
-    // Job 3.7: a peer in the room leaves (DisconnectFromMP); its client is reset and this handler frees its slot.
+    // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
+    // frees its slot while the local game stays in its room.
     [Fact]
-    public void PeerThatDisconnectsLeavesItsSlot()
+    public void PeerThatLeavesFromTheHostFreesItsSlot()
     {
-        SmartFoxHandler handler = HandlerWithPeer(out SmartFoxHandler peer);
-        SFSMultiplayer peerClient = peer.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
-        peer.RefreshZone(new EveryField(), false);
-        PlayerLoop.RunFrames(2);
-        Assert.Contains("bob", handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
-        peerClient.DisconnectFromMP();
-        PlayerLoop.RunFrames(2);
-        Assert.Null(peerClient.smartFox);
-        Assert.False(peerClient.isInRoom);
-        Assert.DoesNotContain("bob", handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
-        Assert.True(handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.isInRoom);
-        SmartFoxClientAPI.LocalServer.Reset();
+        StartGame("--frames", "160", "--at", "40", "--peer", "bob", "--at", "150", "--peer-leave", "bob");
+        SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
+        var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
+        Assert.Null(peer.smartFox);
+        Assert.False(peer.isInRoom);
+        Assert.DoesNotContain("bob", local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
+        Assert.True(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
     }
 }

@@ -1,9 +1,10 @@
-// Hidden texts that callers use on ForestType, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Written from RandomMapBuilder's forest variants.
+// Hidden texts that callers use on ForestType, a class no file holds (DESIGN.md, "Hidden strings"; no text is
+// decoded). Written from RandomMapBuilder's forest variants: they are the forest kinds the level-setup loader's
+// cell-props routine compares WorldFlags' forest kind with, in the same order.
 public partial class ForestType
 {
-    public static string Burning() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Burning));
-    public static string Frozen() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Frozen));
-    public static string Normal() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Normal));
-    public static string Toxic() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Toxic));
+    public static string Burning() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f();
+    public static string Frozen() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f();
+    public static string Normal() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf();
+    public static string Toxic() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f();
 }

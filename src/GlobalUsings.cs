@@ -32,6 +32,9 @@ global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
 global using SpinReward = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
 global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+// The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
+global using InSpace = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+global using CustomMap = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SearchBox = SearchableItemScript;

@@ -1,8 +1,10 @@
-// RandomMapBuilder: the members its map routine uses and no file of this class holds: the routine's start (the builder and
-// the map cell it builds) and the values its enumerator keeps between steps, typed from their use. Still missing (no
-// file holds them): InSpace (the placement of objects and roadblocks), CustomMap (the cell's fixed locations) and the
-// builder's ResetSpaceObjects/ArrangeForestTrees/GenerateRoadBlockTrees. RandomMapAssets is the scene cache and Math2d
-// the seeded random (aliases; its RandomRange is SeededRandom's inclusive Range).
+// RandomMapBuilder: the readable copy of the level-setup loader's cell-props routine (jw/jx: the event's fixed
+// locations and pathways, then the area's death-row, wasteland, forest, vehicle, misc and body props). The members its
+// map routine uses and no file of this class holds: the routine's start (the builder and the map cell it builds), the
+// values its enumerator keeps between steps, typed from their use, the builder's steps (the loading object's: the
+// placement bounds reset, the forest arrangement, a count scaled by the area) and the spawn of a count of random
+// props. InSpace is WorldFlags, CustomMap EventSettings, RandomMapAssets the scene cache and Math2d the seeded random
+// (aliases; its Range is SeededRandom's inclusive Range).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -49,7 +51,7 @@ public partial class RandomMapBuilder
             int vehicleRoll;
             int pathwayCount;
             int pathwaysLeft;
-            int pathwayKey;
+            string pathwayKey;
             float posX;
             float posZ;
             float lastX;
@@ -69,13 +71,27 @@ public partial class RandomMapBuilder
             string[] locationVariants;
             string[] roadblockNames;
             string[] roadblockTypes;
-            int[] pathwayKeys;
-            object locationSurroundings;
+            string[] pathwayKeys;
+            int locationSurroundings;
             UnityScript.Lang.Array vehiclePool;
             GameObject location;
             GameObject pathway;
             GameObject scenery;
             GameObject spawnedObject;
         }
+    }
+
+    // The loading object's steps the routine asks its builder for.
+    public virtual void ResetSpaceObjects() { SceneCache.instance.cached_loadingObject.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0(); }
+    public virtual void ArrangeForestTrees() { SceneCache.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(); }
+    public virtual float GenerateRoadBlockTrees(object count) { return SceneCache.instance.cached_loadingObject.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(count); }
+
+    // Spawns count props picked at random from a list (the spawn flag passed on), returning the last.
+    static UnityEngine.GameObject SpawnRandom(UnityEngine.GameObject[] list, int count, int spawn)
+    {
+        UnityEngine.GameObject last = null;
+        for (int i = 1; i <= count; i++)
+            last = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(list[Math2d.Range(0, list.Length - 1)], spawn, false);
+        return last;
     }
 }

@@ -144,6 +144,7 @@ global using NpcController = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using RemotePlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
 global using LocalInput = TPSController;
+global using PlayerControllerHandler = TPSController;
 global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GameObjectRegistry = ProximityActivator;
 global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;

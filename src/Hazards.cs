@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class Hazards : MonoBehaviour
+public partial class Hazards : ThrottledUpdater
 {
 	public string hType = string.Empty;
 	public BoxCollider hazardCollider;

@@ -19,7 +19,8 @@ public partial class StatKeys
     public static string ArenaAimLockColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArenaAimLockColumn));
     public static string ArenaCriticalColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArenaCriticalColumn));
     public static string BlockChanceKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BlockChanceKey));
-    public static string BurstFireType() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BurstFireType));
+    // The burst fire type: the text the weapon's burst routine (om) tests the same clamp against.
+    public static string BurstFireType() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f();
     public static string ChainsawColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ChainsawColumn));
     public static string ClassAccuracyFlatMaxKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ClassAccuracyFlatMaxKey));
     public static string ClassAccuracyFlatMinKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ClassAccuracyFlatMinKey));

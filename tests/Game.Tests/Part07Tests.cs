@@ -100,7 +100,7 @@ public class Part07Tests
     // The saved values the player's data brings for a pistol in slot 1: the player's fire-rate bonus (none), the
     // loadout entry of its id and its row of the weapon table (24 damage, one shot every 30/60 s, a clip of 3, a
     // shot size of 20, no falloff; its other figures 0 or 1).
-    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, string explosive = "0")
+    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, string explosive = "0", bool burst = false)
     {
         string player = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
         void Save(string key, string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
@@ -119,6 +119,13 @@ public class Part07Tests
         Cell(StatKeys.ClipSizeColumn(), "3");
         Cell(StatKeys.ShotSizeColumn(), "20");
         Cell(StatKeys.DamageFalloffAmountColumn(), "-1");
+        // Single shots; a burst pistol fires three shots 0.05 s apart a trigger pull, the damage shared evenly, and
+        // has a clip of 6.
+        Cell(StatKeys.SelectiveFireTypeColumn(), burst ? StatKeys.BurstFireType() : "");
+        Cell(StatKeys.SelectiveFireAmountColumn(), burst ? "3" : "0");
+        Cell(StatKeys.SelectiveFireDurationColumn(), burst ? "0.05" : "0");
+        Cell(StatKeys.SelectiveFireSplitColumn(), "");
+        if (burst) Cell(StatKeys.ClipSizeColumn(), "6");
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
         weapon.slotItems[0] = weapon.slotItems[2] = weapon.slotItems[3] = string.Empty;
         weapon.slotItems[1] = "pistol";
@@ -265,5 +272,39 @@ public class Part07Tests
         pool.transform.position += new Vector3(20, 0, 0);
         PlayerLoop.RunFrames(90);
         Assert.Equal(start - 20, Health());
+    }
+    // Job 7.1, a burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
+    // interval (3 fixed steps), the damage shared between them; released, it fires no more.
+    [Fact]
+    public void BurstWeaponFiresThreeRoundsAPullAndSharesTheDamage()
+    {
+        PlayerLoop.Reset();
+        var weapon = PlacedPlayersWeapon();
+        Pistol(weapon, burst: true);
+        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+        foreach (string button in new[] { equip, reload })
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+        }
+        Assert.Equal(6, weapon.GetSlotAmount(1));
+        // A wide enemy, so the three shots hit it while the player's aim turns.
+        var body = EnemyAhead(weapon);
+        body.GetComponent<BoxCollider>().size = new Vector3(4, 1, 4);
+        Input.SetButton(fire, true);
+        PlayerLoop.RunFrames(6);
+        Assert.Equal(5, weapon.GetSlotAmount(1));
+        PlayerLoop.RunFrames(3);
+        Assert.Equal(4, weapon.GetSlotAmount(1));
+        PlayerLoop.RunFrames(3);
+        Assert.Equal(3, weapon.GetSlotAmount(1));
+        Input.SetButton(fire, false);
+        PlayerLoop.RunFrames(30);
+        Assert.Equal(3, weapon.GetSlotAmount(1));
+        // Three hits of a third of the shot's 25 each.
+        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
 }

@@ -101,6 +101,7 @@ public static partial class Program
         spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;
         StreetStairs(root);
+        StreetFixtures(root);
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
             {
@@ -117,5 +118,36 @@ public static partial class Program
                 trigger.size = new Vector3(8f, 2f, 8f);
                 box.AddComponent<SearchableItemScript>();
             }
+    }
+
+    /// <summary>
+    /// A street level's fixtures that work by themselves: a frozen car at 70, 100 (its trigger reaching 2 around and
+    /// its body, which the car's hacking state holds still until the player touches it) and a roof at 90, 100 (its
+    /// trigger reaching 3 around and its renderer, white, which fades while the player stands under it).
+    /// </summary>
+    private static void StreetFixtures(GameObject root)
+    {
+        var car = new GameObject("FrozenCar");
+        car.SetActive(false);
+        car.transform.parent = root.transform;
+        car.transform.position = new Vector3(70f, 0f, 100f);
+        BoxCollider carTrigger = car.AddComponent<BoxCollider>();
+        carTrigger.isTrigger = true;
+        carTrigger.size = new Vector3(4f, 2f, 4f);
+        Rigidbody body = car.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        car.AddComponent<HackingState>().alteredRigidbody = body;
+        car.SetActive(true);
+        var roof = new GameObject("Roof");
+        roof.SetActive(false);
+        roof.transform.parent = root.transform;
+        roof.transform.position = new Vector3(90f, 0f, 100f);
+        BoxCollider roofTrigger = roof.AddComponent<BoxCollider>();
+        roofTrigger.isTrigger = true;
+        roofTrigger.size = new Vector3(6f, 4f, 6f);
+        Renderer renderer = roof.AddComponent<MeshRenderer>();
+        renderer.material.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.white);
+        roof.AddComponent<FadeOnTrigger>().rendererToFade = renderer;
+        roof.SetActive(true);
     }
 }

@@ -12,6 +12,15 @@ public class Part05bTests
         return go;
     }
 
+    // The started game (its first instructions closed) with the player placed in the start area's street level.
+    static GameObject StartedGame()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+    }
+
     // Job 5.4: in the started game the placed player walks right over the area's east edge (5 s in,
     // when the travel check first allows a crossing); the travel check moves the stored area one
     // cell east (1000 to 1001), the travel routine places the player in the west of the new area
@@ -75,27 +84,20 @@ public class Part05bTests
         Assert.Equal(new Vector3(1, -2, 1), low.transform.position);
     }
 
-    // Job 5.6 (buildings): a frozen prop unfreezes while the player touches it and freezes again
-    // when the player leaves.
+    // Job 5.6 (buildings): in the started game, the street level's frozen car thaws while the placed
+    // player touches it and freezes again once the player has left.
     [Fact]
-    public void PropUnfreezesWhileThePlayerTouchesIt()
+    public void FrozenCarThawsWhileThePlayerTouchesIt()
     {
-        PlayerLoop.Reset();
-        GameObject prop = Box("Prop", Vector3.zero, true);
-        Rigidbody body = prop.AddComponent<Rigidbody>();
-        body.useGravity = false;
-        // Set up inactive, as a scene holds it: Awake runs on activation with the field filled.
-        prop.SetActive(false);
-        prop.AddComponent<HackingState>().alteredRigidbody = body;
-        prop.SetActive(true);
-        Assert.True(body.isKinematic);
-        GameObject player = Box("Player", new Vector3(0, 0, 0.5f), false);
-        player.tag = GameTags.PlayerTag();
-        PlayerLoop.RunFrame();
-        Assert.False(body.isKinematic);
-        player.transform.position = new Vector3(30, 0, 0);
-        PlayerLoop.RunFrame();
-        Assert.True(body.isKinematic);
+        GameObject player = StartedGame();
+        Rigidbody car = GameObject.Find("FrozenCar").GetComponent<Rigidbody>();
+        Assert.True(car.isKinematic);
+        player.transform.position = car.transform.position + new Vector3(0f, 0f, 1f);
+        PlayerLoop.RunFrames(3);
+        Assert.False(car.isKinematic);
+        player.transform.position += new Vector3(30f, 0f, 0f);
+        PlayerLoop.RunFrames(3);
+        Assert.True(car.isKinematic);
     }
 
     // Job 5.7: the minimap camera follows its target on x and z inside the minimap area (clamped
@@ -117,27 +119,21 @@ public class Part05bTests
         Assert.Equal(new Vector3(10000, 0, 10000), cam.transform.position);
     }
 
-    // Job 5.8: a roof fades to see-through while the player stands under it and comes back once
-    // the player has gone.
+    // Job 5.8: in the started game, the street level's roof fades to see-through while the placed
+    // player stands under it and comes back once the player has gone.
     [Fact]
     public void RoofFadesWhileThePlayerIsUnderIt()
     {
-        PlayerLoop.Reset();
-        GameObject roof = Box("Roof", Vector3.zero, true);
-        Renderer renderer = roof.AddComponent<MeshRenderer>();
+        GameObject player = StartedGame();
+        GameObject roof = GameObject.Find("Roof");
+        Material material = roof.GetComponent<Renderer>().material;
         string colour = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff();
-        renderer.material.SetColor(colour, Color.white);
-        roof.SetActive(false);
-        roof.AddComponent<FadeOnTrigger>().rendererToFade = renderer;
-        roof.SetActive(true);
-        GameObject player = Box("Player", Vector3.zero, false);
-        player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
-        player.AddComponent<Rigidbody>().isKinematic = true;
+        player.transform.position = roof.transform.position;
         PlayerLoop.RunFrames(120);
-        Assert.InRange(renderer.material.GetColor(colour).a, 0.15f, 0.2f);
-        player.transform.position = new Vector3(40, 0, 0);
+        Assert.InRange(material.GetColor(colour).a, 0.15f, 0.2f);
+        player.transform.position += new Vector3(40f, 0f, 0f);
         PlayerLoop.RunFrames(300);
-        Assert.InRange(renderer.material.GetColor(colour).a, 0.95f, 1f);
+        Assert.InRange(material.GetColor(colour).a, 0.95f, 1f);
     }
 
     // Job 5.6 (culling): an object registered by its RegisteredBehaviour switches off once the player

@@ -248,4 +248,55 @@ public class Part07bTests
         PlayerLoop.RunFrames(5);
         Assert.Equal("80", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
     }
+    // Job 7.5, a hit zone (_3c741c2c, its wake, lifetime step and contacts from osirisShot): set off under its player,
+    // it collects the enemy it overlaps and, after its three physics steps, hits it once and goes out.
+    [Fact]
+    public void HitZoneHitsTheEnemyInItOnceWhenItsStepsRunOut()
+    {
+        PlayerLoop.Reset();
+        var holder = new GameObject("Cache");
+        holder.SetActive(false);
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
+        var body = Enemy(new Vector3(0f, 0f, 2f));
+        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        var mover = body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        mover.enabled = false;
+        body.movementComp = mover;
+        var attack = body.gameObject.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
+        attack.enabled = false;
+        body.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
+        var root = body.gameObject.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        root.attackComponent = attack;
+        root.enemyComponents = body.gameObject.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
+        // The zone under its player's weapon: a trigger box on a kinematic body, hidden by its wake.
+        var player = new GameObject("Player");
+        var mount = new GameObject("Weapon");
+        mount.transform.parent = player.transform;
+        var zoneObject = new GameObject("Zone");
+        zoneObject.transform.parent = mount.transform;
+        zoneObject.transform.localPosition = new Vector3(0f, 0f, 2f);
+        zoneObject.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+        zoneObject.GetComponent<BoxCollider>().isTrigger = true;
+        zoneObject.AddComponent<Rigidbody>().isKinematic = true;
+        var zone = zoneObject.AddComponent<DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9>();
+        Assert.False(zoneObject.activeSelf);
+        zone.wUniqueAttributes = new Dictionary<string, string>();
+        // The weapon that set it off (held, not running), from whose place the pass checks its line to each target.
+        var held = new GameObject("HeldWeapon");
+        held.SetActive(false);
+        zone.pWeapon = held.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 0, false, 0, -1, null, 1f);
+        Assert.True(zoneObject.activeSelf);
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        PlayerLoop.RunFrames(3);
+        Assert.False(zoneObject.activeSelf);
+        Assert.Equal(80f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        PlayerLoop.RunFrames(10);
+        Assert.Equal(80f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
 }

@@ -1,0 +1,81 @@
+// The part of DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 that its readable copy osirisShot.cs holds (its wake, its lifetime step, its trigger contact, the
+// versus setting it is told): osirisShot's names for the hit zone's own fields and members, and the shared scratch
+// values its filler steps write and read back (typed from their use).
+public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9
+{
+    // The default scale and local position the wake records (ApplyWeaponDimensions rebuilds the zone from them), and
+    // the lifetime in physics steps the setup sets (3; the hit pass runs when it runs out).
+    public UnityEngine.Vector3 shotScale { get { return DFRR28_d61d517be71f49238c11604e79d622ef186716b5; } set { DFRR28_d61d517be71f49238c11604e79d622ef186716b5 = value; } }
+    public UnityEngine.Vector3 shotPosition { get { return DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43; } set { DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43 = value; } }
+    public int shotLastingTimer { get { return DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7; } set { DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 = value; } }
+
+    // A contact recorded (a solid enemy, or an eligible player other than its own), the hit pass over the recorded
+    // targets, and the transform put back to the recorded defaults once the zone expires.
+    private void ProcessHit(UnityEngine.Collider other)
+    {
+        RegisterTriggerContact(other);
+    }
+
+    private void ReleaseShot()
+    {
+        DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+    }
+
+    private void RestoreTransform()
+    {
+        transform.localScale = shotScale;
+        transform.localPosition = shotPosition;
+    }
+
+    // The versus setting the player's objects are told (PlayerShooter sends it under this name).
+    public virtual void DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719(object temp)
+    {
+        SetPvpStatus(temp);
+    }
+
+    public static float accuracy;
+    public static float ammoCount;
+    public static float armorValue;
+    public static float bonusScore;
+    public static float bounceCount;
+    public static float burstCount;
+    public static float chargeLevel;
+    public static float comboCount;
+    public static float cooldown;
+    public static float critChance;
+    public static float damageOffset;
+    public static float driftAmount;
+    public static float energyLevel;
+    public static int fadeTime;
+    public static int flashTime;
+    public static float glowIntensity;
+    public static float heatLevel;
+    public static float hitCount;
+    public static int hitScore;
+    public static float impactForce;
+    public static float knockback;
+    public static float layerIndex;
+    public static float lockOnTime;
+    public static float ownerId;
+    public static float penetration;
+    public static float pierceCount;
+    public static float pvpBonus;
+    public static float rangeLimit;
+    public static float recoilAmount;
+    public static int reloadTime;
+    public static float shieldDrain;
+    public static float soundIndex;
+    public static int sparkCount;
+    public static float spinRate;
+    public static int splashRadius;
+    public static float spreadAngle;
+    public static float stunTime;
+    public static float targetId;
+    public static float teamIndex;
+    public static string[] textPartsLong;
+    public static string[] textPartsShort;
+    public static float tracerWidth;
+    public static float trailLength;
+    public static float travelSpeed;
+    public static float wobble;
+}

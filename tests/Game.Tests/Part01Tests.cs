@@ -52,6 +52,7 @@ public class Part01Tests
     {
         NewDataFolder();
         new GameObject("Global").AddComponent<Global>();
+        GameClock.elapsed = 0f; // a static that earlier runs advanced: large sums lose the 4th decimal
         float before = GameClock.elapsed;
         PlayerLoop.RunFrames(3);
         Assert.Equal(before + 3 * Time.deltaTime, GameClock.elapsed, 4);

@@ -307,4 +307,42 @@ public class Part07Tests
         // Three hits of a third of the shot's 25 each.
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
+    // Job 7.6 from the start: a heat glow on the placed player's weapon model warms up while the weapon fires
+    // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second).
+    [Fact]
+    public void HeatGlowWarmsWhileTheWeaponFiresAndCoolsAfter()
+    {
+        PlayerLoop.Reset();
+        var weapon = PlacedPlayersWeapon();
+        Pistol(weapon);
+        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+        foreach (string button in new[] { equip, reload })
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+        }
+        // The glow on a barrel of the weapon's model (under the player, whose weapon it finds at its root).
+        var barrel = new GameObject("Barrel");
+        barrel.SetActive(false);
+        barrel.transform.parent = weapon.gNozz.transform;
+        var glow = barrel.AddComponent<WeaponHeatEffect>();
+        glow.targetRendererHeatEffect = barrel.AddComponent<MeshRenderer>();
+        glow.targetRendererHeatEffect.material = new Material((Shader)null);
+        barrel.SetActive(true);
+        Material heat = glow.targetRendererHeatEffect.materials[0];
+        Assert.Equal(0f, heat.color.a);
+        Input.SetButton(fire, true);
+        PlayerLoop.RunFrames(15);
+        Assert.True(weapon.isFiring);
+        Assert.InRange(heat.color.a, 0.55f, 0.65f);
+        PlayerLoop.RunFrames(15);
+        Assert.Equal(0.75f, heat.color.a, 3);
+        Input.SetButton(fire, false);
+        PlayerLoop.RunFrames(30);
+        Assert.False(weapon.isFiring);
+        Assert.InRange(heat.color.a, 0.2f, 0.3f);
+    }
 }

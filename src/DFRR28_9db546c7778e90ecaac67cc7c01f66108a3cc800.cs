@@ -651,43 +651,43 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
     public static string DFRR28_b09d32f2717ffc18146d47df8ea840e91683dbf7 = string.Empty;
 
     [NonSerialized]
-    private static float DFRR28_62994744ee6a73d5232f0cc3585478831435bb40 = 100f;
+    public static float DFRR28_62994744ee6a73d5232f0cc3585478831435bb40 = 100f;
 
     [NonSerialized]
-    private static string DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    private static float DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c = 100f;
+    public static float DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c = 100f;
 
     [NonSerialized]
-    private static string DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    private static string DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    private static string DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779 = "0";
+    public static string DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779 = "0";
 
     [NonSerialized]
-    private static string DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee = "0";
+    public static string DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee = "0";
 
     [NonSerialized]
-    private static string DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d = "0";
+    public static string DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d = "0";
 
     [NonSerialized]
-    private static float DFRR28_c9b2c2ad856eb2644446266c0b39c8361da8f291 = 100f;
+    public static float DFRR28_c9b2c2ad856eb2644446266c0b39c8361da8f291 = 100f;
 
     [NonSerialized]
-    private static string DFRR28_26cd5bcb84614d442433890b6df83c07d63c7f76 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_26cd5bcb84614d442433890b6df83c07d63c7f76 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    private static float DFRR28_2fb1112fb45b3a0f34c7ecd56d78b255d3202f44 = 100f;
+    public static float DFRR28_2fb1112fb45b3a0f34c7ecd56d78b255d3202f44 = 100f;
 
     [NonSerialized]
-    private static string DFRR28_40212443754ea626a63e93578cce9b25e7cdec30 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_40212443754ea626a63e93578cce9b25e7cdec30 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    private static string DFRR28_15c0ab6774bac51aaa70eb38f87f192033dc8da2 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_15c0ab6774bac51aaa70eb38f87f192033dc8da2 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     /// <summary>
     /// Eight opaque colours, indices 0 to 7; any index outside that range throws

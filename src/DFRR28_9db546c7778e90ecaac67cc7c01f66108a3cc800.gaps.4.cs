@@ -66,12 +66,14 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
             DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
     }
 
-    // No file holds the steps of these routines (the level setup's second reset before placing the
-    // player, after the window reset; the pair the area changes, the loot store and the barricade store
-    // run before the status bars' refresh); they do nothing.
+    // No file holds the steps of this routine (the level setup's second reset before placing the
+    // player, after the window reset); it does nothing.
     public static void DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9() { }
-    public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { }
-    public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { }
+    // The pair the area changes, the loot store and the barricade store run before the status bars'
+    // redraw of their bars and values: the HUD's gauges, then its status lines, refreshed by their
+    // readable copy (Bank_display_7_segment).
+    public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501(); }
+    public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { Bank_display_7_segment.After(); }
 
     // The screen's fade, under the names the enemy body (_5ea4b47e) and the look (_89fbceb5) fade
     // themselves by: in once a level has loaded (from black, at 2 a second), out on a death or an area
@@ -101,10 +103,20 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     {
         if (HUDManager.instance && HUDManager.instance.playerBoostsUI) HUDManager.instance.playerBoostsUI.DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c();
     }
-    // No file holds the steps of the main loop's two HUD refreshes either (after the countdown is saved,
-    // and the 0.3 s character-info tick); they do nothing.
-    public static void DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501() { }
-    public static void DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4() { }
+    // The main loop's two HUD refreshes: after the countdown is saved (before the status bars' redraw)
+    // the gauges (health, food, the third gauge) from the saved values; every 0.3 s in play (before the
+    // character info's redraw) the gauges and the status lines.
+    public static void DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501()
+    {
+        Bank_display_7_segment.first();
+        Bank_display_7_segment.Whatever();
+        Bank_display_7_segment.Another();
+    }
+    public static void DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4()
+    {
+        DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501();
+        Bank_display_7_segment.After();
+    }
 
     // Real time of the last area change (the loot store waits five seconds after it).
     public static float DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d;

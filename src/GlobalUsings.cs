@@ -165,3 +165,6 @@ global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815
 global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
+global using rod_controller = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

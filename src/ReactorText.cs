@@ -8,11 +8,12 @@ public partial class ReactorText
     public static string bankGetPercentageFormat() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(bankGetPercentageFormat));
     public static string bankGetPercentageSeparator() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(bankGetPercentageSeparator));
     public static string reactorGetCapacityKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetCapacityKey));
-    public static string reactorGetFuelLevelKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetFuelLevelKey));
+    // The health gauge's keys are the ones the player's hit reads and writes its health under.
+    public static string reactorGetFuelLevelKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
     public static string reactorGetGoalControl() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetGoalControl));
     public static string reactorGetSideKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetSideKey));
     public static string reactorGetStoredKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetStoredKey));
-    public static string reactorGetWasteKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetWasteKey));
+    public static string reactorGetWasteKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf();
     public static string reactorGetYKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(reactorGetYKey));
 
     // Joiners: the pieces glued in order with no separator.

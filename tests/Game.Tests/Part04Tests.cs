@@ -184,6 +184,23 @@ public class Part04Tests
         Assert.Equal(180f, Hud.instance.minimapSize);
     }
 
+    // Job 4.4: the HUD's health gauge follows the player's saved health (60 of 80, which a hit reads and
+    // writes): the main loop's 0.3 s refresh puts its texts and its 75 % bar in the status row.
+    [Fact]
+    public void HealthGaugeShowsTheSavedHealthAfterTheRefresh()
+    {
+        PlayerLoop.Reset();
+        GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
+        Program.Run(new[] { "--frames", "3", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
+        PlayerLoop.RunFrames(40);
+        Assert.Contains("Texture \"uiBarTexture\" (49, 26, 81.75, 4)", GUIHost.lastFrameText);
+        Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
+    }
+
     // The n-th control of the given kind drawn by the given component in the last frame ("#n").
     private static string NthControl(string owner, string kind, int n)
     {

@@ -1108,7 +1108,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_16fa2f94d09b243cfca8a6b724a6c8cbe6f71333f() => NamedText(nameof(DFRR28_16fa2f94d09b243cfca8a6b724a6c8cbe6f71333f));
     public static string DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf() => NamedText(nameof(DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf));
     public static string DFRR28_17b4b8828c29174d05057ef79267d44b0f494ea6f() => NamedText(nameof(DFRR28_17b4b8828c29174d05057ef79267d44b0f494ea6f));
-    public static string DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af() => NamedText(nameof(DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af));
+    // The server's time that the weather reads: the saved value the import of a web reply keeps the reply's time
+    // stamp under (PlayerDataSync: the data section's entry of the stamp field).
+    public static string DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
     public static string DFRR28_17d474e771a3fbeda7462dfde342beb37ab6148ef() => NamedText(nameof(DFRR28_17d474e771a3fbeda7462dfde342beb37ab6148ef));
     public static string DFRR28_1817571e2af88036cfdbd8482401a9a7a49869b0f() => NamedText(nameof(DFRR28_1817571e2af88036cfdbd8482401a9a7a49869b0f));
     public static string DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f() => NamedText(nameof(DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f));

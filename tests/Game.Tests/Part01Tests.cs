@@ -178,6 +178,22 @@ public class Part01Tests
         Assert.Contains("[HUD]", GUIHost.lastFrameText);
     }
 
+    // Job 1.1's weather from the start: before the first level the start asks for the account's data, whose reply
+    // brings the server's time; the level setup's weather step applies the time of day and weather of its cycle.
+    [Fact]
+    public void StartAppliesTheWeatherOfTheServersTime()
+    {
+        string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
+        SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run may have set it
+        SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.InRange(long.Parse(SecurePrefs.GetValue(stamp)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+        Assert.NotEqual("-1", DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54);
+    }
+
     // Job 1.2: with no launch token on the desktop the main loop opens the site and quits.
     [Fact]
     public void FirstSceneWithoutTokenOpensTheSiteAndQuits()

@@ -99,12 +99,12 @@ public class Part03Tests
     [Fact]
     public void StartConnectsLogsInAndJoinsTheAreaRoomWhoseLevelLoads()
     {
-        StartGame("--frames", "10");
+        StartGame("--frames", "40");
         SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
         Assert.Equal("4711", multiplayer.accountName);
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
-        Assert.Equal(Catalog.GetLevelName(0), multiplayer.roomObj.GetName());
+        Assert.Contains(PlayerLoop.log, line => line.StartsWith("[Log] Area ") && line.EndsWith("(room " + Catalog.GetLevelName(0) + " joined)"));
         Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20], Application.loadedLevelName);
     }
 

@@ -196,7 +196,7 @@ public class Part04Tests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
-        PlayerLoop.RunFrames(40);
+        PlayerLoop.RunFrames(60);
         Assert.Contains("Texture \"uiBarTexture\" (49, 26, 81.75, 4)", GUIHost.lastFrameText);
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
     }

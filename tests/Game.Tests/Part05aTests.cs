@@ -12,7 +12,7 @@ public class Part05aTests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "20", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         GameObject kept = new GameObject("Kept");
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
@@ -103,7 +103,7 @@ public class Part05aTests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "20", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
         var loader = new GameObject("Interiors").AddComponent<DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3>();

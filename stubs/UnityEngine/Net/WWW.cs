@@ -1,4 +1,5 @@
-// Stand-in for Unity's WWW (downloads over HTTP through HttpClient, and file:// reads).
+// Stand-in for Unity's WWW (downloads over HTTP through HttpClient, finished before the constructor returns so a run
+// does not depend on the machine's speed, and file:// reads).
 using System;
 using System.IO;
 using System.Net;
@@ -62,7 +63,7 @@ namespace UnityEngine
                 var request = new HttpRequestMessage(form == null ? HttpMethod.Get : HttpMethod.Post, uri);
                 if (form != null)
                     request.Content = form.ToContent();
-                Task.Run(() => Download(request));
+                Task.Run(() => Download(request)).Wait();
             }
             else
             {

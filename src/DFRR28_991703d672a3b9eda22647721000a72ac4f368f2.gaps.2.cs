@@ -1,0 +1,8 @@
+// The level setup (the first scene's loading object) under the names the weather presets (_01ccf70c) look its
+// ambient clips up by: morning, afternoon and evening are the day's clip (dayAmbient), which no preset reads.
+public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+{
+    public UnityEngine.AudioClip morningAmbient { get { return dayAmbient; } }
+    public UnityEngine.AudioClip afternoonAmbient { get { return dayAmbient; } }
+    public UnityEngine.AudioClip eveningAmbient { get { return dayAmbient; } }
+}

@@ -61,6 +61,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     public override System.Collections.IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object extra, object extraState, object ignored)
     => new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jw(x, y, cars, misc, extra, extraState, this).GetEnumerator();
 
+    /// <summary>
+    /// The no-argument routine the level setup starts: this loader's event boxes (jq).
+    /// </summary>
+    public override System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
+    => new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jq(this).GetEnumerator();
+
     public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
     {
         DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self = this;

@@ -192,10 +192,11 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         return TryDropLoot(zNum, participant);
     }
 
-    // Raises the pending rush (horde) size by the given number.
+    // Begins a rush of the given size (0: sized by the difficulty, -1: the pending units again): its
+    // readable copy RushManager.BeginRush holds the steps.
     public static void DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(int amount)
     {
-        rushSize += amount;
+        RushManager.BeginRush(amount);
     }
 
     // Sets whether a rush is queued; a queued rush clears the pending size when it is dropped.

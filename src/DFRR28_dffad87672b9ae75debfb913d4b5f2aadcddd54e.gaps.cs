@@ -366,23 +366,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         return box.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
     }
 
-    // The wave routine the level setup starts just before it chooses the wave size: the enemy pool
-    // is built once (Difficulty's pool build), then, a frame later, the level's opening wave comes
-    // through the enemy manifest around the player, one enemy a frame: as many as the level's
-    // difficulty rating, while the pool has fewer in use than the wave size and this level stays.
+    // The no-argument routine the level setup starts (_991703d6 runs its event boxes jq there): on the base
+    // loader it is its own routine of that shape, the prop pool rebuild (RebuildPropPool).
     public virtual System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
     {
-        if (!Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0])
-            Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
-        yield return null;
-        string level = DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6;
-        for (int wave = 0; wave < Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c && level == DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6; wave++)
-        {
-            if (System.Array.FindAll(Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606, inUse => inUse).Length >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
-                break;
-            SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
-            yield return null;
-        }
+        return RebuildPropPool();
     }
 
     // The wave size is kept within the 0..500 that the level setup passes on to Difficulty.

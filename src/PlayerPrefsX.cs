@@ -6,4 +6,9 @@ public class PlayerPrefsX
     {
         UnityEngine.PlayerPrefs.SetInt(key, value ? 1 : 0);
     }
+
+    public static string GetString(string key)
+    {
+        return UnityEngine.PlayerPrefs.GetString(key);
+    }
 }

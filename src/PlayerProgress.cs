@@ -4,6 +4,8 @@ public static class PlayerProgress
 {
     public static int syncMode;
     public static int experience;
+    // The progress the rush roll reads (element 0: the player's level); nothing fills it, so it stays 0.
+    public static float[] gameElements = new float[1];
 
     public static float ExperienceReward(int amount)
     {

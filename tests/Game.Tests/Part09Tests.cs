@@ -12,20 +12,16 @@ using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
 {
-    // Job 9.1: in the started game with the player placed, the area routine loads the area of cell
-    // 2, 20 (difficulty 2); its level setup's wave routine builds the enemy pool and the enemy
-    // manifest hands out two pooled enemies, each on the ground 8 off the player on one axis.
+    // Job 9.1: in the started game the main loop's spawn routine has the enemy manifest hand out a
+    // pooled enemy every 2 s while fewer than the level's wave size are in use: each stands on the
+    // ground 8 off the player on one axis.
     [Fact]
-    public void LevelSetupSpawnsItsWaveFromThePoolAroundThePlayer()
+    public void StartedGameSpawnsEnemiesFromThePoolAroundThePlayer()
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "30", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
-        for (int i = 0; i < Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606.Length; i++)
-            Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i] = false;
+        Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
-        SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
-        PlayerLoop.RunFrames(60);
         var spawned = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880, (go, i) => Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]));
         Assert.Equal(2, spawned.Length);
         foreach (GameObject enemy in spawned)

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class CompassHUD : UnityEngine.MonoBehaviour
+public partial class CompassHUD : UnityEngine.MonoBehaviour
 {
 	public GameObject mainPlayer;
 	public PlayerScript mainPlayerScript;

@@ -168,3 +168,6 @@ global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
 global using rod_controller = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
+global using PlayerScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;

@@ -17,7 +17,7 @@ public partial class MapController : MonoBehaviour {
 
 		if (mapMarkerPrefab) {
 			DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e = (GameObject)Instantiate (mapMarkerPrefab, new Vector3 (9999, 10000.201f, 9999), Quaternion.identity);
-			DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e.AddComponent<MapMarker>();
+			DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e.AddComponent<CompassHUD>();
 			}
 
 		DFRR28_4a43113c9f44bcaabbf6356eefba009973c5ae81 = new GameObject ();
@@ -48,8 +48,8 @@ public partial class MapController : MonoBehaviour {
 		// Gives each marker a random height between 10000.1001 and 10000.19, which spreads
 		// overlapping markers apart in depth. All of them stay below the main marker at 10000.201.
 		GameObject m = (GameObject)Instantiate (mm, new Vector3 (9999, 10000.1f + Util.Rand(1, 900)*0.0001f, 9999), Quaternion.identity );
-		m.AddComponent<MapMarker>();
-        m.GetComponent<MapMarker>().SetMM(pNum);
+		m.AddComponent<CompassHUD>();
+        m.GetComponent<CompassHUD>().SetPlayerNum(pNum);
 		Markers.mapMarkers[pNum] = m;
 	}
 }

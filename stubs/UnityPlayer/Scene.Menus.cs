@@ -33,8 +33,10 @@ public static partial class Program
         HUD hud = (HUD)Object.FindObjectOfType(typeof(HUD));
         if (hud == null)
             return scripts;
-        if (hud.mapPrefab.GetComponent<Renderer>() == null)
-            hud.mapPrefab.Attach(typeof(MeshRenderer), false);
+        // The map and its markers are drawn quads: each holds its renderer (the markers' material is tinted).
+        foreach (GameObject prefab in new[] { hud.mapPrefab, hud.mapMarkerPrefab, hud.mapMPMarkerPrefab })
+            if (prefab != null && prefab.GetComponent<Renderer>() == null)
+                prefab.Attach(typeof(MeshRenderer), false);
         // The HUD skin's named styles, the ones the HUD's texts are drawn with.
         if (hud.hudSkin.customStyles.Length == 0)
             hud.hudSkin.customStyles = HudStyles.Select(key => new GUIStyle(hud.hudSkin.label) { name = Text(key) }).ToArray();

@@ -201,6 +201,23 @@ public class Part04Tests
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
     }
 
+    // Job 4.4: the player's minimap marker (CompassHUD, which the map's build puts on it) stands over the
+    // placed player on the map plane (x - 101 and z - 100, shifted by 10000) and follows it as it moves.
+    [Fact]
+    public void MinimapMarkerFollowsThePlacedPlayer()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        GameObject marker = MapController.DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e;
+        player.transform.position += new Vector3(7f, 0f, -3f);
+        PlayerLoop.RunFrame();
+        Assert.NotNull(marker.GetComponent<CompassHUD>());
+        Assert.Equal(player.transform.position.x + 9899f, marker.transform.position.x, 3);
+        Assert.Equal(player.transform.position.z + 9900f, marker.transform.position.z, 3);
+    }
+
     // The n-th control of the given kind drawn by the given component in the last frame ("#n").
     private static string NthControl(string owner, string kind, int n)
     {

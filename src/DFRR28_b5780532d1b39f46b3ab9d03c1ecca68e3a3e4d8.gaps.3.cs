@@ -51,8 +51,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // The slot in hand and the weapon id of each slot, under the stat load's names.
     int currentWeaponSlot { get { return currentSlot; } }
     string[] slotWeaponIds { get { return slotItems; } }
-    // The prefix of the player's stat keys (the burst reads its alt-fire stat under it too).
-    string statSource { get { return DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9; } }
+    // The prefix of the player's stat keys (the burst reads its alt-fire stat under it too; the player-data import
+    // reads the equipped items under it).
+    public string statSource { get { return DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9; } }
 
     // The shown damage figure takes the shot's own damage modifiers.
     float ScaleDamage(float damage)
@@ -60,10 +61,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         return ApplyDamageModifiers(damage);
     }
 
-    /// <summary>The saved tables and stats (IntPrefs' committed values) a stat load reads, by key.</summary>
+    /// <summary>
+    /// The tables and stats a stat load reads, by key: the player's data as the server's replies bring it (the
+    /// player-data reply's import, PlayerDataSync.ImportData, keeps each value under its data section).
+    /// </summary>
     private static class StatReader
     {
-        public static string Read(string key) { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string Read(string key) { return SecurePrefs.GetValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), key)); }
     }
 
     /// <summary>

@@ -81,7 +81,17 @@ public partial class PlayerDataSync
         public static void Refresh() { }
     }
 
-    // Owned and equipped items are read again from the imported values: no file holds these steps.
+    // Owned items are read again from the imported values: no file holds these steps.
     static void RefreshOwnedItems(bool reload) { }
-    static void RefreshEquippedItems(bool reload) { }
+
+    // The equipped items read again from the imported values: the item of each weapon slot (1 to 3) under the local
+    // player's keys, as the stats routine names a slot's item, is the slot's item on the local player's weapon.
+    static void RefreshEquippedItems(bool reload)
+    {
+        UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = player ? player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>() : null;
+        if (!weapon) return;
+        for (int slot = 1; slot <= 3; slot++)
+            weapon.slotItems[slot] = SecurePrefs.GetValue(CombineKey(PrefKeys.DataSection(), StorageCommand.BuildSlotKey(weapon.statSource, StorageCommand.GetCommand(), slot.ToString(), StorageCommand.ItemCommand())));
+    }
 }

@@ -97,47 +97,45 @@ public class Part07Tests
         Assert.Contains(EncodedStrings.AverageDpsLabel() + 150f.ToString(EncodedStrings.DpsFormat()), GUIHost.lastFrameText);
     }
 
-    // The saved values the player's data brings for a pistol in slot 1: the player's fire-rate bonus (none), the
-    // loadout entry of its id and its row of the weapon table (24 damage, one shot every 30/60 s, a clip of 3, a
-    // shot size of 20, no falloff; its other figures 0 or 1).
-    static void Pistol(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, string explosive = "0", bool burst = false)
-    {
-        string player = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
-        void Save(string key, string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
-        void Cell(string column, string value) => Save(StatKeys.Cell(StatKeys.WeaponTable(), "1", column), value);
-        Save(StatKeys.Value(player, StatKeys.FireRateBonusKey()), "0");
-        Save(StatKeys.Entry(player, StatKeys.LoadoutTable(), "pistol", StatKeys.GunIdColumn()), "pistol");
-        Cell(StatKeys.GunIdColumn(), "pistol");
-        Cell(StatKeys.ExplosiveColumn(), explosive);
-        foreach (string column in new[] { StatKeys.PenetrationColumn(), StatKeys.RecoilColumn(), StatKeys.MeleeColumn(), StatKeys.ChainsawColumn(), StatKeys.LauncherColumn(), StatKeys.FlamethrowerColumn(), StatKeys.AmmoTypeColumn(), StatKeys.AccuracyBonusColumn(), StatKeys.HasAltFireColumn(), StatKeys.ElementalAmountColumn(), StatKeys.ElementalDurationColumn() })
-            Cell(column, "0");
-        foreach (string column in new[] { StatKeys.KnockbackColumn(), StatKeys.TurnSpeedColumn(), StatKeys.MoveSpeedColumn() })
-            Cell(column, "1");
-        Cell(StatKeys.DamageColumn(), "24");
-        Cell(StatKeys.FireRateColumn(), "30");
-        Cell(StatKeys.ShotsFiredColumn(), "1");
-        Cell(StatKeys.ClipSizeColumn(), "3");
-        Cell(StatKeys.ShotSizeColumn(), "20");
-        Cell(StatKeys.DamageFalloffAmountColumn(), "-1");
-        // Single shots; a burst pistol fires three shots 0.05 s apart a trigger pull, the damage shared evenly, and
-        // has a clip of 6.
-        Cell(StatKeys.SelectiveFireTypeColumn(), burst ? StatKeys.BurstFireType() : "");
-        Cell(StatKeys.SelectiveFireAmountColumn(), burst ? "3" : "0");
-        Cell(StatKeys.SelectiveFireDurationColumn(), burst ? "0.05" : "0");
-        Cell(StatKeys.SelectiveFireSplitColumn(), "");
-        if (burst) Cell(StatKeys.ClipSizeColumn(), "6");
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
-        weapon.slotItems[0] = weapon.slotItems[2] = weapon.slotItems[3] = string.Empty;
-        weapon.slotItems[1] = "pistol";
-    }
-
-    // The game started (the first start's instructions closed) and the player placed: its weapon.
-    static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
+    // The game started (the first start's instructions closed) and the player placed.
+    static void StartAndPlacePlayer(int frames)
     {
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+        Program.Run(new[] { "--frames", frames.ToString(), "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+    }
+
+    // The placed player's weapon once its loadout is handed over: the main loop's half-minute check asks for the
+    // player's data, the web API stand-in answers with the account's data (src/ServerData: a pistol in slot 1, a
+    // burst pistol in slot 2, an explosive pistol in slot 3, and the weapon table's rows), and the reply's import
+    // gives the weapon its slots' items.
+    static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
+    {
+        // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
+        StartAndPlacePlayer(1800);
+        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        for (int frame = 0; frame < 2000 && weapon.slotItems[1].Length == 0; frame++)
+        {
+            PlayerLoop.RunFrame();
+            System.Threading.Thread.Sleep(1);
+        }
+        return weapon;
+    }
+
+    static readonly string Equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+    static readonly string Reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+    static readonly string Fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+
+    // A press of each button, a frame each.
+    static void Press(params string[] buttons)
+    {
+        foreach (string button in buttons)
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+        }
     }
 
     // An enemy body 5 ahead of the weapon's nozzle, tagged and with its movement (held still), health 100.
@@ -160,21 +158,13 @@ public class Part07Tests
         // Damage numbers on (the saved setting).
         PlayerPrefs.SetInt(SettingsKeys.DamageNumbers(), 1);
         var weapon = PlacedPlayersWeapon();
-        // The level released, the weapon is equipped; with its loadout the equip button selects slot 1, whose
-        // stats load from the table, and the reload key fills its clip.
+        // The level released, the weapon is equipped and its slots hold the account's items; the equip button
+        // selects slot 1, whose stats load from the table, and the reload key fills its clip.
         Assert.True(weapon.isEquipped);
-        Pistol(weapon);
-        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
-        Input.SetButton(equip, true);
-        PlayerLoop.RunFrame();
-        Input.SetButton(equip, false);
-        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
-        Input.SetButton(reload, true);
-        PlayerLoop.RunFrame();
-        Input.SetButton(reload, false);
+        Assert.Equal(new[] { "pistol", "burstpistol", "grenadepistol" }, weapon.slotItems[1..]);
+        Press(Equip, Reload);
         Assert.Equal(3, weapon.GetSlotAmount(1));
-        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
-        Input.SetButton(fire, true);
+        Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
         Assert.True(weapon.isFiring);
         Assert.Equal(2, weapon.GetSlotAmount(1));
@@ -184,19 +174,17 @@ public class Part07Tests
         Assert.Equal(1, weapon.GetSlotAmount(1));
         PlayerLoop.RunFrames(100);
         Assert.Equal(0, weapon.GetSlotAmount(1));
-        Input.SetButton(fire, false);
+        Input.SetButton(Fire, false);
         PlayerLoop.RunFrame();
         Assert.False(weapon.isFiring);
         // The reload key fills the clip again; an enemy 5 ahead of the nozzle takes the next shot's 25 and
         // shows the number.
-        Input.SetButton(reload, true);
-        PlayerLoop.RunFrame();
-        Input.SetButton(reload, false);
+        Press(Reload);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         var body = EnemyAhead(weapon);
-        Input.SetButton(fire, true);
+        Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
-        Input.SetButton(fire, false);
+        Input.SetButton(Fire, false);
         Assert.Equal(2, weapon.GetSlotAmount(1));
         var number = Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool).GetComponent<DamagePopup>();
         Assert.Equal(25f, number.damageValue);
@@ -210,24 +198,16 @@ public class Part07Tests
     {
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
-        Pistol(weapon, "60");
-        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
-        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
-        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
-        foreach (string button in new[] { equip, reload })
-        {
-            Input.SetButton(button, true);
-            PlayerLoop.RunFrame();
-            Input.SetButton(button, false);
-        }
+        // The explosive pistol of slot 3 (explosive 60): its key selects it, the reload key fills its clip.
+        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf(), Reload);
         var body = EnemyAhead(weapon);
-        Input.SetButton(fire, true);
+        Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
-        Input.SetButton(fire, false);
+        Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         // The lone target takes 0.7 of the blast: 25 x 5 x 0.7 = 87.5 off its 100.
         Assert.Equal(12.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
-        Assert.Equal(2, weapon.GetSlotAmount(1));
+        Assert.Equal(2, weapon.GetSlotAmount(3));
     }
     // Job 7.5 from the start: a hazard (an acid pool at the placed player's feet, its values by key from the saved
     // values: 10 damage every half second, walk speed 2 and run speed 3) hurts the player standing in it once an
@@ -236,7 +216,7 @@ public class Part07Tests
     public void HazardHurtsAndSlowsThePlayerInItEachInterval()
     {
         PlayerLoop.Reset();
-        PlacedPlayersWeapon();
+        StartAndPlacePlayer(120);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         var motor = player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
@@ -280,30 +260,22 @@ public class Part07Tests
     {
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
-        Pistol(weapon, burst: true);
-        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
-        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
-        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
-        foreach (string button in new[] { equip, reload })
-        {
-            Input.SetButton(button, true);
-            PlayerLoop.RunFrame();
-            Input.SetButton(button, false);
-        }
-        Assert.Equal(6, weapon.GetSlotAmount(1));
+        // The burst pistol of slot 2: its key selects it, the reload key fills its clip.
+        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f(), Reload);
+        Assert.Equal(6, weapon.GetSlotAmount(2));
         // A wide enemy, so the three shots hit it while the player's aim turns.
         var body = EnemyAhead(weapon);
         body.GetComponent<BoxCollider>().size = new Vector3(4, 1, 4);
-        Input.SetButton(fire, true);
+        Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(6);
-        Assert.Equal(5, weapon.GetSlotAmount(1));
+        Assert.Equal(5, weapon.GetSlotAmount(2));
         PlayerLoop.RunFrames(3);
-        Assert.Equal(4, weapon.GetSlotAmount(1));
+        Assert.Equal(4, weapon.GetSlotAmount(2));
         PlayerLoop.RunFrames(3);
-        Assert.Equal(3, weapon.GetSlotAmount(1));
-        Input.SetButton(fire, false);
+        Assert.Equal(3, weapon.GetSlotAmount(2));
+        Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
-        Assert.Equal(3, weapon.GetSlotAmount(1));
+        Assert.Equal(3, weapon.GetSlotAmount(2));
         // Three hits of a third of the shot's 25 each.
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
@@ -314,16 +286,7 @@ public class Part07Tests
     {
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
-        Pistol(weapon);
-        string equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
-        string reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
-        string fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
-        foreach (string button in new[] { equip, reload })
-        {
-            Input.SetButton(button, true);
-            PlayerLoop.RunFrame();
-            Input.SetButton(button, false);
-        }
+        Press(Equip, Reload);
         // The glow on a barrel of the weapon's model (under the player, whose weapon it finds at its root).
         var barrel = new GameObject("Barrel");
         barrel.SetActive(false);
@@ -334,13 +297,13 @@ public class Part07Tests
         barrel.SetActive(true);
         Material heat = glow.targetRendererHeatEffect.materials[0];
         Assert.Equal(0f, heat.color.a);
-        Input.SetButton(fire, true);
+        Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(15);
         Assert.True(weapon.isFiring);
         Assert.InRange(heat.color.a, 0.55f, 0.65f);
         PlayerLoop.RunFrames(15);
         Assert.Equal(0.75f, heat.color.a, 3);
-        Input.SetButton(fire, false);
+        Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         Assert.False(weapon.isFiring);
         Assert.InRange(heat.color.a, 0.2f, 0.3f);

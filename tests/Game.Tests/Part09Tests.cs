@@ -134,34 +134,33 @@ public class Part09Tests
         Assert.Equal(true, PlayerController.searchedObjects[box.positionKey]);
     }
 
+    // Job 9.2 (event boxes): with an event's box kind and count saved and its boxes switched on, the
+    // started game's level setup switches on three boxes of that kind as event boxes and keeps 41
+    // more inactive in the loader's pool.
     [Fact]
-    public void EventBoxSpawnerSwitchesOnTheWantedBoxesAndPoolsTheRest()
+    public void LevelSetupSwitchesOnTheEventBoxesAndPoolsTheRest()
     {
         PlayerLoop.Reset();
-        // Event boxes are on: the prefab key and the count are stored, and generation runs.
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), "crate", null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77 = true;
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = false;
         var prefab = new GameObject("crate");
-        var lid = new GameObject("lid");
-        lid.transform.parent = prefab.transform;
-        lid.AddComponent<SearchableItemScript>();
+        new GameObject("lid").transform.parent = prefab.transform;
+        prefab.transform.Find("lid").gameObject.AddComponent<SearchableItemScript>();
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8["crate"] = prefab;
-        var spawner = new GameObject("Spawner").AddComponent<EventBoxSpawner>();
-        spawner.StartCoroutine(spawner.SpawnEventBoxes());
-        PlayerLoop.RunFrames(5);
-        // Three boxes are switched on as event boxes; 41 more wait inactive in the pool.
-        Assert.Equal(3, spawner.spawnedCount);
-        Assert.Equal(3, spawner.activeEventBoxes.Count);
-        foreach (GameObject box in spawner.activeEventBoxes)
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)SceneCache.instance.cached_loadingObject;
+        Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
+        Assert.Equal(3, loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Count);
+        foreach (GameObject box in loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727)
         {
             Assert.True(box.activeSelf);
             Assert.True(box.GetComponentInChildren<SearchableItemScript>().eventBox);
         }
-        Assert.Equal(41, spawner.pooledBoxes.Count);
-        Assert.All(spawner.pooledBoxes, box => Assert.False(box.activeSelf));
+        Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
+        Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
         Assert.True(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
     }
 }

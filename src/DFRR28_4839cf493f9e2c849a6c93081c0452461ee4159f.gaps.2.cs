@@ -41,11 +41,11 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_37f5d7ae8753f974ddcf83be5e9830994b6c7ed9();
     }
 
-    // The experience earned and not yet committed, as saved text (the status display and the reward
-    // count parse it).
+    // The experience earned and not yet committed, as text (the status display and the character
+    // panel parse it): the run's score (AddScore adds to it, the main loop clears it at a run's start).
     public static string DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591()
     {
-        return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591)));
+        return DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText();
     }
 
     // The wave reset that ends a stage, a death and a map reset, after the rush is cleared and the

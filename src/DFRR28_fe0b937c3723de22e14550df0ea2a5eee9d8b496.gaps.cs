@@ -33,15 +33,17 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(x, z);
     }
 
-    // No file holds the steps of this routine (the end of a run); it does nothing.
-
     // The area step with its entry point: the map travel class's, which keeps its state in BarricadeStore.
     private static void DFRR28_c447c7f079669466301d4301caa67d6c066b6798(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
     {
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
     }
 
+    // The end of a run (EndRun): this store's copy of the map travel class's state send, of the same shape and
+    // defaults (force, the two values, last update; _2ab02afb._6c35e7a5): the local state goes out with the
+    // points the run earned.
     private static void DFRR28_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(object died, object first, object second, object flag)
     {
+        PlayerStateSender.Send(died, first, second, flag);
     }
 }

@@ -98,6 +98,10 @@ public class ServerConnectionData : object
 		userId = RuntimeServices.UnboxInt32(newUserId);
 		// The user is the account the multiplayer server logs in (ConnectToServer reads its name).
 		DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
+		// It is also the account whose values the game keeps (AccountPrefs: the barricade log, the searched
+		// boxes, the task counters): its barricade log is read back (BarricadeManager's reload at start).
+		AccountPrefs.SetAccount(userId.ToString());
+		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e();
 	}
 
 	public static void SendPassword(object newPassword)

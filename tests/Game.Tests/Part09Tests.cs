@@ -46,8 +46,7 @@ public class Part09Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed with its button.
         Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        // The account (its log is kept under it) owns one barricade.
-        AccountPrefs.SetAccount("survivor");
+        // The account the start set (its log is kept under it) owns one barricade.
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
@@ -77,25 +76,40 @@ public class Part09Tests
         Assert.Equal(0, BarricadeStore.barricadeLog[key]);
     }
 
+    // Job 9.4: in the started game (its account set from the user id) a bandit's hit gives the run's
+    // score its experience, scaled by the saved band, kept as the last reward (which the reward check
+    // finds equal); the HUD's pending experience is that score.
     [Fact]
     public void ScoreIsScaledByTheSavedBandAndAddsUpAndTaskCountersAreSaved()
     {
         PlayerLoop.Reset();
-        AccountPrefs.SetAccount("survivor");
-        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
-        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        // 60 lies in the 50-74 band: 1.2 points a point, truncated.
-        Assert.Equal(12, DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.AddScore(10));
-        Assert.Equal(8, DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.AddScore(7));
-        Assert.Equal("20", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
-        // The run's task counters: only a counted task is written, with its count in plain figures.
+        // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
+        // 24 points in the 50-74 band.
+        var bandit = new GameObject("bandit").AddComponent<BanditUnit>();
+        bandit.banditStartingHP = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(19000f);
+        bandit.banditTotalEXP = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(200f);
+        bandit.ResetHealth(19000f);
+        bandit.TakeDamage(1900);
+        Assert.Equal("24", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
+        Assert.Equal(24, IntPrefs.lastExperienceReward);
+        bandit.TakeDamage(1900);
+        Assert.Equal("48", BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
+        Assert.DoesNotContain("_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
+        // The run's task counters: an event counts the task of its type only (three of type 4, none of
+        // type 5); only a counted task is written to the account, with its count in plain figures.
         var counted = new EventTask { type = 4 };
-        counted.DFRR28_30de17896d88ca7ff7b5f106e57de1909f2429ab(3);
         EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Clear();
         EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(counted);
         EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(new EventTask { type = 5 });
+        EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.AddRange(new[] { 2, 1 });
+        EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = counted;
+        EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[2] = EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce[1];
+        for (int i = 0; i < 3; i++)
+            EventSettings.DFRR28_f7a59710768da95686f513ab22f6ca788ed51c41(4, true);
         EventSettings.DFRR28_0d18636b262eb2ffbfdcd46d2480968aa92c00df(false);
         LitJson.JsonData saved = LitJson.JsonMapper.ToObject(AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
         Assert.Equal(1, saved.Count);

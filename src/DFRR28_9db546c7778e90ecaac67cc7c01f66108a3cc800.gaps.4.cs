@@ -11,10 +11,11 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     // Cleared when the session's windows are reset.
     public static object DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5;
 
-    // A timed notice: the text shown in the HUD's message lines for the given seconds.
+    // A timed notice: the console line at the bottom of the screen, shown for twice the given seconds and
+    // fading over the last two, whose readable copy (the same two object arguments) is MonsterAtkBasic's.
     public static void DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(object text, object seconds)
     {
-        HUDManager.ShowMessage(text == null ? string.Empty : text.ToString(), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(seconds));
+        MonsterAtkBasic.ShowMessage(text, seconds);
     }
 
     // A line a character in the given slot says: shown over it (the overhead texts OnGUI draws) while

@@ -168,6 +168,8 @@ public partial class HUDManager : MonoBehaviour
                 line++;
             }
         }
+        // GameSession's timed notices, the console line.
+        MonsterAtkBasic.GUI_drawGameConsoleText();
     }
 
     public static void DrawFogOverlay() { if (fogScreenOverlay && mapOpen == 0) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fogScreenOverlay); }

@@ -10,7 +10,7 @@ public static partial class Program
     // instance by the game (Hud's minimap), and GameSession, whose windows draw over the HUD.
     private static readonly string[] HudPrefab =
     {
-        "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI",
+        "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI", "Stats_MPMaster",
         "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI",
         "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b", "DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800",
     };
@@ -51,6 +51,10 @@ public static partial class Program
         weaponPanel.weaponAmmoCountText = Child<UnityEngine.UI.Text>(hud.transform, "WeaponAmmo");
         weaponPanel.weaponNameTexts = new[] { Child<UnityEngine.UI.Text>(hud.transform, "WeaponName1"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName2"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName3") };
         weaponPanel.weaponImage = Child<UnityEngine.UI.Image>(hud.transform, "WeaponImage");
+        // The boost panel's lines, one text each (the panel shows those of the boosts that are on).
+        var boosts = hud.GetComponent<PlayerBoostsUI>();
+        foreach (var field in typeof(BoostWindow).GetFields().Where(field => field.FieldType == typeof(UnityEngine.UI.Text)))
+            field.SetValue(boosts, Child<UnityEngine.UI.Text>(hud.transform, field.Name));
         // The crosshair editor, switched off until the options open it, with its three crosshair images.
         var crosshair = (CrosshairMenu)new GameObject("CrosshairMenu").Attach(typeof(CrosshairMenu), false);
         FillAssets(crosshair);

@@ -70,46 +70,38 @@ public class Part04Tests
         Assert.DoesNotContain("ColorPicker", GUIHost.lastFrameText);
     }
 
+    // Job 4.4: the HUD's boost panel (BoostWindow) lists the player's boosts that the saved values give
+    // (speed 1.2, experience 1): the main loop's 5 s boost refresh loads them and the next redraw shows the
+    // speed line, rounded to 10 %, in green, and hides the experience line.
     [Fact]
-    public void BoostWindowListsOnlyTheBoostsThatDifferFromOne()
+    public void BoostPanelListsTheSavedBoostsThatDifferFromOne()
     {
-        PlayerLoop.Reset();
-        new GameObject("HUD").AddComponent<HUDManager>();
-        var stats = new GameObject("Stats").AddComponent<Stats_MPMaster>();
-        stats.speedMod = 1.2f;
-        stats.damageReductionMod = 1.2f;
-        var window = new GameObject("Boosts").AddComponent<BoostWindow>();
-        foreach (var field in typeof(BoostWindow).GetFields())
-            field.SetValue(window, new GameObject(field.Name).AddComponent<UnityEngine.UI.Text>());
-        window.Refresh();
-        // 1.2 is a 20% gain, shown rounded as 10; a damage reduction modifier of 1.2 is a loss.
-        Assert.True(window.speedBoostTextPrefab.gameObject.activeSelf);
-        Assert.Equal("Speed increased by 10", window.speedBoostTextPrefab.text);
-        Assert.Equal(HUDManager.instance.Colour_status_green, window.speedBoostTextPrefab.color);
-        Assert.Equal("Damage reduction: -10", window.damageReductionBoostTextPrefab.text);
-        Assert.Equal(HUDManager.instance.Colour_status_red, window.damageReductionBoostTextPrefab.color);
-        Assert.False(window.damageBoostTextPrefab.gameObject.activeSelf);
+        StartGame(System.IO.Directory.CreateTempSubdirectory().FullName, 3);
+        GUIHost.Click(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Keys.DFRR28_bc3ce25261cc89beb53c914060ccabd22301d028f(), "1.2", null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef(), "1", null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        PlayerLoop.RunFrames(660);
+        BoostWindow panel = HUDManager.instance.playerBoostsUI;
+        Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);
+        Assert.Equal("Speed increased by 10", panel.speedBoostTextPrefab.text);
+        Assert.Equal(HUDManager.instance.Colour_status_green, panel.speedBoostTextPrefab.color);
+        Assert.False(panel.expBoostTextPrefab.gameObject.activeSelf);
     }
 
-    // Draws the HUD's console line each frame, as the game's OnGUI does.
-    private class ConsoleHost : MonoBehaviour
-    {
-        private void OnGUI()
-        {
-            MonsterAtkBasic.GUI_drawGameConsoleText();
-        }
-    }
-
+    // Job 4.4: GameSession's timed notices are the HUD's console line (MonsterAtkBasic): the placed
+    // player's exit countdown says each second for 3 s; once the countdown ends the last line fades out.
     [Fact]
-    public void ConsoleMessageShowsForTwiceItsTimeThenGoes()
+    public void CountdownNoticesShowInTheConsoleLineThenFade()
     {
         PlayerLoop.Reset();
-        new GameObject("Console").AddComponent<ConsoleHost>();
-        MonsterAtkBasic.ShowMessage("saved", 1);
-        PlayerLoop.RunFrames(100);
-        Assert.Contains("Label \"saved\"", GUIHost.lastFrameText);
-        PlayerLoop.RunFrames(30);
-        Assert.DoesNotContain("saved", GUIHost.lastFrameText);
+        Program.Run(new[] { "--frames", "130", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
+        string second = Keys.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff();
+        Assert.Contains("Label \"" + second + "4" + Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() + "\" (0, 688", GUIHost.lastFrameText);
+        PlayerLoop.RunFrames(600);
+        Assert.DoesNotContain(second, GUIHost.lastFrameText);
     }
 
     [Fact]
@@ -314,8 +306,8 @@ public class Part04Tests
     private static void OpenOptions(string data)
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "340", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
-            "--at", "20", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "380", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876);
         GUIHost.Click(Strings.OptionsTitle());
         PlayerLoop.RunFrames(2);

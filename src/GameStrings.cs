@@ -76,7 +76,8 @@ public partial class GameStrings
     public static string KnockbackMultiplierKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(KnockbackMultiplierKey));
     public static string LevelKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LevelKey));
     public static string LoadedBlockName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LoadedBlockName));
-    public static string LocalPlayerKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LocalPlayerKey));
+    // The local player's key: the identifier its handler and weapon start with (the weapon's stat key prefix).
+    public static string LocalPlayerKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
     public static string LocalPlayerName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LocalPlayerName));
     public static string LookKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LookKey));
     public static string MaxArmourKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxArmourKey));

@@ -53,8 +53,8 @@ public partial class ObjectCacheMethods
 
     // The per-slot update: the character's stats from its saved profile (the stats routine that the
     // readable copy CharacterPropertySetter holds, on the player object), under the slot's key prefix. A slot whose
-    // profile holds no values (the store holds nothing under its power key) keeps the prefab's stats.
-    static void UpdatePlayer(int playerIndex)
+    // profile holds no values (nothing imported under its power key) keeps the prefab's stats.
+    internal static void UpdatePlayer(int playerIndex)
     {
         CharacterPropertySetter stats = playerObjects[playerIndex].GetComponent<CharacterPropertySetter>();
         stats.playerNum = playerIndex;

@@ -14,7 +14,7 @@ public partial class PlayerEquipment
         foreach (string key in new[] { GlobalPlayerManifestSerialized.HAT_KEY, GlobalPlayerManifestSerialized.MASK_KEY, GlobalPlayerManifestSerialized.COAT_KEY,
             GlobalPlayerManifestSerialized.SHIRT_KEY, GlobalPlayerManifestSerialized.PANTS_KEY, GlobalPlayerManifestSerialized.ARMOUR_KEY, GlobalPlayerManifestSerialized.PRIMARY_HAND_KEY })
         {
-            string code = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.GetString(prefix + key);
+            string code = PlayerPrefsWrapper.GetValue(prefix + key);
             equipmentTypeToAssetBundle[key] = code == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() ? string.Empty : code;
         }
         foreach (string slot in new[] { GlobalPlayerManifestSerialized.HAT, GlobalPlayerManifestSerialized.MASK, GlobalPlayerManifestSerialized.COAT,

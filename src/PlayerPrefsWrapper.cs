@@ -1,9 +1,10 @@
 // PlayerPrefsWrapper: a class no file holds, written from its caller (CharacterPropertySetter): reads a
-// saved profile value by key from the saved-values store (IntPrefs).
+// saved profile value by key: the value the account's data import stores under its data section (as the weapon's
+// stat load reads its own).
 public class PlayerPrefsWrapper
 {
     public static string GetValue(string key)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.GetString(key);
+        return SecurePrefs.GetValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), key));
     }
 }

@@ -8,7 +8,7 @@ public class PlayerPrefsWrapper2
 
     public static string GetValue(string key)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.GetString(key);
+        return PlayerPrefsWrapper.GetValue(key);
     }
 
     public static void SetValue(string key, float value)

@@ -106,45 +106,20 @@ public class Part06Tests
         Assert.Contains(7, UnlockService.unlocked);
     }
 
-    // Job 6.6 in play: once the game has started, the local player's profile (the values the server hands the account of
-    // the launch token, kept in the protected store) gives the player that the game's spawn places its stats: defense sets
-    // its run energy, too little currency for its power halves strength and agility, strength sets its walk speed, and the
-    // derived attack range is saved under the local player's key.
+    // Job 6.6 in play: the profile that the server hands the launch token's account (src/ServerData/Account.tsv, imported
+    // under the data section) gives the placed player its stats once the import resets the player: defense 50 sets its
+    // run energy, strength 30 its walk speed, and the derived attack range (agility 20) is saved under its key.
     [Fact]
     public void PlacedPlayerTakesItsStatsFromTheSavedProfile()
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        string local = GameStrings.LocalPlayerKey();
-        void Set(string name, string value) => IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildKey(local, name), value);
-        for (int slot = 1; slot <= 3; slot++)
-            IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.BuildSlotKey(local, StorageCommand.GetCommand(), slot.ToString(), StorageCommand.ItemCommand()), string.Empty);
-        Set(StorageCommand.AccessoryCommand(), string.Empty);
-        Set(StorageCommand.IntelligenceCommand(), "10");
-        Set(StorageCommand.DefenseCommand(), "50");
-        Set(StorageCommand.StrengthCommand(), "30");
-        Set(StorageCommand.AgilityCommand(), "20");
-        Set(StorageCommand.HealthCommand(), "100");
-        Set(StorageCommand.OffenseCommand(), "50");
-        Set(StorageCommand.WeightCommand(), "100");
-        Set(StorageCommand.WindStatCommand(), "60");
-        Set(StorageCommand.CurrencyCommand(), "0");
-        Set(StorageCommand.PowerCommand(), "40");
-        Set(StorageCommand.ReserveCommand(), "5");
-        Set(StorageCommand.LuckCommand(), "7");
-        Set(StorageCommand.SpeedModeCommand(), "1");
-        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StorageCommand.PlayerCurrencyCommand(), "0");
-        IntPrefs.CommitAll();
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 50f, 50f, 90);
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
-        string range = IntPrefs.GetString(StorageCommand.BuildKey(local, StorageCommand.AttackRangeCommand()));
-        // The store outlives the run: the next tests start with no profile (the value of a key the store does not hold).
-        Set(StorageCommand.PowerCommand(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
-        IntPrefs.CommitAll();
         Assert.Equal(63.28f, motion.maxRunEnergy, 2);
-        Assert.Equal(2.3f * 1.16f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
-        Assert.Equal(22.8f, float.Parse(range, System.Globalization.CultureInfo.InvariantCulture), 3);
+        Assert.Equal(2.3f * 1.22f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
+        string range = IntPrefs.GetString(StorageCommand.BuildKey(GameStrings.LocalPlayerKey(), StorageCommand.AttackRangeCommand()));
+        Assert.Equal(20.8f, float.Parse(range, System.Globalization.CultureInfo.InvariantCulture), 3);
     }
 
     // Job 6.5: the player object reads its relations from the saved relation table (pairs "a=b",
@@ -170,21 +145,17 @@ public class Part06Tests
         Assert.False(player.sL.activeSelf);
     }
 
-    // Job 6.8 in play: an item that the local player's profile holds in its hat slot (the code of a hat and its
-    // material, in the protected store when the game starts) is dressed when the game's spawn places the player: the
-    // player's hidden hat part shows, in the material the manifest holds for that code, among the visible hat renderers.
+    // Job 6.8 in play: the hat that the account's profile holds (its code, a hat and its material, in the data the
+    // server hands the account) is dressed on the placed player: its hidden hat part shows, in the material the manifest
+    // holds for that code, among the visible hat renderers.
     [Fact]
     public void PlacedPlayerWearsTheHatItsProfileHolds()
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.LocalPlayerKey() + GlobalPlayerManifestSerialized.HAT_KEY, "hat01#red");
-        IntPrefs.CommitAll();
-        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Transform hat = player.GetComponent<PlayerAnimator>().animationTorsoMale.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01");
-        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.LocalPlayerKey() + GlobalPlayerManifestSerialized.HAT_KEY, string.Empty);
-        IntPrefs.CommitAll();
         Assert.True(hat.gameObject.activeInHierarchy);
         Assert.StartsWith("hat01 red", hat.GetComponent<Renderer>().sharedMaterial.name);
         Assert.Equal(new[] { hat.GetComponent<Renderer>() }, player.GetComponent<PlayerEquipment>().visibleRenderersHats);
@@ -339,7 +310,7 @@ public class Part06Tests
     }
 
     // Jobs 6.1 and 6.3 from the start: the player that the game's spawn places (the manifest's prefab, let go by the
-    // level load) walks with the horizontal axis, runs faster while sprint is held, turns toward the mouse, and the
+    // level load, its speeds from the account's profile) walks with the horizontal axis, runs faster while sprint is held, turns toward the mouse, and the
     // follow camera keeps 11 above and 4 behind it; a button the controls ignore changes nothing.
     [Fact]
     public void PlacedPlayerWalksSprintsAimsAndIsFollowed()
@@ -352,7 +323,8 @@ public class Part06Tests
             "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
             "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        Assert.Equal(50 + 0.5f * 0.895f * 3 + 0.5f * 0.895f * 5, player.transform.position.x, 2);
+        // The walk and run speeds come from the account's strength (30): 2.3 and 3.6 x (1.1 + 0.004 x 30) x 1.35.
+        Assert.Equal(50 + 0.5f * 0.895f * 2.3f * 1.22f * 1.35f + 0.5f * 0.895f * 3.6f * 1.22f * 1.35f, player.transform.position.x, 2);
         Assert.Equal(50f, player.transform.position.z, 3);
         Assert.InRange(player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 80f, 100f);
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);

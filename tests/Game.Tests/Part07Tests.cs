@@ -105,10 +105,10 @@ public class Part07Tests
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
     }
 
-    // The placed player's weapon once its loadout is handed over: the main loop's half-minute check asks for the
-    // player's data, the web API stand-in answers with the account's data (src/ServerData: a pistol in slot 1, a
-    // burst pistol in slot 2, an explosive pistol in slot 3, and the weapon table's rows), and the reply's import
-    // gives the weapon its slots' items.
+    // The placed player's weapon once its loadout is handed over: the main loop's half-minute check (and the start's,
+    // should its reply come once the player is made) asks for the player's data, answered by the web API stand-in
+    // with the account's data (src/ServerData: a pistol in slot 1, a burst pistol in slot 2, an explosive pistol in
+    // slot 3, and the weapon table's rows), whose import, the player reloaded, gives the weapon its slots' items.
     static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
     {
         // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.

@@ -1,19 +1,19 @@
-// The vomit box: the members that need its siren (DFRR28_59650806...), built with it.
+// The vomit box: the members that need the attack it hangs under (DFRR28_54992ccd..., whose vomit check reads its flag).
 using UnityEngine;
 
 public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
 {
-    /// <summary>The siren this box hangs under; its "player in the box" flag is set on contact and cleared each step.</summary>
-    public DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    /// <summary>The attack this box hangs under; its "player in the box" flag is set on contact and cleared each step.</summary>
+    public DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
 
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1)transform.parent.gameObject.GetComponent(typeof(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1));
+        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (DFRR28_54992ccd52d1f0b9da60076a087646c94e669360)transform.parent.gameObject.GetComponent(typeof(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360));
     }
 
     // As the other vomit boxes do: a solid player collider inside the box is hit once per
-    // switch-on (five bodies remembered as a ring), and sets the siren's flag while it stays.
+    // switch-on (five bodies remembered as a ring), and sets the attack's flag while it stays.
     public virtual void OnTriggerStay(Collider other)
     {
         if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;

@@ -40,7 +40,6 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public bool DFRR28_9bd441be36063c07b7cd65076df67bfac7073343;
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
     public bool DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;
-    public int DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
     public int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
     public static float DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
     public static float DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87;
@@ -85,7 +84,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public GameObject snowScreamCurrent;
 
     // Each frame, as the readable copy (EnemyController.Update) does: refresh the target and fade values,
-    // then the attack check, which raises its counter three times when it runs to the end.
+    // then the attack check, which raises its counter three times when it runs to the end, and the vomit cool-down.
     public virtual void Update()
     {
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
@@ -93,6 +92,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
         if (DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 < 3)
             DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        // The vomit cool-down runs down while the enemy has a vomit (EnemyController.Update).
+        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+            DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
         // The timed loop stamps the real time on each pass; 10 s without one is a stall.
         if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 + 10) && !Application.isEditor)
             DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
@@ -126,14 +128,6 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     private System.Collections.IEnumerator DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844()
     {
         return new gz(this).GetEnumerator();
-    }
-
-    // The vomit check's routine: no file of this class holds a vomit (the sirens _b13742e9/_fefb37f6 do);
-    // it only answers the check's counter, so this enemy never vomits.
-    private System.Collections.IEnumerator DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d()
-    {
-        DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
-        yield break;
     }
 
     // The attack's generator form (kx of _b7f06024 is its state machine): it runs the attack routine.

@@ -227,17 +227,12 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     // The enemy manifest passes its caller's state object through: its text is the state.
     public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, object state, int ownerId, bool reserved)
     {
-        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state == null ? null : state.ToString(), ownerId, reserved, 0);
+        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state == null ? null : state.ToString(), ownerId, reserved);
     }
 
     public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved)
     {
-        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state, ownerId, reserved, 0);
-    }
-
-    public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved, double amount)
-    {
-        DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, (float)amount, false, false);
+        DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, 0f, false, false);
     }
 
     // A type counts when the level's slot table lists it; with strict set, that slot must also

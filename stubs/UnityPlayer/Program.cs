@@ -271,6 +271,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     throw new ArgumentException("no component type " + typeName);
                 Component component = go.Attach(type, false);
                 FillPlayerScene(component);
+                FillEnemyManifest(component);
                 FillAssets(component);
                 EffectParts(component);
                 if (component is MonoBehaviour)
@@ -281,6 +282,8 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         EffectsScene();
         scripts.AddRange(MenusScene());
         WeaponScene();
+        foreach (GameObject go in scripts.Select(s => s.gameObject).Distinct())
+            FillEnemy(go, false);
         foreach (MonoBehaviour script in scripts)
             PlayerLoop.Activated(script);
     }

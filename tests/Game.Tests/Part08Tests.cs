@@ -195,8 +195,7 @@ public class Part08Tests
         attack.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3f);
         attack.attackFollowsPlayer = true;
         attack.attackFollowSpeed = 5f;
-        attack.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
-        // Engaged at the loop's first pass (0.35 s); the first swing winds up 0.25 s and lands at 0.65 s,
+        // Its wake started the timed loop. Engaged at the loop's first pass (0.35 s); the first swing winds up 0.25 s and lands at 0.65 s,
         // the next (no wind-up) at 0.83 s.
         PlayerLoop.RunFrames(44);
         Assert.Equal("85", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
@@ -277,9 +276,9 @@ public class Part08Tests
         Assert.Contains(blasts, b => Vector3.Distance(b.transform.position, new Vector3(6.5f, 3f, 0f)) < 0.01f);
     }
 
-    // Job 8.3: a siren's vomit box (_4ce2d23b, under its siren _59650806), switched on with the damage
+    // Job 8.3: a siren's vomit box (_4ce2d23b, under its attack _54992ccd), switched on with the damage
     // of one touch as the sirens' vomit routines do, hits the player standing in it once (health
-    // 100 -> 80) and marks the siren's "player in the box" flag while the player stays.
+    // 100 -> 80) and marks the attack's "player in the box" flag while the player stays.
     [Fact]
     public void SirenVomitBoxHurtsThePlayerInItOnce()
     {
@@ -304,7 +303,7 @@ public class Part08Tests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
-        var siren = new GameObject("Siren").AddComponent<DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1>();
+        var siren = new GameObject("Siren").AddComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
         var boxObject = new GameObject("VomitBox");
         boxObject.transform.parent = siren.transform;
         boxObject.AddComponent<BoxCollider>().isTrigger = true;

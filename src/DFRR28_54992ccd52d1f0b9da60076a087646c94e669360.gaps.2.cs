@@ -1,0 +1,142 @@
+// DFRR28_54992ccd52d1f0b9da60076a087646c94e669360: its wake (the wiring EnemyAttackBehaviour.Awake/InitializeComponents holds under readable names) and its vomit (as the sirens' vomit routines run it).
+using UnityEngine;
+
+public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+{
+    // What the prefab sets on every attack of an enemy (its siblings declare the same): the callback
+    // (scream) flag, the attack and vomit reach, the vomit box with its emitter, and the torso.
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    private Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
+    // The vomit cool-down: seconds left, and what each vomit sets it to.
+    public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
+    private float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329 = 10f;
+
+    /// <summary>As EnemyAttackBehaviour.Awake: the prefab's values under the attack's own names, then its parts.</summary>
+    public virtual void Awake()
+    {
+        DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af = vEm;
+        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 = vBx;
+        DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5 = animationTorso;
+        DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d = cCall;
+        DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
+        theVomitRadius = vRad;
+        InitializeComponents();
+        DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
+    }
+
+    // As EnemyAttackBehaviour.InitializeComponents: the emitter's shader falls back where it cannot
+    // run, the emitter starts off, the root, movement, body, grab effect and rigidbody are found,
+    // the attack clips go on layer 2 at their speeds, the state is refreshed and the timed loop starts.
+    private void InitializeComponents()
+    {
+        if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af)
+        {
+            Renderer emitterRenderer = DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.GetComponent<Renderer>();
+            if (emitterRenderer && !emitterRenderer.material.shader.isSupported)
+                emitterRenderer.material.shader = Shader.Find(ShaderNames.Fallback());
+            DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
+        }
+        DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        movementComp = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
+        DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
+        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
+            animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
+        if (animationMesh)
+        {
+            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, 0.7f);
+            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead, 0.7f);
+            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+        }
+        DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+        DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+    }
+
+    // A clip the mesh has plays on layer 2 (over the movement's clips) at this speed.
+    private void SetAttackClip(string clip, float speed)
+    {
+        if (!animationMesh[clip])
+            return;
+        animationMesh[clip].layer = 2;
+        animationMesh[clip].speed = speed;
+    }
+
+    /// <summary>
+    /// The vomit (ChompySiren.VomitAttack, CombatFrostbiteSiren.Vomit3 and the siren _b13742e9 hold its
+    /// steps): movement held, the vomit clip and sound, the emitter on; after 0.9 s the box is switched
+    /// on with the vomit damage when the player stands in reach with nothing solid between; after the
+    /// clip the box and emitter go off, the cool-down starts and movement resumes. A stun ends it early.
+    /// </summary>
+    private System.Collections.IEnumerator DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d()
+    {
+        DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
+        float alpha = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha : 1f;
+        if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !gameObject.activeSelf || alpha < 1f)
+            yield break;
+        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+        string previousState = movementComp ? movementComp.state : null;
+        if (attackWhileMoving && movementComp)
+        {
+            movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+            movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+        }
+        DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
+        DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
+        string clip = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
+        if (animationMesh[clip]) animationMesh.CrossFade(clip);
+        DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+        if (sounds) sounds.DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
+        DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
+        DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;
+        DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
+        yield return new WaitForSeconds(0.9f);
+        DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
+        if (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && gameObject.activeSelf)
+        {
+            // Distances on x and z only; the first solid hit must lie beyond the player.
+            float obstacleDistance = 9999f, playerDistance = 9999f;
+            if (lookNozzle && targetPlayer)
+            {
+                Vector3 nozzle = lookNozzle.transform.position;
+                playerDistance = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(targetPlayer.transform.position.z - nozzle.z);
+                RaycastHit hit;
+                if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, theVomitRadius * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                    obstacleDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
+            }
+            if (obstacleDistance > playerDistance && playerDistance < theVomitRadius * 2.5f)
+                DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+        }
+        yield return new WaitForSeconds(animationMesh[clip] ? animationMesh[clip].length - 0.35f : 1f);
+        DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
+        DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
+        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
+        if (attackWhileMoving && movementComp) movementComp.state = previousState;
+        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
+        DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+    }
+
+    // The stun interrupt (as the sirens have it): a stunned body stops the box and emitter, frees the
+    // attack, plays the stun clip and gives the movement back the target it had before the stun.
+    private void DFRR28_3e633c903893a23e6728df6a558bcdb406146247()
+    {
+        if (!DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 || !DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+            return;
+        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
+        DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+        if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+            animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+        movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
+    }
+}

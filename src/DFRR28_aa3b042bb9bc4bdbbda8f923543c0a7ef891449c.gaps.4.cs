@@ -1,0 +1,45 @@
+// DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c (Difficulty): the hand-out of a pooled enemy, where the game registers the enemies in play.
+using UnityEngine;
+
+public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+{
+    /// <summary>
+    /// A unit of the registry that comes into play (the registry's pass hands over the units that come
+    /// near a player, with their health): the first parked enemy of its type in the pool the pool
+    /// build filled takes the unit's place, type, owner, shared flag and state, and the health it kept
+    /// (a fresh unit, 0, starts at full health). It is entered in the active tables (object and
+    /// movement under one index, the root under its object's id, which the alert, the hit resolver and
+    /// the release read), counted among the enemies in play and switched on, faded in from invisible.
+    /// With none of its type left parked (or the active tables full), nothing comes into play.
+    /// </summary>
+    public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, double hp)
+    {
+        GameObject[] objects = DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[unitType];
+        int slot = System.Array.FindIndex(objects, o => !o.activeSelf);
+        int activeIndex = System.Array.FindIndex(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => !o);
+        if (slot < 0 || activeIndex < 0)
+            return;
+        GameObject zombie = objects[slot];
+        DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
+        DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
+        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
+        root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
+        root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
+        root.DFRR28_7d08224770c747bca9904b24f03a190895515d0c = activeIndex;
+        DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[activeIndex] = zombie;
+        DFRR28_e1da673acef6500833df8c9c6892a3440278db98[activeIndex] = movement;
+        DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[zombie.GetInstanceID()] = root;
+        zombie.transform.position = new Vector3(position.x, 0.3f, position.z);
+        zombie.transform.rotation = rotation;
+        movement.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        movement.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = unitType;
+        movement.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = ownerId;
+        movement.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd = reserved;
+        if (!string.IsNullOrEmpty(state))
+            movement.state = state;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
+        DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9++;
+        zombie.SetActive(true);
+        root.DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6();
+    }
+}

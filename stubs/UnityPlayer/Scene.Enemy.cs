@@ -1,0 +1,161 @@
+// Stand-in for the game's enemy prefabs (the Unity player's part): the objects the enemy manifest's pool clones, and the same parts for an enemy the host runs as components.
+using System;
+using UnityEngine;
+using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
+using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using EnemyParts = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using EnemyAttack = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
+using EnemyMelee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360;
+using EnemySounds = DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a;
+using VomitBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+
+public static partial class Program
+{
+    // JOBS.md 8.1-8.4: what the enemy code looks up on a zombie, in the order it wakes (the parts
+    // cache gathers the others in its Awake).
+    private static readonly Type[] EnemyComponents =
+    {
+        typeof(Rigidbody), typeof(CapsuleCollider), typeof(EnemyRoot), typeof(EnemyAttack), typeof(EnemyMovement),
+        typeof(EnemyBody), typeof(EnemySounds), typeof(EnemyMelee), typeof(EnemyParts),
+    };
+
+    // The clips the movement, body and attacks play (blank, as missing art is).
+    private static readonly Func<string>[] EnemyClips =
+    {
+        Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f, Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f,
+        Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f, Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f,
+        Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f, Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f,
+        () => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1,
+        () => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9,
+    };
+
+    /// <summary>
+    /// The enemy manifest's prefabs as the scene links them: the zombie (0) and the siren with its
+    /// vomit box (1) (the gore pieces are the world's, Scene.World.cs).
+    /// </summary>
+    private static void FillEnemyManifest(Component component)
+    {
+        EnemyManifest manifest = component as EnemyManifest;
+        if (manifest == null || manifest.zombiePrefab != null)
+            return;
+        manifest.zombiePrefab = new[] { EnemyPrefab("zombiePrefab", false), EnemyPrefab("sirenPrefab", true) };
+    }
+
+    /// <summary>An enemy prefab: outside the scene (no messages until the pool clones it), its components and parts.</summary>
+    public static GameObject EnemyPrefab(string name, bool siren)
+    {
+        GameObject root = new GameObject(name);
+        GameObject.all.Remove(root);
+        foreach (Type type in EnemyComponents)
+            root.Attach(type, false);
+        FillEnemy(root, siren);
+        return root;
+    }
+
+    /// <summary>
+    /// The parts an enemy object's scripts look up, linked as its prefab links them: the body model
+    /// with its animation and bones, the look point and the nozzle the attacks aim from, the sound
+    /// objects, and for a siren the vomit box and its emitter. Only the parts of the scripts it holds.
+    /// </summary>
+    private static void FillEnemy(GameObject root, bool siren)
+    {
+        EnemyBody body = root.GetComponent<EnemyBody>();
+        EnemyMovement movement = root.GetComponent<EnemyMovement>();
+        if (body == null || movement == null)
+            return;
+        Rigidbody rigidbody = root.GetComponent<Rigidbody>();
+        if (rigidbody != null)
+            rigidbody.useGravity = false; // the ground a scene holds
+        GameObject model = EnemyPart("body", root, new Vector3(0, 1, 0));
+        model.Attach(typeof(MeshRenderer), false);
+        model.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
+        var animation = (Animation)EnemyPart("mesh", root, Vector3.zero).Attach(typeof(Animation), false);
+        foreach (Func<string> clip in EnemyClips)
+            animation.AddClip(new AnimationClip(), clip());
+        Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
+        body.renderBody = model;
+        body.animationMesh = movement.animationMesh = animation;
+        body.torsoBone = torso;
+        body.HeadBone = EnemyPart("head", torso.gameObject, new Vector3(0, 0.5f, 0)).transform;
+        body.LShoulderBone = EnemyPart("lShoulder", torso.gameObject, new Vector3(-0.3f, 0.4f, 0)).transform;
+        body.RShoulderBone = EnemyPart("rShoulder", torso.gameObject, new Vector3(0.3f, 0.4f, 0)).transform;
+        body.LArmBone = EnemyPart("lArm", body.LShoulderBone.gameObject, new Vector3(0, -0.3f, 0)).transform;
+        body.RArmBone = EnemyPart("rArm", body.RShoulderBone.gameObject, new Vector3(0, -0.3f, 0)).transform;
+        body.LThighBone = EnemyPart("lThigh", model, new Vector3(-0.15f, -0.2f, 0)).transform;
+        body.RThighBone = EnemyPart("rThigh", model, new Vector3(0.15f, -0.2f, 0)).transform;
+        body.LLegBone = EnemyPart("lLeg", body.LThighBone.gameObject, new Vector3(0, -0.4f, 0)).transform;
+        body.RLegBone = EnemyPart("rLeg", body.RThighBone.gameObject, new Vector3(0, -0.4f, 0)).transform;
+        root.GetComponent<EnemyParts>().enemyAnimationMesh = animation;
+        movement.mathObject = EnemyPart("look", root, Vector3.zero);
+        movement.lookNozzle = EnemyPart("nozzle", root, new Vector3(0, 1.2f, 0.3f));
+        EnemySounds sounds = root.GetComponent<EnemySounds>();
+        if (sounds != null)
+        {
+            sounds.footstepSoundGO = EnemyPart("footsteps", root, Vector3.zero);
+            sounds.footstepSoundGO.Attach(typeof(AudioSource), false);
+            sounds.voiceSoundGO = EnemyPart("voice", root, new Vector3(0, 1.5f, 0));
+            sounds.voiceSoundGO.Attach(typeof(AudioSource), false);
+        }
+        // The values its inspector holds (the enemy table of a live game sets them by type):
+        // health 100, a swing of 15 that slows the player to walk 2 / run 3, walk 1, run 4.
+        body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = 100f;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = Protect(100f);
+        movement.hidden_walkSpeed = Protect(1f);
+        movement.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = Protect(2f);
+        movement.hidden_runSpeed = Protect(4f);
+        EnemyAttack attack = root.GetComponent<EnemyAttack>();
+        EnemyMelee melee = root.GetComponent<EnemyMelee>();
+        if (attack != null)
+            attack.animationTorso = torso;
+        if (melee != null)
+        {
+            melee.animationTorso = torso;
+            melee.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = Protect(15f);
+            melee.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = Protect(2f);
+            melee.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = Protect(3f);
+            melee.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = Protect(siren ? 20f : 0f);
+            melee.attackFollowsPlayer = true;
+            melee.attackFollowSpeed = 5f;
+        }
+        if (!siren)
+            return;
+        // The vomit box reaches out in front of the mouth; the emitter sprays from the mouth.
+        GameObject box = EnemyPart("vomitBox", root, new Vector3(0, 1f, 1.5f));
+        ((BoxCollider)box.Attach(typeof(BoxCollider), false)).size = new Vector3(1f, 2f, 3f);
+        box.GetComponent<Collider>().isTrigger = true;
+        var vomitBox = (VomitBox)box.Attach(typeof(VomitBox), false);
+        GameObject emitter = EnemyPart("vomitEmitter", body.HeadBone.gameObject, Vector3.zero);
+        var particles = (ParticleEmitter)emitter.Attach(typeof(ParticleEmitter), false);
+        emitter.Attach(typeof(MeshRenderer), false);
+        if (attack != null)
+        {
+            attack.vBx = vomitBox;
+            attack.vEm = particles;
+            attack.vRad = 2f;
+        }
+        if (melee != null)
+        {
+            melee.vBx = vomitBox;
+            melee.vEm = particles;
+            melee.vRad = 2f;
+        }
+    }
+
+    private static float Protect(float value)
+    {
+        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+    }
+
+    private static GameObject EnemyPart(string name, GameObject parent, Vector3 localPosition)
+    {
+        var part = new GameObject(name);
+        if (!parent.activeInHierarchy || !GameObject.all.Contains(parent))
+            GameObject.all.Remove(part);
+        part.transform.parent = parent.transform;
+        part.transform.localPosition = localPosition;
+        return part;
+    }
+}

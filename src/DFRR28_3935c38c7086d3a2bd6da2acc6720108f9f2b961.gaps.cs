@@ -1452,7 +1452,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_770f48367364f0b75fb7f5202ede4b8faf49e63ff() => NamedText(nameof(DFRR28_770f48367364f0b75fb7f5202ede4b8faf49e63ff));
     public static string DFRR28_7771da35b2267893917283179a8ab8332eb752f8f() => NamedText(nameof(DFRR28_7771da35b2267893917283179a8ab8332eb752f8f));
     public static string DFRR28_77f12251ee6da3784d3a46bf091fce2dc99d683cf() => NamedText(nameof(DFRR28_77f12251ee6da3784d3a46bf091fce2dc99d683cf));
-    public static string DFRR28_7814752b4e74ded97356a6d87b9710025565b647f() => NamedText(nameof(DFRR28_7814752b4e74ded97356a6d87b9710025565b647f));
+    // The local player's object name (the melee attack strikes only it): the name the player spawn gives slot 0.
+    public static string DFRR28_7814752b4e74ded97356a6d87b9710025565b647f() => GameStrings.Concat2(GameStrings.PlayerPrefix(), 0.ToString());
     public static string DFRR28_789ca99c27430cf0c43a625991b160a45a8c3852f() => NamedText(nameof(DFRR28_789ca99c27430cf0c43a625991b160a45a8c3852f));
     public static string DFRR28_78d647f467472e39f1962160855a07cecb6422d6f() => NamedText(nameof(DFRR28_78d647f467472e39f1962160855a07cecb6422d6f));
     public static string DFRR28_78fb5880b113768c8e28498b92b11824e8cce45df() => NamedText(nameof(DFRR28_78fb5880b113768c8e28498b92b11824e8cce45df));

@@ -6,13 +6,16 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     /// <summary>
     /// Each time the enemy comes into play (the pool hands it out switched off, and switching off ends
     /// its routines): the local player its distance check measures from, the once-a-second distance
-    /// check, the target choice and the behaviour choice.
+    /// check, the look-out, the target choice (awake) and the behaviour choice.
     /// </summary>
     public virtual void OnEnable()
     {
         if (!mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
         StartCoroutine(new dt(this).GetEnumerator());
-        DetermineTarget(0, 0);
+        StartCoroutine(new dm(this).GetEnumerator());
+        // One handed out asleep keeps no target until it spots a player or an alert wakes it.
+        if (state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+            DetermineTarget(0, 0);
         DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
     }
 

@@ -99,6 +99,8 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d = transform;
         DFRR28_ac14ae3301c650b44ab9acf959f9f15348b42850 = (Rigidbody)GetComponent(typeof(Rigidbody));
         enemyComponents = (DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b)GetComponent(typeof(DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b));
+        // Its animation (not kept by the prefab) is the one the parts hold.
+        if (enemyComponents) animationMesh = enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e();
         if (!DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
         {
             DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = new GameObject();
@@ -268,10 +270,48 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     {
         internal sealed partial class dn
         {
-            // No file holds the steps of this routine and nothing starts it: it ends at once.
+            /// <summary>
+            /// The look-out (its fields: the seen flag, the x and z gaps, probe point and direction, ray
+            /// hit, mask, player index): twice a second a sleeping enemy looks for the players in the
+            /// list that are in play and targetable; one within the box its distance check keeps it in
+            /// play (25 on x, 20 on z) that a level ray from 0.5 above its feet lands on (as the
+            /// outlaw's sight test casts it) wakes it as an alert does (walking, then running): it
+            /// chooses its target and runs its behaviour choice, which sends it after that player.
+            /// </summary>
             public override bool MoveNext()
             {
-                return false;
+                if (_state == 1) return false;
+                if (_state == 2 && afn.gameObject.activeSelf && afn.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+                {
+                    GameObject[] players = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+                    aex = false;
+                    for (afb = 0; afb < players.Length && !aex; afb++)
+                    {
+                        if (!players[afb] || !players[afb].activeSelf || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[afb] || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[afb])
+                            continue;
+                        aez = players[afb].transform.position;
+                        afc = afn.transform.position;
+                        aey = Mathf.Abs(aez.x - afc.x);
+                        afa = Mathf.Abs(aez.z - afc.z);
+                        if (aey > 25f || afa > 20f)
+                            continue;
+                        afi = afc + new Vector3(0, 0.5f, 0);
+                        aez.y = afi.y;
+                        afm = ~1133568;
+                        if (Physics.Raycast(afi, (aez - afi).normalized, out aff, 30f, afm) && aff.collider)
+                        {
+                            afl = aff.collider;
+                            aex = afl.gameObject == players[afb] || afl.transform.root.gameObject == players[afb];
+                        }
+                    }
+                    if (aex)
+                    {
+                        afn.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                        afn.DetermineTarget(0, 0);
+                        afn.DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+                    }
+                }
+                return Yield(2, new WaitForSeconds(0.5f));
             }
         }
     }

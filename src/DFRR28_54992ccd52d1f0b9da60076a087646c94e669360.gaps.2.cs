@@ -31,7 +31,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
 
     // As EnemyAttackBehaviour.InitializeComponents: the emitter's shader falls back where it cannot
     // run, the emitter starts off, the root, movement, body, grab effect and rigidbody are found,
-    // the attack clips go on layer 2 at their speeds, the state is refreshed and the timed loop starts.
+    // the attack clips go on layer 2 at their speeds, and the state is refreshed.
     private void InitializeComponents()
     {
         if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af)
@@ -57,6 +57,12 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
             SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
         }
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+    }
+
+    // The readable copy starts the timed loop at the end of its wake; a pooled enemy's routines end
+    // when it is parked, so the loop starts each time the enemy comes into play.
+    public virtual void OnEnable()
+    {
         DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 

@@ -77,7 +77,7 @@ public static partial class Program
             animation.AddClip(new AnimationClip(), clip());
         Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
         body.renderBody = model;
-        body.animationMesh = movement.animationMesh = animation;
+        body.animationMesh = animation;
         body.torsoBone = torso;
         body.HeadBone = EnemyPart("head", torso.gameObject, new Vector3(0, 0.5f, 0)).transform;
         body.LShoulderBone = EnemyPart("lShoulder", torso.gameObject, new Vector3(-0.3f, 0.4f, 0)).transform;
@@ -119,6 +119,7 @@ public static partial class Program
             melee.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = Protect(siren ? 20f : 0f);
             melee.attackFollowsPlayer = true;
             melee.attackFollowSpeed = 5f;
+            melee.attackWhileMoving = true;
         }
         if (!siren)
             return;
@@ -130,6 +131,7 @@ public static partial class Program
         GameObject emitter = EnemyPart("vomitEmitter", body.HeadBone.gameObject, Vector3.zero);
         var particles = (ParticleEmitter)emitter.Attach(typeof(ParticleEmitter), false);
         emitter.Attach(typeof(MeshRenderer), false);
+        emitter.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         if (attack != null)
         {
             attack.vBx = vomitBox;

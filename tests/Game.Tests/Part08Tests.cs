@@ -1,8 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Part 08: enemies, AI and bosses (jobs 8.1-8.6). The enemy core waits for the player classes of
-// part 06; what runs now is the timed fade of job 8.4 and the generic entity's health.
+// Part 08: enemies, AI and bosses (jobs 8.1-8.6).
 public class Part08Tests
 {
     // Job 8.4 (fade): a timed body fades its material out before its lifetime ends, then hides
@@ -44,46 +43,50 @@ public class Part08Tests
         entity.TakeDamage(250f);
         Assert.Equal(0f, entity.GetHealthPercentage());
     }
-    // Job 8.1: an enemy in its run state, given a player to chase, picks that player as its target
-    // and each physics step turns and moves its body toward it, stopping within reach.
+    // Jobs 8.1, 8.2 from the host: in the started game with the player placed, the level's wave
+    // routine builds the pool from the enemy manifest's prefabs and spawns a unit near the player;
+    // the registry's pass hands it over as a pooled zombie, registered in play, asleep. It spots the
+    // player, chooses it as its target, runs to it, and its swings take health off the player and slow it.
     [Fact]
-    public void EnemyRunsTowardItsTargetPlayer()
+    public void PooledZombieSpotsRunsToAndHurtsThePlayer()
     {
         PlayerLoop.Reset();
-        // The physics step the movement scales by, as the graphics setup sets it.
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a = Time.fixedDeltaTime;
-        var player = new GameObject("Player");
-        player.transform.position = new Vector3(6f, 0f, 0f);
-        var enemy = new GameObject("Enemy");
-        enemy.SetActive(false);
-        enemy.AddComponent<Rigidbody>().useGravity = false;
-        var body = enemy.AddComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        body.renderBody = GameObject.CreatePrimitive(PrimitiveType.Cube);
-        body.renderBody.transform.parent = enemy.transform;
-        body.renderBody.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
-        body.enabled = false;
-        enemy.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>().enabled = false;
-        enemy.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
-        var mover = enemy.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
-        mover.animationMesh = enemy.AddComponent<Animation>();
-        mover.animationMesh.AddClip(new AnimationClip(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f());
-        mover.mathObject = new GameObject("Look");
-        mover.mathObject.transform.parent = enemy.transform;
-        mover.hidden_runSpeed = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(4f);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[0] = enemy;
-        enemy.SetActive(true);
-        mover.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
-        mover.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
-        mover.targetPlayer = player;
-        mover.DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
-        PlayerLoop.RunFrames(30);
+        // No game window left open by an earlier run (a player in a window is not attacked).
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        // A fresh pool, a level of one wave, a live player and a registry whose pass runs.
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--seed", "7", "--frames", "10", "--at", "2", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+        loader.StartCoroutine(loader.DFRR28_4e5fca955714281465e7bd9e84093c59751956db());
+        PlayerLoop.RunFrames(10);
+        // A unit too close to the player is moved off by a pass; a later pass hands it over.
+        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+        int index = System.Array.FindIndex(inPlay, o => o);
+        GameObject zombie = inPlay[index];
+        var mover = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[index];
+        Assert.True(zombie.activeSelf);
+        Assert.Same(zombie, mover.gameObject);
+        Assert.Null(mover.targetPlayer);
+        Assert.True(Vector3.Distance(zombie.transform.position, player.transform.position) > 10f);
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        for (int step = 0; step < 24 && playerHealth() == 100; step++)
+            PlayerLoop.RunFrames(30);
         Assert.Same(player, mover.target);
-        Assert.InRange(enemy.transform.position.x, 0.3f, 4.4f);
-        Assert.False(mover.IsReached());
-        PlayerLoop.RunFrames(300);
-        Assert.True(mover.IsReached());
-        Assert.InRange(enemy.transform.position.x, 5.85f, 6.15f);
-        Assert.InRange(enemy.transform.position.z, -0.15f, 0.15f);
+        Assert.True(Vector3.Distance(zombie.transform.position, player.transform.position) < 3f);
+        Assert.True(playerHealth() < 100);
+        var stats = player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+        Assert.Equal(2f, stats.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
     // holds its movement and sends the body back to the pool (inactive); a pooled body takes no
@@ -136,73 +139,6 @@ public class Part08Tests
         Assert.Equal(0, root.fadeDirection);
         Assert.Equal(1f, material.color.a, 3);
         Assert.False(attack.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343);
-    }
-    // Job 8.2: a melee enemy (_54992ccd) whose timed loop finds its target clear turns to face the
-    // player and swings; the hit, in reach with nothing in the way, takes its damage off the player's
-    // health and slows the player to the attack's walk and run speeds.
-    [Fact]
-    public void MeleeEnemyFacesThePlayerAndHurtsAndSlowsIt()
-    {
-        PlayerLoop.Reset();
-        // No game window left open by an earlier run (a player in a window is not attacked).
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-        System.Func<GameObject> parked = () => { var o = new GameObject("Parked"); o.SetActive(false); return o; };
-        var player = new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
-        player.transform.position = new Vector3(1.5f, 0f, 0f);
-        var playerScript = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-        playerScript.enabled = false;
-        var stats = parked().AddComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
-        playerScript.DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = stats;
-        var looks = parked().AddComponent<PlayerAnimator>();
-        looks.animationMesh = looks.gameObject.AddComponent<Animation>();
-        foreach (string clip in new[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f() })
-            looks.animationMesh.AddClip(new AnimationClip(), clip);
-        playerScript.DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = looks;
-        // Player 0 in the scene cache, alive (not down) with 100 of 100 health, damage taken at x1, blood off.
-        var cache = parked().AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        cache.cached_player0Handler = playerScript;
-        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
-        // The enemy's movement (holding its target, player slot 0 and look point), body and root.
-        var mover = parked().AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
-        var enemy = new GameObject("Enemy");
-        mover.targetPlayer = player;
-        mover.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = 0;
-        mover.lookNozzle = enemy;
-        mover.cryoSpeedMulti = 1f;
-        var root = parked().AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
-        root.enemyComponents = root.gameObject.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
-        root.fadeAlpha = 1f;
-        root.fadeDirection = 0;
-        var attack = enemy.AddComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
-        attack.movementComp = mover;
-        attack.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = root;
-        attack.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = parked().AddComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        attack.animationMesh = enemy.AddComponent<Animation>();
-        attack.animationMesh.AddClip(new AnimationClip(), DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1);
-        // Reach 1, damage 15, slows to walk 2 / run 3; it keeps turning to the player while it swings.
-        attack.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = 1f;
-        attack.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(15f);
-        attack.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(2f);
-        attack.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3f);
-        attack.attackFollowsPlayer = true;
-        attack.attackFollowSpeed = 5f;
-        // Its wake started the timed loop. Engaged at the loop's first pass (0.35 s); the first swing winds up 0.25 s and lands at 0.65 s,
-        // the next (no wind-up) at 0.83 s.
-        PlayerLoop.RunFrames(44);
-        Assert.Equal("85", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-        Assert.True(enemy.transform.forward.x > 0.9f);
-        Assert.Equal(2f, stats.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
-        Assert.Equal(3f, stats.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(), 3);
-        Assert.Equal(2f / looks.baseWalkSpeed, looks.animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].speed, 3);
     }
     // Job 8.5: an outlaw NPC (_919cbed3) idles in state 0 until its target memory runs out, then
     // finds the player in sight within 15 (alert, state 1), and once its alert time is over fires

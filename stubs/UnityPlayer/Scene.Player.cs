@@ -116,7 +116,6 @@ public static partial class Program
         GameObject ground = PrefabPart(StairStrings.GroundName(), root);
         ground.tag = StairStrings.PlayerTag();
         ground.Attach(typeof(BoxCollider), false);
-        handler.pSB.tag = root.tag;
         return root;
     }
 

@@ -273,10 +273,11 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
             /// <summary>
             /// The look-out (its fields: the seen flag, the x and z gaps, probe point and direction, ray
             /// hit, mask, player index): twice a second a sleeping enemy looks for the players in the
-            /// list that are in play and targetable; one within the box its distance check keeps it in
-            /// play (25 on x, 20 on z) that a level ray from 0.5 above its feet lands on (as the
-            /// outlaw's sight test casts it) wakes it as an alert does (walking, then running): it
-            /// chooses its target and runs its behaviour choice, which sends it after that player.
+            /// list that are in play and targetable; one within 10 (the larger of the x and z gaps) that
+            /// a level ray from 0.5 above its feet lands on, as the outlaw's sight test finds a target
+            /// (its search range outside bandit mode), wakes it as an alert does (walking, then
+            /// running): it chooses its target and runs its behaviour choice, which sends it after
+            /// that player.
             /// </summary>
             public override bool MoveNext()
             {
@@ -293,7 +294,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
                         afc = afn.transform.position;
                         aey = Mathf.Abs(aez.x - afc.x);
                         afa = Mathf.Abs(aez.z - afc.z);
-                        if (aey > 25f || afa > 20f)
+                        if (Mathf.Max(aey, afa) >= 10f)
                             continue;
                         afi = afc + new Vector3(0, 0.5f, 0);
                         aez.y = afi.y;

@@ -120,9 +120,15 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         }
     }
 
-    // The hook the attack calls on every path before it restores masses and movement
-    // (EnemyAttack's OnAttackFinished); no copy gives it a body, so it does nothing here.
-    public virtual void DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361() { }
+    // The hook the attack calls on every path before it restores masses and movement (EnemyAttack's
+    // OnAttackFinished): the player its strike grabbed (held in place by its stats) is let go.
+    public virtual void DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361()
+    {
+        if (!DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50) return;
+        DFRR28_105e90d177461df0343ad162956a4386a4e42da6 stats = DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+        if (stats) stats.isGrabbed = false;
+        DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = null;
+    }
 
     // The scream check starts the scream generator (gz/ha, which raises the check's counter first).
     private System.Collections.IEnumerator DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844()

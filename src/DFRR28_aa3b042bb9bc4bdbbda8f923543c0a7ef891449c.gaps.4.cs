@@ -9,7 +9,8 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     /// build filled takes the unit's place, type, owner, shared flag and state, and the health it kept
     /// (a fresh unit, 0, starts at full health). It is entered in the active tables (object and
     /// movement under one index, the root under its object's id, which the alert, the hit resolver and
-    /// the release read), counted among the enemies in play and switched on, faded in from invisible.
+    /// the release read), counted among the enemies in play (the live entries of that table) and
+    /// switched on, faded in from invisible.
     /// With none of its type left parked (or the active tables full), nothing comes into play.
     /// </summary>
     public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, double hp)
@@ -38,7 +39,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         if (!string.IsNullOrEmpty(state))
             movement.state = state;
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
-        DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9++;
+        DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).Length;
         zombie.SetActive(true);
         root.DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6();
     }

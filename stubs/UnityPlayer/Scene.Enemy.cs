@@ -100,7 +100,7 @@ public static partial class Program
             sounds.voiceSoundGO.Attach(typeof(AudioSource), false);
         }
         // The values its inspector holds (the enemy table of a live game sets them by type):
-        // health 100, a swing of 15 that slows the player to walk 2 / run 3, walk 1, run 4.
+        // health 100, a swing of 15, walk 1, walk on the chase 2, run 4.
         body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = 100f;
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = Protect(100f);
         movement.hidden_walkSpeed = Protect(1f);
@@ -114,8 +114,9 @@ public static partial class Program
         {
             melee.animationTorso = torso;
             melee.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = Protect(15f);
-            melee.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = Protect(2f);
-            melee.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = Protect(3f);
+            // The siren's grab slows the player it strikes to walk 2 / run 3 (a zombie's does not).
+            melee.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = Protect(siren ? 2f : 0f);
+            melee.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = Protect(siren ? 3f : 0f);
             melee.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = Protect(siren ? 20f : 0f);
             melee.attackFollowsPlayer = true;
             melee.attackFollowSpeed = 5f;

@@ -45,24 +45,26 @@ public class Part08Tests
     }
     // Jobs 8.1, 8.2 from the host: in the started game with the player placed, the level's wave
     // routine builds the pool from the enemy manifest's prefabs and spawns a unit near the player;
-    // the registry's pass hands it over as a pooled zombie, registered in play, asleep. It spots the
-    // player, chooses it as its target, runs to it, and its swings take health off the player and slow it.
+    // the registry's pass hands it over as a pooled zombie, registered in play, asleep with no target.
+    // Alerted, it chooses the player, runs to it, and its swings take health off the player.
     [Fact]
     public void PooledZombieSpotsRunsToAndHurtsThePlayer()
     {
         PlayerLoop.Reset();
-        // No game window left open by an earlier run (a player in a window is not attacked).
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-        // A fresh pool, a level of one wave, a live player and a registry whose pass runs.
+        // A fresh pool, a level of one wave, a live player (full health, not down) and a registry whose pass runs.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--data", folder, "--seed", "7", "--frames", "10", "--at", "2", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        // The first start's instructions window is closed (a player in a window is not attacked).
+        Program.Run(new[] { "--data", folder, "--seed", "7", "--frames", "40", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
         loader.StartCoroutine(loader.DFRR28_4e5fca955714281465e7bd9e84093c59751956db());
@@ -79,13 +81,15 @@ public class Part08Tests
         Assert.Null(mover.targetPlayer);
         Assert.True(Vector3.Distance(zombie.transform.position, player.transform.position) > 10f);
         System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-        for (int step = 0; step < 24 && playerHealth() == 100; step++)
-            PlayerLoop.RunFrames(30);
+        // A siren's scream alerts the enemies within 30 of the player; woken, this one runs to the
+        // player and swings at it.
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        System.Func<float> gap = () => Vector3.Distance(zombie.transform.position, player.transform.position);
+        for (int frame = 0; frame < 900 && (gap() > 2f || playerHealth() == 100); frame++)
+            PlayerLoop.RunFrame();
         Assert.Same(player, mover.target);
-        Assert.True(Vector3.Distance(zombie.transform.position, player.transform.position) < 3f);
+        Assert.True(gap() <= 2f);
         Assert.True(playerHealth() < 100);
-        var stats = player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
-        Assert.Equal(2f, stats.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
@@ -219,8 +223,6 @@ public class Part08Tests
     public void SirenVomitBoxHurtsThePlayerInItOnce()
     {
         PlayerLoop.Reset();
-        // No game window left open by an earlier run (a player in a window is not attacked).
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         var player = new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
         player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         player.AddComponent<BoxCollider>();
@@ -232,6 +234,7 @@ public class Part08Tests
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         cache.cached_player0Handler = playerScript;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;

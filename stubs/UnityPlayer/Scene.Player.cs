@@ -107,12 +107,12 @@ public static partial class Program
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(BoxCollider), false);
+        handler.pSB.tag = root.tag; // the player tag the enemies' rays pass over
         // One outfit part of the male body, hidden until a hat of its name is dressed, and its red material in the
         // manifest's table (art blank).
         GameObject hat = PrefabPart(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01", animator.animationTorsoMale.gameObject);
         hat.Attach(typeof(MeshRenderer), false);
         hat.SetActive(false);
-        handler.pSB.tag = root.tag; // the player tag the enemies' rays pass over
         // The ground contact that a stair claims (StairTrigger asks for its name and tag).
         GameObject ground = PrefabPart(StairStrings.GroundName(), root);
         ground.tag = StairStrings.PlayerTag();
@@ -173,8 +173,6 @@ public static partial class Program
         foreach (string clip in new[] { Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f(), Keys.DFRR28_26243154cdcf31ecc919d42802e6991d96fe323cf(),
             Keys.DFRR28_2ffa85b7f36d7536f0b52006c9f7e0ce689e9ec5f(), Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f(), Keys.DFRR28_59de75f6750229ee8e4f4cf05eec4132afd246adf(),
             Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf(), Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), Keys.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f() })
-        // The walk and run clips the animator speeds up or down (blank, as missing art is).
-        foreach (string clip in new[] { Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf(), Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f(), Keys.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f(), Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f() })
             mesh.AddClip(new AnimationClip(), clip);
         torso = PrefabPart(gender + "Torso", body).transform;
         torso2 = PrefabPart(gender + "Torso2", torso.gameObject).transform;

@@ -29,9 +29,6 @@ public class Part05bTests
     public void WalkingOverTheEastEdgeTravelsToTheNextArea()
     {
         PlayerLoop.Reset();
-        // The level's opening wave at difficulty 1 (an earlier run's difficulty is kept): too few enemies
-        // in play to hold the crossing.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);

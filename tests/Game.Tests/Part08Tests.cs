@@ -43,32 +43,27 @@ public class Part08Tests
         entity.TakeDamage(250f);
         Assert.Equal(0f, entity.GetHealthPercentage());
     }
-    // Jobs 8.1, 8.2 from the host: in the started game with the player placed, the level's wave
-    // routine builds the pool from the enemy manifest's prefabs and spawns a unit near the player;
-    // the registry's pass hands it over as a pooled zombie, registered in play, asleep with no target.
+    // Jobs 8.1, 8.2 from the host: in the started game the main loop's spawn routine builds the pool
+    // from the enemy manifest's prefabs and has the manifest place units around the player; the
+    // registry's pass hands one over as a pooled zombie, registered in play, asleep with no target.
     // Alerted, it chooses the player, runs to it, and its swings take health off the player.
     [Fact]
     public void PooledZombieSpotsRunsToAndHurtsThePlayer()
     {
         PlayerLoop.Reset();
-        // A fresh pool, a level of one wave, a live player (full health, not down) and a registry whose pass runs.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
+        // A live player (full health, not down) and a registry whose pass runs.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
         DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed (a player in a window is not attacked).
-        Program.Run(new[] { "--data", folder, "--seed", "7", "--frames", "40", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
-            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
-        var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
-        loader.StartCoroutine(loader.DFRR28_4e5fca955714281465e7bd9e84093c59751956db());
-        PlayerLoop.RunFrames(10);
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         // A unit too close to the player is moved off by a pass; a later pass hands it over.
         GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)

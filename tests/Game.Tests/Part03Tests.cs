@@ -182,4 +182,25 @@ public class Part03Tests
         Assert.DoesNotContain("bob", local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
         Assert.True(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
     }
+
+    // The options window opened from the main menu that the exit button's countdown opens, a step done in it, and the
+    // window closed.
+    private static void StartAndCloseTheOptions(string step, string value, int frames)
+    {
+        StartGame("--frames", frames.ToString(), "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
+            "--at", "360", "--click", "@Strings.OptionsTitle", "--at", "363", step, value, "--at", "366", "--click", "@Strings.CloseLabel");
+    }
+
+    // Job 3.7 from the host: a private keyword typed in the options window; closing it disconnects the game, the
+    // network routine connects again and the game's room is now the keyword's.
+    [Fact]
+    public void PrivateKeywordFromTheOptionsReconnectsToItsRoom()
+    {
+        StartAndCloseTheOptions("--type", "ABC", 800);
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        Assert.Equal("ABC", multiplayer.privateInstanceKeyword);
+        Assert.True(multiplayer.isInRoom);
+        Assert.StartsWith("ABC", multiplayer.roomObj.GetName());
+        Assert.Equal(multiplayer.MPGameName, multiplayer.roomObj.GetName());
+    }
 }

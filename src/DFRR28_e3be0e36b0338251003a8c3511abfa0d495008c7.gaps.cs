@@ -192,6 +192,32 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
             StartCoroutine(new ex(damage, force, (int)hitType, crit, source, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(count), option2, option3, option4, option5, option6, option7, hitPoint, knockback, this).GetEnumerator());
     }
 
+    /// <summary>
+    /// The death (as the readable copy Enemy.die runs it): the kill of its type is counted, its
+    /// corpse (the ragdoll prefab it holds) lies where the body stood, marked with the name of the
+    /// player who felled it (the corpse then turns searchable, with its loot marker), and the body
+    /// goes back to the pool: a pooled body through Difficulty's release (off the active tables),
+    /// any other is switched off.
+    /// </summary>
+    public virtual void Die(string killer)
+    {
+        if (StatTracker.instance && movementComp) StatTracker.instance.RecordEnemyKill(movementComp.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4);
+        if (DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d)
+        {
+            var corpse = (GameObject)Object.Instantiate(DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d, transform.position, transform.rotation);
+            var ragdoll = corpse.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+            if (ragdoll && !string.IsNullOrEmpty(killer)) ragdoll.stunnedBy = killer;
+        }
+        var root = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        if (root && root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 > -1)
+        {
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
+        }
+        else
+            gameObject.SetActive(false);
+    }
+
     internal sealed partial class ex
     {
         internal sealed partial class ey
@@ -200,7 +226,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
             /// The damage routine: the amount comes off the protected health; an elemental hit
             /// (type, duration, amount in per cent) starts the cryo slow; the body is pushed by the
             /// force times the knockback factor; at no health left the movement stops and the body
-            /// goes back to the pool (inactive), where its reset makes it ready for reuse.
+            /// dies (Die: counted, a corpse left, back to the pool).
             /// </summary>
             public override bool MoveNext()
             {
@@ -224,7 +250,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 if (!(health > 0))
                 {
                     if (body.movementComp) body.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                    body.gameObject.SetActive(false);
+                    body.Die(ano as string);
                 }
                 return false;
             }

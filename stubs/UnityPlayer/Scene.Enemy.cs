@@ -106,6 +106,7 @@ public static partial class Program
         movement.hidden_walkSpeed = Protect(1f);
         movement.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = Protect(2f);
         movement.hidden_runSpeed = Protect(4f);
+        body.DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d = CorpsePrefab();
         EnemyAttack attack = root.GetComponent<EnemyAttack>();
         EnemyMelee melee = root.GetComponent<EnemyMelee>();
         if (attack != null)
@@ -145,6 +146,24 @@ public static partial class Program
             melee.vEm = particles;
             melee.vRad = 2f;
         }
+    }
+
+    /// <summary>The enemy's ragdoll (the corpse its death leaves): its model and three bones with their bodies.</summary>
+    private static GameObject CorpsePrefab()
+    {
+        GameObject root = new GameObject("ragdoll");
+        GameObject.all.Remove(root);
+        var corpse = (DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6)root.Attach(typeof(DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6), false);
+        corpse.body = EnemyPart("body", root, new Vector3(0, 1, 0));
+        corpse.body.Attach(typeof(MeshRenderer), false);
+        corpse.body.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
+        foreach (string bone in new[] { "pelvis", "spine", "head" })
+        {
+            GameObject part = EnemyPart(bone, root, new Vector3(0, 0.5f + corpse.bones.Count * 0.4f, 0));
+            part.Attach(typeof(BoxCollider), false);
+            corpse.bones.Add((Rigidbody)part.Attach(typeof(Rigidbody), false));
+        }
+        return root;
     }
 
     private static float Protect(float value)

@@ -43,7 +43,7 @@ public class Part08Tests
         entity.TakeDamage(250f);
         Assert.Equal(0f, entity.GetHealthPercentage());
     }
-    // Jobs 8.1, 8.2 from the host: in the started game the main loop's spawn routine builds the pool
+    // Jobs 8.1, 8.2, 8.4 from the host: in the started game the main loop's spawn routine builds the pool
     // from the enemy manifest's prefabs and has the manifest place units around the player; the
     // registry's pass hands one over as a pooled zombie, registered in play, asleep with no target.
     // Alerted, it chooses the player, runs to it, and its swings take health off the player.
@@ -85,6 +85,15 @@ public class Part08Tests
         Assert.Same(player, mover.target);
         Assert.True(gap() <= 2f);
         Assert.True(playerHealth() < 100);
+        // Job 8.4: the player's hits (100 health, 60 a hit) fell it: it leaves its corpse, goes back
+        // to the pool and off the active table.
+        var body = zombie.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        for (int shot = 0; shot < 2; shot++)
+            body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(60f, Vector3.zero, 0f, null, player.name, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
+        PlayerLoop.RunFrame();
+        Assert.False(zombie.activeSelf);
+        Assert.Null((Object)inPlay[index]);
+        Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none

@@ -262,13 +262,8 @@ public class Part06Tests
     public void WeaponKeysSelectScrollAndReload()
     {
         PlayerLoop.Reset();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "120", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
-            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        // The loadout: a pistol in slot 1, a rifle in slot 3.
-        weapon.slotItems[1] = "pistol";
-        weapon.slotItems[3] = "rifle";
+        // The account's loadout handed over (a weapon in each of slots 1 to 3).
+        var weapon = Part07Tests.PlacedPlayersWeapon();
         void Press(string button)
         {
             Input.SetButton(button, true);

@@ -109,7 +109,7 @@ public class Part07Tests
     // should its reply come once the player is made) asks for the player's data, answered by the web API stand-in
     // with the account's data (src/ServerData: a pistol in slot 1, a burst pistol in slot 2, an explosive pistol in
     // slot 3, and the weapon table's rows), whose import, the player reloaded, gives the weapon its slots' items.
-    static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
+    internal static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
     {
         // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;

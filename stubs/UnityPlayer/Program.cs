@@ -368,6 +368,11 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         GameObject go = GameObject.Find(name);
         if (go != null)
             return go;
+        // A switched-off object (a light at day) is shown too: a hidden child of an active object.
+        foreach (Transform parent in Object.FindObjectsOfType<Transform>())
+            foreach (Transform child in parent)
+                if (child.name == name)
+                    return child.gameObject;
         Type type = FindType(name);
         if (type != null && typeof(Component).IsAssignableFrom(type))
         {

@@ -33,6 +33,9 @@ public static partial class Program
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
+  --npc TYPE,X,Z   an NPC of TYPE (a type holding the bandit mark is an outlaw) made at X,Z through the game's
+                   spawn, in the first free NPC slot (20-29), facing west
+  --boss X,Z       the wall boss (its traps, with the spawn points its scene gives them) stands at X,Z
   --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
@@ -76,7 +79,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--peer", "--peer-say", "--peer-leave",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--peer", "--peer-say", "--peer-leave",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -188,6 +191,12 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 case "--player":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlacePlayer(value)));
                     break;
+                case "--npc":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceNpc(value)));
+                    break;
+                case "--boss":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceWallBoss(value)));
+                    break;
                 case "--peer":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => StartPeer(value)));
                     break;
@@ -272,6 +281,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 Component component = go.Attach(type, false);
                 FillPlayerScene(component);
                 FillEnemyManifest(component);
+                FillWallBoss(component);
                 FillAssets(component);
                 EffectParts(component);
                 if (component is MonoBehaviour)

@@ -60,6 +60,7 @@ public static partial class Program
             EffectPrefab(manifest.bloodEffectEmitter, typeof(ParticleSoundEffect));
             EffectPrefab(manifest.smokeSystemPrefab, typeof(SmokePuff));
             EffectPrefab(manifest.bloodSmokePrefab, typeof(SmokePuff));
+            ExplosionPrefab(manifest.bloodExplosion);
         }
     }
 

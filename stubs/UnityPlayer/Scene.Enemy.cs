@@ -1,6 +1,9 @@
 // Stand-in for the game's enemy prefabs (the Unity player's part): the objects the enemy manifest's pool clones, and the same parts for an enemy the host runs as components.
 using System;
+using System.Collections;
+using System.Globalization;
 using UnityEngine;
+using Object = UnityEngine.Object;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
@@ -42,6 +45,21 @@ public static partial class Program
         if (manifest == null || manifest.zombiePrefab != null)
             return;
         manifest.zombiePrefab = new[] { EnemyPrefab("zombiePrefab", false), EnemyPrefab("sirenPrefab", true) };
+    }
+
+    /// <summary>
+    /// JOBS.md 8.6: the wall boss's traps as its scene object links them: the spawn points are its children (the
+    /// bombs' 3 above its middle, the acid's 2 ahead of it on the ground); the bomb and acid prefabs are blank.
+    /// </summary>
+    private static void FillWallBoss(Component component)
+    {
+        WallBoss_Traps traps = component as WallBoss_Traps;
+        if (traps == null)
+            return;
+        if (traps.pumpkinBombSpawnPoint == null)
+            traps.pumpkinBombSpawnPoint = EnemyPart("pumpkinBombSpawnPoint", traps.gameObject, new Vector3(0, 3, 0)).transform;
+        if (traps.acidHazardSpawnPoint == null)
+            traps.acidHazardSpawnPoint = EnemyPart("acidHazardSpawnPoint", traps.gameObject, new Vector3(0, 0, 2)).transform;
     }
 
     /// <summary>An enemy prefab: outside the scene (no messages until the pool clones it), its components and parts.</summary>
@@ -169,6 +187,66 @@ public static partial class Program
     private static float Protect(float value)
     {
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+    }
+
+    /// <summary>
+    /// --npc TYPE,X,Z: an NPC made through the game's spawn (NetworkSettings', as its pending NPCs are taken into a
+    /// slot) in the first free NPC slot 20-29, at X,Z facing west; a type holding the bandit mark makes an outlaw.
+    /// </summary>
+    private static void PlaceNpc(string value)
+    {
+        string[] parts = value.Split(',');
+        float x, z;
+        if (parts.Length != 3 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+            || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
+            throw new ArgumentException("--npc needs TYPE,X,Z: " + value);
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(SpawnNpc(Text(parts[0]), x, z));
+    }
+
+    /// <summary>
+    /// The blood explosion the effect manifest links (the wall boss's bombs, the enemies' blasts): its blast sphere,
+    /// its detonator and the blast's damage script (_a5b8bcc4) that the explosion routine sets off.
+    /// </summary>
+    private static void ExplosionPrefab(GameObject prefab)
+    {
+        if (prefab == null || prefab.GetComponent<Detonator>() != null)
+            return;
+        ((Collider)prefab.Attach(typeof(SphereCollider), false)).isTrigger = true;
+        FillAssets(prefab.Attach(typeof(Detonator), false));
+        FillAssets(prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false));
+    }
+
+    /// <summary>
+    /// --boss X,Z: the wall boss as a boss level's scene holds it: an enemy (root, body, attack, parts) that stands
+    /// (its movement off) with its traps, their spawn points as its children; put in play at X,Z.
+    /// </summary>
+    private static void PlaceWallBoss(string value)
+    {
+        string[] parts = value.Split(',');
+        float x, z;
+        if (parts.Length != 2 || !float.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+            || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
+            throw new ArgumentException("--boss needs X,Z: " + value);
+        GameObject prefab = EnemyPrefab("WallBoss", false);
+        prefab.GetComponent<EnemyMovement>().enabled = false;
+        Component traps = prefab.Attach(typeof(WallBoss_Traps), false);
+        FillWallBoss(traps);
+        FillAssets(traps);
+        GameObject boss = (GameObject)Object.Instantiate(prefab, new Vector3(x, 0, z), Quaternion.identity);
+        boss.name = "WallBoss";
+    }
+
+    private static IEnumerator SpawnNpc(string type, float x, float z)
+    {
+        yield return null;
+        GameObject[] slots = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        for (int slot = 20; slot < 30; slot++)
+        {
+            if (slots[slot])
+                continue;
+            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, new string[0], 0);
+            break;
+        }
     }
 
     private static GameObject EnemyPart(string name, GameObject parent, Vector3 localPosition)

@@ -148,6 +148,39 @@ public class Part08Tests
         Assert.Equal(1f, material.color.a, 3);
         Assert.False(attack.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343);
     }
+    // Job 8.5 from the host: in the started game an outlaw (an NPC whose type holds the bandit mark, made by the
+    // game's spawn in slot 20, 8 east of the player) takes the player as its target once its target memory runs
+    // out (alert, state 1) and, once its alert time is over, fires at it (state 2).
+    [Fact]
+    public void OutlawFromTheSpawnSpotsThePlayerAndFires()
+    {
+        PlayerLoop.Reset();
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "@GameStrings.BanditMarker,54,145", "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        var npc = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
+        Assert.True(npc.isBandit);
+        Assert.Equal(3, npc.teamId);
+        Assert.Equal(new Vector3(54f, 0.5f, 145f), npc.transform.position);
+        int frame = 0;
+        for (; frame < 300 && npc.banditState == 0; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(1, npc.banditState);
+        Assert.Same(player, npc.target);
+        Assert.False(npc.weaponComponent.isFiring);
+        for (; frame < 600 && npc.banditState == 1; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(2, npc.banditState);
+        Assert.Same(player, npc.target);
+        Assert.True(npc.weaponComponent.isFiring);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+    }
     // Job 8.5: an outlaw NPC (_919cbed3) idles in state 0 until its target memory runs out, then
     // finds the player in sight within 15 (alert, state 1), and once its alert time is over fires
     // (state 2): its weapon starts firing while it keeps turning to the player.
@@ -183,43 +216,37 @@ public class Part08Tests
         Assert.True(weapon.isFiring);
         Assert.True(bandit.transform.forward.x > 0.9f);
     }
-    // Job 8.6: the wall boss's traps throw four bombs every 2 s from the spawn point, each arcing
-    // down to the ground 6.5 out (ahead, behind, right, left); after the 0.75 s fuse each blows up
-    // there (the blood explosion, 50 damage in 2.5) and goes back to the pool.
+    // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
+    // spawn points its scene gives them) throws four bombs every 2 s; each lands 6.5 out and blows up after its
+    // fuse; the one landing at the player takes health off it (after the player's damage reduction).
     [Fact]
-    public void WallBossThrowsFourBombsThatLandAndExplode()
+    public void WallBossFromTheHostBombsThePlayer()
     {
         PlayerLoop.Reset();
-        var manifest = new GameObject("Effects").AddComponent<GlobalEffectManifest>();
-        manifest.bloodExplosion = new GameObject("Blood");
-        manifest.bloodExplosion.AddComponent<SphereCollider>();
-        manifest.bloodExplosion.AddComponent<Detonator>();
-        manifest.bloodExplosion.AddComponent<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
-        manifest.bloodExplosion.transform.position = new Vector3(0f, -50f, 0f);
-        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb = manifest;
-        var boss = new GameObject("Boss");
-        boss.SetActive(false);
-        var traps = boss.AddComponent<WallBoss_Traps>();
-        traps.pumpkinBombPrefab = new GameObject("Bomb");
-        traps.pumpkinBombPrefab.AddComponent<BoxCollider>();
-        traps.pumpkinBombPrefab.SetActive(false);
-        traps.pumpkinBombSpawnPoint = new GameObject("Spawn").transform;
-        traps.pumpkinBombSpawnPoint.position = new Vector3(0f, 3f, 0f);
-        boss.SetActive(true);
-        System.Func<Vector3[]> bombs = () => System.Array.ConvertAll(Object.FindObjectsOfType<BoxCollider>(), b => b.transform.position);
-        PlayerLoop.RunFrames(160);
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--boss", "46,151.5", "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        System.Func<Vector3[]> bombs = () => System.Array.ConvertAll(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("pumpkinBomb") && t.name.EndsWith("(Clone)")), t => t.position);
+        PlayerLoop.RunFrames(150);
         Vector3[] landed = bombs();
         Assert.Equal(4, landed.Length);
-        foreach (Vector3 at in new[] { new Vector3(0f, 0f, 6.5f), new Vector3(0f, 0f, -6.5f), new Vector3(6.5f, 0f, 0f), new Vector3(-6.5f, 0f, 0f) })
+        foreach (Vector3 at in new[] { new Vector3(46f, 0f, 158f), new Vector3(46f, 0f, 145f), new Vector3(52.5f, 0f, 151.5f), new Vector3(39.5f, 0f, 151.5f) })
             Assert.Contains(landed, p => Vector3.Distance(p, at) < 0.01f);
-        PlayerLoop.RunFrames(40);
+        Assert.Equal("100", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        PlayerLoop.RunFrames(50);
         Assert.Empty(bombs());
-        var blasts = System.Array.FindAll(Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>(), b => b.transform.position.y > 0f);
+        var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
         Assert.Equal(4, blasts.Length);
         Assert.All(blasts, b => Assert.Equal(50f, b.explosionDamage));
-        Assert.Contains(blasts, b => Vector3.Distance(b.transform.position, new Vector3(6.5f, 3f, 0f)) < 0.01f);
+        Assert.True(int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
-
     // Job 8.3: a siren's vomit box (_4ce2d23b, under its attack _54992ccd), switched on with the damage
     // of one touch as the sirens' vomit routines do, hits the player standing in it once (health
     // 100 -> 80) and marks the attack's "player in the box" flag while the player stays.

@@ -4,7 +4,9 @@ using UnityEngine;
 // state _e8bb56e2 and the player held; the windows return to it when they close (the instructions and the
 // stats window through _fdfafd78 while their from-the-menu flag is set, the display options' done button
 // through the HUD's OpenPauseMenu). Written from those callers: its buttons lead back to the game (the
-// window reset) and to those windows, each captioned with its window's title.
+// window reset, captioned as the windows' close buttons) and to those windows, each captioned with its
+// window's title and opened as the game opens it (the options and the instructions by their openers
+// _ae192caa and _7bf55669 after the reset, the instructions marked as opened from the menu).
 public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
 {
     // The locks the options window (GameGUI) honours: offline play, a fixed instance, a restricted
@@ -53,13 +55,13 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         }
         if (GUI.Button(new Rect(x, y + 50, 200, 40), Strings.OptionsTitle()))
         {
-            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
-            GameGUI.menuPage = 1;
+            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94();
         }
         if (GUI.Button(new Rect(x, y + 100, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
         {
-            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
-            DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 1;
+            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
             DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
         }
         if (GUI.Button(new Rect(x, y + 150, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))

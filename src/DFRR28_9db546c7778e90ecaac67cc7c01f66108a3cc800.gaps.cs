@@ -62,12 +62,9 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static float Center_width;
     public static float Center_x;
     public static float Center_y;
-    public static float Color_cadet;
     public static float Column_min;
-    public static float Column_mode;
     public static float Column_total_color;
     public static float Column_width;
-    public static float Column_width_amount;
     public static float Column_width_bonus;
     public static float DFRR28_06575ea5d95a3053700b04fd24b4ceca56fc8528;
     public static float DFRR28_0ddc34351b009fe09df6f7487a22ef259d9a5c7b;
@@ -84,56 +81,61 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static float DFRR28_cd9b5b91edb6e9f1b447dc73d95bcdeb96fdb907;
     public static float DFRR28_ce5607a28aee932c9fd13d2ac2cde462ebc3af27;
     public static float DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3;
-    public static float Level;
     public static float Level_max;
     public static float Line_count;
-    public static float Line_level;
-    public static float Line_point;
     public static float Line_x;
-    public static float Message_category;
     public static float Message_max;
-    public static float Message_unit;
-    public static float Option_boost;
     public static float Option_boost_level;
     public static float Option_header_level;
-    public static float Option_mode;
     public static float Option_mode_content;
-    public static float Option_mode_name;
-    public static float Option_mode_name_history;
     public static float Option_mode_name_length;
-    public static float Option_modes;
     public static float Option_option_amount;
-    public static float Option_option_history_total;
     public static float Option_option_name;
-    public static float Option_option_name_total;
     public static float Option_speed_increase;
-    public static float Option_speed_increase_amount;
     public static float Option_total_name;
     public static float Option_total_name_total;
-    public static float Options_unlock_toggle;
     public static float Overall_currency;
     public static float Overall_total;
     public static float Queens_boost;
-    public static float Stun_mode;
     public static float Total_boost;
     public static float Total_coins;
-    public static float Total_gui;
-    public static float Total_header;
     public static float Total_line;
     public static float Total_name_unit;
-    public static float Total_unlock;
-    public static float Unit_boost;
-    public static float Unit_course;
-    public static float Unit_point;
-    public static float Window_header_level;
     public static float Window_height_local;
-    public static float Window_modes;
-    public static float Window_option_amount;
     public static float Window_option_history;
     public static float Window_progress;
     public static float Window_slider_width_ratio_label;
     public static float Window_x;
     public static float name_line;
+    // The stats window's 27 status lines show while their stat differs from no boost (line 19 while its
+    // stat is not 0): the stats the boost load (.9) reads from the saved values, in its order.
+    public static float Message_unit { get { return (float)DFRR28_e15c9d0c18176845a729012f785eb8427d9c0c24; } }
+    public static float Total_gui { get { return (float)DFRR28_7f7440438029715342d7e558af4fbd128a53ed14; } }
+    public static float Unit_course { get { return (float)DFRR28_9b2e4c398d4afa55cc77b97cfdbf7f5f5f1c1ca5; } }
+    public static float Window_header_level { get { return (float)DFRR28_1bda3983a20efd7da1d4009dfb0f7aba8d718b56; } }
+    public static float Option_option_history_total { get { return (float)DFRR28_db16f67b16459a7cbc9818683e59bd56eed4ed49; } }
+    public static float Option_option_name_total { get { return (float)DFRR28_6d1e2166ae7eb8d3216b5d622b4d96e13a49d6a9; } }
+    public static float Column_mode { get { return (float)DFRR28_fda689ecd1e9153a55376e517f381eae0a6b5871; } }
+    public static float Option_mode_name { get { return (float)DFRR28_308741685ee65d9f5cdace8ae8b38c2e6d331277; } }
+    public static float Column_width_amount { get { return (float)DFRR28_7d0b1e1bd6d03f1eb601b9971f552295048f2ca0; } }
+    public static float Options_unlock_toggle { get { return (float)DFRR28_106efcffb8df2f349d73fc5666133a68733017a1; } }
+    public static float Total_header { get { return (float)DFRR28_77f9a0f7e20d6900444557837240c180c2833a6c; } }
+    public static float Line_level { get { return (float)DFRR28_0fa0410cbf767e8821edd177ce4f0e75d18c9346; } }
+    public static float Option_modes { get { return (float)DFRR28_7be757286280df11bcb781ad873db9752a75cf5a; } }
+    public static float Window_option_amount { get { return (float)DFRR28_413f3f59bd0139671c149e4954bd3c72020f7c14; } }
+    public static float Option_mode { get { return (float)DFRR28_ce118718b76005e53242c30ee496b9ecc9469811; } }
+    public static float Option_speed_increase_amount { get { return (float)DFRR28_d5dde424d6cbf335015419ec583713c803a8c200; } }
+    public static float Window_modes { get { return (float)DFRR28_eb9a01f6dbf1b64a00e56182da86f6581706c8d2; } }
+    public static float Option_boost { get { return (float)DFRR28_6b72806070e8ad30ab21d91ff1290ca3b4b14317; } }
+    public static float Option_mode_name_history { get { return (float)DFRR28_41984bc1baa9bbc1d53c8939c311d78c05de9a6d; } }
+    public static float Stun_mode { get { return (float)DFRR28_d79c4cf24481ed51cf090b76f915f5077e5d86fc; } }
+    public static float Unit_boost { get { return (float)DFRR28_5a37fe55117499d194ee034b7f14ec5d93b07f52; } }
+    public static float Level { get { return (float)DFRR28_5107626464c63c6760c3499fdad9546c71900947; } }
+    public static float Total_unlock { get { return (float)DFRR28_63562287b1e13af97f07d7207a37e9aa482f2c82; } }
+    public static float Unit_point { get { return (float)DFRR28_b2bf535cdcb59ca1c370499b4fb59ae15c3ed3a0; } }
+    public static float Color_cadet { get { return (float)DFRR28_e862049d20a6f4610c9dd376913935468386fefe; } }
+    public static float Message_category { get { return (float)DFRR28_da3f824ea20ed23cd6321d815d4c9e317b8a2eed; } }
+    public static float Line_point { get { return (float)DFRR28_f8eb4f8cdbc9783f552532c69db52c060477bd58; } }
     public static string Status_line_1;
     public static string Status_line_10;
     public static string Status_line_11;

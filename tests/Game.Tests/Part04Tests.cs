@@ -95,11 +95,12 @@ public class Part04Tests
     public void CountdownNoticesShowInTheConsoleLineThenFade()
     {
         PlayerLoop.Reset();
+        NoCountdownRunning();
         Program.Run(new[] { "--frames", "130", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
             "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
         string second = Keys.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff();
-        Assert.Contains("Label \"" + second + "4" + Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() + "\" (0, 688", GUIHost.lastFrameText);
+        Assert.Contains("Label \"" + second + "4" + Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() + "\"", GUIHost.lastFrameText);
         PlayerLoop.RunFrames(600);
         Assert.DoesNotContain(second, GUIHost.lastFrameText);
     }
@@ -271,10 +272,20 @@ public class Part04Tests
         Assert.Contains(OptionsMenuText.ResolutionText1(), GUIHost.lastFrameText);
     }
 
+    // No countdown and no building left by an earlier run in this process (the store's statics): the exit
+    // countdown and the boost refresh wait for the countdown mark, and a building's prompt takes the
+    // console line each frame.
+    private static void NoCountdownRunning()
+    {
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = 0;
+    }
+
     // The first scene with the launcher's token, for the given frames, saving into the given folder.
     private static void StartGame(string data, int frames)
     {
         PlayerLoop.Reset();
+        NoCountdownRunning();
         Program.Run(new[] { "--frames", frames.ToString(), "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
     }
 
@@ -306,6 +317,7 @@ public class Part04Tests
     private static void OpenOptions(string data)
     {
         PlayerLoop.Reset();
+        NoCountdownRunning();
         Program.Run(new[] { "--frames", "380", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
             "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876);

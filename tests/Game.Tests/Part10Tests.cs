@@ -14,6 +14,12 @@ public class Part10Tests
     public void MusicFromTheStartFadesItsCalmLayerIn()
     {
         PlayerLoop.Reset();
+        // No aggro left by an earlier run in this process (the level info is static).
+        TrackLevelInfo.activeEnemies = 0;
+        System.Array.Clear(TrackLevelInfo.playersAgro);
+        System.Array.Clear(TrackLevelInfo.playersActivity);
+        System.Array.Clear(TrackLevelInfo.playersBest);
+        System.Array.Clear(TrackLevelInfo.playersTourney);
         string data = Directory.CreateTempSubdirectory().FullName;
         string folder = Path.Combine(data, "Data", AssetBundleLoaderBase.music);
         Directory.CreateDirectory(folder);

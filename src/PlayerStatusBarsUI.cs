@@ -1,11 +1,12 @@
 // PlayerStatusBarsUI: a class that no file holds, written from its callers (HUDManager finds it on its own object):
-// the HUD panel of the player's status bars.
+// the HUD panel of the player's status bars, which PlayerStatusDisplay (its bars, .2) is under its readable name:
+// a redraw of the bars redraws health, hunger, armour and backpack from the saved values.
 [System.Serializable]
-public class PlayerStatusBarsUI : UnityEngine.MonoBehaviour
+public class PlayerStatusBarsUI : PlayerStatusDisplay
 {
     // Redrawn from the character's stats (CharacterPropertySetter); it counts the redraws.
     public int refreshes;
-    public void UpdateBars() { refreshes++; }
+    public void UpdateBars() { refreshes++; UpdateHealth(); UpdateHunger(); UpdateArmour(); UpdateBackpack(); }
     public void UpdateValues() { refreshes++; }
     // The hashed names the barricade store refreshes the bars and their values by.
     public void DFRR28_1288bda75d878512062e105744d81136e18ffb38() { UpdateBars(); }

@@ -51,6 +51,18 @@ public static partial class Program
         weaponPanel.weaponAmmoCountText = Child<UnityEngine.UI.Text>(hud.transform, "WeaponAmmo");
         weaponPanel.weaponNameTexts = new[] { Child<UnityEngine.UI.Text>(hud.transform, "WeaponName1"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName2"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName3") };
         weaponPanel.weaponImage = Child<UnityEngine.UI.Image>(hud.transform, "WeaponImage");
+        // The status bars panel's four bars (health, hunger, armour, backpack): each its icon, state text,
+        // fill image and value text.
+        var bars = hud.GetComponent<PlayerStatusBarsUI>();
+        foreach (string name in new[] { "healthStatusUIPrefab", "hungerStatusUIPrefab", "armourStatusUIPrefab", "backpackStatusUIPrefab" })
+        {
+            var bar = Child<StatusBarUI>(hud.transform, name);
+            bar.statusBarIcon = Child<UnityEngine.UI.Image>(bar.transform, "Icon");
+            bar.statusBarStateText = Child<UnityEngine.UI.Text>(bar.transform, "State");
+            bar.statusBarImage = Child<UnityEngine.UI.Image>(bar.transform, "Fill");
+            bar.statusBarValueText = Child<UnityEngine.UI.Text>(bar.transform, "Value");
+            typeof(PlayerStatusDisplay).GetField(name).SetValue(bars, bar);
+        }
         // The boost panel's lines, one text each (the panel shows those of the boosts that are on).
         var boosts = hud.GetComponent<PlayerBoostsUI>();
         foreach (var field in typeof(BoostWindow).GetFields().Where(field => field.FieldType == typeof(UnityEngine.UI.Text)))

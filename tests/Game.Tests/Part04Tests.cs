@@ -211,6 +211,21 @@ public class Part04Tests
         Assert.Equal(player.transform.position.z + 9900f, marker.transform.position.z, 3);
     }
 
+    // Job 4.4: the HUD's status bars panel (PlayerStatusDisplay's bars) redraws as the local player is
+    // placed: the saved health 30 of 120 shows in its health bar, a quarter full.
+    [Fact]
+    public void StatusBarsShowTheSavedHealthWhenThePlayerIsPlaced()
+    {
+        PlayerLoop.Reset();
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(GameStrings.HealthKey(), "30", null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(GameStrings.MaxHealthKey(), "120", null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+        StatusBarUI health = HUDManager.instance.playerStatusBarsUI.healthStatusUIPrefab;
+        Assert.StartsWith("30" + Strings.ValueSeparator() + "120", health.statusBarValueText.text);
+        Assert.Equal(0.25f, health.statusBarImage.fillAmount);
+    }
+
     // The n-th control of the given kind drawn by the given component in the last frame ("#n").
     private static string NthControl(string owner, string kind, int n)
     {

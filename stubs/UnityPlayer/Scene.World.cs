@@ -122,8 +122,9 @@ public static partial class Program
 
     /// <summary>
     /// A street level's fixtures that work by themselves: a frozen car at 70, 100 (its trigger reaching 2 around and
-    /// its body, which the car's hacking state holds still until the player touches it) and a roof at 90, 100 (its
-    /// trigger reaching 3 around and its renderer, white, which fades while the player stands under it).
+    /// its body, which the car's hacking state holds still until the player touches it), a roof at 90, 100 (its
+    /// trigger reaching 3 around and its renderer, white, which fades while the player stands under it) and the
+    /// season fogs (a winter and a summer tint).
     /// </summary>
     private static void StreetFixtures(GameObject root)
     {
@@ -149,5 +150,14 @@ public static partial class Program
         renderer.material.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.white);
         roof.AddComponent<FadeOnTrigger>().rendererToFade = renderer;
         roof.SetActive(true);
+        // The season fogs: one tint for winter and one for summer, each kept only in its own season.
+        foreach (string season in new[] { "Winter", "Summer" })
+        {
+            var fog = new GameObject(season + "Fog");
+            fog.SetActive(false);
+            fog.transform.parent = root.transform;
+            fog.AddComponent<DilTintFog>().seasonToToggleOnFor = season;
+            fog.SetActive(true);
+        }
     }
 }

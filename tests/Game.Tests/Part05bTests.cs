@@ -181,25 +181,18 @@ public class Part05bTests
         Assert.DoesNotContain("\"M\"", text);
     }
 
-    // Job 5.8 (season fog): a fog tint switches itself off when enabled under another season than its own
-    // (the saved season in StringPrefs _a45de02a), and stays on under its own.
+    // Job 5.8 (season fog): with winter the saved season, the started game's street level keeps its
+    // winter fog tint and switches off its summer one as they come on.
     [Fact]
     public void SeasonFogStaysOnlyForItsOwnSeason()
     {
         PlayerLoop.Reset();
-        string seasonKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(seasonKey, "Winter", null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), "Winter", null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
-        GameObject winter = new GameObject("WinterFog");
-        winter.SetActive(false);
-        winter.AddComponent<DilTintFog>().seasonToToggleOnFor = "Winter";
-        GameObject summer = new GameObject("SummerFog");
-        summer.SetActive(false);
-        summer.AddComponent<DilTintFog>().seasonToToggleOnFor = "Summer";
-        winter.SetActive(true);
-        summer.SetActive(true);
-        Assert.True(winter.activeSelf);
-        Assert.False(summer.activeSelf);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.NotNull(GameObject.Find("WinterFog"));
+        Assert.Null(GameObject.Find("SummerFog"));
     }
 
     // Job 5.5 (random maps, loadJSON seeded tiles): a tile's model and rotation come from its plot's

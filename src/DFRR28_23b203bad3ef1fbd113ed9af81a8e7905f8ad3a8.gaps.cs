@@ -118,9 +118,8 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     }
 
     // The enemies: the pool is built from the enemy manifest, then every 2 s Difficulty's rush is
-    // rolled (RushManager.CheckForRush) and, while fewer agents than the level's wave size (set by
-    // the level setup) are in use, the manifest spawns one around the player (a queued rush unit
-    // first: the queued count goes down by one).
+    // rolled (RushManager.CheckForRush: a rush spawns its units, or queues them) and, while units of a
+    // queued rush wait, the manifest spawns one of them around the player (within the level's limit).
     public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second)
     {
         if (Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] == null)
@@ -129,7 +128,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         {
             yield return new UnityEngine.WaitForSeconds(2);
             RushManager.Check();
-            if (SceneCache.instance.cached_player0 == null)
+            if (SceneCache.instance.cached_player0 == null || RushManager.rushThreshold <= 0)
                 continue;
             int inUse = 0;
             foreach (bool used in Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606)
@@ -137,8 +136,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
             if (inUse >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
                 continue;
             SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
-            if (RushManager.rushThreshold > 0)
-                RushManager.rushThreshold--;
+            RushManager.rushThreshold--;
         }
     }
 

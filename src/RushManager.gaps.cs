@@ -1,9 +1,9 @@
 // RushManager: the readable copy of Difficulty's rush (BeginRush is Difficulty's _bd51e61a, which the screams,
 // the level setup, the scene cache's rush rule and the main loop's spawn routine call; CheckForRush the rush
 // roll the main loop's spawn routine makes). Its pending size, player and difficulty level are Difficulty's, its
-// numbered level EventSettings' event level, its queue switch Difficulty's queued flag (a queued rush is handed
-// out one by one by the main loop's spawn routine from rushThreshold), its spawn the Difficulty hand-out, its
-// respawn call Difficulty's alert in a radius. The scratch values are its own.
+// numbered level EventSettings' event level (a queued rush is handed out one by one by the main loop's spawn
+// routine from rushThreshold), its spawn the Difficulty hand-out, its respawn call Difficulty's alert in a
+// radius. The scratch values are its own.
 using UnityEngine;
 
 public partial class RushManager

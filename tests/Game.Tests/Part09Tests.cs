@@ -12,15 +12,22 @@ using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
 {
-    // Job 9.1: in the started game the main loop's spawn routine has the enemy manifest hand out a
-    // pooled enemy every 2 s while fewer than the level's wave size are in use: each stands on the
-    // ground 8 off the player on one axis.
+    // Job 9.1: in the started game with rushes unlocked for the account and the game's test mode on
+    // (a rush roll fires at once), the main loop's spawn routine rolls Difficulty's rush, which queues
+    // 6 x (5 + 3 a difficulty level) units; the routine then has the enemy manifest hand out one pooled
+    // enemy every 2 s, each on the ground 8 off the player on one axis.
     [Fact]
-    public void StartedGameSpawnsEnemiesFromThePoolAroundThePlayer()
+    public void MainLoopRollsTheRushAndSpawnsItFromThePoolAroundThePlayer()
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        GameSettings.testMode = true;
         Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        GameSettings.testMode = false;
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
+        Assert.Equal(6 * (5 + 3 * Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c), Difficulty.rushSize);
         GameObject player = SceneCache.instance.cached_player0;
         var spawned = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880, (go, i) => Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]));
         Assert.Equal(2, spawned.Length);

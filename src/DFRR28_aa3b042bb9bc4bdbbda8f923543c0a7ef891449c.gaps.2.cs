@@ -178,12 +178,13 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         ClearSlot(id);
     }
 
-    // Resets the registry and the drop table when a game starts.
+    // Resets the registry, the drop table and the rush (pending and queued units) when a game starts.
     public static void DFRR28_5e19f3080bfabc849241501ad28b36435449cb83()
     {
         RemoveAll();
         DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4();
         rushSize = 0;
+        RushManager.Reset();
     }
 
     // The loot roll of a kill (the public form of TryDropLoot).

@@ -35,6 +35,13 @@ public partial class RushManager
 
     static int currentStateIndex { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; } }
 
+    // A new game starts with no queued units and no rush cooling down (Difficulty's reset at the start).
+    public static void Reset()
+    {
+        rushThreshold = 0;
+        rushWaitTimer = 0;
+    }
+
     // The rush roll, run by the main loop's spawn routine every 2 s.
     public static void Check()
     {

@@ -386,6 +386,10 @@ public class Part06Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window holds the player until its close button is clicked.
         Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
+        // loop's spawn routine hands out around the player.
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+        PlayerLoop.RunFrames(130);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Transform body = player.GetComponent<PlayerAnimator>().mainMale;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();

@@ -62,6 +62,10 @@ public class Part08Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed (a player in a window is not attacked).
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
+        // loop's spawn routine hands out around the player.
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+        PlayerLoop.RunFrames(130);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         // A unit too close to the player is moved off by a pass; a later pass hands it over.

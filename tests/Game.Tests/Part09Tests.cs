@@ -38,8 +38,6 @@ public class Part09Tests
             Assert.Equal(0.3f, enemy.transform.position.y);
             Assert.True(Mathf.Abs(Mathf.Abs(offset.x) - 8f) < 1f || Mathf.Abs(Mathf.Abs(offset.z) - 8f) < 1f, offset.ToString());
         }
-        Difficulty.rushSize = 0;
-        RushManager.rushThreshold = 0;
     }
 
     // Job 9.3: in the started game the player steps into a building's exit of the street level (its

@@ -192,6 +192,14 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
             StartCoroutine(new ex(damage, force, (int)hitType, crit, source, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(count), option2, option3, option4, option5, option6, option7, hitPoint, knockback, this).GetEnumerator());
     }
 
+    // The body's wake: its setup _d328a47c, which no file calls (it records the body's colour and material, the
+    // prefab's bone scales that a reused body gets back, the helpers on its bones, its skin and tint, its siblings
+    // and the animation layers; "once per spawn": a second run would add a second helper to every bone).
+    public virtual void Awake()
+    {
+        DFRR28_d328a47cb759b391630647bc92d446de17a62bd8();
+    }
+
     /// <summary>
     /// The death (as the readable copy Enemy.die runs it): the kill of its type is counted, its
     /// corpse (the ragdoll prefab it holds) lies where the body stood, marked with the name of the

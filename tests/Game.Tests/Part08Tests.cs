@@ -251,6 +251,41 @@ public class Part08Tests
         Assert.True(int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
+    // Jobs 8.2/8.3 from the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
+    // in play 6 off the player; alerted, it runs to the player and its strikes take health off it and slow it
+    // (walk and run speeds down to the siren's 2 and 3).
+    [Fact]
+    public void PooledSirenStrikesAndSlowsThePlayer()
+    {
+        PlayerLoop.Reset();
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        var legs = player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+        Assert.True(walk > 2f);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        GameObject siren = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o && o.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>().vBx);
+        Assert.NotNull(siren);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<float> gap = () => Vector3.Distance(siren.transform.position, player.transform.position);
+        for (int frame = 0; frame < 300 && (gap() > 2f || playerHealth() == 100); frame++)
+            PlayerLoop.RunFrame();
+        Assert.True(playerHealth() < 100);
+        Assert.True(gap() <= 2f);
+        Assert.Equal(2f, legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
+        Assert.Equal(3f, legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+    }
+
     // Job 8.3: a siren's vomit box (_4ce2d23b, under its attack _54992ccd), switched on with the damage
     // of one touch as the sirens' vomit routines do, hits the player standing in it once (health
     // 100 -> 80) and marks the attack's "player in the box" flag while the player stays.

@@ -95,6 +95,11 @@ public static partial class Program
             animation.AddClip(new AnimationClip(), clip());
         Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
         body.renderBody = model;
+        // Its skins and tints (serialized arrays are never null): none besides the model's own.
+        if (body.alternateTextures == null)
+            body.alternateTextures = new Texture2D[0];
+        if (body.alternateColors == null)
+            body.alternateColors = new Color[0];
         body.animationMesh = animation;
         body.torsoBone = torso;
         body.HeadBone = EnemyPart("head", torso.gameObject, new Vector3(0, 0.5f, 0)).transform;

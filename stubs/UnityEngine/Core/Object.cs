@@ -238,8 +238,10 @@ namespace UnityEngine
         {
             if (depth > 7) return false;
             if (type.IsPrimitive || type.IsEnum || type == typeof(string) || typeof(Object).IsAssignableFrom(type)) return true;
-            if (type.Assembly == typeof(Object).Assembly) return type.IsValueType;
+            // An array's type belongs to its element's assembly: an array of engine values or assets (Color[],
+            // Texture2D[]) is serialized as Unity does, by its element type.
             if (type.IsArray) return type.GetArrayRank() == 1 && Serializable(type.GetElementType(), depth + 1);
+            if (type.Assembly == typeof(Object).Assembly) return type.IsValueType;
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
                 return Serializable(type.GetGenericArguments()[0], depth + 1);
             if (type.IsAbstract || typeof(Delegate).IsAssignableFrom(type) || !type.IsDefined(typeof(SerializableAttribute), false)) return false;

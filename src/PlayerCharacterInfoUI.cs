@@ -1,15 +1,18 @@
 // PlayerCharacterInfoUI: a class that no file holds, written from its callers (HUDManager finds it on its own object):
-// the HUD panel of the character's name, level and stats.
+// the HUD panel of the character's name, level and stats, which PlayerStatusDisplay (its texts) is under its readable
+// name: the behaviour change (the barricade store's PvP mode change, the 5 s refresh) redraws the PvP status; the
+// 0.3 s pair redraws the level, then the run energy. (Its cash text reads the saved money with long.Parse, which
+// throws on a fresh profile's hidden fallback text, as the crosshair editor's defaults do: no redraw runs it here.)
 [System.Serializable]
-public class PlayerCharacterInfoUI : UnityEngine.MonoBehaviour
+public class PlayerCharacterInfoUI : PlayerStatusDisplay
 {
     // Redrawn from the character's stats (CharacterPropertySetter); it counts the redraws.
     public int refreshes;
-    public void ApplyBeheaviourChanges() { refreshes++; }
+    public void ApplyBeheaviourChanges() { refreshes++; UpdatePvPStatusText(); }
     // The hashed name the barricade store applies a changed mode by.
     public void DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3() { ApplyBeheaviourChanges(); }
-    public void ApplyBeheaviourChanges2() { refreshes++; }
-    public void ApplyBeheaviourChanges3() { refreshes++; }
+    public void ApplyBeheaviourChanges2() { refreshes++; UpdateLevelText(); }
+    public void ApplyBeheaviourChanges3() { refreshes++; UpdateEnergyText(); }
     // The hashed names the main loop's refresh routines redraw it by (the 5 s one, then the 0.3 s pair).
     public void DFRR28_407b8ab936c040771ec967c65909b3f8050fc04d() { ApplyBeheaviourChanges(); }
     public void DFRR28_e073cfabea0527a5f48d57beb6670f64a09cd519() { ApplyBeheaviourChanges2(); }

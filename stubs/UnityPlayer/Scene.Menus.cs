@@ -63,6 +63,10 @@ public static partial class Program
             bar.statusBarValueText = Child<UnityEngine.UI.Text>(bar.transform, "Value");
             typeof(PlayerStatusDisplay).GetField(name).SetValue(bars, bar);
         }
+        // The character info panel's texts (PvP status, level, cash, run energy).
+        var info = hud.GetComponent<PlayerCharacterInfoUI>();
+        foreach (var field in typeof(PlayerStatusDisplay).GetFields().Where(field => field.FieldType == typeof(UnityEngine.UI.Text)))
+            field.SetValue(info, Child<UnityEngine.UI.Text>(hud.transform, field.Name));
         // The boost panel's lines, one text each (the panel shows those of the boosts that are on).
         var boosts = hud.GetComponent<PlayerBoostsUI>();
         foreach (var field in typeof(BoostWindow).GetFields().Where(field => field.FieldType == typeof(UnityEngine.UI.Text)))

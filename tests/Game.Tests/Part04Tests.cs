@@ -226,6 +226,23 @@ public class Part04Tests
         Assert.Equal(0.25f, health.statusBarImage.fillAmount);
     }
 
+    // Job 4.4: the HUD's character info panel (PlayerStatusDisplay's texts) follows the placed player's run
+    // energy through the main loop's 0.3 s refresh: full, then half once half of it is used.
+    [Fact]
+    public void CharacterInfoShowsTheRunEnergyAfterTheRefresh()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "3", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        PlayerLoop.RunFrames(40);
+        UnityEngine.UI.Text energy = HUDManager.instance.playerCharacterInfoUI.playerEnergyText;
+        Assert.EndsWith("100%", energy.text);
+        var movement = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        movement.runEnergy = movement.maxRunEnergy / 2f;
+        PlayerLoop.RunFrames(20);
+        Assert.EndsWith("50%", energy.text);
+    }
+
     // The n-th control of the given kind drawn by the given component in the last frame ("#n").
     private static string NthControl(string owner, string kind, int n)
     {

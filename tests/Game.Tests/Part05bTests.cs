@@ -103,23 +103,26 @@ public class Part05bTests
         Assert.True(car.isKinematic);
     }
 
-    // Job 5.7: the minimap camera follows its target on x and z inside the minimap area (clamped
-    // to 9930..10070) and looks at the middle of the map while the terminal shows it enlarged.
+    // Job 5.7: in the started game the map's camera (MapController's, MinimapCameraScript) follows the
+    // map marker of the placed player on x and z inside the map area (clamped to 9930..10070), and looks
+    // at the middle of the map while the HUD's minimap is enlarged (the map button).
     [Fact]
     public void MinimapCameraFollowsItsTargetInsideTheMapArea()
     {
-        PlayerLoop.Reset();
-        GameObject cam = new GameObject("MinimapCamera");
-        cam.AddComponent<Camera>();
-        MinimapCameraScript script = cam.AddComponent<MinimapCameraScript>();
-        TerminalMapScript terminal = new GameObject("Terminal").AddComponent<TerminalMapScript>();
-        script.target = new GameObject("Marker");
-        script.target.transform.position = new Vector3(10020, 10000, 9000);
+        GameObject player = StartedGame();
+        string map = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef();
+        Transform cam = GameObject.Find("MapBGtl").transform;
+        player.transform.position = new Vector3(100f, 0f, 60f);
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(new Vector3(9999f, 10005f, 9960f), cam.position);
+        player.transform.position = new Vector3(20f, 0f, 60f);
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(9930f, cam.position.x);
+        Input.SetButton(map, true);
         PlayerLoop.RunFrame();
-        Assert.Equal(new Vector3(10020, 0, 9930), cam.transform.position);
-        terminal.enlargedMinimap = true;
-        PlayerLoop.RunFrame();
-        Assert.Equal(new Vector3(10000, 0, 10000), cam.transform.position);
+        Input.SetButton(map, false);
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(new Vector3(10000f, 10005f, 10000f), cam.position);
     }
 
     // Job 5.8: in the started game, the street level's roof fades to see-through while the placed

@@ -303,12 +303,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     /// <summary>
     /// The world as the prop pool reads it: WorldFlags' placement bounds and spawner, and the
-    /// pool's two switches (set by whoever enables exterior props; both start off).
+    /// pool's two switches, WorldFlags' (the level-setup loader's event boxes jq, of the same
+    /// shape, read the same two: props enabled, and placed once a rebuild is through).
     /// </summary>
     internal sealed class ExteriorWorld
     {
-        public bool propsReady;
-        public bool exteriorPropsEnabled;
+        public bool propsReady { get { return WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838; } set { WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = value; } }
+        public bool exteriorPropsEnabled { get { return WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77; } }
         public float minX { get { return WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295; } }
         public float maxX { get { return WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800; } }
         public float minZ { get { return WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5; } }

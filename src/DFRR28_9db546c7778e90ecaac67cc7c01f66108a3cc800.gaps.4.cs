@@ -130,7 +130,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         bloodOverlayTime = Time.time;
     }
 
-    // No file holds the steps of this routine (the map's refresh with its flag); it does nothing.
+    // No file holds the steps of this routine (the info key's and the area changes' call with a flag that
+    // the HUD's character info panel takes as its hide flag; no draw of GameSession reads one); it does nothing.
     public static void DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(object flag) { }
 
     // The HUD key (TPSController): hides the HUD, or shows it again (the HUD's drawing stops while hideHud is set).

@@ -197,8 +197,8 @@ public partial class HUDManager : MonoBehaviour
     // The HUD's other parts, each GameSession's: the time-of-day and weather icons beside the minimap; the names and lines over the
     // players; the weapon's status line; the session's status lines; the timed message lines; the chat
     // log and chat box; the three progress bars.
-    // No routine of GameSession draws a compass or mission and outpost pointers (the map's markers are
-    // objects the minimap camera sees), a weapon panel apart from the ammunition line (the uGUI weapon
+    // No routine of GameSession draws a compass or mission and outpost pointers (the compass is the map's
+    // markers, CompassHUD objects the minimap camera sees), a weapon panel apart from the ammunition line (the uGUI weapon
     // panel _bd204e00 redraws itself each Update), a weather icon apart from the time-of-day one (one
     // routine draws both) or an experience bar: these draw nothing.
     public static void DrawCompass() { }

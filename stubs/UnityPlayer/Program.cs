@@ -35,6 +35,8 @@ public static partial class Program
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
   --npc TYPE,X,Z   an NPC of TYPE (a type holding the bandit mark is an outlaw) made at X,Z through the game's
                    spawn, in the first free NPC slot (20-29), facing west
+  --rush N         Difficulty begins a rush of N enemies (as a siren's scream begins one), which the main
+                   loop's spawn routine hands out around the player
   --boss X,Z       the wall boss (its traps, with the spawn points its scene gives them) stands at X,Z
   --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
                    east of the spawn and sends its state through its own handler (printed at the end)
@@ -79,7 +81,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--peer", "--peer-say", "--peer-leave",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--rush", "--peer", "--peer-say", "--peer-leave",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -193,6 +195,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     break;
                 case "--npc":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceNpc(value)));
+                    break;
+                case "--rush":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => BeginRush(value)));
                     break;
                 case "--boss":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceWallBoss(value)));

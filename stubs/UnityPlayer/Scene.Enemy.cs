@@ -221,6 +221,15 @@ public static partial class Program
         FillAssets(prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false));
     }
 
+    /// <summary>--rush N: Difficulty's rush of N enemies begins, as a siren's scream begins one.</summary>
+    private static void BeginRush(string value)
+    {
+        int count;
+        if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out count))
+            throw new ArgumentException("--rush needs N: " + value);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(count);
+    }
+
     /// <summary>
     /// --boss X,Z: the wall boss as a boss level's scene holds it: an enemy (root, body, attack, parts) that stands
     /// (its movement off) with its traps, their spawn points as its children; put in play at X,Z.

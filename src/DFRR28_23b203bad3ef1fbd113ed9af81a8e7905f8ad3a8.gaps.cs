@@ -118,8 +118,9 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     }
 
     // The enemies: the pool is built from the enemy manifest, then every 2 s Difficulty's rush is
-    // rolled (RushManager.CheckForRush: a rush spawns its units, or queues them) and, while units of a
-    // queued rush wait, the manifest spawns one of them around the player (within the level's limit).
+    // rolled (RushManager.CheckForRush: a rush spawns its units, or queues them), the registry's pass
+    // runs and, while units of a queued rush wait, the manifest spawns one of them around the player
+    // (within the level's limit).
     public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second)
     {
         if (Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] == null)
@@ -128,7 +129,11 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         {
             yield return new UnityEngine.WaitForSeconds(2);
             RushManager.Check();
-            if (SceneCache.instance.cached_player0 == null || RushManager.rushThreshold <= 0)
+            if (SceneCache.instance.cached_player0 == null)
+                continue;
+            // The registry's pass: the units near the player are handed over as pooled enemies.
+            Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+            if (RushManager.rushThreshold <= 0)
                 continue;
             int inUse = 0;
             foreach (bool used in Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606)

@@ -224,8 +224,8 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         return value;
     }
 
-    // Spawns with the remaining arguments at their defaults: not remote, not persistent.
-    // The enemy manifest passes its caller's state object through: its text is the state.
+    // The hand-out with no health kept (a fresh unit, 0: full health), as the registration's shorter
+    // overload passes hp 0. The enemy manifest passes its caller's state object through: its text is the state.
     public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, object state, int ownerId, bool reserved)
     {
         DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state == null ? null : state.ToString(), ownerId, reserved);
@@ -233,7 +233,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
 
     public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved)
     {
-        DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, 0f, false, false);
+        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state, ownerId, reserved, 0.0);
     }
 
     // A type counts when the level's slot table lists it; with strict set, that slot must also

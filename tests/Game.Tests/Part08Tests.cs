@@ -44,9 +44,9 @@ public class Part08Tests
         Assert.Equal(0f, entity.GetHealthPercentage());
     }
     // Jobs 8.1, 8.2, 8.4 from the host: in the started game the main loop's spawn routine builds the pool
-    // from the enemy manifest's prefabs and has the manifest place units around the player; the
-    // registry's pass hands one over as a pooled zombie, registered in play, asleep with no target.
-    // Alerted, it chooses the player, runs to it, and its swings take health off the player.
+    // from the enemy manifest's prefabs and, with a rush's unit waiting, has the manifest hand out a
+    // pooled zombie 8 off the player placed once, registered in play and asleep. Its look-out spots the
+    // player: it chooses the player, runs to it, and its swings take health off the player.
     [Fact]
     public void PooledZombieSpotsRunsToAndHurtsThePlayer()
     {
@@ -60,30 +60,23 @@ public class Part08Tests
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        // The first start's instructions window is closed (a player in a window is not attacked).
-        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
-        // loop's spawn routine hands out around the player.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
-        PlayerLoop.RunFrames(130);
+        // The first start's instructions window is closed (a player in a window is not attacked); an
+        // enemy comes with a rush (Difficulty's, as a scream begins one) of one unit.
+        Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--rush", "1", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        // A unit too close to the player is moved off by a pass; a later pass hands it over.
         GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
-        for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+        for (int frame = 0; frame < 200 && System.Array.FindIndex(inPlay, o => o) < 0; frame++)
+            PlayerLoop.RunFrame();
         int index = System.Array.FindIndex(inPlay, o => o);
         GameObject zombie = inPlay[index];
         var mover = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[index];
         Assert.True(zombie.activeSelf);
         Assert.Same(zombie, mover.gameObject);
         Assert.Null(mover.targetPlayer);
-        Assert.True(Vector3.Distance(zombie.transform.position, player.transform.position) > 10f);
         System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-        // A siren's scream alerts the enemies within 30 of the player; woken, this one runs to the
-        // player and swings at it.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<float> gap = () => Vector3.Distance(zombie.transform.position, player.transform.position);
+        Assert.InRange(gap(), 7.5f, 12f);
         for (int frame = 0; frame < 900 && (gap() > 2f || playerHealth() == 100); frame++)
             PlayerLoop.RunFrame();
         Assert.Same(player, mover.target);

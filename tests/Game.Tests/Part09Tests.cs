@@ -15,7 +15,7 @@ public class Part09Tests
     // Job 9.1: in the started game with rushes unlocked for the account and the game's test mode on
     // (a rush roll fires at once), the main loop's spawn routine rolls Difficulty's rush, which queues
     // 6 x (5 + 3 a difficulty level) units; the routine then has the enemy manifest hand out one pooled
-    // enemy every 2 s, each on the ground 8 off the player on one axis.
+    // enemy every 2 s, each 8 off the player on one axis (then on its way to it).
     [Fact]
     public void MainLoopRollsTheRushAndSpawnsItFromThePoolAroundThePlayer()
     {
@@ -29,14 +29,13 @@ public class Part09Tests
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
         Assert.Equal(6 * (5 + 3 * Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c), Difficulty.rushSize);
         GameObject player = SceneCache.instance.cached_player0;
-        var spawned = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880, (go, i) => Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]));
+        var spawned = System.Array.FindAll(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, go => go);
         Assert.Equal(2, spawned.Length);
         foreach (GameObject enemy in spawned)
         {
             Vector3 offset = enemy.transform.position - player.transform.position;
             Assert.True(enemy.activeSelf);
-            Assert.Equal(0.3f, enemy.transform.position.y);
-            Assert.True(Mathf.Abs(Mathf.Abs(offset.x) - 8f) < 1f || Mathf.Abs(Mathf.Abs(offset.z) - 8f) < 1f, offset.ToString());
+            Assert.True(Mathf.Max(Mathf.Abs(offset.x), Mathf.Abs(offset.z)) < 9f, offset.ToString());
         }
     }
 

@@ -1231,7 +1231,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf() => NamedText(nameof(DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf));
     public static string DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf() => NamedText(nameof(DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf));
     public static string DFRR28_353fd96c21faec9504685da491713a2f6760a56ff() => NamedText(nameof(DFRR28_353fd96c21faec9504685da491713a2f6760a56ff));
-    public static string DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f() => NamedText(nameof(DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f));
+    // The enemy table the stats step reads a type's values from (a value no file writes: the import of the server's
+    // data keeps it under its data section, as it keeps the weapon table).
+    public static string DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f)));
     public static string DFRR28_3550e916f013f68e180635d588eec495ef2fa845f() => NamedText(nameof(DFRR28_3550e916f013f68e180635d588eec495ef2fa845f));
     public static string DFRR28_35567404b047fd6407439804d4ee2db28751cc38f() => NamedText(nameof(DFRR28_35567404b047fd6407439804d4ee2db28751cc38f));
     public static string DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf() => NamedText(nameof(DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf));

@@ -6,7 +6,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     /// <summary>
     /// A unit of the registry that comes into play (the registry's pass hands over the units that come
     /// near a player, with their health): the first parked enemy of its type in the pool the pool
-    /// build filled takes the unit's place, type, owner, shared flag and state, and the health it kept
+    /// build filled takes the unit's place, type, owner, shared flag and state, its type's values, and the health it kept
     /// (a fresh unit, 0, starts at full health). It is entered in the active tables (object and
     /// movement under one index, the root under its object's id, which the alert, the hit resolver and
     /// the release read), counted among the enemies in play (the live entries of that table) and
@@ -38,6 +38,8 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         movement.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd = reserved;
         if (!string.IsNullOrEmpty(state))
             movement.state = state;
+        // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
+        root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
         DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).Length;
         zombie.SetActive(true);

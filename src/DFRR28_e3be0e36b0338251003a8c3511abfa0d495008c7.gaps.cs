@@ -231,7 +231,8 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         internal sealed partial class ey
         {
             /// <summary>
-            /// The damage routine: the amount comes off the protected health; an elemental hit
+            /// The damage routine: the amount comes off the protected health (a hit granting experience
+            /// earns its share of the type's experience); an elemental hit
             /// (type, duration, amount in per cent) starts the cryo slow; the body is pushed by the
             /// force times the knockback factor; at no health left the movement stops and the body
             /// dies (Die: counted, a corpse left, back to the pool).
@@ -244,6 +245,18 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 float health = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
                 if (!(health > 0)) return false;
                 health -= ank;
+                // A hit that grants experience (its flag is the shooter's player number; a blast past its first
+                // targets passes -1) earns its share of the type's experience as a bandit's hit does (BanditUnit):
+                // the total scaled by the share of the starting health the hit took, at most the total. It is the
+                // run's score (the loot store's AddScore) and its reward check.
+                if (anm > -1)
+                {
+                    float total = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.totalEnemyExp);
+                    int experience = Mathf.RoundToInt(total * (ank / body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232));
+                    if (experience > total) experience = (int)total;
+                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward = PlayerProgress.ExperienceReward(experience);
+                    PlayerProgress.AddExperience(experience);
+                }
                 body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(health);
                 float duration = ant == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ant);
                 float amount = anu == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(anu);

@@ -1,8 +1,9 @@
 // Stand-in for the game server's stored data (part of the web API stand-in, WebApi.cs): the launch account's values
 // and the weapon table, read from the data files shipped with the game's code (src/ServerData). Account.tsv holds the
 // account's values by the keys the game reads them under (its fire-rate bonus, the item in each weapon slot, each
-// item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys. The hidden names in both
-// are the game's opaque placeholders of its hidden texts.
+// item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys; Enemies.tsv a row per
+// enemy type (health, speeds, attack, experience). The hidden names in all are the game's opaque placeholders of its
+// hidden texts.
 using System;
 using System.IO;
 using System.Text;
@@ -27,6 +28,22 @@ public static partial class Program
             string[] cells = rows[row].Split('\t');
             for (int column = 0; column < columns.Length; column++)
                 pairs.Append(StatKeys.Cell(StatKeys.WeaponTable(), row.ToString(), columns[column])).Append('=').Append(cells[column]).Append('&');
+        }
+        // Enemies.tsv: a row per enemy type (its index in the enemy manifest, whose name table names the type as the
+        // stats step reads it), each value under the enemy table, the type's name and the column's key (the game's
+        // key getter its header names).
+        DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance
+            ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest : null;
+        rows = File.ReadAllLines(Path.Combine(folder, "Enemies.tsv"));
+        columns = rows[0].Split('\t');
+        for (int row = 1; row < rows.Length && manifest; row++)
+        {
+            string[] cells = rows[row].Split('\t');
+            string table = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f))
+                + manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[int.Parse(cells[0])].ToLower();
+            for (int column = 1; column < columns.Length; column++)
+                pairs.Append(table).Append(typeof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null))
+                    .Append('=').Append(cells[column]).Append('&');
         }
         return pairs.ToString();
     }

@@ -82,12 +82,18 @@ public class Part08Tests
         Assert.Same(player, mover.target);
         Assert.True(gap() <= 2f);
         Assert.True(playerHealth() < 100);
-        // Job 8.4: the player's hits (100 health, 60 a hit) fell it: it leaves its corpse, goes back
-        // to the pool and off the active table.
+        // Job 8.4: the player's hits (its type's 100 health, 50 a hit, granting player 0 experience) fell
+        // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse,
+        // goes back to the pool and off the active table.
         var body = zombie.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        Assert.Equal(50f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.totalEnemyExp));
+        int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         for (int shot = 0; shot < 2; shot++)
-            body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(60f, Vector3.zero, 0f, null, player.name, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
+            body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(50f, Vector3.zero, 0f, null, player.name, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
         PlayerLoop.RunFrame();
+        // The score takes each hit's 25 scaled by the account's band (0.6 below 25): 15, the reward kept.
+        Assert.Equal(15f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward);
+        Assert.Equal(score + 30, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
         Assert.False(zombie.activeSelf);
         Assert.Null((Object)inPlay[index]);
         Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());

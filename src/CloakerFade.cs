@@ -20,8 +20,8 @@ public class CloakerFade : MonoBehaviour
         cloakerMaterial = cloakerRenderer.material;
         eeAnime = GetComponent<EeAnime>();
 
-        if (eeAnime.GetController().targetPlayer != null)
-            targetTransform = eeAnime.GetController().targetPlayer.transform;
+        if (eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer != null)
+            targetTransform = eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer.transform;
     }
 
     private void Update()
@@ -35,9 +35,9 @@ public class CloakerFade : MonoBehaviour
         {
             UpdateTargetAlpha();
 
-            if (eeAnime.GetController().targetPlayer)
+            if (eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer)
             {
-                targetTransform = eeAnime.GetController().targetPlayer.transform;
+                targetTransform = eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer.transform;
             }
 
             checkTimer = 0.5f;

@@ -171,3 +171,21 @@ global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
 global using PlayerScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+// Part 08 classes of their own name the enemy's components so: the cloaker's fade reads the target through the parts hub
+// (its animation and controller getters), the caged soldier's carrier is the enemy movement (flying, its target), the
+// leaper's components are the enemy movement (base slow walk speed), its body (explode damage) and its handler (the
+// explosion's enemy handler); MonsterAI's field block is the grab attack's, by position (controller, vomit box, handler,
+// movement, body, AI).
+global using EeAnime = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+global using EnemyFlyingInputStickScript = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using FlyingEnemyController_NEW = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using GoliathLeaperAIBehaviour = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using MonsterStateMachine = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using GLExplode = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using DeathBehaviour = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using MonsterStats = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using VomitBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using ScreamTrigger = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using MonsterMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;

@@ -38,6 +38,7 @@ public static partial class Program
   --rush N         Difficulty begins a rush of N enemies (as a siren's scream begins one), which the main
                    loop's spawn routine hands out around the player
   --boss X,Z       the wall boss (its traps, with the spawn points its scene gives them) stands at X,Z
+  --enemy KIND,X,Z Difficulty's hand-out puts a pooled enemy of KIND (cloaker, leaper, flyer) in play at X,Z
   --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
@@ -81,7 +82,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--rush", "--peer", "--peer-say", "--peer-leave",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -202,6 +203,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 case "--boss":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceWallBoss(value)));
                     break;
+                case "--enemy":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceEnemyKind(value)));
+                    break;
                 case "--peer":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => StartPeer(value)));
                     break;
@@ -286,6 +290,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 Component component = go.Attach(type, false);
                 FillPlayerScene(component);
                 FillEnemyManifest(component);
+                FillEnemyKinds(component);
                 FillWallBoss(component);
                 FillAssets(component);
                 EffectParts(component);

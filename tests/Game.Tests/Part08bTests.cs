@@ -1,0 +1,86 @@
+using UnityEngine;
+using Xunit;
+
+// Part 08: the enemy classes of their own (CloakerFade, GoliathLeaper, CagedSoldier_Flying ...), jobs 8.1-8.6.
+public class Part08bTests
+{
+    private static void StartGame(params string[] more)
+    {
+        PlayerLoop.Reset();
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        var args = new System.Collections.Generic.List<string> { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145" };
+        args.AddRange(more);
+        args.AddRange(new[] { "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(args.ToArray());
+    }
+
+    // The enemy's strikes and grab leave the player's saved health and caught flags (statics) where the tests
+    // after these do not expect them.
+    private static void RestoreHealth()
+    {
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+    }
+
+    // Job 8.1: a flying enemy of the manifest, handed out 6 off the player, carries its caged soldier above it
+    // (hovering 5 up) to the player; once there the soldier drops to its attack height of 3.5.
+    [Fact]
+    public void FlyingCarrierLowersItsCagedSoldierAtThePlayer()
+    {
+        StartGame("--enemy", "flyer,52,145");
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        CagedSoldier_Flying soldier = Object.FindObjectsOfType<CagedSoldier_Flying>()[0];
+        Assert.True(soldier.transform.position.y > 5f);
+        for (int frame = 0; frame < 600 && soldier.transform.position.y > 3.51f; frame++)
+            PlayerLoop.RunFrame();
+        Assert.InRange(soldier.transform.position.y, 3.5f, 3.51f);
+        Assert.True(Vector3.Distance(soldier.transform.parent.position, player.transform.position) < 1.5f);
+        RestoreHealth();
+    }
+
+    // Job 8.4: a cloaker handed out 8 off the player shows faintly (alpha near 0.2) while it runs in, and
+    // near the player (within about 2.8) turns nearly solid (near 0.9).
+    [Fact]
+    public void CloakerShowsOnlyNearItsTarget()
+    {
+        StartGame("--enemy", "cloaker,46,137");
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        CloakerFade cloaker = Object.FindObjectsOfType<CloakerFade>()[0];
+        System.Func<float> gap = () => Vector3.Distance(cloaker.transform.position, player.transform.position);
+        float farAlpha = 0f;
+        PlayerLoop.RunFrames(60);
+        for (int frame = 0; frame < 600 && gap() > 1.5f; frame++)
+        {
+            PlayerLoop.RunFrame();
+            if (gap() > 3f)
+                farAlpha = Mathf.Max(farAlpha, cloaker.cloakerRenderer.material.color.a);
+        }
+        Assert.InRange(farAlpha, 0.1f, 0.25f);
+        PlayerLoop.RunFrames(60);
+        Assert.InRange(cloaker.cloakerRenderer.material.color.a, 0.8f, 0.95f);
+        RestoreHealth();
+    }
+
+    // Job 8.4: a goliath leaper coming into play blows its sacs (they collapse, a blood explosion goes off at
+    // them); they grow back and it is ready to blow again.
+    [Fact]
+    public void LeaperBlowsItsSacsOnComingIntoPlayAndRegrowsThem()
+    {
+        StartGame("--enemy", "leaper,40,145");
+        GoliathLeaper leaper = Object.FindObjectsOfType<GoliathLeaper>()[0];
+        var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
+        Assert.Single(blasts);
+        Vector3 sac = leaper.goliathLeaperSac1.position;
+        Assert.True(Vector2.Distance(new Vector2(blasts[0].transform.position.x, blasts[0].transform.position.z), new Vector2(sac.x, sac.z)) < 0.5f);
+        Assert.False(leaper.volatileExplosionReady);
+        PlayerLoop.RunFrames(5);
+        Assert.True(leaper.volatileExplosionReady);
+        Assert.True(leaper.goliathLeaperSac2.localScale.x >= 1f);
+    }
+}

@@ -66,6 +66,19 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 
+    // The engine's trigger messages reach the enemy's body for its trigger parts (its rigidbody's object) and go on
+    // to the handlers under their own names, as a vomit box's OnTriggerStay hands its touch on: a player entering
+    // marks itself in reach (its next swing waits a moment first), one leaving clears the mark.
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        DFRR28_ca649960e1e7de16ae2214f0a40cbe1567314fe2(other);
+    }
+
+    public virtual void OnTriggerExit(Collider other)
+    {
+        DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(other);
+    }
+
     // A clip the mesh has plays on layer 2 (over the movement's clips) at this speed.
     private void SetAttackClip(string clip, float speed)
     {

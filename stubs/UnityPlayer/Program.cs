@@ -291,6 +291,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                 FillPlayerScene(component);
                 FillEnemyManifest(component);
                 FillEnemyKinds(component);
+                FillVomitSiren(component);
                 FillWallBoss(component);
                 FillAssets(component);
                 EffectParts(component);

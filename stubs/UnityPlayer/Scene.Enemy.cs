@@ -1,6 +1,7 @@
 // Stand-in for the game's enemy prefabs (the Unity player's part): the objects the enemy manifest's pool clones, and the same parts for an enemy the host runs as components.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -47,6 +48,15 @@ public static partial class Program
         manifest.zombiePrefab = new[] { EnemyPrefab("zombiePrefab", false), EnemyPrefab("sirenPrefab", true) };
     }
 
+    /// <summary>The manifest's last prefab, after the other kinds (Scene.EnemyKinds.cs): a siren that only vomits (its swing does no damage).</summary>
+    private static void FillVomitSiren(Component component)
+    {
+        EnemyManifest manifest = component as EnemyManifest;
+        if (manifest == null || Array.Exists(manifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab"))
+            return;
+        manifest.zombiePrefab = new List<GameObject>(manifest.zombiePrefab) { EnemyPrefab("vomitSirenPrefab", true, false) }.ToArray();
+    }
+
     /// <summary>
     /// JOBS.md 8.6: the wall boss's traps as its scene object links them: the spawn points are its children (the
     /// bombs' 3 above its middle, the acid's 2 ahead of it on the ground); the bomb and acid prefabs are blank.
@@ -63,13 +73,13 @@ public static partial class Program
     }
 
     /// <summary>An enemy prefab: outside the scene (no messages until the pool clones it), its components and parts.</summary>
-    public static GameObject EnemyPrefab(string name, bool siren)
+    public static GameObject EnemyPrefab(string name, bool siren, bool swings = true)
     {
         GameObject root = new GameObject(name);
         GameObject.all.Remove(root);
         foreach (Type type in EnemyComponents)
             root.Attach(type, false);
-        FillEnemy(root, siren);
+        FillEnemy(root, siren, swings);
         return root;
     }
 
@@ -78,7 +88,7 @@ public static partial class Program
     /// with its animation and bones, the look point and the nozzle the attacks aim from, the sound
     /// objects, and for a siren the vomit box and its emitter. Only the parts of the scripts it holds.
     /// </summary>
-    private static void FillEnemy(GameObject root, bool siren)
+    private static void FillEnemy(GameObject root, bool siren, bool swings = true)
     {
         EnemyBody body = root.GetComponent<EnemyBody>();
         EnemyMovement movement = root.GetComponent<EnemyMovement>();
@@ -137,7 +147,7 @@ public static partial class Program
         if (melee != null)
         {
             melee.animationTorso = torso;
-            melee.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = Protect(15f);
+            melee.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = Protect(swings ? 15f : 0f);
             // The siren's grab slows the player it strikes to walk 2 / run 3 (a zombie's does not).
             melee.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = Protect(siren ? 2f : 0f);
             melee.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = Protect(siren ? 3f : 0f);

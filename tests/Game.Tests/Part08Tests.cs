@@ -285,40 +285,40 @@ public class Part08Tests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 
-    // Job 8.3: a siren's vomit box (_4ce2d23b, under its attack _54992ccd), switched on with the damage
-    // of one touch as the sirens' vomit routines do, hits the player standing in it once (health
-    // 100 -> 80) and marks the attack's "player in the box" flag while the player stays.
+    // Job 8.3 from the started game: a pooled siren that only vomits (the manifest's last prefab), handed out
+    // beside the player and alerted, runs to it; its timed loop finds the player in its vomit box and no swing
+    // running and starts its vomit, whose box hits the player once (then the vomit cools down for 10 s).
     [Fact]
-    public void SirenVomitBoxHurtsThePlayerInItOnce()
+    public void PooledSirensVomitHurtsThePlayerOnce()
     {
         PlayerLoop.Reset();
-        var player = new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
-        player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
-        player.AddComponent<BoxCollider>();
-        player.AddComponent<Rigidbody>().isKinematic = true;
-        var playerScript = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-        playerScript.enabled = false;
-        var cache = new GameObject("Cache").AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        cache.cached_player0Handler = playerScript;
-        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
-        var siren = new GameObject("Siren").AddComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
-        var boxObject = new GameObject("VomitBox");
-        boxObject.transform.parent = siren.transform;
-        boxObject.AddComponent<BoxCollider>().isTrigger = true;
-        var box = boxObject.AddComponent<DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938>();
-        box.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(20f, 0);
-        PlayerLoop.RunFrames(5);
-        Assert.Equal("80", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-        Assert.Same(siren, box.DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a);
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        int type = System.Array.FindIndex(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        bool sprayed = false;
+        for (int frame = 0; frame < 400 && playerHealth() == 100; frame++)
+        {
+            PlayerLoop.RunFrame();
+            sprayed |= siren.vEm.emit;
+        }
+        Assert.True(sprayed);
+        int hurt = playerHealth();
+        Assert.True(hurt < 100);
+        PlayerLoop.RunFrames(300);
+        Assert.Equal(hurt, playerHealth());
+        Assert.True(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 }

@@ -393,28 +393,36 @@ public class Part06Tests
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Transform body = player.GetComponent<PlayerAnimator>().mainMale;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 20);
-        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
-        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
-        for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
-        for (int frame = 0; frame < 1800 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
-            PlayerLoop.RunFrame();
-        Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
-        Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
-        Assert.False(body.gameObject.activeSelf);
-        Assert.False(player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().sL.activeSelf);
-        Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
-        Assert.True(body.position == ragdoll.position);
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
-        PlayerLoop.RunFrames(300);
-        Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
-        // The game's statics outlive the run: the next tests start alive.
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        // The saved numbers outlive the run too: the test puts back what it found (health, its maximum, damage factor).
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        try {
+            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 20);
+            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+            GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+            for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
+                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+            for (int frame = 0; frame < 1800 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
+                PlayerLoop.RunFrame();
+            Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
+            Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.False(body.gameObject.activeSelf);
+            Assert.False(player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().sL.activeSelf);
+            Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
+            Assert.True(body.position == ragdoll.position);
+            Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            PlayerLoop.RunFrames(300);
+            Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+        } finally {
+            // The game's statics outlive the run: the next tests start alive.
+            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+            saved.Clear();
+            foreach (var entry in before) saved[entry.Key] = entry.Value;
+        }
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the game server's stored data (part of the web API stand-in, WebApi.cs): the launch account's values
 // and the weapon table, read from the data files shipped with the game's code (src/ServerData). Account.tsv holds the
 // account's values by the keys the game reads them under (its fire-rate bonus, the item in each weapon slot, each
-// item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys; Enemies.tsv a row per
-// enemy type (health, speeds, attack, experience). The hidden names in all are the game's opaque placeholders of its
-// hidden texts.
+// item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys (the first the unarmed
+// row); Enemies.tsv a row per enemy type (health, speeds, attack, experience). The hidden names in all are the game's
+// opaque placeholders of its hidden texts.
 using System;
 using System.IO;
 using System.Text;
@@ -11,7 +11,8 @@ using System.Text;
 public static partial class Program
 {
     /// <summary>The stored data as reply pairs ("key=value&amp;"): the account's values as stored, then each weapon
-    /// row's cells under the keys the game's stat load reads (the weapon table, the row's number from 1, the column).</summary>
+    /// row's cells under the keys the game's stat load reads (the weapon table, the row's number from 0, the column:
+    /// row 0 the unarmed row, which the stat load reads for an empty slot).</summary>
     private static string ServerDataPairs()
     {
         string folder = Path.Combine(AppContext.BaseDirectory, "ServerData");
@@ -27,7 +28,7 @@ public static partial class Program
         {
             string[] cells = rows[row].Split('\t');
             for (int column = 0; column < columns.Length; column++)
-                pairs.Append(StatKeys.Cell(StatKeys.WeaponTable(), row.ToString(), columns[column])).Append('=').Append(cells[column]).Append('&');
+                pairs.Append(StatKeys.Cell(StatKeys.WeaponTable(), (row - 1).ToString(), columns[column])).Append('=').Append(cells[column]).Append('&');
         }
         // Enemies.tsv: a row per enemy type (its index in the enemy manifest, whose name table names the type as the
         // stats step reads it), each value under the enemy table, the type's name and the column's key (the game's

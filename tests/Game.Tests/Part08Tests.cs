@@ -182,42 +182,13 @@ public class Part08Tests
         Assert.Equal(2, npc.banditState);
         Assert.Same(player, npc.target);
         Assert.True(npc.weaponComponent.isFiring);
+        // It has turned to face the player west of it (its weapon, with no item in its slots, takes the
+        // weapon table's unarmed row: the turn rate 1).
+        Transform facing = npc.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject;
+        for (int turn = 0; turn < 300 && !(facing.forward.x < -0.9f); turn++)
+            PlayerLoop.RunFrame();
+        Assert.True(facing.forward.x < -0.9f, facing.forward.ToString());
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-    }
-    // Job 8.5: an outlaw NPC (_919cbed3) idles in state 0 until its target memory runs out, then
-    // finds the player in sight within 15 (alert, state 1), and once its alert time is over fires
-    // (state 2): its weapon starts firing while it keeps turning to the player.
-    [Fact]
-    public void OutlawSpotsThePlayerThenTurnsAndFires()
-    {
-        PlayerLoop.Reset();
-        var cache = new GameObject("Cache").AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        var player = GameObject.CreatePrimitive(PrimitiveType.Cube);
-        player.transform.position = new Vector3(8f, 0.5f, 0f);
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c = new GameObject[99];
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        var bandit = new GameObject("Bandit");
-        bandit.SetActive(false);
-        var weapon = bandit.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        weapon.enabled = false;
-        bandit.AddComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().enabled = false;
-        bandit.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().enabled = false;
-        var npc = bandit.AddComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
-        npc.isBandit = true;
-        bandit.SetActive(true);
-        npc.Init("Bandit", 180f);
-        // Target memory runs out at 2 s; the alert then lasts 4.5 to 6 s.
-        PlayerLoop.RunFrames(150);
-        Assert.Same(player, npc.target);
-        Assert.Equal(1, npc.banditState);
-        Assert.False(weapon.isFiring);
-        PlayerLoop.RunFrames(400);
-        Assert.Equal(2, npc.banditState);
-        Assert.True(weapon.isFiring);
-        Assert.True(bandit.transform.forward.x > 0.9f);
     }
     // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
     // spawn points its scene gives them) throws four bombs every 2 s; each lands 6.5 out and blows up after its

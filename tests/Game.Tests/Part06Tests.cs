@@ -373,7 +373,8 @@ public class Part06Tests
     // Job 6.7 in play: low on health, the player that the start places is struck by a zombie of the game's pool (handed
     // over by the registry's pass and woken by an alert, as the part 08 test has it); the strike that takes its health
     // to 0 downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the
-    // manifest's ragdoll where it stood, and after the respawn wait the logout flag drops (the player goes back to the site).
+    // manifest's ragdoll where it stood, and after the respawn wait the logout flag drops: the page's logout watch opens
+    // the site and quits (the game's respawn: the site starts it again).
     [Fact]
     public void PlacedPlayerKilledByAZombieBecomesARagdoll()
     {
@@ -414,8 +415,13 @@ public class Part06Tests
             Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
             Assert.True(body.position == ragdoll.position);
             Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            // The respawn: the page's logout watch (job 1.6's message, sent once the death has raised the flag it polls)
+            // sees the flag drop after the respawn wait and sends the player to the site, which starts the game again.
+            DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.DFRR28_11b50681f33ce70435cbba036857f7ebc188877e();
             PlayerLoop.RunFrames(300);
-            Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            string site = "[OpenURL] " + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f() + ServerConnectionData.launchParameter + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f();
+            Assert.Contains(site, PlayerLoop.log);
+            Assert.True(PlayerLoop.quitRequested);
         } finally {
             // The game's statics outlive the run: the next tests start alive.
             DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;

@@ -189,3 +189,7 @@ global using ScreamTrigger = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 global using MonsterMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+// EnemyLootMarker: the corpse it marks (its ragdoll, _5421f40f) and the map manager whose circle prefab it copies (the
+// HUD manager, which the HUD hands its map prefabs).
+global using Ragdoll = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
+global using MapManager = HUDManager;

@@ -38,7 +38,7 @@ public static partial class Program
 
     /// <summary>
     /// The enemy manifest's prefabs as the scene links them: the zombie (0) and the siren with its
-    /// vomit box (1) (the gore pieces are the world's, Scene.World.cs).
+    /// vomit box (1), and the corpses' search box (the gore pieces are the world's, Scene.World.cs).
     /// </summary>
     private static void FillEnemyManifest(Component component)
     {
@@ -46,6 +46,13 @@ public static partial class Program
         if (manifest == null || manifest.zombiePrefab != null)
             return;
         manifest.zombiePrefab = new[] { EnemyPrefab("zombiePrefab", false), EnemyPrefab("sirenPrefab", true) };
+        // The search box a corpse turned searchable clones (its body and trigger, the search script).
+        GameObject searchBox = new GameObject("enemySearchBox");
+        GameObject.all.Remove(searchBox);
+        ((Rigidbody)searchBox.Attach(typeof(Rigidbody), false)).isKinematic = true;
+        ((BoxCollider)searchBox.Attach(typeof(BoxCollider), false)).isTrigger = true;
+        searchBox.Attach(typeof(SearchableItemScript), false);
+        manifest.enemySearchBox = searchBox;
     }
 
     /// <summary>The manifest's last prefab, after the other kinds (Scene.EnemyKinds.cs): a siren that only vomits (its swing does no damage).</summary>

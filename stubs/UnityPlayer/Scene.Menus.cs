@@ -34,7 +34,7 @@ public static partial class Program
         if (hud == null)
             return scripts;
         // The map and its markers are drawn quads: each holds its renderer (the markers' material is tinted).
-        foreach (GameObject prefab in new[] { hud.mapPrefab, hud.mapMarkerPrefab, hud.mapMPMarkerPrefab })
+        foreach (GameObject prefab in new[] { hud.mapPrefab, hud.mapMarkerPrefab, hud.mapMPMarkerPrefab, hud.mapMarkerCirclePrefab })
             if (prefab != null && prefab.GetComponent<Renderer>() == null)
                 prefab.Attach(typeof(MeshRenderer), false);
         // The HUD skin's named styles, the ones the HUD's texts are drawn with.

@@ -25,6 +25,9 @@ public static partial class Program
             pools.damageNumberPrefab.SetActive(false);
             pools.tracerPrefab.Attach(typeof(Assets.Scripts.BulletTracer), false);
             pools.tracerPrefab.SetActive(false);
+            // The loot marker a searchable corpse shows (its marker script, EnemyLootMarker).
+            pools.lootMarkerPrefab.Attach(typeof(EnemyLootMarker), false);
+            pools.lootMarkerPrefab.SetActive(false);
             PlayerLoop.Activated(pools);
         }
         // The effect manifest's prefabs the shots and blasts clone: the grenade explosions (a trigger sphere on a

@@ -83,8 +83,8 @@ public class Part08Tests
         Assert.True(gap() <= 2f);
         Assert.True(playerHealth() < 100);
         // Job 8.4: the player's hits (its type's 100 health, 50 a hit, granting player 0 experience) fell
-        // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse,
-        // goes back to the pool and off the active table.
+        // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse
+        // (with its loot marker), goes back to the pool and off the active table.
         var body = zombie.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         Assert.Equal(50f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.totalEnemyExp));
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
@@ -96,7 +96,14 @@ public class Part08Tests
         Assert.Equal(score + 30, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
         Assert.False(zombie.activeSelf);
         Assert.Null((Object)inPlay[index]);
-        Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+        var corpse = Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+        // Settled, the corpse marked with its killer turns searchable and shows its loot marker (the weapon
+        // effects pool's, EnemyLootMarker), which takes it as its ragdoll.
+        for (int frame = 0; frame < 300 && Object.FindObjectsOfType<EnemyLootMarker>().Length == 0; frame++)
+            PlayerLoop.RunFrame();
+        var marker = Assert.Single(Object.FindObjectsOfType<EnemyLootMarker>());
+        Assert.Same(corpse, marker.enemyRagdoll);
+        Assert.True(marker.enemyLootMarker.activeSelf);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none

@@ -7,11 +7,14 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     // The graphics-detail setting the game starts with; a launch token marker can replace it.
     public string startupGDSetting = Debugs.getGDSettingName();
 
-    // The delayed step the idle check starts after a save request: waits the given seconds (no
-    // file holds what followed the wait).
+    // The delayed save the idle check starts after its player-data request (QTE_i1.DelayedSave, its
+    // readable copy): the save time is moved past the wait, so no other save starts meanwhile, then
+    // EventSettings' save step runs.
     public virtual System.Collections.IEnumerator DFRR28_147c1b1c4c3547c8b989592e25582d17eeb30746(float delay)
     {
+        EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = UnityEngine.Time.realtimeSinceStartup + delay;
         yield return new UnityEngine.WaitForSeconds(delay);
+        EventSettings.DFRR28_a2b037a4f9030616272d205e35c9ae61edb07dda();
     }
 
     // StartGame's steps (_23b203ba.2). Once the world is ready the background routines start.

@@ -39,6 +39,23 @@ public class Part09Tests
         }
     }
 
+    // Job 9.1's autosave: in the started game the main loop's idle check asks for the player's data once
+    // no request has gone out for 30 s (at 30.4 s) and starts its delayed save (QTE_i1.DelayedSave):
+    // the save comes 10 s later, as the last request, and no save is made in between.
+    [Fact]
+    public void IdleCheckSavesTenSecondsAfterItsDataRequest()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "2500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        float saved = EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636;
+        float lastRequest = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951;
+        EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = 0;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
+        Assert.InRange(saved, 40.3f, 40.5f);
+        Assert.Equal(saved, lastRequest);
+    }
+
     // Job 9.3: in the started game the player steps into a building's exit of the street level (its
     // trigger makes it the store's current exit). With a barricade owned, holding the barricade
     // button works for 10 s (the store's build timer, which the progress bar draws), then the exit

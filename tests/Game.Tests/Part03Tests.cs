@@ -204,6 +204,30 @@ public class Part03Tests
         Assert.Equal(multiplayer.MPGameName, multiplayer.roomObj.GetName());
     }
 
+    // Job 3.7 from the host: the single-player toggle ticked in the options window (the control after its label, whose
+    // number a first run to the open window gives); closing the window disconnects the game for good.
+    [Fact]
+    public void SinglePlayerToggleFromTheOptionsDisconnectsForGood()
+    {
+        try
+        {
+            StartGame("--frames", "362", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
+                "--at", "360", "--click", "@Strings.OptionsTitle");
+            var label = System.Text.RegularExpressions.Regex.Match(GUIHost.lastFrameText, "#(\\d+) Label \"" + System.Text.RegularExpressions.Regex.Escape(Strings.SinglePlayerLabel()) + "\"");
+            StartAndCloseTheOptions("--click", "#" + (int.Parse(label.Groups[1].Value) + 1), 800);
+            SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+            Assert.True(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn);
+            Assert.Null(multiplayer.smartFox);
+            Assert.False(multiplayer.isInRoom);
+        }
+        finally
+        {
+            // The game's own statics, which outlive a world: single-player off, the main menu closed (the window reset).
+            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn = false;
+            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        }
+    }
+
     // Job 3.7's idle timeout from the host: the main menu (which the exit button's countdown opens) left open for two
     // minutes of online play switches the game to single-player and disconnects it (the HUD's idle check).
     [Fact]

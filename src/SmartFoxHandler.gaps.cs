@@ -564,10 +564,9 @@ public partial class SmartFoxHandler
 			if (!string.IsNullOrEmpty(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[slot])) showObjectVisibility(slot, true);
 	}
 
-	// A user asked for a reset: its slot is cleared, its object kept.
+	// A user whose update carries this flag is out: .6's HandlePlayerOut (the same values, which nothing called).
 	private void HandleUserReset(Hashtable userVars, int userId)
 	{
-		int slot = GameUtils.IndexOf((UnityScript.Lang.Array)(System.Array)DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, userVars[TextTable.NameKey()]);
-		if (slot > -1) ResetPlayerSlot(slot, false);
+		HandlePlayerOut(userVars, userId);
 	}
 }

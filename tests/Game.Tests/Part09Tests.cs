@@ -46,6 +46,11 @@ public class Part09Tests
     public void IdleCheckSavesTenSecondsAfterItsDataRequest()
     {
         PlayerLoop.Reset();
+        // The save and last-request times and the countdown flag as a fresh start has them (earlier runs in
+        // the process leave later times and a countdown running).
+        EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = 0;
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "2500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         float saved = EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636;

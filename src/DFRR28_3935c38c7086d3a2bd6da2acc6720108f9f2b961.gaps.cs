@@ -1039,7 +1039,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f() => NamedText(nameof(DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f));
     public static string DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f() => NamedText(nameof(DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f));
     public static string DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf() => NamedText(nameof(DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf));
-    public static string DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff() => NamedText(nameof(DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff));
+    // The hit's damage factor of the local player is the health ratio the stats routine saves under the local
+    // player's key (CharacterPropertySetter: maximum over maximum, twice the potential and intelligence).
+    public static string DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff() => StorageCommand.BuildKey(DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f(), StorageCommand.ScaleMultiplierCommand());
     public static string DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f() => NamedText(nameof(DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f));
     public static string DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f() => NamedText(nameof(DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f));
     public static string DFRR28_072d9bb46519606e7464ccf54392fa7408deb60bf() => NamedText(nameof(DFRR28_072d9bb46519606e7464ccf54392fa7408deb60bf));
@@ -1825,7 +1827,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_f4d21805e9ea4b96ade334a5181e8b3ae308b4f1f() => NamedText(nameof(DFRR28_f4d21805e9ea4b96ade334a5181e8b3ae308b4f1f));
     public static string DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f() => NamedText(nameof(DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f));
     public static string DFRR28_f4e4f3f393943d0cd21dc7dcc3772ed4bbb67ad0f() => NamedText(nameof(DFRR28_f4e4f3f393943d0cd21dc7dcc3772ed4bbb67ad0f));
-    public static string DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf() => NamedText(nameof(DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf));
+    // The local player's maximum health that the hit and the health gauge read is the one the stats routine saves
+    // under the local player's key (CharacterPropertySetter's power output).
+    public static string DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf() => StorageCommand.BuildKey(DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f(), StorageCommand.PowerOutputCommand());
     public static string DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f() => NamedText(nameof(DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f));
     public static string DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f() => NamedText(nameof(DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f));
     public static string DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f() => NamedText(nameof(DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f));

@@ -126,8 +126,13 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public virtual void SetPlayerNum(int temp, int unused) { playerNum = temp; }
     // The state reset after the account's data is imported (PlayerDataSync): the player's stats and equipment are
     // taken again from the imported profile, as the spawn first takes them (its per-slot update, the equipment setup).
+    // The stats routine reads the local player's current health from the run store, where a hit lowers it (and asks
+    // for the data again as it crosses a quarter, so the stats see the wound): the run's first import puts the health
+    // the profile holds there (the server's, which the stats routine reads for every other slot); later ones keep it.
     public virtual void ResetState(bool first, bool second)
     {
+        if (PlayerPrefsWrapper2.GetValue(StorageCommand.PlayerCurrencyCommand()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(StorageCommand.PlayerCurrencyCommand(), UnityScript.Lang.UnityBuiltins.parseInt(PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(ObjectCacheMethods.SlotKeyPrefix(playerNum), StorageCommand.CurrencyCommand()))));
         ObjectCacheMethods.UpdatePlayer(playerNum);
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);
     }

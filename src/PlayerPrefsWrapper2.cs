@@ -6,9 +6,11 @@ public class PlayerPrefsWrapper2
     // The local player's move speed, kept protected.
     public static float moveSpeed;
 
+    // A value of the run store, where SetValue writes and Save commits (the readable copies read the local
+    // player's current health from the same session store they save the stats to).
     public static string GetValue(string key)
     {
-        return PlayerPrefsWrapper.GetValue(key);
+        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
     }
 
     public static void SetValue(string key, float value)

@@ -29,7 +29,8 @@ public class StorageCommand
     public static string MagicCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MagicCommand));
     public static string MassCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MassCommand));
     public static string OffenseCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(OffenseCommand));
-    public static string PlayerCurrencyCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerCurrencyCommand));
+    // The local player's current health in the run store, which the stats routine reads and a hit lowers.
+    public static string PlayerCurrencyCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
     public static string PowerCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PowerCommand));
     public static string PowerOutputCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PowerOutputCommand));
     public static string PrecisionCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrecisionCommand));

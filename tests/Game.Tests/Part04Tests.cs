@@ -178,13 +178,14 @@ public class Part04Tests
     }
 
     // Job 4.4: the HUD's health gauge follows the player's saved health (60 of 80, which a hit reads and
-    // writes): the main loop's 0.3 s refresh puts its texts and its 75 % bar in the status row.
+    // writes, set once the account's data has put the profile's in place): the main loop's 0.3 s refresh puts its
+    // texts and its 75 % bar in the status row.
     [Fact]
     public void HealthGaugeShowsTheSavedHealthAfterTheRefresh()
     {
         PlayerLoop.Reset();
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
-        Program.Run(new[] { "--frames", "3", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+        Program.Run(new[] { "--frames", "30", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);

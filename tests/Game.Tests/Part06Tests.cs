@@ -370,9 +370,9 @@ public class Part06Tests
         Assert.Equal(192f, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.mainPlayerX);
     }
 
-    // Job 6.7 in play: low on health, the player that the start places is struck by a zombie of the game's pool (handed
-    // over by the registry's pass and woken by an alert, as the part 08 test has it); the strike that takes its health
-    // to 0 downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the
+    // Job 6.7 in play: with its profile's health, the player that the start places is struck by a zombie of the game's
+    // pool (handed over by the registry's pass and woken by an alert, as the part 08 test has it) step by step; the
+    // strike that takes its health to 0 downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the
     // manifest's ragdoll where it stood, and after the respawn wait the logout flag drops: the page's logout watch opens
     // the site and quits (the game's respawn: the site starts it again).
     [Fact]
@@ -385,28 +385,38 @@ public class Part06Tests
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        // The first start's instructions window holds the player until its close button is clicked.
-        Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
-        // loop's spawn routine hands out around the player.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
-        PlayerLoop.RunFrames(130);
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        Transform body = player.GetComponent<PlayerAnimator>().mainMale;
+        // The run store outlives the run too: the test starts with it holding no health, as a new process does, and puts
+        // back what it found.
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        // The saved numbers outlive the run too: the test puts back what it found (health, its maximum, damage factor).
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        saved.Remove(health);
         try {
-            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 20);
-            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+            // The first start's instructions window holds the player until its close button is clicked.
+            Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
+            // loop's spawn routine hands out around the player.
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+            PlayerLoop.RunFrames(130);
+            GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            Transform body = player.GetComponent<PlayerAnimator>().mainMale;
+            // The player's health is its profile's (20 of 40, a damage factor of 0.8), put in place by the import.
+            Assert.Equal("20", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+            var seen = new System.Collections.Generic.List<string>();
             GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
             for (int frame = 0; frame < 1800 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
+            {
                 PlayerLoop.RunFrame();
+                string now = IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health);
+                if (seen.Count == 0 || seen[seen.Count - 1] != now) seen.Add(now);
+            }
+            // A strike (14, times 0.8) takes it to 9; the next one downs the player at 0.
+            Assert.Equal(new[] { "20", "9", "0" }, seen);
+            // The handler's next frame refresh switches its lights.
+            PlayerLoop.RunFrame();
             Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
             Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);

@@ -36,12 +36,13 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
     // One movement step along dir (each axis held to -1..1, diagonals scaled by 0.7) at the walk or
     // run speed (kept protected), by time (the physics step when 0); nothing while stunned or grabbed.
     // Running drains the local player's run energy (3 per second of step time).
-    public virtual void DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 dir, float temp)
-    {
-        DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(dir, temp, 0f);
-    }
+    // Its readable names (Move, and Init the step itself) are the ones its variant RunMeter overrides and calls.
+    public virtual void DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 dir, float temp) { Move(dir, temp); }
+    public virtual void DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 dir, float temp, float time) { Move(dir, temp, time); }
+    public virtual void Move(Vector3 dir, float temp) { Move(dir, temp, 0f); }
+    public virtual void Move(Vector3 dir, float temp, float time) { Init(dir, temp, time); }
 
-    public virtual void DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 dir, float temp, float time)
+    public void Init(Vector3 dir, float temp, float time)
     {
         if (isPlayerStunned || isGrabbed) return;
         if (time == 0) time = Time.fixedDeltaTime;
@@ -88,15 +89,18 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
     }
 
     // A remote player's step toward the position its last update sent: it faces that point, and
-    // takes one movement step along dir unless the update's speed is 0 (standing still).
-    public virtual void DFRR28_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 dir, float targetX, float targetZ, int speed)
+    // takes one movement step along dir unless the update's speed is 0 (standing still). SyncMove is its name in RunMeter.
+    public virtual void DFRR28_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 dir, float targetX, float targetZ, int speed) { SyncMove(dir, targetX, targetZ, speed); }
+    public virtual void SyncMove(Vector3 dir, float targetX, float targetZ, int speed)
     {
         DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(new Vector3(targetX, transform.position.y, targetZ), 0f);
         if (speed > 0) DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(dir, 0f);
     }
 
-    // The step Awake takes after protecting its values: no file holds its steps; it does nothing.
-    public virtual void DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa() { }
+    // The step Awake takes after protecting its values (LoadSettings, RunMeter's settings step): no file holds its
+    // steps for this class; it does nothing.
+    public virtual void DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa() { LoadSettings(); }
+    public virtual void LoadSettings() { }
 
     // The look turn an NPC's sweep (_919cbed3) gives each frame: the smooth turn of RotateTorso over this frame.
     public virtual void DFRR28_7ff4c1624134f1f7414663cecd7fd8438f58a8a7(float angle, float temp)

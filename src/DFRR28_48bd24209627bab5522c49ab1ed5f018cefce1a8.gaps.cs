@@ -137,6 +137,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);
     }
     public virtual DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public virtual PlayerAnimator GetMeterController() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); // RunMeter's name
     public virtual Rigidbody DFRR28_767b48667e7fc84dc23189859f66872940ed5a41() => DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     public virtual Collider DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4() => playerCollider;
 

@@ -53,4 +53,7 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
     {
         return PauseState.isPaused;
     }
+
+    // The game halts while it is paused (RunMeter's refill stops meanwhile).
+    public static bool gameHaltStarted => IsPaused();
 }

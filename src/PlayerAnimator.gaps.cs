@@ -10,4 +10,9 @@ public partial class PlayerAnimator
     {
         SetRunSpeed(speed);
     }
+
+    // ... and the names RunMeter gives its run speed setter, its move clip setter and its move.
+    public virtual void SetClimbSpeed(float speed) { SetRunSpeed(speed); }
+    public virtual void SetAnimatorState(string anim) { SetMoveAnimation(anim); }
+    public virtual void SetWalkDirection(UnityEngine.Vector3 direction) { Move(direction); }
 }

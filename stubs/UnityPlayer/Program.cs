@@ -33,6 +33,7 @@ public static partial class Program
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
+  --movement TYPE  the player prefab's movement component is TYPE (a variant of the movement, e.g. RunMeter)
   --npc TYPE,X,Z   an NPC of TYPE (a type holding the bandit mark is an outlaw) made at X,Z through the game's
                    spawn, in the first free NPC slot (20-29), facing west
   --rush N         Difficulty begins a rush of N enemies (as a siren's scream begins one), which the main
@@ -82,7 +83,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     private static readonly string[] Options =
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
-        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
+        "--mouse", "--web", "--data", "--seed", "--show", "--player", "--movement", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -105,6 +106,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     public static int Run(string[] args)
     {
         peers.Clear();
+        playerMovement = typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6);
         int frames = 10;
         var shows = new List<string>();
         int at = 1;
@@ -193,6 +195,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     break;
                 case "--player":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlacePlayer(value)));
+                    break;
+                case "--movement":
+                    playerMovement = FindType(value) ?? throw new ArgumentException("no component type " + value);
                     break;
                 case "--npc":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceNpc(value)));

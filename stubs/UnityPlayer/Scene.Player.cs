@@ -22,6 +22,9 @@ public static partial class Program
         typeof(PlayerController),
     };
 
+    // --movement: the movement component the prefab holds in the movement's place (a variant of it).
+    private static Type playerMovement;
+
     /// <summary>
     /// What the scene links to the player's scripts: the player manifest's player prefab
     /// (GlobalPlayerManifest.mainPlayerPrefab), and the follow camera's angle mover and its environment sound
@@ -68,7 +71,7 @@ public static partial class Program
         root.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         foreach (Type type in PlayerComponents)
         {
-            Component component = root.Attach(type, false);
+            Component component = root.Attach(type == typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6) ? playerMovement : type, false);
             if (component is MonoBehaviour)
                 FillAssets(component);
         }

@@ -325,6 +325,29 @@ public class Part06Tests
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
     }
 
+    // Job 6.1 with the movement's variant RunMeter as the player prefab's movement (--movement): the placed player
+    // runs on the base movement's step, which drains its run energy 3 a second while sprinting; RunMeter's own frame
+    // fills 1.5 a second back, so 4 s of sprint cost 6 of the profile's 63.28, and 5 s of walking fill it up again. Its
+    // meter, the info panel's energy text, shows 90 % and then 100 %.
+    [Fact]
+    public void RunMeterPlayerSprintsItsEnergyDownAndWalksItBack()
+    {
+        PlayerLoop.Reset();
+        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "360", "--data", folder, "--movement", "RunMeter", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1",
+            "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
+        RunMeter meter = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<RunMeter>();
+        UnityEngine.UI.Text text = GameObject.Find("playerEnergyText").GetComponent<UnityEngine.UI.Text>();
+        Assert.Equal(meter.maxRunEnergy - 6f, meter.runEnergy, 1);
+        Assert.EndsWith("90%", text.text);
+        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f(), false);
+        PlayerLoop.RunFrames(300);
+        Assert.Equal(meter.maxRunEnergy, meter.runEnergy);
+        Assert.EndsWith("100%", text.text);
+    }
+
     // Jobs 6.4 and 6.3 in play: the player placed on the level's stair uses it (the alt action): the barricade
     // store's stair load and the loading object's move-to (hold, acknowledgement, place, release) take it to the other
     // stair of the same number inside a building, where the follow camera pulls in, and after the release wait it moves

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// Gaps of RunMeter: a variant of the player movement DFRR28_105e90d177461df0343ad162956a4386a4e42da6, whose step,
+// remote step and settings step (Move, SyncMove, LoadSettings) it overrides and whose step (Init) it takes.
+public partial class RunMeter : DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+{
+    // The setting names its settings step looks for: no file holds them, so the step finds none.
+    public List<string> Config = new List<string>();
+    float DFRR28_3b8340c2f7cd35a04903aedf7879d6fe0cdde088;
+
+    // Two timed speed keys (protected values): each key is reset to 0 when its timer runs out, and the speeds are then
+    // handed to the animator again. Nothing in the files sets a key or a timer.
+    float DFRR28_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2, DFRR28_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc;
+    float DFRR28_85f9bbe341b5d4123d418ce51d6805eadf135ba7, DFRR28_9e4d4d43089c662fdef54c6bc71eb01df4b9c047;
+    bool DFRR28_a14a2751069945a73f7fd18c0bfaf5ecc0b4f966;
+    void UpdateFirstTimer(float time, int temp) { DFRR28_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2 = SafeFloat.Encode(time); }
+    void ResetFirstKey(int key, int temp) { DFRR28_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc = SafeFloat.Encode(key); }
+    void UpdateSecondTimer(float time, int temp) { DFRR28_85f9bbe341b5d4123d418ce51d6805eadf135ba7 = SafeFloat.Encode(time); }
+    void ResetSecondKey(int key, int temp) { DFRR28_9e4d4d43089c662fdef54c6bc71eb01df4b9c047 = SafeFloat.Encode(key); }
+
+    // The remote step's target and last position, and its snap distance (no file gives one: every stray snaps).
+    Vector3 DFRR28_d46e3ee3ab9359a399aee6a6e724cb1978801fb1, DFRR28_1f60789cb8be335568a3646c03bc38e351c5f900;
+    float DFRR28_b79a02979013e54848a1c4dbddc1bc87249e46f7;
+
+    // The player's handler (as the weapon names it), the movement's walk and run speeds, and its meter: the
+    // run energy the info panel shows.
+    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae => GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+    float GetWalkSpeed() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+    float GetClimbSpeed() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+    void UpdateMeter() => GameUI.instance.playerCharacterInfoUI.ApplyBeheaviourChanges3();
+}

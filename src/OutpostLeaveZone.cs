@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 
 [Serializable]
-public class OutpostLeaveZone : UnityEngine.MonoBehaviour
+public partial class OutpostLeaveZone : UnityEngine.MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public int outpostNum;

@@ -116,7 +116,9 @@ public partial class StringTable
     public static string FinishMessage4() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FinishMessage4));
     public static string FinishMessage5() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FinishMessage5));
     public static string FirstIgnoredTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstIgnoredTag));
-    public static string FirstSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstSaveKey));
+    // The outpost leave zone's (OutpostLeaveZone) three zeroed keys, its event and the player's tag and name are
+    // those the area step's reset and the stage end zero and send, and the player's triggers check.
+    public static string FirstSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf();
     public static string ForceCritKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ForceCritKey));
     public static string GarageDoorName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GarageDoorName));
     public static string GarageObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GarageObjectName));
@@ -157,7 +159,7 @@ public partial class StringTable
     public static string KeyPart2() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(KeyPart2));
     public static string KeyPart3() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(KeyPart3));
     public static string KeyPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(KeyPrefix));
-    public static string LeaveEventName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeaveEventName));
+    public static string LeaveEventName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf();
     public static string LeavingInText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeavingInText));
     public static string LeftTracerName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeftTracerName));
     public static string LobbyRoomName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LobbyRoomName));
@@ -180,8 +182,8 @@ public partial class StringTable
     public static string PlacedSubBlockName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlacedSubBlockName));
     // The local player's object name (the player the scene cache holds, however its spawn named it).
     public static string PlayerName() => SceneCache.instance && SceneCache.instance.cached_player0 ? SceneCache.instance.cached_player0.name : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af();
-    public static string PlayerObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerObjectName));
-    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
+    public static string PlayerObjectName() => PlayerName();
+    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
     public static string ProgressText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressText));
     public static string RMarker() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RMarker));
     public static string RequestName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RequestName));
@@ -200,7 +202,7 @@ public partial class StringTable
     public static string SearchSpeedKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SearchSpeedKey));
     public static string SearchingText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SearchingText));
     public static string SecondIgnoredTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondIgnoredTag));
-    public static string SecondSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondSaveKey));
+    public static string SecondSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f();
     public static string SecondaryAnimation() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondaryAnimation));
     public static string SecondsText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondsText));
     public static string SenderKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SenderKey));
@@ -217,7 +219,7 @@ public partial class StringTable
     public static string SubBlockRootName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SubBlockRootName));
     public static string SubBlockTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SubBlockTag));
     public static string SuburbanTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SuburbanTag));
-    public static string ThirdSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ThirdSaveKey));
+    public static string ThirdSaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f();
     public static string TimerFormat() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TimerFormat));
     public static string TokenKeyA() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TokenKeyA));
     public static string TokenKeyB() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TokenKeyB));

@@ -74,7 +74,7 @@ public static partial class Program
     /// A street scene's objects: its root (the name the loading object looks the new level up by),
     /// and under it a spawn point by the first crate and crates with a search box (its trigger reaching
     /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart), and a
-    /// building's exit.
+    /// building's exit and an outpost's leave zone.
     /// </summary>
     private static void StreetContents(string level)
     {
@@ -97,6 +97,15 @@ public static partial class Program
         barricade.barricadeObject = new GameObject("Boards");
         barricade.barricadeObject.transform.parent = exit.transform;
         barricade.barricadeObject.SetActive(false);
+        // An outpost's leave zone at 30, 135, between the spawn point and the exit: its trigger reaching 3 around.
+        var leave = new GameObject("LeaveZone");
+        leave.transform.position = new Vector3(30f, 0f, 135f);
+        leave.transform.parent = root.transform;
+        leave.AddComponent<Rigidbody>().isKinematic = true;
+        BoxCollider leaveTrigger = leave.AddComponent<BoxCollider>();
+        leaveTrigger.isTrigger = true;
+        leaveTrigger.size = new Vector3(6f, 2f, 6f);
+        leave.AddComponent<OutpostLeaveZone>();
         var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
         spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;

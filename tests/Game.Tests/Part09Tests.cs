@@ -206,4 +206,59 @@ public class Part09Tests
         Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
         Assert.True(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
     }
+
+    // Job 9.4's leave: in the started game the player walks into the street level's outpost leave zone
+    // (OutpostLeaveZone), which claims it; while it stands there the countdown runs with the time left on the
+    // console line, and after 3 s the outpost is left: the zone switches off, the multiplayer client is
+    // dropped, the rush cleared, the account's three run values zeroed, the stage ended (the flag the
+    // controls and countdowns wait on) and the leave's request goes to the web API.
+    [Fact]
+    public void WalkingIntoTheLeaveZoneCountsDownThenLeavesTheOutpost()
+    {
+        PlayerLoop.Reset();
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
+        Program.Run(new[] { "--frames", "330", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "20,135", "--at", "120", "--axis", axis + "=1", "--at", "300", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        var zone = GameObject.Find("LeaveZone").GetComponent<OutpostLeaveZone>();
+        Assert.InRange(zone.leaveTimer, 0.5f, 2.5f);
+        Assert.Contains("Label \"" + StringTable.LeavingInText(), GUIHost.lastFrameText);
+        AccountPrefs.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+        AccountPrefs.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(StringTable.FirstSaveKey(), 52.5f, false);
+        AccountPrefs.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(StringTable.SecondSaveKey(), 140f, false);
+        AccountPrefs.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(StringTable.ThirdSaveKey(), "3", false);
+        AccountPrefs.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
+        Assert.Equal(140f, AccountPrefs.GetAccountFloat(StringTable.SecondSaveKey(), false));
+        Difficulty.rushSize = 5;
+        float requested = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951;
+        PlayerLoop.RunFrames(150);
+        int ended = BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571;
+        BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+        Assert.Equal(1, ended);
+        Assert.True(zone.hasLeft);
+        Assert.False(zone.gameObject.activeSelf);
+        Assert.Null(SceneCache.instance.cached_sfsMultiplayer.smartFox);
+        Assert.Equal(0, Difficulty.rushSize);
+        Assert.Equal(0f, AccountPrefs.GetAccountFloat(StringTable.FirstSaveKey(), false));
+        Assert.Equal(0f, AccountPrefs.GetAccountFloat(StringTable.SecondSaveKey(), false));
+        Assert.Equal("0", AccountPrefs.GetAccountString(StringTable.ThirdSaveKey(), false));
+        Assert.True(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 > requested);
+    }
+
+    // The leave's countdown runs twice as fast while the player runs (the running flag the player movement keeps
+    // in the barricade store): placed in the zone with sprint held, the player has left after 1.8 s, where
+    // walking takes the full 3 s.
+    [Fact]
+    public void RunningInTheLeaveZoneHalvesItsCountdown()
+    {
+        PlayerLoop.Reset();
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "170", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "30,135", "--hold", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
+        int ended = BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571;
+        BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+        Assert.Equal(1, ended);
+    }
 }

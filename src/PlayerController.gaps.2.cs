@@ -1,0 +1,24 @@
+// PlayerController: the members of the outpost leave zone (OutpostLeaveZone) that no file of this class holds.
+public partial class PlayerController
+{
+    // The local player's controller (the player the scene cache holds).
+    public static PlayerController instance
+    {
+        get { return SceneCache.instance && SceneCache.instance.cached_player0 ? SceneCache.instance.cached_player0.GetComponent<PlayerController>() : null; }
+    }
+
+    // Set while the player stands in a leave zone whose countdown runs.
+    public bool isLeaving;
+
+    // A window is open (GameSession's flag, which the barricade store's stage end also waits out).
+    public bool IsBusy()
+    {
+        return GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+    }
+
+    // The local player runs: the running flag the player movement keeps in the barricade store (protected).
+    public bool IsSprinting()
+    {
+        return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2) == 1;
+    }
+}

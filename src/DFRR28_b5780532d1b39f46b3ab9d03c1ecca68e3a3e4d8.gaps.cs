@@ -212,9 +212,15 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // One shot of a burst: the hit-scan ray from the nozzle along direction (the shooter is this weapon's player).
+    // A flamethrower's shot, which the readable copy's shot sends down this bullet path, is its flame projectile:
+    // the projectile shot FireProjectile (Weapon_Ranged.cs), the one routine that tells a flamethrower's shot, with
+    // the same values in the same order (direction, damage, knockback, experience flag, crit, range).
     public virtual void DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object impact, object crit, object range, object layerMask, bool isPellet)
     {
-        DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(direction, damage, force, impact, crit, range, playerNum, layerMask);
+        if (SecureValue.Decode(wFlamethrower) == 1)
+            FireProjectile(direction, damage, force, impact, crit, range, globalVars.PROJ_FLAME(), wUniqueAttributes);
+        else
+            DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(direction, damage, force, impact, crit, range, playerNum, layerMask);
     }
 
     // Spends one round of the slot's clip (the clip counts are kept encoded).

@@ -164,6 +164,11 @@ global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
+// The weapon's projectile shot (Weapon_Ranged.cs, a part of the weapon) names the weapon, its projectile (the mover
+// StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
+global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using Projectile = StraightProjectile;
+global using ObjectPooling = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
 global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class Weapon_Ranged : MonoBehaviour
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehaviour
 {
 	private void SpawnProjectile(object projectilePlayerNum, object projectileMoveDirection, object projectileSpeed, object projectileForce, object projectileGiveXP, object projectileCrit, object projectileRange, object projectilePosition, object projectileUniqueParams, object projectileLayerType, object projectileWeaponRef, object projectileMemberID, object newtUniqueAttributes, object newProjectileType)
 	{
@@ -92,7 +92,7 @@ public partial class Weapon_Ranged : MonoBehaviour
 		// The projectile starts at the wall-check point and receives the check range. Direction
 		// and force must be boxed Vector3 values, and the numeric arguments must be convertible by
 		// Convert.
-		proj.Startup(Convert.ToInt32(projectilePlayerNum), (Vector3)projectileMoveDirection, Convert.ToSingle(projectileSpeed), (Vector3)projectileForce, Convert.ToInt32(projectileGiveXP), Convert.ToInt32(projectileCrit), Convert.ToSingle(projectileRange), colliderCheckPosition, projectileUniqueParams, (string)projectileLayerType, (Weapon_Ranged)projectileWeaponRef, Convert.ToInt32(projectileMemberID), newtUniqueAttributes, (object)colliderCheckRange, (object)weaponElementType, TypeUtil.ToValue(weaponDamageType));
+		proj.InitializeProjectile(Convert.ToInt32(projectilePlayerNum), (Vector3)projectileMoveDirection, Convert.ToSingle(projectileSpeed), (Vector3)projectileForce, Convert.ToInt32(projectileGiveXP), Convert.ToInt32(projectileCrit), Convert.ToSingle(projectileRange), colliderCheckPosition, projectileUniqueParams, (string)projectileLayerType, (Weapon_Ranged)projectileWeaponRef, Convert.ToInt32(projectileMemberID), newtUniqueAttributes, (object)colliderCheckRange, (object)weaponElementType, TypeUtil.ToValue(weaponDamageType));
 		fillerI = -40;
 	}
 

@@ -84,6 +84,8 @@ public static partial class Program
     {
         GameObject root = new GameObject(name);
         GameObject.all.Remove(root);
+        // Tagged as an enemy, as the shots and projectiles tell one.
+        root.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         foreach (Type type in EnemyComponents)
             root.Attach(type, false);
         FillEnemy(root, siren, swings);

@@ -28,6 +28,17 @@ public static partial class Program
             // The loot marker a searchable corpse shows (its marker script, EnemyLootMarker).
             pools.lootMarkerPrefab.Attach(typeof(EnemyLootMarker), false);
             pools.lootMarkerPrefab.SetActive(false);
+            // The projectiles the projectile shot (Weapon_Ranged.cs) hands out by kind: each a small trigger on a
+            // kinematic body with its mover, whose one hit takes the shot's damage whole.
+            foreach (GameObject projectile in new[] { pools.flameProjectilePrefab, pools.pierceProjectilePrefab, pools.nailProjectilePrefab, pools.sawbladeProjectilePrefab, pools.seekerProjectilePrefab, pools.seekerProjectilePrefab2 })
+            {
+                ((SphereCollider)projectile.Attach(typeof(SphereCollider), false)).isTrigger = true;
+                ((Rigidbody)projectile.Attach(typeof(Rigidbody), false)).isKinematic = true;
+                ((StraightProjectile)projectile.Attach(typeof(StraightProjectile), false)).projectileDamageSplitSequence = new[] { "1" };
+            }
+            // The player projectiles' layer among the project's layers: one that the projectiles' own wall rays
+            // (the shot's and the mover's) pass through.
+            LayerMask.layers[10] = globalVars.PLAYER_PROJECTILE_LAYER();
             PlayerLoop.Activated(pools);
         }
         // The effect manifest's prefabs the shots and blasts clone: the grenade explosions (a trigger sphere on a

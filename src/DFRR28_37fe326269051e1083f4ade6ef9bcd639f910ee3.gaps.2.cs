@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3 (the weapon effect pools) under the name the weapon's projectile shot
+// (Weapon_Ranged.cs) gives it, ObjectPooling: the same shared instance, a pool, prefab and third value per kind, and
+// the hand-out taking those three. The projectile pools, which no file of this class holds, and the hand-out under
+// that name.
+public partial class DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3
+{
+    public List<GameObject> flameProjectilePool = new List<GameObject>();
+    public GameObject flameProjectilePrefab;
+    public Transform FlameProj_CurrentPoolingValue;
+    public List<GameObject> pierceProjectilePool = new List<GameObject>();
+    public GameObject pierceProjectilePrefab;
+    public Transform PierceProj_CurrentPoolingValue;
+    public List<GameObject> nailProjectilePool = new List<GameObject>();
+    public GameObject nailProjectilePrefab;
+    public Transform NailProj_CurrentPoolingValue;
+    public List<GameObject> sawbladeProjectilePool = new List<GameObject>();
+    public GameObject sawbladeProjectilePrefab;
+    public Transform SawbladeProj_CurrentPoolingValue;
+    public List<GameObject> seekerProjectilePool = new List<GameObject>();
+    public GameObject seekerProjectilePrefab;
+    public Transform SeekerProj_CurrentPoolingValue;
+    public List<GameObject> seekerProjectilePool2 = new List<GameObject>();
+    public GameObject seekerProjectilePrefab2;
+    public Transform SeekerProj2_CurrentPoolingValue;
+
+    /// <summary>
+    /// A projectile handed out: a free one of its pool or a new copy (the hand-out _3807b4a4), switched on, so its
+    /// OnEnable runs before the shot sets it up (the projectile's setup counts on that order). It goes back to
+    /// the pool when it switches itself off.
+    /// </summary>
+    public virtual GameObject GetPooledObject(List<GameObject> pool, GameObject prefab, Transform holder)
+    {
+        GameObject pooled = DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(pool, prefab, holder);
+        pooled.SetActive(true);
+        return pooled;
+    }
+}

@@ -212,7 +212,8 @@ public class Part07Tests
     // Job 7.3 from the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The pistol loaded as a flamethrower (its table's flamethrower column 1), a pull hands out a projectile of the
     // effect pools' flame pool, which flies ahead, hits the pooled zombie in its path once (the shot's 25 off its
-    // 100) and switches off, back in its pool: the next shot takes the same one.
+    // 100), sets its element on it (cryo, for its 3 s) and switches off, back in its pool: the next shot
+    // takes the same one.
     [Fact]
     public void FlamethrowersShotIsAPooledProjectileThatHitsTheEnemyAheadOnce()
     {
@@ -220,6 +221,9 @@ public class Part07Tests
         var weapon = PlacedPlayersWeapon();
         Press(Equip, Reload);
         weapon.wFlamethrower = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1);
+        weapon.wElementalType = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(GameStrings.CryoElement());
+        weapon.wElementalDuration = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(3f);
+        weapon.wElementalAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0.5f);
         // A zombie of the enemy pool handed out 4 ahead, held still.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
         var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
@@ -234,6 +238,8 @@ public class Part07Tests
         PlayerLoop.RunFrames(60);
         Assert.False(projectile.activeSelf);
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.True(body.elementalEffectActive);
+        Assert.InRange(body.elementalDurationTimer, 2f, 3f);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(30);
         Input.SetButton(Fire, false);

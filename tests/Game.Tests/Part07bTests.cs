@@ -166,49 +166,6 @@ public class Part07bTests
         Assert.Equal(1, weapon.currentWeaponHitCount);
         Assert.Equal(1, weapon.slotHitsLanded[2]);
     }
-    // Job 7.3: a projectile set off by its weapon flies along its direction, passes into the enemy in its path
-    // (the enemy's layer is not one it stops at), hits it once for its damage and, its hit cap reached, goes out.
-    [Fact]
-    public void ProjectileFliesHitsTheEnemyInItsPathOnceAndGoesOut()
-    {
-        PlayerLoop.Reset();
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        var body = Enemy(new Vector3(0f, 0f, 3f));
-        body.gameObject.layer = 12;
-        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        var mover = body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
-        mover.enabled = false;
-        body.movementComp = mover;
-        var attack = body.gameObject.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
-        attack.enabled = false;
-        body.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
-        var root = body.gameObject.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
-        root.attackComponent = attack;
-        root.enemyComponents = body.gameObject.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
-        var held = new GameObject("Weapon");
-        held.SetActive(false);
-        var weapon = held.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        weapon.wElementalType = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(string.Empty);
-        // The bolt: a small trigger on a kinematic body; its damage taken whole by its one hit.
-        var bolt = new GameObject("Bolt");
-        bolt.AddComponent<SphereCollider>().isTrigger = true;
-        bolt.AddComponent<Rigidbody>().isKinematic = true;
-        var projectile = bolt.AddComponent<StraightProjectile>();
-        var attributes = new Dictionary<string, string> { { GameStrings.DamageSplitKey(), "1" } };
-        projectile.InitializeProjectile(0, Vector3.forward, 30f, Vector3.zero, 1, 0, 10f, Vector3.zero, attributes, "Default", weapon, 0, new Dictionary<string, string>(), 0f, 0f, 0f);
-        PlayerLoop.RunFrames(20);
-        Assert.True(bolt.activeSelf);
-        Assert.True(bolt.transform.position.z > 1.5f);
-        PlayerLoop.RunFrames(30);
-        Assert.False(bolt.activeSelf);
-        Assert.Equal(70f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
-    }
     // Job 7.5: a slime trap armed by its slime hurts the player standing in it once for its damage.
     [Fact]
     public void ArmedSlimeTrapHurtsThePlayerInItOnce()

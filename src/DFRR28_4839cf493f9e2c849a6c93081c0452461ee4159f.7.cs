@@ -252,14 +252,15 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                 {
                     activeCount += 1;
                     // One active position whose barricade test does not return 1 ends the check at
-                    // once. The flags below are cleared so nothing partial is left marked done.
-                    if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
-                            .DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((
+                    // once. The flags below are cleared so nothing partial is left marked done. The
+                    // flag is read as a number as the barricade work reads it (true is 1).
+                    if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
+                            .ToInt((
                                 (DFRR28_935cd2840b857320c2a573d726f20432c322b884)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575
 
                                     [index]
                                         .GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884)))
-                            .isBarricaded) ? 1 : 0) != 1)
+                            .isBarricaded) != 1)
                     {
                         DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                         DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca = 4 + DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0;

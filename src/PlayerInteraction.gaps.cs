@@ -7,10 +7,14 @@ using UnityEngine;
 
 public partial class PlayerInteraction
 {
-    // Runs the prompts and the building work every frame (the component stands in the world's scene).
+    // Runs the prompts and the building work every frame (the component stands in the world's scene), then the
+    // store's finish button poll and its stage end check, which finishes the stage once every exit is
+    // barricaded, the wave is cleared and the button was held.
     public virtual void Update()
     {
         UpdateInteractionPrompts();
+        BarricadeStore.DFRR28_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff();
+        BarricadeStore.DFRR28_92f072035e5443ef9329b2e53505d83069f7f114();
     }
 
     // The store's in-play, stage-ended, ready-to-move and death flags.

@@ -8,6 +8,7 @@ using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
+using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
@@ -103,6 +104,51 @@ public class Part09Tests
         Assert.False(exit.barricadeObject.activeSelf);
         Assert.Equal(0, BarricadeStore.barricadeLog[key]);
         BarricadeStore.barricadeLog.Clear();
+    }
+
+    // Job 9.3's stage end: in the started game in outpost mode (WorldFlags' flag, which no file sets;
+    // the level setup then holds the street's exit as the store's position to defend), with that exit
+    // barricaded and the player out of it and no enemy left, the barricade work's object runs the
+    // store's check each frame: the stage-clear notice shows, and holding the finish button ends the
+    // stage (the stage-ended flag that stops the controls).
+    [Fact]
+    public void WithEveryExitBarricadedHoldingFinishEndsTheStage()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
+        // No countdown running, no exit stood in and no enemy left, as a fresh start has them (earlier
+        // tests leave them).
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = 0;
+        Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
+        try
+        {
+            Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
+            StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
+            StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+            var exit = GameObject.Find("Exit1").GetComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+            Assert.Same(exit.gameObject, BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[0]);
+            GameObject player = SceneCache.instance.cached_player0;
+            player.transform.position = exit.transform.position;
+            Input.SetButton(Texts.BarricadeButton(), true);
+            PlayerLoop.RunFrames(620);
+            Input.SetButton(Texts.BarricadeButton(), false);
+            player.transform.position += new Vector3(20f, 0f, 0f);
+            PlayerLoop.RunFrames(3);
+            Assert.Contains(Keys.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), GUIHost.lastFrameText);
+            Assert.Equal(0, BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
+            Input.SetButton(Keys.DFRR28_1fece3a35d3771c69fc7a9d45ea4e65300cd63eaf(), true);
+            PlayerLoop.RunFrames(2);
+            Assert.Equal(1, BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
+        }
+        finally
+        {
+            WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+            BarricadeStore.barricadeLog.Clear();
+        }
     }
 
     // Job 9.4: in the started game (its account set from the user id) a bandit's hit gives the run's

@@ -194,6 +194,29 @@ public class Part01Tests
         Assert.NotEqual("-1", DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54);
     }
 
+    // Job 1.1's music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro
+    // entries); with five in play, at its next aggro check the music moves to its middle layer, which fades in.
+    [Fact]
+    public void MusicRoutineRaisesTheMusicLevelWithTheEnemiesInPlay()
+    {
+        string data = NewDataFolder();
+        string folder = Path.Combine(data, "Data", AssetBundleLoaderBase.music);
+        Directory.CreateDirectory(folder);
+        foreach (string layer in new[] { "lowTracks", "midTracks", "highTracks" })
+            for (int track = 0; track < 11; track++)
+                File.WriteAllBytes(Path.Combine(folder, layer + track + StringTable.BundleSuffix() + ServerConnectionData.musicVersion), new byte[] { 1 });
+        var run = new System.Collections.Generic.List<string> { "--frames", "2700", "--data", data, "--at", "300" };
+        for (int z = 145; z <= 165; z += 5)
+            run.AddRange(new[] { "--enemy", "flyer,130," + z });
+        run.AddRange(new[] { "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(run.ToArray());
+        var music = (MusicAI)Object.FindObjectOfType(typeof(MusicAI));
+        Assert.Equal(5, TrackLevelInfo.activeEnemies);
+        var layers = new System.Collections.Generic.List<AudioSource>();
+        foreach (Transform layer in music.transform) layers.Add(layer.GetComponent<AudioSource>());
+        Assert.True(layers[1].volume > 0.5f, layers[0].volume + " " + layers[1].volume + " " + layers[2].volume);
+    }
+
     // Job 1.2: with no launch token on the desktop the main loop opens the site and quits.
     [Fact]
     public void FirstSceneWithoutTokenOpensTheSiteAndQuits()

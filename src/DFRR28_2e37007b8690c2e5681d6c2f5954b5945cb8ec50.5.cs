@@ -64,7 +64,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         foreach (DFRR28_935cd2840b857320c2a573d726f20432c322b884 candidate in DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a()) {
             // Doorways whose isBarricaded value, passed through this call, gives 1 are left out of
             // the search. Every other doorway is measured like the points above.
-            if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(candidate.isBarricaded) ? 1 : 0) != 1) {
+            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(candidate.isBarricaded) != 1) {
                 Vector3 candidatePosition = candidate.transform.position;
                 float distance = Mathf.Abs(candidatePosition.x - playerPosition.x) + Mathf.Abs(candidatePosition.z - playerPosition.z);
                 DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 = DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 - DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2;

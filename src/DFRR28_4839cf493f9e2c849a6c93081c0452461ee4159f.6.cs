@@ -102,7 +102,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
             door = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)doorItem;
             // Only doors whose barricade state does not convert to 1 are considered; a barricaded
             // door is never chosen as the nearest point.
-            if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(door.isBarricaded) ? 1 : 0) != 1)
+            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(door.isBarricaded) != 1)
             {
                 pointPosition = ((UnityEngine.Component)door).transform.position;
                 UnityScript.Lang.UnityRuntimeServices.Update(doorEnumerator, (object)door);

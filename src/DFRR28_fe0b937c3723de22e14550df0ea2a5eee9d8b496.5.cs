@@ -68,7 +68,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         {
             // Exits are skipped when the helper maps isBarricaded to 1; spawns get no such check.
             // This keeps a blocked exit from being chosen even when it is the nearest point.
-            if((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded) ? 1 : 0)==1)continue;
+            if(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(exit.isBarricaded)==1)continue;
             Vector3 position = exit.transform.position;
             Vector3 rotation = exit.transform.eulerAngles;
             float distance = Mathf.Abs(position.x-playerPosition.x)+Mathf.Abs(position.z-playerPosition.z);

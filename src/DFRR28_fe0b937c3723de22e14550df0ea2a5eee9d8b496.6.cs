@@ -179,7 +179,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 activeCount++;
                 // The first live window that is not barricaded ends the check at once and clears
                 // the flags, so nothing later in this method runs.
-                if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(((DFRR28_935cd2840b857320c2a573d726f20432c322b884)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884))).isBarricaded) ? 1 : 0) != 1) {
+                if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(((DFRR28_935cd2840b857320c2a573d726f20432c322b884)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884))).isBarricaded) != 1) {
                     DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                     DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)denyValue;
                     DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;

@@ -386,6 +386,9 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         UnityEngine.UI.Text label = go.GetComponent<UnityEngine.UI.Text>();
         if (label != null)
             text += ", text \"" + label.text + "\"";
+        var enemy = go.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        if (enemy != null)
+            text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2).ToString("0.###", CultureInfo.InvariantCulture);
         Console.WriteLine(text);
     }
 

@@ -61,16 +61,17 @@ public static partial class Program
     }
 
     /// <summary>
-    /// --enemy KIND,X,Z (JOBS.md 8.1, 8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z.
+    /// --enemy KIND,X,Z (JOBS.md 8.1, 8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z
+    /// ("zombie": the manifest's first, unit type 0).
     /// </summary>
     private static void PlaceEnemyKind(string value)
     {
         string[] parts = value.Split(',');
         float x, z;
-        int type = Array.IndexOf(EnemyKinds, parts[0]);
-        if (parts.Length != 3 || type < 0 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+        int type = parts[0] == "zombie" ? -2 : Array.IndexOf(EnemyKinds, parts[0]);
+        if (parts.Length != 3 || type == -1 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
-            throw new ArgumentException("--enemy needs KIND,X,Z (cloaker, leaper, flyer): " + value);
+            throw new ArgumentException("--enemy needs KIND,X,Z (zombie, cloaker, leaper, flyer): " + value);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type + 2, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
     }
 }

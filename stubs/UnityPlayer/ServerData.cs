@@ -1,5 +1,6 @@
 // Stand-in for the game server's stored data (part of the web API stand-in, WebApi.cs): the launch account's values
-// and the weapon table, read from the data files shipped with the game's code (src/ServerData). Account.tsv holds the
+// and the weapon table, read from the data files shipped with the game's code (src/ServerData), or from the run's data
+// folder's ServerData folder when the user puts one there (--data DIR: DIR/ServerData). Account.tsv holds the
 // account's values by the keys the game reads them under (its fire-rate bonus, the item in each weapon slot, each
 // item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys (the first the unarmed
 // row); Enemies.tsv a row per enemy type (health, speeds, attack, experience). The hidden names in all are the game's
@@ -15,7 +16,9 @@ public static partial class Program
     /// row 0 the unarmed row, which the stat load reads for an empty slot).</summary>
     private static string ServerDataPairs()
     {
-        string folder = Path.Combine(AppContext.BaseDirectory, "ServerData");
+        string folder = Path.Combine(UnityEngine.Application.persistentDataPath, "ServerData");
+        if (!Directory.Exists(folder))
+            folder = Path.Combine(AppContext.BaseDirectory, "ServerData");
         var pairs = new StringBuilder();
         foreach (string line in File.ReadAllLines(Path.Combine(folder, "Account.tsv")))
         {

@@ -98,9 +98,9 @@ public class Part07Tests
     }
 
     // The game started (the first start's instructions closed) and the player placed.
-    static void StartAndPlacePlayer(int frames)
+    static void StartAndPlacePlayer(int frames, string folder = null)
     {
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        folder ??= System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", frames.ToString(), "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
     }
@@ -109,11 +109,11 @@ public class Part07Tests
     // should its reply come once the player is made) asks for the player's data, answered by the web API stand-in
     // with the account's data (src/ServerData: a pistol in slot 1, a burst pistol in slot 2, an explosive pistol in
     // slot 3, and the weapon table's rows), whose import, the player reloaded, gives the weapon its slots' items.
-    internal static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon()
+    internal static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon(string folder = null)
     {
         // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
-        StartAndPlacePlayer(1800);
+        StartAndPlacePlayer(1800, folder);
         var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         for (int frame = 0; frame < 2000 && weapon.slotItems[1].Length == 0; frame++)
         {
@@ -210,20 +210,30 @@ public class Part07Tests
         Assert.Equal(2, weapon.GetSlotAmount(3));
     }
     // Job 7.3 from the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
-    // The pistol loaded as a flamethrower (its table's flamethrower column 1), a pull hands out a projectile of the
-    // effect pools' flame pool, which flies ahead, hits the pooled zombie in its path once (the shot's 25 off its
-    // 100), sets its element on it (cryo, for its 3 s) and switches off, back in its pool: the next shot
+    // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
+    // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull
+    // hands out a projectile of the effect pools' flame pool, which flies ahead, hits the pooled zombie in its path
+    // once (the shot's 25 off its 100), sets its element on it and switches off, back in its pool: the next shot
     // takes the same one.
     [Fact]
     public void FlamethrowersShotIsAPooledProjectileThatHitsTheEnemyAheadOnce()
     {
         PlayerLoop.Reset();
-        var weapon = PlacedPlayersWeapon();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string table = System.IO.Path.Combine(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName, "Weapons.tsv");
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(folder, "ServerData", System.IO.Path.GetFileName(file)));
+        string[] rows = System.IO.File.ReadAllLines(table);
+        for (int row = 0; row < rows.Length; row++)
+        {
+            string[] cells = rows[row].Split('\t');
+            if (cells[0] == "pistol")
+                (cells[12], cells[16], cells[17]) = ("1", "0.5", "3");
+            rows[row] = string.Join("\t", cells) + "\t" + (row == 0 ? StatKeys.ElementalTypeColumn() : cells[0] == "pistol" ? GameStrings.CryoElement() : "");
+        }
+        System.IO.File.WriteAllLines(table, rows);
+        var weapon = PlacedPlayersWeapon(folder);
         Press(Equip, Reload);
-        weapon.wFlamethrower = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(1);
-        weapon.wElementalType = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(GameStrings.CryoElement());
-        weapon.wElementalDuration = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(3f);
-        weapon.wElementalAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(0.5f);
         // A zombie of the enemy pool handed out 4 ahead, held still.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
         var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();

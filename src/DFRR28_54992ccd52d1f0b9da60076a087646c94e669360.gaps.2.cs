@@ -60,9 +60,10 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     }
 
     // The readable copy starts the timed loop at the end of its wake; a pooled enemy's routines end
-    // when it is parked, so the loop starts each time the enemy comes into play.
+    // when it is parked, so the loop starts each time the enemy comes into play, stamped as its wake stamps it.
     public virtual void OnEnable()
     {
+        DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
         DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 

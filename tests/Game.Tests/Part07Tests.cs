@@ -255,6 +255,8 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         Assert.Same(projectile, Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.flameProjectilePool));
         Assert.True(projectile.activeSelf);
+        // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
     }
     // Job 7.5 from the start: a hazard (an acid pool at the placed player's feet, its values by key from the saved
     // values: 10 damage every half second, walk speed 2 and run speed 3) hurts the player standing in it once an

@@ -8,6 +8,9 @@ namespace UnityEngine
     {
         /// <summary>Every live GameObject, in creation order.</summary>
         internal static readonly List<GameObject> all = new List<GameObject>();
+        /// <summary>Raised whenever an object is made, destroyed, reparented or changes activity, or a script is added or
+        /// removed (the caches of what is active: FindObjectsOfType's, the player loop's).</summary>
+        internal static int sceneVersion;
         internal readonly List<Component> components = new List<Component>();
         internal bool activeFlag = true;
         internal bool keepOnLoad;
@@ -26,6 +29,7 @@ namespace UnityEngine
             transformComponent.owner = this;
             components.Add(transformComponent);
             all.Add(this);
+            sceneVersion++;
         }
 
         public Transform transform
@@ -108,6 +112,7 @@ namespace UnityEngine
             bool[] before = new bool[nodes.Count];
             for (int i = 0; i < nodes.Count; i++) before[i] = nodes[i].activeInHierarchy;
             change();
+            sceneVersion++;
             for (int i = 0; i < nodes.Count; i++)
             {
                 GameObject go = nodes[i];
@@ -148,6 +153,7 @@ namespace UnityEngine
             if ((object)behaviour != null)
             {
                 PlayerLoop.behaviours.Add(behaviour);
+                sceneVersion++;
                 if (awaken && activeInHierarchy) PlayerLoop.Activated(behaviour);
             }
             return component;
@@ -330,6 +336,7 @@ namespace UnityEngine
                 go.destroyed = true;
                 all.Remove(go);
             }
+            sceneVersion++;
         }
     }
 }

@@ -113,10 +113,22 @@ namespace UnityEngine
 
         // ---- finding ----
 
+        // The objects active in the hierarchy, in creation order, as of GameObject.sceneVersion (a pool's parked
+        // objects are most of the scene and need not be looked at on every call).
+        private static readonly List<GameObject> activeObjects = new List<GameObject>();
+        private static int activeVersion = -1;
+
         public static Object[] FindObjectsOfType(Type type)
         {
+            if (activeVersion != GameObject.sceneVersion)
+            {
+                activeObjects.Clear();
+                foreach (GameObject go in GameObject.all)
+                    if (!go.destroyed && go.activeInHierarchy) activeObjects.Add(go);
+                activeVersion = GameObject.sceneVersion;
+            }
             List<Object> found = new List<Object>();
-            foreach (GameObject go in GameObject.all)
+            foreach (GameObject go in activeObjects)
             {
                 if (go.destroyed || !go.activeInHierarchy) continue;
                 if (type.IsInstanceOfType(go)) found.Add(go);

@@ -14,6 +14,8 @@ namespace UnityEngine
     {
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         private static readonly List<MonoBehaviour> starting = new List<MonoBehaviour>();
+        // The same behaviours, to find one at once (a pool build enables thousands before the next frame).
+        private static readonly HashSet<MonoBehaviour> startingSet = new HashSet<MonoBehaviour>(ReferenceEqualityComparer.Instance);
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
         private static readonly List<(int index, string name, bool additive)> levelLoads = new List<(int, string, bool)>();
@@ -93,10 +95,10 @@ namespace UnityEngine
             Resume(Coroutine.Wait.Frame);
             Each(m => m.LateUpdate);
             GUIHost.BeginFrame();
-            foreach (MonoBehaviour behaviour in behaviours.ToArray())
+            foreach (MonoBehaviour behaviour in LiveBehaviours())
             {
-                MethodInfo onGUI = MessagesOf(behaviour).OnGUI;
-                if (onGUI == null || !Runs(behaviour)) continue;
+                MethodInfo onGUI = Runs(behaviour) ? MessagesOf(behaviour).OnGUI : null;
+                if (onGUI == null) continue;
                 GUIHost.BeginOnGUI(behaviour);
                 Call(behaviour, onGUI, null);
                 GUIHost.EndOnGUI();
@@ -124,8 +126,10 @@ namespace UnityEngine
                 go.destroyed = true;
             }
             GameObject.all.Clear();
+            GameObject.sceneVersion++;
             behaviours.Clear();
             starting.Clear();
+            startingSet.Clear();
             coroutines.Clear();
             destroys.Clear();
             levelLoads.Clear();
@@ -156,12 +160,29 @@ namespace UnityEngine
             return !behaviour.destroyed && behaviour.started && behaviour.enabledFlag && behaviour.owner.activeInHierarchy;
         }
 
+        // The scripts of objects active in the hierarchy, in order, as of GameObject.sceneVersion (a pool's parked
+        // scripts are most of them and never run).
+        private static readonly List<MonoBehaviour> live = new List<MonoBehaviour>();
+        private static int liveVersion = -1;
+
+        private static MonoBehaviour[] LiveBehaviours()
+        {
+            if (liveVersion != GameObject.sceneVersion)
+            {
+                live.Clear();
+                foreach (MonoBehaviour behaviour in behaviours)
+                    if (!behaviour.destroyed && behaviour.owner.activeInHierarchy) live.Add(behaviour);
+                liveVersion = GameObject.sceneVersion;
+            }
+            return live.ToArray();
+        }
+
         private static void Each(Func<Messages, MethodInfo> message)
         {
-            foreach (MonoBehaviour behaviour in behaviours.ToArray())
+            foreach (MonoBehaviour behaviour in LiveBehaviours())
             {
-                MethodInfo method = message(MessagesOf(behaviour));
-                if (method != null && Runs(behaviour)) Call(behaviour, method, null);
+                MethodInfo method = Runs(behaviour) ? message(MessagesOf(behaviour)) : null;
+                if (method != null) Call(behaviour, method, null);
             }
         }
 
@@ -171,6 +192,7 @@ namespace UnityEngine
             {
                 MonoBehaviour[] batch = starting.ToArray();
                 starting.Clear();
+                startingSet.Clear();
                 foreach (MonoBehaviour behaviour in batch)
                 {
                     if (behaviour.destroyed || behaviour.started || !behaviour.enabledFlag || !behaviour.owner.activeInHierarchy) continue;
@@ -268,7 +290,7 @@ namespace UnityEngine
             behaviour.enableSent = true;
             MethodInfo onEnable = MessagesOf(behaviour).OnEnable;
             if (onEnable != null) Call(behaviour, onEnable, null);
-            if (!behaviour.started && !starting.Contains(behaviour)) starting.Add(behaviour);
+            if (!behaviour.started && startingSet.Add(behaviour)) starting.Add(behaviour);
         }
 
         internal static void Disabled(MonoBehaviour behaviour)
@@ -288,7 +310,9 @@ namespace UnityEngine
             }
             StopCoroutines(behaviour);
             behaviours.Remove(behaviour);
+            GameObject.sceneVersion++;
             starting.Remove(behaviour);
+            startingSet.Remove(behaviour);
         }
 
         // ---- messages ----

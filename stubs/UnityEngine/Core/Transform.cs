@@ -216,6 +216,7 @@ namespace UnityEngine
             if ((object)parentTransform != null) parentTransform.children.Remove(this);
             parentTransform = parent;
             if ((object)parent != null) parent.children.Add(this);
+            GameObject.sceneVersion++;
         }
 
         /// <summary>The child of that name, or the descendant at that path ("a/b"); inactive ones too.</summary>

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=false)]
 [ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
 [System.Serializable()]
-public class DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 : MonoBehaviour {
+public partial class DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 : MonoBehaviour {
     public bool cCall = false;
     public float aRad = 1f;
     public float vRad = 1f;
@@ -179,7 +179,7 @@ public class DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 : MonoBehaviour {
         }
         // The caller's state object is passed through unchanged along with the chosen spot and
         // rotation.
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, spawnPosition, spawnRotation, state, 0, false);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(EnemySpawnDirector.Pick(), spawnPosition, spawnRotation, state, 0, false);
     }
     private void ConfigureDecoder() {
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_483bd03abe32d9148c4a62376182f2656267122a = 19;

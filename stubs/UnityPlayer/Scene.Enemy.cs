@@ -55,14 +55,20 @@ public static partial class Program
         manifest.enemySearchBox = searchBox;
     }
 
-    /// <summary>The manifest's last prefab, after the other kinds (Scene.EnemyKinds.cs): a siren that only vomits (its swing does no damage).</summary>
+    /// <summary>The manifest's prefab after the other kinds (Scene.EnemyKinds.cs), type 5: a siren that only vomits (its swing does no damage).</summary>
     private static void FillVomitSiren(Component component)
     {
         EnemyManifest manifest = component as EnemyManifest;
         if (manifest == null || Array.Exists(manifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab"))
             return;
-        manifest.zombiePrefab = new List<GameObject>(manifest.zombiePrefab) { EnemyPrefab("vomitSirenPrefab", true, false) }.ToArray();
+        var prefabs = new List<GameObject>(manifest.zombiePrefab) { EnemyPrefab("vomitSirenPrefab", true, false) };
+        // The types after the host's kinds, up to the 159 that the manifest's name table names: blank zombies.
+        while (prefabs.Count < EnemyTypeCount)
+            prefabs.Add(prefabs[0]);
+        manifest.zombiePrefab = prefabs.ToArray();
     }
+
+    private const int EnemyTypeCount = 159;
 
     /// <summary>
     /// JOBS.md 8.6: the wall boss's traps as its scene object links them: the spawn points are its children (the

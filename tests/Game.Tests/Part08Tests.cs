@@ -263,7 +263,7 @@ public class Part08Tests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 
-    // Job 8.3 from the started game: a pooled siren that only vomits (the manifest's last prefab), handed out
+    // Job 8.3 from the started game: a pooled siren that only vomits (the manifest's type 5), handed out
     // beside the player and alerted, runs to it; its timed loop finds the player in its vomit box and no swing
     // running and starts its vomit, whose box hits the player once (then the vomit cools down for 10 s).
     [Fact]

@@ -16,7 +16,10 @@ public class Part09Tests
     // Job 9.1: in the started game with rushes unlocked for the account and the game's test mode on
     // (a rush roll fires at once), the main loop's spawn routine rolls Difficulty's rush, which queues
     // 6 x (5 + 3 a difficulty level) units; the routine then has the enemy manifest hand out one pooled
-    // enemy every 2 s, each 8 off the player on one axis (then on its way to it).
+    // enemy every 2 s, each 8 off the player on one axis (then on its way to it). The enemy manifest hands out the
+    // type its type pick (EnemySpawnDirector) draws: at the started game's level 1 from the basic table (ids under 22
+    // and 61), so the rush's units come as several types, a siren among them (the host's types 1 and 5), none from
+    // outside that table (the player kept out meanwhile, the flag a forfeit sets, so no enemy strikes it).
     [Fact]
     public void MainLoopRollsTheRushAndSpawnsItFromThePoolAroundThePlayer()
     {
@@ -38,6 +41,20 @@ public class Part09Tests
             Assert.True(enemy.activeSelf);
             Assert.True(Mathf.Max(Mathf.Abs(offset.x), Mathf.Abs(offset.z)) < 9f, offset.ToString());
         }
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
+        var types = new System.Collections.Generic.HashSet<int>();
+        for (int frame = 0; frame < 3600 && (types.Count < 4 || !(types.Contains(1) || types.Contains(5))); frame++)
+        {
+            PlayerLoop.RunFrame();
+            foreach (var row in Difficulty.DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a)
+                if (System.Array.Exists(row.Value, enemy => enemy.activeSelf))
+                    types.Add(row.Key);
+        }
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        string seen = string.Join(",", types);
+        Assert.True(types.Contains(1) || types.Contains(5), seen);
+        Assert.True(types.Count >= 4, seen);
+        Assert.All(types, type => Assert.Contains(type, SceneCache.instance.cached_globalEnemyManifest.basicEnemies));
     }
 
     // Job 9.1's autosave: in the started game the main loop's idle check asks for the player's data once

@@ -418,7 +418,8 @@ public class Part06Tests
             // The first start's instructions window holds the player until its close button is clicked.
             Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
             // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
-            // loop's spawn routine hands out around the player.
+            // loop's spawn routine hands out around the player, a zombie (the type pick's forced type).
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
             PlayerLoop.RunFrames(130);
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -457,6 +458,7 @@ public class Part06Tests
             Assert.True(PlayerLoop.quitRequested);
         } finally {
             // The game's statics outlive the run: the next tests start alive.
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
             DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
             DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;

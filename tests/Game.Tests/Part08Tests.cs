@@ -59,6 +59,8 @@ public class Part08Tests
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        // The rush's unit is a zombie whatever the type pick draws: its forced type (a type's enemy-table row sets it).
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed (a player in a window is not attacked); an
         // enemy comes with a rush (Difficulty's, as a scream begins one) of one unit.
@@ -105,6 +107,7 @@ public class Part08Tests
         Assert.Same(corpse, marker.enemyRagdoll);
         Assert.True(marker.enemyLootMarker.activeSelf);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
     // holds its movement and sends the body back to the pool (inactive); a pooled body takes no

@@ -205,7 +205,7 @@ public class Part03Tests
     }
 
     // Job 3.7 from the host: the single-player toggle ticked in the options window (the control after its label, whose
-    // number a first run to the open window gives); closing the window disconnects the game for good.
+    // number the open window's frame gives); closing the window disconnects the game for good.
     [Fact]
     public void SinglePlayerToggleFromTheOptionsDisconnectsForGood()
     {
@@ -214,7 +214,10 @@ public class Part03Tests
             StartGame("--frames", "362", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
                 "--at", "360", "--click", "@Strings.OptionsTitle");
             var label = System.Text.RegularExpressions.Regex.Match(GUIHost.lastFrameText, "#(\\d+) Label \"" + System.Text.RegularExpressions.Regex.Escape(Strings.SinglePlayerLabel()) + "\"");
-            StartAndCloseTheOptions("--click", "#" + (int.Parse(label.Groups[1].Value) + 1), 800);
+            GUIHost.Click("#" + (int.Parse(label.Groups[1].Value) + 1));
+            PlayerLoop.RunFrames(3);
+            GUIHost.Click(Strings.CloseLabel());
+            PlayerLoop.RunFrames(435);
             SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
             Assert.True(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);

@@ -28,14 +28,19 @@ public class Part10Tests
                 File.WriteAllBytes(Path.Combine(folder, layer + track + StringTable.BundleSuffix() + ServerConnectionData.musicVersion), new byte[] { 1 });
         Program.Run(new[] { "--frames", "1", "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
         var music = (MusicAI)Object.FindObjectOfType(typeof(MusicAI));
-        var layers = new List<AudioSource>();
-        for (int frame = 0; frame < 600 && layers.Count == 0; frame++)
+        // The layers of the track that plays a second on: the start's first weather can have a second track
+        // loaded (the weather's call by name), which takes over from the first.
+        System.Reflection.FieldInfo TrackField(int number) => typeof(MusicAI).GetField("track" + number, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        GameObject playing = null;
+        for (int frame = 0, steady = 0; frame < 600 && steady < 60; frame++)
         {
             PlayerLoop.RunFrame();
-            foreach (Transform layer in music.transform) layers.Add(layer.GetComponent<AudioSource>());
+            var track = (GameObject)TrackField(1).GetValue(music);
+            steady = track && track == playing ? steady + 1 : 0;
+            playing = track;
         }
-        PlayerLoop.RunFrames(60);
-        Assert.Equal(3, layers.Count);
+        var layers = new List<AudioSource>();
+        for (int number = 1; number <= 3; number++) layers.Add(((GameObject)TrackField(number).GetValue(music)).GetComponent<AudioSource>());
         Assert.True(layers[0].isPlaying);
         Assert.Equal(0.245f, layers[0].volume, 2);
         Assert.Equal(0f, layers[1].volume);

@@ -232,8 +232,9 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         {
             /// <summary>
             /// The damage routine: the amount comes off the protected health (a hit granting experience
-            /// earns its share of the type's experience); an elemental hit
-            /// (type, duration, amount in per cent) starts the cryo slow; the body is pushed by the
+            /// earns its share of the type's experience); an elemental hit (type, duration, amount)
+            /// starts its timer, a cryo hit also its slow: the amount is the speed multiplier, as
+            /// the hit sites set it, which the status step keeps; the body is pushed by the
             /// force times the knockback factor; at no health left the movement stops and the body
             /// dies (Die: counted, a corpse left, back to the pool).
             /// </summary>
@@ -264,8 +265,8 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 {
                     body.elementalEffectActive = true;
                     body.elementalDurationTimer = duration;
-                    body.elementalBossSlowMulti = 1f - amount / 100f;
-                    body.elementalRegularSlowMulti = 1f - amount / 100f;
+                    if (ans as string == GameStrings.CryoElement())
+                        body.elementalBossSlowMulti = body.elementalRegularSlowMulti = amount;
                 }
                 if (body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399) body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.AddForce(anl * anx);
                 if (!(health > 0))

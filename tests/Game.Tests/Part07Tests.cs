@@ -213,8 +213,8 @@ public class Part07Tests
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
     // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull
     // hands out a projectile of the effect pools' flame pool, which flies ahead, hits the pooled zombie in its path
-    // once (the shot's 25 off its 100), sets its element on it and switches off, back in its pool: the next shot
-    // takes the same one.
+    // once (the shot's 25 off its 100), sets its element on it (its speed at 0.5 while the timer runs) and switches
+    // off, back in its pool: the next shot takes the same one.
     [Fact]
     public void FlamethrowersShotIsAPooledProjectileThatHitsTheEnemyAheadOnce()
     {
@@ -250,6 +250,7 @@ public class Part07Tests
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.True(body.elementalEffectActive);
         Assert.InRange(body.elementalDurationTimer, 2f, 3f);
+        Assert.Equal(0.5f, body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().speedFactor);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(30);
         Input.SetButton(Fire, false);

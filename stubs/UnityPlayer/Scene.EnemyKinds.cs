@@ -68,10 +68,11 @@ public static partial class Program
     {
         string[] parts = value.Split(',');
         float x, z;
-        int type = parts[0] == "zombie" ? -2 : Array.IndexOf(EnemyKinds, parts[0]);
-        if (parts.Length != 3 || type == -1 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+        // The unit type: 0 the zombie, the kinds after the zombie and the siren.
+        int type = parts[0] == "zombie" ? 0 : Array.IndexOf(EnemyKinds, parts[0]) + 2;
+        if (parts.Length != 3 || type == 1 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
             throw new ArgumentException("--enemy needs KIND,X,Z (zombie, cloaker, leaper, flyer): " + value);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type + 2, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
     }
 }

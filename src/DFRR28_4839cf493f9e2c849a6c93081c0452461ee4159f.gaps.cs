@@ -14,4 +14,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
     {
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(x, z);
     }
+
+    // A hit sound's volume by the main player's distance (WeaponModifiers in RiotShield_ZED_Base): the proximity weight.
+    public static float GetHitgroupSoundVol(UnityEngine.Vector3 position) => DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position);
 }

@@ -337,8 +337,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
     }
 
-    // Set while a bandit aims its grenade at the marker (BanditUnit).
+    // Set while a bandit aims its grenade at the marker (BanditUnit); aimingGL as the riot shield zombie reads it.
     public bool isAimingGrenade;
+    public bool aimingGL => isAimingGrenade;
 
     // The ammunition total the weapon panel (_bd204e00) shows after a data import: the rounds of the selected
     // slot's clip (no file holds a reserve count beside it).

@@ -56,4 +56,7 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
 
     // The game halts while it is paused (RunMeter's refill stops meanwhile).
     public static bool gameHaltStarted => IsPaused();
+
+    // A whole-number draw in [min, max] (RiotShield_ZED_Base's sound pitch): the random helper's.
+    public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
 }

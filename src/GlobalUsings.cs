@@ -200,3 +200,7 @@ global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // HUD manager, which the HUD hands its map prefabs).
 global using Ragdoll = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
 global using MapManager = HUDManager;
+// The riot shield zombie's scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
+global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;

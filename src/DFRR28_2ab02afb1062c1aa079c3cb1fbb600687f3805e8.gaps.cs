@@ -29,6 +29,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static float DFRR28_24df98abfaedc279d056c1439fe5200985016b3b;
     public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
     public static int DFRR28_26a79b0fb39db433aa87e816601a803d4650d466;
+    // The stage-ended flag (the barricade store's, which the controls read), set by name when the player leaves the start area west.
+    public static int DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 { get { return BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571; } set { BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = value; } }
     public static float DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5;
     public static int DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191;
     public static System.Collections.Generic.Dictionary<int, long> DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3 = new System.Collections.Generic.Dictionary<int, long>();

@@ -4,6 +4,9 @@ using System.Collections;
 
 public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
 {
+    // The stage-ended flag (the barricade store's, which the controls read), set by name when the player leaves the start area west.
+    public static int DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 { get { return BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571; } set { BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = value; } }
+
     // The saved-array check: NetworkSettings holds it behind this entry.
     private static void DFRR28_0268bef961345681e08cf9fc72a05eb9d59684c7()
     {

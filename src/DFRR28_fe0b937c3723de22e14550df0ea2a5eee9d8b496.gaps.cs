@@ -3,6 +3,9 @@
 // lead there; routines whose steps no file holds do nothing.
 public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
 {
+    // The stage-ended flag (the barricade store's, which the controls read), set by name at the stage finish.
+    public static int DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 { get { return BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571; } set { BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = value; } }
+
     // A value handed on unchanged (the value boxing, as BarricadeStore's).
     private static object DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(object value)
     {

@@ -26,7 +26,7 @@ public class Part05bTests
     // cell east (1000 to 1001), the travel routine places the player in the west of the new area
     // and the area routine loads that cell's street level, whose root stands tagged as the level.
     [Fact]
-    public void WalkingOverTheEastEdgeTravelsToTheNextArea()
+    public void WalkingOverTheEastAndWestEdgesTravelsBetweenAreas()
     {
         PlayerLoop.Reset();
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
@@ -43,6 +43,16 @@ public class Part05bTests
         Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
         Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x < 150f);
+        // Walking west over the new area's west edge travels back to 1000; the start area's west edge
+        // is the travel's reset, which leaves the map (the stored area 0) and ends the stage.
+        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), -1f);
+        PlayerLoop.RunFrames(500);
+        Assert.Equal("1000", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        PlayerLoop.RunFrames(500);
+        Assert.Equal("0", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
     }
 
     // Job 5.4 (stairs): the player's ground contact entering a step claims its number; leaving it

@@ -22,12 +22,13 @@ public partial class Hazards
     }
 
     // The hazard's values (damage, the two speed factors, the fixed-damage flag, the interval and the reset flag) are
-    // read by key from the saved values, as the weapon's stats are (IntPrefs' restored value of a key).
+    // read by key from the game's data as the server's replies bring it, as the weapon's stats are (the player-data
+    // reply's import keeps each value under its data section).
     private static class HazardData
     {
         public static string lookup(string key)
         {
-            return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+            return SecurePrefs.GetValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), key));
         }
     }
 

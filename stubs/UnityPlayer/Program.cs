@@ -32,6 +32,7 @@ public static partial class Program
   --data DIR       folder for saved preferences and persistent data (DIR/Data: the data folder)
   --seed N         seed of UnityEngine.Random
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
+  --fullscreen     the player's window starts full screen (its launch setting, as the player's -screen-fullscreen)
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
   --movement TYPE  the player prefab's movement component is TYPE (a variant of the movement, e.g. RunMeter)
   --npc TYPE,X,Z   an NPC of TYPE (a type holding the bandit mark is an outlaw) made at X,Z through the game's
@@ -44,7 +45,8 @@ public static partial class Program
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
-                   volume and playing state, its UI text); NAME is an object's name or a component type
+                   volume and playing state, its UI text); NAME is an object's name or a component type, or
+                   Screen (the screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
 Any TEXT, T, B, A or NAME written @Class.Member is the text that static member of the game returns.";
@@ -78,6 +80,11 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         "Global",
         "ErrorLogger",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
+        // JOBS.md 1.9, 3.6: the loop's throttle manager (the hazards tick through it), the desktop window's restore
+        // (Consoleize) and the fps and ping overlay, last so that the controls drawn before them keep their numbers.
+        "ThrottledUpdateManager",
+        "Consoleize",
+        "FPSDisplay",
     };
 
     private static readonly string[] Options =
@@ -135,6 +142,11 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             if (arg == "--realtime")
             {
                 realtime = true;
+                continue;
+            }
+            if (arg == "--fullscreen")
+            {
+                Screen.SetResolution(Screen.width, Screen.height, true);
                 continue;
             }
             if (Array.IndexOf(Options, arg) < 0)
@@ -373,6 +385,11 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     /// <summary>Prints what a run's result is when it is not text: position, rotation, active state, sound.</summary>
     private static void Show(string name)
     {
+        if (name == "Screen")
+        {
+            Console.WriteLine("[host] Screen: " + Screen.width + "x" + Screen.height + ", full screen " + Screen.fullScreen);
+            return;
+        }
         GameObject go = FindObject(name);
         if (go == null)
         {

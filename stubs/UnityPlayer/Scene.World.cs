@@ -111,6 +111,7 @@ public static partial class Program
         spawn.transform.parent = root.transform;
         StreetStairs(root);
         StreetFixtures(root);
+        StreetHazards(root);
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
             {

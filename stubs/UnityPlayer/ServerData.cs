@@ -3,7 +3,8 @@
 // folder's ServerData folder when the user puts one there (--data DIR: DIR/ServerData). Account.tsv holds the
 // account's values by the keys the game reads them under (its fire-rate bonus, the item in each weapon slot, each
 // item's gun id in its loadout table); Weapons.tsv a row per weapon under its columns' keys (the first the unarmed
-// row); Enemies.tsv a row per enemy type (health, speeds, attack, experience). The hidden names in all are the game's
+// row); Enemies.tsv a row per enemy type (health, speeds, attack, experience); Hazards.tsv a row per hazard type (damage,
+// walk and run speeds, fixed-damage flag, interval, reset flag). The hidden names in all are the game's
 // opaque placeholders of its hidden texts.
 using System;
 using System.IO;
@@ -47,6 +48,17 @@ public static partial class Program
                 + manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[int.Parse(cells[0])].ToLower();
             for (int column = 1; column < columns.Length; column++)
                 pairs.Append(table).Append(typeof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null))
+                    .Append('=').Append(cells[column]).Append('&');
+        }
+        // Hazards.tsv: a row per hazard type, each value under the hazard prefix, the type and the column's key (the
+        // hazard key getter its header names).
+        rows = File.ReadAllLines(Path.Combine(folder, "Hazards.tsv"));
+        columns = rows[0].Split('\t');
+        for (int row = 1; row < rows.Length; row++)
+        {
+            string[] cells = rows[row].Split('\t');
+            for (int column = 1; column < columns.Length; column++)
+                pairs.Append(HazardStrings.join(HazardStrings.hazardPrefix(), cells[0], typeof(HazardStrings).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null)))
                     .Append('=').Append(cells[column]).Append('&');
         }
         return pairs.ToString();

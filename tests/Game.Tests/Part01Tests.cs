@@ -121,17 +121,18 @@ public class Part01Tests
         Assert.Equal("done", routine.res);
     }
 
-    // Consoleize: a game started fullscreen gets its startup resolution back when it regains focus.
+    // Consoleize from the start: a game started full screen and switched to a window by the fullscreen key shows a
+    // screen-wide button that gives it its full screen back.
     [Fact]
-    public void FocusRestoresTheStartupScreen()
+    public void ClickRestoresTheStartupScreen()
     {
-        NewDataFolder();
-        Screen.SetResolution(800, 600, true);
-        new GameObject("Console").AddComponent<Consoleize>();
+        string keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";
+        Program.Run(new[] { "--frames", "101", "--data", NewDataFolder(), "--fullscreen", "--at", "2", "--click", keys + nameof(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf),
+            "--at", "30", "--player", "50,50", "--at", "100", "--button", keys + nameof(Keys.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.False(Screen.fullScreen);
+        Assert.Contains("[Consoleize]", GUIHost.lastFrameText);
+        GUIHost.Click("");
         PlayerLoop.RunFrame();
-        Screen.SetResolution(640, 480, false);
-        PlayerLoop.SetFocus(true);
-        Assert.Equal(800, Screen.width);
         Assert.True(Screen.fullScreen);
     }
 

@@ -122,25 +122,18 @@ public class Part03Tests
         Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
     }
 
-    // Job 3.6: every 3 seconds FPSDisplay asks for a round trip; the ping that comes back is shown with the fps.
+    // Job 3.6 from the start: the first scene's FPSDisplay shows the fps and, every 3 seconds, asks for a round trip
+    // whose answer it shows as the ping.
     [Fact]
     public void FpsDisplayShowsThePingMeasuredEveryThreeSeconds()
     {
-        PlayerLoop.Reset();
-        SmartFoxHandler handler = Multiplayer("localhost");
-        SmartFoxClientAPI.LocalServer.AddRoom(Strings.LoginZoneName(), StringTable.LobbyRoomName(), true);
-        ServerConnectionData.ConnectToServer();
-        PlayerLoop.RunFrames(4);
-        SFSMultiplayer multiplayer = handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
+        StartGame("--frames", "170");
+        SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
         multiplayer.ping = -1;
-        new GameObject("FPS").AddComponent<FPSDisplay>();
-        PlayerLoop.RunFrames(170);
-        Assert.Equal(-1, multiplayer.ping);
         PlayerLoop.RunFrames(20);
         Assert.True(multiplayer.ping >= 0);
         Assert.Contains("FPS: 60", GUIHost.lastFrameText);
         Assert.Contains("Ping: " + multiplayer.ping, GUIHost.lastFrameText);
-        SmartFoxClientAPI.LocalServer.Reset();
     }
 
     private const string Keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";

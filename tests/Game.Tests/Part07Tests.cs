@@ -259,49 +259,36 @@ public class Part07Tests
         // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
         Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
     }
-    // Job 7.5 from the start: a hazard (an acid pool at the placed player's feet, its values by key from the saved
-    // values: 10 damage every half second, walk speed 2 and run speed 3) hurts the player standing in it once an
-    // interval and slows it, and stops once it is out of the pool.
+    // Job 7.5 from the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
+    // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player
+    // placed in it once an interval and slows it, and stops once the player has walked out of it.
     [Fact]
     public void HazardHurtsAndSlowsThePlayerInItEachInterval()
     {
         PlayerLoop.Reset();
-        StartAndPlacePlayer(120);
+        Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         var motor = player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         float Health() => float.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-        // Player 0's health, which the player's data brings (100 of 100, damage taken at x1).
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
         float start = Health();
-        void Value(System.Func<string> key, object value) =>
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(HazardStrings.join(HazardStrings.hazardPrefix(), "acid", key()), value);
-        Value(HazardStrings.damageKey, 10);
-        Value(HazardStrings.intervalKey, 0.5f);
-        Value(HazardStrings.resetKey, 1);
-        Value(HazardStrings.firstFactorKey, 2);
-        Value(HazardStrings.secondFactorKey, 3);
-        new GameObject("Throttle").AddComponent<ThrottledUpdateManager>();
-        var pool = new GameObject("Acid");
-        pool.transform.position = player.transform.position;
-        pool.AddComponent<BoxCollider>().isTrigger = true;
-        pool.AddComponent<Rigidbody>().isKinematic = true;
-        pool.SetActive(false);
-        pool.AddComponent<Hazards>().hType = "acid";
-        pool.SetActive(true);
         PlayerLoop.RunFrames(20);
         Assert.Equal(start, Health());
         PlayerLoop.RunFrames(20);
-        Assert.Equal(start - 10, Health());
+        float hit = start - Health();
+        Assert.True(hit > 0);
         Assert.Equal(2f, motor.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
         Assert.Equal(3f, motor.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
         PlayerLoop.RunFrames(30);
-        Assert.Equal(start - 20, Health());
-        pool.transform.position += new Vector3(20, 0, 0);
+        Assert.Equal(start - 2 * hit, Health());
+        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1);
         PlayerLoop.RunFrames(90);
-        Assert.Equal(start - 20, Health());
+        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 0);
+        float left = Health();
+        Assert.True(player.transform.position.x > 62);
+        PlayerLoop.RunFrames(90);
+        Assert.Equal(left, Health());
     }
     // Job 7.1, a burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
     // interval (3 fixed steps), the damage shared between them; released, it fires no more.

@@ -1,0 +1,36 @@
+// Stand-in for a street level's saved hazards (part of the Unity player's host): what a street scene holds beside its
+// crates, exits and stairs (Scene.World.cs) and no script gives, in its plainest form.
+using UnityEngine;
+
+public static partial class Program
+{
+    /// <summary>
+    /// A street level's hazards: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its values
+    /// are the server's hazard table's, Hazards.tsv).
+    /// </summary>
+    private static void StreetHazards(GameObject root)
+    {
+        GameObject acid = StreetObject(root, "AcidPool", new Vector3(60f, 0f, 80f));
+        TriggerBox(acid, new Vector3(4f, 2f, 4f));
+        acid.AddComponent<Hazards>().hType = "acid";
+        acid.SetActive(true);
+    }
+
+    /// <summary>An object of the street level, switched off until its parts are in place.</summary>
+    private static GameObject StreetObject(GameObject root, string name, Vector3 position)
+    {
+        var part = new GameObject(name);
+        part.SetActive(false);
+        part.transform.parent = root.transform;
+        part.transform.position = position;
+        return part;
+    }
+
+    private static void TriggerBox(GameObject part, Vector3 size)
+    {
+        BoxCollider box = part.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.size = size;
+        part.AddComponent<Rigidbody>().isKinematic = true;
+    }
+}

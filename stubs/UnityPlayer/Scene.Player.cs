@@ -95,8 +95,10 @@ public static partial class Program
         root.GetComponent<AnimationSource>().animationMesh = animator.animationMeshMale;
 
         var weapon = root.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        // The nozzle stands at the torso, on the aim line: the animator lays the torso bone on its side (its y is the
+        // player's right) and turns it to the aim, which the shot's direction takes; a muzzle off that line sends the
+        // hit scan past an enemy that comes at the player, and one ahead of the body starts inside an enemy at reach.
         weapon.gNozz = PrefabPart("nozzle", animator.animationTorsoMale.gameObject);
-        weapon.gNozz.transform.localPosition = new Vector3(0, 1, 0.5f);
         weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
         WeaponParts(weapon);
 

@@ -138,10 +138,10 @@ public class Part07Tests
         }
     }
 
-    // An enemy body 5 ahead of the weapon's nozzle, tagged and with its movement (held still), health 100.
+    // An enemy body 5 ahead of the player along its aim, tagged and with its movement (held still), health 100.
     static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 EnemyAhead(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
     {
-        var body = Part07bTests.Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5f);
+        var body = Part07bTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(100f);
@@ -177,7 +177,7 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrame();
         Assert.False(weapon.isFiring);
-        // The reload key fills the clip again; an enemy 5 ahead of the nozzle takes the next shot's 25 and
+        // The reload key fills the clip again; an enemy 5 ahead of the player takes the next shot's 25 and
         // shows the number.
         Press(Reload);
         Assert.Equal(3, weapon.GetSlotAmount(1));

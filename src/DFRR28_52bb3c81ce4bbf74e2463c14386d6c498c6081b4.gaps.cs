@@ -169,6 +169,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static float displayBonusB;
 	// The last hit's reward (BanditUnit), which the loot store's reward check compares its scaled amount with.
 	public static float lastExperienceReward { get { return DFRR28_e266336abdcac0399708cc4af8e1845ad6383524; } set { DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 = value; } }
+	public static float expectedValue { get { return DFRR28_e266336abdcac0399708cc4af8e1845ad6383524; } }
 	// Explosion's names (GameData): the hurt-protection start time and the protection total.
 	public static float DecodeFloat(float value) => Decode(value);
 	public static float EncodeFloat(float value) => Encode(value);

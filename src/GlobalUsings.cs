@@ -204,3 +204,32 @@ global using MapManager = HUDManager;
 global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
+// MividexV2_SendReceive is the barricade store's field block and reward check, its types by field: the visibility box,
+// the player movement, the searchable items (the store's item table), the exit, the weapon, the saved values (GetValue)
+// and the protected values (the last reward, Report).
+global using MividexV2_KillerDoubleBarrel = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using MividexV2_OnlinePlayerMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using MividexV2_NetworkPlayer = SearchableItemScript;
+global using MividexV2_MatchData = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using MividexV2_PlayerState = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using MividexV2_PlayerPrefsStore = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using MividexV2_ValueGuard = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+// The state send's copies (PlayerNetSync, PlayerStateReporter, PingGUI) name the running copy's classes so: the arena
+// flag, the unit registry, the team pair, the player slots, the protected values, the scene cache, the saved values;
+// their weapon lookups the player's weapon, or its handler (PlayerHealth, as SlimeTrap and
+// item_firebombsphere name it).
+global using GameMode = MatchSettings;
+global using ArenaMode = MatchSettings;
+global using Squad = UnitManager;
+global using TeamInfo = SquadInfo;
+global using TeamSettings = SquadInfo;
+global using PlayerList = PlayerRegistry;
+global using GameVersion = AppInfo;
+global using Obscured = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using CachedRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using SavedSettings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using PlayerHealth = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using PlayerWeapons = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PointsTracker = PendingMessage;
+global using LocalPlayer = SessionInfo;
+global using GameUtility = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;

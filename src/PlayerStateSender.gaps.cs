@@ -54,7 +54,7 @@ public partial class PlayerStateSender
     static UnityScript.Lang.Array removalList = new UnityScript.Lang.Array();
 
     // A player's number in a text (the account name, a "P"-less target), 0 when it holds none.
-    static object ToNetworkId(object value)
+    internal static object ToNetworkId(object value)
     {
         int number;
         return int.TryParse(System.Convert.ToString(value), out number) ? number : 0;
@@ -103,7 +103,7 @@ public partial class PlayerRegistry
         }
     }
 
-    public sealed class Entry
+    public sealed partial class Entry
     {
         public long playerId;
     }

@@ -1,4 +1,3 @@
-using PlayerHealth = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 using UnityEngine;
 using System;
 using Boo.Lang.Runtime;

@@ -1,5 +1,5 @@
 // Text helpers the stat tracker uses (TextUtil, a class no file holds), written from its caller.
-public class TextUtil
+public partial class TextUtil
 {
     // A name as an object gives it: the "(Clone)" mark the engine appends to a copied object's name
     // is dropped, and with trim set the spaces around it as well, so one item counts under one name.

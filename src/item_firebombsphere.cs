@@ -1,5 +1,4 @@
 // Its readable names of the classes it reaches: the enemy body, PlayerDeath and the weapon.
-using PlayerHealth = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 using PlayerWeaponCore = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 using UnityEngine;
 using System.Collections;

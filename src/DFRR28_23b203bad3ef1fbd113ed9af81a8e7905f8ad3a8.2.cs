@@ -29,7 +29,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
         // The tutorial key is prefixed with the active profile, so each profile tracks its own
         // tutorial state.
         GameSettings.tutorialDone = ProfilePrefs.GetBool( Boo.Lang.Runtime.RuntimeServices.op_Addition( (object)ProfileManager.activeProfile, TextKeys.TutorialDoneKey() ), false );
-        GameSettings.privateKeyword = ProfilePrefs.GetString( TextKeys.PrivateKeywordKey(), string.Empty );
+        GameSettings.privateKeyword = AccountPrefs.GetGlobalString( Strings.PrivateInstanceKey(), string.Empty );
         GameManager.instance.cached_sfsMultiplayer.privateInstanceKeyword = GameSettings.privateKeyword;
         LevelManager.currentLevelId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( LevelManager.GetLevelId( 0 ) );
         LevelManager.currentLevelName = Catalog.GetLevelName( 0 );

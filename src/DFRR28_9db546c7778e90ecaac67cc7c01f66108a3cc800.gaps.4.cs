@@ -54,13 +54,14 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     }
 
     // The session's start (the main loop's Start, once it has the multiplayer client): no window open,
-    // the client the windows use, and the instructions: shown until they are closed once (their close
+    // the HUD set up (HUDManager.SetupHUD: the client the windows use, the HUD's styles and the player's
+    // saved HUD choices), and the instructions: shown until they are closed once (their close
     // saves 1 under their key and sets the started flag the frame-rate check and the main loop wait
     // for), so a start after that reads the saved 1 back into the flag instead.
     public static void DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977()
     {
         DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-        MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        HUDManager.SetupHUD();
         bool seen = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1;
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = seen ? 1 : 0;
         if (!seen)

@@ -42,7 +42,8 @@ public partial class GameGUI
     public static bool extraOptionB;
     public static bool extraOptionC;
     public static bool extraHudOption;
-    public static string privateInstanceKeyword = string.Empty;
+    // The private keyword field: the game settings' keyword, which the start loads from where the close saves it.
+    public static string privateInstanceKeyword { get { return GameSettings.privateKeyword; } set { GameSettings.privateKeyword = value; } }
     public static float singlePlayerOffTime;
 
     // The controls, GameSession's: button, caption button, text field, slider and labelled toggle.

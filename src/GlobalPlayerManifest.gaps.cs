@@ -39,6 +39,15 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     public static Shader darkOrbShader;
     public static Shader darkDyeShader;
 
+    // The manifest's wake: its shaders (the statics above and in its other parts, which no file fills) are the
+    // scene's shader assets, found by their fields' names (blank shaders; no file names them otherwise).
+    private void Awake()
+    {
+        foreach (System.Reflection.FieldInfo field in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            if (field.FieldType == typeof(Shader) && field.GetValue(null) == null)
+                field.SetValue(null, Shader.Find(field.Name));
+    }
+
     // The settings check of the material pickers: the standard shaders can be used.
     public static bool DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b()
     {

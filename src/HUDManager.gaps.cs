@@ -9,14 +9,15 @@ public partial class HUDManager : MonoBehaviour
     public static bool hideHud { get { return GameSession.hideHud; } set { GameSession.hideHud = value; } }
 
     // The skins of the HUD's texts and of the windows (GameSession's, which its windows draw with);
-    // SetupHUD styles them. Null draws with the built-in skin. The HUD skin's own named styles join the
-    // style library as it is handed over.
+    // SetupHUD styles them. Null draws with the built-in skin. A skin handed over makes the style library
+    // anew: its own named styles, then those SetupHUD adds.
     public static GUISkin hudSkin
     {
         get { return GameSession.hudSkin; }
         set
         {
             GameSession.hudSkin = value;
+            _hudStyleLibrary.Clear();
             if (value)
                 foreach (GUIStyle style in value.customStyles)
                     _hudStyleLibrary[style.name] = style;

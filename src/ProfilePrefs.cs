@@ -13,11 +13,6 @@ public static class ProfilePrefs
         return UnityEngine.PlayerPrefs.GetInt(prefix + key, defaultValue ? 1 : 0) != 0;
     }
 
-    public static string GetString(string key, string defaultValue)
-    {
-        return UnityEngine.PlayerPrefs.GetString(prefix + key, defaultValue);
-    }
-
     // A setting never saved reads as -1, which StartGame takes as "use the default".
     public static float GetFloat(string key)
     {

@@ -11,7 +11,8 @@ public partial class StringRegister
     public static string kHiddenHudKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kHiddenHudKey));
     public static string kHiddenSprintmeterKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kHiddenSprintmeterKey));
     public static string kLastLevelKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kLastLevelKey));
-    public static string kMultiplayerObj = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kMultiplayerObj));
+    // The multiplayer object's name: the one the scene cache finds it by.
+    public static string kMultiplayerObj = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f();
     public static string kScene_1_MainMenu = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kScene_1_MainMenu));
     public static string kScene_2_FindOpponent = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kScene_2_FindOpponent));
     public static string kSinglePlayerDefaultKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kSinglePlayerDefaultKey));

@@ -36,7 +36,6 @@ public partial class TextKeys
     public static string MouseSensitivityKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MouseSensitivityKey));
     public static string MusicEnabledKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MusicEnabledKey));
     public static string NoTrainingValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoTrainingValue));
-    public static string PrivateKeywordKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrivateKeywordKey));
     public static string PromoTarget() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PromoTarget));
     public static string PropertiesKeyPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PropertiesKeyPrefix));
     public static string PropertiesKeySuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PropertiesKeySuffix));

@@ -120,7 +120,8 @@ public class Part04Tests
 
     // Job 4.2: from the first start the main loop samples every frame; at 10 fps a sampling window (10 or
     // 15 s) steps the graphics level down one (4 to 3, its flags with it) and saves it; the options
-    // window's quality button, showing the automatic setting, turns it off and sets the top level.
+    // window's quality button, showing the automatic setting, turns it off and sets the top level, and each
+    // click after steps one down to 0, which the next start loads.
     [Fact]
     public void SlowFramesAndTheQualityButtonStepTheGraphicsLevel()
     {
@@ -146,6 +147,19 @@ public class Part04Tests
         Assert.Equal(4, GraphicsOptions.currentLevel);
         Assert.False(GraphicsOptions.autoQuality);
         Assert.Contains(Strings.QualityLevel4(), GUIHost.lastFrameText);
+        // On down to the lowest level (its detail pass asks the manifest's shaders, which its wake finds);
+        // saved, it is the next start's level.
+        foreach (string caption in new[] { Strings.QualityLevel4(), Strings.QualityLevel3(), Strings.QualityLevel2(), Strings.QualityLevel1() })
+        {
+            GUIHost.Click(caption);
+            PlayerLoop.RunFrames(2);
+        }
+        Assert.Equal(0, GraphicsOptions.currentLevel);
+        Assert.Contains(Strings.QualityLevel0(), GUIHost.lastFrameText);
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 4;
+        StartGame(data, 3);
+        Assert.Equal(0, GraphicsOptions.currentLevel);
     }
 
     // Job 4.4: over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
@@ -388,16 +402,18 @@ public class Part04Tests
     }
 
     // Job 4.1: from the first start (instructions closed, the placed player's exit button held through
-    // its countdown) the main menu opens; its options window changes several options (backpack and
-    // boss bars toggled, sync off, a private instance keyword typed past its three-letter limit) and
-    // its close button saves them and resumes play; the next start loads the boss-bar choice back.
+    // its countdown) the main menu opens; its options window changes several options (backpack, HUD, film
+    // grain, weapon scroll and boss bars toggled, sync off, a private instance keyword typed past its
+    // three-letter limit) and its close button saves them and resumes play; the next start loads them back
+    // (the HUD's choices through its setup, HUDManager.SetupHUD) and they act: no backpack icon or minimap
+    // drawn, the camera's grain on, the keyword the client's (the level setup names the game's room with it).
     [Fact]
     public void OptionsChangedFromTheMainMenuAreSavedAndLoadBack()
     {
         string data = System.IO.Directory.CreateTempSubdirectory().FullName;
         OpenOptions(data);
         bool bossBars = SettingsManager.instance.bossHealthBarsOn;
-        foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.VSyncLabel(), Strings.BossHealthBarsLabel() })
+        foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.FilmGrainLabel(), Strings.VSyncLabel(), Strings.WeaponScrollLabel(), Strings.HideHudLabel(), Strings.BossHealthBarsLabel() })
         {
             GUIHost.Click(ControlAfter(label));
             // A second frame, so the next control is found in the layout the toggle left (the HUD drawn
@@ -414,7 +430,18 @@ public class Part04Tests
         Assert.Equal(0, QualitySettings.vSyncCount);
         Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
         Assert.Equal("ABC", AccountPrefs.GetGlobalString(Strings.PrivateInstanceKey(), string.Empty));
-        StartGame(data, 2);
+        HUDManager.hideBackpack = HUDManager.hideHud = false;
+        GameGUI.privateInstanceKeyword = string.Empty;
+        StartGame(data, 300);
         Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
+        Assert.True(HUDManager.hideBackpack);
+        Assert.True(HUDManager.hideHud);
+        Assert.False(SettingsManager.instance.weaponScrollOn);
+        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled);
+        Assert.Equal("ABC", GameGUI.privateInstanceKeyword);
+        Assert.Equal("ABC", DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+        Assert.DoesNotContain("Texture \"hudBackpack\" (" + (Screen.width - 74), GUIHost.lastFrameText);
+        // The minimap's frame.
+        Assert.DoesNotContain("Box \"\" (814, 6, 200, 210)", GUIHost.lastFrameText);
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 /// Gathers the enemy's parts once and hands them to other scripts through the getters below.
 /// </summary>
 [Serializable]
-public class DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b : MonoBehaviour
+public partial class DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b : MonoBehaviour
 {
     public Animation enemyAnimationMesh;
 

@@ -3,6 +3,8 @@ public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
 {
     // Muzzle-flash lights on (nonzero) or off (0); the shot's light stays dark when off.
     public static int muzzleLights = 1;
+    // The gore level (EnemyStatus shows an enemy's bloodied skin above 1); no file offers or sets another, so it stays full.
+    public int goreLevel = 2;
 }
 
 // GraphicsOptions under the names the options window (GameGUI, GraphicsQuality) reads it by: the level,

@@ -15,4 +15,10 @@ public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36
     // No file holds the steps of the slot routine the damage routines call when the local player
     // falls below a quarter of its health; it does nothing.
     public static void DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(int slot) { }
+
+    // The players' down and shielded flags under the names the melee attack's readable copies read them by.
+    public static bool[] isDown => DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+    public static bool[] downed => DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+    public static bool[] isProtected => DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+    public static bool[] shielded => DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
 }

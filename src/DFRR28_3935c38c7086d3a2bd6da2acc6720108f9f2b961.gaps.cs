@@ -1905,6 +1905,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string MinRefresh() => NamedText(nameof(MinRefresh));
     public static string Name() => ZoneNames.Name02();
     public static string ObjectKey() => DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f();
+    // The unit value keys under the names BaseEnemyAnimations (NetworkConstants) reads, as the distance check passes them.
+    public static string enemyBodyId() => DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f();
+    public static string mouthBloodId() => DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f();
     public static string Option() => NamedText(nameof(Option));
     public static string Ping() => ZoneNames.Name18();
     public static string PlayerName() => DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf();

@@ -43,4 +43,6 @@ public partial class DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f : MonoBehav
 	public static void Report() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 	public static void Fail() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 	public static void Trip() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void Refresh() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void ReportDeadlock() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 }

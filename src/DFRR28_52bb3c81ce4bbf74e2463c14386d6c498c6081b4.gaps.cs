@@ -134,6 +134,9 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static float Wrap(float value) => Encode(value);
 	public static int Wrap(int value) => Encode(value);
 	public static bool Wrap(bool value) => Encode(value);
+	public static float Encrypt(float value) => Encode(value);
+	public static float Decrypt(float value) => Decode(value);
+	public static float getDamageAmount(float value) => Decode(value);
 	public static float Store(float value) => Encode(value);
 	public static int Store(int value) => Encode(value);
 	public static float FromFloat(float value) => Encode(value);

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehaviour
+public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehaviour
 {
 	[NonSerialized]
 	public float footstepTime = 1f;

@@ -10,6 +10,8 @@ public partial class GameSettings
     public static bool musicEnabled = true;
     // Online play (1) or not (0), and the HUD shown (1) or hidden (0); HUD reads both each frame.
     public static int onlineMode = 1;
+    // The melee attack's readable copies engage only in online mode (mode 1).
+    public static int mode => onlineMode;
     public static int hudEnabled = 1;
     // Reward popups over players shown (SmartFoxHandler's player update).
     public static bool showPopups = true;

@@ -233,3 +233,21 @@ global using PlayerWeapons = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PointsTracker = PendingMessage;
 global using LocalPlayer = SessionInfo;
 global using GameUtility = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+// Part 08's readable copies name the enemy's parts so: its movement (EnemyMovement, the base Enemy_Default of enemyNPC),
+// the parts hub, the protected values and the registry of units (Difficulty's per-unit values).
+global using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using Enemy_Default = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using EnemyComponents = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+global using ObscuredValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using EnemyRegistry = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+// The distance check's copy (BaseEnemyAnimations) names the unit registry, its value keys and the value protector so.
+global using NetworkOps = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using NetworkConstants = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+global using EnemyHealthOps = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+// The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
+// flags, the attack clip names and the integrity guard so.
+global using EnemyDamage = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using PlayerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using statusTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;

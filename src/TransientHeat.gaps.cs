@@ -1,14 +1,16 @@
-// TransientHeat: fields its code uses and no file of it holds, typed from their use.
+// TransientHeat (a readable copy of the melee attack _54992ccd's wake and check, which the melee attack runs): fields
+// and steps its code uses and no file of it holds, typed from their use. Its attack and its state setup are the melee
+// attack's on its object.
 using UnityEngine;
 
 public partial class TransientHeat
 {
     public bool attackActive;
     public int attackCount;
-    public float attackFollowSpeed;
+    public float attackFollowSpeed = 1f;
     public bool attackFollowsPlayer;
-    public object attackRange;
-    public float attackRateMulti;
+    public object attackRange = 1f;
+    public float attackRateMulti = 1f;
     public Rigidbody body;
     public bool canAttack;
     public float cooldownTimer;
@@ -25,4 +27,34 @@ public partial class TransientHeat
     public GameObject targetPlayer;
     public bool wDbg;
     public string ownerKey;
+    public ParticleEmitter emitter;
+    public float localGuardedLimit;
+    public float localGuardedState;
+    public EnemyDamage damageScript;
+    public EnemyMovement movementComp;
+    public CryoAffected cryoAffected;
+    public EnemyHealth healthScript;
+    public Animation animationMesh;
+    public object defaultTarget;
+    public GameObject lookNozzle;
+
+    // The masked copy of a guarded value.
+    public virtual float GuardValue(float value)
+    {
+        return ValueGuard.Encode(value);
+    }
+
+    // The state setup after the wake: the melee attack's timed loop (refresh, scream and vomit checks, engagement).
+    public virtual void SetupState()
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+    }
+
+    // The attack: counted on its start (the check's guard), then the melee attack's swing.
+    private System.Collections.IEnumerator AttackRoutine()
+    {
+        attackCount++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+    }
 }

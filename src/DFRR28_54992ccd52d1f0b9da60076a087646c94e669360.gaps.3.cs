@@ -1,0 +1,18 @@
+// DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 (the melee attack): its attack, scream and vomit routines under the
+// names its readable copies (EnemyController, TransientHeat, EnemyControllerMusic ...) start them by; a copy on the
+// same object runs the attack's own routine (the built class runs the job).
+public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+{
+    public System.Collections.IEnumerator AttackRoutine() => DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();
+    public System.Collections.IEnumerator ScreamRoutine() => DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844();
+    public System.Collections.IEnumerator VomitRoutine() => DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d();
+
+    // The routine of the melee attack on the copy's object, stepped by the copy's coroutine (nothing without one).
+    public static System.Collections.IEnumerator RunOn(UnityEngine.Component copy, System.Func<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360, System.Collections.IEnumerator> routine)
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = copy.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        if (!melee) yield break;
+        System.Collections.IEnumerator steps = routine(melee);
+        while (steps.MoveNext()) yield return steps.Current;
+    }
+}

@@ -4,4 +4,7 @@
 public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
 {
     public UnityEngine.Vector3 targetPosition;
+
+    // The same point as the readable weapon copy (PlayerWeapon) names it.
+    public UnityEngine.Vector3 aimPoint { get { return targetPosition; } }
 }

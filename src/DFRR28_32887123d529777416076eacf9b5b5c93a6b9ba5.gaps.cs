@@ -101,4 +101,12 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
         kind = area.DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
         return area;
     }
+
+    // The readable weapon copy (PlayerWeapon) names the box's weapon name and its strike so.
+    public string wWeaponName { get { return DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190; } set { DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = value; } }
+
+    public virtual void Strike(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
+    {
+        DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(amount, position, kind, grantExp, firstFlag, source, pvp, pNum, member, rate, chainsaw, secondFlag, wsel, multiplier, extra, factor);
+    }
 }

@@ -37,4 +37,13 @@ public partial class DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3
         pooled.SetActive(true);
         return pooled;
     }
+
+    // The readable tesla chain (classWeaponTeslaCoil) names the hand-out and the lightning pools' holders so.
+    public virtual GameObject getPooledObject(List<GameObject> pool, GameObject prefab, Transform holder)
+    {
+        return DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(pool, prefab, holder);
+    }
+
+    public Transform lightningHitPoolParent { get { return DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130; } }
+    public Transform lightningTracerPoolParent { get { return DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9; } }
 }

@@ -3,4 +3,8 @@
 public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
 {
     public int statusColor { get { return pvpStatus; } }
+
+    // The readable copy of the damage routine (CombatDamage) names the perks and the appearance so.
+    public virtual System.Collections.Generic.Dictionary<string, string> Perks() => DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6();
+    public virtual DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a Avatar() => DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
 }

@@ -205,4 +205,11 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	// A long protected and a protected float read back as text (SmartFoxHandler's player slots).
 	public static long Encode(long value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
 	public static string DecodeString(float value) => Decode(value).ToString(System.Globalization.CultureInfo.InvariantCulture);
+	// The readable weapon copy's names (Secure): a kept value stored and read back, and the damage stamp's default.
+	public static float Set(float value) => Encode(value);
+	public static int Set(int value) => Encode(value);
+	public static string Set(string value) => Encode(value);
+	public static long Set(long value) => Encode(value);
+	public static long Get(long value) => Decode(value);
+	public static float defaultValue { get { return DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1; } }
 }

@@ -58,4 +58,16 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngi
     {
         lowHealth = on;
     }
+
+    // The name on the tag, as the readable copies of the weapon's and handler's number steps set it (PlayerShooter).
+    public virtual void SetText(string identifier, int temp)
+    {
+        SetIdentifier(identifier, temp);
+    }
+
+    // The hurt look under the name the readable damage routine (CombatDamage) gives it.
+    public virtual void SetHurt(bool on)
+    {
+        DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(on);
+    }
 }

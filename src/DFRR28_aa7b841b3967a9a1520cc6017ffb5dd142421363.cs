@@ -25,4 +25,10 @@ public partial class DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363 : MonoBehav
     {
         shown = show;
     }
+
+    // The switch under the name the readable damage routine (CombatDamage) gives it.
+    public virtual void Trigger(bool show)
+    {
+        DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(show);
+    }
 }

@@ -36,14 +36,14 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     // The damage of a shot before its bonuses: the stat as the weapon holds it, times the weapon's
     // own damage factor (the hits-per-shot amount spreads a shot over its hits).
-    float ApplyDamageModifiers(float damage)
+    internal float ApplyDamageModifiers(float damage)
     {
         return damage * SecureValue.Decode(weaponHitAmount);
     }
 
     // The push a shot gives: along its direction, by the weapon's knockback (a crit doubles it), shared
     // among the pellets of the shot.
-    Vector3 CalculateKnockback(int shotsFired, float damage, Vector3 direction, int multiplier, string gunType)
+    internal Vector3 CalculateKnockback(int shotsFired, float damage, Vector3 direction, int multiplier, string gunType)
     {
         return direction.normalized * SecureValue.Decode(wKnockback) * multiplier / Mathf.Max(shotsFired, 1);
     }
@@ -57,7 +57,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     // The layers an explosive's muzzle ray is cast against: the world's (as the laser's ray), and in a
     // player-versus-player match the players' too.
-    int ProjectileMask()
+    internal int ProjectileMask()
     {
         int mask = 262145;
         if (pvpStatus >= 2) mask |= (1 << (LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) & 31)) | 32768;
@@ -65,7 +65,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // Each shot restarts the model's fire animation.
-    void ShotAnimation()
+    internal void ShotAnimation()
     {
         if (animationMesh && !string.IsNullOrEmpty(fireAnimation) && animationMesh[fireAnimation] != null)
         {

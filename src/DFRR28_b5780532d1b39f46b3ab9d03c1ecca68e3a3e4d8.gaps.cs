@@ -236,17 +236,15 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         wRailBlasterShot(direction, range, useTagged);
     }
 
-    // Damage falloff: beyond falloffStart the value halves every halfDistance, never below value * minFactor
-    // (the formula of the weapon controller's GetDamageFalloff).
+    // Damage and knockback falloff: the weapon controller's GetDamageFalloff and GetForceFalloff (WeaponController.2.cs).
     public virtual float DFRR28_eea501290e36abeccc1cc213cb746c1ae2df71a6(float value, float distance, float minFactor, float falloffStart, float halfDistance)
     {
-        return distance > falloffStart ? UnityEngine.Mathf.Clamp(value * UnityEngine.Mathf.Pow(0.5f, (distance - falloffStart) / halfDistance), value * minFactor, value) : value;
+        return GetDamageFalloff(value, distance, minFactor, falloffStart, halfDistance);
     }
 
-    // Knockback falloff, the same curve (the weapon controller's GetForceFalloff).
     public virtual float DFRR28_be31ac40b59c1675a13d4d623da5229bc06a590e(float value, float distance, float minFactor, float falloffStart, float halfDistance)
     {
-        return distance > falloffStart ? UnityEngine.Mathf.Clamp(value * UnityEngine.Mathf.Pow(0.5f, (distance - falloffStart) / halfDistance), value * minFactor, value) : value;
+        return GetForceFalloff(value, distance, minFactor, falloffStart, halfDistance);
     }
 
     // The selected slot under its readable name: the slot index every per-slot table is read at.
@@ -379,4 +377,18 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         yield return null;
         weaponIsReloading = false;
     }
+
+    // The hit effect of a struck target and the element's tracer colours, as the readable tesla chain
+    // (classWeaponTeslaCoil, on the weapon's object) takes them from the weapon it serves.
+    public virtual bool ExecEffect(UnityEngine.RaycastHit hit, object direction, object damage, object force, object impact, object crit, object range, object shooter, object layerMask, object penetration)
+    {
+        return DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hit, direction, damage, force, impact, crit, range, shooter, layerMask, penetration);
+    }
+
+    public virtual UnityEngine.Color TracerStartColor() { return DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(); }
+    public virtual UnityEngine.Color TracerEndColor() { return DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(); }
+
+    // The shot pitch check and the explosive's launch, as the readable copy PlayerWeapon takes them from the weapon.
+    internal bool CheckSuppressed(UnityEngine.AudioSource source) { return DFRR28_166244c58c0b57374d0490c718ff5ec6811caec0(source); }
+    internal void LaunchProjectile(object direction, object damage, object shooter, object range, object layerMask) { DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(direction, damage, shooter, range, layerMask); }
 }

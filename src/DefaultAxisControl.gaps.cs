@@ -1,4 +1,5 @@
-// DefaultAxisControl: fields that the code of this class uses and no file of it holds, typed from their use.
+// DefaultAxisControl: the readable copy of the hitbox _0c4f9e82's lifetime (its wake, countdown and trigger contacts):
+// fields that the code of this class uses and no file of it holds, typed from their use, and its hit pass and reset.
 public partial class DefaultAxisControl
 {
     public int activeFrames;
@@ -22,5 +23,29 @@ public partial class DefaultAxisControl
     private static class CombatRules
     {
         public static bool CanHitBasedOnPlayers(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target, int pvpStatus, int playerNum) { return DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum); }
+    }
+
+    // The damage the zone deals, its hit type and the member that dealt it (set by the one who switches the zone on).
+    public float damage;
+    public int hitType;
+    public int memberID;
+
+    // The hit pass (the hitbox's, on this zone's lists): each player collected takes the zone's damage through its
+    // handler's hit entry, one that came in as a fist half of it (as the hitbox's single-target path).
+    private void ProcessHits()
+    {
+        for (int i = 0; i < playerTriggers.Count; i++)
+        {
+            if (!playerTriggers[i]) continue;
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = playerTriggers[i].GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            if (target) target.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(triggerIsFist[i] ? damage * 0.5f : damage, hitType, false, memberID, playerNum, false);
+        }
+    }
+
+    // The targets collected this activation are let go once it ends.
+    private void ClearTriggers()
+    {
+        playerTriggers.Clear();
+        triggerIsFist.Clear();
     }
 }

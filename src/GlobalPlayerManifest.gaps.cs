@@ -134,4 +134,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     {
         return GetMaterial(key);
     }
+
+    // A clip by key, as the readable weapon copy (PlayerWeapon) asks for it.
+    public virtual AudioClip GetClip(string key)
+    {
+        return GetAudioClip(key);
+    }
 }

@@ -251,3 +251,18 @@ global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using PlayerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
 global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using statusTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+// Part 06/07 readable copies (PlayerShooter, PlayerCharacter.2, HumanCharacter) name the player's movement, its handler
+// (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
+global using PlayerMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using PlayerState = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using LootInfo = BanditUnit;
+// The readable tesla chain (classWeaponTeslaCoil) names the weapon effect pools and the tesla tracer line so.
+global using Scores = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
+global using classScriptWeaponEffectTeslaCoil = DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6;
+// The readable weapon copy (PlayerWeapon) names the kept-value codec and the melee hit box so.
+global using Secure = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using MeleeHitBox = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
+// The readable copy of the weapon's wake (PlayerShooter) names the appearance, whose name it sets, and the blast
+// objects' melee hit boxes so.
+global using PlayerNameTag = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;

@@ -11,6 +11,8 @@ public class PlayerStatusBarsUI : PlayerStatusDisplay
     // The hashed names the barricade store refreshes the bars and their values by.
     public void DFRR28_1288bda75d878512062e105744d81136e18ffb38() { UpdateBars(); }
     public void DFRR28_391cfa641092858699617f8c99e733070dc7dc7c() { UpdateValues(); }
+    // The second as the readable damage routine (CombatDamage) names it.
+    public void UpdateShield() { DFRR28_391cfa641092858699617f8c99e733070dc7dc7c(); }
     public void UpdateLabels() { refreshes++; }
     // The hashed name the main loop's countdown refreshes the bars by after saving the counter.
     public void DFRR28_567285343103f3b8b6b8e7f81e1ecbbf826de915() { UpdateBars(); }

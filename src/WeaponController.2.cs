@@ -1,4 +1,4 @@
-public partial class WeaponController : UnityEngine.MonoBehaviour {
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngine.MonoBehaviour {
     int GetLayerMask()
     {
         return GetLayerMask(pvpStatus, Conversion.ToInt(wElementalType), false);

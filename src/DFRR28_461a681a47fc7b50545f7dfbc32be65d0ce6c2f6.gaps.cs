@@ -1,0 +1,16 @@
+// DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 (the tesla tracer line): its draw under the name the readable tesla
+// chain (classWeaponTeslaCoil) calls it by.
+using UnityEngine;
+
+public partial class DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6
+{
+    public virtual void activate(Vector3 origin, Vector3 direction, float range)
+    {
+        ShowLine(origin, direction, range);
+    }
+
+    public virtual void activate(Vector3 origin, Vector3 direction, float range, Transform anchor)
+    {
+        ShowLine(origin, direction, range, anchor);
+    }
+}

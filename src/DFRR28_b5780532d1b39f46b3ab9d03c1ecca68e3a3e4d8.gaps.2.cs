@@ -11,6 +11,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     [System.NonSerialized] public int wCritChance;
     [System.NonSerialized] public int wCritLevel;
     [System.NonSerialized] public int wClipSize;
+    [System.NonSerialized] public float wReloadTime;
     [System.NonSerialized] public float wStamUsePerSwing;
     [System.NonSerialized] public float wMeleeSpeed;
     [System.NonSerialized] public int wMaxAmmo;
@@ -125,6 +126,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             return;
         }
         if (shotCooldown > 0) shotCooldown = shotCooldown - Time.fixedDeltaTime * 60;
+        HandleReload();
     }
 
     /// <summary>

@@ -363,18 +363,25 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
     }
 
-    // The reload key (TPSController): the clip of the slot in hand is filled to the weapon's clip size; the
-    // weapon is marked reloading (the ammo panel shows its reload notice) for that frame.
+    // The reload key (TPSController): the weapon reloads for its reload time (the weapon row's, kept encoded as the
+    // shot time), marked reloading meanwhile: no shot is fired and the ammo panel shows its reload notice.
     public virtual void DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498()
     {
-        DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[currentSlot] = SecureValue.Encode(SecureValue.Decode(wClipSize));
         weaponIsReloading = true;
-        StartCoroutine_Auto(EndReload());
+        reloading = SecureValue.Encode(SecureValue.Decode(wReloadTime));
     }
 
-    System.Collections.IEnumerator EndReload()
+    // The reload time left (PlayerWeapon's reloading, encoded).
+    float reloading;
+
+    // PlayerWeapon's HandleReload, each fixed step after the shot: the reload time runs down in 60ths of a second,
+    // as the shot's cooldown; once it is out the clip of the slot in hand is full and the weapon ready to fire.
+    void HandleReload()
     {
-        yield return null;
+        if (!weaponIsReloading) return;
+        reloading = SecureValue.Encode(SecureValue.Decode(reloading) - UnityEngine.Time.fixedDeltaTime * 60);
+        if (SecureValue.Decode(reloading) > 0) return;
+        DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[currentSlot] = SecureValue.Encode(SecureValue.Decode(wClipSize));
         weaponIsReloading = false;
     }
 

@@ -104,6 +104,7 @@ public partial class StatKeys
     public static string ProficiencyKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProficiencyKey));
     public static string ProficiencyReqColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProficiencyReqColumn));
     public static string RangeColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RangeColumn));
+    public static string ReloadTimeColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ReloadTimeColumn));
     public static string RecoilBaseKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RecoilBaseKey));
     public static string RecoilColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RecoilColumn));
     public static string RecoilMaxKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RecoilMaxKey));

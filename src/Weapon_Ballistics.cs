@@ -45,6 +45,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 			this.wShotTime = SecureValue.Encode(60f * (1 - UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
 			this.wShotsFired = SecureValue.Encode(1);
 			this.wClipSize = SecureValue.Encode(0);
+			this.wReloadTime = SecureValue.Encode(0f);
 			this.wShotSize = SecureValue.Encode(20);
 			this.wDamage = SecureValue.Encode(0.5f);
 			this.wPenetration = SecureValue.Encode(0);
@@ -433,6 +434,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 			this.wShotTime = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.FireRateColumn()))) * (1f + SecureValue.Decode(this.wFireRatePenalty)) * (1 - UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.FireRateBonusKey()))) - SecureValue.Decode(this.wDxB)));
 			this.wShotsFired = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ShotsFiredColumn()))));
 			this.wClipSize = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ClipSizeColumn()))));
+			// The reload's length, in 60ths of a second as the fire rate (60 is a second).
+			this.wReloadTime = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ReloadTimeColumn()))));
 			this.wShotSize = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ShotSizeColumn()))));
 			// One is added to the table damage. The display figures below add the same 1 so that
 			// they match.

@@ -138,6 +138,14 @@ public class Part07Tests
         }
     }
 
+    // A press of each button, then the reload key and the reload's second (the weapon row's 60ths) run out.
+    static void PressAndReload(params string[] buttons)
+    {
+        Press(buttons);
+        Press(Reload);
+        PlayerLoop.RunFrames(60);
+    }
+
     // An enemy body 5 ahead of the player along its aim, tagged and with its movement (held still), health 100.
     static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 EnemyAhead(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
     {
@@ -150,7 +158,7 @@ public class Part07Tests
 
     // Job 7.1 from the start: the placed player's weapon, equipped once the level is released, fires while
     // the fire button is held: each shot spends a round, the shots keep the weapon's rate, an empty clip
-    // fires no more, the reload key fills it again; the shot at an enemy in line takes its damage off.
+    // fires no more, the reload key fills it again once its time is out; the shot at an enemy in line takes its damage off.
     [Fact]
     public void PlayersWeaponFiresWithTheFireButtonAtItsRateUntilTheClipIsEmpty()
     {
@@ -162,7 +170,7 @@ public class Part07Tests
         // selects slot 1, whose stats load from the table, and the reload key fills its clip.
         Assert.True(weapon.isEquipped);
         Assert.Equal(new[] { "pistol", "burstpistol", "grenadepistol" }, weapon.slotItems[1..]);
-        Press(Equip, Reload);
+        PressAndReload(Equip);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -177,9 +185,16 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrame();
         Assert.False(weapon.isFiring);
-        // The reload key fills the clip again; an enemy 5 ahead of the player takes the next shot's 25 and
-        // shows the number.
+        // The reload key reloads for the weapon row's second: meanwhile the held trigger fires nothing, then the clip
+        // is full again; an enemy 5 ahead of the player takes the next shot's 25 and shows the number.
         Press(Reload);
+        Input.SetButton(Fire, true);
+        PlayerLoop.RunFrames(50);
+        Assert.True(weapon.weaponIsReloading);
+        Assert.Equal(0, weapon.GetSlotAmount(1));
+        Input.SetButton(Fire, false);
+        PlayerLoop.RunFrames(10);
+        Assert.False(weapon.weaponIsReloading);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         var body = EnemyAhead(weapon);
         Input.SetButton(Fire, true);
@@ -199,7 +214,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         // The explosive pistol of slot 3 (explosive 60): its key selects it, the reload key fills its clip.
-        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf(), Reload);
+        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         var body = EnemyAhead(weapon);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -233,7 +248,7 @@ public class Part07Tests
         }
         System.IO.File.WriteAllLines(table, rows);
         var weapon = PlacedPlayersWeapon(folder);
-        Press(Equip, Reload);
+        PressAndReload(Equip);
         // A zombie of the enemy pool handed out 4 ahead, held still.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
         var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
@@ -298,7 +313,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         // The burst pistol of slot 2: its key selects it, the reload key fills its clip.
-        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f(), Reload);
+        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f());
         Assert.Equal(6, weapon.GetSlotAmount(2));
         // A wide enemy, so the three shots hit it while the player's aim turns.
         var body = EnemyAhead(weapon);
@@ -323,7 +338,7 @@ public class Part07Tests
     {
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
-        Press(Equip, Reload);
+        PressAndReload(Equip);
         // The glow on a barrel of the weapon's model (under the player, whose weapon it finds at its root).
         var barrel = new GameObject("Barrel");
         barrel.SetActive(false);

@@ -86,11 +86,11 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public int DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4;
     public int DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
     public bool DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd;
-    // The state kept when it goes to sleep, the chosen player's index and name, and the sleep
-    // pass counters (a first pass neither waits nor moves the resting object).
+    // The state kept when it goes to sleep, the chosen player's index and name (its targetIndex and targetName, as
+    // the readable copies read them), and the sleep pass counters (a first pass neither waits nor moves the resting object).
     public string DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
-    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
-    public string DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 = string.Empty;
+    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 { get { return targetIndex; } set { targetIndex = value; } }
+    public string DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 { get { return targetName; } set { targetName = value; } }
     public int DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57;
     public bool DFRR28_dd1d72f9620b772210e0d211cf6931cb74b7ab86;
 

@@ -6,6 +6,11 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public System.Collections.IEnumerator AttackRoutine() => DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();
     public System.Collections.IEnumerator ScreamRoutine() => DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844();
     public System.Collections.IEnumerator VomitRoutine() => DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d();
+    public System.Collections.IEnumerator TimedLoop() => DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717();
+    public void AttackCheck() => DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
+
+    // The melee attack on a copy's object (null without one).
+    public static DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 On(UnityEngine.Component copy) => copy.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
 
     // The routine of the melee attack on the copy's object, stepped by the copy's coroutine (nothing without one).
     public static System.Collections.IEnumerator RunOn(UnityEngine.Component copy, System.Func<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360, System.Collections.IEnumerator> routine)

@@ -1,23 +1,90 @@
-// EnemyAttackBehaviour: fields its code uses and no file of it holds, typed from their use.
+// EnemyAttackBehaviour (a readable copy of the melee attack _54992ccd's wake and frame, which the melee attack runs):
+// fields and steps its code uses and no file of it holds, typed from their use. Its attack check and the state setup
+// that ends its wake are the melee attack's on its object.
 using UnityEngine;
 
 public partial class EnemyAttackBehaviour
 {
-    public bool aiComp;
-    public bool animationMesh;
-    public float attackRateMulti;
+    // What the prefab sets (as on every attack of an enemy), and the same values under the attack's own names.
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public VomitBox vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public bool callbackTarget;
+    public float attackRadius;
+    public float theVomitRadius;
+    public VomitBox vomitBox;
+    public ParticleEmitter vomitEmitter;
+    public Transform torsoAnimation;
+    // The guarded timers: the cool-down and the delayed chase, each with its masked copy.
+    public float cooldownTimer;
+    public float cooldownTime;
+    public float delayChaseTimer;
+    public float delayChaseTime;
+    public ScriptTriggerInfo scriptTriggerInfo;
+    public ActorMovement movementComp;
+    public ActorAI aiComp;
+    public ActorProperties propertyComp;
+    public Rigidbody physicsBody;
+    public Animation animationMesh;
+    public GameObject lookNozzle;
+    public float attackRateMulti = 1f;
     public float fadeAlpha;
     public int fadeDirection;
-    public bool movementComp;
     public int movementSetting;
-    public Rigidbody physicsBody;
     public float pResetTime;
-    public bool scriptTriggerInfo;
     public bool showDebug;
     public float smartTimeout;
     public GameObject targetPlayer;
     public GameObject visionPlayerHandler;
-    public bool vomitEmitter;
     public bool wDbg;
-    public bool vEm;
+
+    // The masked copy of a guarded time.
+    public virtual float TimeFromNow(float value)
+    {
+        return ValueGuard.Encode(value);
+    }
+
+    // Each frame's attack check: the melee attack's on its object.
+    public virtual void UpdateEnemyAI()
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.AttackCheck();
+    }
+
+    // The end of the wake: the melee attack's timed loop starts.
+    public virtual void FinishInitialization()
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+    }
+
+    // The attack clips in the order the melee attack's wake sets them up.
+    private static class AnimationNames
+    {
+        public static string Attack01 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackA;
+        public static string Attack02 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactA;
+        public static string Attack03 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactB;
+        public static string Attack04 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackB;
+        public static string TauntBasic => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackC;
+    }
+
+    // Guarded timers kept protected, as the melee attack keeps its values.
+    private static class GameTimer
+    {
+        public static float Start(float value) => ValueGuard.Encode(value);
+        public static float Remaining(float value) => ValueGuard.Decode(value);
+    }
+
+    private static class DebugSettings
+    {
+        public static int level => GameSettings.onlineMode;
+    }
+
+    private static class ActorDebug
+    {
+        public static void ReportDeadlock() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
 }

@@ -1,16 +1,19 @@
-// EnemyAttackController: fields its code uses and no file of it holds, typed from their use.
+// EnemyAttackController (a readable copy of the melee attack _54992ccd's checks: attack, scream, vomit, the forward
+// ray, the counted flag setter and the timed loop's start, which the melee attack runs): fields and steps its code uses
+// and no file of it holds, typed from their use. Its routines are the melee attack's on its object; the names it reads
+// the shared values by forward to theirs.
 using UnityEngine;
 
 public partial class EnemyAttackController
 {
     public bool attackAnimator;
-    public object attackChaseSpeed;
+    public object attackChaseSpeed = 1f;
     public int attackCheckCounter;
     public int attackCooldown;
     public static float attackCounter;
     public static float attackFade1;
     public static float attackFadeTimer;
-    public float attackFollowSpeed;
+    public float attackFollowSpeed = 1f;
     public bool attackFollowsPlayer;
     public bool canAttack;
     public static float chaseTimer;
@@ -50,8 +53,90 @@ public partial class EnemyAttackController
     public static float spawnTimer;
     public static float startTimer;
     public static float targetDirection;
-    public bool targetPlayer;
-    public object theVomitRadius;
+    public GameObject targetPlayer;
+    public object theVomitRadius = 1f;
     public int updateCounter;
     public static float waitTimer;
+    public int screamRatio = 1;
+    public EnemyMovement movementComp;
+    // The body, whose head bone shows whether it can vomit.
+    public CryoAffected headController;
+    // The owner's key of the target it may attack, and the vomit's damage.
+    public string targetPlayerId;
+    public float shouldScreamCheck;
+    public PlayerFlags meshRenderChecker = new PlayerFlags();
+    public GuardReport attackCollider = new GuardReport();
+    public IgnoredTags attackStateController = new IgnoredTags();
+    public TutorialFlag playerHealth = new TutorialFlag();
+    public Draws randomizer = new Draws();
+
+    private System.Collections.IEnumerator AttackChase()
+    {
+        attackCheckCounter++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+    }
+
+    private System.Collections.IEnumerator InitialSequenceForAttack()
+    {
+        initialAttackCounter++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine());
+    }
+
+    private System.Collections.IEnumerator ScreamSequence()
+    {
+        screamSelectionTimer++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine());
+    }
+
+    // The timed loop counts itself twice before its first wait.
+    private System.Collections.IEnumerator ResetAttackCo()
+    {
+        playerAttackChecker += 2;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.TimedLoop());
+    }
+
+    // The players' down and shielded flags.
+    public sealed class PlayerFlags
+    {
+        public bool[] skinnedMeshRendererChecker => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+        public bool[] asleepList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+    }
+
+    // A step that must have run did not: the integrity guard's report.
+    public sealed class GuardReport
+    {
+        public void VomitStart() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
+
+    // The two tags the forward ray passes through.
+    public sealed class IgnoredTags
+    {
+        public string GetPlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        public string GetEnemyTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+    }
+
+    // The tutorial running, when the local player is spared the vomit.
+    public sealed class TutorialFlag
+    {
+        public bool LowHealthScramble => DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+    }
+
+    public sealed class Draws
+    {
+        public int Rand(int min, int max) => (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+    }
+
+    // The owner's key and the protected values, as the melee attack reads them.
+    private static class PlayerRegistry
+    {
+        public static string GetPlayerId(string name) => ValueGuard.Encode(name);
+        public static int GetState(int value) => ValueGuard.Decode(value);
+        public static float GetState(float value) => ValueGuard.Decode(value);
+    }
+
+    // The saved tutorial flag.
+    private static class NetworkCommsHandler
+    {
+        public static int ClientID => DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
+    }
 }

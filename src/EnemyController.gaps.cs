@@ -1,13 +1,15 @@
-// EnemyController: fields its code uses and no file of it holds, typed from their use.
+// EnemyController (a readable copy of the melee attack _54992ccd's frame, checks and forward ray, which the melee
+// attack runs): fields and steps its code uses and no file of it holds, typed from their use. Its attack, scream and
+// vomit are the melee attack's routines on its object; the names it reads the shared values by forward to theirs.
 using UnityEngine;
 
 public partial class EnemyController
 {
     public int attackCallCount;
     public int attackCheckCount;
-    public float attackFollowSpeed;
+    public float attackFollowSpeed = 1f;
     public bool attackFollowsPlayer;
-    public object attackRange;
+    public object attackRange = 1f;
     public bool canVomit;
     public float cooldown;
     public float fadeAlpha;
@@ -65,13 +67,63 @@ public partial class EnemyController
     public int screamCount;
     public bool screamLocked;
     public int screamRatio;
-    public int startTime;
+    public float startTime;
     public int stateChangeCount;
     public bool stateFlag;
     public GameObject targetPlayer;
-    public object theVomitRadius;
+    public object theVomitRadius = 1f;
     public int vomitCallCount;
     public int vomitCheckCount;
     public bool wDbg;
     public static float scratch19;
+    public EnemyMovement movementComp;
+    // The root, whose fade the checks read.
+    public EnemyDamage fadeSource;
+    public object playerObject;
+    public GameObject lookNozzle;
+    // The owner's key of the target it may attack, the vomit's damage (its cool-down runs while it is set).
+    public string ownerId;
+    public float cooldownKey;
+    // The body, whose head bone shows whether it can vomit.
+    public CryoAffected headRig;
+    public GameObject vomitEffect;
+    public AudioSource vomitAudio;
+
+    private System.Collections.IEnumerator AttackRoutine()
+    {
+        attackCallCount++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+    }
+
+    private System.Collections.IEnumerator ScreamRoutine()
+    {
+        screamCallCount++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine());
+    }
+
+    private System.Collections.IEnumerator VomitRoutine()
+    {
+        vomitCallCount++;
+        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine());
+    }
+
+    // The protected values (the owner's key, the vomit damage, the tutorial flag) as the melee attack reads them.
+    private static class SettingsStore
+    {
+        public static float GetInt(float value) => ValueGuard.Decode(value);
+        public static int GetInt(int value) => ValueGuard.Decode(value);
+        public static string GetId(string name) => ValueGuard.Encode(name);
+    }
+
+    // The online mode and the saved tutorial flag.
+    private static class GameConfig
+    {
+        public static int modeValue => GameSettings.onlineMode;
+        public static int tutorialKey => DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
+    }
+
+    private static class TutorialState
+    {
+        public static bool isActive => DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+    }
 }

@@ -1,14 +1,16 @@
-// EnemyControllerMusic: fields its code uses and no file of it holds, typed from their use.
+// EnemyControllerMusic (a readable copy of the melee attack _54992ccd's wake and frame, which the melee attack runs):
+// fields and steps its code uses and no file of it holds, typed from their use. Its attack check and the timed loop's
+// start are the melee attack's on its object; the names it reads the shared values by forward to theirs.
 using UnityEngine;
 
 public partial class EnemyControllerMusic
 {
     public float animationDistance;
-    public bool animationMesh;
+    public Animation animationMesh;
     public float attackRate1;
-    public float attackRateMulti;
+    public float attackRateMulti = 1f;
     public float attackRateOffset;
-    public bool bleedComp;
+    public bleedOutHandler bleedComp;
     public Rigidbody charController;
     public float chunkyFactor;
     public int crippledFactor;
@@ -26,7 +28,7 @@ public partial class EnemyControllerMusic
     public float lowerRange4now;
     public float maxRange;
     public float minRange;
-    public bool movementComp;
+    public simpleMothPasser movementComp;
     public float newCheck;
     public float prevAnimType;
     public float rangeBeforeFire;
@@ -34,7 +36,7 @@ public partial class EnemyControllerMusic
     public float rangeBeforeFireOffset;
     public float rateVert;
     public bool rayBasedMovement;
-    public bool scMaster;
+    public sizeCheckMaster scMaster;
     public int sentryHelp;
     public float standardSeconds;
     public int stopDistance;
@@ -42,7 +44,7 @@ public partial class EnemyControllerMusic
     public int theChoice;
     public float theDumbSpeed;
     public float theForwardRadius;
-    public bool theMusic;
+    public ParticleEmitter theMusic;
     public float theSpeedSpell;
     public float vertDist1;
     public float vertDist1A;
@@ -51,5 +53,85 @@ public partial class EnemyControllerMusic
     public float vertDist2B;
     public float vertDist2Multi;
     public bool wDbg;
-    public bool vEm;
+    public ParticleEmitter vEm;
+    // What the prefab sets (as on every attack of an enemy), and the same values under the attack's own names.
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public VomitBox vBx;
+    public Transform animationTorso;
+    public bool cc;
+    public float afterAttackRadius;
+    public float theVomitRadius;
+    public VomitBox theFlames;
+    public Transform theTorso;
+    public GameObject testPlayer;
+    public GameObject lookNozzle;
+    public enemyHalloweenHandler halloweenMain;
+    public messageBeforeResortHandler explosionAnim;
+    // The guarded values: the cool-down and its masked copy, the vomit damage and its masked copy.
+    public float tempTime;
+    public float enemyStandardSpeed;
+    public float lowerRange1;
+    public float lowerRange3;
+
+    // The masked copy of a guarded value.
+    public virtual float originalBNNewer(float value)
+    {
+        return ValueGuard.Encode(value);
+    }
+
+    // The attack check, counted three times as the melee attack's is: the melee attack's on its object.
+    private void walkSpriteChange()
+    {
+        layerOriginal += 3;
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.AttackCheck();
+    }
+
+    // The timed loop's start, counted twice as the loop counts itself before its first wait.
+    private void newAttackRate()
+    {
+        crippledFactor += 2;
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+    }
+
+    private static class GameMaster
+    {
+        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+    }
+
+    private static class GameQuitHandler
+    {
+        public static void GameQuitCheck() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
+
+    private static class restoredShader
+    {
+        public static string restoreShader() => ShaderNames.Fallback();
+    }
+
+    // A scratch value the shader fallback writes.
+    private static class masterSpeedSpell
+    {
+        public static int fullSpeed;
+    }
+
+    // The protected values, as the melee attack keeps them.
+    private static class dMM
+    {
+        public static float RaycastDistance(float value) => ValueGuard.Encode(value);
+        public static float DistanceToBackCheck(float value) => ValueGuard.Decode(value);
+    }
+
+    // The attack clips in the order the melee attack's wake sets them up.
+    private static class pigAccess
+    {
+        public static string right90 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackA;
+        public static string left90 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactA;
+        public static string stop1 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactB;
+        public static string right45 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackB;
+        public static string left45 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackC;
+    }
 }

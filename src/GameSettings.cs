@@ -12,6 +12,7 @@ public partial class GameSettings
     public static int onlineMode = 1;
     // The melee attack's readable copies engage only in online mode (mode 1).
     public static int mode => onlineMode;
+    public static int limpingIsFun => onlineMode;
     public static int hudEnabled = 1;
     // Reward popups over players shown (SmartFoxHandler's player update).
     public static bool showPopups = true;

@@ -266,3 +266,15 @@ global using MeleeHitBox = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // objects' melee hit boxes so.
 global using PlayerNameTag = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
+// The melee attack's copies EnemyAttackBehaviour and EnemyControllerMusic name the enemy's parts so, in the order the
+// melee attack's wake finds them: the root (its fade), the movement, the body (its animation), the targeting part, and
+// the Halloween mother's handler the siren _b13742e9 keeps.
+global using ScriptTriggerInfo = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using ActorMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using ActorAI = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using ActorProperties = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+global using bleedOutHandler = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using simpleMothPasser = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using sizeCheckMaster = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+global using enemyHalloweenHandler = DFRR28_64e5b64d9f01e72ec0954afbc96b67fe08f5baab;

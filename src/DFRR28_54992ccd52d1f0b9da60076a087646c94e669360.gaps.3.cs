@@ -8,6 +8,8 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public System.Collections.IEnumerator VomitRoutine() => DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d();
     public System.Collections.IEnumerator TimedLoop() => DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717();
     public void AttackCheck() => DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
+    public void ScreamCheck() => DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d();
+    public void VomitCheck() => DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();
 
     // The melee attack on a copy's object (null without one).
     public static DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 On(UnityEngine.Component copy) => copy.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();

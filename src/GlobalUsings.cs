@@ -278,3 +278,11 @@ global using simpleMothPasser = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using sizeCheckMaster = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using enemyHalloweenHandler = DFRR28_64e5b64d9f01e72ec0954afbc96b67fe08f5baab;
+// The siren's field block copy (DreadfulFrostbiteSiren1) names its parts so, by position in the siren _b13742e9's block:
+// the vomit box, the player handler it holds, the root, the movement, the body and the targeting part.
+global using VirtualRingSimulation = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using MonkTension = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using SnowPlayerMovementComp = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using SectorBFlowController = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using IceItemModifierController = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;

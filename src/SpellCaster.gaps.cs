@@ -1,4 +1,8 @@
-// SpellCaster: fields its code uses and no file of it holds, typed from their use.
+// SpellCaster (a readable copy of the melee attack _54992ccd's timed loop _adf3a204, which the melee attack runs):
+// the melee attack's fields its code uses under the same names, and its refresh and checks under its own names: the
+// refresh as the melee attack's, the scream check (CheckPlayerAgro) and vomit check (RecalculateSpellPriorities) the
+// melee attack's on its object, counted twice as theirs count themselves; the values it reads under other names
+// forward to the melee attack's own.
 using UnityEngine;
 
 public partial class SpellCaster
@@ -9,15 +13,15 @@ public partial class SpellCaster
     public static int DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef;
     public static float DFRR28_0c1687f6d7153f9b23e992a4a872921b839eee1f;
     public static float DFRR28_0d014842f06619cd09c675150ccc748e028bbe49;
-    public bool DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf;
+    public bool DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf = true;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     public static int DFRR28_2f7df26433455f409ff7207f6af8204499acccb3;
     public static float DFRR28_30b4130ce7e60514aebfaf790491e7fc4762ad1b;
     public static float DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f;
     public static float DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8;
     public int DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b;
-    public float DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c;
-    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18;
+    public float DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c = 1f;
+    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
     public static float DFRR28_7c129aaa707d81ed13da2233de12e1f096704d0b;
     public static float DFRR28_7d0020676593b69794af5eabd5fde3294bb8290e;
     public static float DFRR28_7f14120d0aa1d1e7c7881aa52dd879c999230530;
@@ -35,4 +39,57 @@ public partial class SpellCaster
     public bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
     public float DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e;
     public static float DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658;
+    public GameObject targetPlayer;
+    public string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a;
+    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+
+    // The refresh: target and index from the movement, as the melee attack's.
+    private void UpdateSpellCastSpeed()
+    {
+        DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = 98;
+        EnemyMovement movementComp = GetComponent<EnemyMovement>();
+        if (movementComp)
+        {
+            targetPlayer = movementComp.targetPlayer;
+            DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = movementComp.targetIndex;
+        }
+    }
+
+    private void CheckPlayerAgro()
+    {
+        DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b += 2;
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.ScreamCheck();
+    }
+
+    private void RecalculateSpellPriorities()
+    {
+        DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 += 2;
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.VomitCheck();
+    }
+
+    // The owner's key (the hidden player key, kept protected) and the vomit damage, as the melee attack reads them.
+    private static class GameOptions
+    {
+        public static string GetClassSpecialization(string key) => ValueGuard.Encode(key);
+        public static float GetEffectiveDelay(float value) => ValueGuard.Decode(value);
+    }
+
+    private static class CharacterProfile
+    {
+        public static string GetCurrentClass() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f();
+    }
+
+    private static class CastMonitor
+    {
+        public static void Signal() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
+
+    // The players' flags, in the order the melee attack's loop reads them.
+    private static class GameInstance
+    {
+        public static bool[] playerInvulnerableList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+        public static bool[] playerDeadList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+    }
 }

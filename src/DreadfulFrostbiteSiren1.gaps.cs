@@ -1,0 +1,9 @@
+// DreadfulFrostbiteSiren1 (a readable copy of the siren _b13742e9's field block, whose vomit the melee attack
+// _54992ccd runs): the identifier its block starts from, which no file of it holds (the siren's hidden player key).
+public partial class DreadfulFrostbiteSiren1
+{
+    private static class SnowPrototype
+    {
+        public static string GetIdentifier() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+    }
+}

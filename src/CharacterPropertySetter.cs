@@ -398,6 +398,10 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		public void ApplyStats(string power, string slot1, string slot2, string slot3, string slot4, string slot5, string slot6) {
 			stats = new string[] { power, slot1, slot2, slot3, slot4, slot5, slot6 };
 		}
+		// The same, as the readable stats copy (PlayerCharacter) calls it.
+		public void Apply(string power, string slot1, string slot2, string slot3, string slot4, string slot5, string slot6) {
+			ApplyStats(power, slot1, slot2, slot3, slot4, slot5, slot6);
+		}
 	}
 
 	// The tutorial hint shown while stat points wait to be spent.
@@ -405,6 +409,10 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		public bool tutorialMessage;
 		public void ActivateTutorialMessage(bool show) {
 			tutorialMessage = show;
+		}
+		// The hint as the readable stats copy (PlayerCharacter) shows it on a wounded character.
+		public void SetInjured(bool show) {
+			ActivateTutorialMessage(show);
 		}
 	}
 

@@ -7,4 +7,9 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
 
     // The same point as the readable weapon copy (PlayerWeapon) names it.
     public UnityEngine.Vector3 aimPoint { get { return targetPosition; } }
+
+    // The stamina and walk and run speeds as the readable stats copy (PlayerCharacter) sets them.
+    public virtual void SetStamina(float energy, float temp) { ChangeWindow(energy, temp); }
+    public virtual void SetWalkSpeed(float speed, float temp) { ChangeTerminal(speed, temp); }
+    public virtual void SetRunSpeed(float speed, float temp) { ChangeTerminal2(speed, temp); }
 }

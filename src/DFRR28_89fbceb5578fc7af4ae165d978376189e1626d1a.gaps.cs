@@ -70,4 +70,15 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngi
     {
         DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(on);
     }
+
+    // The same, as the readable copies of the handler's name setup (Player.setPlayer, GhostBuffer.setupCharacter) set it.
+    public virtual void setName(string identifier, int temp)
+    {
+        SetIdentifier(identifier, temp);
+    }
+
+    public virtual void resourceSetup(string identifier, int temp)
+    {
+        SetIdentifier(identifier, temp);
+    }
 }

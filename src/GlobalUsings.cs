@@ -286,3 +286,30 @@ global using SnowPlayerMovementComp = DFRR28_5ea4b47e379c7634189e43801723c7117fe
 global using SectorBFlowController = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using IceItemModifierController = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+// The readable copy of the handler's wake (Player.cs) names the player's components so, each the handler's field of the
+// same hashed name: the weapon, the NPC controller, the bandit record, the movement, the aim cursor, the animator and
+// the appearance.
+global using HealthInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PlayerPointsLogic = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+global using HazardousHit = BanditUnit;
+global using HurtNSick = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using SinkOrSwim = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using StatusHandler = PlayerAnimator;
+global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+// The handler's wake copy GhostBuffer names the same components so, by their place in the wake.
+global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using udpServer = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+global using SFSTransportClient = BanditUnit;
+global using teleportGhostObject = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using UDPTransportClient = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using rightHipScript = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
+global using characterMovementScript = PlayerAnimator;
+global using footEmitterScript = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+// The handler's wake copy in PlayerCharacter names the player's components so: the animator, the aim cursor (its input),
+// the weapon, the bandit record (its loot), the appearance and the remote sync.
+global using PlayerAnimation = PlayerAnimator;
+global using PlayerInput = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PlayerInventory = BanditUnit;
+global using PlayerEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using PlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;

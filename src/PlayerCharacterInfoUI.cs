@@ -19,4 +19,8 @@ public class PlayerCharacterInfoUI : PlayerStatusDisplay
     public void DFRR28_9b72c0a31278ae28d36dfaea86e5078022827cba() { ApplyBeheaviourChanges3(); }
     // The info panel key (TPSController): hides the panel, or shows it again.
     public void DFRR28_4e2a44ac293440c65cc89fb59088e63efbf27fae(bool hide) { enabled = !hide; }
+    // The three refreshes as the readable stats copy (PlayerCharacter) names them.
+    public void RefreshName() { ApplyBeheaviourChanges(); }
+    public void RefreshStats() { ApplyBeheaviourChanges2(); }
+    public void RefreshEquipment() { ApplyBeheaviourChanges3(); }
 }

@@ -17,4 +17,9 @@ public class PlayerStatusBarsUI : PlayerStatusDisplay
     // The hashed name the main loop's countdown refreshes the bars by after saving the counter.
     public void DFRR28_567285343103f3b8b6b8e7f81e1ecbbf826de915() { UpdateBars(); }
     public void UpdateDistribution() { refreshes++; }
+    // The four refreshes as the readable stats copy (PlayerCharacter) names them.
+    public void RefreshHealthBar() { UpdateBars(); }
+    public void RefreshStaminaBar() { UpdateValues(); }
+    public void RefreshFoodBar() { UpdateLabels(); }
+    public void RefreshWaterBar() { UpdateDistribution(); }
 }

@@ -1,47 +1,40 @@
-// AD_DrifterFrostiger_allied: fields its code uses and no file of it holds, typed from their use.
+// AD_DrifterFrostiger_allied: fields its code uses and no file of it holds, typed from their use. It is a readable
+// copy of the siren _59650806's vomit and scream (its fields by the same steps): the root (unitHandle, the siren's
+// _94d1acf7), the movement, the body (enemyBrain, _a111f9d1), the vomit box (vomitDamageZone, _cc03c9d4) and its
+// emitter, and the enemy manager's clips and rush (settings, Difficulty).
 using UnityEngine;
 
 public partial class AD_DrifterFrostiger_allied
 {
     public bool attackEnabled;
+    public bool vomitEnabled;
     public bool attackWhileMoving;
-    public bool enemyBrain;
     public bool isAttacking;
     public bool isBusy;
     public bool isDead;
     public bool isFrostbiteSiren;
-    public bool lookNozzle;
-    public bool movementComp;
-    public static float noiseA;
-    public static float noiseB;
-    public static float noiseC;
-    public int noiseCounter;
-    public static float noiseD;
-    public static float noiseE;
-    public static float noiseF;
-    public static float noiseG;
-    public static float noiseH;
-    public static float noiseI;
-    public static float noiseJ;
-    public static int noiseK;
-    public static float noiseL;
-    public static float noiseM;
-    public static float noiseN;
-    public static float noiseO;
-    public static int noiseP;
-    public static float noiseQ;
-    public static float noiseR;
-    public static float noiseS;
-    public static float noiseT;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public float theVomitRadius = 1;
+    public float vomitDamage;
+    public int rushGroup = -1;
+    public Animation animationMesh;
+    public ParticleEmitter vomitEmitter;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 unitHandle;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyBrain;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamageZone;
     public int noiseTick;
-    public static float noiseU;
-    public static float noiseV;
-    public static float noiseW;
+    public int noiseCounter;
     public int screamCount;
     public int stateTimer;
-    public bool targetPlayer;
-    public float theVomitRadius;
-    public bool unitHandle;
-    public float vomitDamage;
-    public bool vomitEnabled;
+    public static float noiseA, noiseB, noiseC, noiseD, noiseE, noiseF, noiseG, noiseH, noiseI, noiseJ, noiseL, noiseM, noiseN;
+    public static float noiseO, noiseQ, noiseR, noiseS, noiseT, noiseU, noiseV, noiseW, noiseX, noiseY;
+    public static int noiseK, noiseP;
+
+    // The encoded ghost copy of a value, as the sirens' _35af6858: (value - key + 1) * 66.
+    float AdjustValue(float value) { return (value - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+    int AdjustValue(int value) { return (int)AdjustValue((float)value); }
 }

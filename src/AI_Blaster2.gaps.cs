@@ -1,25 +1,46 @@
-// AI_Blaster2: fields its code uses and no file of it holds, typed from their use.
+// AI_Blaster2: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
+// attack _54992ccd's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
+// (enemyAttributes, _a111f9d1), the movement, its own rigidbody (heldBody, _12c2233a), the AI helper (recoveryEffect,
+// _eb0b9493), the grabbed player (grabbedPlayer, _082385de), the attack rate (animSpeed, _62162e22) and the reach
+// (attackRange, _27b495c4).
 using UnityEngine;
 
 public partial class AI_Blaster2
 {
     public bool aiEnabled;
-    public float animSpeed;
-    public float attackPatternIndex;
-    public float attackRange;
+    public float animSpeed = 1;
+    public int attackPatternIndex;
+    public int attackPatternLength;
+    public float attackDamage;
+    public float freezeAmount;
+    public float freezeDuration;
+    public float attackRange = 1;
     public bool attackWhileMoving;
     public float attAnimWait;
-    public bool enemyAttributes;
-    public bool gameController;
     public bool hasWarmedUp;
-    public bool heldBody;
     public bool inAttack;
     public int interruptCount;
     public bool isAttacking;
     public bool isDead;
     public bool isFrostbiteSiren;
-    public bool lookNozzle;
-    public bool recoveryEffect;
-    public bool targetPlayer;
     public bool wDbg;
+    public string targetName = string.Empty;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public Animation animationMesh;
+    public Rigidbody heldBody;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameController;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyAttributes;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 recoveryEffect;
+    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 grabbedPlayer;
+
+    // The hook the swing calls before it restores the masses (the melee attack's _a7691ee4): the player its grab held
+    // is let go.
+    void FinishAttack()
+    {
+        if (!grabbedPlayer) return;
+        grabbedPlayer.GetMovement().isGrabbed = false;
+        grabbedPlayer = null;
+    }
 }

@@ -1,30 +1,49 @@
-// AI_Follow_CringeState: fields its code uses and no file of it holds, typed from their use.
+// AI_Follow_CringeState: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
+// the melee attack _54992ccd's checks (TryAttack its attack check _0f0a4fb9, CheckVectorRaycast its forward ray
+// _e273cf00, TryScream _417cf0a9, TryVomit _68222e43, SetScriptOn the counted flag setter _22a2140b, Activate the timed
+// loop's start _c5a36bc5), its fields by the same steps: the movement, the body (boneRig, _a111f9d1), the vomit box
+// and its emitter (vomitEffect, vomitSpawnPoint), the vomit damage and cool-down (vomitCountKey, vomitCooldown), the
+// reach (attackCheckDistance, _27b495c4) and the started routines' counters.
+using System.Collections;
 using UnityEngine;
 
 public partial class AI_Follow_CringeState
 {
     public int activateStartState;
-    public object attackCheckDistance;
-    public float attackFollowSpeed;
+    public float attackCheckDistance = 1;
+    public float attackFollowSpeed = 1;
     public bool attackFollowsPlayer;
     public int attackStartState;
-    public float fadeAlpha;
+    public string attackTargetNumber = string.Empty;
+    public float fadeAlpha = 1;
     public int fadeDirection;
     public bool isActive;
     public bool isAttacking;
     public bool isBusy;
     public bool isStunned;
-    public int playerIndex;
+    public int playerIndex = -1;
     public bool screamBlocked;
     public int screamCount;
+    public int screamRatio = 30;
     public int screamStartState;
     public bool scriptOn;
     public int scriptOnCount;
-    public bool targetPlayer;
-    public object theVomitRadius;
-    public int vomitCooldown;
-    public bool vomitEffect;
+    public GameObject targetPlayer;
+    public float theVomitRadius = 1;
+    public float vomitCooldown;
+    public float vomitCountKey;
     public bool vomitEnabled;
-    public bool vomitSpawnPoint;
     public int vomitStartState;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitEffect;
+    public ParticleEmitter vomitSpawnPoint;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 boneRig;
+
+    // Its checks start the melee attack's own routines on the enemy it sits on (the swing, the scream, the vomit and
+    // the timed loop: no file holds them under these names), each counted as it starts, as those routines count
+    // themselves.
+    IEnumerator AttackRoutine() { attackStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine()); }
+    IEnumerator ScreamRoutine() { screamStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine()); }
+    IEnumerator VomitRoutine() { vomitStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine()); }
+    IEnumerator ActivateRoutine() { activateStartState += 2; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.LoopRoutine()); }
 }

@@ -1,31 +1,95 @@
-// AI_SProta: fields its code uses and no file of it holds, typed from their use.
+// AI_SProta: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
+// attack _54992ccd (InitializeBoss its wake, SetupEnemy its refresh, Targeting its attack check _0f0a4fb9, ObstacleAhead
+// its forward ray _e273cf00), its fields by the same steps: the flash emitter (fxFlash, _0ee200db), the root
+// (cryoObject, _94d1acf7), the movement, the body (anim, _a111f9d1), the AI helper (audioSource, _eb0b9493), the
+// rigidbody (rb), the attack rate (attackRateMulti), the reach (attackRange, _27b495c4), the vomit damage and cool-down
+// (enemyStatic, enemyFreezeTimer), the loop's time stamp (despawnTimer, _dfb7d0df) and the player's main object
+// (defaultTarget, mainPlayer).
+using System.Collections;
 using UnityEngine;
 
-public partial class AI_SProta
+public partial class AI_SProta : MonoBehaviour
 {
-    public bool anim;
-    public bool animationMesh;
-    public float attackFollowSpeed;
+    public EnemyAnimator anim;
+    public Animation animationMesh;
+    public float attackFollowSpeed = 1;
     public bool attackFollowsPlayer;
     public bool attackLocked;
-    public object attackRange;
-    public float attackRateMulti;
+    public float attackRange = 1;
+    public float attackDamage;
+    public float attackRateMulti = 1;
     public bool attackStatus;
     public bool attackTriggered;
-    public bool cryoObject;
-    public int despawnTimer;
+    public EnemyAudio audioSource;
+    public CryovolcanicBolt cryoObject;
+    public object defaultTarget;
+    public float despawnTimer;
     public bool effectsOn;
     public float enemyFreezeTimer;
     public float enemyHealth;
+    public float enemyHealthCheck;
     public float enemyStatic;
-    public float fadeAlpha;
+    public float enemyStaticCheck;
+    public float fadeAlpha = 1;
     public int fadeDirection;
-    public bool fxFlash;
+    public ParticleEmitter fxFlash;
     public bool isAttacking;
     public bool isFrozen;
-    public bool movementComp;
-    public int playerIndex;
+    public GameObject lookNozzle;
+    public SpherotavrController movementComp;
+    public int playerIndex = -1;
+    public Rigidbody rb;
     public GameObject targetPlayer;
     public bool wDbg;
-    public string targetNameKey;
+    public string targetNameKey = string.Empty;
+    string attackClip = string.Empty;
+
+    // The ghost copy of a value, as the sirens' _35af6858: (value - key + 1) * 66.
+    float ProtectValue(float value) { return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+
+    // The swing's clip: one of the attack clips the mesh has, drawn at random (the melee attack's swing draws its clip
+    // among the same three).
+    void RandomClipSelection()
+    {
+        string[] clips = { SProtaClips.aniClip1, SProtaClips.aniClip2, SProtaClips.aniClip3 };
+        attackClip = string.Empty;
+        for (int i = 1; i <= 100 && attackClip.Length == 0; i++)
+        {
+            string clip = clips[RandomUtil.RandomInt(0, clips.Length - 1)];
+            if (animationMesh && animationMesh[clip]) attackClip = clip;
+        }
+    }
+
+    // One swing, as the melee attack's swing runs it: movement held and the clip played, half the clip later the target
+    // standing in reach with nothing solid between takes the attack damage, then the rest of the clip and movement back.
+    IEnumerator AttackRoutine()
+    {
+        if (isAttacking || !(SecureValue.Decode(attackDamage) > 0)) yield break;
+        isAttacking = true;
+        attackLocked = true;
+        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+        float duration = 1f;
+        if (animationMesh && animationMesh[attackClip])
+        {
+            animationMesh.CrossFade(attackClip);
+            duration = animationMesh[attackClip].length / 2 / animationMesh[attackClip].speed + 0.025f;
+        }
+        yield return new WaitForSeconds(duration);
+        if (targetPlayer && targetNameKey == SecureValue.Encode(targetPlayer.name) && !isFrozen && gameObject.activeSelf && lookNozzle)
+        {
+            Vector3 nozzle = lookNozzle.transform.position;
+            float targetDistance = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(targetPlayer.transform.position.z - nozzle.z);
+            float wallDistance = 9999f;
+            RaycastHit hit;
+            if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(Vector3.forward), out hit, attackRange * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(StringTable.IgnoredTagA()) && !hit.collider.CompareTag(StringTable.IgnoredTagB()))
+                wallDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = targetPlayer.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            if (wallDistance > targetDistance && targetDistance < attackRange * 2.5f && player)
+                player.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
+        }
+        yield return new WaitForSeconds(duration);
+        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        attackLocked = false;
+        isAttacking = false;
+    }
 }

@@ -1,6 +1,7 @@
-// Hidden texts that callers use on AbilityKeys, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// AbilityKeys, a class no file holds: the key a readable attack copy (AI_Follow_CringeState) reads the first player's
+// vomit unlock through, the barricade store's protected count that its twin, the melee attack _54992ccd, decodes at
+// the same step (a count of 0 keeps the first player's enemies from vomiting).
 public partial class AbilityKeys
 {
-    public static string vomitUnlockKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(vomitUnlockKey));
+    public static int vomitUnlockKey { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06; } }
 }

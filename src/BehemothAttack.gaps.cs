@@ -13,7 +13,7 @@ public partial class BehemothAttack
     public float comboIndex;
     public bool enemyStats;
     public bool gameController;
-    public PlayerCharacter grabbedPlayer;
+    public object grabbedPlayer;
     public int integritySteps;
     public int interruptCount;
     public bool isAttacking;

@@ -1,8 +1,26 @@
-// BugBook_ForestGiant_Half: fields its code uses and no file of it holds, typed from their use.
+// BugBook_ForestGiant_Half: fields its code uses and no file of it holds, typed from their use. It is a readable copy
+// of the siren _59650806's vomit and scream (its fields by the same steps): the root (gameManager, the siren's
+// _94d1acf7), the movement, the body (enemyStatus, _a111f9d1), the vomit box (vomitDamage, _cc03c9d4) and its
+// emitter, the vomit cool-down and its preset (lastScale, defaultScale), the enemy manager's clips, rush and alert
+// (enemyManager, Difficulty) and the protected values' decode and key (damageScaler, _52bb3c81).
 using UnityEngine;
 
 public partial class BugBook_ForestGiant_Half
 {
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public float vomitDamageAmount;
+    public float lastScale;
+    public float defaultScale = 10;
+    public int alertMask = -1;
+    public Animation animationMesh;
+    public ParticleEmitter vomitEmitter;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameManager;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatus;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamage;
     public static float animBias;
     public bool attackWhileMoving;
     public bool canAttack;
@@ -59,7 +77,7 @@ public partial class BugBook_ForestGiant_Half
     public static float stepValue;
     public static float sumBias;
     public static float sumValue;
-    public float theVomitRadius;
+    public float theVomitRadius = 1;
     public static float thresholdValue;
     public bool vomitBlocked;
     public int vomitCounter;

@@ -1,4 +1,7 @@
-// ChompySiren: fields its code uses and no file of it holds, typed from their use.
+// ChompySiren: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// siren _59650806's vomit and scream (its fields by the same steps): the root (fade, the siren's _94d1acf7), the
+// movement, the body (statusComp, _a111f9d1), the vomit box (vomitDamager, _cc03c9d4) and its emitter (theVomit), and
+// the enemy manager's clips, rush and alert (enemyController, Difficulty).
 using UnityEngine;
 
 public partial class ChompySiren
@@ -6,15 +9,22 @@ public partial class ChompySiren
     public bool attacking;
     public bool attackInProgress;
     public bool attackWhileMoving;
-    public bool fade;
-    public bool hearingBool;
-    public bool isFrostbiteSiren;
-    public bool lookNozzle;
-    public bool movementComp;
-    public bool statusComp;
-    public bool targetPlayer;
-    public float theVomitRadius;
     public bool visibility;
+    public bool hearingBool;
     public bool vomitAfterAttackCheck;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public float theVomitRadius = 1;
+    public float vomitDamage;
     public int walkTimer;
+    public int alertMask = -1;
+    public Animation animationMesh;
+    public ParticleEmitter theVomit;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fade;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 statusComp;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamager;
 }

@@ -1,4 +1,8 @@
-// CombatFrostbiteSiren: fields its code uses and no file of it holds, typed from their use.
+// CombatFrostbiteSiren: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
+// the siren _59650806's vomit (Vomit3) and scream (Vomit2MP), its fields by the same steps: the root (fadeEffect,
+// the siren's _94d1acf7), the movement, the body (details, _a111f9d1), the vomit box (newVomitCone, _cc03c9d4) and its
+// emitter (screamParticles), the vomit cool-down and its preset (nextAttackDelay, vomitInterval), and the enemy
+// manager's clips, rush and alert (InfectedDirector, Difficulty).
 using UnityEngine;
 
 public partial class CombatFrostbiteSiren
@@ -6,14 +10,41 @@ public partial class CombatFrostbiteSiren
     public bool attackDisabled;
     public bool attackEnabled;
     public bool attackWhileMoving;
-    public bool fadeEffect;
     public bool inSea;
     public bool inVomitWakeDist;
     public bool isAttacking;
     public bool isFrostbiteSiren;
-    public bool lookNozzle;
-    public bool movementComp;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public float theVomitRadius = 1;
+    public float vomitDamage;
+    public float nextAttackDelay;
+    public float vomitInterval = 10;
     public int netAttackNum;
-    public bool targetPlayer;
-    public float theVomitRadius;
+    public int screamAlertType = -1;
+    public Animation animationMesh;
+    public ParticleEmitter screamParticles;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fadeEffect;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 details;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 newVomitCone;
+
+    // The stun interrupt its vomit runs after each step, as the siren's _3e633c90 (AD_DrifterFrostiger_allied's
+    // InterruptVomit): while the body is stunned the vomit stops, the attack flag clears, the stun clip plays if the
+    // animation has it, and the movement gets back the state and target it had before the stun.
+    void VomitCmd()
+    {
+        if (details && details.isStunned)
+        {
+            newVomitCone.StopVomit(0, 0);
+            screamParticles.emit = false;
+            attackDisabled = false;
+            if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+                animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+            details.lastKnownMovementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+            movementComp.target = details.targetBeforeStun;
+        }
+    }
 }

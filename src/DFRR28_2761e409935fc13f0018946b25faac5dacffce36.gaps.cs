@@ -22,3 +22,13 @@ public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36
     public static bool[] isProtected => DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
     public static bool[] shielded => DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
 }
+
+// The names the readable attack copies (AI_SProta's PlayerStates, AI_Follow_CringeState's playerStatus) give the two
+// per-player flags the attack checks read (the first bounds the player index).
+public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+{
+    public static bool[] playerDown { get { return DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
+    public static bool[] playerHidden { get { return DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
+    public static bool[] isDowned { get { return DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
+    public static bool[] isCaught { get { return DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
+}

@@ -1971,3 +1971,15 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(string part0, string part1, string part2, string part3, string part4, string part5) => string.Concat(new string[] { part0, part1, part2, part3, part4, part5 });
     public static string DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(string part0, string part1, string part2, string part3, string part4, string part5, string part6) => string.Concat(new string[] { part0, part1, part2, part3, part4, part5, part6 });
 }
+
+// The names a readable siren copy (FrostbiteRevenant, movementState) gives the hidden texts its twin _fefb37f6 reads at
+// the same steps: the attack-while-moving state, the two tags a vomit ray passes, the stun clip and the state a stun
+// leaves.
+public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+{
+    public static string revenantStunned() => DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+    public static string aiLosTargetBlocker() => DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+    public static string aiGroundTargetBlocker() => DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+    public static string exitVomitAnimation() => DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+    public static string lastKnownState() => DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+}

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehaviour
+public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehaviour
 {
 	[NonSerialized]
 	public static object DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb;

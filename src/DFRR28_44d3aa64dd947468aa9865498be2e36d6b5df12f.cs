@@ -45,4 +45,8 @@ public partial class DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f : MonoBehav
 	public static void Trip() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 	public static void Refresh() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 	public static void ReportDeadlock() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void Register() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void EnemiesRemaining() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void Notify() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
+	public static void StartWaitTimer() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 }

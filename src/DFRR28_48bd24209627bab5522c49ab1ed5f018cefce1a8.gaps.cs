@@ -195,3 +195,19 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
                 if (light && light.activeSelf) light.SetActive(false);
     }
 }
+
+// The names the readable swing copies (part 08: EnemySiren, BehemothAttack, AI_Blaster2) give the handler's rigidbody
+// (_767b4866), movement (_32119c0b), animator (_44ae8443), struggle count (_913d4614) and hit (_3f461b00).
+public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+{
+    public Rigidbody GetRigidbody() { return DFRR28_767b48667e7fc84dc23189859f66872940ed5a41(); }
+    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetVarHolder() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public PlayerAnimator GetPlayerHealth() { return DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
+    public int struggleCount { get { return DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
+    public void SetGrabbed(float amount, int index, bool enabled, int id, int pn, bool local) { DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local); }
+    public Rigidbody GetBody() { return DFRR28_767b48667e7fc84dc23189859f66872940ed5a41(); }
+    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetMovement() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public PlayerAnimator GetHud() { return DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
+    public int hitCounter { get { return DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
+    public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local); }
+}

@@ -323,3 +323,17 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         return target && !IsWithinReach();
     }
 }
+
+// The names the readable siren and attack copies (part 08) give the movement's move on/off _eab10f11 and its player index
+// (NPCVomitAttack's movementState).
+public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+{
+    public void SetMovementEnabled(object canMove, object unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((bool)canMove, (int)unused); }
+    public void SetCanMove(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void DisablePlayerChaseCmdRPC(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void SetAllowMoveOverride(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void SetControllable(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void SetMoving(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void SetMovement(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public int movementState { get { return DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18; } }
+}

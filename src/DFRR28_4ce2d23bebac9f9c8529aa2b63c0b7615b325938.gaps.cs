@@ -76,3 +76,17 @@ public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
         DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
     }
 }
+
+// The names the readable siren copies (part 08) give the vomit box's damage start _95a17c58 and stop _cc79857c.
+public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
+{
+    public void StartDamage(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
+    public void StopDamage(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
+    public void StartVomit(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
+    public void StopVomit(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
+    public void spawnEntityInWorld(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
+    public void StopEmitting(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
+    public void EmitParticle(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
+    public void ResetEmission(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
+    public void StopAttack() { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0); }
+}

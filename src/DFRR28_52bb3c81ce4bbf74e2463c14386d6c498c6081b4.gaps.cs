@@ -213,3 +213,17 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static long Get(long value) => Decode(value);
 	public static float defaultValue { get { return DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1; } }
 }
+
+// The names a readable siren copy (BugBook_ForestGiant_Half) gives the decode of a protected damage and the key of
+// the ghost copies (_97c301fd).
+public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+{
+    public static float Scale(float value) => Decode(value);
+    public static float GetValue(float value) => Decode(value);
+    public static int ToInt(float value) => (int)Decode(value);
+    public static float GetParticleId(float value) => Decode(value);
+    public static int GetCount(int value) => Decode(value);
+    public static float GetCount(float value) => Decode(value);
+    public static string GetPlayerNumber(string value) => Encode(value);
+    public static int minLevel { get { return DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040; } }
+}

@@ -187,3 +187,10 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         }
     }
 }
+
+// The melee attack's timed loop as the readable check copies (AI_Follow_CringeState, NPCVomitAttack, Monster_FireKraken)
+// start it (its swing, scream and vomit they start as AttackRoutine, ScreamRoutine and VomitRoutine).
+public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+{
+    public System.Collections.IEnumerator LoopRoutine() { return DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717(); }
+}

@@ -3,4 +3,17 @@
 public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a
 {
     public virtual void ResetLastSeen() => DFRR28_728678cf11845b0ad626b36f783cd54c24899330();
+
+    // The names the readable siren and swing copies (part 08) give its vomit sound _0aa367c2, scream _9c418596 and
+    // combat cue _c53e7cc4.
+    public void PlayVomit() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
+    public void PlayScream() { DFRR28_9c418596b99090d457d861dfaed19987effbef64(); }
+    public void PlayVomitSound() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
+    public void PlayScreamSound() { DFRR28_9c418596b99090d457d861dfaed19987effbef64(); }
+    public void Die() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
+    public void Hide() { DFRR28_9c418596b99090d457d861dfaed19987effbef64(); }
+    public void PlayLungeSound() { DFRR28_9c418596b99090d457d861dfaed19987effbef64(); }
+    public void PlaySound() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
+    public void PlayCombatMusic() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
+    public void Play() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
 }

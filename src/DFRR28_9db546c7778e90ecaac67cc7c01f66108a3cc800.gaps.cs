@@ -212,3 +212,10 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     static void DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21() { }
     static void DFRR28_66a373e51296a7259ddb3e67a86ed30967a6a4d9() { }
 }
+
+// The name a readable attack copy (AI_Follow_CringeState, gameSettings) gives the switch that stops the first
+// player's enemies from vomiting.
+public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+{
+    public static bool vomitDisabled { get { return DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; } }
+}

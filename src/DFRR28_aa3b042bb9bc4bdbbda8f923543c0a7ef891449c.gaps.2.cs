@@ -244,10 +244,11 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         return index > -1 && (!strict || DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23[index]);
     }
 
-    // Enemy damage grows with the difficulty level: one percent per level above the first.
+    // The damage a readable siren copy (AD_DrifterFrostiger_allied) hands its vomit box and area blasts: the protected
+    // value decoded, as its twin, the siren _59650806, hands them DFRR28_52bb3c81's decode _14a1e647.
     public static float ScaleDamage(float damage)
     {
-        return damage * (1f + (DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c - 1) * 0.01f);
+        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);
     }
 
     // The enemy values of a player update (SmartFoxHandler.10 calls this class EnemyManager): what a

@@ -39,3 +39,32 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     public static float DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c;
     public static float DFRR28_f9c8d629557b155dd71ee9fc174b3c91a8078bde;
 }
+
+// The names the readable siren and swing copies (part 08) give the enemy manager's clips, its rush
+// (_bd51e61a) and its alert of the enemies near a player (_4e0cd2de).
+public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+{
+    public static string vomitAnimation { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string screamAnimation { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public static string screamWindUpAnim { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string screamShakeAnim { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public static string vomitClip { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string tentacleClip { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public static string centerAnim { get { return DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string rightArmAnim { get { return DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string leftArmAnim { get { return DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string aniClip1 { get { return DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string aniClip2 { get { return DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string aniClip3 { get { return DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string aniClip4 { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string aniClip5 { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public static void IncreaseRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void SendRush(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
+    public static void AddRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void AddToRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void CallNearby(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
+    public static void AlertInRadius(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
+    public static void BeginLongStunSustain(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void Reactive(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
+    public static void AlertNearby(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
+}

@@ -282,3 +282,11 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         }
     }
 }
+
+// The name the readable siren copies (part 08) give the body's stun flag _1a6b1be7.
+public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
+{
+    public bool isStunned { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool doTentacleZone { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool grabbing { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+}

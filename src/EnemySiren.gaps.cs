@@ -1,22 +1,44 @@
-// EnemySiren: fields its code uses and no file of it holds, typed from their use.
+// EnemySiren: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
+// attack _54992ccd's swing (its fields by the same steps): the root (dimmer, _94d1acf7), the body (myCE, _a111f9d1), the
+// movement, its own rigidbody (targetRigidbody, _12c2233a), the AI helper (retreatPoint, _eb0b9493), the grabbed player
+// (playerGrabbed, _082385de), the attack rate (animSpeed, _62162e22), the reach (attackRange, _27b495c4) and the
+// enemy manager's swing clips (attackAnims, Difficulty).
 using UnityEngine;
 
 public partial class EnemySiren
 {
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public string securedTargetName = string.Empty;
+    public Animation animationMesh;
+    public Rigidbody targetRigidbody;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 dimmer;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 myCE;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 retreatPoint;
+    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerGrabbed;
+
+    // The hook the swing calls on every path before it restores the masses (the melee attack's _a7691ee4): the player
+    // its grab held is let go.
+    void ResetGrab()
+    {
+        if (!playerGrabbed) return;
+        playerGrabbed.GetVarHolder().isGrabbed = false;
+        playerGrabbed = null;
+    }
     public float addDelay;
-    public float animSpeed;
+    public float animSpeed = 1;
     public float animStrikeDelay;
     public bool attackBusy;
-    public string attackChoice;
-    public float attackCycle;
-    public string attackDamage;
+    public int attackChoice;
+    public int attackCycle;
+    public float attackDamage;
     public float attackOffset;
-    public float attackRange;
+    public float attackRange = 1;
     public int attackStep;
     public bool attackWhileMoving;
     public float attAnimWait;
-    public bool dimmer;
-    public string energyDrain;
+    public float energyDrain;
     public float fadeDelay;
     public float frostDelay;
     public int frostEndDelay;
@@ -28,15 +50,11 @@ public partial class EnemySiren
     public bool isFrostbiteSiren;
     public bool isTeleporting;
     public float leftArmDelay;
-    public bool lookNozzle;
-    public bool movementComp;
-    public bool myCE;
     public float origDelay;
     public float parryDelay;
     public bool playerMaterializing;
     public float releaseDelay;
     public int resultValue;
-    public bool retreatPoint;
     public float rightArmDelay;
     public float scaleDelay;
     public float strikeDelay;
@@ -45,14 +63,12 @@ public partial class EnemySiren
     public int stunFlag;
     public float sweepDelay;
     public float sweepHitValue;
-    public bool targetPlayer;
-    public bool targetRigidbody;
     public float teleAddDelay;
     public float teleDelay;
     public float teleHitDelay;
     public float wallDelay;
     public float wallHitValue;
     public bool warmedUp;
-    public string warmthDrain;
+    public float warmthDrain;
     public bool wDbg;
 }

@@ -1,12 +1,28 @@
-// FrostbiteRevenant: fields its code uses and no file of it holds, typed from their use.
+// FrostbiteRevenant: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// siren _fefb37f6 (its vomit, scream as the tentacle lunge, stun interrupt handleEmission and ghost value
+// HandleInteract, its fields by the same steps): the root (baseStats, the siren's _94d1acf7), the movement, the body
+// (tentacleDoZone, _a111f9d1), the vomit box (vomitEffect, _cc03c9d4) and its emitter (theVomitFX), the vomit
+// cool-down and its preset (targetSizeBeforeStun, defaultTargetSize), the enemy manager's clips, rush and alert
+// (revenantAttacks, Difficulty), the hidden state, tag and clip names (movementState, Keys), the rush lock
+// (longStunState, GameSettings), the area explosion (tentacleLungeParticleParent, the effect manifest) and the
+// protected values' decode (ValueConvert).
 using UnityEngine;
 
 public partial class FrostbiteRevenant
 {
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public float vomitSpawnAmount;
+    public float targetSizeBeforeStun;
+    public float defaultTargetSize = 10;
+    public int literalTargetRunSpeed3 = -1;
+    public Animation animationMesh;
+    public ParticleEmitter theVomitFX;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitEffect;
     public static float ambushMovementSpeed;
     public int attackHitCount;
     public bool attackWhileMoving;
-    public bool baseStats;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 baseStats;
     public bool canVomit;
     public static float chaseSpeedBeforeStun;
     public static float chaseSpeedFloat;
@@ -18,21 +34,21 @@ public partial class FrostbiteRevenant
     public bool isDoingTheVomit;
     public bool isFrostbiteSiren;
     public static float literalTargetSize2;
-    public bool lookNozzle;
+    public GameObject lookNozzle;
     public int lungeCounter;
     public static float lungeOffset;
     public static float lungeSpeed;
     public int lungeStartCounter;
-    public bool movementComp;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
     public static float savePlayerTime;
     public bool shortStunned;
     public bool spawnFinished;
-    public bool targetPlayer;
-    public bool tentacleDoZone;
+    public GameObject targetPlayer;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 tentacleDoZone;
     public static float theVomitCooldown;
     public static float theVomitEmission;
     public static float theVomitLastCooldown;
-    public float theVomitRadius;
+    public float theVomitRadius = 1;
     public static float theVomitRate;
     public static float ventShortCooldown;
     public int vomitCounter;
@@ -40,4 +56,7 @@ public partial class FrostbiteRevenant
     public static float vomitFXDelay;
     public static float vomitRunSpeed;
     public static float walkFly;
+
+    // The ghost copy of a value, as the siren's _35af6858: (value - key + 1) * 66.
+    float CalculateInteract(float value) { return (value - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

@@ -4,3 +4,20 @@ public partial class GameSettings
 {
     public static bool keepHidden { get { return DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f; } }
 }
+
+// ... and the rush lock the readable siren copies (part 08) read under this name: WorldFlags' flag that stops a
+// scream from growing the rush.
+public partial class GameSettings
+{
+    public static bool rushDisabled { get { return DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065; } }
+    public static bool disabled { get { return rushDisabled; } }
+    public static bool rushLocked { get { return rushDisabled; } }
+    public static bool active { get { return rushDisabled; } }
+}
+
+// The attack setting a readable attack copy (NPCVomitAttack) reads: attacks are on at 1; no file sets it, so it stays on
+// (as its twin's attack flag starts true).
+public partial class GameSettings
+{
+    public static int attackSetting = 1;
+}

@@ -313,3 +313,64 @@ global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerInventory = BanditUnit;
 global using PlayerEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using PlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
+// The readable siren copies (part 08) name the enemy manager (its clips, rush and alert) settings, enemyController,
+// enemyManager and InfectedDirector, the effect manifest (its area explosion) AreaDamage, ExplosionHelper and
+// ExplosionDamage, the game settings (the rush lock) RushSettings, spawnSettings and GameModeSettings, and the value
+// protector (its decode and key) damageScaler and DecoratorValfloat; FrostbiteRevenant names the manager revenantAttacks,
+// the hidden texts movementState, the rush lock longStunState, the area explosion tentacleLungeParticleParent and the
+// decode ValueConvert; Unity_MouthVomit names the decode ParticleUtil.
+global using settings = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using enemyController = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using enemyManager = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using damageScaler = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using spawnSettings = GameSettings;
+global using GameModeSettings = GameSettings;
+global using InfectedDirector = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using ExplosionDamage = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+global using DecoratorValfloat = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using revenantAttacks = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using movementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+global using longStunState = GameSettings;
+global using tentacleLungeParticleParent = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+global using ValueConvert = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using ParticleUtil = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using AreaDamage = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+global using ExplosionHelper = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+global using RushSettings = GameSettings;
+// The readable swing copies (part 08) name the player's handler PlayerObjectScript, the error reporter's guard
+// AttackTracker, IntegrityCheck and AttackMonitor, the enemy manager (its swing clips) attackAnims, and the value
+// protector SecureData.
+global using PlayerObjectScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using AttackTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using attackAnims = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using IntegrityCheck = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using AttackMonitor = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using SecureData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+// AI_SProta names the enemy's root CryovolcanicBolt, its movement SpherotavrController, its body EnemyAnimator, its AI
+// helper EnemyAudio (NPCVomitAttack names them NPCFade, NPCMovement, NPCAnimation and NPCStatus), the enemy manager (its
+// five attack clips, as the melee attack's wake sets them) SProtaClips, the player flags (NetworkSettings' downed and
+// hidden arrays) PlayerStates and the error reporter's stall guard EnemyTracker.
+global using CryovolcanicBolt = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using SpherotavrController = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using EnemyAnimator = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using EnemyAudio = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+global using NPCFade = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using NPCMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+global using SProtaClips = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using PlayerStates = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using EnemyTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+// AI_Follow_CringeState names the player flags playerStatus, the value protector (decode and encode) gameData, the game
+// session (its vomit switch) gameSettings and the error reporter's guard actionNotifier.
+global using playerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using gameData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using gameSettings = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+global using actionNotifier = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+// Monster_FireKraken names the enemy's root MonsterAttributes, its body FireKraken, its AI helper MonsterStatus, the
+// scene cache PlayerLevelDetection and the error reporter's guard waitHandler.
+global using MonsterAttributes = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using FireKraken = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using MonsterStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
+global using PlayerLevelDetection = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using waitHandler = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;

@@ -1,12 +1,64 @@
-// Monster_FireKraken: fields its code uses and no file of it holds, typed from their use.
+// Monster_FireKraken: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// melee attack _54992ccd's wake (Awake, FireKrakenAwake) and of the attacks' reset for reuse (InitializeFromUnityScript,
+// the steps SirenFrostbiteAgent.ResetState holds), its fields by the same steps: the prefab's emitter, vomit box, torso,
+// callback flag and reaches, the protected values and their check copies (RandomUtil.Range, getRandomPositionRange),
+// the root (monsterAttributes, _94d1acf7), the movement, the body (monster, _a111f9d1), the AI helper (monsterStatus,
+// _eb0b9493), the scene cache (PlayerLevelDetection) and the error reporter's guard (waitHandler).
 using UnityEngine;
 
 public partial class Monster_FireKraken
 {
-    public bool _attackBox;
+    public bool cCall;
+    public float aRad = 1;
+    public float vRad = 1;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 _attackBox;
+    public ParticleEmitter _breathEmitter;
+    public Transform _torsoAnimation;
+    public bool _closeCall;
+    public float _attackRadius = 1;
+    public float theVomitRadius = 1;
+    public float _walkIsOnTargetTimer;
+    public float _neverUseDagger;
+    public float _GlobalMonsterSpeed = 1;
+    public GameObject mainPlayer;
+    public GameObject playerForAvoidAttack;
+    public Animation animationMesh;
+    public MonsterAttributes monsterAttributes;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public FireKraken monster;
+    public MonsterStatus monsterStatus;
+    public KrakenAnimations _aniManager = new KrakenAnimations();
+    // The shader fallback's state: how often a hit was counted since the fallback was swapped in.
+    public AttackState _attackState = new AttackState();
+
+    public class AttackState
+    {
+        public int hitCount;
+    }
+
+    // The check copy of a protected value, as the sirens' _35af6858: (value - key + 1) * 66.
+    float getRandomPositionRange(float value) { return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+
+    // The melee attack on the enemy it sits on, whose refresh and timed loop its wake and reset run (no file holds them
+    // under these names); the loop's start counts two steps, as the melee attack's loop start does.
+    DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 attack { get { return GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>(); } }
+
+    void setWeaponTrue()
+    {
+        if (attack) attack.DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+    }
+
+    void lastLongest_CoolDown()
+    {
+        _switchSeq++;
+        StartCoroutine(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.LoopRoutine()));
+        _switchSeq++;
+    }
     public static float _attackcheck;
     public bool _attackPending;
-    public bool _breathEmitter;
     public static float _CurrentTime;
     public static float _dagePercentage;
     public bool _hasWalkTarget;
@@ -25,7 +77,7 @@ public partial class Monster_FireKraken
     public static int _rand1;
     public int _rand2;
     public Rigidbody _rigidbody;
-    public int _startTPOS_pos;
+    public float _startTPOS_pos;
     public static float _startTPOSMin;
     public static float _StopAttackTimer;
     public float _StopMovingAfter_2;
@@ -35,10 +87,9 @@ public partial class Monster_FireKraken
     public float _volume;
     public float _walkingTimer;
     public int _walkStepCount;
-    public int allowedIdleRadius;
+    public float allowedIdleRadius;
     public static float allowedNoPlayerDistance;
-    public bool animationMesh;
-    public float attackRateMulti;
+    public float attackRateMulti = 1;
     public static float avoidPPTargRange;
     public static float dageIndividualScale;
     public static int emitAppearance;
@@ -54,21 +105,35 @@ public partial class Monster_FireKraken
     public int maxMultiplier;
     public static float maxWalkTargetNodeCnt;
     public static float maxWalkTime;
-    public bool monster;
     public float monster_guard_distance;
     public static float monster_move_speed;
     public static float monster_move_speed_base;
     public static float my_body_size;
     public static float my_deviation;
-    public int randomAniTime;
+    public float randomAniTime;
     public static float randomGeneratedDistance;
     public static float rotationSpeed;
     public int targetSelectCnt;
     public float walkCheckTimer;
     public bool walkIsOnTarget;
     public static float walkTargetNode;
-    public int walkTargetRange;
-    public int walkTargetRangeHalf;
-    public bool vBx;
-    public bool vEm;
+    public float walkTargetRange;
+    public float walkTargetRangeHalf;
+}
+
+// The clips and names Monster_FireKraken reads (no file holds this class): its five attack clips as the melee attack's
+// wake sets them (the enemy manager's swing, vomit and scream clips), the reset's three clips and initial value (as
+// SirenFrostbiteAgent's reset names them) and the emitter's fallback shader.
+public class KrakenAnimations
+{
+    public static string FIRE_KRAKEN_ATTACK_WALK { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string FIRE_KRAKEN_ATTACK_RUN { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string FIRE_KRAKEN_DEVICELEAVE { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string FIRE_KRAKEN_ATTACK_NORMAL { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string FIRE_KRAKEN_ATTACK_ROAR { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public int getWalkRangeMax() { return SirenConstants.InitialValue(); }
+    public string getStringFIRE_KRAKEN_WALK() { return SirenConstants.FirstClipName(); }
+    public string getStringFIRE_KRAKEN_DOWN_LOOP_AND_BREATH() { return SirenConstants.SecondClipName(); }
+    public string getStringFIRE_KRAKEN_DOWN_LOOP() { return SirenConstants.ThirdClipName(); }
+    public string getStringLEGACY_VERTEX_LIT() { return ShaderNames.Fallback(); }
 }

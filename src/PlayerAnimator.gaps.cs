@@ -16,3 +16,14 @@ public partial class PlayerAnimator
     public virtual void SetAnimatorState(string anim) { SetMoveAnimation(anim); }
     public virtual void SetWalkDirection(UnityEngine.Vector3 direction) { Move(direction); }
 }
+
+// ... and the names the readable swing copies (EnemySiren, SirenAI, AI_Blaster2) give its walk and run speed setters.
+public partial class PlayerAnimator
+{
+    public virtual void SaveEnergy(float speed) { SetWalkSpeed(speed); }
+    public virtual void SaveWarmth(float speed) { SetRunSpeed(speed); }
+    public virtual void ShowStatusAmount(float speed) { SetWalkSpeed(speed); }
+    public virtual void ShowStatusRate(float speed) { SetRunSpeed(speed); }
+    public virtual void ShowFreezeLevel(float speed) { SetWalkSpeed(speed); }
+    public virtual void ShowFreezeTime(float speed) { SetRunSpeed(speed); }
+}

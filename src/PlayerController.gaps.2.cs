@@ -22,3 +22,15 @@ public partial class PlayerController
         return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2) == 1;
     }
 }
+
+// PlayerController: the player as a readable swing copy (SirenAI) strikes it: its rigidbody, its movement (the grab
+// flag, freeze and slowed speeds), its animator, and its handler's struggle count and hit (_3f461b00), all on the
+// player's object.
+public partial class PlayerController
+{
+    public UnityEngine.Rigidbody GetRigidbody() { return GetComponent<UnityEngine.Rigidbody>(); }
+    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetStatus() { return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>(); }
+    public PlayerAnimator GetHud() { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().GetPlayerHealth(); }
+    public int damageCheck { get { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount; } set { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount = value; } }
+    public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().SetGrabbed(amount, index, enabled, id, pn, local); }
+}

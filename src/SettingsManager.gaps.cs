@@ -7,3 +7,10 @@ public partial class SettingsManager
         SaveBool(key, value);
     }
 }
+
+// The effects setting a readable attack copy (AI_SProta) reads: effects are on at 1; no file sets it, so it stays on
+// (as its twin's effects flag starts true).
+public partial class SettingsManager
+{
+    public static int effectsSetting = 1;
+}

@@ -1,18 +1,38 @@
-// SirenAI: fields its code uses and no file of it holds, typed from their use.
+// SirenAI: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
+// attack _54992ccd's swing (its fields by the same steps): the root (gameManager, _94d1acf7), the body (enemyData,
+// _a111f9d1), the movement, its own rigidbody (selfBody, _12c2233a), the AI helper (blocker, _eb0b9493), the grabbed
+// player (grabbedPlayer), the attack rate (speedFactor, _62162e22), the reach (attackRange, _27b495c4) and the enemy
+// manager's swing clips (AttackAnims, Difficulty); the player it strikes is named by the player's controller.
 using UnityEngine;
 
 public partial class SirenAI
 {
-    public long attackDamage;
+    public GameObject lookNozzle;
+    public GameObject targetPlayer;
+    public string targetNameKey = string.Empty;
+    public Animation animationMesh;
+    public Rigidbody selfBody;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameManager;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 blocker;
+
+    // The hook the swing calls on every path before it restores its mass (the melee attack's _a7691ee4): the player its
+    // grab held is let go.
+    void FinishAttack()
+    {
+        if (!grabbedPlayer) return;
+        grabbedPlayer.GetStatus().isGrabbed = false;
+        grabbedPlayer = null;
+    }
+    public float attackDamage;
     public bool attackInProgress;
     public bool attackPrepared;
-    public float attackRange;
+    public float attackRange = 1;
     public bool attackWhileMoving;
     public float attAnimWait;
-    public bool blocker;
-    public float comboIndex;
-    public float comboLength;
-    public bool enemyData;
+    public int comboIndex;
+    public int comboLength;
     public int fillerA;
     public float fillerAA;
     public float fillerAB;
@@ -43,20 +63,28 @@ public partial class SirenAI
     public float fillerX;
     public float fillerY;
     public float fillerZ;
-    public bool gameManager;
     public PlayerController grabbedPlayer;
     public int hitInterrupt;
     public bool isAttacking;
     public bool isFrostbiteSiren;
     public bool isVisible;
-    public bool lookNozzle;
-    public bool movementComp;
     public bool scanning;
-    public bool selfBody;
-    public float speedFactor;
-    public long statusAmount;
-    public long statusRate;
+    public float speedFactor = 1;
+    public float statusAmount;
+    public float statusRate;
     public int stepCounter;
-    public bool targetPlayer;
     public bool wDbg;
+}
+
+// The enemy manager's three swing clips (centre, right arm, left arm) as the readable swing copies name them
+// (SirenAI: main, right, left; AI_Blaster2: Main, Right, Left); no file holds this class, and the enemy manager
+// cannot take these names (its Main is the UnityScript entry).
+public static class AttackAnims
+{
+    public static string main { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string right { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string left { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string Main { get { return main; } }
+    public static string Right { get { return right; } }
+    public static string Left { get { return left; } }
 }

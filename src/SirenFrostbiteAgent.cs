@@ -6,7 +6,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Store Health (guarded value with checksum)
 	 */
-	public override void SetHealth(float value)
+	public virtual void SetHealth(float value)
 	{
 		// The encoded value and its checksum are always written together from the same input
 		// value.
@@ -17,7 +17,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Store Max Health (guarded value with checksum)
 	 */
-	public override void SetMaxHealth(float value)
+	public virtual void SetMaxHealth(float value)
 	{
 		maxHealthEncoded = ValueGuard.Encode(value);
 		maxHealthChecksum = ComputeChecksum(value);
@@ -26,7 +26,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Read Health
 	 */
-	public override float GetHealth()
+	public virtual float GetHealth()
 	{
 		return ValueGuard.Decode(healthEncoded);
 	}
@@ -34,12 +34,12 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Read Max Health
 	 */
-	public override float GetMaxHealth()
+	public virtual float GetMaxHealth()
 	{
 		return ValueGuard.Decode(maxHealthEncoded);
 	}
 
-	public override void Start()
+	public virtual void Start()
 	{
 		resetStepCount = 0;
 

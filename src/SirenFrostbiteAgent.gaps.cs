@@ -1,27 +1,65 @@
-// SirenFrostbiteAgent: fields its code uses and no file of it holds, typed from their use.
+// SirenFrostbiteAgent: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
+// the siren _becd3b61's health setters and getters (_f70a7f31, _06317f9b, _a8e782eb, _657df44b), its start
+// (_618c8caf) and its reset (_afa7ea58), which name MonoBehaviour as their base and declare these virtual.
 using UnityEngine;
 
-public partial class SirenFrostbiteAgent
+public partial class SirenFrostbiteAgent : MonoBehaviour
 {
     public int encodedBonusValue;
     public int encodedDamageValue;
+    public float encodedHealthValue;
     public bool frostSpearHit;
     public float healthEncoded;
+    public float healthChecksum;
     public int hitCount;
     public bool isFrostbiteSiren;
     public bool justAttacked;
     public float lastResetTime;
-    public bool linkedAgent;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 linkedAgent;
     public GameObject mainPlayer;
     public float maxHealthEncoded;
+    public float maxHealthChecksum;
     public bool physicalAttackHit;
     public float recoveryTimePerAction;
     public int resetCheckCount;
     public int resetStepCount;
     public bool screamQueued;
-    public int screamRatio;
+    public int screamRatio = 30;
     public bool shieldCooltimecheck;
     public bool sirenScreamCheck;
     public bool spellHit;
-    public bool trailEmitter;
+    public ParticleEmitter trailEmitter;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    public Animation animationMesh;
+    public float animationSpeed = 1;
+
+    // The ghost copy of a value, as the siren's _35af6858: (value - key + 1) * 66.
+    float ComputeChecksum(float value) { return (value - ValueGuard.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+
+    // The reset's two counted steps (its check wants both): the fight's state, health back to its maximum; and what was
+    // pending, the routines still running on it.
+    void ResetCombatState()
+    {
+        resetCheckCount++;
+        SetHealth(GetMaxHealth());
+    }
+
+    void ClearPendingActions()
+    {
+        resetCheckCount++;
+        StopAllCoroutines();
+    }
+}
+
+// The siren's constants as SirenFrostbiteAgent names them: the saved key a failed start reports (the key its twin
+// _becd3b61 reports), the initial value of the reset's encoded value (no file gives one: the damage and bonus values
+// beside it start at 0), and the three attack clips whose speed the reset sets (the enemy manager's swing clips).
+public static class SirenConstants
+{
+    public static string FallbackKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff();
+    public static int InitialValue() => 0;
+    public static string FirstClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+    public static string SecondClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+    public static string ThirdClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 }

@@ -205,8 +205,8 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
 
     /// <summary>
     /// The death (as the readable copy Enemy.die runs it): the kill of its type is counted, its
-    /// corpse (the ragdoll prefab it holds) lies where the body stood, marked with the name of the
-    /// player who felled it (the corpse then turns searchable, with its loot marker), and the body
+    /// corpse (the ragdoll prefab it holds) lies where the body stood, marked with the killer's mark when a
+    /// player felled it (the corpse then turns searchable, with its loot marker), and the body
     /// goes back to the pool: a pooled body through Difficulty's release (off the active tables),
     /// any other is switched off.
     /// </summary>
@@ -275,7 +275,9 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 if (!(health > 0))
                 {
                     if (body.movementComp) body.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                    body.Die(ano as string);
+                    // A player's kill (a hit granting experience) marks the corpse as every death of the first commit marks
+                    // a player's kill: the loot count key of the player and its zone, which the corpse's loot takes.
+                    body.Die(anm > -1 ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()) : null);
                 }
                 return false;
             }

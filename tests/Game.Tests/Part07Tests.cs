@@ -186,7 +186,7 @@ public class Part07Tests
         PlayerLoop.RunFrame();
         Assert.False(weapon.isFiring);
         // The reload key reloads for the weapon row's second: meanwhile the held trigger fires nothing, then the clip
-        // is full again; an enemy 5 ahead of the player takes the next shot's 25 and shows the number.
+        // is full again.
         Press(Reload);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(50);
@@ -196,14 +196,30 @@ public class Part07Tests
         PlayerLoop.RunFrames(10);
         Assert.False(weapon.weaponIsReloading);
         Assert.Equal(3, weapon.GetSlotAmount(1));
-        var body = EnemyAhead(weapon);
+        // Jobs 7.2, 8.4: a zombie of the enemy pool handed out 3 ahead along the aim comes at the player (whose health
+        // outlasts its strikes): the held trigger's three rounds and, after a reload's second, a fourth fell it as it
+        // closes in, each hit 25 with its number; the kill's experience goes to the run's score (each hit's share of
+        // the type's 50, 12, at the account's band: 7), and its corpse, marked as the player's kill, shows its loot marker.
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 1000);
+        int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
+        GameObject zombie = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
         Input.SetButton(Fire, true);
-        PlayerLoop.RunFrames(10);
+        for (int frame = 0; frame < 120 && weapon.GetSlotAmount(1) > 0; frame++)
+            PlayerLoop.RunFrame();
+        Press(Reload);
+        for (int frame = 0; frame < 120 && zombie.activeSelf; frame++)
+            PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
-        Assert.Equal(2, weapon.GetSlotAmount(1));
-        var number = Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool).GetComponent<DamagePopup>();
-        Assert.Equal(25f, number.damageValue);
-        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.False(zombie.activeSelf);
+        Assert.All(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool, number => Assert.Equal(25f, number.GetComponent<DamagePopup>().damageValue));
+        Assert.Equal(score + 28, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
+        var corpse = Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+        for (int frame = 0; frame < 300 && Object.FindObjectsOfType<EnemyLootMarker>().Length == 0; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Same(corpse, Assert.Single(Object.FindObjectsOfType<EnemyLootMarker>()).enemyRagdoll);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 
     // Job 7.4 from the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the

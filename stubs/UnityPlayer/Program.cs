@@ -45,7 +45,9 @@ public static partial class Program
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
-                   volume and playing state, its UI text); NAME is an object's name or a component type, or
+                   volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
+                   speed factor, target and state or walk, run and facing, an outlaw's target and state, the
+                   local player's score and last experience); NAME is an object's name or a component type, or
                    Screen (the screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
@@ -405,8 +407,36 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
             text += ", text \"" + label.text + "\"";
         var enemy = go.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         if (enemy != null)
-            text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2).ToString("0.###", CultureInfo.InvariantCulture);
+            text += ", health " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
+        // Its renderer's alpha (an enemy's or a corpse's: its model's), its movement's speed factor, target and state, a
+        // player movement's walk and run speeds and facing, an outlaw's target and state, the local player's run score
+        // (the experience its kills earned) and the last hit's experience.
+        Renderer renderer = go.GetComponent<Renderer>();
+        var corpse = go.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+        GameObject model = enemy != null ? enemy.renderBody : corpse != null ? corpse.body : null;
+        if (renderer == null && model != null)
+            renderer = model.GetComponent<Renderer>();
+        if (renderer != null)
+            text += ", alpha " + Number(renderer.material.color.a);
+        var mover = go.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        if (mover != null)
+            text += ", speed factor " + Number(mover.speedFactor) + ", target " + (mover.target ? mover.target.name : "none") + ", state " + mover.state;
+        var legs = go.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        if (legs != null)
+            text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
+                + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "");
+        var outlaw = go.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+        if (outlaw != null)
+            text += ", target " + (outlaw.target ? outlaw.target.name : "none") + ", state " + outlaw.banditState;
+        var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        if (handler != null && handler.playerNum == 0)
+            text += ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward);
         Console.WriteLine(text);
+    }
+
+    private static string Number(float value)
+    {
+        return value.ToString("0.###", CultureInfo.InvariantCulture);
     }
 
     private static GameObject FindObject(string name)

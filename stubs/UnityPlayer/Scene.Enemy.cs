@@ -136,7 +136,9 @@ public static partial class Program
         body.RThighBone = EnemyPart("rThigh", model, new Vector3(0.15f, -0.2f, 0)).transform;
         body.LLegBone = EnemyPart("lLeg", body.LThighBone.gameObject, new Vector3(0, -0.4f, 0)).transform;
         body.RLegBone = EnemyPart("rLeg", body.RThighBone.gameObject, new Vector3(0, -0.4f, 0)).transform;
-        root.GetComponent<EnemyParts>().enemyAnimationMesh = animation;
+        EnemyParts parts = root.GetComponent<EnemyParts>();
+        if (parts != null)
+            parts.enemyAnimationMesh = animation;
         movement.mathObject = EnemyPart("look", root, Vector3.zero);
         movement.lookNozzle = EnemyPart("nozzle", root, new Vector3(0, 1.2f, 0.3f));
         EnemySounds sounds = root.GetComponent<EnemySounds>();

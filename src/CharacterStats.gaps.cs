@@ -1,6 +1,10 @@
 using UnityEngine;
 
-// Gaps of CharacterStats: the members its parts use and no file holds, typed from their use.
+// Gaps of CharacterStats: the members its parts use and no file holds, typed from their use. Its second part
+// (CharacterStats.2.cs) is the readable copy of the handler _48bd2420's death routine: its fields are the handler's
+// (the body and its voice, the manifest, the rigidbody and collider, the dead flag and death stamp), its parts the
+// handler's (the animator's bodies, the bandit record's loot share, the four parts told of the death), its helpers the
+// calls the routine makes in their place.
 public partial class CharacterStats : MonoBehaviour
 {
     public int playerNum;
@@ -47,5 +51,94 @@ public partial class CharacterStats : MonoBehaviour
     PlayerAnimator GetRateDisplay()
     {
         return GetComponent<PlayerAnimator>();
+    }
+
+    public string gender = string.Empty;
+    public GameObject voiceObject;
+    public GlobalPlayerManifest resourceBank;
+    public GameObject lastHitByPlayerGO;
+    public bool isDead;
+    public int deathStamp;
+
+    Rigidbody getRigidbody() { return GetComponent<Rigidbody>(); }
+    Collider getBoxCollider() { return GetComponent<Collider>(); }
+    PlayerAnimator getEnemyController() { return GetComponent<PlayerAnimator>(); }
+    LootInfo getTerri() { return GetComponent<LootInfo>(); }
+    object toStamp(object value) { return value; }
+
+    // The four parts the death is told to (the aim cursor, the remote sync, the NPC controller and the weapon), each
+    // switched off with the shared password.
+    PlayerPart getRebelsTransform() { var part = GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart getRebelsTransform2() { var part = GetComponent<DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart getRebelsTransform3() { var part = GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart getRebelsTransform4() { var part = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+
+    sealed class PlayerPart
+    {
+        readonly Object part;
+        readonly System.Action<object> switchOff;
+        public PlayerPart(Object part, System.Action<object> switchOff) { this.part = part; this.switchOff = switchOff; }
+        public static implicit operator bool(PlayerPart p) { return p.part; }
+        public void enemyKilled(object pass) { switchOff(pass); }
+    }
+
+    /// <summary>The stored-value decode.</summary>
+    private static class Numbers
+    {
+        public static float toNumber(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static string toNumber(string value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+    }
+
+    /// <summary>The group's loot share and its limit (the event settings').</summary>
+    private static class MissionClock
+    {
+        public static float elapsed { get { return EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c; } }
+        public static float threshold { get { return EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3; } }
+    }
+
+    /// <summary>The loot roll and the pose copy onto the corpse (Difficulty's).</summary>
+    private static class RagdollUtil
+    {
+        public static bool isLootable(int roll, LootInfo loot) { return Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(roll, loot); }
+        public static void copyPose(Transform body, Transform ragdoll) { Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(body, ragdoll); }
+    }
+
+    /// <summary>The volume at a place and the sounds waiting to play (the barricade store's).</summary>
+    private static class MySFXManager
+    {
+        public static float adjustVolume(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static int pendingSounds { get { return BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
+    }
+
+    /// <summary>The arena flag the push needs.</summary>
+    private static class MyNetworkManager
+    {
+        public static bool isLAN { get { return WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9; } }
+    }
+
+    /// <summary>The stored time (other files name the game's clock GameClock).</summary>
+    private static class GameClock
+    {
+        public static string read(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+    }
+
+    /// <summary>The slots' dead flags and death times (NetworkSettings').</summary>
+    private static class PlayerDeaths
+    {
+        public static bool[] dead { get { return NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
+        public static long[] deathTimes { get { return NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c; } }
+        public static object toStamp(int value) { return NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
+    }
+
+    private static class NetworkHub
+    {
+        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+    }
+
+    /// <summary>GameSession's death steps for the local player.</summary>
+    private static class DeathHandler
+    {
+        public static void onLocalPlayerDied() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+        public static void showDeathScreen() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
     }
 }

@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 
 [System.Serializable()]
-public class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngine.MonoBehaviour
+public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngine.MonoBehaviour
   {
     [Obfuscation(Feature = "encryptconstants", Exclude = true, ApplyToMembers = true)]
     public bool cCall;

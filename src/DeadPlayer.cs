@@ -152,7 +152,7 @@ public partial class DeadPlayer : MonoBehaviour
 		// The push is applied only for non-bandits hit by an assault gun shot, with wShotTime at
 		// least 50, a message active, and a shooter whose number differs from this player's.
 		if (!isABandit && lastHitByPlayerGO != null) {
-			Projectile projectile = lastHitByPlayerGO.GetComponent<Projectile> ();
+			Weapon projectile = lastHitByPlayerGO.GetComponent<Weapon> ();
 			if (projectile != null && projectile.gNozz != null && HudState.msgActive && NumberUtil.ToFloat (projectile.wGunType) == GenderStuff.AssaultGunType () && !(NumberUtil.ToFloat (projectile.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator ((object)projectile.lastShotFrom, (object)null) && projectile.lastShotFrom [projectile.lastShotFromKey] != GenderStuff.MyNumber ()) {
 				// Local forward (0, 0, 1) of the nozzle, turned to world space, so the corpse is
 				// pushed along the barrel with force 26000.

@@ -140,4 +140,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     {
         return GetAudioClip(key);
     }
+
+    // A part object by name, as the readable part dressing copy (CH_GlobalPlayerManifest) asks its part library.
+    public virtual GameObject findPart(string name)
+    {
+        return DFRR28_02453937a24f5667348a51d3c76587383ccccc10(name);
+    }
 }

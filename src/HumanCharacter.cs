@@ -138,7 +138,7 @@ public partial class HumanCharacter : MonoBehaviour
 			internal Transform ragdoll;
 			internal Ragdoll ragdollComponent;
 			internal LootInfo lootInfo;
-			internal PlayerWeapon weapon;
+			internal Weapon weapon;
 			internal Vector3 shotDirection;
 			internal object pass;
 			internal HumanCharacter owner;
@@ -276,7 +276,7 @@ public partial class HumanCharacter : MonoBehaviour
 				bool hitByPlayer = (!owner.isABandit && (Object)owner.lastHitByPlayerGO != (Object)null);
 				if (hitByPlayer)
 				{
-					weapon = owner.lastHitByPlayerGO.GetComponent<PlayerWeapon>();
+					weapon = owner.lastHitByPlayerGO.GetComponent<Weapon>();
 					// The push applies only with gore enabled, a shotgun whose shot time is at
 					// least 50, a nozzle to take the direction from, and a non-empty ammo entry in
 					// the current slot.

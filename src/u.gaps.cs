@@ -6,4 +6,10 @@ public partial class u
     {
         ApplyDetailShader(material);
     }
+
+    // A material handed to the detail pass, as the readable part dressing copy (CH_GlobalPlayerManifest) names it.
+    public virtual void addParts(UnityEngine.Material material)
+    {
+        addMaterial(material);
+    }
 }

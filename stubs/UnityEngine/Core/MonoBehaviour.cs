@@ -23,5 +23,10 @@ namespace UnityEngine
         {
             PlayerLoop.StopCoroutines(this);
         }
+
+        /// <summary>A UnityScript class's top-level code, which a script overrides (HumanCharacter); the loop runs it when the class has no Start.</summary>
+        public virtual void Main()
+        {
+        }
     }
 }

@@ -1,0 +1,13 @@
+// DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 (the corpse): its look and push under the names the readable copies
+// of the handler's death routine (CharacterStats.2, HumanCharacter, DeadPlayer) call them by.
+using UnityEngine;
+
+public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6
+{
+    public virtual void setTint(object stunner) { SetStunnedBy(stunner); }
+    public virtual void DropLoot(object stunner) { SetStunnedBy(stunner); }
+    public virtual void addForce(Vector3 force, float multiplier) { AddRagdollForce(force, multiplier); }
+    public virtual void ApplyForce(Vector3 force, float multiplier) { AddRagdollForce(force, multiplier); }
+    public virtual void SetBothModifications(object stunner) { SetStunnedBy(stunner); }
+    public virtual void AddImpact(Vector3 force, float multiplier) { AddRagdollForce(force, multiplier); }
+}

@@ -1018,7 +1018,10 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf() => NamedText(nameof(DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf));
     public static string DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf() => NamedText(nameof(DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf));
     public static string DFRR28_022ea73242ee59feec2ceb20e670d3bc377d8511f() => NamedText(nameof(DFRR28_022ea73242ee59feec2ceb20e670d3bc377d8511f));
-    public static string DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f() => NamedText(nameof(DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f));
+    // The experience a level takes (this key and the level's number), the player's level and stored experience, which
+    // the HUD's level line and the status display read (values no file writes: the import of the server's data keeps
+    // the account's under its data section, as it keeps the enemy table).
+    public static string DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f)));
     public static string DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf() => NamedText(nameof(DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf));
     public static string DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf() => NamedText(nameof(DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf));
     public static string DFRR28_030faec53f4478b378352ae9e2319462f8245847f() => NamedText(nameof(DFRR28_030faec53f4478b378352ae9e2319462f8245847f));
@@ -1160,7 +1163,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f() => NamedText(nameof(DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f));
     public static string DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f() => NamedText(nameof(DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f));
     public static string DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() => NamedText(nameof(DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf));
-    public static string DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f() => NamedText(nameof(DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f));
+    // The start of the experience bonus's key, kept under the data section (see _ee0bf977).
+    public static string DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f)));
     public static string DFRR28_23043c994e799f8b6a7f9f3ee8c090f1c84aa447f() => NamedText(nameof(DFRR28_23043c994e799f8b6a7f9f3ee8c090f1c84aa447f));
     public static string DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f() => NamedText(nameof(DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f));
     public static string DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f() => NamedText(nameof(DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f));
@@ -1652,7 +1656,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_bada6594a2a3109fba63d6f61cb06e63e2a67d58f() => NamedText(nameof(DFRR28_bada6594a2a3109fba63d6f61cb06e63e2a67d58f));
     public static string DFRR28_baf2df8f0b3dafb7ae31485a413dba388e77bdf3f() => NamedText(nameof(DFRR28_baf2df8f0b3dafb7ae31485a413dba388e77bdf3f));
     public static string DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() => NamedText(nameof(DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf));
-    public static string DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f() => NamedText(nameof(DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f));
+    // The player's stored experience, kept under the data section (see _023ee445).
+    public static string DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f)));
     public static string DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f() => NamedText(nameof(DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f));
     public static string DFRR28_bc052050bc5d0d25bb4c96a7aa68d52dd2a03f1ff() => NamedText(nameof(DFRR28_bc052050bc5d0d25bb4c96a7aa68d52dd2a03f1ff));
     public static string DFRR28_bc1b6be653ba093b6f966ad541b55a277f431c74f() => NamedText(nameof(DFRR28_bc1b6be653ba093b6f966ad541b55a277f431c74f));
@@ -1678,7 +1683,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_c3298d17d99d70665b2d33a266930c61286680ccf() => NamedText(nameof(DFRR28_c3298d17d99d70665b2d33a266930c61286680ccf));
     public static string DFRR28_c3997c1e919ebe770a2a92b7419ecfd15b82e993f() => NamedText(nameof(DFRR28_c3997c1e919ebe770a2a92b7419ecfd15b82e993f));
     public static string DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf() => NamedText(nameof(DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf));
-    public static string DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f() => NamedText(nameof(DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f));
+    // The player's level, kept under the data section (see _023ee445).
+    public static string DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f)));
     public static string DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf() => NamedText(nameof(DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf));
     public static string DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f() => NamedText(nameof(DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f));
     public static string DFRR28_c52a8d9fd40560afaf3504d0d529bc4a0df34135f() => NamedText(nameof(DFRR28_c52a8d9fd40560afaf3504d0d529bc4a0df34135f));
@@ -1803,7 +1809,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_ed173bd27d9d3031c172aa4ccad4ef2c79c8dd78f() => NamedText(nameof(DFRR28_ed173bd27d9d3031c172aa4ccad4ef2c79c8dd78f));
     public static string DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f() => NamedText(nameof(DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f));
     public static string DFRR28_edc5bb483212affcef06895fe1466b89a423df8ef() => NamedText(nameof(DFRR28_edc5bb483212affcef06895fe1466b89a423df8ef));
-    public static string DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df() => NamedText(nameof(DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df));
+    // The name of the player's experience bonus and (between _22e0d63d and _b56c808a) the bonus's per cent, which the
+    // level line and the status display read, kept under the data section as the account's level (see _023ee445).
+    public static string DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df)));
     public static string DFRR28_ee530e6d58b962fcc83592fd484e122373c5ce11f() => NamedText(nameof(DFRR28_ee530e6d58b962fcc83592fd484e122373c5ce11f));
     public static string DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f() => NamedText(nameof(DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f));
     public static string DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() => NamedText(nameof(DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f));

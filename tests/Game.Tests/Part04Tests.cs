@@ -209,6 +209,23 @@ public class Part04Tests
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
     }
 
+    // Job 4.4: the HUD's level line (GameSession's, refreshed every 5 s in play) reads the level, the stored experience
+    // and the next level's target from the account's data as a new account's holds them (level 1, 0 of 1000): 0 %,
+    // no NaN; the score a kill adds (the loot store's AddScore) raises it at the next refresh.
+    [Fact]
+    public void LevelLineShowsTheAccountsExperienceAndRisesWithTheScore()
+    {
+        PlayerLoop.Reset();
+        NoCountdownRunning();
+        Program.Run(new[] { "--frames", "400", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(0, GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6);
+        Assert.DoesNotContain("NaN", GUIHost.lastFrameText);
+        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.AddScore(400);
+        PlayerLoop.RunFrames(330);
+        Assert.InRange(GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6, 1, 99);
+    }
+
     // Job 4.4: the player's minimap marker (CompassHUD, which the map's build puts on it) stands over the
     // placed player on the map plane (x - 101 and z - 100, shifted by 10000) and follows it as it moves.
     [Fact]

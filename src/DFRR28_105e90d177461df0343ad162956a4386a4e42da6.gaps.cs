@@ -97,10 +97,18 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
         if (speed > 0) DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(dir, 0f);
     }
 
-    // The step Awake takes after protecting its values (LoadSettings, RunMeter's settings step): no file holds its
-    // steps for this class; it does nothing.
+    // The step Awake takes after protecting its values, with the steps of its readable copy (RunMeter.LoadSettings):
+    // a setting named in Config gives its value, read under its index, to the protected field beside it. No file holds
+    // a setting name or a reader of that field, so in play it finds none.
     public virtual void DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa() { LoadSettings(); }
-    public virtual void LoadSettings() { }
+    public System.Collections.Generic.List<string> Config = new System.Collections.Generic.List<string>();
+    protected float DFRR28_3b8340c2f7cd35a04903aedf7879d6fe0cdde088;
+    public virtual void LoadSettings()
+    {
+        int index = Config.IndexOf(StringCipher.Decode(StringTable.SettingName()));
+        if (index > -1)
+            DFRR28_3b8340c2f7cd35a04903aedf7879d6fe0cdde088 = SafeFloat.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(StringCipher.Decode(StringTable.Concat(StringTable.SettingPrefix(), index.ToString(), StringTable.SettingSuffix()))));
+    }
 
     // The look turn an NPC's sweep (_919cbed3) gives each frame: the smooth turn of RotateTorso over this frame.
     public virtual void DFRR28_7ff4c1624134f1f7414663cecd7fd8438f58a8a7(float angle, float temp)

@@ -69,19 +69,22 @@ public partial class PlayerDataSync
         public static void ApplyVideoSettings() { DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dce9152e9731588458c9fdac404728d0440ec25f(); }
     }
 
-    // The local player (slot 0's handler, as the spawn caches it). No file holds the steps of its
-    // state reset or of the progress screen's refresh: they do nothing.
+    // The local player (slot 0's handler, as the spawn caches it).
     static class PlayerSpawner
     {
         public static DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 activePlayer { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler : null; } }
     }
 
+    // The player's progress on the HUD: the character panel redraws its level line (the stored experience with
+    // the run's pending score), as the stats routine redraws it after a change.
     static class ProgressScreen
     {
-        public static void Refresh() { }
+        public static void Refresh() { if (HudManager.instance != null && HudManager.instance.playerCharacterInfoUI != null) HudManager.instance.playerCharacterInfoUI.ApplyBeheaviourChanges2(); }
     }
 
-    // Owned items are read again from the imported values: no file holds these steps.
+    // Owned items read again from the imported values: no file keeps a copy of them to refresh. The import stores
+    // them under the data section, and each reader takes them from there when it needs them (the weapon's stat load
+    // its loadout table, the dressing its slot codes, the barricade work its owned count), so nothing is left to do.
     static void RefreshOwnedItems(bool reload) { }
 
     // The equipped items read again from the imported values: the item of each weapon slot (1 to 3) under the local

@@ -5,9 +5,7 @@ using UnityEngine;
 // remote step and settings step (Move, SyncMove, LoadSettings) it overrides and whose step (Init) it takes.
 public partial class RunMeter : DFRR28_105e90d177461df0343ad162956a4386a4e42da6
 {
-    // The setting names its settings step looks for: no file holds them, so the step finds none.
-    public List<string> Config = new List<string>();
-    float DFRR28_3b8340c2f7cd35a04903aedf7879d6fe0cdde088;
+    // The setting names its settings step looks for (Config) and the field it fills are its base's.
 
     // Two timed speed keys (protected values): each key is reset to 0 when its timer runs out, and the speeds are then
     // handed to the animator again. Nothing in the files sets a key or a timer.

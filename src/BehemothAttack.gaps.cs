@@ -1,28 +1,47 @@
-// BehemothAttack: fields its code uses and no file of it holds, typed from their use.
+// BehemothAttack: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// melee attack _54992ccd's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
+// (enemyStats, _a111f9d1), the movement, its own rigidbody (body, _12c2233a), the AI helper (secondaryAttack,
+// _eb0b9493), the grabbed player (grabbedPlayer), the attack rate (animSpeedFactor, _62162e22) and the reach
+// (attackRange, _27b495c4); the player it strikes is named by the player's character copy (PlayerCharacter).
 using UnityEngine;
 
 public partial class BehemothAttack
 {
-    public float animSpeedFactor;
+    public float animSpeedFactor = 1;
     public bool attackInProgress;
-    public float attackRange;
+    public float attackRange = 1;
     public bool attackWhileMoving;
     public float attAnimWait;
-    public bool body;
+    public Rigidbody body;
     public bool canDamage;
-    public float comboIndex;
-    public bool enemyStats;
-    public bool gameController;
-    public object grabbedPlayer;
+    public int comboIndex;
+    public int comboLength;
+    public float damage;
+    public float frostAmount;
+    public float frostDuration;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStats;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameController;
+    public PlayerCharacter grabbedPlayer;
     public int integritySteps;
     public int interruptCount;
     public bool isAttacking;
     public bool isDead;
     public bool isFrostbiteSiren;
-    public bool lookNozzle;
-    public bool movementComp;
-    public bool secondaryAttack;
-    public bool targetPlayer;
+    public GameObject lookNozzle;
+    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 secondaryAttack;
+    public GameObject targetPlayer;
+    public string targetName = string.Empty;
+    public Animation animationMesh;
     public bool warmedUp;
     public bool wDbg;
+
+    // The hook the swing calls on every path before it restores its mass (the melee attack's _a7691ee4): the player its
+    // grab held is let go.
+    void ReleaseGrab()
+    {
+        if (!grabbedPlayer) return;
+        grabbedPlayer.GetStats().isGrabbed = false;
+        grabbedPlayer = null;
+    }
 }

@@ -15,6 +15,7 @@ public partial class DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b
     public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetSound() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
     public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetMusicPlayer() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
     public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetAlert() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetAlertPanel() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
 
     // SirenAI reaches the sounds' combat cue (_c53e7cc4) as GetHint().Hide(), where CombatFrostbiteSiren's Hide is the
     // scream: its hint is the hub itself while it has its sounds.

@@ -173,7 +173,7 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
     }
 }
 
-// The names the readable swing copies (EnemySiren, SirenAI, AI_Blaster2) give the movement's freeze (_02d59ad8), its slowed walk and
+// The names the readable swing copies (EnemySiren, SirenAI, AI_Blaster2, BehemothAttack) give the movement's freeze (_02d59ad8), its slowed walk and
 // run speeds (_7a853158, _722af021) and their getters (_9cbbd299, _906d4c9c).
 public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
 {
@@ -192,4 +192,9 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
     public void SetFreezeTime(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
     public float GetFreezeLevel() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
     public float GetFreezeTime() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
+    public void ApplyStatusEffect(float amount) { DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount); }
+    public void SetFrost(float speed, float temp) { DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp); }
+    public void SetFrostDuration(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
+    public float GetFrost() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
+    public float GetFrostDuration() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
 }

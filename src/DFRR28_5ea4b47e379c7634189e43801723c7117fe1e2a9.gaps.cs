@@ -30,4 +30,5 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
     public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetUI() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public float defaultMass { get { return DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be; } }
     public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetInstance() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetUi() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
 }

@@ -16,4 +16,5 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a
     public void PlaySound() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
     public void PlayCombatMusic() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
     public void Play() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
+    public void Show() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
 }

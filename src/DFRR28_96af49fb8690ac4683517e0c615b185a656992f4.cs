@@ -11,9 +11,10 @@ public partial class DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 : MonoBehav
     }
 }
 
-// The names the readable swing copies (EnemySiren, AI_Blaster2) give the helper's grab end _faa842fa.
+// The names the readable swing copies (EnemySiren, AI_Blaster2, BehemothAttack) give the helper's grab end _faa842fa.
 public partial class DFRR28_96af49fb8690ac4683517e0c615b185a656992f4
 {
     public void Trigger() { DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49(); }
     public void Stop() { DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49(); }
+    public void Activate() { DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49(); }
 }

@@ -291,4 +291,5 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public bool isStunned { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
     public bool doTentacleZone { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
     public bool grabbing { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool isIncapacitated { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
 }

@@ -17,7 +17,7 @@ public partial class PlayerAnimator
     public virtual void SetWalkDirection(UnityEngine.Vector3 direction) { Move(direction); }
 }
 
-// ... and the names the readable swing copies (EnemySiren, SirenAI, AI_Blaster2) give its walk and run speed setters.
+// ... and the names the readable swing copies (EnemySiren, SirenAI, AI_Blaster2, BehemothAttack) give its walk and run speed setters.
 public partial class PlayerAnimator
 {
     public virtual void SaveEnergy(float speed) { SetWalkSpeed(speed); }
@@ -26,4 +26,6 @@ public partial class PlayerAnimator
     public virtual void ShowStatusRate(float speed) { SetRunSpeed(speed); }
     public virtual void ShowFreezeLevel(float speed) { SetWalkSpeed(speed); }
     public virtual void ShowFreezeTime(float speed) { SetRunSpeed(speed); }
+    public virtual void ShowFrost(float speed) { SetWalkSpeed(speed); }
+    public virtual void ShowFrostDuration(float speed) { SetRunSpeed(speed); }
 }

@@ -88,13 +88,17 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
         DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(point, temp, time, 0f);
     }
 
-    // A remote player's step toward the position its last update sent: it faces that point, and
-    // takes one movement step along dir unless the update's speed is 0 (standing still). SyncMove is its name in RunMeter.
-    public virtual void DFRR28_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 dir, float targetX, float targetZ, int speed) { SyncMove(dir, targetX, targetZ, speed); }
-    public virtual void SyncMove(Vector3 dir, float targetX, float targetZ, int speed)
+    // A remote player's step toward the position its last update sent, as its readable copy (RunMeter's SyncMove, its
+    // name there) takes it: a step along dir at walk speed (climb speed while running), put on the sent position when
+    // it strays past the snap distance on either axis (a distance no file holds: 0, so it is put there); the last
+    // argument (the sender's ping) is not used.
+    public virtual void DFRR28_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 dir, float targetX, float targetZ, int ping) { SyncMove(dir, targetX, targetZ, ping); }
+    public virtual void SyncMove(Vector3 dir, float targetX, float targetZ, int ping)
     {
-        DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(new Vector3(targetX, transform.position.y, targetZ), 0f);
-        if (speed > 0) DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(dir, 0f);
+        Vector3 step = playerRigidBody.position + dir.normalized * (runOn ? DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49() : DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) * Time.deltaTime;
+        if (Mathf.Abs(step.x - targetX) > 0f || Mathf.Abs(step.z - targetZ) > 0f) step = new Vector3(targetX, transform.position.y, targetZ);
+        playerRigidBody.MovePosition(step);
+        if (animationComponent != null) animationComponent.SetWalkDirection(dir.normalized);
     }
 
     // The step Awake takes after protecting its values, with the steps of its readable copy (RunMeter.LoadSettings):

@@ -74,7 +74,8 @@ public partial class ObjectCacheMethods
         public static void RefreshStep3() { }
         public static void RefreshStep4() { }
         public static void RefreshStep5() { }
-        public static void RefreshRemote(int playerIndex) { }
+        // Another player's refresh: its marker on the map.
+        public static void RefreshRemote(int playerIndex) { MapController.initMarkers(playerIndex); }
     }
 
     static class MinimapView

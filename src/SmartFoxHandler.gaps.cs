@@ -9,7 +9,16 @@ public partial class SmartFoxHandler
 {
 	// The multiplayer object (.2/.5/.6/.12); .3 calls it gameServerManager, .4 networkManager, .10 sfs.
 	[NonSerialized] public SFSMultiplayer DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
-	private SFSMultiplayer gameServerManager { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
+	// Taken from the scene cache when not yet set, as the callback pump (.2) takes it: a connection's outcome can
+	// come before the handler's first frame (the web player's refused socket policy, ServerConnectionData).
+	private SFSMultiplayer gameServerManager
+	{
+		get
+		{
+			if (!DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f) DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+			return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
+		}
+	}
 	private SFSMultiplayer networkManager { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 	private SFSMultiplayer sfs { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 
@@ -113,11 +122,11 @@ public partial class SmartFoxHandler
 		showObjectVisibility(playerNum, visible);
 	}
 
-	// Frees the slot that holds this user name.
+	// Frees the slot that holds this user name, its player object with it (the slot reset a leave or death takes).
 	private void RemoveUserEntry(string userName)
 	{
 		int playerNum = Array.IndexOf(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, userName);
-		if (playerNum > -1) RemovePlayer(playerNum);
+		if (playerNum > -1) DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
 	}
 
 	// A chat line {player, message, color} (.3) and a server notice {sender, message, color} (.4) go to
@@ -175,12 +184,13 @@ public partial class SmartFoxHandler
 	}
 
 	// Applies the current variables of the user in this slot again (ObjectCacheMethods asks when its
-	// stored details are stale).
+	// stored details are stale), when the user keeps its player values there (a player's updates come as
+	// messages, which the next one brings again).
 	public virtual void RequestPlayerInfo(int playerNum)
 	{
 		if (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f == null || DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.roomObj == null) return;
 		SmartFoxClientAPI.Data.User user = DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.roomObj.GetUser(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[playerNum]);
-		if (user != null) debugConvert(user.GetVariables(), user.GetId());
+		if (user != null && user.GetVariables().ContainsKey(TextTable.NameKey())) debugConvert(user.GetVariables(), user.GetId());
 	}
 
 	// A client message {command, data, color} (gameControl2) shown as HandleClientMessage's {"0","1","2"}.
@@ -214,9 +224,16 @@ public partial class SmartFoxHandler
 		HandleUserVariables(userVars, userId);
 	}
 
+	// A slot's first update makes its player: the game's spawn for the slot (NetworkSettings'), at the position the
+	// update sent, once the local player stands in the level; its position sync then follows the slot's updates.
+	// The slot tables and the spawn's names are the scene's handler's (the scene cache's), so it is that handler's
+	// updates that make players.
 	private void ApplyUserVariables(int playerNum, Hashtable userVars)
 	{
 		UpdatePlayerData(playerNum, userVars);
+		DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+		if (playerNum > 0 && !NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] && scene.cached_player0 && scene.cached_sfsHandler == this)
+			NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
 	}
 
 	// A player whose update does not parse is dropped from the player list (.10).
@@ -343,8 +360,9 @@ public partial class SmartFoxHandler
 
 	// Protected per-slot values that the position sync (DFRR28_53614eac) and the HUD read back through
 	// IntPrefs' decoder; the update of a slot writes them.
-	[NonSerialized] public long[] DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c = new long[20];
-	[NonSerialized] public long[] DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666 = new long[20];
+	// The position a slot's update sent (x, z: the update's own, UpdatePlayerData's) and when it came.
+	public float[] DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c { get { return positionZ; } }
+	public float[] DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666 { get { return positionX; } }
 	[NonSerialized] public long[] DFRR28_2858f6547203052149b2fe3d00787dd610b15866 = new long[20];
 	[NonSerialized] public long[] DFRR28_4478754a62a96bf7906241b62c8a26bd9c92dfdb = new long[20];
 	[NonSerialized] public long[] DFRR28_5181bfee25fd8b08df1db128129f0a82a3baa9b5 = new long[20];
@@ -355,10 +373,13 @@ public partial class SmartFoxHandler
 	[NonSerialized] public long[] DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412 = new long[20];
 	[NonSerialized] public long[] DFRR28_7930a2706b4b337dade2c924954d8a181747f60d = new long[20];
 	[NonSerialized] public long[] DFRR28_d4589d90691f166eccad775717168ba8915c07fd = new long[20];
-	[NonSerialized] public string[] DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5 = new string[20];
-	[NonSerialized] public string[] DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 = new string[20];
-	// When each slot was last updated.
-	[NonSerialized] public DateTime[] DFRR28_7eb3099a08dcd2265e29806519f7f03372a4f3e7 = new DateTime[20];
+	// The point a slot faces ("X_Z" in tenths; the position sync turns its player to it), a protected empty text
+	// until an update sets it.
+	[NonSerialized] public string[] DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(SecureValue.Encode(string.Empty), 20));
+	// A slot's ping (Hud's score list shows it, the position sync steps on it), the update's ping field (.8 keeps it
+	// as the state).
+	public int[] DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return playerStates; } }
+	public DateTime[] DFRR28_7eb3099a08dcd2265e29806519f7f03372a4f3e7 { get { return lastUpdateTimes; } }
 
 	// .7 and .13 call the name-slot array slotNames and the leave flags slotReserved; .7 calls the
 	// multiplayer object instanceManager, showing a slot SetSlotActive and freeing a name ReleaseName.

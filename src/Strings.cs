@@ -135,7 +135,8 @@ public partial class Strings
     public static string PercentPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PercentPrefix));
     public static string PercentSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PercentSuffix));
     public static string PlayerKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerKey));
-    public static string PlayerNameKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerNameKey));
+    // The player's name as the login keeps it (ServerConnectionData saves the user under this key and connects as it).
+    public static string PlayerNameKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf();
     public static string PrivateInstanceKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrivateInstanceKey));
     public static string PrivateInstanceLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PrivateInstanceLabel));
     public static string ProgressBarsKey() => SettingsKeys.ProgressBars();

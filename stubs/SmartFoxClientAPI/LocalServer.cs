@@ -15,6 +15,15 @@ namespace SmartFoxClientAPI
         // The addresses the server answers at (this machine); a Connect to any other is refused.
         public static readonly HashSet<string> Addresses = new HashSet<string> { "localhost", "127.0.0.1" };
 
+        // The port the server answers socket policy requests at.
+        public static int PolicyPort { get; set; } = 843;
+
+        // Whether a socket policy request to this host and port is answered.
+        public static bool ServesPolicy(string ip, int port)
+        {
+            return AcceptsConnections && Addresses.Contains(ip) && port == PolicyPort;
+        }
+
         internal sealed class Zone
         {
             public readonly Hashtable rooms = new Hashtable();
@@ -89,6 +98,7 @@ namespace SmartFoxClientAPI
         {
             zones.Clear();
             AcceptsConnections = true;
+            PolicyPort = 843;
             Addresses.Clear();
             Addresses.Add("localhost");
             Addresses.Add("127.0.0.1");

@@ -28,7 +28,7 @@ public static partial class Program
     }
 
     /// <summary>
-    /// --peer NAME: the peer connects to the first server of the scene's list as NAME (its own token),
+    /// --peer NAME: the peer connects to the scene's list of servers (the first, then the next after a refusal) as NAME (its own token),
     /// its handler logs it in, joins the lobby and the area's room, and it follows to the game room of
     /// the area; from then on, every half second, it walks a step east of the local player's spawn and
     /// its state goes out through the handler's own sender (RefreshZone: the packed player update with
@@ -55,7 +55,14 @@ public static partial class Program
     private static IEnumerator PeerMoves(Peer peer)
     {
         while (!peer.client.isInRoom)
+        {
+            // A refused connection leaves the client disconnected and its handler on the next server of the list
+            // (the game's rotation, SmartFoxHandler.3): the peer's game connects again there, as the game's network
+            // routine does.
+            if (peer.client.smartFox == null)
+                peer.client.Connect(peer.name, peer.handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
             yield return null;
+        }
         peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
         SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         while (peer.client.smartFox != null)
@@ -94,15 +101,35 @@ public static partial class Program
         FindPeer(value.Substring(0, eq)).client.ChatMessage(Text(value.Substring(eq + 1)));
     }
 
+    /// <summary>--moderator NAME=TEXT: the zone's user NAME sends a moderator's message to its room.</summary>
+    private static void ModeratorSays(string value)
+    {
+        int eq = value.IndexOf('=');
+        if (eq <= 0)
+            throw new System.ArgumentException("--moderator needs NAME=TEXT: " + value);
+        SmartFoxClientAPI.LocalServer.SendModeratorMessage(Strings.LoginZoneName(), Text(value.Substring(0, eq)), Text(value.Substring(eq + 1)));
+    }
+
     /// <summary>--peer-leave NAME: the peer leaves the game (its multiplayer disconnects).</summary>
     private static void PeerLeaves(string name)
     {
         FindPeer(name).client.DisconnectFromMP();
     }
 
-    /// <summary>What the run shows of each peer: its slot in the local handler and the position it holds there.</summary>
+    /// <summary>What the run shows of each peer: its slot in the local handler and the position it holds there, its
+    /// player object and map marker; and how many other players' objects and markers the game holds.</summary>
     private static void ShowPeers()
     {
+        if (peers.Count > 0)
+        {
+            int bodies = 0, markers = 0;
+            for (int i = 1; i < 20; i++)
+            {
+                if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i]) bodies++;
+                if (Markers.mapMarkers[i]) markers++;
+            }
+            System.Console.WriteLine("[host] other players: " + bodies + " player object(s), " + markers + " map marker(s)");
+        }
         SmartFoxHandler local = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance == null ? null : DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
         foreach (Peer peer in peers)
         {
@@ -114,7 +141,9 @@ public static partial class Program
             }
             float x = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionX[slot]);
             float z = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionZ[slot]);
-            System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + ")");
+            GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
+                + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
             string account = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.accountName;
             int seen = System.Array.IndexOf(peer.handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, account);
             if (seen < 0)

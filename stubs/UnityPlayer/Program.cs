@@ -44,6 +44,9 @@ public static partial class Program
   --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
+  --admin TEXT     the zone sends an administrator's message to every user logged in to it
+  --moderator NAME=TEXT  the zone's user NAME (a moderator: the local account or a peer) sends a moderator's
+                   message to the users of its room
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run and facing, an outlaw's target and state, the
@@ -51,7 +54,7 @@ public static partial class Program
                    Screen (the screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
-Any TEXT, T, B, A or NAME written @Class.Member is the text that static member of the game returns.";
+Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns.";
 
     // JOBS.md 1.1: the objects of the first scene, named as the scene cache _e7d63f29 looks them up
     // (its Awake finds each by name, the camera as the one tagged MainCamera).
@@ -93,6 +96,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
         "--mouse", "--web", "--data", "--seed", "--show", "--player", "--movement", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
+        "--admin", "--moderator",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -196,7 +200,7 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     actions.Add(new KeyValuePair<int, Action>(frame + 1, () => Mouse(value, false)));
                     break;
                 case "--web":
-                    PlayerLoop.SetWebPlayer(value);
+                    PlayerLoop.SetWebPlayer(Text(value));
                     break;
                 case "--data":
                     PlayerLoop.SetDataFolders(System.IO.Path.Combine(value, "Data"), value);
@@ -226,6 +230,8 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PlaceEnemyKind(value)));
                     break;
                 case "--peer":
+                    if (value.Length == 0)
+                        throw new ArgumentException("--peer needs a name (the peer's user on the server)");
                     actions.Add(new KeyValuePair<int, Action>(frame, () => StartPeer(value)));
                     break;
                 case "--peer-say":
@@ -233,6 +239,12 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
                     break;
                 case "--peer-leave":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => PeerLeaves(value)));
+                    break;
+                case "--admin":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => SmartFoxClientAPI.LocalServer.SendAdminMessage(Strings.LoginZoneName(), Text(value))));
+                    break;
+                case "--moderator":
+                    actions.Add(new KeyValuePair<int, Action>(frame, () => ModeratorSays(value)));
                     break;
             }
         }
@@ -281,6 +293,8 @@ Any TEXT, T, B, A or NAME written @Class.Member is the text that static member o
         ShowPeers();
         if (PlayerLoop.quitRequested)
             Console.WriteLine("[host] the player quit");
+        // The end of the run is the player closing: its scripts are told, as on a quit.
+        PlayerLoop.Close();
         return 0;
     }
 

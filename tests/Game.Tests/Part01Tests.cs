@@ -46,6 +46,16 @@ public class Part01Tests
         Assert.False(File.Exists(lockFile));
     }
 
+    // Job 1.4 from the host: the end of a run is the player closing, so the first copy's lock file is gone after it.
+    [Fact]
+    public void RunEndRemovesTheLockFile()
+    {
+        string folder = Directory.CreateTempSubdirectory().FullName;
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--data", folder, "--frames", "5", "SingleInstanceLock" });
+        Assert.False(File.Exists(Path.Combine(folder, Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf())));
+    }
+
     // Job 1.5: Global hooks the log and runs the game clock, which stands still while paused.
     [Fact]
     public void GlobalHooksTheLogAndRunsTheClock()

@@ -19,6 +19,43 @@ public class Part03Tests
         Assert.Equal(string.Empty, chat.chatBoxInputField.text);
         Assert.Contains("4711: hello", GUIHost.lastFrameText);
         Assert.Contains("bob: hi there", GUIHost.lastFrameText);
+        // The local player's line shows in its bubble too (the overlay finds the sender under the login's name key).
+        Assert.Contains(Strings.Join(Strings.BubbleQuote(), "hello", Strings.BubbleQuote()), GUIHost.lastFrameText);
+    }
+
+    // Job 3.5's admin and moderator messages from the host: the zone sends them, the handler shows each line in the
+    // chat overlay in its colour.
+    [Fact]
+    public void AdminAndModeratorLinesShowInTheirColour()
+    {
+        StartGame("--frames", "100", "--at", "40", "--peer", "bob", "--at", "80", "--admin", "restart soon", "--moderator", "bob=keep it civil");
+        Assert.Contains(StringTable.AdminName() + ": restart soon", GUIHost.lastFrameText);
+        Assert.Contains(StringTable.ModeratorPrefix() + "bob: keep it civil", GUIHost.lastFrameText);
+        var names = (List<string>)typeof(OverheadChat).GetField("names", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+        var colors = (List<Color>)typeof(OverheadChat).GetField("colors", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+        Assert.Equal(Color.yellow, colors[names.LastIndexOf(StringTable.AdminName())]);
+        Assert.Equal(Color.yellow, colors[names.LastIndexOf(StringTable.ModeratorPrefix() + "bob")]);
+    }
+
+    // Job 3.1 on the web player: the page's server does not answer its socket policy request, so the game takes the
+    // policy-failure branch (the refusal shown, no connection tried) and plays offline.
+    [Fact]
+    public void WebPlayerWhoseServerGivesNoSocketPolicyPlaysOffline()
+    {
+        StartGame("--frames", "60", "--web", Keys + "DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f", "--send", Bridge + ".SendUserID=4711", "--send", Bridge + ".SendPassword=a1b2c3d4e5f6g7",
+            "--send", Bridge + ".SendMPServers=nowhere.test", "--send", Bridge + ".SendMPPorts=9339", "--send", Bridge + ".SendCDPorts=843", "--send", Bridge + ".StartGame=", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf");
+        Assert.Contains(Strings.ConnectionFailedText() + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef(), GUIHost.lastFrameText);
+        Assert.Null(SceneCache.instance.cached_sfsMultiplayer.smartFox);
+        Assert.Contains(PlayerLoop.log, line => line == "[Log] Area 1000, 1000 loads (offline)");
+    }
+
+    // The host's --peer needs a name: an empty one is refused before the run starts (no frame, no peer).
+    [Fact]
+    public void PeerWithNoNameIsRefusedBeforeTheRun()
+    {
+        PlayerLoop.Reset();
+        Assert.Throws<System.ArgumentException>(() => Program.Run(new[] { "--frames", "5", "--peer", "" }));
+        Assert.Equal(0, PlayerLoop.frameCount);
     }
 
     // Job 3.5's empty line: Return on the empty field only opens the chat box; no line is shown or sent.
@@ -113,7 +150,8 @@ public class Part03Tests
     [Fact]
     public void PeerFromTheHostJoinsTheLocalPlayersRoomAndGetsASlot()
     {
-        StartGame("--frames", "120", "--at", "40", "--peer", "bob");
+        // The peer's game rotates over the page's servers as the local game does: the first does not answer.
+        StartGame("--frames", "120", "--send", Bridge + ".SendMPServers=nowhere.test,localhost", "--send", Bridge + ".SendMPPorts=9339,9339", "--send", Bridge + ".SendCDPorts=843,843", "--at", "40", "--peer", "bob");
         SFSMultiplayer local = SceneCache.instance.cached_sfsMultiplayer;
         var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
         Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());
@@ -149,17 +187,28 @@ public class Part03Tests
     // Job 3.4 from the host: the placed player walks east; the main loop's network routine sends its state (the map
     // travel class's state send, PlayerStateSender's steps) and the peer's handler holds it where the player walked;
     // the peer's own moves land in the local handler's slot.
+    // The peer's slot has a player object (the game's spawn for the slot), which stands where the peer's updates put
+    // it and shows the peer's name, chat bubble and map marker.
     [Fact]
     public void StateSyncFromTheHostBothWays()
     {
-        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1");
+        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "230", "--peer-say", "bob=hi there");
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
         var peer = (SmartFoxHandler)System.Array.Find(Object.FindObjectsOfType(typeof(SmartFoxHandler)), h => h != local);
         Vector3 player = SceneCache.instance.cached_player0.transform.position;
         Vector2 seen = SlotPlace(peer, "4711");
         Assert.InRange(seen.x, LevelManager.spawnPosition.x + 1f, player.x + 0.01f);
         Assert.Equal(player.z, seen.y, 1);
-        Assert.True(SlotPlace(local, "bob").x > LevelManager.spawnPosition.x + 3f);
+        Vector2 bob = SlotPlace(local, "bob");
+        Assert.True(bob.x > LevelManager.spawnPosition.x + 3f);
+        int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
+        GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+        Assert.Equal(bob.x, body.transform.position.x, 1);
+        Assert.Equal(bob.y, body.transform.position.z, 1);
+        Assert.Contains("\"bob\"", GUIHost.lastFrameText);
+        Assert.Contains(Strings.Join(Strings.BubbleQuote(), "hi there", Strings.BubbleQuote()), GUIHost.lastFrameText);
+        Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);
+        Assert.Single(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix()));
     }
 
     // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
@@ -174,6 +223,12 @@ public class Part03Tests
         Assert.False(peer.isInRoom);
         Assert.DoesNotContain("bob", local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
         Assert.True(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
+        // Its player object and map marker go with it.
+        for (int slot = 1; slot < 20; slot++)
+        {
+            Assert.False(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot]);
+            Assert.False(Markers.mapMarkers[slot]);
+        }
     }
 
     // The options window opened from the main menu that the exit button's countdown opens, a step done in it, and the

@@ -108,12 +108,18 @@ namespace UnityEngine
             RunDestroys();
             RunLevelLoads();
             PlayerPrefs.Flush();
-            if (quit && !quitHandled)
-            {
-                quitHandled = true;
-                Broadcast("OnApplicationQuit", null);
-                PlayerPrefs.Flush();
-            }
+            if (quit)
+                Close();
+        }
+
+        /// <summary>The player closes (the game quits, or the run ends): its scripts get OnApplicationQuit, once.</summary>
+        public static void Close()
+        {
+            if (quitHandled)
+                return;
+            quitHandled = true;
+            Broadcast("OnApplicationQuit", null);
+            PlayerPrefs.Flush();
         }
 
         /// <summary>Destroys everything (without messages) and restores time, input, prefs cache, settings and the log.</summary>

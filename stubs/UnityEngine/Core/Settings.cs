@@ -115,10 +115,11 @@ namespace UnityEngine
 
     public static class Security
     {
-        /// <summary>Socket policies only matter inside a browser; the stand-in has no sandbox to open.</summary>
+        /// <summary>The socket policy from the server at ip, on its policy port: the stand-in server (its zone)
+        /// answers at the addresses and policy port it serves; any other host does not answer.</summary>
         public static bool PrefetchSocketPolicy(string ip, int atPort)
         {
-            return true;
+            return SmartFoxClientAPI.LocalServer.ServesPolicy(ip, atPort);
         }
     }
 

@@ -3,7 +3,9 @@ using UnityEngine;
 
 public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehaviour
 {
-	public virtual void DFRR28_9d3de9c25b5fc4038ab27eea9345d715e1effceb(object context, object temp)
+	public virtual void DFRR28_9d3de9c25b5fc4038ab27eea9345d715e1effceb(object context, object temp) { SetAnimationState(context, temp); }
+
+	public virtual void SetAnimationState(object context, object temp)
 	{
 		// While cCall is set, the state stays as it is and temp is ignored.
 		if ( this.enemyComponents.DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().cCall )

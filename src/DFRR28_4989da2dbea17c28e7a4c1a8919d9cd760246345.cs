@@ -211,7 +211,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	private int valueA;
 
-	private DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+	protected DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
 
 	private int valueB;
 
@@ -237,7 +237,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	public GameObject target;
 
-	private bool hasTarget;
+	protected bool hasTarget;
 
 	[NonSerialized]
 
@@ -371,7 +371,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	private Vector3 lastCheckedPosition;
 
-	private float stuckTime;
+	protected float stuckTime;
 
 	private float timerD;
 
@@ -383,7 +383,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	private bool flagD;
 
-	private Quaternion storedRotation;
+	protected Quaternion storedRotation;
 
 	private bool flagE;
 
@@ -425,7 +425,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	public bool flagH;
 
-	private GameObject mainPlayer;
+	protected GameObject mainPlayer;
 
 	public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345() {
 		// Both radii default to 1 world unit, and turnMulti to 1, so turning starts at its
@@ -506,7 +506,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 		if (filler03 == filler03) filler07 = (int) secondValue;
 	}
 
-	public void Refresh() {
+	public virtual void Refresh() {
 		float firstValue = 122.25f;
 		DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self = this;
 		// The counter is zeroed before the call below so the check afterwards only sees a change

@@ -1,6 +1,8 @@
 // DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 (EnemyMovement) under the names part 08's readable copies use: its
 // unit type, its owner's id and the flag of a copy another client drives (as the hand-out sets them), the speed update
 // (the multipliers applied) and the stun hold (a stunned body is held in place, let go when the stun ends).
+using UnityEngine;
+
 public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
 {
     public int enemyType { get { return DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4; } set { DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = value; } }
@@ -19,5 +21,27 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public virtual void SetStunState(bool stunned, int unused)
     {
         DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(!stunned, unused);
+    }
+
+    // The resting object it heads for without a player (the seek target), the transform it moves to, and the stored
+    // position (far off until one is stored), as its variant enemyNPC names them.
+    public GameObject seekTarget { get { return DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009; } set { DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = value; } }
+    public Transform targetTransform { get { return DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356; } set { DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = value; } }
+    public Vector3 lastKnownPosition { get { return storedPosition; } set { storedPosition = value; } }
+
+    // The steps its variant enemyNPC's wake takes under these names: the reset (RestoreAppearance), the distance check
+    // and the look-out (the two routines its OnEnable starts), and the behaviour choice.
+    public virtual void RestoreAppearance() => DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+    public System.Collections.IEnumerator MainRoutine() => new dt(this).GetEnumerator();
+    public System.Collections.IEnumerator SecondaryRoutine() => new dm(this).GetEnumerator();
+    public virtual void Initialize() => DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+
+    // Hooks its variant enemyNPC overrides, which no file calls on the movement: an electric hit is not refused, the
+    // values a peer hands on and the chosen player's index.
+    public virtual bool IsElectroDamageExempt() => false;
+    public virtual void ReceiveValues(object num, object flag) { }
+    public virtual void SetIndex(object num, object temp)
+    {
+        targetIndex = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(num);
     }
 }

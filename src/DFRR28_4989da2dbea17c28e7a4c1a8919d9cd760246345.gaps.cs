@@ -126,8 +126,9 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         return IsWithinReach();
     }
 
-    /// <summary>The speed multiplier every speed is scaled by.</summary>
-    public virtual float DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db()
+    /// <summary>The speed multiplier every speed is scaled by (GetCryoSpeedMultiplier, as enemyNPC overrides it).</summary>
+    public virtual float DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db() { return GetCryoSpeedMultiplier(); }
+    public virtual float GetCryoSpeedMultiplier()
     {
         return speedFactor;
     }
@@ -141,14 +142,18 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         speedFactor = cryoSpeedMulti;
     }
 
-    /// <summary>Sets the base speed from the enemy's speed stat, scaled by the given factor.</summary>
-    public virtual void DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(float value, float scale)
+    /// <summary>Sets the base speed from the enemy's speed stat, scaled by the given factor (UpdateAnimSpeed, as
+    /// enemyNPC overrides it).</summary>
+    public virtual void DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(float value, float scale) { UpdateAnimSpeed(value, scale); }
+    public virtual void UpdateAnimSpeed(float value, float scale)
     {
         baseSpeed = value * scale;
     }
 
-    /// <summary>Sets the zig-zag sway from the enemy's speed stat; 0 turns the sway off.</summary>
-    public virtual void DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(float value, float enable)
+    /// <summary>Sets the zig-zag sway from the enemy's speed stat; 0 turns the sway off (the second setter of that
+    /// stat, ApplyDamage as enemyNPC overrides it).</summary>
+    public virtual void DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(float value, float enable) { ApplyDamage(value, enable); }
+    public virtual void ApplyDamage(float value, float enable)
     {
         zigZagWhileMoving = enable != 0;
         zigzagSpeed = value;

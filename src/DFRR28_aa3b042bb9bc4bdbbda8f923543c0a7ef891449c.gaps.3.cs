@@ -7,7 +7,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     }
 
     // The registry under the names EnemyStatus uses (EnemyRegistry): a unit's value by key, its unregistering, one
-    // unit fewer in play (as the body's death counts it), and a boss type (one of the enemy manifest's boss ids).
+    // unit fewer in play (as the body's death counts it), and a boss type (EnemyInfo's).
     public static int GetStat(int mpnum, string key) => GetValue(mpnum, key);
     public static void Unregister(int mpnum) => RemoveUnit(mpnum);
     public static void NotifyKilled() => DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
@@ -31,9 +31,5 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     public static string attackB => DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
     public static string attackC => DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e;
 
-    public static bool IsBoss(int unitType)
-    {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a cache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
-        return cache && cache.cached_globalEnemyManifest && System.Array.IndexOf(cache.cached_globalEnemyManifest.eventBossEnemies, unitType) > -1;
-    }
+    public static bool IsBoss(int unitType) => EnemyInfo.IsBoss(unitType);
 }

@@ -381,3 +381,13 @@ global using PlayerDataManager = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6
 global using KillShotData = BanditUnit;
 // The part dressing copy CH_GlobalPlayerManifest names its part library, the player manifest, so.
 global using CH_AvatarParts = GlobalPlayerManifest;
+// The body's field block copy (CustomEnemy) names its parts so: a bone's scale helper and settling piece (the body's
+// setup adds the one and finds the other on each bone), the vomit box, and by position among the parts the body finds
+// on its object (movement, siren part, root, parts hub) the enemy manifest its gore pieces come from, the siren part
+// and the root.
+global using CriticalMeleeHitbox = DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+global using LimbHitbox = DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f;
+global using CustomGhost = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
+global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
+global using EnemyAI = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;

@@ -1,17 +1,14 @@
-// enemyNPC: fields its code uses and no file of it holds, typed from their use.
+// enemyNPC (a variant of the movement _4989da2d, its base Enemy_Default): fields and steps its code uses and neither it
+// nor its base holds, typed from their use.
 using UnityEngine;
 
 public partial class enemyNPC
 {
     public bool animationFlag;
-    public float cryoSpeedMulti;
-    public bool hasTarget;
     public bool isElectrocuted;
     public bool lastFlag;
     public int lastIndex;
-    public Vector3 lastKnownPosition;
     public int lastNumber;
-    public bool mainPlayer;
     public static float scratch01;
     public float scratch02;
     public static float scratch03;
@@ -70,6 +67,37 @@ public partial class enemyNPC
     public string scratchText1;
     public string scratchText2;
     public string scratchText3;
-    public Quaternion storedRotation;
-    public int stuckTime;
+    public float animSpeed;
+    public float processedValue;
+
+    // An amount's damage at the difficulty level (Difficulty's scaling).
+    public virtual float CalculateDamage(float amount)
+    {
+        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ScaleDamage(amount);
+    }
+
+    // Its speed rule: an amount is the animation speed at level 1 (the level scales it), and the speed bonus is the
+    // share by which that animation runs faster than normal (1.2 gives 0.2; none below normal).
+    private static class SpeedCalc
+    {
+        public static int Level = 1;
+        public static float ComputeAnimSpeed(float amount) => amount * Level;
+        public static float ComputeSpeedBonus(float animSpeed) => Mathf.Max(0f, animSpeed - 1f);
+    }
+
+    private static class PhotonPlayerZ
+    {
+        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+    }
+
+    // The idle state is the one the movement's reset sets.
+    private static class EnemyStates
+    {
+        public static string Idle() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+    }
+
+    private static class Randomizer
+    {
+        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+    }
 }

@@ -18,6 +18,8 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
     }
 
+    public virtual void EnableMovement(bool canMove, int unused) => DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused);
+
     public virtual void SetStunState(bool stunned, int unused)
     {
         DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(!stunned, unused);

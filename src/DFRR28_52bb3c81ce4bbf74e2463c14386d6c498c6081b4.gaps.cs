@@ -160,6 +160,8 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static float lastHitTime { get { return DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
 	public static float lastStrikeTime { get { return DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
 	public static float totalDamage { get { return DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
+	public static float lastGrabTime { get { return DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
+	public static float grabTotal { get { return DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
 	public static float damageTaken { get { return DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
 	public static float totalDamageTaken { get { return DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
 	public static float damageStamp { get { return DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1; } set { DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 = value; } }

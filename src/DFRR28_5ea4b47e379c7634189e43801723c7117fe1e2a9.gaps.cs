@@ -14,6 +14,11 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
         if (!movementComponent) movementComponent = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
         if (!damageComponent) damageComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
     }
+
+    // Under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read the root by (beside its GetManager and
+    // defaultMass): the mass it restores after a grab, and its parts hub.
+    public float baseMass => DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
 }
 
 // The names the readable siren and swing copies (part 08) give the root's parts hub getter _6e681a01 and its mass.

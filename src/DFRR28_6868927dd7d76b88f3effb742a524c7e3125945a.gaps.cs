@@ -17,4 +17,7 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a
     public void PlayCombatMusic() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
     public void Play() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
     public void Show() { DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
+    // The attack's cry as a swing starts (EnemyAttack's alert trigger).
+    public virtual void Trigger() => DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
+    public virtual void StopHUD() => DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
 }

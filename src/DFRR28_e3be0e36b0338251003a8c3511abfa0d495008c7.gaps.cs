@@ -135,6 +135,9 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
 
     // The protected health under the name BaseEnemyAnimations (the distance check's copy) reads it by.
     public float healthId { get { return DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2; } set { DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = value; } }
+    // The stunned flag under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read it by.
+    public bool needsSpecialIndex { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
+    public bool isDisabled { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
 
     /// <summary>The encoded ghost copy of a value, as CheckValues compares it.</summary>
     public virtual float DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(float value)

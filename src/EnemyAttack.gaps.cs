@@ -1,16 +1,18 @@
-// EnemyAttack: fields its code uses and no file of it holds, typed from their use.
+// EnemyAttack (a readable copy of the melee attack _54992ccd's swing, which the melee attack runs): fields its code uses
+// and no file of it holds, typed from their use, in the swing's order (the swing's own names are in its comments), and
+// the attack clip names.
 using UnityEngine;
 
 public partial class EnemyAttack
 {
-    public bool attachedEffect;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 attachedEffect;
     public bool attackCancelled;
-    public float attackRange;
-    public float attackSpeed;
+    public float attackRange = 1f;
+    public float attackSpeed = 1f;
     public bool attackWhileMoving;
     public float attAnimWait;
     public bool canHit;
-    public float comboIndex;
+    public int comboIndex;
     public int comboLength;
     public bool firstAttackDone;
     public int flowCounter;
@@ -42,8 +44,32 @@ public partial class EnemyAttack
     public float scratchIntJ;
     public float scratchIntK;
     public int scratchIntL;
-    public long slowAmount;
-    public long slowDuration;
-    public bool targetPlayer;
+    public float slowAmount;
+    public float slowDuration;
+    public GameObject targetPlayer;
     public bool wDbg;
+    // The body (its stunned flag, attributes and arm damage), the root (its fade, mass and parts), the movement.
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 owner;
+    public EnemyMovement movementComp;
+    public Animation animationMesh;
+    public GameObject lookNozzle;
+    public Rigidbody ownBody;
+    public float attackDamage;
+    public string targetName = string.Empty;
+
+    // The hook every path takes before masses and movement are restored: the melee attack's on its object (the player
+    // its strike grabbed is let go).
+    public virtual void OnAttackFinished()
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
+    }
+
+    private static class AttackAnims
+    {
+        public static string Attack => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+        public static string AttackLeft => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+        public static string AttackRight => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+    }
 }

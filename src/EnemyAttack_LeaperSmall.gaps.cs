@@ -1,18 +1,20 @@
-// EnemyAttack_LeaperSmall: fields its code uses and no file of it holds, typed from their use.
+// EnemyAttack_LeaperSmall (a readable copy of the melee attack _54992ccd's swing, as the grab _b7f06024's block holds
+// it; the melee attack runs it): fields its code uses and no file of it holds, typed from their use, and the names it
+// reads the shared values by, in the melee swing's order.
 using UnityEngine;
 
 public partial class EnemyAttack_LeaperSmall
 {
-    public float assignedAttackMode;
-    public float attackModes;
-    public float attackPhase;
-    public long attackPower;
-    public float attackSpeed;
+    public int assignedAttackMode;
+    public int attackModes;
+    public int attackPhase;
+    public float attackPower;
+    public float attackSpeed = 1f;
     public bool attackWhileMoving;
     public float attAnimWait;
-    public float enemyRange;
-    public bool enemyVars;
-    public long grabDamage;
+    public float enemyRange = 1f;
+    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyVars;
+    public float grabDamage;
     public bool hasTargetPlayer;
     public bool hasWarmedUp;
     public int interruptCount;
@@ -20,12 +22,40 @@ public partial class EnemyAttack_LeaperSmall
     public bool isFrostbiteSiren;
     public bool isGrabbedBy;
     public bool isSwinging;
-    public bool lookNozzle;
-    public bool movementComp;
-    public bool ownRigidbody;
-    public long slowAmount;
-    public bool status;
-    public bool stunComponent;
-    public bool targetPlayer;
+    public GameObject lookNozzle;
+    public EnemyMovement movementComp;
+    public Rigidbody ownRigidbody;
+    public float slowAmount;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 status;
+    public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 stunComponent;
+    public GameObject targetPlayer;
     public bool wDbg;
+    public Animation animationMesh;
+    public string gameNum = string.Empty;
+    public PlayerGrab grabbedPlayer;
+
+    // The grab let go: the melee attack's hook on its object.
+    public virtual void ReleaseGrab()
+    {
+        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        if (melee) melee.DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
+    }
+
+    private static class AnimNames
+    {
+        public static string Attack1 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+        public static string Attack2 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+        public static string Attack3 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+    }
+
+    private static class GameRandom
+    {
+        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+    }
+
+    // A step that must have run did not: the integrity guard's report.
+    private static class AttackEvents
+    {
+        public static void OnAttackEnded() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
 }

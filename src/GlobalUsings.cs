@@ -391,3 +391,6 @@ global using CustomGhost = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 global using EnemyAI = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+// The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.
+global using PlayerGrab = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using State = System.String;

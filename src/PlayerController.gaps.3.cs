@@ -1,0 +1,51 @@
+// PlayerController under the names the melee swing's readable copy EnemyAttack reads the struck player by (beside its
+// GetStatus, GetHud and TakeDamage): the player handler's rigidbody and hit counter on its object, as the melee attack's
+// swing reads them on the handler.
+public partial class PlayerController
+{
+    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 Handler => GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+    public UnityEngine.Rigidbody GetBody() => Handler.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
+    public int hitCheck { get { return Handler.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { Handler.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
+}
+
+// The player's movement (PlayerMotor) under those names: the slow and its duration, the walk and run speeds they leave.
+public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+{
+    public void ApplySlow(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
+    public void ApplySlowDuration(float speed, float temp) => DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
+    public float GetSlowIcon() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+    public float GetSlowTime() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+}
+
+// The animator takes the slowed walk and run speeds (ShowSlowIcon, ShowSlowTime in EnemyAttack).
+public partial class PlayerAnimator
+{
+    public void ShowSlowIcon(float speed) => SetWalkSpeed(speed);
+    public void ShowSlowTime(float speed) => SetRunSpeed(speed);
+}
+
+// The player handler under the names the grab's readable copy EnemyAttack_LeaperSmall reads it by (PlayerGrab), in the
+// melee attack's swing order: its rigidbody, movement and animator, and its damage routine (its hit counter is its
+// struggleCount).
+public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+{
+    public UnityEngine.Rigidbody ReturnPlayerRbody() => DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
+    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 ReturnPlayerScript() => DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+    public PlayerAnimator ReturnPlayerScan() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951();
+    public void DizzyPush(float amount, int index, bool enabled, int id, int pn, bool local) => DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local);
+}
+
+public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+{
+    public void NewGravity(float amount) => DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount);
+    public void AddDamageToHP(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
+    public void Slow(float speed, float temp) => DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
+    public float ReturnPlayerHUD() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+    public float ReturnPlayerCamera() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+}
+
+public partial class PlayerAnimator
+{
+    public void SetHUD(float speed) => SetWalkSpeed(speed);
+    public void SetCamera(float speed) => SetRunSpeed(speed);
+}

@@ -11,7 +11,7 @@ using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 using EnemyParts = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
 using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-using EnemyAttack = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
+using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 using EnemyMelee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360;
 using EnemySounds = DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a;
 using VomitBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
@@ -22,7 +22,7 @@ public static partial class Program
     // cache gathers the others in its Awake).
     private static readonly Type[] EnemyComponents =
     {
-        typeof(Rigidbody), typeof(CapsuleCollider), typeof(EnemyRoot), typeof(EnemyAttack), typeof(EnemyMovement),
+        typeof(Rigidbody), typeof(CapsuleCollider), typeof(EnemyRoot), typeof(EnemyAttackPart), typeof(EnemyMovement),
         typeof(EnemyBody), typeof(EnemySounds), typeof(EnemyMelee), typeof(EnemyParts),
     };
 
@@ -157,7 +157,7 @@ public static partial class Program
         movement.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = Protect(2f);
         movement.hidden_runSpeed = Protect(4f);
         body.DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d = CorpsePrefab();
-        EnemyAttack attack = root.GetComponent<EnemyAttack>();
+        EnemyAttackPart attack = root.GetComponent<EnemyAttackPart>();
         EnemyMelee melee = root.GetComponent<EnemyMelee>();
         if (attack != null)
             attack.animationTorso = torso;

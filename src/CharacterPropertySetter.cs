@@ -398,8 +398,11 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		public void ApplyStats(string power, string slot1, string slot2, string slot3, string slot4, string slot5, string slot6) {
 			stats = new string[] { power, slot1, slot2, slot3, slot4, slot5, slot6 };
 		}
-		// The same, as the readable stats copy (PlayerCharacter) calls it.
+		// The same, as the readable stats copies (PlayerCharacter, UnitCreator) call it.
 		public void Apply(string power, string slot1, string slot2, string slot3, string slot4, string slot5, string slot6) {
+			ApplyStats(power, slot1, slot2, slot3, slot4, slot5, slot6);
+		}
+		public void SetupDisplay(string power, string slot1, string slot2, string slot3, string slot4, string slot5, string slot6) {
 			ApplyStats(power, slot1, slot2, slot3, slot4, slot5, slot6);
 		}
 	}
@@ -410,8 +413,11 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 		public void ActivateTutorialMessage(bool show) {
 			tutorialMessage = show;
 		}
-		// The hint as the readable stats copy (PlayerCharacter) shows it on a wounded character.
+		// The hint as the readable stats copies (PlayerCharacter, UnitCreator) show it on a wounded character.
 		public void SetInjured(bool show) {
+			ActivateTutorialMessage(show);
+		}
+		public void SetLowHealthState(bool show) {
 			ActivateTutorialMessage(show);
 		}
 	}

@@ -12,4 +12,8 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
     public virtual void SetStamina(float energy, float temp) { ChangeWindow(energy, temp); }
     public virtual void SetWalkSpeed(float speed, float temp) { ChangeTerminal(speed, temp); }
     public virtual void SetRunSpeed(float speed, float temp) { ChangeTerminal2(speed, temp); }
+    // ... and as the other readable stats copy (UnitCreator) sets them.
+    public virtual void SetMaxHealth(float energy, float temp) { ChangeWindow(energy, temp); }
+    public virtual void SetLowSpeed(float speed, float temp) { ChangeTerminal(speed, temp); }
+    public virtual void SetHighSpeed(float speed, float temp) { ChangeTerminal2(speed, temp); }
 }

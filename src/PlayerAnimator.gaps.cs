@@ -29,3 +29,10 @@ public partial class PlayerAnimator
     public virtual void ShowFrost(float speed) { SetWalkSpeed(speed); }
     public virtual void ShowFrostDuration(float speed) { SetRunSpeed(speed); }
 }
+
+// ... and the names the readable stats copy UnitCreator gives them.
+public partial class PlayerAnimator
+{
+    public virtual void SetBaseSpeed(float speed) { SetAttackSpeed(speed); }
+    public virtual void SetMaxSpeed(float speed) { SetAttackSpeed2(speed); }
+}

@@ -8,4 +8,6 @@ public class PlayerBoostsUI : BoostWindow
     public void DefaultValue() { refreshes++; Refresh(); }
     // The hashed name the main loop's 5 s boost refresh redraws it by.
     public void DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c() { DefaultValue(); }
+    // The redraw as the readable stats copy (UnitCreator) names it.
+    public void UpdateActiveBoostIcons() { DefaultValue(); }
 }

@@ -23,4 +23,8 @@ public class PlayerCharacterInfoUI : PlayerStatusDisplay
     public void RefreshName() { ApplyBeheaviourChanges(); }
     public void RefreshStats() { ApplyBeheaviourChanges2(); }
     public void RefreshEquipment() { ApplyBeheaviourChanges3(); }
+    // ... and as the other readable stats copy (UnitCreator) names them.
+    public void UpdatePlayerIconList() { ApplyBeheaviourChanges(); }
+    public void UpdateCharacterButtonName() { ApplyBeheaviourChanges2(); }
+    public void RotateCharacterIcon() { ApplyBeheaviourChanges3(); }
 }

@@ -22,4 +22,9 @@ public class PlayerStatusBarsUI : PlayerStatusDisplay
     public void RefreshStaminaBar() { UpdateValues(); }
     public void RefreshFoodBar() { UpdateLabels(); }
     public void RefreshWaterBar() { UpdateDistribution(); }
+    // ... and as the other readable stats copy (UnitCreator) names them.
+    public void TrimUsedSlots() { UpdateBars(); }
+    public void CreateHeroPowerBarsColoredDisplay() { UpdateValues(); }
+    public void CreateHeroPowerBarsDisplay() { UpdateLabels(); }
+    public void CreateDamageDisplay() { UpdateDistribution(); }
 }

@@ -22,6 +22,11 @@ public static partial class Program
                 WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
                 WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
             }
+        // The cell north of the start (1, 19: the stored area 1000, 999) is an exterior: its lot holds one
+        // block over its four quadrants (one of the game's fixed blocks), as the city layout lays a lot.
+        for (int x = 0; x <= 1; x++)
+            for (int y = 0; y <= 1; y++)
+                WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[1, 19, x, y] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
         PlayerLoop.sceneContents = StreetContents;
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
@@ -78,6 +83,13 @@ public static partial class Program
     /// </summary>
     private static void StreetContents(string level)
     {
+        // An exterior's outdoor scene (any of the map's outer plans) holds the object the exterior routine
+        // turns; a block's scene its root (blank placeholders).
+        if (level == Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df() || level == Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f() || level == Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()
+            || level == Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f() || level == Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f())
+            new GameObject(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
+        if (level == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f())
+            new GameObject(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()).AddComponent<MeshFilter>();
         if (level != Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f())
             return;
         var root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());

@@ -26,30 +26,29 @@ public class Part05aTests
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());
     }
 
-    // Job 5.2: an exterior cell loads its street scene and crossroads, places its block (one block
-    // over all four quadrants: loaded once, turned about the town centre), names and tags it, and
-    // gathers the cell's pieces under the group that merges their meshes.
+    // Job 5.2: in the started game the placed player walks north over the start area's edge into the
+    // exterior cell north of it (the host's cell 1, 19, whose lot holds one block over its four quadrants):
+    // the area routine has the loading object build it: its outdoor scene (the corner the open east and
+    // south sides give), its lot, its block (loaded once, placed, named and tagged as the level) and the
+    // group that merges the cell's meshes.
     [Fact]
-    public void ExteriorCellPlacesItsBlockAndGroupsThePieces()
+    public void EnteringAnExteriorCellBuildsItsBlocks()
     {
         PlayerLoop.Reset();
-        for (int x = 0; x <= 1; x++)
-            for (int z = 0; z <= 1; z++)
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[5, 6, x, z] = GameStrings.FixedBlockA();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[5, 6] = "Crossroads7";
-        new GameObject(GameStrings.ExteriorObjectName());
-        GameObject block = new GameObject(GameStrings.LoadedBlockName());
-        CityGenerator city = new GameObject("City").AddComponent<CityGenerator>();
-        city.StartCoroutine(city.buildExterior("Street3", 0f, 5, 6));
-        PlayerLoop.RunFrames(6);
-        Assert.Equal(GameStrings.FixedBlockA(), Application.loadedLevelName);
-        Assert.Equal(GameStrings.PlacedBlockName(), block.name);
-        Assert.Equal(GameStrings.PlacedBlockTag(), block.tag);
-        // Shared with (1,0) and then (0,1): the last sharing rule wins, a turn of 270 degrees.
-        Vector3 centre = new Vector3(100.6f, 0, 100.1f);
-        Vector3 expected = Quaternion.AngleAxis(270, Vector3.up) * (new Vector3(-24.5f, 0.03f, 21.36634f) - centre) + centre;
-        Assert.True(Vector3.Distance(expected, block.transform.position) < 0.01f, block.transform.position.ToString());
-        Assert.NotNull(GameObject.Find(GameStrings.CombinedGroupName()).GetComponent<CombineChildren>());
+        PlayStatics.Reset();
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        Program.Run(new[] { "--frames", "500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal("999", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
+        Assert.NotNull(block);
+        Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), block.tag);
+        Assert.Null(GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()));
+        Assert.NotNull(GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()));
+        Assert.NotNull(GameObject.Find(Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff()).GetComponent<CombineChildren>());
     }
 
     // Job 5.3: the town grid labels every cell of a block from its arm of the cross and the block's

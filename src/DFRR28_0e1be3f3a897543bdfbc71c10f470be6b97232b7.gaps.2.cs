@@ -52,16 +52,13 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
                         qh = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.gameObject;
                         qc = UnityEngine.Time.time;
                         // A cell whose lot holds blocks (the city layout always lays one in its first
-                        // quadrant) is an exterior: the loading object's exterior routine builds it from
-                        // its outdoor scene (the shape and turn its open sides give, as the map draws the
-                        // cell), its lot and its blocks. Any other cell loads its level.
+                        // quadrant) is an exterior: the random map's tile routine (loadJSON) applies the
+                        // season's textures, picks the cell's outdoor tile by its open sides and a draw
+                        // seeded by the plot and the saved seed, and has the loading object's exterior
+                        // routine build it (the tile, the lot, its blocks, the merge). Any other cell
+                        // loads its level.
                         if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
-                        {
-                            float turn;
-                            string outdoor = OutdoorShape(qd, qj, out turn);
-                            var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
-                            return Yield(3, loader.StartCoroutine(new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.ab(outdoor, turn, qd, qj, loader).GetEnumerator()));
-                        }
+                            return Yield(3, qh.GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
                         return YieldDefault(3);
                     case 3:
@@ -78,35 +75,6 @@ public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
                 }
             }
         }
-    }
-
-    /// <summary>
-    /// The outdoor scene of cell (x, y) and its turn, from the cell's open sides (its enterable
-    /// neighbours north, east, south and west; the start cell is open to the west), as GameSession's
-    /// map picks the outer plan of a cell: one, two at a corner, two across, or three open sides,
-    /// turned a quarter for each step clockwise; four or none, the full crossing unturned.
-    /// </summary>
-    static string OutdoorShape(int x, int y, out float turn)
-    {
-        int[,] open = DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
-        bool[] sides = { y > 1 && open[x, y - 1] > 0, x < 59 && open[x + 1, y] > 0, y < 55 && open[x, y + 1] > 0, (x > 1 && open[x - 1, y] > 0) || (x == 1 && y == 20) };
-        string[] shapes = { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f() };
-        // Each shape's open sides unturned (north, east, south, west).
-        bool[][] unturned = { new[] { true, false, false, false }, new[] { true, true, false, false }, new[] { true, false, true, false }, new[] { true, true, true, false } };
-        for (int shape = 0; shape < shapes.Length; shape++)
-            for (int quarter = 0; quarter < 4; quarter++)
-            {
-                bool match = true;
-                for (int side = 0; side < 4; side++)
-                    match &= sides[side] == unturned[shape][(side - quarter + 4) % 4];
-                if (match)
-                {
-                    turn = 90 * quarter;
-                    return shapes[shape];
-                }
-            }
-        turn = 0;
-        return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f();
     }
 
     // The readable copies of the exterior loader (BlockManager, GlobalExteriorLoader,

@@ -337,12 +337,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     {
         return new FadeGenerator(fade, x, z, angle, extra, this).GetEnumerator();
     }
-    // loadJSON's tile loads: the plot, the tile model's path (or a custom tile's name) and its rotation, kept in order
-    // of loading.
-    public System.Collections.Generic.List<string> loadedTiles = new System.Collections.Generic.List<string>();
+    // loadJSON's tile loads: the random map's tile for the plot (x, y) is the outdoor scene of the loader's exterior
+    // routine (as the level-setup loader's exterior entry _7395c916 starts it), turned by the tile's angle.
     public void LoadTile(int x, int y, string path, int angle)
     {
-        loadedTiles.Add(x + "," + y + ":" + path + "@" + angle);
+        StartCoroutine_Auto(DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(x, y, path, angle));
     }
     public void LoadCustomTile(int x, int y, string name, int angle) { LoadTile(x, y, name, angle); }
 

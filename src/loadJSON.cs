@@ -53,7 +53,7 @@ public partial class loadJSON : MonoBehaviour
         m_keyFile = (int)b;
         // Seasonal edits are applied before the tile is chosen, and this happens for both normal
         // and custom tiles.
-        GameCache.instance.cached_seasonalMaterialEdits.Apply(m_customTile);
+        GameCache.instance.cached_seasonalMaterialEdits.ApplySeasonalTextures(m_customTile);
         m_keyExcel = (int)c;
         // The seed is fixed per plot and per saved seed value, so reloading a tile gives the same
         // random rotation. For example, x=2, y=20 gives ((2-1)*49+20)*350 = 24150 before the saved

@@ -44,6 +44,15 @@ public static partial class Program
         cache.cached_hud.missionPointerPrefab.AddComponent<LookAtAimPoint>();
         cache.cached_hud.outpostPointerPrefab.AddComponent<LookAtAimPoint>();
         var manifest = cache.cached_globalEnemyManifest;
+        // The seasonal material edits the scene cache and the loading object link: one ground material with its
+        // default and winter textures (blank placeholders), the other seasons' left unset.
+        var seasonal = new GameObject("SeasonalMaterialEdits").AddComponent<Importer>();
+        seasonal.materials = new[] { new Material((Shader)null) { name = "Ground" } };
+        seasonal.defaultTextures = new[] { new Texture2D(1, 1) { name = "GroundDefault" } };
+        seasonal.winterTextures = new[] { new Texture2D(1, 1) { name = "GroundWinter" } };
+        seasonal.summerDesertTextures = seasonal.scorchingSandsTextures = seasonal.halloweenTextures = new Texture2D[1];
+        cache.cached_seasonalMaterialEdits = seasonal;
+        ((DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)cache.cached_loadingObject).seasonalMaterialEdits = seasonal;
         // The exterior manifest's prop lists hold one blank prop each (missing art), with its placement
         // check on a child trigger.
         var exterior = Object.FindObjectOfType(typeof(GlobalExteriorManifest));
@@ -83,11 +92,15 @@ public static partial class Program
     /// </summary>
     private static void StreetContents(string level)
     {
-        // An exterior's outdoor scene (any of the map's outer plans) holds the object the exterior routine
-        // turns; a block's scene its root (blank placeholders).
-        if (level == Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df() || level == Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f() || level == Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()
-            || level == Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f() || level == Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f())
-            new GameObject(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
+        // A random map's tile scene holds the object the exterior routine turns; a block's scene its root
+        // (blank placeholders).
+        if (level.StartsWith(TextKeys.TilePrefix()) || level.StartsWith(TextKeys.SouthTilePrefix()) || level.StartsWith(TextKeys.AltTilePrefix()))
+        {
+            // The tile's model (a blank placeholder named after it) under the object the exterior routine turns.
+            var model = new GameObject(level);
+            model.transform.parent = new GameObject(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform;
+            model.AddComponent<MeshRenderer>().sharedMaterial = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits.materials[0];
+        }
         if (level == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f())
             new GameObject(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()).AddComponent<MeshFilter>();
         if (level != Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f())

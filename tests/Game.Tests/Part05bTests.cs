@@ -211,22 +211,46 @@ public class Part05bTests
         Assert.Null(GameObject.Find("SummerFog"));
     }
 
-    // Job 5.5 (random maps, loadJSON seeded tiles): a tile's model and rotation come from its plot's
-    // neighbours (WorldFlags' grid) and a draw seeded by the plot and the saved seed, so loading the
-    // same plot twice under the same seed gives the same tile.
+    // Job 5.5 (random maps): in the started game, with winter the saved season, the player walks north into the
+    // exterior cell north of the start (open to the east and south); the random map's tile routine (loadJSON) puts
+    // the season's texture on the ground material and has the loading object build the cell from its corner tile,
+    // turned 90 degrees.
+    [Fact]
+    public void EnteringAnExteriorCellLoadsItsTileWithTheSeasonsTextures()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
+        Program.Run(new[] { "--frames", "450", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject tile = GameObject.Find(TextKeys.TilePrefix() + TextKeys.CornerSuffix());
+        Assert.NotNull(tile);
+        Assert.Equal(90f, tile.transform.parent.eulerAngles.y, 2);
+        var seasonal = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits;
+        Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
+    }
+
+    // Job 5.5 (seeded tiles): a tile's model and turn come from its plot's open sides and a draw seeded by the plot
+    // and the saved seed, so the same plot under the same seed loads the same tile, turned the same.
     static string LoadTileOnce(int x, int y)
     {
+        string loaded = null;
+        PlayerLoop.sceneContents = level => { if (loaded == null) { loaded = level; new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()); } };
         GameObject host = new GameObject("Loader");
         var cache = host.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
         cache.cached_mainLoop = host.AddComponent<DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8>();
         cache.cached_loadingObject = host.AddComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>();
-        cache.cached_seasonalMaterialEdits = host.AddComponent<DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0>();
+        cache.cached_seasonalMaterialEdits = host.AddComponent<Importer>();
+        cache.cached_seasonalMaterialEdits.materials = new Material[0];
         cache.cached_mainLoop.StartCoroutine(loadJSON.LoadTileAt(x, y));
         PlayerLoop.RunFrames(3);
-        Assert.Single(cache.cached_loadingObject.loadedTiles);
-        Assert.Equal(1, cache.cached_seasonalMaterialEdits.appliedCount);
-        return cache.cached_loadingObject.loadedTiles[0];
+        return loaded + "@" + Mathf.RoundToInt(GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.eulerAngles.y);
     }
 
     [Fact]
@@ -239,10 +263,11 @@ public class Part05bTests
         System.Array.Clear(plot, 0, plot.Length);
         // Plot (5,20) open only to the east: the dead-end model "1" at 90 degrees, whatever the seed.
         plot[6, 20] = 1;
-        Assert.Equal("5,20:" + TextKeys.TilePrefix() + "1@90", LoadTileOnce(1004, 1000));
-        // Plot (10,30) with no open neighbour: model "4" with the seeded random rotation.
+        Assert.Equal(TextKeys.TilePrefix() + "1@90", LoadTileOnce(1004, 1000));
+        // Plot (10,30) with no open neighbour: model "4" with the seeded random turn.
+        PlayerLoop.Reset();
         string first = LoadTileOnce(1009, 1010);
-        Assert.StartsWith("10,30:" + TextKeys.TilePrefix() + "4@", first);
+        Assert.StartsWith(TextKeys.TilePrefix() + "4@", first);
         PlayerLoop.Reset();
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();

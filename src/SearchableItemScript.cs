@@ -207,9 +207,10 @@ public partial class SearchableItemScript : MonoBehaviour
         if (CanSearch() && IsSearchButtonHeld())
         {
             float speed = 1;
-            float speedSetting = UnityBuiltins.parseFloat(Settings.Get(StringTable.SearchSpeedKey()));
-            // -1 means no multiplier is set. A setting of 2 doubles the fill rate, so a 3 s search
-            // fills in 1.5 s.
+            string speedText = Settings.Get(StringTable.SearchSpeedKey());
+            // -1 means no multiplier is set: the store's read of a key never set (a new account's).
+            // A setting of 2 doubles the fill rate, so a 3 s search fills in 1.5 s.
+            float speedSetting = speedText == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() ? -1 : UnityBuiltins.parseFloat(speedText);
             if (speedSetting != (-1)) speed *= speedSetting;
             searchProgress += (Time.deltaTime * speed);
             // Progress is capped at searchDuration, so the completion check at >= always sees

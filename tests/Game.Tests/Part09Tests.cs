@@ -219,7 +219,7 @@ public class Part09Tests
         Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
     }
 
-    // Job 9.2: in the started game, once the area's level stands, the player stands on a kept box:
+    // Job 9.2: in the started game of a new account, once the area's level stands, the player stands on a kept box:
     // the box, touching the player, becomes the barricade store's selected target; holding the
     // search button shows the percent, the search request is granted, and held to the end the box
     // is recorded as searched and removed.
@@ -229,7 +229,6 @@ public class Part09Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.SearchSpeedKey(), "1", null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), "10", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
@@ -240,6 +239,9 @@ public class Part09Tests
         Assert.Same(box, PlayerController.targetSearchable);
         Input.SetButton(StringTable.SearchButtonName(), true);
         string label = null;
+        // A new account has no search speed saved: the search fills at the plain rate (3 s), not at once.
+        PlayerLoop.RunFrames(60);
+        Assert.True(box);
         for (int i = 0; i < 300 && box; i++)
         {
             PlayerLoop.RunFrame();

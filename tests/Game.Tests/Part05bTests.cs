@@ -221,6 +221,7 @@ public class Part05bTests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
@@ -233,6 +234,9 @@ public class Part05bTests
         Assert.Equal(90f, tile.transform.parent.eulerAngles.y, 2);
         var seasonal = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits;
         Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
+        // The saved season would outlive this world: later starts would play in winter.
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
     }
 
     // Job 5.5 (seeded tiles): a tile's model and turn come from its plot's open sides and a draw seeded by the plot

@@ -170,9 +170,23 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed);
     }
 
-    // The routine its repeating routine starts every 5 seconds; no file gives it steps, so it ends at once.
+    // The integrity check its repeating routine starts every 5 seconds (the player handler's routine of this name
+    // checks its death stamp the same way): each protected value (walk and run speed, the two protected values) must
+    // still be its check copy, kept plain since Awake or its setter, protected again; a changed one is reported as
+    // the handler reports its mismatch.
     public virtual System.Collections.IEnumerator DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c()
     {
+        float[] checks = { walkSpeedCheck, runSpeedCheck, protectedValueACheck, protectedValueBCheck };
+        float[] values = { hidden_walkSpeed, hidden_runSpeed, protectedValueA, protectedValueB };
+        int mismatch = 0;
+        for (int i = 0; i < checks.Length && mismatch == 0; i++)
+            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(checks[i]) != values[i])
+                mismatch = i + 1;
+        if (mismatch > 0)
+        {
+            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_105e90d177461df0343ad162956a4386a4e42da6 " + mismatch, string.Empty);
+            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+        }
         yield break;
     }
 }

@@ -41,7 +41,11 @@ public partial class EventBoxSpawner
     private static int padding27;
     private static int padding28;
 
-    /// <summary>The routine SpawnAt starts. No file holds its steps, so it ends at once.</summary>
+    /// <summary>
+    /// The routine SpawnAt starts: the level setup of the cell (x, y), whose steps (the boxes spaced, the wave,
+    /// these event boxes, the room) the level-setup loader holds (js, the routine its own SpawnAt starts); it runs
+    /// on the scene's loading object, as RandomLoot's level setup does.
+    /// </summary>
     private sealed class SpawnAtRoutine : IEnumerable
     {
         private readonly int x;
@@ -63,7 +67,7 @@ public partial class EventBoxSpawner
 
         public IEnumerator GetEnumerator()
         {
-            yield break;
+            return SceneCache.instance.cached_loadingObject.SpawnAtRoutine(x, y, extra1, extra2, extra3);
         }
     }
 }

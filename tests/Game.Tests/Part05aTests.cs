@@ -49,6 +49,8 @@ public class Part05aTests
         Assert.Null(GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()));
         Assert.NotNull(GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()));
         Assert.NotNull(GameObject.Find(Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff()).GetComponent<CombineChildren>());
+        // The saved area would outlive this world (later starts would play in the exterior cell).
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Job 5.3: the town grid labels every cell of a block from its arm of the cross and the block's

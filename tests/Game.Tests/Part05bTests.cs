@@ -221,6 +221,7 @@ public class Part05bTests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
         string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
@@ -234,9 +235,12 @@ public class Part05bTests
         Assert.Equal(90f, tile.transform.parent.eulerAngles.y, 2);
         var seasonal = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits;
         Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
-        // The saved season would outlive this world: later starts would play in winter.
+        // The saved season, the seeded draws' place (the tile's seed moved it) and the saved area would outlive
+        // this world: later starts would play in winter, with other draws, in the exterior cell.
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Job 5.5 (seeded tiles): a tile's model and turn come from its plot's open sides and a draw seeded by the plot
@@ -261,6 +265,7 @@ public class Part05bTests
     public void SameSeedGivesTheSameTiles()
     {
         PlayerLoop.Reset();
+        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         int[,] plot = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
@@ -276,6 +281,7 @@ public class Part05bTests
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         Assert.Equal(first, LoadTileOnce(1009, 1010));
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
     }
 }
 

@@ -19,6 +19,12 @@ public partial class DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
     {
         DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(level, runtimeChange);
     }
+
+    // The level of a saved level index (QualityManager to the combat tag, MainHolder): the levels are the indexes 0-4.
+    public static int GetLevel(int index)
+    {
+        return index;
+    }
 }
 
 // GraphicsOptions' frame sampler as the main loop runs it: every frame hands the frame's rate and time to

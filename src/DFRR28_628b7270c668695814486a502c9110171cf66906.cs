@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 
 [Serializable]
 [global::System.Reflection.Obfuscation(ApplyToMembers = true, Exclude = false, Feature = (@"encryptstrings;encryptconstants"))]
-public class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngine.MonoBehaviour
+public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngine.MonoBehaviour
 {
     public DFRR28_628b7270c668695814486a502c9110171cf66906()
     {

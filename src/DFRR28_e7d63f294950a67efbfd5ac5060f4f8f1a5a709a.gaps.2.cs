@@ -12,3 +12,23 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
     }
 }
+
+// SceneCache (as GameManager) under the names the combat tag (MainHolder) uses: the open-world load flag (1 while an
+// open world generates; no file sets it), the recentre of the player at the town centre it waits for, and the HUD's
+// timed notice line.
+public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
+{
+    public static int openWorldGeneration;
+
+    public static void RecenterPlayer()
+    {
+        UnityEngine.GameObject player = instance.cached_player0;
+        if (player)
+            player.transform.position = new UnityEngine.Vector3(100.6f, player.transform.position.y, 100.1f);
+    }
+
+    public static void ShowHudText(string text, float seconds)
+    {
+        Hud.ShowMessage(text, seconds);
+    }
+}

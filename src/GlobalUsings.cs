@@ -53,6 +53,9 @@ global using AudioFader = TimeAudio;
 global using Utility = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using GameController = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
+global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using QualityManager = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 global using Settings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb = snow;
 global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;

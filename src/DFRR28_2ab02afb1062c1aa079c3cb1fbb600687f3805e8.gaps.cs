@@ -105,7 +105,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
-    // No file holds the steps of these routines; they do nothing, as the barricade store's.
+    // No file holds the steps of this routine, and nothing starts it: its one caller, the public _d992ad47, is called
+    // by no file (no message or invoke names it either); so it has none.
 
     private static void DFRR28_b4aaef59330ade81220745f8d9cd575e4591039e()
     {

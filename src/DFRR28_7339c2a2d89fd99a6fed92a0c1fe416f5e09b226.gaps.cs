@@ -75,7 +75,8 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     }
 
     // The error replies of three actions that, unlike the others, do not end the session in the error
-    // scene: no file holds more of them, so the reply is only dropped.
+    // scene: no file holds their steps, and none is reached: no file sends these three actions (no request,
+    // page message or reply names them), so they have none.
     private static void DFRR28_6bf5d1221e07af2e8bf0df9d10d288761708d961()
     {
     }

@@ -1,9 +1,9 @@
 // Lobby: a class no file holds, written from its caller (SmartFoxHandler.ResetPlayerSlot).
 public static class Lobby
 {
-	// The value a cleared lobby entry takes.
+	// The value a cleared lobby entry takes: protected, as the handler keeps its per-slot values (its GetLobbyDefault).
 	public static int GetDefault(int value)
 	{
-		return value;
+		return SecureValue.Encode(value);
 	}
 }

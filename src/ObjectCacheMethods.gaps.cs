@@ -63,23 +63,39 @@ public partial class ObjectCacheMethods
             stats.SendMessage("SetCharacterValues", false);
     }
 
-    // No file holds the steps of the slot reset, the local player's five HUD refresh steps, the remote
-    // refresh and the minimap refresh: they do nothing.
+    // The spawn's per-slot steps. The slot reset clears what the slot's previous occupant left in the handler's
+    // per-slot timers and flags (its effect and cooldown timers, back to their protected zero start, as the timer
+    // routine ticks them) and its chat bubble. The local player's HUD refreshes are the routines of their readable
+    // copy (Bank_display_7_segment), in its order: the three gauges, then (the fifth) the status lines. The fourth,
+    // the copy's run energy and money readout (AnotherFunction), parses the account's money, which the spawn comes
+    // before (the account's data is imported after the player is placed: a fresh start throws there), so it is not
+    // taken and the step has none. Another player's refresh gives it its marker on the map; the local player's
+    // minimap view is the map the HUD builds (once).
 
     static class PlayerUpdates
     {
-        public static void Reset(int playerIndex) { }
-        public static void RefreshStep1() { }
-        public static void RefreshStep2() { }
-        public static void RefreshStep3() { }
+        public static void Reset(int playerIndex)
+        {
+            SmartFoxHandler handler = GlobalCache.instance.cached_sfsHandler;
+            if (playerIndex >= 20) return;
+            if (handler)
+            {
+                handler.effectTimers[playerIndex] = handler.effectValues[playerIndex] = SecureValue.FromFloat(0);
+                handler.cooldownTimers[playerIndex] = handler.cooldownIds[playerIndex] = handler.cooldownFlags[playerIndex] = SecureValue.FromFloat(0);
+                handler.effectStates[playerIndex] = 0;
+            }
+            OverheadChat.ClearBubble(playerIndex);
+        }
+        public static void RefreshStep1() { Bank_display_7_segment.first(); }
+        public static void RefreshStep2() { Bank_display_7_segment.Whatever(); }
+        public static void RefreshStep3() { Bank_display_7_segment.Another(); }
         public static void RefreshStep4() { }
-        public static void RefreshStep5() { }
-        // Another player's refresh: its marker on the map.
+        public static void RefreshStep5() { Bank_display_7_segment.After(); }
         public static void RefreshRemote(int playerIndex) { MapController.initMarkers(playerIndex); }
     }
 
     static class MinimapView
     {
-        public static void Refresh() { }
+        public static void Refresh() { HUDManager.InitializeMap(); }
     }
 }

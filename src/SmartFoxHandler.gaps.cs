@@ -141,9 +141,10 @@ public partial class SmartFoxHandler
 		OverheadChat.AddMessage(message[StringTable.SenderKey()], message[StringTable.MessageKey()], (Color)message[StringTable.ColorKey()], false);
 	}
 
+	// A cleared lobby entry of a slot: the value protected, as the handler keeps its per-slot values.
 	private int GetLobbyDefault(int value)
 	{
-		return value;
+		return SecureValue.Encode(value);
 	}
 
 	// The receive chain of a player update: .4 calls it handleAnimationResponse, .9 OnUserMessage and

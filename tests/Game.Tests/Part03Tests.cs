@@ -49,6 +49,23 @@ public class Part03Tests
         Assert.Contains(PlayerLoop.log, line => line == "[Log] Area 1000, 1000 loads (offline)");
     }
 
+    // The game's spawn for another player's slot starts it clean: what the slot's previous occupant left (its chat
+    // bubble, its effect timer in the handler) is cleared, and the slot gets its map marker.
+    [Fact]
+    public void SpawnForASlotClearsWhatItsPreviousOccupantLeft()
+    {
+        StartGame("--frames", "120", "--at", "40", "--peer", "bob");
+        SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
+        int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
+        OverheadChat.SetBubbleText(slot, "left over");
+        local.effectTimers[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.FromFloat(3f);
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
+        PlayerLoop.RunFrame();
+        Assert.DoesNotContain("left over", GUIHost.lastFrameText);
+        Assert.Equal(0f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ToFloat(local.effectTimers[slot]));
+        Assert.True(Markers.mapMarkers[slot]);
+    }
+
     // The host's --peer needs a name: an empty one is refused before the run starts (no frame, no peer).
     [Fact]
     public void PeerWithNoNameIsRefusedBeforeTheRun()

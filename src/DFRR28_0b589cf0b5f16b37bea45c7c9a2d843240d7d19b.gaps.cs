@@ -22,5 +22,14 @@ public partial class DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b
     public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetHint() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() ? this : null; }
     public void Hide() { DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592(); }
     public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 GetAttackComponent() => DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae();
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 GetEnemy() => DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae();
+    // All the parts it gathered (the death copy Enemy switches them back on for the body's reuse).
+    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b all() => this;
+    public void enable()
+    {
+        UnityEngine.Behaviour[] parts = { firstComponent, secondComponent, thirdComponent, fourthComponent, fifthComponent, sixthComponent, boxComponent };
+        foreach (UnityEngine.Behaviour part in parts)
+            if (part) part.enabled = true;
+    }
     public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a ReturnDebugHud() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
 }

@@ -8,6 +8,11 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public int enemyType { get { return DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4; } set { DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = value; } }
     public int networkId { get { return DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b; } set { DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = value; } }
     public bool isNetworked { get { return DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd; } set { DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd = value; } }
+    // The owner's id as the death copy Enemy reads it, the kind of direction of the hit that felled it and whether the
+    // body goes at death (no file sets either: none, and it stays).
+    public int rep => DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
+    public int damageDirType;
+    public bool destroyOnDeath;
     // The chosen player's index as the melee attack's copies read it.
     public int playerIndex => targetIndex;
     public int movementSetting => targetIndex;

@@ -1,5 +1,5 @@
 // DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 (the corpse): its look and push under the names the readable copies
-// of the handler's death routine (CharacterStats.2, HumanCharacter, DeadPlayer) call them by.
+// of the handler's death routine (CharacterStats.2, HumanCharacter, DeadPlayer) and of the enemy's death (Enemy) call them by.
 using UnityEngine;
 
 public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6
@@ -10,4 +10,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6
     public virtual void ApplyForce(Vector3 force, float multiplier) { AddRagdollForce(force, multiplier); }
     public virtual void SetBothModifications(object stunner) { SetStunnedBy(stunner); }
     public virtual void AddImpact(Vector3 force, float multiplier) { AddRagdollForce(force, multiplier); }
+    // The push and the name mark under the names the death copy Enemy uses (RagdollController).
+    public virtual void applyForce(Vector3 force) { AddRagdollForce(force); }
+    public virtual void rename(object name) { SetStunnedBy(name); }
 }

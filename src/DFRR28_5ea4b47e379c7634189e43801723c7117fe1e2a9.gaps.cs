@@ -19,6 +19,15 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
     // defaultMass): the mass it restores after a grab, and its parts hub.
     public float baseMass => DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
     public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
+    // The enemy's unit type (its movement's), as the death copy Enemy counts the kill by.
+    public int type
+    {
+        get
+        {
+            DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movement = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+            return movement ? movement.enemyType : -1;
+        }
+    }
 }
 
 // The names the readable siren and swing copies (part 08) give the root's parts hub getter _6e681a01 and its mass.

@@ -74,8 +74,10 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
     }
 
-    // No attack running (the attack and follow flags its swings set and clear), as the movement's variant enemyNPC
-    // starts from.
+    // The watch flag the target choice clears (observePlayer, as the movement's copy Enemy names it), and no attack
+    // running (the attack and follow flags its swings set and clear), as the movement's variant enemyNPC starts from.
+    public bool observePlayer { get { return DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54; } set { DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = value; } }
+
     public virtual void ResetAttacks()
     {
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

@@ -1,4 +1,6 @@
-// Enemy: fields its code uses and no file of it holds, typed from their use.
+// Enemy (Enemy.cs and Enemy.2.cs: a readable copy of the movement _4989da2d's target and behaviour choice and of the
+// body _e3be0e36's death, which those built classes run): fields and steps its code uses and no file of it holds, typed
+// from their use, and the names it reads the shared values by, forwarding to the built classes' own.
 using UnityEngine;
 
 public partial class Enemy
@@ -11,20 +13,20 @@ public partial class Enemy
     public static float calcSplash;
     public float charge;
     public static int count;
-    public bool customEnemyDeathBehavior;
+    public CustomEnemyDeathBehavior customEnemyDeathBehavior;
     public bool dead;
-    public float defaultForce;
+    public Vector3 defaultForce;
     public static float delay;
     public bool DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f;
     public int DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2;
-    public string DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298;
+    public string DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 = string.Empty;
     public bool DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd;
-    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18;
+    public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
     public int DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb;
     public bool DFRR28_b91f612e84b30e813747d3cebaaef7e8c832044a;
     public bool DFRR28_dd1d72f9620b772210e0d211cf6931cb74b7ab86;
     public int DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57;
-    public bool diePSManager;
+    public GameObject diePSManager;
     public static float distance;
     public float dodge;
     public static float drift;
@@ -54,7 +56,7 @@ public partial class Enemy
     public static float splashCount;
     public float spread;
     public int stuckTime;
-    public bool targetPlayer;
+    public GameObject targetPlayer;
     public static float tick;
     public static float timer;
     public int total;
@@ -63,4 +65,160 @@ public partial class Enemy
     public bool wasHit;
     public static float weak;
     public int DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b;
+
+    // The movement's values under its names: state, target, the resting object and the transform it heads for, its own
+    // body, the state kept on going to sleep; its animation and parts.
+    public string state = string.Empty;
+    public GameObject target;
+    public GameObject DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+    public Transform DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356;
+    public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
+    public string DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
+    public Animation animationMesh;
+    public EnemyComponents enemyComponents;
+    // The body's death values: the movement, the root (its type), the ragdoll prefab, the skin and its blood.
+    public EnemyMovement movementComp;
+    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyInfo;
+    public Transform ragdollBody;
+    public GameObject renderBody;
+    public Texture2D bloodTexture;
+    public Texture2D alternateTextureUsed;
+    public Texture2D alternateTextureBlood;
+    public Material alternateMaterial;
+    public SkinInfo skinInfo = new SkinInfo();
+    public PlayerMove playerMove = new PlayerMove();
+    public UnityScript.Lang.Array textUpdateList = new UnityScript.Lang.Array();
+    public EnemyCore core => new EnemyCore(this);
+
+    // Each physics step's behaviour choice.
+    public virtual void RefreshBehaviour()
+    {
+        RunBehaviour(0, 0);
+    }
+
+    // The local player's airborne state, which the rush rules read: no file lifts the player off the ground.
+    public sealed class PlayerMove
+    {
+        public bool inAir;
+        public bool onGround() => !inAir;
+    }
+
+    // The level-up text check of a unit (the unit and whether its text shows), kept for the text to read.
+    private static class text
+    {
+        public static int lastUnit;
+        public static bool shown;
+        public static void checkUp(int unit, bool show) { lastUnit = unit; shown = show; }
+    }
+
+    // Its skin: which of the body's skins it wears.
+    public sealed class SkinInfo
+    {
+        public int variant;
+    }
+
+    // What the death reaches beyond the enemy, bound to it: the enemies and rush counts (Difficulty's), the local player,
+    // the ragdoll's pose, the blood effects at the enemy and its cry.
+    public sealed class EnemyCore
+    {
+        readonly Enemy enemy;
+        public EnemyCore(Enemy enemy) { this.enemy = enemy; }
+
+        public int enemiesRemaining { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = value; } }
+        public int rushSize { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
+        public bool rushActive => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushQueued;
+        public void generateRush(int amount) => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.AddRush(amount);
+        public GameObject mainPlayer => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+
+        // The kill's hit direction, kept for the blood it leaves.
+        public int lastDeathDirection;
+        public void recordDeath(int direction) { lastDeathDirection = direction; }
+
+        // Damage to a player that no swing shows: its handler's damage routine.
+        public void offScreenDamage(GameObject player, float amount, int type)
+        {
+            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler = player ? player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>() : null;
+            if (handler) handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, 1, true, type, -1, false);
+        }
+
+        // The ragdoll takes the pose of the animated mesh, bone by bone (by name).
+        public void cloneRigs(Transform from, Transform to)
+        {
+            to.localPosition = from.localPosition;
+            to.localRotation = from.localRotation;
+            foreach (Transform child in to)
+            {
+                Transform source = from.Find(child.name);
+                if (source) cloneRigs(source, child);
+            }
+        }
+
+        // A copy another client drives (a positive owner id).
+        public bool isRep(int rep) => rep > 0;
+
+        // The directional blood: the named effect on the enemy, moved under its parent and shown.
+        public Transform dirEffectParent(int index) => enemy.transform;
+        public void dirEffect(int direction, string name, Transform parent)
+        {
+            Transform effect = enemy.transform.Find(name);
+            if (effect) effect.SetParent(parent);
+        }
+        public void activateDirEffect(int direction, string name, int index)
+        {
+            Transform effect = enemy.transform.Find(name);
+            if (effect) effect.gameObject.SetActive(true);
+        }
+
+        // The blood pool of a body that is removed at death: the effect manifest's blood spray where it lay.
+        public void deathPoolPlacement(int direction) => DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(enemy.transform.position, enemy.transform.rotation, 0, false);
+
+        // A death cry of the enemy's sounds.
+        public void playRandomSFXat(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 info)
+        {
+            DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sounds = info && info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9() ? info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+            if (sounds) sounds.DFRR28_42e2f875cf483ba63af01d4ef4fe031f0512f6ce();
+        }
+    }
+
+    // The players' slots (NetworkSettings'): their objects, down and untargetable flags, character names and aggro.
+    private static class GameManager
+    {
+        public static GameObject[] players => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        public static bool[] isPlayerDown => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+        public static bool[] cannotTarget => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+        public static string[] characterName => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b;
+        public static float[] playerToAgroRatio => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_fd749aef254ccfa40453bd5dbd1195ef61164b13;
+    }
+
+    // The asleep state, as the movement sets it.
+    private static class EnemyDetail
+    {
+        public static string GoingToSleep() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+    }
+
+    // A step that must have run did not: the integrity guard's report.
+    private static class EnemyAnim
+    {
+        public static void deactivateRagdolls() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    }
+
+    private static class UnUtil
+    {
+        public static float abs(float value) => Mathf.Abs(value);
+        // A named effect in the scene starts emitting.
+        public static void playEffect(string name, int count)
+        {
+            GameObject effect = GameObject.Find(name);
+            ParticleEmitter emitter = effect ? effect.GetComponent<ParticleEmitter>() : null;
+            if (emitter) emitter.emit = count > 0;
+        }
+        // A saved text by its key.
+        public static string getUIString(string key) => DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+    }
+
+    private static class RNGcontroller
+    {
+        public static int Contains(UnityScript.Lang.Array list, object item) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item);
+        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+    }
 }

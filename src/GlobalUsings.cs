@@ -399,3 +399,7 @@ global using EnemyAI = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 // The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.
 global using PlayerGrab = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 global using State = System.String;
+// The enemy's death copy (Enemy.die) names the corpse, the stat tracker and the scene cache so.
+global using RagdollController = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
+global using StatsTracker = StatTracker;
+global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -33,6 +33,8 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
     public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 ReturnPlayerScript() => DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
     public PlayerAnimator ReturnPlayerScan() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951();
     public void DizzyPush(float amount, int index, bool enabled, int id, int pn, bool local) => DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local);
+    // Its stats (the death copy Enemy reads the kill streak from them): the stat tracker.
+    public StatTracker getStats() => StatTracker.instance;
 }
 
 public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6

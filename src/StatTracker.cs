@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class StatTracker : MonoBehaviour
+public partial class StatTracker : MonoBehaviour
 {
 	[NonSerialized]
 	public static StatTracker instance;

@@ -19,6 +19,8 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
 public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
 {
     public static int openWorldGeneration;
+    // The stage-ended flag (GameSettings'), as the hand-out's copy (ZombieManager) reads it as GameState.
+    public static bool isGameOver { get { return GameSettings.isGameOver; } }
 
     public static void RecenterPlayer()
     {

@@ -101,6 +101,7 @@ public static partial class Program
         weapon.gNozz = PrefabPart("nozzle", animator.animationTorsoMale.gameObject);
         weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
         WeaponParts(weapon);
+        PlayerPrefabParts(root, weapon);
 
         var handler = root.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         handler.sL = PrefabPart("spotLight", root);

@@ -85,7 +85,10 @@ public static partial class Program
                 rain.plane1 = (Renderer)Child(drop, "plane1").Attach(typeof(MeshRenderer), false);
                 rain.plane2 = (Renderer)Child(drop, "plane2").Attach(typeof(MeshRenderer), false);
             }
-            ((snow)manifest.snowWeather.Attach(typeof(snow), false)).snowParticlePlanes = new[] { (Renderer)Child(manifest.snowWeather, "plane").Attach(typeof(MeshRenderer), false) };
+            var flake = (snow)manifest.snowWeather.Attach(typeof(snow), false);
+            flake.snowParticlePlanes = new[] { (Renderer)Child(manifest.snowWeather, "plane").Attach(typeof(MeshRenderer), false) };
+            // The flakes sway a unit each way across x and z (with a range of 0 their drift is NaN).
+            flake.snowXPingPongRange = flake.snowZPingPongRange = 1f;
         }
     }
 

@@ -1,12 +1,13 @@
-// Stand-in for a street level's saved hazards (part of the Unity player's host): what a street scene holds beside its
+// Stand-in for a street level's saved hazards and props (part of the Unity player's host): what a street scene holds beside its
 // crates, exits and stairs (Scene.World.cs) and no script gives, in its plainest form.
 using UnityEngine;
 
 public static partial class Program
 {
     /// <summary>
-    /// A street level's hazards: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its values
-    /// are the server's hazard table's, Hazards.tsv).
+    /// A street level's hazards and props: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its
+    /// values are the server's hazard table's, Hazards.tsv) and a tree that sways in the wind at 70, 60 (its model a
+    /// blank renderer).
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -14,6 +15,10 @@ public static partial class Program
         TriggerBox(acid, new Vector3(4f, 2f, 4f));
         acid.AddComponent<Hazards>().hType = "acid";
         acid.SetActive(true);
+        GameObject tree = StreetObject(root, "Tree", new Vector3(70f, 0f, 60f));
+        tree.AddComponent<MeshRenderer>();
+        tree.AddComponent<WindSway>();
+        tree.SetActive(true);
     }
 
     /// <summary>An object of the street level, switched off until its parts are in place.</summary>

@@ -5,24 +5,27 @@ using Xunit;
 // Part 06: player, camera, stats and appearance.
 public class Part06Tests
 {
-    // Job 6.3: the follow camera zooms in with the scroll wheel (down to the nearest zoom), turns
-    // around the player with the right mouse button and keeps looking at the player.
+    // Job 6.3 from the start: the placed player's camera rig (ScrollScript) follows it 15 behind (the farthest zoom),
+    // zooms in to 5 with the scroll wheel, turns round the player with the right mouse button and keeps looking at it.
     [Fact]
     public void FollowCameraZoomsAndTurnsAroundThePlayer()
     {
         PlayerLoop.Reset();
-        Transform player = new GameObject("Player").transform;
-        player.position = new Vector3(3, 0, 3);
-        ScrollScript cam = new GameObject("Camera").AddComponent<ScrollScript>();
-        cam.player = player;
+        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        Transform player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform;
+        ScrollScript cam = player.GetComponentInChildren<ScrollScript>();
+        Assert.Equal(15f, Vector3.Distance(player.position, cam.transform.position), 1);
         Input.SetAxis(GlobalSettings.scrollWheel(), 1);
-        PlayerLoop.RunFrames(4);
-        Assert.Equal(new Vector3(0, 0, -5), cam.offset);
+        PlayerLoop.RunFrames(90);
         Input.SetAxis(GlobalSettings.scrollWheel(), 0);
+        Assert.Equal(new Vector3(0, 0, -5), cam.offset);
+        Assert.Equal(5f, Vector3.Distance(player.position, cam.transform.position), 1);
         Input.SetMouseButton(1, true);
         Input.SetAxis(GlobalSettings.horizontalAxis(), 18);
         PlayerLoop.RunFrame();
-        Assert.Equal(Quaternion.AngleAxis(90, Vector3.up) * new Vector3(0, 0, -5), cam.offset);
+        Input.SetMouseButton(1, false);
+        Assert.True(Quaternion.AngleAxis(90, Vector3.up) * new Vector3(0, 0, -5) == cam.offset);
         Assert.True((player.position - cam.transform.position).normalized == cam.transform.forward);
     }
 
@@ -435,6 +438,8 @@ public class Part06Tests
             }
             // A strike (14, times 0.8) takes it to 9; the next one downs the player at 0.
             Assert.Equal(new[] { "20", "9", "0" }, seen);
+            // Job 10.2: each strike sprayed the player's blood from the effect pools, its decal on the ground under it.
+            Assert.Contains(Object.FindObjectsOfType<QuadTimeout>(), decal => decal.transform.position.y == 0 && Vector3.Distance(decal.transform.position, new Vector3(body.position.x, 0, body.position.z)) < 1);
             // The handler's next frame refresh switches its lights.
             PlayerLoop.RunFrame();
             Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));

@@ -347,7 +347,7 @@ public class Part07Tests
         // Three hits of a third of the shot's 25 each.
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
-    // Job 7.6 from the start: a heat glow on the placed player's weapon model warms up while the weapon fires
+    // Job 7.6 from the start: the heat glow on the placed player's weapon model warms up while the weapon fires
     // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second).
     [Fact]
     public void HeatGlowWarmsWhileTheWeaponFiresAndCoolsAfter()
@@ -355,14 +355,8 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         PressAndReload(Equip);
-        // The glow on a barrel of the weapon's model (under the player, whose weapon it finds at its root).
-        var barrel = new GameObject("Barrel");
-        barrel.SetActive(false);
-        barrel.transform.parent = weapon.gNozz.transform;
-        var glow = barrel.AddComponent<WeaponHeatEffect>();
-        glow.targetRendererHeatEffect = barrel.AddComponent<MeshRenderer>();
-        glow.targetRendererHeatEffect.material = new Material((Shader)null);
-        barrel.SetActive(true);
+        // The glow on the barrel of the weapon's model (the player prefab's, under the nozzle).
+        var glow = weapon.gNozz.GetComponentInChildren<WeaponHeatEffect>();
         Material heat = glow.targetRendererHeatEffect.materials[0];
         Assert.Equal(0f, heat.color.a);
         Input.SetButton(Fire, true);

@@ -116,4 +116,33 @@ public class Part10Tests
             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = saved;
         }
     }
+
+    // Job 10.2 from the start: with the saved season the snowy one (no file sets it: saved before the start, as the
+    // season fog's test has it), the weather the start applies turns to snow and the main loop's ambient routine lets
+    // the effect pools' flakes fall around the player (a flake a frame, from 8 up, within 9 of it across z; they
+    // drift east as they fall).
+    [Fact]
+    public void SnowFallsAroundThePlayerInTheSnowySeason()
+    {
+        PlayerLoop.Reset();
+        string season = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(season, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        try
+        {
+            Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Vector3 player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position;
+            snow[] flakes = System.Array.FindAll(Object.FindObjectsOfType<snow>(), flake => System.Math.Abs(flake.transform.position.z - player.z) < 9.5f);
+            Assert.True(flakes.Length > 30);
+            Assert.All(flakes, flake => Assert.InRange(flake.transform.position.y, -10f, 8f));
+            // The street's tree sways only in the windy weather, so it stands upright in the snow.
+            Assert.True(Quaternion.identity == GameObject.Find("Tree").transform.rotation);
+        }
+        finally
+        {
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(season, string.Empty, null);
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        }
+    }
 }

@@ -1,0 +1,29 @@
+// Stand-in for the player prefab's saved parts beside its body and weapon (part of the Unity player's host): the
+// camera rig, the weapon model's heat glow and its two hit boxes, in their plainest form (art blank).
+using UnityEngine;
+
+public static partial class Program
+{
+    /// <summary>
+    /// The player prefab's camera rig (a camera with its zoom and orbit, ScrollScript, linked to the player as the
+    /// prefab links it, 10 up and 10 behind), the glow on the weapon's barrel (WeaponHeatEffect on a renderer under
+    /// the nozzle) and the weapon's two hit boxes (triggers that wake switched off).
+    /// </summary>
+    private static void PlayerPrefabParts(GameObject root, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    {
+        GameObject rig = PrefabPart("scrollCamera", root);
+        rig.transform.localPosition = new Vector3(-10f, 10f, -10f);
+        rig.Attach(typeof(Camera), false);
+        ((ScrollScript)rig.Attach(typeof(ScrollScript), false)).player = root.transform;
+        GameObject barrel = PrefabPart("barrel", weapon.gNozz);
+        var glow = (WeaponHeatEffect)barrel.Attach(typeof(WeaponHeatEffect), false);
+        glow.targetRendererHeatEffect = (Renderer)barrel.Attach(typeof(MeshRenderer), false);
+        glow.targetRendererHeatEffect.sharedMaterial = new Material((Shader)null) { name = "barrel" };
+        foreach (System.Type box in new[] { typeof(DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89), typeof(DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60) })
+        {
+            GameObject part = PrefabPart(box.Name.Substring(0, 15), weapon.gNozz);
+            ((BoxCollider)part.Attach(typeof(BoxCollider), false)).isTrigger = true;
+            FillAssets(part.Attach(box, false));
+        }
+    }
+}

@@ -185,7 +185,6 @@ public class DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902 : MonoBehaviour
         // The clamps run after the weather offsets. For example, rain at night gives a target
         // intensity of 0 - 0.2 / 2.5 = -0.08, which is raised to 0 here.
         DFRR28_1955dbe6e3b0fd02919f48c47d000865df8f190f();
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_009f0e83a5d76a7360ca53b89d0e140f186530e0();
         // These four assignments record the inputs just applied, for the early-return check at the
         // top. They must stay after all the work above so that an apply cut short is not
         // remembered as done.
@@ -193,6 +192,9 @@ public class DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902 : MonoBehaviour
         DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac = RuntimeServices.UnboxBoolean(blackout);
         DFRR28_386f52cf2bb3482f4c53b14af6b5a194837f517e = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
         DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+        // The HUD's icons are picked from the recorded time of day, so after it is recorded (before, they showed the
+        // previous apply's time: none after the first).
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_009f0e83a5d76a7360ca53b89d0e140f186530e0();
         // The method is called by name at runtime. Renaming it on the target component breaks this
         // call without a compile error.
         UnityRuntimeServices.Invoke(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2, "DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(MonoBehaviour));

@@ -68,9 +68,14 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
             DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
     }
 
-    // No file holds the steps of this routine (the level setup's second reset before placing the
-    // player, after the window reset); it does nothing.
-    public static void DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9() { }
+    // The level setup's second reset before placing the player, after the window reset: the black screen's start
+    // (the readable copy Level2Manager names the pair BlackScreen.reset and init): the screen held black (the fade
+    // out done) until the level's fade in.
+    public static void DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9()
+    {
+        screenFadeStart = Time.time - 0.5f;
+        screenFadeDirection = 1;
+    }
     // The pair the area changes, the loot store and the barricade store run before the status bars'
     // redraw of their bars and values: the HUD's gauges, then its status lines, refreshed by their
     // readable copy (Bank_display_7_segment).
@@ -131,9 +136,13 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         bloodOverlayTime = Time.time;
     }
 
-    // No file holds the steps of this routine (the info key's and the area changes' call with a flag that
-    // the HUD's character info panel takes as its hide flag; no draw of GameSession reads one); it does nothing.
-    public static void DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(object flag) { }
+    // The info panel's hidden flag (_456c6f77, which the info key reads to toggle the panel, TPSController): the info
+    // key sets what the HUD's character info panel takes as its hide flag; a death, a stage end and an area change
+    // show it again.
+    public static void DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(object flag)
+    {
+        DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = Boo.Lang.Runtime.RuntimeServices.ToBool(flag);
+    }
 
     // The HUD key (TPSController): hides the HUD, or shows it again (the HUD's drawing stops while hideHud is set).
     public static void DFRR28_4c53faaaddf50a52cd81de35f38d091d2b0a77b0(bool hide)

@@ -208,7 +208,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5;
 
     // Scratch steps the progress bars (.20) call around their drawing; no file holds their bodies
-    // and no caller reads anything from them.
+    // and no caller reads anything from them: like the first commit's own empty steps (the weapon's _d406834e) and the
+    // scratch routines beside the bars (MixStateA..E), they are the obfuscation's filler, so they stay empty.
     static void DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21() { }
     static void DFRR28_66a373e51296a7259ddb3e67a86ed30967a6a4d9() { }
 }

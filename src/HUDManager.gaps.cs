@@ -198,16 +198,47 @@ public partial class HUDManager : MonoBehaviour
     // The HUD's other parts, each GameSession's: the time-of-day and weather icons beside the minimap; the names and lines over the
     // players; the weapon's status line; the session's status lines; the timed message lines; the chat
     // log and chat box; the three progress bars.
-    // No routine of GameSession draws a compass or mission and outpost pointers (the compass is the map's
-    // markers, CompassHUD objects the minimap camera sees), a weapon panel apart from the ammunition line (the uGUI weapon
-    // panel _bd204e00 redraws itself each Update), a weather icon apart from the time-of-day one (one
-    // routine draws both) or an experience bar: these draw nothing.
+    // The compass is the map's markers (CompassHUD objects, which the minimap camera draws, not the HUD's GUI); the
+    // weather icon is the time-of-day routine's second icon (DrawDayTime); no file names a mission target (no file
+    // loads the tasks a mission pointer would point at): these three draw nothing of their own.
     public static void DrawCompass() { }
     public static void DrawMissionPointers() { }
-    public static void DrawOutpostPointers() { }
+    // The outpost pointer: the HUD's pointer prefab, made once, kept over the local player and turned to the nearest
+    // outpost (its leave zone, OutpostLeaveZone) while one stands in the level and the HUD shows; hidden otherwise.
+    private static GameObject outpostPointer;
+    public static void DrawOutpostPointers()
+    {
+        HUD hud = SceneCache.instance ? SceneCache.instance.cached_hud : null;
+        GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
+        if (!hud || !hud.outpostPointerPrefab || Event.current.type != EventType.Repaint) return;
+        OutpostLeaveZone nearest = null;
+        if (player)
+            foreach (OutpostLeaveZone zone in Object.FindObjectsOfType<OutpostLeaveZone>())
+                if (!nearest || (zone.transform.position - player.transform.position).sqrMagnitude < (nearest.transform.position - player.transform.position).sqrMagnitude)
+                    nearest = zone;
+        if (!outpostPointer) outpostPointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        outpostPointer.SetActive(nearest && !hideHud);
+        if (!nearest) return;
+        outpostPointer.transform.position = player.transform.position + Vector3.up * 2f;
+        outpostPointer.transform.LookAt(new Vector3(nearest.transform.position.x, outpostPointer.transform.position.y, nearest.transform.position.z));
+    }
     public static void DrawPlayerNames() { GameSession.DFRR28_7eb521f25de838b84a7a429e51af40b94c88f9e4(); }
     public static void DrawAmmo() { GameSession.DFRR28_612fbbdec303c856f845c010f48d9dde780db5f7(); }
-    public static void DrawWeaponInfo() { }
+    // The held weapon's rounds for the HUD's two ammunition readouts, which nothing else hands them: GameSession's
+    // ammunition line (its setter _6d3c92fd: the clip, the total and the melee flag; its reload flag while the weapon
+    // reloads) and the weapon panel (SetWeaponAmmunition), the total as the data import gives the panel.
+    public static void DrawWeaponInfo()
+    {
+        GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
+        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = player ? player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>() : null;
+        if (!weapon) return;
+        int clip = weapon.GetSlotAmount(weapon.currentSlot);
+        int total = weapon.GetTotalAmmunition();
+        int melee = IntPrefs.Decode(weapon.wMeleeWeapon);
+        GameSession.DFRR28_6d3c92fdde159e0c3237015dd99e762abd0c034c(clip, total, melee);
+        GameSession.DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 = weapon.weaponIsReloading ? 1 : 0;
+        if (instance && instance.playerWeaponUI) instance.playerWeaponUI.SetWeaponAmmunition(clip, total, melee);
+    }
     public static void DrawDayTime() { GameSession.DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd(); }
     public static void DrawWeather() { }
     public static void DrawNotifications() { GameSession.DFRR28_fd6c7ba3b35fa34338ad227bb4e8561929973f33(); }
@@ -227,7 +258,19 @@ public partial class HUDManager : MonoBehaviour
     public static void DrawProgressBar(Texture2D bar) { GameSession.DFRR28_86fdd595abcefe0ceabfbc2517c1f0504e35471c(bar); }
     public static void DrawReloadBar(Texture2D bar) { GameSession.DFRR28_d680d33d591d524fd4fc8dfc9f68c71eb51f231c(bar); }
     public static void DrawStaminaBar(Texture2D bar) { GameSession.DFRR28_a45412d8399a2ea2a5077ad0b5d55b36eade3be8(bar); }
-    public static void DrawExperienceBar(Texture2D bar) { }
+    // The level's progress, in per cent as the level line keeps it (GameSession's; -1 past the top level), in the
+    // progress bars' form under the level line: a faint 200-wide track and its green fill.
+    public static void DrawExperienceBar(Texture2D bar)
+    {
+        int percent = GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6;
+        if (!bar || hideHud || percent < 0 || string.IsNullOrEmpty(GameSession.DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8)) return;
+        Color previous = GUI.color;
+        GUI.color = new Color(1f, 1f, 1f, 0.17f);
+        GUI.DrawTexture(new Rect(10f, 105f, 200f, 7f), bar);
+        GUI.color = GameSession.Colour_status_green;
+        GUI.DrawTexture(new Rect(11f, 108f, percent * 1.97f, 2f), bar);
+        GUI.color = previous;
+    }
 
     // The main loop's start builds the HUD's panels, menus, overlays and tooltips: the shared
     // display state, the map and a first layout.

@@ -226,6 +226,52 @@ public class Part04Tests
         Assert.InRange(GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6, 1, 99);
     }
 
+    // Job 4.4: the HUD's ammunition readouts in play, which the HUD's weapon info draw hands the held weapon's rounds:
+    // the placed player's pistol (a clip of 3, as in 7.1) shows the reload notice while the reload key's reload runs,
+    // then, fired once, 2 rounds in GameSession's ammunition line and the weapon panel (the figures in the game's number
+    // format, a hidden text). Beside them the experience bar under the level line, the time-of-day icon (picked once the
+    // weather step has recorded the time), and the outpost pointer over the player turned to the street's outpost (its
+    // leave zone at 30, 135).
+    [Fact]
+    public void AmmunitionShowsInTheHudAfterAReloadAndAShot()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        Part07Tests.PlacedPlayersWeapon();
+        foreach (string button in new[] { Keys.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af(), Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f() })
+        {
+            Input.SetButton(button, true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(button, false);
+            PlayerLoop.RunFrame();
+        }
+        Assert.Contains("Label \"" + Keys.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f() + "\" (10, 743", GUIHost.lastFrameText);
+        PlayerLoop.RunFrames(70);
+        Input.SetButton(Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), true);
+        PlayerLoop.RunFrames(30);
+        Input.SetButton(Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), false);
+        string rounds = 2.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + Keys.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f();
+        Assert.Contains("Label \"" + rounds, GUIHost.lastFrameText);
+        Assert.StartsWith(rounds, HUDManager.instance.playerWeaponUI.weaponAmmoCountText.text);
+        Assert.Contains("Texture \"barTexture\" (10, 105, 200, 7)", GUIHost.lastFrameText);
+        // The time-of-day icon beside the minimap (which of the four, the server's clock decides).
+        Assert.Contains("DayTimeIcon\" (", GUIHost.lastFrameText);
+        GameObject pointer = GameObject.Find("outpostPointerPrefab(Clone)");
+        Vector3 toOutpost = new Vector3(30f, 0f, 135f) - pointer.transform.position;
+        Assert.True(Vector3.Dot(pointer.transform.forward, new Vector3(toOutpost.x, 0f, toOutpost.z).normalized) > 0.999f);
+        // The info key toggles the character info panel through GameSession's hidden flag (_511a008f keeps it): the
+        // first press hides the panel, the second shows it, the third hides it.
+        var info = HUDManager.instance.playerCharacterInfoUI;
+        foreach (bool shown in new[] { false, true, false })
+        {
+            Input.SetButton(Keys.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f(), true);
+            PlayerLoop.RunFrame();
+            Input.SetButton(Keys.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f(), false);
+            PlayerLoop.RunFrame();
+            Assert.Equal(shown, info.enabled);
+        }
+    }
+
     // Job 4.4: the player's minimap marker (CompassHUD, which the map's build puts on it) stands over the
     // placed player on the map plane (x - 101 and z - 100, shifted by 10000) and follows it as it moves.
     [Fact]

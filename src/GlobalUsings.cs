@@ -53,6 +53,9 @@ global using AudioFader = TimeAudio;
 global using Utility = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using GameController = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
+global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using SolidColor = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 // The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
 global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using QualityManager = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;

@@ -1,0 +1,105 @@
+// curses: the members its code uses and no file of it holds. Its cast (applyCurse) is a copy of the explosions' hit pass
+// (_a2e77ab9's): its enemy targets are enemy bodies (Infectable, whose modifier is the body's hit entry), its player and
+// bandit targets player handlers (SolidColor, whose modifier is the handler's hit entry), its tendril particles the effect
+// pools' hit numbers, its damage overlay the map travel class's hit flash, its player hit stamp and damage tally the
+// saved values' protected pair (SafeValues), its weapon the weapon (its imbue count _a37ac59a); its seeded draws
+// (seedRandom, magic) run on the seeded random's table and cursor. The rest (its targets, flags, scratch values) is
+// its own, typed from its use. Nothing casts it.
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class curses
+{
+    public string shriekNames = string.Empty;
+    public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
+    public List<GameObject> possibleTargets = new List<GameObject>();
+    public List<bool> cursed = new List<bool>();
+    public Transform launchTransform;
+    public bool ignoreWalls;
+    public float damage;
+    public int swarmMove;
+    public bool swarmGrow;
+    public int memberID;
+    public int playerNum;
+    public int wSelected;
+    public Vector3 possessedDeathPlayer;
+    public int willGrantExp;
+    public int swarmWasDispellable;
+    public float effectCounters;
+    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    static OverlayCapture overlayCapture = new OverlayCapture();
+
+    static int[] validPositionPerArmAngle { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190; } }
+    static int startIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+
+    static float totalLifePointsToLose, collidersIHit, transportMult, maxLifePointsMinusLifePoints, intervalForSwarm, lifePointsToGain;
+    static float specialPosition, maxLifePoints, rotatedAngle, limboNextAllow, limboStartingCorrup, possessedLostBits, possessedStartingCorrup;
+    static float gadgetStr, maximumMore, validSpot, gimmeSpot, spotUnique, spotBonus, nextAllow, possibleRandomActions, waitAwhile;
+    static float autoFindHL, category, oEachArmAngle, forcedLerpWeight, legacyBailOutTwo, maximumAlloc, haloCounter, sub, givenPriority;
+    static float alreadyAttempted, stacked, intervalStr, sequenceCounter, til, previouslyPossessed, automaticFollowUpActions, align;
+    static float magnitudeSquared, facingAngle, totalCollectedPills;
+
+    static class Game
+    {
+        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+    }
+
+    static class SwarmParticles
+    {
+        public static void cloudCastSwarmTendrilParticlesForTarget(int player, Vector3 screenPoint, float amount, Vector3 direction, int kind)
+        {
+            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(player, screenPoint, amount, direction, kind);
+        }
+    }
+
+    // The player's last hit stamp and damage tally (protected in the saved values), and the hits it landed.
+    static class SafeValues
+    {
+        public static float lastHitTime { get { return IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
+        public static float damageTaken { get { return IntPrefs.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { IntPrefs.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
+        public static float hitCount = Encode(0f);
+        public static float Encode(float value) { return IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+        public static float Decode(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+    }
+
+    // The hit flash of a struck player, and the dispel particles queued for the enemies it cursed.
+    class OverlayCapture
+    {
+        public readonly List<GameObject> dispelParticles = new List<GameObject>();
+        public void showDamageEffectAtPosition(int player) { DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(player); }
+        public void queueDispellParticle(GameObject particle) { dispelParticles.Add(particle); }
+    }
+
+    // The dispel particle a cursed enemy carries.
+    public class timeCreated : MonoBehaviour
+    {
+        public GameObject c_dispellParticle;
+    }
+}
+
+// The weapon's imbue count under the name the curse cast calls it by.
+public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
+{
+    public virtual void accountForImbueNotFiringOnTowers(int count, int slot)
+    {
+        DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(count, slot);
+    }
+}
+
+// The enemy body's hit entry under the name the curse cast calls it by.
+public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
+{
+    public virtual void addSpecialTowerModifier(float amount, Vector3 force, float hitType, object crit, object source, object count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint, float knockback)
+    {
+        DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, force, hitType, crit, source, count, option1, option2, option3, option4, option5, option6, option7, hitPoint, knockback);
+    }
+}
+
+// The player handler's hit entry under the name the curse cast calls it by.
+public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+{
+    public virtual void addSpecialTowerModifier(float amount, int index, bool enabled, int id, int pn, bool local)
+    {
+        DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local);
+    }
+}

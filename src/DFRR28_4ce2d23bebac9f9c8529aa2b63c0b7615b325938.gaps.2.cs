@@ -1,34 +1,53 @@
-// The vomit box: the members that need the attack it hangs under (DFRR28_54992ccd..., whose vomit check reads its flag).
+// The vomit box: the members that need the attack it hangs under (the melee attack DFRR28_54992ccd... or a siren kind's
+// own attack script, whose vomit check reads its flag).
 using UnityEngine;
 
 public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
 {
-    /// <summary>The attack this box hangs under; its "player in the box" flag is set on contact and cleared each step.</summary>
-    public DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    /// <summary>
+    /// The attack this box hangs under; its "player in the box" flag is set on contact and cleared each step. It is
+    /// whichever attack script holds the box (the melee attack, or the siren attack a siren kind holds in its place),
+    /// reached by name as UnityScript reaches an untyped value.
+    /// </summary>
+    public dynamic DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+
+    static readonly System.Type[] attackScripts =
+    {
+        typeof(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360), typeof(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1),
+        typeof(DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941), typeof(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67),
+        typeof(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a),
+    };
 
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (DFRR28_54992ccd52d1f0b9da60076a087646c94e669360)transform.parent.gameObject.GetComponent(typeof(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360));
+        foreach (System.Type script in attackScripts)
+        {
+            DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = transform.parent.gameObject.GetComponent(script);
+            if (DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a != null)
+                break;
+        }
     }
 
-    // As the other vomit boxes do: a solid player collider inside the box is hit once per
-    // switch-on (five bodies remembered as a ring), and sets the attack's flag while it stays.
+    // As the other vomit boxes do: a player whose solid collider is inside the box (its body or a part of it, such as its
+    // status bar) is hit once per switch-on (five players remembered as a ring), and sets the attack's flag while it
+    // stays.
     public virtual void OnTriggerStay(Collider other)
     {
         if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
         if (DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347)
         {
+            GameObject body = other.transform.root.gameObject;
             bool isNew = true;
-            for (int i = 0; i < 5; i++) if (DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] == other.gameObject) { isNew = false; break; }
+            for (int i = 0; i < 5; i++) if (DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] == body) { isNew = false; break; }
             if (isNew)
             {
-                DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[DFRR28_55385d3594381e1688ec86f66150658398661a98] = other.gameObject;
+                DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[DFRR28_55385d3594381e1688ec86f66150658398661a98] = body;
                 DFRR28_55385d3594381e1688ec86f66150658398661a98++;
                 if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
-                if (other.gameObject.activeSelf)
+                if (body.activeSelf)
                 {
-                    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)body.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
                     player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
                 }
             }

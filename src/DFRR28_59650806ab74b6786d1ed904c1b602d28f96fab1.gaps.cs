@@ -48,10 +48,14 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
     {
         internal sealed partial class he
         {
-            // No file holds the steps of this routine and nothing starts it (the vomit attack runs
-            // as the coroutine in the QUAREFEN part): it ends at once.
+            // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
+            private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
+
             public override bool MoveNext()
             {
+                if (steps == null) steps = bcw.SwingSteps();
+                if (steps.MoveNext()) return Yield(2, steps.Current);
+                YieldDefault(1);
                 return false;
             }
         }

@@ -106,10 +106,14 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     {
         internal sealed partial class lf
         {
-            // No file holds the steps of this routine and nothing starts it (the vomit attack runs
-            // as VomitAttackGenerator): it ends at once.
+            // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
+            private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
+
             public override bool MoveNext()
             {
+                if (steps == null) steps = cdi.SwingSteps();
+                if (steps.MoveNext()) return Yield(2, steps.Current);
+                YieldDefault(1);
                 return false;
             }
         }

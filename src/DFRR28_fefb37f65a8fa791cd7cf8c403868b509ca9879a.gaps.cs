@@ -67,15 +67,22 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
 
     // The refresh the melee attack _54992ccd has: target, player index and look point from the
-    // movement; defaults when it is missing.
+    // movement, fade from the root; defaults when either is missing.
     public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636()
     {
         DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = 98;
+        fadeAlpha = 1f;
+        fadeDirection = 0;
         if ((bool)movementComp)
         {
             targetPlayer = movementComp.targetPlayer;
             DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = movementComp.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18;
             lookNozzle = movementComp.lookNozzle;
+        }
+        if ((bool)DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
+        {
+            fadeAlpha = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
+            fadeDirection = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeDirection;
         }
     }
 
@@ -83,10 +90,14 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     {
         internal sealed partial class lv
         {
-            // No file holds the steps of this routine and nothing starts it (the vomit attack runs
-            // as VomitAttackGenerator): it ends at once.
+            // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
+            private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
+
             public override bool MoveNext()
             {
+                if (steps == null) steps = cfu.SwingSteps();
+                if (steps.MoveNext()) return Yield(2, steps.Current);
+                YieldDefault(1);
                 return false;
             }
         }

@@ -40,7 +40,8 @@ public static partial class Program
   --rush N         Difficulty begins a rush of N enemies (as a siren's scream begins one), which the main
                    loop's spawn routine hands out around the player
   --boss X,Z       the wall boss (its traps, with the spawn points its scene gives them) stands at X,Z
-  --enemy KIND,X,Z Difficulty's hand-out puts a pooled enemy of KIND (cloaker, leaper, flyer) in play at X,Z
+  --enemy KIND,X,Z Difficulty's hand-out puts a pooled enemy of KIND (any prefab the enemy manifest links:
+                   zombie, siren, cloaker, leaper, flyer, vomitSiren, grabber, siren2 ... siren5) in play at X,Z
   --peer NAME      another player joins: a second client of the same zone, logged in as NAME, that walks
                    east of the spawn and sends its state through its own handler (printed at the end)
   --peer-say NAME=TEXT  that peer sends a chat line; --peer-leave NAME: it leaves
@@ -49,8 +50,8 @@ public static partial class Program
                    message to the users of its room
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
-                   speed factor, target and state or walk, run and facing, an outlaw's target and state, the
-                   local player's score and last experience); NAME is an object's name or a component type, or
+                   speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, the
+                   local player's health, score and last experience); NAME is an object's name or a component type, or
                    Screen (the screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
@@ -423,8 +424,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (enemy != null)
             text += ", health " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
         // Its renderer's alpha (an enemy's or a corpse's: its model's), its movement's speed factor, target and state, a
-        // player movement's walk and run speeds and facing, an outlaw's target and state, the local player's run score
-        // (the experience its kills earned) and the last hit's experience.
+        // player movement's walk and run speeds, facing and grab, an outlaw's target and state, the local player's health,
+        // run score (the experience its kills earned) and the last hit's experience.
         Renderer renderer = go.GetComponent<Renderer>();
         var corpse = go.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
         GameObject model = enemy != null ? enemy.renderBody : corpse != null ? corpse.body : null;
@@ -438,13 +439,14 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var legs = go.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
         if (legs != null)
             text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
-                + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "");
+                + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "") + ", grabbed " + legs.isGrabbed;
         var outlaw = go.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
         if (outlaw != null)
             text += ", target " + (outlaw.target ? outlaw.target.name : "none") + ", state " + outlaw.banditState;
         var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         if (handler != null && handler.playerNum == 0)
-            text += ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward);
+            text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
+                + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward);
         Console.WriteLine(text);
     }
 

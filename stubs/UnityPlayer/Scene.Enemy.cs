@@ -55,16 +55,23 @@ public static partial class Program
         manifest.enemySearchBox = searchBox;
     }
 
-    /// <summary>The manifest's prefab after the other kinds (Scene.EnemyKinds.cs), type 5: a siren that only vomits (its swing does no damage).</summary>
+    /// <summary>
+    /// The manifest's prefabs after the other kinds (Scene.EnemyKinds.cs): type 5, a siren that only vomits (its swing
+    /// does no damage), and the kinds with attack scripts of their own (types 17-21, Scene.EnemyKinds.cs).
+    /// </summary>
     private static void FillVomitSiren(Component component)
     {
         EnemyManifest manifest = component as EnemyManifest;
         if (manifest == null || Array.Exists(manifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab"))
             return;
         var prefabs = new List<GameObject>(manifest.zombiePrefab) { EnemyPrefab("vomitSirenPrefab", true, false) };
-        // The types after the host's kinds, up to the 159 that the manifest's name table names: blank zombies.
+        // The types after the host's kinds, up to the 159 that the manifest's name table names: blank zombies, but for the
+        // kinds with attack scripts of their own.
         while (prefabs.Count < EnemyTypeCount)
-            prefabs.Add(prefabs[0]);
+        {
+            int kind = prefabs.Count - AttackKindsType;
+            prefabs.Add(kind >= 0 && kind < AttackKinds.Length ? AttackKindPrefab(AttackKinds[kind].Key, AttackKinds[kind].Value) : prefabs[0]);
+        }
         manifest.zombiePrefab = prefabs.ToArray();
     }
 
@@ -85,17 +92,29 @@ public static partial class Program
             traps.acidHazardSpawnPoint = EnemyPart("acidHazardSpawnPoint", traps.gameObject, new Vector3(0, 0, 2)).transform;
     }
 
-    /// <summary>An enemy prefab: outside the scene (no messages until the pool clones it), its components and parts.</summary>
-    public static GameObject EnemyPrefab(string name, bool siren, bool swings = true)
+    /// <summary>
+    /// An enemy prefab: outside the scene (no messages until the pool clones it), its components and parts. A kind
+    /// with an attack script of its own (the grab attack, the siren attacks) holds that script in the melee attack's
+    /// place.
+    /// </summary>
+    public static GameObject EnemyPrefab(string name, bool siren, bool swings = true, Type attack = null)
     {
         GameObject root = new GameObject(name);
         GameObject.all.Remove(root);
         // Tagged as an enemy, as the shots and projectiles tell one.
         root.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         foreach (Type type in EnemyComponents)
-            root.Attach(type, false);
-        FillEnemy(root, siren, swings);
+            root.Attach(type == typeof(EnemyMelee) && attack != null ? attack : type, false);
+        FillEnemy(root, siren, swings, attack ?? typeof(EnemyMelee));
         return root;
+    }
+
+    /// <summary>A value of the enemy's attack script as its prefab holds it, under the script's field name (a script without the field has none).</summary>
+    private static void Serialized(Component script, string field, object value)
+    {
+        var info = script.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+        if (info != null)
+            info.SetValue(script, value);
     }
 
     /// <summary>
@@ -103,7 +122,7 @@ public static partial class Program
     /// with its animation and bones, the look point and the nozzle the attacks aim from, the sound
     /// objects, and for a siren the vomit box and its emitter. Only the parts of the scripts it holds.
     /// </summary>
-    private static void FillEnemy(GameObject root, bool siren, bool swings = true)
+    private static void FillEnemy(GameObject root, bool siren, bool swings = true, Type attackType = null)
     {
         EnemyBody body = root.GetComponent<EnemyBody>();
         EnemyMovement movement = root.GetComponent<EnemyMovement>();
@@ -158,20 +177,20 @@ public static partial class Program
         movement.hidden_runSpeed = Protect(4f);
         body.DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d = CorpsePrefab();
         EnemyAttackPart attack = root.GetComponent<EnemyAttackPart>();
-        EnemyMelee melee = root.GetComponent<EnemyMelee>();
+        Component melee = root.GetComponent(attackType ?? typeof(EnemyMelee));
         if (attack != null)
             attack.animationTorso = torso;
         if (melee != null)
         {
-            melee.animationTorso = torso;
-            melee.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = Protect(swings ? 15f : 0f);
+            Serialized(melee, "animationTorso", torso);
+            Serialized(melee, "DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf", Protect(swings ? 15f : 0f));
             // The siren's grab slows the player it strikes to walk 2 / run 3 (a zombie's does not).
-            melee.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = Protect(siren ? 2f : 0f);
-            melee.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = Protect(siren ? 3f : 0f);
-            melee.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = Protect(siren ? 20f : 0f);
-            melee.attackFollowsPlayer = true;
-            melee.attackFollowSpeed = 5f;
-            melee.attackWhileMoving = true;
+            Serialized(melee, "DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c", Protect(siren ? 2f : 0f));
+            Serialized(melee, "DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3", Protect(siren ? 3f : 0f));
+            Serialized(melee, "DFRR28_292cf08656007122e6144114b49b21561bfa7ac6", Protect(siren ? 20f : 0f));
+            Serialized(melee, "attackFollowsPlayer", true);
+            Serialized(melee, "attackFollowSpeed", 5f);
+            Serialized(melee, "attackWhileMoving", true);
         }
         if (!siren)
             return;
@@ -192,9 +211,9 @@ public static partial class Program
         }
         if (melee != null)
         {
-            melee.vBx = vomitBox;
-            melee.vEm = particles;
-            melee.vRad = 2f;
+            Serialized(melee, "vBx", vomitBox);
+            Serialized(melee, "vEm", particles);
+            Serialized(melee, "vRad", 2f);
         }
     }
 

@@ -60,19 +60,59 @@ public static partial class Program
         return prefab;
     }
 
+    // The kinds whose attack is a script of their own, unit types 17-21 of the pool (among the ids a level-1 rush draws):
+    // the grab attack on a frost kind (its swing grabs the player), and the four siren attacks with their vomit boxes.
+    private const int AttackKindsType = 17;
+
+    private static readonly KeyValuePair<string, Type>[] AttackKinds =
+    {
+        new KeyValuePair<string, Type>("grabber", typeof(DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132)),
+        new KeyValuePair<string, Type>("siren2", typeof(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1)),
+        new KeyValuePair<string, Type>("siren3", typeof(DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941)),
+        new KeyValuePair<string, Type>("siren4", typeof(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67)),
+        new KeyValuePair<string, Type>("siren5", typeof(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a)),
+    };
+
     /// <summary>
-    /// --enemy KIND,X,Z (JOBS.md 8.1, 8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z
-    /// ("zombie": the manifest's first, unit type 0).
+    /// The prefab of a kind with an attack script of its own: the enemy prefab holding that script in the melee
+    /// attack's place, with the parts its fields name (a siren's vomit box and emitter; a frost kind's scream effects,
+    /// its start and its blast, on the head).
+    /// </summary>
+    private static GameObject AttackKindPrefab(string kind, Type attack)
+    {
+        bool frost = kind == "grabber";
+        GameObject prefab = EnemyPrefab(kind, !frost, true, attack);
+        if (frost)
+        {
+            // Its strike is light (4), so the player it grabs outlasts the frost kind's four hits.
+            Serialized(prefab.GetComponent(attack), "DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf", Protect(4f));
+            Component script = prefab.GetComponent(attack);
+            Transform head = prefab.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>().HeadBone;
+            Serialized(script, "isFrostbiteSiren", true);
+            foreach (string effect in new[] { "snowScreamStart", "snowScreamCurrent" })
+            {
+                GameObject part = EnemyPart(effect, head.gameObject, Vector3.zero);
+                part.SetActive(false);
+                Serialized(script, effect, part);
+            }
+        }
+        return prefab;
+    }
+
+    /// <summary>
+    /// --enemy KIND,X,Z (JOBS.md 8.1-8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z; the kind
+    /// is the name of a prefab the enemy manifest links (zombie, siren, cloaker, leaper, flyer, vomitSiren, grabber ...;
+    /// "zombie" is "zombiePrefab").
     /// </summary>
     private static void PlaceEnemyKind(string value)
     {
         string[] parts = value.Split(',');
         float x, z;
-        // The unit type: 0 the zombie, the kinds after the zombie and the siren.
-        int type = parts[0] == "zombie" ? 0 : Array.IndexOf(EnemyKinds, parts[0]) + 2;
-        if (parts.Length != 3 || type == 1 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+        GameObject[] prefabs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest.zombiePrefab;
+        int type = Array.FindIndex(prefabs, prefab => prefab.name == parts[0] || prefab.name == parts[0] + "Prefab");
+        if (parts.Length != 3 || type < 0 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
-            throw new ArgumentException("--enemy needs KIND,X,Z (zombie, cloaker, leaper, flyer): " + value);
+            throw new ArgumentException("--enemy needs KIND,X,Z (a prefab the enemy manifest links): " + value);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
     }
 }

@@ -79,4 +79,44 @@ public class Part08bTests
         Assert.True(leaper.volatileExplosionReady);
         Assert.True(leaper.goliathLeaperSac2.localScale.x >= 1f);
     }
+
+    // Job 8.3: a siren kind holding its own attack script (the siren attack _854f8b0e, --enemy siren3) comes into play
+    // beside the player; its driver's timed loop finds the player in its vomit box and starts its vomit, which sprays
+    // and hurts the player.
+    [Fact]
+    public void SirenKindsOwnAttackVomitsOnThePlayer()
+    {
+        StartGame("--enemy", "siren3,50,145");
+        var siren = Object.FindObjectsOfType<DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941>()[0];
+        ParticleEmitter spray = siren.vEm;
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        int before = playerHealth();
+        bool sprayed = false;
+        for (int frame = 0; frame < 400 && playerHealth() == before; frame++)
+        {
+            PlayerLoop.RunFrame();
+            sprayed |= spray.emit;
+        }
+        Assert.True(sprayed);
+        Assert.True(playerHealth() < before);
+        RestoreHealth();
+    }
+
+    // Job 8.2: a frost kind holding the grab attack (_b7f06024, --enemy grabber) runs to the player; its swing grabs it
+    // (held in place) and strikes it, and lets it go at the swing's end.
+    [Fact]
+    public void GrabberGrabsThePlayerAndLetsGo()
+    {
+        StartGame("--enemy", "grabber,50,145");
+        var legs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        int frame = 0;
+        for (; frame < 300 && !legs.isGrabbed; frame++)
+            PlayerLoop.RunFrame();
+        Assert.True(legs.isGrabbed);
+        for (; frame < 400 && legs.isGrabbed; frame++)
+            PlayerLoop.RunFrame();
+        Assert.False(legs.isGrabbed);
+        RestoreHealth();
+    }
 }

@@ -277,6 +277,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         {
             foreach (var action in actions.Where(a => a.Key == frame))
                 action.Value();
+            PlayerLoop.EndMessages();
             PlayerLoop.RunFrame();
             int ahead = (int)(frame * PlayerLoop.frameTime * 1000 - clock.ElapsedMilliseconds);
             if (realtime && ahead > 0)

@@ -38,7 +38,8 @@ public class Part03Tests
     }
 
     // Job 3.1 on the web player: the page's server does not answer its socket policy request, so the game takes the
-    // policy-failure branch (the refusal shown, no connection tried) and plays offline.
+    // policy-failure branch (the refusal shown, no connection tried) and plays offline. The page's start spawns the
+    // local player between frames; the remote sync and NPC parts the spawn removes never run (no exception).
     [Fact]
     public void WebPlayerWhoseServerGivesNoSocketPolicyPlaysOffline()
     {
@@ -47,6 +48,7 @@ public class Part03Tests
         Assert.Contains(Strings.ConnectionFailedText() + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef(), GUIHost.lastFrameText);
         Assert.Null(SceneCache.instance.cached_sfsMultiplayer.smartFox);
         Assert.Contains(PlayerLoop.log, line => line == "[Log] Area 1000, 1000 loads (offline)");
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
     }
 
     // The game's spawn for another player's slot starts it clean: what the slot's previous occupant left (its chat

@@ -73,6 +73,14 @@ namespace UnityEngine
             Broadcast("OnApplicationFocus", hasFocus);
         }
 
+        /// <summary>Ends the host's work between two frames (the page's messages, scripted input): no frame's update
+        /// loop follows it before the next frame, so what it destroyed goes now, as Unity destroys an object once the
+        /// update it was destroyed in is over, and the next frame starts no script of it.</summary>
+        public static void EndMessages()
+        {
+            RunDestroys();
+        }
+
         public static void RunFrames(int n)
         {
             for (int i = 0; i < n && !quit; i++) RunFrame();

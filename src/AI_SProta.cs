@@ -99,7 +99,7 @@ public partial class AI_SProta
 			effectsOn = GameOptions.effectsSetting == 1;
 		}
 	}
-	public virtual void Update()
+	public override void Update()
 	{
 		// Runs each frame so the target and fade state follow the movement and cryo components.
 		SetupEnemy();
@@ -139,7 +139,7 @@ public partial class AI_SProta
 		}
 		attackTriggered = false;
 	}
-	public virtual bool ObstacleAhead(object distance)
+	public override bool ObstacleAhead(object distance)
 	{
 		bool blocked = false;
 		RaycastHit hit;

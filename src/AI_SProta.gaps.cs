@@ -4,16 +4,16 @@
 // (cryoObject, _94d1acf7), the movement, the body (anim, _a111f9d1), the AI helper (audioSource, _eb0b9493), the
 // rigidbody (rb), the attack rate (attackRateMulti), the reach (attackRange, _27b495c4), the vomit damage and cool-down
 // (enemyStatic, enemyFreezeTimer), the loop's time stamp (despawnTimer, _dfb7d0df) and the player's main object
-// (defaultTarget, mainPlayer).
+// (defaultTarget, mainPlayer). Its base is that attack (its file names none): the attack declares the Update and forward
+// ray (ObstacleAhead, its _e273cf00) it overrides virtual, and holds the fields both read under these names (the mesh,
+// turn speed and switch, fade, look point, movement, target, debug flag). No object holds an AI_SProta; one that did
+// would run the attack's Awake, OnEnable (its timed loop with the attack check) and Main as well as AI_SProta's Update.
 using System.Collections;
 using UnityEngine;
 
-public partial class AI_SProta : MonoBehaviour
+public partial class AI_SProta : DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
 {
     public EnemyAnimator anim;
-    public Animation animationMesh;
-    public float attackFollowSpeed = 1;
-    public bool attackFollowsPlayer;
     public bool attackLocked;
     public float attackRange = 1;
     public float attackDamage;
@@ -30,17 +30,11 @@ public partial class AI_SProta : MonoBehaviour
     public float enemyHealthCheck;
     public float enemyStatic;
     public float enemyStaticCheck;
-    public float fadeAlpha = 1;
-    public int fadeDirection;
     public ParticleEmitter fxFlash;
     public bool isAttacking;
     public bool isFrozen;
-    public GameObject lookNozzle;
-    public SpherotavrController movementComp;
     public int playerIndex = -1;
     public Rigidbody rb;
-    public GameObject targetPlayer;
-    public bool wDbg;
     public string targetNameKey = string.Empty;
     string attackClip = string.Empty;
 
@@ -62,7 +56,7 @@ public partial class AI_SProta : MonoBehaviour
 
     // One swing, as the melee attack's swing runs it: movement held and the clip played, half the clip later the target
     // standing in reach with nothing solid between takes the attack damage, then the rest of the clip and movement back.
-    IEnumerator AttackRoutine()
+    new IEnumerator AttackRoutine()
     {
         if (isAttacking || !(SecureValue.Decode(attackDamage) > 0)) yield break;
         isAttacking = true;

@@ -51,12 +51,15 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
         DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef = (int)(86 - DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356);
     }
 
+    // The forward ray runs under the name its readable copy AI_SProta overrides it by (ObstacleAhead).
+    public virtual bool DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(object checkDistance) { return ObstacleAhead(checkDistance); }
+
     /// <summary>
     /// The ray reaches 10% past the given distance, so a distance of 2 checks up to 2.2 units
     /// ahead. checkDistance arrives as an object and goes through Convert.ToSingle, so it must be a
     /// value that converts to float.
     /// </summary>
-    public virtual bool DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(object checkDistance)
+    public virtual bool ObstacleAhead(object checkDistance)
     {
         float presetValue = 40.25f;
         bool blocked = false;

@@ -7,7 +7,10 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         return vBx;
     }
 
-    public virtual void DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(float value)
+    // The health setters and getters run under the names its readable copy SirenFrostbiteAgent overrides them by.
+    public virtual void DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(float value) { SetHealth(value); }
+
+    public virtual void SetHealth(float value)
     {
         float initial = 60.75f;
         DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self = this;
@@ -21,7 +24,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_a62034e7ed04c18ec0b55a45b739d54f167fc424 = 3f - DFRR28_3d3da5b5028e5f870ec83959c315ef6b540649be;
     }
 
-    public virtual void DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(float value)
+    public virtual void DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(float value) { SetMaxHealth(value); }
+
+    public virtual void SetMaxHealth(float value)
     {
         DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self = this;
         DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
@@ -30,12 +35,16 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_1d59b8367d0570ed207925e6a4695521b56e2df6 = -46.25f;
     }
 
-    public virtual float DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()
+    public virtual float DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8() { return GetHealth(); }
+
+    public virtual float GetHealth()
     {
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
     }
 
-    public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()
+    public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9() { return GetMaxHealth(); }
+
+    public virtual float GetMaxHealth()
     {
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
     }

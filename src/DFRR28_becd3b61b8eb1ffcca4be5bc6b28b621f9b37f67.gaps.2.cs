@@ -31,6 +31,10 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
 
+    // Its start: the player runs its UnityScript Main where a class has no Start, and so does this Start, under which
+    // its readable copy SirenFrostbiteAgent overrides it.
+    public virtual void Start() { Main(); }
+
     // Its wake (as the siren _59650806's and the melee attack's, EnemyAttackBehaviour.Awake): the prefab's emitter, vomit
     // box, torso, callback flag and reaches under the attack's own names, the emitter off (its shader falling back
     // where it cannot run), its parts, the body's animation, the loop's time stamp.

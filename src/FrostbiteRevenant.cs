@@ -180,7 +180,7 @@ public partial class FrostbiteRevenant : MonoBehaviour
         theVomitEmission = 92 + literalTargetSize2;
     }
 
-    public virtual float HandleInteract(float num)
+    public override float HandleInteract(float num)
     {
         return CalculateInteract(num);
     }

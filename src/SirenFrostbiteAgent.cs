@@ -6,7 +6,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Store Health (guarded value with checksum)
 	 */
-	public virtual void SetHealth(float value)
+	public override void SetHealth(float value)
 	{
 		// The encoded value and its checksum are always written together from the same input
 		// value.
@@ -17,7 +17,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Store Max Health (guarded value with checksum)
 	 */
-	public virtual void SetMaxHealth(float value)
+	public override void SetMaxHealth(float value)
 	{
 		maxHealthEncoded = ValueGuard.Encode(value);
 		maxHealthChecksum = ComputeChecksum(value);
@@ -26,7 +26,7 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Read Health
 	 */
-	public virtual float GetHealth()
+	public override float GetHealth()
 	{
 		return ValueGuard.Decode(healthEncoded);
 	}
@@ -34,12 +34,12 @@ public partial class SirenFrostbiteAgent
 	/**
 	 * Read Max Health
 	 */
-	public virtual float GetMaxHealth()
+	public override float GetMaxHealth()
 	{
 		return ValueGuard.Decode(maxHealthEncoded);
 	}
 
-	public virtual void Start()
+	public override void Start()
 	{
 		resetStepCount = 0;
 

@@ -1,9 +1,13 @@
 // SirenFrostbiteAgent: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
 // the siren _becd3b61's health setters and getters (_f70a7f31, _06317f9b, _a8e782eb, _657df44b), its start
-// (_618c8caf) and its reset (_afa7ea58), which name MonoBehaviour as their base and declare these virtual.
+// (_618c8caf) and its reset (_afa7ea58). Its base is that siren (its file names none), which declares the members it
+// overrides virtual under these names (its getters and setters run through them; its Start runs its Main, as the player
+// runs it where a class has no Start) and holds the fields both read under these names (the frost switch, scream rate
+// and effects, local player, mesh). No object holds a SirenFrostbiteAgent; one that did would run the siren's Awake,
+// OnEnable (its timed loop) and Update beside its own Start.
 using UnityEngine;
 
-public partial class SirenFrostbiteAgent : MonoBehaviour
+public partial class SirenFrostbiteAgent : DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
 {
     public int encodedBonusValue;
     public int encodedDamageValue;
@@ -12,11 +16,9 @@ public partial class SirenFrostbiteAgent : MonoBehaviour
     public float healthEncoded;
     public float healthChecksum;
     public int hitCount;
-    public bool isFrostbiteSiren;
     public bool justAttacked;
     public float lastResetTime;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 linkedAgent;
-    public GameObject mainPlayer;
     public float maxHealthEncoded;
     public float maxHealthChecksum;
     public bool physicalAttackHit;
@@ -24,14 +26,10 @@ public partial class SirenFrostbiteAgent : MonoBehaviour
     public int resetCheckCount;
     public int resetStepCount;
     public bool screamQueued;
-    public int screamRatio = 30;
     public bool shieldCooltimecheck;
     public bool sirenScreamCheck;
     public bool spellHit;
     public ParticleEmitter trailEmitter;
-    public GameObject snowScreamStart;
-    public GameObject snowScreamCurrent;
-    public Animation animationMesh;
     public float animationSpeed = 1;
 
     // The ghost copy of a value, as the siren's _35af6858: (value - key + 1) * 66.

@@ -28,5 +28,12 @@ namespace UnityEngine
         public virtual void Main()
         {
         }
+
+        /// <summary>The value hook FrostbiteRevenant overrides (its ghost copy of a value), over the MonoBehaviour its file names
+        /// as its base; nothing calls it on a script that has none of its own, so the base hands the value back.</summary>
+        public virtual float HandleInteract(float num)
+        {
+            return num;
+        }
     }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Globalization;
-using System.Reflection;
 using UnityEngine;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using Object = UnityEngine.Object;
@@ -197,8 +196,8 @@ public static partial class Program
 
     /// <summary>
     /// --player X,Z: the local player placed at X,Z through the game's spawn for slot 0 (NetworkSettings'), as the
-    /// start's spawn does: within a frame (after its updates), so the parts the spawn removes go at its end; then
-    /// the level load's release.
+    /// start's spawn does: within a frame (after its updates), so the parts the spawn removes go at its end. The
+    /// controls and physics are the level load's to let go (its release wait, once, after the start's placement).
     /// </summary>
     private static void PlacePlayer(string value)
     {
@@ -214,10 +213,5 @@ public static partial class Program
     {
         yield return null;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, x, z, 90);
-        // The level load's release: once the player is in play, its physics and the controls are let go.
-        var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
-        loader.StartCoroutine((IEnumerator)typeof(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e)
-            .GetMethod("DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(loader, new object[] { DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 }));
     }
 }

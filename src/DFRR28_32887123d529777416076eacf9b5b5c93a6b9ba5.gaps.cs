@@ -74,12 +74,69 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 
-    // The hit pass also serves the strikers that hold the same fields (the hitboxes DFRR28_0c4f9e82 and DFRR28_f1259e19,
-    // the projectile DFRR28_3c741c2c): an attack area on the striker's own object, made once, takes the striker's values
-    // and runs the pass as written; the kind, which the pass may clear, goes back to the striker.
+    // The area's wake, life and contacts, which no file of it holds, as its twin the hit zone DFRR28_3c741c2c has them
+    // (its readable part osirisShot.cs; the hitboxes DFRR28_0c4f9e82 and DFRR28_f1259e19 the same): it wakes switched
+    // off on the weapons' layer with its default scale and place recorded (ApplyDimensions rebuilds it from them); the
+    // strike's setup switches it on for 3 physics steps, in which it records what it touches (a solid enemy, or a player
+    // other than its own whom the versus rules let it hit); then the hit pass runs over them and it is put back and off.
+    public virtual void Awake()
+    {
+        gameObject.SetActive(false);
+        gameObject.layer = 10;
+        DFRR28_d61d517be71f49238c11604e79d622ef186716b5 = transform.localScale;
+        DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43 = transform.localPosition;
+    }
+
+    public virtual void FixedUpdate()
+    {
+        DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7--;
+        if (DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 <= 0)
+        {
+            if (gameObject.activeSelf)
+            {
+                DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+                transform.localScale = DFRR28_d61d517be71f49238c11604e79d622ef186716b5;
+                transform.localPosition = DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+            }
+            gameObject.SetActive(false);
+        }
+    }
+
+    public virtual void OnTriggerStay(UnityEngine.Collider other)
+    {
+        UnityEngine.GameObject touched = other.gameObject;
+        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
+        {
+            if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
+            {
+                DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(touched);
+                DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(false);
+            }
+        }
+        else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && touched.transform != transform.parent.parent)
+        {
+            var player = touched.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
+            {
+                DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(touched);
+                DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(true);
+            }
+        }
+    }
+
+    // The hit pass also serves the strikers that hold the same fields (the projectile DFRR28_3c741c2c): an attack area
+    // made once on a child of the striker, kept asleep (so its own life and contacts stay out of the striker's), takes
+    // the striker's values and length and runs the pass as written; the kind, which the pass may clear, goes back.
     internal static DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 HitPass(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 area, UnityEngine.GameObject striker, string tags, System.Collections.Generic.Dictionary<string, string> uniqueAttributes, System.Collections.Generic.List<UnityEngine.GameObject> targets, object source, bool secondFlag, System.Collections.Generic.List<bool> flags, ref int kind, int playerNum, float amount, bool firstFlag, int memberID, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon, int wSelected, UnityEngine.Vector3 position, int willGrantExp, float rate, float factor)
     {
-        if (area == null) area = striker.AddComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+        if (area == null)
+        {
+            var holder = new UnityEngine.GameObject(striker.name);
+            holder.SetActive(false);
+            holder.transform.parent = striker.transform;
+            area = holder.AddComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+        }
+        area.transform.localScale = striker.transform.localScale;
         area.DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = tags;
         area.wUniqueAttributes = uniqueAttributes;
         area.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = targets;

@@ -8,7 +8,7 @@ public static partial class Program
     /// <summary>
     /// Each weapon the host creates gets its prefab parts: the aim pivot with the nozzle the shots leave
     /// from (its AudioSource the shot sound), the big and small melee hit boxes (attack areas on trigger
-    /// boxes, asleep until a strike) and the model's animation linked through its AnimationSource.
+    /// boxes, which wake switched off until a strike) and the model's animation linked through its AnimationSource.
     /// </summary>
     private static void WeaponScene()
     {
@@ -74,8 +74,12 @@ public static partial class Program
             weapon.gNozz = Part(nameof(weapon.gNozz), pivot);
             weapon.gNozzAudioSource = (AudioSource)weapon.gNozz.Attach(typeof(AudioSource), false);
         }
-        weapon.bMB = HitBox(player, weapon.bMB, nameof(weapon.bMB));
-        weapon.sMB = HitBox(player, weapon.sMB, nameof(weapon.sMB));
+        // The melee boxes stand a unit ahead on the part of the player that faces the aim (the movement's direction,
+        // or the aim pivot), so the player is their grandparent, whom their contacts pass over.
+        var movement = weapon.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        Transform facing = movement != null && movement.playerDirectionObject != null ? movement.playerDirectionObject : weapon.gNozz.transform.parent;
+        weapon.bMB = HitBox(facing, weapon.bMB, nameof(weapon.bMB));
+        weapon.sMB = HitBox(facing, weapon.sMB, nameof(weapon.sMB));
         var source = weapon.GetComponent<AnimationSource>();
         if (source != null && source.animationMesh == null)
             source.animationMesh = weapon.GetComponent<Animation>() ?? (Animation)weapon.gameObject.Attach(typeof(Animation), false);
@@ -92,14 +96,14 @@ public static partial class Program
         return part;
     }
 
-    private static GameObject HitBox(Transform player, GameObject box, string name)
+    private static GameObject HitBox(Transform facing, GameObject box, string name)
     {
-        if (box != null && box.transform.root == player.root)
+        if (box != null && box.transform.root == facing.root)
             return box;
-        box = Part(name, player);
-        box.SetActive(false);
+        box = Part(name, facing);
+        box.transform.localPosition = Vector3.forward;
         ((BoxCollider)box.Attach(typeof(BoxCollider), false)).isTrigger = true;
-        box.Attach(typeof(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5), false);
+        box.Attach(typeof(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5), GameObject.all.Contains(box));
         return box;
     }
 }

@@ -250,19 +250,12 @@ public class Part07Tests
     public void FlamethrowersShotIsAPooledProjectileThatHitsTheEnemyAheadOnce()
     {
         PlayerLoop.Reset();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string table = System.IO.Path.Combine(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName, "Weapons.tsv");
-        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
-            System.IO.File.Copy(file, System.IO.Path.Combine(folder, "ServerData", System.IO.Path.GetFileName(file)));
-        string[] rows = System.IO.File.ReadAllLines(table);
-        for (int row = 0; row < rows.Length; row++)
+        string folder = DataFolder((row, cells) =>
         {
-            string[] cells = rows[row].Split('\t');
             if (cells[0] == "pistol")
                 (cells[12], cells[16], cells[17]) = ("1", "0.5", "3");
-            rows[row] = string.Join("\t", cells) + "\t" + (row == 0 ? StatKeys.ElementalTypeColumn() : cells[0] == "pistol" ? GameStrings.CryoElement() : "");
-        }
-        System.IO.File.WriteAllLines(table, rows);
+            return string.Join("\t", cells) + "\t" + (row == 0 ? StatKeys.ElementalTypeColumn() : cells[0] == "pistol" ? GameStrings.CryoElement() : "");
+        });
         var weapon = PlacedPlayersWeapon(folder);
         PressAndReload(Equip);
         // A zombie of the enemy pool handed out 4 ahead, held still.
@@ -289,6 +282,46 @@ public class Part07Tests
         Assert.True(projectile.activeSelf);
         // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
         Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
+    }
+    // A run's data folder holding a copy of the server's data (ServerData), each row of its weapon table made anew
+    // from its number and cells.
+    static string DataFolder(System.Func<int, string[], string> weaponRow)
+    {
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string table = System.IO.Path.Combine(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName, "Weapons.tsv");
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(folder, "ServerData", System.IO.Path.GetFileName(file)));
+        string[] rows = System.IO.File.ReadAllLines(table);
+        for (int row = 0; row < rows.Length; row++)
+            rows[row] = weaponRow(row, rows[row].Split('\t'));
+        System.IO.File.WriteAllLines(table, rows);
+        return folder;
+    }
+    // Job 7.5 from the start: a melee weapon's swing (the pistol's row a melee weapon, its melee column 1, in the run's
+    // data folder) strikes through the weapon's small melee box, an attack area (_32887123): switched on by the strike
+    // for 3 physics steps, it records the zombie it touches, then its hit pass takes the swing's 25 off it and it is off.
+    [Fact]
+    public void MeleeSwingsAttackAreaHitsTheZombieBesideThePlayer()
+    {
+        PlayerLoop.Reset();
+        string folder = DataFolder((row, cells) =>
+        {
+            if (cells[0] == "pistol")
+                cells[9] = "1";
+            return string.Join("\t", cells);
+        });
+        var weapon = PlacedPlayersWeapon(folder);
+        PressAndReload(Equip);
+        // A zombie of the enemy pool handed out 1.5 ahead, held still.
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
+        var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        Input.SetButton(Fire, true);
+        PlayerLoop.RunFrames(5);
+        Input.SetButton(Fire, false);
+        PlayerLoop.RunFrames(70);
+        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.False(weapon.sMB.activeSelf);
     }
     // Job 7.5 from the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player

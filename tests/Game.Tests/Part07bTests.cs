@@ -80,41 +80,6 @@ public class Part07bTests
         PlayerLoop.RunFrames(200);
         Assert.False(zone.activeSelf);
     }
-    [Fact]
-    public void AttackAreaStrikeHurtsThePlayerItCaught()
-    {
-        PlayerLoop.Reset();
-        var holder = new GameObject("Cache");
-        holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
-        cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
-        var player = new GameObject("Player").AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-        player.transform.position = new Vector3(0f, 0f, 1f);
-        cache.cached_player0Handler = player;
-        // No game window left open by an earlier run (a player in a window is not attacked).
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-        // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
-        DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
-        // Player 1 strikes for 20; the strike catches player 0 (solid); the next strike resolves it.
-        var strike = new GameObject("AttackArea");
-        strike.SetActive(false);
-        var area = strike.AddComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
-        area.wUniqueAttributes = new Dictionary<string, string>();
-        area.DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
-        area.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 1, 1, 0, 1f, 0, false, 0, -1, null, 1f);
-        Assert.True(strike.activeSelf);
-        area.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(player.gameObject);
-        area.DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(true);
-        area.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 1, 1, 0, 1f, 0, false, 0, -1, null, 1f);
-        // A single player target takes half the strike: 100 - 10.
-        Assert.Equal("90", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
-    }
     // Job 7.2: a shot's ray lands on a registered enemy; the hit resolver (_7c91cf23) shows the number
     // (a DamagePopup from the effect pools), takes the damage off the enemy's health and counts the
     // hit on the weapon and its slot.

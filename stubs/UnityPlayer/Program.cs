@@ -51,8 +51,8 @@ public static partial class Program
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, the
-                   local player's health, score and last experience); NAME is an object's name or a component type, or
-                   Screen (the screen's size and mode)
+                   local player's health, score and last experience); NAME is an object's name (each object in play
+                   of that name, one line each) or a component type, or Screen (the screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
 Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns.";
@@ -401,14 +401,25 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
     }
 
     /// <summary>Prints what a run's result is when it is not text: position, rotation, active state, sound.</summary>
-    private static void Show(string name)
+    private static void Show(string name, GameObject go = null)
     {
         if (name == "Screen")
         {
             Console.WriteLine("[host] Screen: " + Screen.width + "x" + Screen.height + ", full screen " + Screen.fullScreen);
             return;
         }
-        GameObject go = FindObject(name);
+        if (go == null)
+        {
+            // Several objects in play of that name (a music track's layers, a pool's copies): each in turn.
+            GameObject[] named = Object.FindObjectsOfType<Transform>().Where(t => t.name == name).Select(t => t.gameObject).ToArray();
+            if (named.Length > 1)
+            {
+                foreach (GameObject each in named)
+                    Show(name, each);
+                return;
+            }
+            go = FindObject(name);
+        }
         if (go == null)
         {
             Console.WriteLine("[host] " + name + ": not found");

@@ -6,8 +6,9 @@ public static partial class Program
 {
     /// <summary>
     /// A street level's hazards and props: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its
-    /// values are the server's hazard table's, Hazards.tsv) and a tree that sways in the wind at 70, 60 (its model a
-    /// blank renderer).
+    /// values are the server's hazard table's, Hazards.tsv), a tree that sways in the wind at 70, 60 (its model a
+    /// blank renderer) and a sound 10 east of the spawn at 40, 145 whose volume follows the player's distance (its
+    /// source has no clip: missing art).
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -19,6 +20,10 @@ public static partial class Program
         tree.AddComponent<MeshRenderer>();
         tree.AddComponent<WindSway>();
         tree.SetActive(true);
+        GameObject sound = StreetObject(root, "StreetSound", new Vector3(40f, 0f, 145f));
+        sound.AddComponent<AudioSource>().loop = true;
+        sound.AddComponent<DistanceAudioVolume>();
+        sound.SetActive(true);
     }
 
     /// <summary>An object of the street level, switched off until its parts are in place.</summary>

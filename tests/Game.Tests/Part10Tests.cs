@@ -6,6 +6,21 @@ using Xunit;
 // Part 10: music (job 10.1) and effects (job 10.2).
 public class Part10Tests
 {
+    // Job 10.1 in play: the street's sound (DistanceAudioVolume, 10 east of the spawn) blends to the volume of the
+    // player's distance (0.7 less 9/49 at 10) and down to silence once the player is more than 50 away.
+    [Fact]
+    public void StreetSoundFollowsThePlayersDistance()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        Program.Run(new[] { "--frames", "400", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+        AudioSource sound = GameObject.Find("StreetSound").GetComponent<AudioSource>();
+        Assert.InRange(sound.volume, 0.51f, 0.52f);
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(100f, 0f, 145f);
+        PlayerLoop.RunFrames(250);
+        Assert.InRange(sound.volume, 0f, 0.01f);
+    }
+
     // Job 10.1 from the first start: the music's first track (its three layers, file:// bundles in the
     // data folder's music folder for this music version) loads and starts; at the calm aggro level the
     // low layer fades in at 0.35 x 0.7 a second and plays (0.245 after a second), the other two stay

@@ -1823,7 +1823,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_f02398b484ae45e19640720c284618886ef8e32ff() => NamedText(nameof(DFRR28_f02398b484ae45e19640720c284618886ef8e32ff));
     public static string DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f() => NamedText(nameof(DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f));
     public static string DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f() => NamedText(nameof(DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f));
-    public static string DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f() => NamedText(nameof(DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f));
+    // The account's money, which the status display's cash text and the HUD refresh's money readout read: the server's
+    // data, kept by its import under the data section.
+    public static string DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f)));
     public static string DFRR28_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf() => NamedText(nameof(DFRR28_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf));
     public static string DFRR28_f292068eb58955ebccd037988e9d0757159c7873f() => NamedText(nameof(DFRR28_f292068eb58955ebccd037988e9d0757159c7873f));
     public static string DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f() => NamedText(nameof(DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f));

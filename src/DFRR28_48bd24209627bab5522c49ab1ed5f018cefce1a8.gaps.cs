@@ -129,12 +129,15 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     // The stats routine reads the local player's current health from the run store, where a hit lowers it (and asks
     // for the data again as it crosses a quarter, so the stats see the wound): the run's first import puts the health
     // the profile holds there (the server's, which the stats routine reads for every other slot); later ones keep it.
+    // The local player's HUD refresh that reads the account's money (the spawn's fourth, its readable copy's run energy
+    // and money readout) runs here, once the import has put the money in: the spawn comes before the first import.
     public virtual void ResetState(bool first, bool second)
     {
         if (PlayerPrefsWrapper2.GetValue(StorageCommand.PlayerCurrencyCommand()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
             IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(StorageCommand.PlayerCurrencyCommand(), UnityScript.Lang.UnityBuiltins.parseInt(PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(ObjectCacheMethods.SlotKeyPrefix(playerNum), StorageCommand.CurrencyCommand()))));
         ObjectCacheMethods.UpdatePlayer(playerNum);
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);
+        Bank_display_7_segment.AnotherFunction();
     }
     public virtual DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public virtual PlayerAnimator GetMeterController() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); // RunMeter's name

@@ -67,9 +67,11 @@ public partial class ObjectCacheMethods
     // per-slot timers and flags (its effect and cooldown timers, back to their protected zero start, as the timer
     // routine ticks them) and its chat bubble. The local player's HUD refreshes are the routines of their readable
     // copy (Bank_display_7_segment), in its order: the three gauges, then (the fifth) the status lines. The fourth,
-    // the copy's run energy and money readout (AnotherFunction), parses the account's money, which the spawn comes
-    // before (the account's data is imported after the player is placed: a fresh start throws there), so it is not
-    // taken and the step has none. Another player's refresh gives it its marker on the map; the local player's
+    // the copy's run energy and money readout (AnotherFunction), parses the account's money (the status display's cash
+    // key), which only the import of the account's data brings; the game's import needs the player (it reads the
+    // player's weapon through the HUD's weapon panel), so every start's spawn comes before the first import, and the
+    // step runs where the money is there: at the end of each import, in the local player's reset (the handler's
+    // ResetState), not at the spawn. Another player's refresh gives it its marker on the map; the local player's
     // minimap view is the map the HUD builds (once).
 
     static class PlayerUpdates

@@ -209,6 +209,28 @@ public class Part04Tests
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
     }
 
+    // Job 4.4: the HUD refresh that reads the account's money (Bank_display_7_segment's run energy and money readout,
+    // the spawn's fourth) runs once the import has brought the money, at the local player's reset after it: with 250
+    // in the account's data the readout holds its "$" amount and the energy its full run energy, and the start, whose
+    // spawn comes before the first import, logs no exception.
+    [Fact]
+    public void MoneyReadoutTakesTheImportedMoney()
+    {
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
+        string account = System.IO.Path.Combine(data, "Account.tsv");
+        string money = Keys.NamedText(nameof(Keys.DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f)) + "\t";
+        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(money) ? money + "250" : line));
+        var readout = typeof(Bank_display_7_segment).GetField("goal_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        readout.SetValue(null, string.Empty);
+        StartGame(folder, 30);
+        Assert.StartsWith("$", (string)readout.GetValue(null));
+        Assert.EndsWith("100%", (string)typeof(Bank_display_7_segment).GetField("energy_string", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null));
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+    }
+
     // Job 4.4: the HUD's level line (GameSession's, refreshed every 5 s in play) reads the level, the stored experience
     // and the next level's target from the account's data as a new account's holds them (level 1, 0 of 1000): 0 %,
     // no NaN; the score a kill adds (the loot store's AddScore) raises it at the next refresh.

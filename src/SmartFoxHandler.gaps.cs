@@ -466,7 +466,15 @@ public partial class SmartFoxHandler
 		}
 	}
 
-	// FirstRoutine's generator: no file holds its steps, so it ends at once.
+	// FirstRoutine's generator (Awake starts it): no file holds its steps, so it ends at once. Searched: the handler's
+	// parts (.2-.13: their routines are the list reset, .2, and the timer routine mi = TimerGenerator, .13, which
+	// takes the handler; mg is built with no argument, so its steps could reach no field of the handler, and the
+	// handler's own unread fields, realWorldTime, gameWorldTime, counter1-3, textList1/2, stateValue, are read and
+	// written by no file); every generator built with no owner (the main loop's queue, countdown and panel
+	// refreshes, each started by the main loop); the readable network copies (Net, PlayerNetSync, UserData,
+	// MonsterSync, gameControl2, PlayerStateSender, PlayerStateReporter, PingGUI, MividexV2_SendReceive, NetKeys,
+	// NetworkPickup), which start no routine; and the clock and timer users (GameClock, the stored clock the death
+	// stamps read, EventSettings' counters, QTE_i1's monitors). No file names mg's enumerator or its fields.
 	internal sealed partial class mg : Boo.Lang.GenericGenerator<object>
 	{
 		public override IEnumerator<object> GetEnumerator()

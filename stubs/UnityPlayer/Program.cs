@@ -21,7 +21,8 @@ public static partial class Program
                    after it act before frame N (default 1)
   --send T.M=V     the page's SendMessage(M, V) to the object T (an object's name or the type of one
                    of its components); T.M alone sends no value
-  --click TEXT     clicks the first control drawn with this text, or ""#n"" (its number in the frame)
+  --click TEXT     clicks the first control drawn with this text, or ""#n"" (its number in the frame); as in
+                   Unity the click is where the mouse is: the mouse moves over the control and stays there
   --type TEXT      types into the focused text field (the first one drawn when none has focus)
   --key K          presses key K (a KeyCode name) for that frame; --hold K / --release K hold it on
                    (K a virtual button's name when it is no KeyCode)

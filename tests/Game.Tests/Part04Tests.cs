@@ -356,7 +356,8 @@ public class Part04Tests
 
     // Job 4.5: the options window's crosshair button opens the crosshair editor (switched on as it opens,
     // the crosshair saved before loaded: its own defaults are hidden texts, not numbers); red 9 typed in
-    // the first field, size 7 in the fifth, the image stepped on twice; its done button saves them, loads
+    // the first field (the click on it leaves the mouse over the fields, where the editor takes their values), size 7
+    // in the fifth, the image stepped on twice; its done button saves them, loads
     // them back from the saved values and returns to the options.
     [Fact]
     public void CrosshairChosenFromTheOptionsIsSavedAndLoadsBack()
@@ -366,8 +367,9 @@ public class Part04Tests
         CrosshairMenu.instance.SaveSettings();
         GUIHost.Click(Strings.CrosshairButtonLabel());
         PlayerLoop.RunFrames(2);
-        // The pointer over the fields makes typing count.
-        Input.SetMousePosition(new Vector3(Screen.width / 2 - 60, Screen.height / 2, 0f));
+        // A click on the red field leaves the mouse over it, where the editor takes its fields' values.
+        GUIHost.Click(NthControl(nameof(CrosshairMenu), "TextField", 1));
+        PlayerLoop.RunFrame();
         GUIHost.Type("9");
         PlayerLoop.RunFrame();
         GUIHost.Click(NthControl(nameof(CrosshairMenu), "TextField", 5));

@@ -204,9 +204,21 @@ namespace UnityEngine
             return false;
         }
 
+        /// <summary>A click is where the mouse is: the mouse moves over the clicked control (its middle on the screen) and stays.</summary>
+        private static void PointAt(Rect? rect)
+        {
+            if (!rect.HasValue)
+                return;
+            Vector3 point = GUI.matrix.MultiplyPoint(new Vector3(rect.Value.center.x, rect.Value.center.y, 0f));
+            Input.SetMousePosition(new Vector3(point.x, Screen.height - point.y, 0f));
+            Event.current.mousePosition = new Vector2(point.x, point.y);
+        }
+
         internal static bool Button(string kind, Rect? rect, string text)
         {
             bool clicked = TakeClick(text);
+            if (clicked)
+                PointAt(rect);
             Record(kind, rect, text, clicked ? "clicked" : null);
             return clicked;
         }
@@ -214,7 +226,10 @@ namespace UnityEngine
         internal static bool Toggle(Rect? rect, bool value, string text)
         {
             if (TakeClick(text))
+            {
                 value = !value;
+                PointAt(rect);
+            }
             Record("Toggle", rect, text, value ? "on" : "off");
             return value;
         }
@@ -224,7 +239,10 @@ namespace UnityEngine
             text = text ?? string.Empty;
             string name = nextName;
             if (TakeClick(text))
+            {
                 focused = name ?? "#" + (controls + 1).ToString(CultureInfo.InvariantCulture);
+                PointAt(rect);
+            }
             bool hasFocus = focused != null && (focused == name || focused == "#" + (controls + 1).ToString(CultureInfo.InvariantCulture));
             if (typing.Length > 0 && GUI.enabled && (hasFocus || focused == null))
             {

@@ -16,5 +16,6 @@ public partial class StringRegister
     public static string kScene_1_MainMenu = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kScene_1_MainMenu));
     public static string kScene_2_FindOpponent = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kScene_2_FindOpponent));
     public static string kSinglePlayerDefaultKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kSinglePlayerDefaultKey));
-    public static string kSinglePlayerKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(kSinglePlayerKey));
+    // The single-player choice: the key the options window saves it under.
+    public static string kSinglePlayerKey = Strings.SinglePlayerKey();
 }

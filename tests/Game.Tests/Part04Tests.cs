@@ -460,6 +460,23 @@ public class Part04Tests
         Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
     }
 
+    // Job 4.1: the single-player choice ticked in the options window loads back on the next start (the HUD's setup
+    // reads it where the window saves it, as the idle timeout's) and acts: the next start plays alone, in no room.
+    [Fact]
+    public void SinglePlayerChosenInTheOptionsHoldsOnTheNextStart()
+    {
+        string data = System.IO.Directory.CreateTempSubdirectory().FullName;
+        OpenOptions(data);
+        GUIHost.Click(ControlAfter(Strings.SinglePlayerLabel()));
+        PlayerLoop.RunFrames(2);
+        GUIHost.Click(Strings.CloseLabel());
+        PlayerLoop.RunFrames(2);
+        GameSession.singlePlayerOn = false;
+        StartGame(data, 300);
+        Assert.True(GameSession.singlePlayerOn);
+        Assert.False(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.isInRoom);
+    }
+
     // Job 4.3: a chat button opens GameSession's chat box (the player held, the cursor shown); the typed
     // line goes out with Return, which closes the box, and comes back as the player's line.
     [Fact]

@@ -24,12 +24,10 @@ public partial class TextKeys
     public static string CommandConsoleName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CommandConsoleName));
     public static string CornerSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CornerSuffix));
     public static string EarnedStatId() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EarnedStatId));
-    public static string EmptyValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EmptyValue));
     public static string FieldOfViewKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FieldOfViewKey));
     public static string FirstRateTarget() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstRateTarget));
     public static string HappinessKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HappinessKey));
     public static string HappySpaminsKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HappySpaminsKey));
-    public static string IdKeySuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(IdKeySuffix));
     public static string InputRouterName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InputRouterName));
     public static string InvertMouseKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InvertMouseKey));
     public static string MasterVolumeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MasterVolumeKey));
@@ -37,8 +35,6 @@ public partial class TextKeys
     public static string MusicEnabledKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MusicEnabledKey));
     public static string NoTrainingValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoTrainingValue));
     public static string PromoTarget() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PromoTarget));
-    public static string PropertiesKeyPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PropertiesKeyPrefix));
-    public static string PropertiesKeySuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PropertiesKeySuffix));
     public static string QualityLevelKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(QualityLevelKey));
     public static string RatioTarget() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RatioTarget));
     public static string RemoteSlotValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RemoteSlotValue));
@@ -75,8 +71,6 @@ public partial class TextKeys
     public static string WelcomeMessageKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WelcomeMessageKey));
 
     // Joiners: the pieces glued in order with no separator.
-    public static string Combine(params object[] parts) => string.Concat(parts);
-    public static string Compose(params object[] parts) => string.Concat(parts);
     public static string Lookup(params object[] parts) => string.Concat(parts);
     public static string LookupIndexed(params object[] parts) => string.Concat(parts);
 }

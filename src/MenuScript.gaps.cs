@@ -17,7 +17,8 @@ public partial class MenuScript
     public static bool invertMouseOn;
     public static bool muteChatOn;
     public static bool showFps;
-    public static bool singlePlayerOn;
+    // The session's single-player flag (its screen ticks it and, unticked, holds it off).
+    public static bool singlePlayerOn { get { return GameSession.singlePlayerOn; } set { GameSession.singlePlayerOn = value; } }
     public static bool vSyncOn { get { return GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2; } set { GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = value; } }
     public static float bottomMenuCenter;
     public static float bottomOfTheMenu;

@@ -37,6 +37,13 @@ public static partial class Program
     };
 
     /// <summary>
+    /// A blank clip (missing art): no curves, but a second of play, as the attacks time their swings, vomits and screams
+    /// by their clips' lengths and no file holds a length of its own (a clip of no length made a zombie strike every
+    /// tenth of a second); a second is also what the melee attack waits after a swing it plays without its clip (wDbg).
+    /// </summary>
+    public static AnimationClip BlankClip() => new AnimationClip { length = 1f };
+
+    /// <summary>
     /// The enemy manifest's prefabs as the scene links them: the zombie (0) and the siren with its
     /// vomit box (1), and the corpses' search box (the gore pieces are the world's, Scene.World.cs).
     /// </summary>
@@ -136,7 +143,7 @@ public static partial class Program
         model.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var animation = (Animation)EnemyPart("mesh", root, Vector3.zero).Attach(typeof(Animation), false);
         foreach (Func<string> clip in EnemyClips)
-            animation.AddClip(new AnimationClip(), clip());
+            animation.AddClip(BlankClip(), clip());
         Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
         body.renderBody = model;
         // Its skins and tints (serialized arrays are never null): none besides the model's own.

@@ -426,6 +426,7 @@ public class Part06Tests
             // The player's health is its profile's (20 of 40, a damage factor of 0.8), put in place by the import.
             Assert.Equal("20", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
             var seen = new System.Collections.Generic.List<string>();
+            var frames = new System.Collections.Generic.List<int>();
             GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
@@ -434,10 +435,12 @@ public class Part06Tests
             {
                 PlayerLoop.RunFrame();
                 string now = IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health);
-                if (seen.Count == 0 || seen[seen.Count - 1] != now) seen.Add(now);
+                if (seen.Count == 0 || seen[seen.Count - 1] != now) { seen.Add(now); frames.Add(frame); }
             }
-            // A strike (14, times 0.8) takes it to 9; the next one downs the player at 0.
+            // A strike (14, times 0.8) takes it to 9; the next one, a swing later (its clip's second and more), downs
+            // the player at 0.
             Assert.Equal(new[] { "20", "9", "0" }, seen);
+            Assert.True(frames[2] - frames[1] >= 60);
             // Job 10.2: each strike sprayed the player's blood from the effect pools, its decal on the ground under it.
             Assert.Contains(Object.FindObjectsOfType<QuadTimeout>(), decal => decal.transform.position.y == 0 && Vector3.Distance(decal.transform.position, new Vector3(body.position.x, 0, body.position.z)) < 1);
             // The handler's next frame refresh switches its lights.

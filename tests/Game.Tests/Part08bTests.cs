@@ -104,8 +104,8 @@ public class Part08bTests
     }
 
     // Job 8.2: a frost kind holding the grab attack (_b7f06024, --enemy grabber) runs to the player; its swing grabs it
-    // (held in place) and strikes it, and lets it go at the swing's end; its next swing fells the player, whose death
-    // throws nowhere (the placement starts no second release wait that would end on the dead body).
+    // (held in place) and strikes it, and lets it go at the swing's end; its later swings (a second's clip each) fell the
+    // player, whose death throws nowhere (the placement starts no second release wait that would end on the dead body).
     [Fact]
     public void GrabberGrabsThePlayerLetsGoAndFellsIt()
     {
@@ -118,7 +118,7 @@ public class Part08bTests
         for (; frame < 400 && legs.isGrabbed; frame++)
             PlayerLoop.RunFrame();
         Assert.False(legs.isGrabbed);
-        for (; frame < 500 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
+        for (; frame < 1500 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
             PlayerLoop.RunFrame();
         Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
         PlayerLoop.RunFrames(120);

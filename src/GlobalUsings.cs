@@ -4,14 +4,25 @@ global using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+global using BarricadeFinder = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99;
+global using BarricadeStore = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
+global using Barricade = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
+global using SearchBox = SearchableItemScript;
+global using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+global using NetworkSettings = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using ServerMode = DFRR28_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68;
+global using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+global using GraphicsOptions = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+// Joins of one name to the class it means (a readable name to the obfuscated or written class, an obfuscated name to
+// the readable class that holds it), one line each, as files came to need them.
 global using PlayerManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameUIManager = HUDManager;
 global using Helper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using e_GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using VolumeBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using BarricadeFinder = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99;
-global using BarricadeStore = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
-global using Barricade = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using BarricadeSounds = DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b;
 global using PlayerMotor = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
@@ -24,27 +35,7 @@ global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using DaggerfallBlockEntranceTo = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
 global using PlayerSpawnPoint = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
-// The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
-global using AreaMinCorner = DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0;
-global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
-global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
-global using SpinReward = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
-global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
-// The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
-global using InSpace = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
-global using CustomMap = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
-global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
-global using SearchBox = SearchableItemScript;
 global using DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a = SearchableItemScript;
-global using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
-global using NetworkSettings = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
-global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using ServerMode = DFRR28_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68;
-global using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
-global using GraphicsOptions = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 global using ScreenSerializee = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Sfs2XDebug = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -53,12 +44,6 @@ global using AudioFader = TimeAudio;
 global using Utility = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using GameController = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-// The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
-global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using SolidColor = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
-// The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
-global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using QualityManager = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 global using Settings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb = snow;
 global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;
@@ -71,9 +56,6 @@ global using map_ctr = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using ManifestCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ExteriorManifestManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Main_IG_DataManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-// The seasonal material edits the scene cache and the loaders hold are Importer (the season's textures on the materials it names).
-global using DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 = Importer;
-global using SeasonalMaterialEdits = Importer;
 global using HudSettings = HUDManager;
 global using PreGame_StartCamera = HUDManager;
 global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
@@ -135,6 +117,46 @@ global using blockYearBlock = CoroutineWithResult;
 global using RandomMapAssets = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Math2d = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90 = UnityEngine.Sprite;
+global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using GameObjectRegistry = ProximityActivator;
+global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;
+global using GameOptions = SettingsManager;
+global using GraphicsQuality = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using CpuAffinity = ProcessAffinity;
+global using MenuController = HUDManager;
+global using PortalA = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using PortalB = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
+global using PortalC = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using PortalD = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+global using NetSync = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
+global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
+global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
+global using AreaMinCorner = DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0;
+global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
+global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
+global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using SpinReward = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+// The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
+global using InSpace = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+global using CustomMap = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
+// The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
+global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using SolidColor = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+// The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
+global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using QualityManager = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+// The seasonal material edits the scene cache and the loaders hold are Importer (the season's textures on the materials it names).
+global using DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 = Importer;
+global using SeasonalMaterialEdits = Importer;
 // The scene cache set's readable names: the player's components as the spawn and the bandit record name them, the
 // bandit encounter's values, the weather (time of day) and its window lights.
 global using DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b = PlayerAnimator;
@@ -155,31 +177,11 @@ global using RemotePlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
 global using LocalInput = TPSController;
 global using PlayerControllerHandler = TPSController;
-global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
-global using GameObjectRegistry = ProximityActivator;
-global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;
-global using GameOptions = SettingsManager;
-global using GraphicsQuality = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
-global using CpuAffinity = ProcessAffinity;
-global using MenuController = HUDManager;
-global using PortalA = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using PortalB = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using PortalC = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
-global using PortalD = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
-global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
-global using NetSync = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
-global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
 // The weapon's projectile shot (Weapon_Ranged.cs, a part of the weapon) names the weapon, its projectile (the mover
 // StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
 global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using Projectile = StraightProjectile;
 global using ObjectPooling = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
-global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
-global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
 global using rod_controller = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -7,8 +7,8 @@ public static partial class Program
     /// <summary>
     /// A street level's hazards and props: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its
     /// values are the server's hazard table's, Hazards.tsv), a tree that sways in the wind at 70, 60 (its model a
-    /// blank renderer) and a sound 10 east of the spawn at 40, 145 whose volume follows the player's distance (its
-    /// source has no clip: missing art).
+    /// blank renderer), a sound 10 east of the spawn at 40, 145 whose volume follows the player's distance (its
+    /// source has no clip: missing art) and a piece of debris at 80, 60 (a blank renderer) that settles itself as it wakes.
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -24,6 +24,10 @@ public static partial class Program
         sound.AddComponent<AudioSource>().loop = true;
         sound.AddComponent<DistanceAudioVolume>();
         sound.SetActive(true);
+        GameObject debris = StreetObject(root, "Debris", new Vector3(80f, 0f, 60f));
+        debris.AddComponent<MeshRenderer>();
+        debris.AddComponent<DebrisInitialization>();
+        debris.SetActive(true);
     }
 
     /// <summary>An object of the street level, switched off until its parts are in place.</summary>

@@ -19,7 +19,7 @@ public class Part09Tests
     // enemy every 2 s, each 8 off the player on one axis (then on its way to it). The enemy manifest hands out the
     // type its type pick (EnemySpawnDirector) draws: at the started game's level 1 from the basic table (ids under 22
     // and 61), so the rush's units come as several types, a siren among them (the host's types 1 and 5), none from
-    // outside that table (the player kept out meanwhile, the flag a forfeit sets, so no enemy strikes it).
+    // outside that table (the player kept out, the flag a forfeit sets, so no enemy strikes it).
     [Fact]
     public void MainLoopRollsTheRushAndSpawnsItFromThePoolAroundThePlayer()
     {
@@ -32,11 +32,11 @@ public class Part09Tests
         GameSettings.testMode = true;
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        // The first units are zombies (the type pick's forced type, put back to -1 for the types below), and the
-        // player's health 60 (the run store's, set once the account's data has put the profile's 20 in place), so
-        // their first strikes (15 each) leave it standing.
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
+        // The first units are zombies (the type pick's forced type, put back to -1 for the types below). The player is
+        // kept out from the start: a zombie that comes in on the player's line strikes it from afar (the melee's reach
+        // takes x from the player and z from the zombie), and where each comes in is the seeded draws' (so any draw
+        // more, such as a level's debris, changes it); a death would clear the rush.
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
         PlayerLoop.RunFrames(270);
         GameSettings.testMode = false;
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
@@ -50,7 +50,6 @@ public class Part09Tests
             Assert.True(enemy.activeSelf);
             Assert.True(Mathf.Max(Mathf.Abs(offset.x), Mathf.Abs(offset.z)) < 10f, offset.ToString());
         }
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
         var types = new System.Collections.Generic.HashSet<int>();
         for (int frame = 0; frame < 3600 && (types.Count < 4 || !(types.Contains(1) || types.Contains(5))); frame++)

@@ -153,6 +153,9 @@ public class Part10Tests
             Assert.All(flakes, flake => Assert.InRange(flake.transform.position.y, -10f, 8f));
             // The street's tree sways only in the windy weather, so it stands upright in the snow.
             Assert.True(Quaternion.identity == GameObject.Find("Tree").transform.rotation);
+            // The street's piece of debris (DebrisInitialization) has lifted itself as it woke, by its draw of the seeded
+            // random: at most 0.01.
+            Assert.InRange(GameObject.Find("Debris").transform.position.y, 0.00001f, 0.01f);
         }
         finally
         {

@@ -49,6 +49,8 @@ public static partial class Program
   --admin TEXT     the zone sends an administrator's message to every user logged in to it
   --moderator NAME=TEXT  the zone's user NAME (a moderator: the local account or a peer) sends a moderator's
                    message to the users of its room
+  --saved KEY=TEXT the game's saved values (StringPrefs) hold TEXT under KEY from the start, as an earlier
+                   session in the same process leaves them (the store is kept in memory only)
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
@@ -99,7 +101,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
         "--mouse", "--web", "--data", "--seed", "--show", "--player", "--movement", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
-        "--admin", "--moderator",
+        "--admin", "--moderator", "--saved",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -129,6 +131,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         bool realtime = false;
         var specs = new List<string>();
         var actions = new List<KeyValuePair<int, Action>>();
+        var saved = new List<string>();
         string[] playerArgs = new string[0];
         for (int i = 0; i < args.Length; i++)
         {
@@ -249,6 +252,9 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                 case "--moderator":
                     actions.Add(new KeyValuePair<int, Action>(frame, () => ModeratorSays(value)));
                     break;
+                case "--saved":
+                    saved.Add(value);
+                    break;
             }
         }
 
@@ -273,6 +279,14 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         LoadScene(specs);
         if (specs.Count > 0 && specs[0] == FirstScene[0])
             LoadWorldScene();
+        // What an earlier session left in the game's saved values (StringPrefs _a45de02a, a store in memory that no
+        // file writes to disk), committed once the first scene's objects are awake, before their first frame.
+        foreach (string pair in saved)
+        {
+            int eq = pair.IndexOf('=');
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Text(pair.Substring(0, eq)), Text(pair.Substring(eq + 1)), null);
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        }
 
         var clock = System.Diagnostics.Stopwatch.StartNew();
         for (int frame = 1; frame <= frames && !PlayerLoop.quitRequested; frame++)

@@ -29,6 +29,28 @@ public class Part06Tests
         Assert.True((player.position - cam.transform.position).normalized == cam.transform.forward);
     }
 
+    // Job 6.3 from the start: the big map's build clones the HUD's pointer prefabs onto its cells, each aimed where its
+    // cell says (LookAtAimPoint's aim), and each turns level toward its aim: the start cell's holdout pointer to 45
+    // degrees. The build runs once a process (its flag and its table of block anchors are put back as a new process has
+    // them).
+    [Fact]
+    public void MapPointersTurnLevelTowardTheirAims()
+    {
+        PlayerLoop.Reset();
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
+        Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+        LookAtAimPoint[] pointers = System.Array.FindAll(Object.FindObjectsOfType<LookAtAimPoint>(), pointer => pointer.aimX != 0f);
+        Assert.NotEmpty(pointers);
+        foreach (LookAtAimPoint pointer in pointers)
+        {
+            Vector3 aim = new Vector3(pointer.aimX, pointer.transform.position.y, pointer.aimZ) - pointer.transform.position;
+            Assert.True(Vector3.Dot(pointer.transform.forward, aim.normalized) > 0.999f);
+            Assert.Equal(0f, pointer.transform.eulerAngles.x, 3);
+        }
+        Assert.Contains(pointers, pointer => Mathf.Abs(pointer.transform.eulerAngles.y - 45f) < 0.5f);
+    }
+
     // Job 6.1: the player controller turns the model level toward the aim point, and the 3D
     // control takes a run input as the run speed (one axis, -1..1) and plays the run animation.
     [Fact]

@@ -170,10 +170,11 @@ public class Part01Tests
         Assert.Equal("abc", UnityThreadHelper.GetCookie("localhost", "sid"));
     }
 
-    // Runs the host as `dotnet run --project stubs/UnityPlayer -- --frames 3 [-- token]`: the first scene's objects.
+    // Runs the host as `dotnet run --project stubs/UnityPlayer -- --frames 3 [-- token]`: the first scene's objects,
+    // on a new player's data folder, which the player makes (the single-instance lock file goes in it).
     private static void RunFirstScene(params string[] token)
     {
-        string[] args = new[] { "--frames", "3", "--data", NewDataFolder(), "--" };
+        string[] args = new[] { "--frames", "3", "--data", Path.Combine(NewDataFolder(), "new"), "--" };
         System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(args, token)) });
     }
 

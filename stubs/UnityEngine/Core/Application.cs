@@ -41,9 +41,15 @@ namespace UnityEngine
             get { return dataFolder ?? Path.Combine(AppContext.BaseDirectory, "Data"); }
         }
 
+        /// <summary>The player's own folder, there from its start as the player makes it (a fresh profile's too).</summary>
         public static string persistentDataPath
         {
-            get { return persistentFolder ?? Path.Combine(Path.GetTempPath(), "UnityPlayer"); }
+            get
+            {
+                string folder = persistentFolder ?? Path.Combine(Path.GetTempPath(), "UnityPlayer");
+                Directory.CreateDirectory(folder);
+                return folder;
+            }
         }
 
         public static string unityVersion

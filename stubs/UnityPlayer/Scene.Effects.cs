@@ -61,6 +61,14 @@ public static partial class Program
             EffectPrefab(manifest.smokeSystemPrefab, typeof(SmokePuff));
             EffectPrefab(manifest.bloodSmokePrefab, typeof(SmokePuff));
             ExplosionPrefab(manifest.bloodExplosion);
+            // The bursts an opened spawn-type box gives by its kind: their sound, detonator and explosion script.
+            foreach (GameObject burst in new[] { manifest.cosmeticCryoExplosion, manifest.cosmeticEasterExplosion, manifest.cosmeticSandExplosion, manifest.cosmeticHalloweenExplosion })
+                if (burst != null && burst.GetComponent<SmallExplosion>() == null)
+                {
+                    burst.Attach(typeof(AudioSource), false);
+                    burst.Attach(typeof(Detonator), false);
+                    burst.Attach(typeof(SmallExplosion), false);
+                }
         }
     }
 

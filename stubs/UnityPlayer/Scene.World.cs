@@ -151,7 +151,10 @@ public static partial class Program
                 BoxCollider trigger = box.AddComponent<BoxCollider>();
                 trigger.isTrigger = true;
                 trigger.size = new Vector3(8f, 2f, 8f);
-                box.AddComponent<SearchableItemScript>();
+                // The first crate's box is of the spawn type: opened, it gives its burst and the crate goes.
+                var search = box.AddComponent<SearchableItemScript>();
+                if (i + pair == 0)
+                    search.searchType = StringTable.SpawnTypeMarker();
             }
     }
 

@@ -218,10 +218,10 @@ public class Part09Tests
         Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
     }
 
-    // Job 9.2: in the started game of a new account, once the area's level stands, the player stands on a kept box:
-    // the box, touching the player, becomes the barricade store's selected target; holding the
-    // search button shows the percent, the search request is granted, and held to the end the box
-    // is recorded as searched and removed.
+    // Job 9.2: in the started game of a new account, once the area's level stands, the player stands on a kept box
+    // of the spawn type: the box, touching the player, becomes the barricade store's selected target; holding the
+    // search button shows the percent, the search request is granted, and held to the end the box is recorded as
+    // searched, its loot (the effect pools' burst of its kind) goes off where its crate stood and the crate goes.
     [Fact]
     public void HoldingSearchOnABoxShowsThePercentThenTakesItsLoot()
     {
@@ -232,7 +232,8 @@ public class Part09Tests
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
-        SearchableItemScript box = GameObject.Find("Box1_0").GetComponentInChildren<SearchableItemScript>();
+        GameObject crate = GameObject.Find("Box0_0");
+        SearchableItemScript box = crate.GetComponentInChildren<SearchableItemScript>();
         SceneCache.instance.cached_player0.transform.position = box.transform.position;
         PlayerLoop.RunFrames(3);
         Assert.Same(box, PlayerController.targetSearchable);
@@ -249,6 +250,9 @@ public class Part09Tests
         Assert.EndsWith("%", label);
         Assert.False(box);
         Assert.Equal(true, PlayerController.searchedObjects[box.positionKey]);
+        Assert.False(crate);
+        Detonator burst = System.Array.Find(Object.FindObjectsOfType<Detonator>(), d => d.lastExplodeTime >= 0 && d.GetComponent<SmallExplosion>());
+        Assert.Equal(new Vector3(30f, 0f, 150f), burst.transform.position);
     }
 
     // Job 9.2 (event boxes): with an event's box kind and count saved and its boxes switched on, the

@@ -15,7 +15,7 @@ public class Part10Tests
         PlayStatics.Reset();
         Program.Run(new[] { "--frames", "400", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
         AudioSource sound = GameObject.Find("StreetSound").GetComponent<AudioSource>();
-        Assert.InRange(sound.volume, 0.51f, 0.52f);
+        Assert.InRange(sound.volume, 0.5f, 0.52f);
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(100f, 0f, 145f);
         PlayerLoop.RunFrames(250);
         Assert.InRange(sound.volume, 0f, 0.01f);

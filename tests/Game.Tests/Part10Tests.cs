@@ -163,4 +163,28 @@ public class Part10Tests
             DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         }
     }
+
+    // Job 10.2 from the start: with the weather override saved as rain (WorldFlags reads it over the schedule), the
+    // weather applied is rain and the effect pools' drops fall within 9 of the player (the override's
+    // "none", the answer for an unsaved key, is saved back after).
+    [Fact]
+    public void RainFallsAroundThePlayerUnderTheRainOverride()
+    {
+        PlayerLoop.Reset();
+        string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        try
+        {
+            Program.Run(new[] { "--frames", "150", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Vector3 player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position;
+            Assert.Contains(Object.FindObjectsOfType<dl>(), drop => System.Math.Abs(drop.transform.position.x - player.x) <= 9f && System.Math.Abs(drop.transform.position.z - player.z) <= 9f && drop.transform.position.y < 12f);
+        }
+        finally
+        {
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        }
+    }
 }

@@ -187,4 +187,39 @@ public class Part10Tests
             DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         }
     }
+
+    // Job 10.2 in play: with the weather override saved as wind, the street's tree (WindSway reads the weather as it
+    // is enabled) stands still on the first street, which loads before the area routine applies the weather, and
+    // sways on the street the walk east loads after it (5.4): its tilt about x moves from frame to frame.
+    [Fact]
+    public void TreeSwaysOnTheStreetLoadedUnderTheWindOverride()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        try
+        {
+            Program.Run(new[] { "--frames", "100", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "90", "--axis", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Assert.True(Quaternion.identity == GameObject.Find("Tree").transform.rotation);
+            PlayerLoop.RunFrames(300);
+            Transform tree = GameObject.Find("Tree").transform;
+            float tilt = tree.eulerAngles.x;
+            Assert.NotEqual(0f, tilt);
+            PlayerLoop.RunFrames(100);
+            Assert.NotEqual(tilt, tree.eulerAngles.x);
+        }
+        finally
+        {
+            // The next start's first street reads the weather it finds: not this run's wind.
+            DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        }
+    }
 }

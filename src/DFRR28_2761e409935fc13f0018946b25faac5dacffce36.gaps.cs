@@ -12,9 +12,10 @@ public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36
     // downs it: the routine of the .2 part that hands the slot's handler its death (or reports an
     // inactive one).
     public static void DFRR28_b6ae675e36e34215dafff15610126862230491d7(int slot) { DFRR28_7686759a70c9d61e3c95040c3c6add9aea95d10b(slot); }
-    // No file holds the steps of the slot routine the damage routines call when the local player
-    // falls below a quarter of its health; it does nothing.
-    public static void DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(int slot) { }
+    // The camera's shake for the slot, which the damage routines call when the local player falls below a quarter
+    // of its health (their readable copy CombatDamage calls it CameraRig.Shake): the shake the game keeps for each
+    // local player (the weapon's), raised to at least 10, the lightest of the weapon's own (no file gives a hurt's).
+    public static void DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(int slot) { DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.RaiseShake(slot, 10f); }
 
     // The players' down and shielded flags under the names the melee attack's readable copies read them by.
     public static bool[] isDown => DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;

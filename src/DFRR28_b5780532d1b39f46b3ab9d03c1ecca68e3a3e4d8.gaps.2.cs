@@ -26,7 +26,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public static float[] encodedShakeAmount = new float[4];
     public static float[][] shakeQueue = { new float[0], new float[0], new float[0], new float[0] };
 
-    static void RaiseShake(int player, float amount)
+    internal static void RaiseShake(int player, float amount)
     {
         if (shakeAmount[player] < amount)
         {

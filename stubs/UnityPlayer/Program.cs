@@ -54,7 +54,7 @@ public static partial class Program
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
-                   of debris's height, the local player's health, score and last experience); NAME is an object's
+                   of debris's height, the local player's health, score, last experience and camera shake); NAME is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -453,7 +453,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", health " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
         // Its renderer's alpha (an enemy's or a corpse's: its model's), its movement's speed factor, target and state, a
         // player movement's walk and run speeds, facing and grab, an outlaw's target and state, the local player's health,
-        // run score (the experience its kills earned) and the last hit's experience.
+        // run score (the experience its kills earned), the last hit's experience and its camera shake.
         Renderer renderer = go.GetComponent<Renderer>();
         var corpse = go.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
         GameObject model = enemy != null ? enemy.renderBody : corpse != null ? corpse.body : null;
@@ -477,7 +477,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         if (handler != null && handler.playerNum == 0)
             text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
-                + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward);
+                + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward)
+                + ", camera shake " + Number(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
         Console.WriteLine(text);
     }
 

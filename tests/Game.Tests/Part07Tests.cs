@@ -354,6 +354,36 @@ public class Part07Tests
         PlayerLoop.RunFrames(90);
         Assert.Equal(left, Health());
     }
+    // Job 7.5, the damage routine's quarter mark: the acid pool's hits take the placed player from its profile's 20 of 40
+    // down; the hit that takes it below 10 shakes its camera (NetworkSettings' slot routine, CameraRig.Shake in the
+    // readable copy CombatDamage): the shake the game keeps for the local player stands at 10, none before.
+    [Fact]
+    public void HitBelowAQuarterOfHealthShakesThePlayersCamera()
+    {
+        PlayerLoop.Reset();
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        saved.Remove(health);
+        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0] = 0;
+        try {
+            Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+                "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
+            float Health() => float.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+            Assert.Equal(20f, Health());
+            for (int frame = 0; frame < 600 && Health() >= 10; frame++)
+            {
+                Assert.Equal(0f, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
+                PlayerLoop.RunFrame();
+            }
+            Assert.InRange(Health(), 1f, 9f);
+            Assert.Equal(10f, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
+        } finally {
+            // The run store outlives the run: the next tests find the health they found before.
+            saved.Clear();
+            foreach (var entry in before) saved[entry.Key] = entry.Value;
+        }
+    }
     // Job 7.1, a burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
     // interval (3 fixed steps), the damage shared between them; released, it fires no more.
     [Fact]

@@ -1025,7 +1025,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf() => NamedText(nameof(DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf));
     public static string DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf() => NamedText(nameof(DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf));
     public static string DFRR28_030faec53f4478b378352ae9e2319462f8245847f() => NamedText(nameof(DFRR28_030faec53f4478b378352ae9e2319462f8245847f));
-    public static string DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f() => NamedText(nameof(DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f)));
     public static string DFRR28_035a6d2f16663219be36f765d2471cc7a70ee3a1f() => NamedText(nameof(DFRR28_035a6d2f16663219be36f765d2471cc7a70ee3a1f));
     public static string DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f() => NamedText(nameof(DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f));
     public static string DFRR28_0393bbb2c2170aeacbdf1555fa3c5cd292043196f() => NamedText(nameof(DFRR28_0393bbb2c2170aeacbdf1555fa3c5cd292043196f));
@@ -1153,7 +1154,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_20280daa659feed585c96f141b2b351378b30b8af() => NamedText(nameof(DFRR28_20280daa659feed585c96f141b2b351378b30b8af));
     public static string DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f() => NamedText(nameof(DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f));
     public static string DFRR28_20bafd054e13c6c97c495a872d7968abecc41fcaf() => NamedText(nameof(DFRR28_20bafd054e13c6c97c495a872d7968abecc41fcaf));
-    public static string DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf() => NamedText(nameof(DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf)));
     public static string DFRR28_21b588b644af9c468d4ee1cc4d0ba8ff0f7d5be6f() => NamedText(nameof(DFRR28_21b588b644af9c468d4ee1cc4d0ba8ff0f7d5be6f));
     public static string DFRR28_21fb7b1b8ac2a5b0b640eaffb414acf247ce98bdf() => NamedText(nameof(DFRR28_21fb7b1b8ac2a5b0b640eaffb414acf247ce98bdf));
     public static string DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff() => NamedText(nameof(DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff));
@@ -1170,7 +1172,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f() => NamedText(nameof(DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f));
     public static string DFRR28_23685747643b9949d65dca7e0f429a11852aee77f() => NamedText(nameof(DFRR28_23685747643b9949d65dca7e0f429a11852aee77f));
     public static string DFRR28_23f27bd2c5917895d148446176993aa5d598a69df() => NamedText(nameof(DFRR28_23f27bd2c5917895d148446176993aa5d598a69df));
-    public static string DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f() => NamedText(nameof(DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f)));
     public static string DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f() => NamedText(nameof(DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f));
     public static string DFRR28_2418ed79485821d86ba95d20694d1ae1193bd604f() => NamedText(nameof(DFRR28_2418ed79485821d86ba95d20694d1ae1193bd604f));
     public static string DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f() => NamedText(nameof(DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f));
@@ -1259,7 +1262,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f() => NamedText(nameof(DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f));
     public static string DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f() => NamedText(nameof(DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f));
     public static string DFRR28_3a4cf35815b32176f6b1e810bfac592255410e16f() => NamedText(nameof(DFRR28_3a4cf35815b32176f6b1e810bfac592255410e16f));
-    public static string DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f() => NamedText(nameof(DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f)));
     public static string DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af() => NamedText(nameof(DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af));
     public static string DFRR28_3b7507ae6b3dcdb148d6afd8147eb3e371187b35f() => NamedText(nameof(DFRR28_3b7507ae6b3dcdb148d6afd8147eb3e371187b35f));
     public static string DFRR28_3bfe9083d2ead8444ef82287c3353b81bd663075f() => NamedText(nameof(DFRR28_3bfe9083d2ead8444ef82287c3353b81bd663075f));
@@ -1404,7 +1408,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_65d1befd6010f34fc59032fe1e5b813ce644827df() => NamedText(nameof(DFRR28_65d1befd6010f34fc59032fe1e5b813ce644827df));
     public static string DFRR28_664d31bd97e1e3697c136705006a428c550510b2f() => NamedText(nameof(DFRR28_664d31bd97e1e3697c136705006a428c550510b2f));
     public static string DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f() => NamedText(nameof(DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f));
-    public static string DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f() => NamedText(nameof(DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f)));
     public static string DFRR28_67d257874f5849bb7d4e83be11df6d684ed166cff() => NamedText(nameof(DFRR28_67d257874f5849bb7d4e83be11df6d684ed166cff));
     public static string DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff() => NamedText(nameof(DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff));
     public static string DFRR28_68871450efe55f422d0f3d44025a2ef9c0dd2001f() => NamedText(nameof(DFRR28_68871450efe55f422d0f3d44025a2ef9c0dd2001f));
@@ -1511,14 +1516,17 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_86ef3f9af37814c2d381dfa269f4be6e04f9ef17f() => NamedText(nameof(DFRR28_86ef3f9af37814c2d381dfa269f4be6e04f9ef17f));
     public static string DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf() => NamedText(nameof(DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf));
     public static string DFRR28_872ebaebb2d5b3bbb9508b29d83d0291e54df2a4f() => NamedText(nameof(DFRR28_872ebaebb2d5b3bbb9508b29d83d0291e54df2a4f));
-    public static string DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f() => NamedText(nameof(DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f));
+    // A stat of the account that the main menu's stats window shows and the bandit reward's band grows with, kept under
+    // the data section (see _023ee445).
+    public static string DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f)));
     public static string DFRR28_87ed6365dc48b60d06784b0b11bacfd007c72ae3f() => NamedText(nameof(DFRR28_87ed6365dc48b60d06784b0b11bacfd007c72ae3f));
     public static string DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f() => NamedText(nameof(DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f));
     public static string DFRR28_89b7dfe4a15210c9ee258cb9e13fe94870eba1d5f() => NamedText(nameof(DFRR28_89b7dfe4a15210c9ee258cb9e13fe94870eba1d5f));
     public static string DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f() => NamedText(nameof(DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f));
     public static string DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff() => NamedText(nameof(DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff));
     public static string DFRR28_8a60c0338d332caa4b797c69abffe7e91f35c38ef() => NamedText(nameof(DFRR28_8a60c0338d332caa4b797c69abffe7e91f35c38ef));
-    public static string DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f() => NamedText(nameof(DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f)));
     public static string DFRR28_8a94a5f09693cda67e3d2d363fdb94d5a90f421df() => NamedText(nameof(DFRR28_8a94a5f09693cda67e3d2d363fdb94d5a90f421df));
     public static string DFRR28_8aa442845639f329662ab5e82231782082da175ff() => NamedText(nameof(DFRR28_8aa442845639f329662ab5e82231782082da175ff));
     public static string DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf() => NamedText(nameof(DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf));
@@ -1552,7 +1560,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_93e0f723f0d354dc2a27faf7595cc29c3936ca29f() => NamedText(nameof(DFRR28_93e0f723f0d354dc2a27faf7595cc29c3936ca29f));
     public static string DFRR28_946dc0612c17c6e854e85d72a9b1c1b243778ab7f() => NamedText(nameof(DFRR28_946dc0612c17c6e854e85d72a9b1c1b243778ab7f));
     public static string DFRR28_950c48b35b8a7831704a13bc05261c2934422934f() => NamedText(nameof(DFRR28_950c48b35b8a7831704a13bc05261c2934422934f));
-    public static string DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f() => NamedText(nameof(DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f)));
     public static string DFRR28_9662187cdfa4b29a0c1c6c3ceb7de22a71644a42f() => NamedText(nameof(DFRR28_9662187cdfa4b29a0c1c6c3ceb7de22a71644a42f));
     public static string DFRR28_97a0d6045a019c797664418740313c20e01055f2f() => NamedText(nameof(DFRR28_97a0d6045a019c797664418740313c20e01055f2f));
     public static string DFRR28_97b704a27eccd319b686f5787de032a3e51b3fccf() => NamedText(nameof(DFRR28_97b704a27eccd319b686f5787de032a3e51b3fccf));
@@ -1623,7 +1632,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() => NamedText(nameof(DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f));
     public static string DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef() => NamedText(nameof(DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef));
     public static string DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f() => NamedText(nameof(DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f));
-    public static string DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f() => NamedText(nameof(DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f)));
     public static string DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f() => NamedText(nameof(DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f));
     public static string DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f() => NamedText(nameof(DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f));
     public static string DFRR28_b2f6087ad88e2202f623f46da164c72829cf6c54f() => NamedText(nameof(DFRR28_b2f6087ad88e2202f623f46da164c72829cf6c54f));
@@ -1773,7 +1783,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() => NamedText(nameof(DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef));
     public static string DFRR28_e22b2d0bbeebd2e3bd935ad86f5544a39aba94e5f() => NamedText(nameof(DFRR28_e22b2d0bbeebd2e3bd935ad86f5544a39aba94e5f));
     public static string DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff() => NamedText(nameof(DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff));
-    public static string DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f() => NamedText(nameof(DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f)));
     public static string DFRR28_e33c945134ebfe452739f6f86a7e2a90ef960fb4f() => NamedText(nameof(DFRR28_e33c945134ebfe452739f6f86a7e2a90ef960fb4f));
     public static string DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf() => NamedText(nameof(DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf));
     public static string DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf() => NamedText(nameof(DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf));
@@ -1842,7 +1853,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf() => StorageCommand.BuildKey(DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f(), StorageCommand.PowerOutputCommand());
     public static string DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f() => NamedText(nameof(DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f));
     public static string DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f() => NamedText(nameof(DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f));
-    public static string DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f() => NamedText(nameof(DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f)));
     public static string DFRR28_f5cab8354dd7bf8685b46c444e61328fb1d23068f() => NamedText(nameof(DFRR28_f5cab8354dd7bf8685b46c444e61328fb1d23068f));
     public static string DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef() => NamedText(nameof(DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef));
     public static string DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f() => NamedText(nameof(DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f));
@@ -1874,7 +1886,8 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df() => NamedText(nameof(DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df));
     public static string DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() => NamedText(nameof(DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef));
     public static string DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf() => NamedText(nameof(DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf));
-    public static string DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf() => NamedText(nameof(DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf));
+    // A stat of the account that the main menu's stats window shows, kept under the data section (see _023ee445).
+    public static string DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf)));
     public static string DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef() => NamedText(nameof(DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef));
     public static string DFRR28_fda505dfe1a789338012f083fbd0532fd60f9d14f() => NamedText(nameof(DFRR28_fda505dfe1a789338012f083fbd0532fd60f9d14f));
     public static string DFRR28_fdb398d7c45a21456e6c0d7210cf5d10542bc321f() => NamedText(nameof(DFRR28_fdb398d7c45a21456e6c0d7210cf5d10542bc321f));

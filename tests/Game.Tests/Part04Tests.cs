@@ -105,6 +105,23 @@ public class Part04Tests
         Assert.DoesNotContain(second, GUIHost.lastFrameText);
     }
 
+    // Job 4.1: the main menu's stats window (its button under the exit countdown's menu) shows the account's stats,
+    // which the import of the server's data keeps under its data section: a new account's 0 after each label, where the
+    // stats' fallback text stood; the two stats whose keys the first commit builds from the hidden pool keep it.
+    [Fact]
+    public void StatsWindowShowsTheAccountsStats()
+    {
+        PlayerLoop.Reset();
+        NoCountdownRunning();
+        Program.Run(new[] { "--frames", "383", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "60", "--button", "@" + Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f(),
+            "--at", "380", "--click", "@" + Keys.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf(), "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Contains("Label \"" + Keys.DFRR28_ee530e6d58b962fcc83592fd484e122373c5ce11f() + "0\"", GUIHost.lastFrameText);
+        Assert.Contains("Label \"" + Keys.DFRR28_10eeecb3a8a882726aa08e8854de87ef9dccf827f() + "0\"", GUIHost.lastFrameText);
+        Assert.Contains("Label \"" + Keys.DFRR28_7d5526d7b87ca65ad8aa755c677a01dd722feec9f() + Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() + "\"", GUIHost.lastFrameText);
+    }
+
     [Fact]
     public void SettingsSavedAsFlagsLoadBackOnStart()
     {

@@ -1,5 +1,5 @@
 // Stand-in for another player's game (part of the Unity player stand-in): a second user of the same in-process
-// SmartFox zone, with its own multiplayer object and handler, whose moves and chat lines the host plays.
+// SmartFox zone, with its own copy of the game's code, multiplayer object and handler, whose moves and chat lines the host plays.
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
@@ -10,8 +10,9 @@ public static partial class Program
     private sealed class Peer
     {
         public string name;
-        public SFSMultiplayer client;
-        public SmartFoxHandler handler;
+        public System.Reflection.Assembly game;
+        public dynamic client;
+        public dynamic handler;
         public Vector2 position;
     }
 
@@ -38,18 +39,29 @@ public static partial class Program
     {
         SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         var peer = new Peer { name = name };
-        peer.client = new GameObject("Peer " + name + " SmartFox").AddComponent<SFSMultiplayer>();
+        // The peer's game is its own: a second copy of the game's code with its own state (its player slots, its
+        // saved values), which shares only the engine's world and the server with the local game.
+        peer.game = new System.Runtime.Loader.AssemblyLoadContext("Peer " + name).LoadFromAssemblyPath(typeof(SFSMultiplayer).Assembly.Location);
+        peer.client = new GameObject("Peer " + name + " SmartFox").AddComponent(peer.game.GetType(nameof(SFSMultiplayer)));
         peer.client.serverIPs = scene.serverIPs;
         peer.client.serverPorts = scene.serverPorts;
         peer.client.cdPorts = scene.cdPorts;
         var handlerObject = new GameObject("Peer " + name);
         handlerObject.SetActive(false);
-        peer.handler = handlerObject.AddComponent<SmartFoxHandler>();
-        peer.handler.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = peer.client;
+        peer.handler = handlerObject.AddComponent(peer.game.GetType(nameof(SmartFoxHandler)));
+        // Its scene cache holds its multiplayer object and handler (no player object of its own stands in this world);
+        // it stays inactive, so it looks up nothing of the local game's scene.
+        var cacheObject = new GameObject("Peer " + name + " cache");
+        cacheObject.SetActive(false);
+        System.Type cacheType = peer.game.GetType(nameof(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a));
+        dynamic cache = cacheObject.AddComponent(cacheType);
+        cache.cached_sfsMultiplayer = peer.client;
+        cache.cached_sfsHandler = peer.handler;
+        cacheType.GetField(nameof(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance)).SetValue(null, cache);
         handlerObject.SetActive(true);
         peer.client.Connect(name, 0);
         peers.Add(peer);
-        peer.handler.StartCoroutine(PeerMoves(peer));
+        ((MonoBehaviour)peer.handler).StartCoroutine(PeerMoves(peer));
     }
 
     private static IEnumerator PeerMoves(Peer peer)
@@ -63,15 +75,18 @@ public static partial class Program
                 peer.client.Connect(peer.name, peer.handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
             yield return null;
         }
+        // The peer's game is in play: its level's spawn routine has built its enemy pool (Difficulty's pool-built flag,
+        // which gates the handler's player updates both ways).
+        peer.game.GetType(nameof(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f)).GetField(nameof(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2)).SetValue(null, 1);
         peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
         SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         while (peer.client.smartFox != null)
         {
-            // The peer plays in the same game as the local player: when that game moves to its area's
-            // game room, the peer's game names the same room and moves there too.
-            if (scene.isInRoom && peer.client.isInRoom && scene.roomObj.GetName() != peer.client.roomObj.GetName() && scene.roomObj.GetName() == scene.MPGameName)
+            // The peer plays in the same game as the local player: when that game is in another room (its saved
+            // area's, or the game room it moves to), the peer's game names that room as its game's and moves there too.
+            if (scene.isInRoom && peer.client.isInRoom && scene.roomObj.GetName() != peer.client.roomObj.GetName())
             {
-                peer.client.MPGameName = scene.MPGameName;
+                peer.client.MPGameName = scene.roomObj.GetName();
                 peer.client.ChangeRoom(peer.client.areaName, peer.client.entryPoint);
             }
             var state = new PeerState();
@@ -149,8 +164,14 @@ public static partial class Program
             if (seen < 0)
                 System.Console.WriteLine("[host] peer " + peer.name + " holds no slot of " + account);
             else
-                System.Console.WriteLine("[host] peer " + peer.name + " holds " + account + " in slot " + seen + " at (" + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(peer.handler.positionX[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ", " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(peer.handler.positionZ[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ")");
+                System.Console.WriteLine("[host] peer " + peer.name + " holds " + account + " in slot " + seen + " at (" + PeerDecode(peer, peer.handler.positionX[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ", " + PeerDecode(peer, peer.handler.positionZ[seen]).ToString("0.0", CultureInfo.InvariantCulture) + ")");
         }
+    }
+
+    /// <summary>A protected value of the peer's game, read with that game's own key.</summary>
+    private static float PeerDecode(Peer peer, float value)
+    {
+        return (float)peer.game.GetType(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4)).GetMethod(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode), new[] { typeof(float) }).Invoke(null, new object[] { value });
     }
 
     /// <summary>--type: the text goes into the focused input field of the scene's UI, else the focused (or first) GUI text field.</summary>

@@ -172,10 +172,11 @@ public class Part03Tests
         // The peer's game rotates over the page's servers as the local game does: the first does not answer.
         StartGame("--frames", "120", "--send", Bridge + ".SendMPServers=nowhere.test,localhost", "--send", Bridge + ".SendMPPorts=9339,9339", "--send", Bridge + ".SendCDPorts=843,843", "--at", "40", "--peer", "bob");
         SFSMultiplayer local = SceneCache.instance.cached_sfsMultiplayer;
-        var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
+        dynamic peer = PeerPart(nameof(SFSMultiplayer));
+        Assert.Equal("bob", peer.accountName);
         Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());
-        Assert.Contains(peer.mainUserObj.GetId(), local.UsersInInstance);
-        Assert.Contains(local.mainUserObj.GetId(), peer.UsersInInstance);
+        Assert.Contains((int)peer.mainUserObj.GetId(), local.UsersInInstance);
+        Assert.Contains(local.mainUserObj.GetId(), (List<int>)peer.UsersInInstance);
         Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
     }
 
@@ -195,39 +196,51 @@ public class Part03Tests
 
     private const string Keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";
 
-    // The slot the handler holds a user's updates in, and the x and z it holds there.
-    private static Vector2 SlotPlace(SmartFoxHandler handler, string name)
+    // The slot the handler holds a user's updates in, and the x and z it holds there (read with its own game's key).
+    private static Vector2 SlotPlace(dynamic handler, string name)
     {
-        int slot = System.Array.IndexOf(handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, name);
+        int slot = System.Array.IndexOf((string[])handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, name);
         Assert.True(slot > 0, name + " has no slot");
-        return new Vector2(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionX[slot]), DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(handler.positionZ[slot]));
+        var decode = ((object)handler).GetType().Assembly.GetType(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4)).GetMethod(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode), new[] { typeof(float) });
+        return new Vector2((float)decode.Invoke(null, new object[] { handler.positionX[slot] }), (float)decode.Invoke(null, new object[] { handler.positionZ[slot] }));
+    }
+
+    // A part of the host's peer, whose game is its own copy of the game's code: the component of that name and
+    // another type than the local game's.
+    private static dynamic PeerPart(string type)
+    {
+        return System.Array.Find(Object.FindObjectsOfType(typeof(MonoBehaviour)), part => part.GetType().Name == type && part.GetType().Assembly != typeof(SFSMultiplayer).Assembly);
     }
 
     // Job 3.4 from the host: the placed player walks east; the main loop's network routine sends its state (the map
     // travel class's state send, PlayerStateSender's steps) and the peer's handler holds it where the player walked;
     // the peer's own moves land in the local handler's slot.
-    // The peer's slot has a player object (the game's spawn for the slot), which stands where the peer's updates put
-    // it and shows the peer's name, chat bubble and map marker.
+    // Each peer's slot has a player object (the game's spawn for the slot), which stands where the peer's updates put
+    // it and shows the peer's name, chat bubble and map marker; a second peer's join (its own game, whose room join
+    // clears its own slots) leaves the first one's as they were.
     [Fact]
     public void StateSyncFromTheHostBothWays()
     {
-        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "230", "--peer-say", "bob=hi there");
+        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "100", "--peer", "carol", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "230", "--peer-say", "bob=hi there", "--peer-say", "carol=hello bob");
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
-        var peer = (SmartFoxHandler)System.Array.Find(Object.FindObjectsOfType(typeof(SmartFoxHandler)), h => h != local);
+        dynamic peer = PeerPart(nameof(SmartFoxHandler));
         Vector3 player = SceneCache.instance.cached_player0.transform.position;
         Vector2 seen = SlotPlace(peer, "4711");
         Assert.InRange(seen.x, LevelManager.spawnPosition.x + 1f, player.x + 0.01f);
         Assert.Equal(player.z, seen.y, 1);
-        Vector2 bob = SlotPlace(local, "bob");
-        Assert.True(bob.x > LevelManager.spawnPosition.x + 3f);
-        int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
-        GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
-        Assert.Equal(bob.x, body.transform.position.x, 1);
-        Assert.Equal(bob.y, body.transform.position.z, 1);
-        Assert.Contains("\"bob\"", GUIHost.lastFrameText);
-        Assert.Contains(Strings.Join(Strings.BubbleQuote(), "hi there", Strings.BubbleQuote()), GUIHost.lastFrameText);
-        Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);
-        Assert.Single(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix()));
+        Assert.True(SlotPlace(local, "bob").x > LevelManager.spawnPosition.x + 3f);
+        foreach (string[] line in new[] { new[] { "bob", "hi there" }, new[] { "carol", "hello bob" } })
+        {
+            Vector2 place = SlotPlace(local, line[0]);
+            int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, line[0]);
+            GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            Assert.Equal(place.x, body.transform.position.x, 1);
+            Assert.Equal(place.y, body.transform.position.z, 1);
+            Assert.Contains("\"" + line[0] + "\"", GUIHost.lastFrameText);
+            Assert.Contains(Strings.Join(Strings.BubbleQuote(), line[1], Strings.BubbleQuote()), GUIHost.lastFrameText);
+            Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);
+        }
+        Assert.Equal(2, System.Array.FindAll(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
     }
 
     // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
@@ -237,7 +250,7 @@ public class Part03Tests
     {
         StartGame("--frames", "160", "--at", "40", "--peer", "bob", "--at", "150", "--peer-leave", "bob");
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
-        var peer = (SFSMultiplayer)System.Array.Find(Object.FindObjectsOfType(typeof(SFSMultiplayer)), m => ((SFSMultiplayer)m).accountName == "bob");
+        dynamic peer = PeerPart(nameof(SFSMultiplayer));
         Assert.Null(peer.smartFox);
         Assert.False(peer.isInRoom);
         Assert.DoesNotContain("bob", local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);

@@ -21,7 +21,7 @@ namespace UnityEngine
         private static readonly List<(int index, string name, bool additive)> levelLoads = new List<(int, string, bool)>();
         private static readonly List<string> logLines = new List<string>();
         private static readonly Dictionary<Type, Messages> messageCache = new Dictionary<Type, Messages>();
-        private static readonly Dictionary<string, MethodInfo[]> receiverCache = new Dictionary<string, MethodInfo[]>();
+        private static readonly Dictionary<(Type, string), MethodInfo[]> receiverCache = new Dictionary<(Type, string), MethodInfo[]>();
         private static int frames;
         private static bool quit;
         private static bool quitHandled;
@@ -370,7 +370,7 @@ namespace UnityEngine
         /// <summary>Methods of that name with at most one parameter, declared on the type or its bases, most derived first.</summary>
         private static MethodInfo[] Receivers(Type type, string name)
         {
-            string key = type.AssemblyQualifiedName + "|" + name;
+            var key = (type, name);
             MethodInfo[] found;
             if (receiverCache.TryGetValue(key, out found)) return found;
             List<MethodInfo> list = new List<MethodInfo>();

@@ -54,7 +54,8 @@ public static partial class Program
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
-                   of debris's height, the local player's health, score, last experience and camera shake); NAME is an object's
+                   of debris's height, the local player's health, score, last experience and camera shake, Global's culture, frame
+                   rate and game clock); NAME is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -474,6 +475,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         // A piece of debris's height, to the small lift its wake gives it.
         if (go.GetComponent<DebrisInitialization>() != null)
             text += ", height " + go.transform.position.y.ToString("0.#####", CultureInfo.InvariantCulture);
+        // The process settings Global keeps: the thread's culture, the frame rate it asks for and the game clock it runs.
+        if (go.GetComponent<Global>() != null)
+            text += ", culture " + (CultureInfo.CurrentCulture.Name.Length == 0 ? "invariant" : CultureInfo.CurrentCulture.Name) + ", frame rate "
+                + Application.targetFrameRate + ", game clock " + Number(GameClock.elapsed);
         var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         if (handler != null && handler.playerNum == 0)
             text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())

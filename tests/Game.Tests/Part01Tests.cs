@@ -56,12 +56,17 @@ public class Part01Tests
         Assert.False(File.Exists(Path.Combine(folder, Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf())));
     }
 
-    // Job 1.5: Global hooks the log and runs the game clock, which stands still while paused.
+    // Job 1.5: Global sets the invariant culture, hooks the log and runs the game clock, which stands still while paused.
     [Fact]
     public void GlobalHooksTheLogAndRunsTheClock()
     {
         NewDataFolder();
+        // A culture that writes a decimal comma, as a player's machine may have: Global's own culture prints a point.
+        var comma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+        comma.NumberFormat.NumberDecimalSeparator = ",";
+        System.Threading.Thread.CurrentThread.CurrentCulture = comma;
         new GameObject("Global").AddComponent<Global>();
+        Assert.Equal("1.5", 1.5f.ToString());
         GameClock.elapsed = 0f; // a static that earlier runs advanced: large sums lose the 4th decimal
         float before = GameClock.elapsed;
         PlayerLoop.RunFrames(3);
@@ -73,6 +78,30 @@ public class Part01Tests
         Debug.Log("hooked");
         Assert.Contains("Log: hooked", LogCallbacks.messages);
         Assert.Equal(60, Application.targetFrameRate);
+    }
+
+    // Job 1.5: the first scene's ErrorLogger (the desktop player's) starts the session's log in the data folder (the
+    // header first); the next start keeps it as the old log; an error goes into the log once and to the chat as a
+    // system message each time it is logged.
+    [Fact]
+    public void ErrorLoggerKeepsTheOldLogAndSendsErrorsToTheChat()
+    {
+        string folder = Directory.CreateTempSubdirectory().FullName;
+        ErrorLogger.loggedMessages.Clear();
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "2", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        string first = File.ReadAllText(ErrorLogger.logFilePath);
+        Assert.Contains(Application.unityVersion, first);
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        // The old log's name is the log's with its prefix after the (Windows) separator the game joins it with.
+        Assert.Equal(first, File.ReadAllText(ErrorLogger.logFilePath.Replace("\\", "\\old_")));
+        Debug.LogError("p01 error");
+        Debug.LogError("p01 error");
+        PlayerLoop.RunFrame();
+        Assert.Single(File.ReadAllLines(ErrorLogger.logFilePath), line => line.EndsWith("p01 error"));
+        string notice = "Label \"" + Keys.DFRR28_3f605e4f548afee78cf1316c12e200817c0b6bf6f() + "\"";
+        Assert.Equal(2, GUIHost.lastFrameText.Split(notice).Length - 1);
     }
 
     private class Counter : ThrottledUpdater

@@ -210,7 +210,9 @@ global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // HUD manager, which the HUD hands its map prefabs).
 global using Ragdoll = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
 global using MapManager = HUDManager;
-// The riot shield zombie's scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
+// The armour of a shielded enemy (_11b5b883, which no file holds) is RiotShield_ZED_Base; the riot shield zombie's
+// scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
+global using DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d = RiotShield_ZED_Base;
 global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
@@ -408,3 +410,7 @@ global using State = System.String;
 global using RagdollController = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
 global using StatsTracker = StatTracker;
 global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// BanditUnit's aim visuals: its accuracy cone is the enemy aim cone (EnemyAimConeVisualizer: the same colours, width
+// and line from the object forward), its grenade ring the circle _6277ef9b (radii, colours, followed object, owner).
+global using AccuracyCone = EnemyAimConeVisualizer;
+global using CircleLineRenderer = DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755;

@@ -54,8 +54,9 @@ public static partial class Program
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
-                   of debris's height, the local player's health, score, last experience and camera shake, Global's culture, frame
-                   rate and game clock); NAME is an object's
+                   of debris's height, a line's points and widths, a weapon's magazine display, the local player's
+                   health, score, last experience and camera shake, Global's culture, frame rate and game clock); NAME
+                   is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -345,6 +346,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                 FillEnemyKinds(component);
                 FillVomitSiren(component);
                 FillWallBoss(component);
+                FillSmallParts(component);
                 FillAssets(component);
                 EffectParts(component);
                 if (component is MonoBehaviour)
@@ -469,9 +471,16 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (legs != null)
             text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
                 + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "") + ", grabbed " + legs.isGrabbed;
+        var gun = go.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        if (gun != null && gun.magDisplayGOs != null)
+            text += ", magazine display " + string.Join(" ", gun.magDisplayGOs.Select(item => item.name));
         var outlaw = go.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
         if (outlaw != null)
             text += ", target " + (outlaw.target ? outlaw.target.name : "none") + ", state " + outlaw.banditState;
+        // A line's points (a ring, a cone: its count, first and last point) and its widths.
+        LineRenderer line = go.GetComponent<LineRenderer>();
+        if (line != null && line.positions.Count > 0)
+            text += ", line " + line.positions.Count + " points " + line.positions[0] + " to " + line.positions[line.positions.Count - 1] + ", width " + Number(line.startWidth) + " to " + Number(line.endWidth);
         // A piece of debris's height, to the small lift its wake gives it.
         if (go.GetComponent<DebrisInitialization>() != null)
             text += ", height " + go.transform.position.y.ToString("0.#####", CultureInfo.InvariantCulture);

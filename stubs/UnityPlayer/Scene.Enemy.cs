@@ -79,6 +79,7 @@ public static partial class Program
             int kind = prefabs.Count - AttackKindsType;
             prefabs.Add(kind >= 0 && kind < AttackKinds.Length ? AttackKindPrefab(AttackKinds[kind].Key, AttackKinds[kind].Value) : prefabs[0]);
         }
+        prefabs[RiotShieldType] = RiotShieldPrefab();
         manifest.zombiePrefab = prefabs.ToArray();
     }
 
@@ -263,7 +264,7 @@ public static partial class Program
 
     /// <summary>
     /// The blood explosion the effect manifest links (the wall boss's bombs, the enemies' blasts): its blast sphere,
-    /// its detonator and the blast's damage script (_a5b8bcc4) that the explosion routine sets off.
+    /// its detonator, the blast's damage script (_a5b8bcc4) that the explosion routine sets off and its ring.
     /// </summary>
     private static void ExplosionPrefab(GameObject prefab)
     {
@@ -271,7 +272,12 @@ public static partial class Program
             return;
         ((Collider)prefab.Attach(typeof(SphereCollider), false)).isTrigger = true;
         FillAssets(prefab.Attach(typeof(Detonator), false));
-        FillAssets(prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false));
+        var blast = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false);
+        FillAssets(blast);
+        // Its ring on the ground (the circle _6277ef9b, owned by the blast), which the blast sizes to its range.
+        var ring = (DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755)EnemyPart("bloodExplodeCircle", prefab, Vector3.zero).Attach(typeof(DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755), false);
+        ring.owner = prefab;
+        blast.circleLineRendererBloodExplode = ring;
     }
 
     /// <summary>--rush N: Difficulty's rush of N enemies begins, as a siren's scream begins one.</summary>

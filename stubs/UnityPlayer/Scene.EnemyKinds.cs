@@ -99,6 +99,28 @@ public static partial class Program
         return prefab;
     }
 
+    // The shielded kind, unit type 22 of the pool (past the ids a level-1 rush draws).
+    private const int RiotShieldType = 22;
+
+    /// <summary>
+    /// The riot shield zombie: the enemy prefab with its armour (RiotShield_ZED_Base, the enemy root's armour, which the
+    /// enemy table's armour values fill) and the shield it holds up in front of its body, a box that the shots tell by its
+    /// armour tag; its sound plays the armour's hit and break sounds (blank clips).
+    /// </summary>
+    private static GameObject RiotShieldPrefab()
+    {
+        GameObject prefab = EnemyPrefab("riotShield", false);
+        var armour = (RiotShield_ZED_Base)prefab.Attach(typeof(RiotShield_ZED_Base), false);
+        armour.riotShieldGO = EnemyPart("shield", prefab, new Vector3(0, 1f, 0.6f));
+        armour.riotShieldGO.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f();
+        ((BoxCollider)armour.riotShieldGO.Attach(typeof(BoxCollider), false)).size = new Vector3(1.2f, 1.8f, 0.2f);
+        armour.extraShieldGOs = new List<GameObject>();
+        armour.armourAudioSource = (AudioSource)prefab.Attach(typeof(AudioSource), false);
+        armour.armourSoundClip = new AudioClip();
+        armour.armourBreakSoundClip = new AudioClip();
+        return prefab;
+    }
+
     /// <summary>
     /// --enemy KIND,X,Z (JOBS.md 8.1-8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z; the kind
     /// is the name of a prefab the enemy manifest links (zombie, siren, cloaker, leaper, flyer, vomitSiren, grabber ...;

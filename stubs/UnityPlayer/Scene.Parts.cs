@@ -1,5 +1,6 @@
 // Stand-in for the player prefab's saved parts beside its body and weapon (part of the Unity player's host): the
-// camera rig, the weapon model's heat glow and its two hit boxes, in their plainest form (art blank).
+// camera rig, the weapon model's heat glow, spinning barrel, magazine display and its two hit boxes, in their plainest
+// form (art blank).
 using UnityEngine;
 
 public static partial class Program
@@ -7,7 +8,7 @@ public static partial class Program
     /// <summary>
     /// The player prefab's camera rig (a camera with its zoom and orbit, ScrollScript, linked to the player as the
     /// prefab links it, 10 up and 10 behind), the glow on the weapon's barrel (WeaponHeatEffect on a renderer under
-    /// the nozzle) and the weapon's two hit boxes (triggers that wake switched off).
+    /// the nozzle), its spinning barrel and magazine display and the weapon's two hit boxes (triggers that wake switched off).
     /// </summary>
     private static void PlayerPrefabParts(GameObject root, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
     {
@@ -19,6 +20,11 @@ public static partial class Program
         var glow = (WeaponHeatEffect)barrel.Attach(typeof(WeaponHeatEffect), false);
         glow.targetRendererHeatEffect = (Renderer)barrel.Attach(typeof(MeshRenderer), false);
         glow.targetRendererHeatEffect.sharedMaterial = new Material((Shader)null) { name = "barrel" };
+        // The weapon model's spinning barrel (Flit, which spins while its weapon fires) and its magazine display
+        // (MagazineDisplayManager, which hands the weapon its three rounds' models as it is enabled).
+        PrefabPart("flit", weapon.gNozz).Attach(typeof(Flit), false);
+        var magazine = (MagazineDisplayManager)PrefabPart("magazine", weapon.gNozz).Attach(typeof(MagazineDisplayManager), false);
+        magazine.magazineDisplayItems = new[] { PrefabPart("round1", magazine.gameObject), PrefabPart("round2", magazine.gameObject), PrefabPart("round3", magazine.gameObject) };
         foreach (System.Type box in new[] { typeof(DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89), typeof(DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60) })
         {
             GameObject part = PrefabPart(box.Name.Substring(0, 15), weapon.gNozz);

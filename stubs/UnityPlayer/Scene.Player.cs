@@ -111,6 +111,7 @@ public static partial class Program
         handler.fFL.Attach(typeof(Light), false);
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
+        handler.pSB.Attach(typeof(CameraFacingBillboard), false); // the bar over the player faces the camera
         handler.pSB.Attach(typeof(BoxCollider), false);
         handler.pSB.tag = root.tag; // the player tag the enemies' rays pass over
         // One outfit part of the male body, hidden until a hat of its name is dressed, and its red material in the

@@ -99,6 +99,35 @@ public class Part06Tests
         Assert.Equal(25f, rotator.transform.eulerAngles.y, 3);
     }
 
+    // Job 6.9 from the host, by name: the cape's bones sway in the idle wind while its wearer stands (the top bone
+    // within its 3 degrees) and the hem trails back once the wearer walks forward; the bone pose holds its bone at the
+    // scale, place and turn its lists give, over any animation.
+    [Fact]
+    public void CapeTrailsItsWalkingWearerAndTheBonePoseHolds()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "120", "DF_Cape_Controller", "BonesApplier" });
+        DF_Cape_Controller cape = (DF_Cape_Controller)Object.FindObjectOfType(typeof(DF_Cape_Controller));
+        System.Func<Transform, float> pitch = bone => bone.localEulerAngles.x > 180f ? bone.localEulerAngles.x - 360f : bone.localEulerAngles.x;
+        Assert.InRange(pitch(cape.capeTopBone), -3f, 3f);
+        Assert.InRange(pitch(cape.capeBottomBone), -14f, 14f);
+        Assert.NotEqual(0f, pitch(cape.capeBottomBone));
+        for (int frame = 0; frame < 90; frame++)
+        {
+            cape.transform.position += Vector3.forward * 0.1f;
+            PlayerLoop.RunFrame();
+        }
+        Assert.InRange(pitch(cape.capeBottomBone), 20f, 28f);
+        BonesApplier pose = (BonesApplier)Object.FindObjectOfType(typeof(BonesApplier));
+        Transform bone = pose.bonesToModify[0];
+        bone.localScale = Vector3.one;
+        bone.localPosition = Vector3.zero;
+        PlayerLoop.RunFrame();
+        Assert.True(new Vector3(1.2f, 1.2f, 1.2f) == bone.localScale);
+        Assert.True(pose.transform.position + new Vector3(0, 1.5f, 0) == bone.position);
+        Assert.Equal(20f, bone.eulerAngles.z, 3);
+    }
+
     // Job 6.8: an item unlocks when the player holds enough of its listed parts (slot items are
     // compared up to the underscore) and its unlock flag is 1; with one part short it stays locked.
     [Fact]
@@ -331,7 +360,7 @@ public class Part06Tests
 
     // Jobs 6.1 and 6.3 from the start: the player that the game's spawn places (the manifest's prefab, let go by the
     // level load, its speeds from the account's profile) walks with the horizontal axis, runs faster while sprint is held, turns toward the mouse, and the
-    // follow camera keeps 11 above and 4 behind it; a button the controls ignore changes nothing.
+    // follow camera keeps 11 above and 4 behind it; a button the controls ignore changes nothing; its status bar faces the camera.
     [Fact]
     public void PlacedPlayerWalksSprintsAimsAndIsFollowed()
     {
@@ -348,6 +377,8 @@ public class Part06Tests
         Assert.Equal(50f, player.transform.position.z, 3);
         Assert.InRange(player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 80f, 100f);
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
+        // Job 6.9: the status bar over the player (CameraFacingBillboard) faces the camera.
+        Assert.True(Vector3.Dot(player.transform.Find("statusBar").forward, -Camera.main.transform.forward) > 0.9999f);
     }
 
     // Job 6.1 with the movement's variant RunMeter as the player prefab's movement (--movement): the placed player

@@ -411,7 +411,8 @@ public class Part07Tests
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
     // Job 7.6 from the start: the heat glow on the placed player's weapon model warms up while the weapon fires
-    // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second).
+    // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second); its barrel spins while it fires and stops
+    // after, and its magazine display handed the weapon its rounds.
     [Fact]
     public void HeatGlowWarmsWhileTheWeaponFiresAndCoolsAfter()
     {
@@ -422,15 +423,37 @@ public class Part07Tests
         var glow = weapon.gNozz.GetComponentInChildren<WeaponHeatEffect>();
         Material heat = glow.targetRendererHeatEffect.materials[0];
         Assert.Equal(0f, heat.color.a);
+        // The model's magazine display handed the weapon its rounds' models as it woke; its spinning barrel stands.
+        Assert.Equal(new[] { "round1", "round2", "round3" }, System.Array.ConvertAll(weapon.magDisplayGOs, round => round.name));
+        Transform barrel = weapon.gNozz.GetComponentInChildren<Flit>().transform;
+        Assert.Equal(0f, barrel.localEulerAngles.z);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(15);
         Assert.True(weapon.isFiring);
         Assert.InRange(heat.color.a, 0.55f, 0.65f);
         PlayerLoop.RunFrames(15);
         Assert.Equal(0.75f, heat.color.a, 3);
+        // The barrel spins up by 1500 degrees a second each second: 30 frames of a 60th turn it 193.75 degrees.
+        Assert.Equal(193.75f, barrel.localEulerAngles.z, 1);
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         Assert.False(weapon.isFiring);
         Assert.InRange(heat.color.a, 0.2f, 0.3f);
+        float stopped = barrel.localEulerAngles.z;
+        PlayerLoop.RunFrames(10);
+        Assert.Equal(stopped, barrel.localEulerAngles.z, 3);
+    }
+
+    // Job 7.6 from the host, by name: the dual wield's second model shows while the toggle is enabled and hides when
+    // it is disabled.
+    [Fact]
+    public void DualWieldShowsTheSecondModelWhileEnabled()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "2", "DualWieldModelToggle" });
+        DualWieldModelToggle toggle = (DualWieldModelToggle)Object.FindObjectOfType(typeof(DualWieldModelToggle));
+        Assert.True(toggle.dualWieldOtherModel.activeSelf);
+        toggle.enabled = false;
+        Assert.False(toggle.dualWieldOtherModel.activeSelf);
     }
 }

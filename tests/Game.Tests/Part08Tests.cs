@@ -228,6 +228,9 @@ public class Part08Tests
         var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
         Assert.Equal(4, blasts.Length);
         Assert.All(blasts, b => Assert.Equal(50f, b.explosionDamage));
+        // Job 7.6: each blast's ring (the circle _6277ef9b) is drawn at its range, its fill hidden with nothing to follow.
+        Assert.All(blasts, b => Assert.Equal(b.explosionRange, b.circleLineRendererBloodExplode.xRadius));
+        Assert.All(blasts, b => Assert.Single(System.Linq.Enumerable.Cast<Transform>(b.circleLineRendererBloodExplode.transform), fill => !fill.gameObject.activeSelf));
         Assert.True(int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }

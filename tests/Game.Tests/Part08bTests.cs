@@ -125,4 +125,43 @@ public class Part08bTests
         Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
         RestoreHealth();
     }
+
+    // Job 8.4: the riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
+    // enemy root's armour _11b5b883) filled from the enemy table (a hit above 50 breaks it at once) and its shield up; a
+    // shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24 leaves it
+    // standing, one of 60 breaks it and the shield goes; the body keeps its health. By name, the riot arm pose holds the
+    // arms while the armour stands and takes the shield's collider off while its weapon aims a grenade.
+    [Fact]
+    public void RiotShieldsArmourTakesTheHitsAndBreaks()
+    {
+        StartGame("--enemy", "riotShield,50,145");
+        PlayerLoop.RunFrames(2);
+        RiotShield_ZED_Base armour = (RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base));
+        var body = armour.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        Assert.Equal(60f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(armour.maxArmourHealth), 3);
+        Assert.Equal(50f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(armour.armourInstaBreak), 3);
+        Assert.True(armour.riotShieldGO.activeInHierarchy);
+        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        Vector3 back = -armour.riotShieldGO.transform.forward;
+        foreach (float damage in new[] { 24f, 60f })
+        {
+            Assert.True(Physics.Raycast(armour.riotShieldGO.transform.position - back * 2f, back, out RaycastHit hit, 3f));
+            Assert.Same(armour.riotShieldGO, hit.collider.gameObject);
+            Assert.True(weapon.ExecEffect(hit, back, damage, 0f, 0, 0, 10f, 0, -1, null));
+            Assert.Equal(damage > 50f, armour.armourBroken);
+        }
+        PlayerLoop.RunFrame();
+        Assert.False(armour.riotShieldGO.activeSelf);
+        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        RestoreHealth();
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "2", "RiotZed=AnimationSource+DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8+RiotShield_ZED_Base+RiotShield_ZED_BaseKeys" });
+        RiotShield_ZED_BaseKeys arms = (RiotShield_ZED_BaseKeys)Object.FindObjectOfType(typeof(RiotShield_ZED_BaseKeys));
+        Assert.True(arms.upperArmPosition == arms.riotZedUpperArmTrans.localPosition);
+        Assert.True(Quaternion.Euler(arms.forearmRotation) == arms.riotZedForearmTrans.localRotation);
+        Assert.True(arms.riotShieldModelCollider.enabled);
+        arms.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().isAimingGrenade = true;
+        PlayerLoop.RunFrame();
+        Assert.False(arms.riotShieldModelCollider.enabled);
+    }
 }

@@ -82,7 +82,7 @@ namespace UnityEngine
     public class LineRenderer : Renderer
     {
         // A new line renderer has two points, (0, 0, 0) and (0, 0, 1).
-        private List<Vector3> positions = new List<Vector3> { Vector3.zero, Vector3.forward };
+        internal List<Vector3> positions = new List<Vector3> { Vector3.zero, Vector3.forward };
 
         public bool useWorldSpace { get; set; } = true;
 

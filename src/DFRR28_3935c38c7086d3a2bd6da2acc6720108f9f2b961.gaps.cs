@@ -1722,7 +1722,9 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff() => NamedText(nameof(DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff));
     public static string DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f() => NamedText(nameof(DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f));
     public static string DFRR28_ce272bb84889705419b970fb91de28765522f72ff() => NamedText(nameof(DFRR28_ce272bb84889705419b970fb91de28765522f72ff));
-    public static string DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f() => NamedText(nameof(DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f));
+    // The box spacing the level setup keeps its boxes apart by: the account's value, kept under the data section as the
+    // import of the server's data lands (see _023ee445).
+    public static string DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f() => DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), NamedText(nameof(DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f)));
     public static string DFRR28_cf5e7ceccee2e350dc927e3509c515882368a7f6f() => NamedText(nameof(DFRR28_cf5e7ceccee2e350dc927e3509c515882368a7f6f));
     public static string DFRR28_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f() => NamedText(nameof(DFRR28_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f));
     public static string DFRR28_cfdf1d138698b6d063781787f21714586dc23f3ef() => NamedText(nameof(DFRR28_cfdf1d138698b6d063781787f21714586dc23f3ef));

@@ -72,7 +72,7 @@ public class Part05aTests
     // Job 5.1: in the host's world, the area routine that travel ends in (the stored area 1001, 1000:
     // grid cell 2, 20) clears the old area, loads that cell's street level through the first
     // scene's loading object and runs its level setup: of each pair of boxes 4 apart one is kept
-    // (spacing 10), the wave routine builds the enemy pool, and each prop it spawns answers the
+    // (a new account's spacing, 10, in the account's data), the wave routine builds the enemy pool, and each prop it spawns answers the
     // spawn's activation through its placement check.
     [Fact]
     public void AreaLoadsItsStreetLevelAndTheSetupKeepsBoxesApart()
@@ -84,7 +84,6 @@ public class Part05aTests
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), (object)"10");
         var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
         loader.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);

@@ -228,8 +228,6 @@ public class Part09Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f(), "10", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
         GameObject crate = GameObject.Find("Box0_0");

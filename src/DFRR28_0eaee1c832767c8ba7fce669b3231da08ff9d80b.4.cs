@@ -38,9 +38,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		var spawned = new List<GameObject>();
 		GameObject gameObject = null;
 		if (
-			!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(mapId)
+			!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(mapId)
 		) yield break;
-		gameObject = (UnityEngine.GameObject)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[mapId];
+		gameObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[mapId];
 		DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 17.5f;
 		// Spawns a fixed pool of 700 copies of the manifest prefab before any are shown; the
 		// number actually revealed is num3, so a num3 above 700 is capped by the pool size.

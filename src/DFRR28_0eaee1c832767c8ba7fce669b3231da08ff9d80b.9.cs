@@ -355,11 +355,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 						spawned = new List<UnityEngine.GameObject>();
 						prefab = null;
-						if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(exteriorKey))
+						if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))
 						{
 							return false;
 						}
-						prefab = (UnityEngine.GameObject)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[exteriorKey];
+						prefab = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 17.5f;
 						spawnIndex = 1;
 						// Exactly 700 copies are requested, with the bounds 1 and 700 both

@@ -301,10 +301,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         prefab = null;
                         // A key missing from the manifest ends the coroutine before anything is
                         // spawned.
-                        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(exteriorKey)) {
+                        if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey)) {
                             return false;
                         }
-                        prefab = (UnityEngine.GameObject)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[exteriorKey];
+                        prefab = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_7a40d3da791242040c5b27a62975500f62aca580;
                         // Always spawns exactly 700 instances of the prefab, whatever the active
                         // count.

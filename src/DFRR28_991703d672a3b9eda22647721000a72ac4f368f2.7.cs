@@ -476,12 +476,13 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // The key must be in the manifest's dictionary. If it is not, the
                         // coroutine ends without creating anything, and the indexer below never
                         // throws.
-                        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(prefabKey))
+                        if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest
+                                .DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(prefabKey))
                         {
                             return false;
                         }
                         prefab =
-                            (UnityEngine.GameObject)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[
+                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[
                                 prefabKey];
                         DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
                             39;

@@ -78,9 +78,9 @@ yield break;
 int targetCount=UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetValue(SaveKeys.ExteriorPropCountKey()));
 List<GameObject> created=new List<GameObject>();
 GameObject prefab=null;
-if(!WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(prefabName))
+if(!GameManager.instance.cached_globalExteriorManifest.prefabs.ContainsKey(prefabName))
 yield break;
-prefab=(GameObject)WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[prefabName];
+prefab=GameManager.instance.cached_globalExteriorManifest.prefabs[prefabName];
 // Always spawns 700 copies whatever targetCount is; null results are skipped below.
 for(int i=1;i<=700;i+=1)
 created.Add(worldGenerator.SpawnObject(prefab,0,false));

@@ -310,11 +310,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             activeCount = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                             spawned = new List<GameObject>();
                             prefab = null;
-                            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(prefabKey))
+                            if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(prefabKey))
                             {
                                 return false;
                             }
-                            prefab = (UnityEngine.GameObject)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[prefabKey];
+                            prefab = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[prefabKey];
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 2 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a;
                             // Exactly 700 instances are created, since the loop counts from 1 to
                             // 700 inclusive. Every one of them is made in this single frame.

@@ -40,8 +40,8 @@ public partial class EventBoxSpawner : MonoBehaviour
         GameObject prefab = null;
         // An unknown prefab key stops the routine quietly instead of throwing on the dictionary
         // lookup.
-        if (!WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8.ContainsKey(prefabKey)) yield break;
-        prefab = (GameObject) WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[prefabKey];
+        if (!AssetManager.instance.cached_globalExteriorManifest.prefabs.ContainsKey(prefabKey)) yield break;
+        prefab = AssetManager.instance.cached_globalExteriorManifest.prefabs[prefabKey];
         padding03 = padding04 + padding05;
         // Always 700 candidates, however many boxes are wanted; the active ones are drawn from
         // this set.

@@ -30,6 +30,10 @@ public class GlobalExteriorManifest : MonoBehaviour
 	/// </summary>
 	[NonSerialized]
 	public Dictionary<string, GameObject> seasonalBoxes = new Dictionary<string, GameObject>();
+	// The event boxes' prefabs by the event's box kind, as the loaders' event box routines and their readable copies
+	// read them: the seasonal boxes.
+	public Dictionary<string, GameObject> DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2 { get { return seasonalBoxes; } }
+	public Dictionary<string, GameObject> prefabs { get { return seasonalBoxes; } }
 	public GameObject npcMarker;
 	public GameObject quadTile;
 	public string[] miscBlocks;

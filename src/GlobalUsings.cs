@@ -414,3 +414,5 @@ global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // and line from the object forward), its grenade ring the circle _6277ef9b (radii, colours, followed object, owner).
 global using AccuracyCone = EnemyAimConeVisualizer;
 global using CircleLineRenderer = DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755;
+// The event box spawner (EventBoxSpawner) reaches the scene cache as AssetManager.
+global using AssetManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -58,14 +58,21 @@ public static partial class Program
         var exterior = Object.FindObjectOfType(typeof(GlobalExteriorManifest));
         foreach (System.Reflection.FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
             if (field.FieldType == typeof(GameObject[]))
-            {
-                GameObject prop = Prefab(field.Name);
-                GameObject check = Prefab("Placement");
-                check.transform.parent = prop.transform;
-                check.AddComponent<BoxCollider>().isTrigger = true;
-                check.Attach(typeof(Placement_script), false);
-                field.SetValue(exterior, new[] { prop });
-            }
+                field.SetValue(exterior, new[] { PlacementChecked(Prefab(field.Name)) });
+        // Its seasonal boxes (the event boxes' prefabs, blank) hold the placement check and a search box on a child
+        // trigger, as the event box routines look it up; the world's event boxes are switched on (WorldFlags _ccbc73bb,
+        // which the game's event data sets and no file holds), so a level places an event's boxes while its box kind
+        // and count are saved.
+        foreach (GameObject seasonalBox in ((GlobalExteriorManifest)exterior).seasonalBoxes.Values)
+        {
+            GameObject search = Prefab("SearchBox");
+            PlacementChecked(seasonalBox);
+            search.transform.parent = seasonalBox.transform;
+            search.AddComponent<Rigidbody>().isKinematic = true;
+            search.AddComponent<BoxCollider>().isTrigger = true;
+            search.Attach(typeof(SearchableItemScript), false);
+        }
+        WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77 = true;
         foreach (GameObject gore in new[] { manifest.goreArm, manifest.goreLeg, manifest.goreHead, manifest.goreTorso })
         {
             GameObject body = Prefab("body");
@@ -74,6 +81,16 @@ public static partial class Program
             gore.AddComponent<Rigidbody>();
             gore.AddComponent<DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f>().body = body;
         }
+    }
+
+    /// <summary>A prop's placement check on a child trigger, which WorldFlags' spawn activates.</summary>
+    private static GameObject PlacementChecked(GameObject prop)
+    {
+        GameObject check = Prefab("Placement");
+        check.transform.parent = prop.transform;
+        check.AddComponent<BoxCollider>().isTrigger = true;
+        check.Attach(typeof(Placement_script), false);
+        return prop;
     }
 
     /// <summary>A blank prefab: an asset outside the scene, cloned by Instantiate.</summary>

@@ -253,22 +253,16 @@ public class Part09Tests
         Assert.Equal(new Vector3(30f, 0f, 150f), burst.transform.position);
     }
 
-    // Job 9.2 (event boxes): with an event's box kind and count saved and its boxes switched on, the
-    // started game's level setup switches on three boxes of that kind as event boxes and keeps 41
-    // more inactive in the loader's pool.
+    // Job 9.2 (event boxes): with an event's box kind (one of the exterior manifest's seasonal boxes) and count saved,
+    // the started game's level setup switches on three of that kind's boxes as event boxes and keeps 41 more inactive in
+    // the loader's pool. The event over (its kind the disabled value), the next level's setup turns the placed flag off.
     [Fact]
     public void LevelSetupSwitchesOnTheEventBoxesAndPoolsTheRest()
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), "crate", null);
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), SeasonalKeys.Christmas2025(), null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77 = true;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = false;
-        var prefab = new GameObject("crate");
-        new GameObject("lid").transform.parent = prefab.transform;
-        prefab.transform.Find("lid").gameObject.AddComponent<SearchableItemScript>();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8["crate"] = prefab;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)SceneCache.instance.cached_loadingObject;
         Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
@@ -276,11 +270,17 @@ public class Part09Tests
         foreach (GameObject box in loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727)
         {
             Assert.True(box.activeSelf);
+            Assert.Equal(SceneCache.instance.cached_globalExteriorManifest.christmas2025_seasonalBox.name, box.name);
             Assert.True(box.GetComponentInChildren<SearchableItemScript>().eventBox);
         }
         Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
         Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
-        Assert.True(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
+        Assert.True(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        PlayerLoop.RunFrames(60);
+        Assert.False(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
     }
 
     // Job 9.4's leave: in the started game the player walks into the street level's outpost leave zone

@@ -55,8 +55,8 @@ public static partial class Program
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
                    of debris's height, a line's points and widths, a weapon's magazine display, the local player's
-                   health, score, last experience and camera shake, Global's culture, frame rate and game clock); NAME
-                   is an object's
+                   health, score, last experience and camera shake, Global's culture, frame rate and game clock, the
+                   combat tag's and immunity's seconds left); NAME is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -484,6 +484,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         // A piece of debris's height, to the small lift its wake gives it.
         if (go.GetComponent<DebrisInitialization>() != null)
             text += ", height " + go.transform.position.y.ToString("0.#####", CultureInfo.InvariantCulture);
+        // The combat tag's two timers (MainHolder): the tag's and the respawn immunity's seconds left.
+        var holder = go.GetComponent<MainHolder>();
+        if (holder != null)
+            text += ", combat tag " + Number(holder.combatTimer) + ", immunity " + Number(holder.combatTagImmunityTimer);
         // The process settings Global keeps: the thread's culture, the frame rate it asks for and the game clock it runs.
         if (go.GetComponent<Global>() != null)
             text += ", culture " + (CultureInfo.CurrentCulture.Name.Length == 0 ? "invariant" : CultureInfo.CurrentCulture.Name) + ", frame rate "

@@ -104,8 +104,8 @@ public static partial class Program
     /// <summary>
     /// A street scene's objects: its root (the name the loading object looks the new level up by),
     /// and under it a spawn point by the first crate and crates with a search box (its trigger reaching
-    /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart), and a
-    /// building's exit and an outpost's leave zone.
+    /// 4 around) in pairs 4 apart across the area (the level setup keeps boxes its spacing apart), a
+    /// building's exit, an outpost's leave zone and the combat tag.
     /// </summary>
     private static void StreetContents(string level)
     {
@@ -154,6 +154,8 @@ public static partial class Program
         StreetStairs(root);
         StreetFixtures(root);
         StreetHazards(root);
+        // The level's combat tag (MainHolder): its garage doors and objects, which it finds by name, stand in no street.
+        new GameObject("MainHolder").AddComponent<MainHolder>().transform.parent = root.transform;
         for (int i = 0; i < 6; i++)
             for (int pair = 0; pair < 2; pair++)
             {

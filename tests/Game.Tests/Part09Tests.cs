@@ -13,6 +13,50 @@ using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
 {
+    // Job 9.4: the street level holds the combat tag (MainHolder); its timers run only while the game is in play (the
+    // barricade store's in-play flag, GameStatus.isRunning): a combat event tags the player for 5 s, which count down in
+    // play, stand still out of it and end the tag; a respawn's 8 s of immunity then keep the next event from tagging.
+    [Fact]
+    public void CombatTagCountsDownOnlyInPlay()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        MainHolder holder = MainHolder.instance;
+        Assert.True(holder && holder.transform.parent.Find("SpawnPoint"));
+        Assert.True(GameStatus.isRunning);
+        holder.UpdateCombatTimer(false);
+        PlayerLoop.RunFrames(60);
+        Assert.Equal(4f, holder.combatTimer, 2);
+        BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
+        PlayerLoop.RunFrames(60);
+        BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
+        Assert.Equal(4f, holder.combatTimer, 2);
+        PlayerLoop.RunFrames(250);
+        Assert.False(holder.CombatTagged());
+        holder.PlayerRespawn();
+        holder.UpdateCombatTimer(false);
+        Assert.False(holder.CombatTagged());
+        Assert.Equal(8f, holder.combatTagImmunityTimer);
+        // Its recentre waits for an open world's load, a flag no file sets: 10 s into one it sets the player down at the
+        // map's centre and starts the security checker's refresh loop, which reports a committed value changed after it.
+        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 1;
+        try {
+            PlayerLoop.RunFrames(610);
+            Assert.Equal(1, PlayerData.teleportAdjusted);
+            Assert.Equal(100.6f, SceneCache.instance.cached_player0.transform.position.x, 1);
+            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+            var committed = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            committed["p09.tampered"] = "1";
+            PlayerLoop.RunFrames(340);
+            Assert.True(DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount > 0);
+            committed.Remove("p09.tampered");
+        } finally {
+            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 0;
+            PlayerData.teleportAdjusted = 0;
+        }
+    }
+
     // Job 9.1: in the started game with rushes unlocked for the account and the game's test mode on
     // (a rush roll fires at once), the main loop's spawn routine rolls Difficulty's rush, which queues
     // 6 x (5 + 3 a difficulty level) units; the routine then has the enemy manifest hand out one pooled

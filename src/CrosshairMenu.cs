@@ -354,6 +354,8 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
         // must be a plain number from 0 to 255.
         crosshairColor = new Color32(byte.Parse(redText), byte.Parse(greenText), byte.Parse(blueText), byte.Parse(alphaText));
         crosshairSize = float.Parse(sizeText);
+        // The display options' size slider opens at the loaded size (its change writes the editor's size back).
+        MenuScript.crosshairSize = crosshairSize;
         redValue = int.Parse(redText);
         greenValue = int.Parse(greenText);
         blueValue = int.Parse(blueText);

@@ -34,6 +34,13 @@ hideHud=Crypter.PlayerBoolPrefs(StringRegister.kHiddenHudKey, false);
 hideBackpack=Crypter.PlayerBoolPrefs(StringRegister.kHiddenBackpackKey, false);
 hideSprintMeter=Crypter.PlayerBoolPrefs(StringRegister.kHiddenSprintmeterKey, true);
 singlePlayerOn=Crypter.PlayerBoolPrefs(StringRegister.kSinglePlayerKey,false);
+// The options window's other choices, under the keys and in the store its toggles save them to.
+GameGUI.multiplayerOption=Crypter.PlayerBoolPrefs(Strings.MultiplayerOptionKey(), false);
+GameGUI.extraOptionA=Crypter.PlayerBoolPrefs(Strings.ExtraOptionAKey(), false);
+GameGUI.extraOptionB=Crypter.PlayerBoolPrefs(Strings.ExtraOptionBKey(), false);
+GameGUI.extraOptionC=Crypter.PlayerBoolPrefs(Strings.ExtraOptionCKey(), false);
+GameGUI.audioToggle=Crypter.PlayerBoolPrefs(Strings.AudioToggleKey(), false);
+GameGUI.extraHudOption=Crypter.PlayerBoolPrefs(Strings.ExtraHudOptionKey(), false);
 
 // The level name is lowercased before comparing, so the scene constants must be lowercase for the
 // match to succeed.

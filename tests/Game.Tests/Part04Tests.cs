@@ -403,6 +403,8 @@ public class Part04Tests
         Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
         Assert.Equal(9, CrosshairMenu.instance.crosshairColor.r);
         Assert.Equal(7f, CrosshairMenu.instance.crosshairSize);
+        // The display options' size slider takes the loaded size.
+        Assert.Equal(7f, MenuScript.crosshairSize);
         Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 
@@ -524,7 +526,8 @@ public class Part04Tests
 
     // Job 4.1: from the first start (instructions closed, the placed player's exit button held through
     // its countdown) the main menu opens; its options window changes several options (backpack, HUD, film
-    // grain, weapon scroll and boss bars toggled, sync off, a private instance keyword typed past its
+    // grain, weapon scroll and boss bars toggled, sync off, the multiplayer option, the extra options A, B and C, the
+    // audio toggle and the extra HUD option ticked, a private instance keyword typed past its
     // three-letter limit) and its close button saves them and resumes play; the next start loads them back
     // (the HUD's choices through its setup, HUDManager.SetupHUD) and they act: no backpack icon or minimap
     // drawn, the camera's grain on, the keyword the client's (the level setup names the game's room with it).
@@ -534,7 +537,8 @@ public class Part04Tests
         string data = System.IO.Directory.CreateTempSubdirectory().FullName;
         OpenOptions(data);
         bool bossBars = SettingsManager.instance.bossHealthBarsOn;
-        foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.FilmGrainLabel(), Strings.VSyncLabel(), Strings.WeaponScrollLabel(), Strings.HideHudLabel(), Strings.BossHealthBarsLabel() })
+        foreach (string label in new[] { Strings.HideBackpackLabel(), Strings.FilmGrainLabel(), Strings.VSyncLabel(), Strings.WeaponScrollLabel(), Strings.HideHudLabel(), Strings.BossHealthBarsLabel(),
+            Strings.MultiplayerOptionLabel(), Strings.ExtraOptionALabel(), Strings.ExtraOptionBLabel(), Strings.ExtraOptionCLabel(), Strings.AudioToggleLabel(), Strings.ExtraHudOptionLabel() })
         {
             GUIHost.Click(ControlAfter(label));
             // A second frame, so the next control is found in the layout the toggle left (the HUD drawn
@@ -553,7 +557,9 @@ public class Part04Tests
         Assert.Equal("ABC", AccountPrefs.GetGlobalString(Strings.PrivateInstanceKey(), string.Empty));
         HUDManager.hideBackpack = HUDManager.hideHud = false;
         GameGUI.privateInstanceKeyword = string.Empty;
+        GameGUI.multiplayerOption = GameGUI.extraOptionA = GameGUI.extraOptionB = GameGUI.extraOptionC = GameGUI.audioToggle = GameGUI.extraHudOption = false;
         StartGame(data, 300);
+        Assert.True(GameGUI.multiplayerOption && GameGUI.extraOptionA && GameGUI.extraOptionB && GameGUI.extraOptionC && GameGUI.audioToggle && GameGUI.extraHudOption);
         Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
         Assert.True(HUDManager.hideBackpack);
         Assert.True(HUDManager.hideHud);

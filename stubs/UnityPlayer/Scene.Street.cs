@@ -8,7 +8,10 @@ public static partial class Program
     /// A street level's hazards and props: an acid pool at 60, 80 (its trigger reaching 2 around on a kinematic body; its
     /// values are the server's hazard table's, Hazards.tsv), a tree that sways in the wind at 70, 60 (its model a
     /// blank renderer), a sound 10 east of the spawn at 40, 145 whose volume follows the player's distance (its
-    /// source has no clip: missing art) and a piece of debris at 80, 60 (a blank renderer) that settles itself as it wakes.
+    /// source has no clip: missing art), a piece of debris at 80, 60 (a blank renderer) that settles itself as it wakes
+    /// and a building at 40, 175 (its model a blank renderer) with its two entrances (each an entrance box and the
+    /// barricade boarding it), which registers itself with the distance checker as it wakes, and the level's tiled ground
+    /// (the town grid's tile sorter, _1721f931, over two blank tiles, one by the spawn at 48, 148 and one far off at 168, 48).
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -28,6 +31,31 @@ public static partial class Program
         debris.AddComponent<MeshRenderer>();
         debris.AddComponent<DebrisInitialization>();
         debris.SetActive(true);
+        GameObject building = StreetObject(root, "Building", new Vector3(40f, 0f, 175f));
+        building.AddComponent<MeshRenderer>();
+        var entrances = building.AddComponent<BuildingEntrances>();
+        entrances.entranceBoxes = new Transform[2];
+        entrances.entranceBarricades = new Transform[2];
+        entrances.miscBarricades = new Transform[0];
+        for (int i = 0; i < 2; i++)
+        {
+            GameObject entrance = StreetObject(building, "Entrance" + (i + 1), new Vector3(36f + 8f * i, 0f, 170f));
+            entrance.AddComponent<DFRR28_b2e42236afd185923f1808d7646adcc73a721527>().entranceNum = i + 1;
+            entrance.SetActive(true);
+            entrances.entranceBoxes[i] = entrance.transform;
+            entrances.entranceBarricades[i] = StreetObject(entrance, "Boards", entrance.transform.position).transform;
+            entrances.entranceBarricades[i].gameObject.SetActive(true);
+        }
+        building.SetActive(true);
+        GameObject ground = StreetObject(root, "Ground", Vector3.zero);
+        foreach (Vector3 tile in new[] { new Vector3(48f, 0f, 148f), new Vector3(168f, 0f, 48f) })
+        {
+            MeshRenderer model = StreetObject(ground, "Tile", tile).AddComponent<MeshRenderer>();
+            model.sharedMaterial = new Material((Shader)null) { name = "Tile" };
+            model.gameObject.SetActive(true);
+        }
+        ground.AddComponent<DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090>();
+        ground.SetActive(true);
     }
 
     /// <summary>An object of the street level, switched off until its parts are in place.</summary>

@@ -53,9 +53,10 @@ public static partial class Program
         seasonal.summerDesertTextures = seasonal.scorchingSandsTextures = seasonal.halloweenTextures = new Texture2D[1];
         cache.cached_seasonalMaterialEdits = seasonal;
         ((DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)cache.cached_loadingObject).seasonalMaterialEdits = seasonal;
-        // The exterior manifest's prop lists hold one blank prop each (missing art), with its placement
-        // check on a child trigger.
-        var exterior = Object.FindObjectOfType(typeof(GlobalExteriorManifest));
+        // The town grid's tile (a quad: its renderer); the exterior manifest's prop lists hold one blank prop each
+        // (missing art), with its placement check on a child trigger.
+        var exterior = (GlobalExteriorManifest)Object.FindObjectOfType(typeof(GlobalExteriorManifest));
+        exterior.quadTile.AddComponent<MeshRenderer>();
         foreach (System.Reflection.FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
             if (field.FieldType == typeof(GameObject[]))
                 field.SetValue(exterior, new[] { PlacementChecked(Prefab(field.Name)) });

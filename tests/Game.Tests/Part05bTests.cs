@@ -175,6 +175,30 @@ public class Part05bTests
         Assert.False(house.activeSelf);
     }
 
+    // Job 5.6 (culling), 5.3 (town grid): in the started game the street level's ground tiles stand in the town grid's
+    // cells; the distance checker switches the street's building and each cell off once the placed player is more than 98
+    // away on x or 86 on z, and on again when the player comes back.
+    [Fact]
+    public void StreetBuildingAndGroundCellsSwitchOffFarFromThePlayerAndOnNear()
+    {
+        GameObject player = StartedGame();
+        GameObject[,] cells = DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090.DFRR28_e937d247dd23f5aeb4d6f88c517e3e18ac44e2b5;
+        GameObject building = GameObject.Find("Building");
+        Assert.Equal(cells[2, 7].transform, GameObject.Find("quadTile(Clone)").transform.parent);
+        PlayerLoop.RunFrames(60);
+        Assert.True(building.activeSelf);
+        Assert.False(cells[8, 2].activeSelf);
+        player.transform.position = new Vector3(180f, 0.5f, 60f);
+        PlayerLoop.RunFrames(70);
+        Assert.False(building.activeSelf);
+        Assert.False(cells[2, 7].activeSelf);
+        Assert.True(cells[8, 2].activeSelf);
+        player.transform.position = new Vector3(40f, 0.5f, 160f);
+        PlayerLoop.RunFrames(70);
+        Assert.True(building.activeSelf);
+        Assert.True(cells[2, 7].activeSelf);
+    }
+
     // Job 5.7 (grid view): the grid overlay (GridData is WorldFlags _0e1be3f3) labels each quadrant of an enterable cell from its block name
     // (R, I, O, M, then S, U or "-" each on its own), and leaves cells the player cannot enter blank.
     [Fact]

@@ -32,7 +32,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
     // The resting object it heads for without a player (the seek target), the transform it moves to, and the stored
     // position (far off until one is stored), as its variant enemyNPC names them.
-    public GameObject seekTarget { get { return DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009; } set { DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = value; } }
+    public GameObject seekTarget { get { return RestingObject(); } set { DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = value; } }
     public Transform targetTransform { get { return DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356; } set { DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = value; } }
     public Vector3 lastKnownPosition { get { return storedPosition; } set { storedPosition = value; } }
 

@@ -380,6 +380,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                     field.SetValue(component, new GUIStyle());
                 else if (field.FieldType.IsArray)
                     field.SetValue(component, Array.CreateInstance(field.FieldType.GetElementType(), 0)); // a serialized array is never null
+                else if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    field.SetValue(component, Activator.CreateInstance(field.FieldType)); // nor is a serialized list
                 else if (field.FieldType == typeof(GameObject))
                 {
                     // A blank prefab: an asset outside the scene (not found, no messages), cloned by Instantiate.

@@ -112,8 +112,10 @@ public static partial class Program
         handler.mL = PrefabPart("marker", root);
         handler.pSB = PrefabPart("statusBar", root);
         handler.pSB.Attach(typeof(CameraFacingBillboard), false); // the bar over the player faces the camera
-        handler.pSB.Attach(typeof(BoxCollider), false);
-        handler.pSB.tag = root.tag; // the player tag the enemies' rays pass over
+        // Tagged as the player (the enemies' rays pass over it) with a trigger collider: the blasts and hit boxes that
+        // take the player's handler from what they touch take only its solid colliders (`!other.isTrigger`).
+        ((Collider)handler.pSB.Attach(typeof(BoxCollider), false)).isTrigger = true;
+        handler.pSB.tag = root.tag;
         // One outfit part of the male body, hidden until a hat of its name is dressed, and its red material in the
         // manifest's table (art blank).
         GameObject hat = PrefabPart(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01", animator.animationTorsoMale.gameObject);

@@ -202,7 +202,7 @@ public class Part08Tests
     }
     // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
     // spawn points its scene gives them) throws four bombs every 2 s; each lands 6.5 out and blows up after its
-    // fuse; the one landing at the player takes health off it (after the player's damage reduction).
+    // fuse; the one landing at the player takes health off it (after the player's damage reduction), and all go.
     [Fact]
     public void WallBossFromTheHostBombsThePlayer()
     {
@@ -232,7 +232,37 @@ public class Part08Tests
         Assert.All(blasts, b => Assert.Equal(b.explosionRange, b.circleLineRendererBloodExplode.xRadius));
         Assert.All(blasts, b => Assert.Single(System.Linq.Enumerable.Cast<Transform>(b.circleLineRendererBloodExplode.transform), fill => !fill.gameObject.activeSelf));
         Assert.True(int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);
+        // Each blast goes 3 s after it went off, the one on the player too (it threw on a player-tagged part without the
+        // player's handler, and stayed).
+        PlayerLoop.RunFrames(180);
+        Assert.DoesNotContain(blasts, blast => blast);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+    }
+    // enemyNPC, the movement's variant, has a wake of its own that hides the movement's: in the started game an object
+    // with its attack part and parts hub wakes on the movement's parts hub, transform and body all the same (they threw
+    // unset): its attacks reset, it takes a seek spot within 5 as its target, and its look-out then spots the player
+    // 4 off and chooses it, which its physics steps turn it to.
+    [Fact]
+    public void EnemyNpcWakesAndSpotsThePlayer()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "200", "--player", "46,145", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        var body = new GameObject("npc");
+        body.transform.position = player.transform.position + new Vector3(4f, 0f, 0f);
+        body.AddComponent<Rigidbody>().useGravity = false;
+        body.AddComponent<CapsuleCollider>();
+        body.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
+        body.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        var npc = body.AddComponent<enemyNPC>();
+        Assert.Same(npc.seekTarget, npc.target);
+        Vector3 spot = npc.seekTarget.transform.position - body.transform.position;
+        Assert.True(Mathf.Abs(spot.x) <= 5f && Mathf.Abs(spot.z) <= 5f, spot.ToString());
+        for (int frame = 0; frame < 120 && npc.targetPlayer == null; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Same(player, npc.targetPlayer);
     }
     // Jobs 8.2/8.3 from the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
     // in play 6 off the player; alerted, it runs to the player and its strikes take health off it and slow it

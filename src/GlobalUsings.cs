@@ -177,6 +177,10 @@ global using RemotePlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
 global using LocalInput = TPSController;
 global using PlayerControllerHandler = TPSController;
+// The player's aim cursor (the handler's wake and the crosshair look it up on the player, the weapon aims at its mx, my;
+// the readable wake copies name it SinkOrSwim, UDPTransportClient and PlayerInput) is the controller too: its mouse
+// step sets mx, my each frame and its password check is the cursor's switch-off.
+global using DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 = TPSController;
 // The weapon's projectile shot (Weapon_Ranged.cs, a part of the weapon) names the weapon, its projectile (the mover
 // StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
 global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
@@ -305,7 +309,7 @@ global using HealthInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerPointsLogic = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using HazardousHit = BanditUnit;
 global using HurtNSick = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
-global using SinkOrSwim = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using SinkOrSwim = TPSController;
 global using StatusHandler = PlayerAnimator;
 global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 // The handler's wake copy GhostBuffer names the same components so, by their place in the wake.
@@ -313,14 +317,14 @@ global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d
 global using udpServer = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using SFSTransportClient = BanditUnit;
 global using teleportGhostObject = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
-global using UDPTransportClient = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using UDPTransportClient = TPSController;
 global using rightHipScript = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 global using characterMovementScript = PlayerAnimator;
 global using footEmitterScript = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 // The handler's wake copy in PlayerCharacter names the player's components so: the animator, the aim cursor (its input),
 // the weapon, the bandit record (its loot), the appearance and the remote sync.
 global using PlayerAnimation = PlayerAnimator;
-global using PlayerInput = DFRR28_66d0f442784250e605167db4ef4596fc0d409f49;
+global using PlayerInput = TPSController;
 global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerInventory = BanditUnit;
 global using PlayerEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;

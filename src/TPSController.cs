@@ -4,7 +4,7 @@ using System;
 
 
 [System.Serializable]
-public class TPSController : MonoBehaviour  {
+public partial class TPSController : MonoBehaviour  {
 	private Camera cachedCamera;
 	public float aRad = 1f;
 	public float vRad = 1f;

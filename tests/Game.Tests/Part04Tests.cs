@@ -375,7 +375,7 @@ public class Part04Tests
     // the crosshair saved before loaded: its own defaults are hidden texts, not numbers); red 9 typed in
     // the first field (the click on it leaves the mouse over the fields, where the editor takes their values), size 7
     // in the fifth, the image stepped on twice; its done button saves them, loads
-    // them back from the saved values and returns to the options.
+    // them back from the saved values and returns to the options; closed, play draws the crosshair at the aim point.
     [Fact]
     public void CrosshairChosenFromTheOptionsIsSavedAndLoadsBack()
     {
@@ -405,6 +405,13 @@ public class Part04Tests
         Assert.Equal(7f, CrosshairMenu.instance.crosshairSize);
         // The display options' size slider takes the loaded size.
         Assert.Equal(7f, MenuScript.crosshairSize);
+        // Back in play the HUD draws the saved crosshair where the player aims: the aim cursor is the player's
+        // controller, whose mouse step sets its point (the window's close finds it on the player).
+        GUIHost.Click(Strings.CloseLabel());
+        PlayerLoop.RunFrames(2);
+        Input.SetMousePosition(new Vector3(300, 200, 0));
+        PlayerLoop.RunFrames(2);
+        Assert.Contains("Texture \"crosshair2\" (296.5, " + (Screen.height - 203.5f) + ", 7, 7)", GUIHost.lastFrameText);
         Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 

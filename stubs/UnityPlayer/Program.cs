@@ -278,6 +278,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                 specs.AddRange(FirstScene);
             }
         }
+        // The scenes the game loads give their objects as they load.
+        PlayerLoop.sceneContents = ErrorScene;
         LoadScene(specs);
         if (specs.Count > 0 && specs[0] == FirstScene[0])
             LoadWorldScene();

@@ -27,7 +27,7 @@ public static partial class Program
         for (int x = 0; x <= 1; x++)
             for (int y = 0; y <= 1; y++)
                 WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[1, 19, x, y] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
-        PlayerLoop.sceneContents = StreetContents;
+        PlayerLoop.sceneContents += StreetContents;
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
         // An account with no saved area starts in the start area, as a new account is handed it.

@@ -17,20 +17,17 @@ public class Part01Tests
         return folder;
     }
 
-    // Job 1.4: while another copy holds the lock file, a second copy loads the error scene and CE shows its text.
+    // Job 1.4 from the host's start: while another copy holds the lock file, the game loads the error scene, whose CE
+    // shows the error text and SE its message at the run's last frame.
     [Fact]
     public void SecondCopyShowsTheConnectionError()
     {
-        string lockFile = Path.Combine(NewDataFolder(), Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf());
-        using (new FileStream(lockFile, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
-        {
-            new GameObject("Lock").AddComponent<SingleInstanceLock>();
-            PlayerLoop.RunFrame();
-        }
+        string folder = NewDataFolder();
+        using (new FileStream(Path.Combine(folder, Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf()), FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+            Program.Run(new[] { "--data", folder, "--frames", "5", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f(), Application.loadedLevelName);
-        new GameObject("Error").AddComponent<CE>();
-        PlayerLoop.RunFrame();
         Assert.Contains(Keys.DFRR28_50feb00036bcf34dcfdef59638a4f9cbd7fc6f5df(), GUIHost.lastFrameText);
+        Assert.Contains(MissionStrings.GetMessage(), GUIHost.lastFrameText);
     }
 
     // The first copy keeps the lock file open for the session and removes it when the game quits.

@@ -132,8 +132,9 @@ public partial class DFRR28
     {
         internal sealed partial class jb
         {
-            // The routine's steps are held by no file, nor are its look-alikes' (the siren's he, the arrow
-            // shooter's en.eo), and nothing starts it: it ends at once, as theirs do.
+            // The routine's steps are held by no file, nor are its look-alike's (the arrow shooter's en.eo; the
+            // siren's he, of the same shape, runs the siren's own swing, SwingSteps), and nothing starts it: it
+            // ends at once.
             public override bool MoveNext()
             {
                 YieldDefault(1);

@@ -2,9 +2,10 @@
 public partial class DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
 {
     /// <summary>
-    /// Called first by the town-grid layout, before it draws block names from the name pool and
-    /// the fixed-name map. No file holds its steps; it leaves both as the callers filled them (the
-    /// layout itself documents that its result maps are not cleared here).
+    /// Called first by the town-grid layout (which nothing calls), before it draws block names from
+    /// the name pool and the fixed-name map. No file holds its steps, and no file fills those two
+    /// (they are only declared and read), so it is left empty and each block takes the pool's
+    /// fallback name (the layout itself documents that its result maps are not cleared here).
     /// </summary>
     public static void DFRR28_f74f7b0db86e66672bcdcea2ffdf7adfa0927e56()
     {

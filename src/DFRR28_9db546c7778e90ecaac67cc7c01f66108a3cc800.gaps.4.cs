@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// GameSession: members that its files and callers use and no file holds, over its own fields (out of the
-// build with its main files). Routines whose steps no file holds are declared with a note and do nothing.
+// GameSession: members that its files and callers use and no file holds, over its own fields.
 public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
 {
     // The food bar's current and maximum values (the bar draws them with their texts).

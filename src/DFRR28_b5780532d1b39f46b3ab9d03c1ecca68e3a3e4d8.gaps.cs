@@ -146,11 +146,6 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public static float QUAREFEN_ede952de2795efa36e3e9809343755cd95c0c8ad;
     public static float QUAREFEN_f73299b8cb78b5bc973c3608b051041d288fa404;
     public string weaponName;
-    // TODO	DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3	False	RECV.instance×4	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.5.cs:287,DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.5.cs:289
-    // TODO	DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792	False	METHOD(float)×1	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.10.cs:212
-    // TODO	JALVENIX28_4bff91854ff940cc7233665ef301fff4073cb2e9	False	METHOD(object, object, bool)×1	JALVENIX28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.cs:174
-    // TODO	JALVENIX28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72	False	METHOD(global::UnityEngine.RaycastHit, object, float, object, object, object, object, object, object, object)×1	JALVENIX28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.cs:155
-    // TODO	ScaledVolume	False	METHOD(float)×2	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.2.cs:230,DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.2.cs:251
     static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
 

@@ -1,6 +1,5 @@
 // _fe0b937c (the loot store, sharing BarricadeStore's field block): members its files use and no file of
-// this class holds (out of the build with its files). Routines BarricadeStore holds under the same names
-// lead there; routines whose steps no file holds do nothing.
+// this class holds. Routines BarricadeStore holds under the same names lead there.
 public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
 {
     // The stage-ended flag (the barricade store's, which the controls read), set by name at the stage finish.

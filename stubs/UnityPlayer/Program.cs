@@ -32,6 +32,7 @@ public static partial class Program
   --web URL        plays the web player embedded in the page at URL
   --data DIR       folder for saved preferences and persistent data (DIR/Data: the data folder)
   --seed N         seed of UnityEngine.Random
+  --first-scene    the named components stand in the first scene, beside its objects (the game starts)
   --realtime       each frame lasts its game time in real time too (for downloads from a live server)
   --fullscreen     the player's window starts full screen (its launch setting, as the player's -screen-fullscreen)
   --player X,Z     places the local player (the player manifest's prefab) at X,Z through the game's spawn
@@ -51,6 +52,10 @@ public static partial class Program
                    message to the users of its room
   --saved KEY=TEXT the game's saved values (StringPrefs) hold TEXT under KEY from the start, as an earlier
                    session in the same process leaves them (the store is kept in memory only)
+  --set PATH=VALUE a value the scene gives, before its objects wake: PATH is an object (its name, switched off or
+                   not, or a component type it holds), then a component type or member at each dot (@Class.member:
+                   a static); VALUE a number, flag, x,y,z, an object's name, a blank asset's name; ';' between items
+  --print PATH     at the end prints the value at PATH (objects by name, lists in brackets)
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
@@ -61,7 +66,8 @@ public static partial class Program
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
 
-Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns.";
+Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns;
+@Class.Member()MORE is that text with MORE after it.";
 
     // JOBS.md 1.1: the objects of the first scene, named as the scene cache _e7d63f29 looks them up
     // (its Awake finds each by name, the camera as the one tagged MainCamera).
@@ -103,7 +109,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
     {
         "--frames", "--at", "--send", "--click", "--type", "--key", "--hold", "--release", "--button", "--axis",
         "--mouse", "--web", "--data", "--seed", "--show", "--player", "--movement", "--npc", "--boss", "--enemy", "--rush", "--peer", "--peer-say", "--peer-leave",
-        "--admin", "--moderator", "--saved",
+        "--admin", "--moderator", "--saved", "--set", "--print",
     };
 
     private static readonly Assembly game = Assembly.Load("Assembly-CSharp");
@@ -129,8 +135,12 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         playerMovement = typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6);
         int frames = 10;
         var shows = new List<string>();
+        var prints = new List<string>();
+        sceneValues.Clear();
+        namedAssets.Clear();
         int at = 1;
         bool realtime = false;
+        bool firstScene = false;
         var specs = new List<string>();
         var actions = new List<KeyValuePair<int, Action>>();
         var saved = new List<string>();
@@ -156,6 +166,11 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             if (arg == "--realtime")
             {
                 realtime = true;
+                continue;
+            }
+            if (arg == "--first-scene")
+            {
+                firstScene = true;
                 continue;
             }
             if (arg == "--fullscreen")
@@ -257,6 +272,12 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                 case "--saved":
                     saved.Add(value);
                     break;
+                case "--set":
+                    sceneValues.Add(value);
+                    break;
+                case "--print":
+                    prints.Add(value);
+                    break;
             }
         }
 
@@ -265,7 +286,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         typeof(Environment).GetField("s_commandLineArgs", BindingFlags.Static | BindingFlags.NonPublic)
             .SetValue(null, new[] { own[0] }.Concat(playerArgs).ToArray());
 
-        if (specs.Count == 0)
+        if (specs.Count == 0 || firstScene)
         {
             string[] missing = FirstScene.SelectMany(s => s.Substring(s.IndexOf('=') + 1).Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries)).Where(n => FindType(n) == null).ToArray();
             if (missing.Length > 0)
@@ -275,7 +296,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             }
             else
             {
-                specs.AddRange(FirstScene);
+                specs.InsertRange(0, FirstScene);
             }
         }
         // The scenes the game loads give their objects as they load.
@@ -312,6 +333,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             Console.WriteLine("[host] typing not taken: " + GUIHost.pendingTyping);
         foreach (string name in shows)
             Show(Text(name));
+        foreach (string path in prints)
+            Print(path);
         ShowPeers();
         if (PlayerLoop.quitRequested)
             Console.WriteLine("[host] the player quit");
@@ -336,7 +359,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             int hash = name.LastIndexOf('#');
             var go = new GameObject(Text(hash < 0 ? name : name.Substring(0, hash)));
             if (hash >= 0)
-                go.tag = name.Substring(hash + 1);
+                go.tag = Text(name.Substring(hash + 1));
             foreach (string typeName in types.Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 Type type = FindType(typeName);
@@ -351,6 +374,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
                 FillSmallParts(component);
                 FillAssets(component);
                 EffectParts(component);
+                MapParts(component);
                 if (component is MonoBehaviour)
                     scripts.Add((MonoBehaviour)component);
             }
@@ -361,6 +385,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         WeaponScene();
         foreach (GameObject go in scripts.Select(s => s.gameObject).Distinct())
             FillEnemy(go, false);
+        SetSceneValues();
         foreach (MonoBehaviour script in scripts)
             PlayerLoop.Activated(script);
     }
@@ -541,8 +566,9 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (!value.StartsWith("@", StringComparison.Ordinal) || value.StartsWith("@@", StringComparison.Ordinal))
             return value.StartsWith("@@", StringComparison.Ordinal) ? value.Substring(1) : value;
         string path = value.Substring(1);
-        if (path.EndsWith("()", StringComparison.Ordinal))
-            path = path.Substring(0, path.Length - 2);
+        int call = path.IndexOf("()", StringComparison.Ordinal);
+        if (call > 0)
+            return Text("@" + path.Substring(0, call)) + path.Substring(call + 2);
         int dot = path.LastIndexOf('.');
         Type type = dot > 0 ? FindType(path.Substring(0, dot)) : null;
         if (type == null)

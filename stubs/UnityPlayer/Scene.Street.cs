@@ -11,7 +11,9 @@ public static partial class Program
     /// source has no clip: missing art), a piece of debris at 80, 60 (a blank renderer) that settles itself as it wakes
     /// and a building at 40, 175 (its model a blank renderer) with its two entrances (each an entrance box and the
     /// barricade boarding it), which registers itself with the distance checker as it wakes, and the level's tiled ground
-    /// (the town grid's tile sorter, _1721f931, over two blank tiles, one by the spawn at 48, 148 and one far off at 168, 48).
+    /// (the town grid's tile sorter, _1721f931, over two blank tiles, one by the spawn at 48, 148 and one far off at 168, 48)
+    /// and a sign at 20, 150 whose texture is the season's (blank textures: one for winter, named as the season fogs name
+    /// it, and the default).
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -56,6 +58,14 @@ public static partial class Program
         }
         ground.AddComponent<DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090>();
         ground.SetActive(true);
+        GameObject sign = StreetObject(root, "Sign", new Vector3(20f, 0f, 150f));
+        var seasonal = sign.AddComponent<SeasonTextureHandler>();
+        seasonal.seasonalRenderer = sign.AddComponent<MeshRenderer>();
+        seasonal.seasonalRenderer.sharedMaterial = new Material((Shader)null) { name = "Sign" };
+        seasonal.seasonalTypes = new[] { "Winter" };
+        seasonal.seasonalTextures = new[] { new Texture2D(1, 1) { name = "SignWinter" } };
+        seasonal.seasonalDefaultTexture = new Texture2D(1, 1) { name = "SignDefault" };
+        sign.SetActive(true);
     }
 
     /// <summary>An object of the street level, switched off until its parts are in place.</summary>

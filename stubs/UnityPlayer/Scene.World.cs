@@ -94,6 +94,14 @@ public static partial class Program
         return prop;
     }
 
+    /// <summary>The minimap's prefab (its quad, which shows the minimap camera's picture: a renderer).</summary>
+    private static void MapParts(Component component)
+    {
+        var minimap = component as Minimap;
+        if (minimap != null && minimap.minimapPrefab.GetComponent<Renderer>() == null)
+            minimap.minimapPrefab.AddComponent<MeshRenderer>();
+    }
+
     /// <summary>A blank prefab: an asset outside the scene, cloned by Instantiate.</summary>
     private static GameObject Prefab(string name)
     {

@@ -199,6 +199,81 @@ public class Part05bTests
         Assert.True(cells[2, 7].activeSelf);
     }
 
+    const string DetectorName = "@Fake3DBuildingImproverTags.getAreaDetectorName";
+
+    // Job 5.6 (buildings and registries) from the host, by name with the fields a scene gives them: the building zone
+    // records the building its area detector stands in (type, id, entrance) and doubles its height bonus as it wakes; an
+    // event NPC, once its event starts, goes at its first solid contact and takes one off WorldFlags' count; a registered
+    // object joins the registry.
+    [Fact]
+    public void BuildingZoneRecordsItsBuildingAndAnEventNpcGoesAtItsFirstContact()
+    {
+        PlayerLoop.Reset();
+        Fake3DBuildingImproverDynamicStats.buildingNameBars = string.Empty;
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+        Program.Run(new[] { "--frames", "20", "--set", "Zone.BoxCollider.isTrigger=true", "--set", "Zone.buildingID=7", "--set", "Zone.entranceNum=2",
+            "--set", "Zone.yHeightBonus=1.5", "--set", DetectorName + "().Rigidbody.isKinematic=true", "--set", "NPC.transform.position=20,0,0",
+            "--set", "Crate.transform.position=20,0,0", "--set", "NPC.isEventNPC=true", "--set", "NPC.Rigidbody.isKinematic=true",
+            "--at", "5", "--send", "NPC.ActivateEvent", "Zone=Fake3DBuildingImprover+BoxCollider", DetectorName + "#@Fake3DBuildingImproverTags.getSearchForBuildingsTag=BoxCollider+Rigidbody",
+            "NPC=NPC_eventhandler+BoxCollider+Rigidbody", "Crate=BoxCollider", "RegisteredObject" });
+        Assert.Equal("Apartment", Fake3DBuildingImproverDynamicStats.buildingNameBars);
+        Assert.Equal(7, Fake3DBuildingImproverDynamicStats.buildingInteriorID);
+        Assert.Equal(2, Fake3DBuildingImproverDynamicStats.buildingRoomIDXY);
+        Assert.Equal(3f, GameObject.Find("Zone").GetComponent<Fake3DBuildingImprover>().yHeightBonus);
+        Assert.Null(GameObject.Find("NPC"));
+        Assert.Equal(-1, DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f);
+        Assert.Contains(GameObject.Find("RegisteredObject").GetComponent<RegisteredObject>(), ObjectRegistry.instance.objects);
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+    }
+
+    // Job 5.7 (minimap and fog) from the host: the minimap makes its camera over the map's middle, looking down, its
+    // quad showing the camera's picture and its marker; the fog reveal hands its position and radius to the fog's material.
+    [Fact]
+    public void MinimapShowsItsCamerasPictureAndFogRevealSendsItsPosition()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "10", "--set", "Minimap.minimapRenderTexture=minimapView", "--set", "FogOfWarReveal.fogOfWarMaterial=fog",
+            "--set", "FogOfWarReveal.fogOfWarTexture=fogView", "--set", "FogOfWarReveal.transform.position=12,0,30", "Minimap", "FogOfWarReveal" });
+        GameObject camera = GameObject.Find(MinimapNames.CameraObjectName());
+        Assert.Equal(new Vector3(10000f, 10005f, 10000f), camera.transform.position);
+        Assert.Equal(90f, camera.transform.eulerAngles.x, 2);
+        Assert.Equal("minimapView", GameObject.Find("minimapPrefab(Clone)").GetComponent<Renderer>().material.mainTexture.name);
+        Assert.NotNull(GameObject.Find("minimapMarkerPrefab(Clone)").GetComponent<MinimapMarkerAnimation>());
+        FogOfWarReveal fog = GameObject.Find("FogOfWarReveal").GetComponent<FogOfWarReveal>();
+        Assert.Equal(10f, fog.fogOfWarMaterial.GetFloat(FogShaderStrings.FogRadius()));
+    }
+
+    // Job 5.8 (environment) from the host, as a fresh run draws (the seeded draws from the table's start): the random
+    // texture is the third of three; the theme reorders a room's carpets one for one (A to B, B to C, C to A); at night
+    // the window's light fades toward the night's (its range from 10 toward 25 at 0.0006 a frame); a can that falls on
+    // the floor sounds its clip.
+    [Fact]
+    public void EnvironmentComponentsTakeTheirTexturesThemesLightsAndSounds()
+    {
+        PlayerLoop.Reset();
+        string cycle = DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = 0;
+        var args = new System.Collections.Generic.List<string> { "--frames", "600", "--set", "RandomTextureAssigner.randomTextureArray=brick;plaster;wood",
+            "--set", "ApplyTheme.carpetFloorMaterials=carpetA;carpetB;carpetC",
+            "--set", "@DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54=@TimeCycleNames.Night",
+            "--set", "Window.windowLight=Lamp", "--set", "Can.transform.position=0,3,0", "--set", "Can.AudioSource.clip=clank", "--set", "Can.AudioSource.clip.length=20",
+            "--at", "2", "--send", "ApplyTheme.Apply=", "--send", "Window.SetWindowLighting",
+            "RandomTextureAssigner+MeshRenderer", "ApplyTheme", "@SceneNames.RoomPrefix()1=", "Window=RetroWindowLightTransition+MeshRenderer", "Lamp=Light",
+            "Ground#@StringTable.GetPrimaryTag=BoxCollider", "Can=ForceDestroy+AudioSource+BoxCollider+Rigidbody" };
+        foreach (string carpet in new[] { "A", "B", "C" })
+            args.InsertRange(0, new[] { "--set", "Carpet" + carpet + ".transform.parent=@SceneNames.RoomPrefix()1", "--set", "Carpet" + carpet + ".MeshRenderer.sharedMaterial=carpet" + carpet });
+        args.AddRange(new[] { "CarpetA=MeshRenderer", "CarpetB=MeshRenderer", "CarpetC=MeshRenderer" });
+        Program.Run(args.ToArray());
+        DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = cycle;
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
+        Assert.Equal("wood", Object.FindObjectsOfType<RandomTextureAssigner>()[0].GetComponent<Renderer>().material.mainTexture.name);
+        Assert.Equal("carpetB", GameObject.Find("CarpetA").GetComponent<Renderer>().sharedMaterial.name);
+        Assert.Equal("carpetC", GameObject.Find("CarpetB").GetComponent<Renderer>().sharedMaterial.name);
+        Assert.InRange(GameObject.Find("Lamp").GetComponent<Light>().range, 14.4f, 14.7f);
+        Assert.True(GameObject.Find("Can").GetComponent<AudioSource>().isPlaying);
+    }
+
     // Job 5.7 (grid view): the grid overlay (GridData is WorldFlags _0e1be3f3) labels each quadrant of an enterable cell from its block name
     // (R, I, O, M, then S, U or "-" each on its own), and leaves cells the player cannot enter blank.
     [Fact]
@@ -221,8 +296,8 @@ public class Part05bTests
         Assert.DoesNotContain("\"M\"", text);
     }
 
-    // Job 5.8 (season fog): with winter the saved season, the started game's street level keeps its
-    // winter fog tint and switches off its summer one as they come on.
+    // Job 5.8 (season fog and textures): with winter the saved season, the started game's street level keeps its
+    // winter fog tint and switches off its summer one as they come on, and its sign takes its winter texture.
     [Fact]
     public void SeasonFogStaysOnlyForItsOwnSeason()
     {
@@ -233,6 +308,7 @@ public class Part05bTests
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         Assert.NotNull(GameObject.Find("WinterFog"));
         Assert.Null(GameObject.Find("SummerFog"));
+        Assert.Equal("SignWinter", GameObject.Find("Sign").GetComponent<Renderer>().material.mainTexture.name);
     }
 
     // Job 5.5 (random maps): in the started game, with winter the saved season, the player walks north into the

@@ -222,4 +222,58 @@ public class Part10Tests
             DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         }
     }
+
+    // Job 10.2 (effect helpers) in the first scene, with the parts their prefabs hold: a pulsing light's intensity
+    // bounces between its bounds (0.667 at 70 frames), a scaled-in effect has grown back to its size, an effect that
+    // switches itself off on enable is off and a timed one is off after its second, a particle size follows its
+    // object's scale, a flame particle leaves its emitter and faces the camera, a noise effect's colour takes the
+    // particle transparency (the settings' 1 as it wakes).
+    [Fact]
+    public void EffectHelpersPulseGrowSwitchOffScaleAndDrift()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        Program.Run(new[] { "--data", Directory.CreateTempSubdirectory().FullName, "--first-scene", "--frames", "70",
+            "--set", "Emitter.transform.position=5,1,5", "--set", "Flame.transform.parent=Emitter", "--set", "Flame.flameParticleRenderer=Flame",
+            "--set", "Flame.flameParticleMinMaxMoveSpeed=1,2", "--set", "Puff.transform.localScale=2,2,2", "--set", "Puff.particleSystemToScale=Puff",
+            "pulselight", "ScaleInLerp", "DeactivateOnEnable", "DFRR28_DestroyParticlesOverTimeOrDeactivate", "Puff=ParticleSystemParticlesFromLerpingObjects+ParticleSystem",
+            "NoiseColor", "Emitter=", "Flame=FlameParticle+MeshRenderer", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(0.667f, GameObject.Find("pulselight").GetComponent<Light>().intensity, 3);
+        Assert.Equal(Vector3.one, GameObject.Find("ScaleInLerp").transform.localScale);
+        Assert.Null(GameObject.Find("DeactivateOnEnable"));
+        Assert.Null(GameObject.Find("DFRR28_DestroyParticlesOverTimeOrDeactivate"));
+        Assert.Equal(Mathf.Sqrt(12f), GameObject.Find("Puff").GetComponent<ParticleSystem>().startSize, 4);
+        Transform flame = GameObject.Find("Flame").transform;
+        Assert.NotEqual(new Vector3(5f, 1f, 5f), flame.position);
+        Assert.True(flame.GetComponent<Renderer>().enabled);
+        Assert.Equal(1f, GameObject.Find("NoiseColor").GetComponent<Renderer>().material.GetColor(GlobalSettings.shaderArg()).a);
+    }
+
+    // Job 10.1 (sound helpers): by the placed player an interval sound plays its clip at the volume of the player's
+    // distance; the music player plays the siren event's music; the music fade-in rises from silence at one a second
+    // to the game's music volume; a pad sounds once the player's solid collider lands in its trigger.
+    [Fact]
+    public void SoundHelpersPlayByDistanceEventFadeAndStep()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        Program.Run(new[] { "--data", Directory.CreateTempSubdirectory().FullName, "--first-scene", "--frames", "150",
+            "--set", "IntervalSound.transform.position=36,0,145", "--set", "IntervalSound.intervalSoundClip.length=1",
+            "--at", "2", "--send", "MusicPlayer.PlayEventMusic=@StringTable.SirenEventName", "IntervalSound+AudioSource", "MusicPlayer+AudioSource", "--", "4711 a1b2c3d4e5f6g7" });
+        AudioSource interval = Object.FindObjectsOfType<IntervalSound>()[0].GetComponent<AudioSource>();
+        Assert.True(interval.isPlaying);
+        Assert.InRange(interval.volume, 0.2f, 0.35f);
+        AudioSource music = Object.FindObjectsOfType<MusicPlayer>()[0].GetComponent<AudioSource>();
+        Assert.Same(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.sirenClip, music.clip);
+        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.eventMusicIsPlaying);
+        PlayerLoop.Reset();
+        float volume = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
+        Program.Run(new[] { "--frames", "25", "--set", "@DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",
+            "--set", "Pad.BoxCollider.isTrigger=true", "--set", "Pad.AudioSource.clip=step", "--set", "Pad.AudioSource.clip.length=2", "--set", "Walker.transform.position=0,1.5,0",
+            "MusicFadeIn+AudioSource", "Pad=DFRR28_PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
+            "Walker#@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
+        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = volume;
+        Assert.Equal(25f / 60f, Object.FindObjectsOfType<MusicFadeIn>()[0].GetComponent<AudioSource>().volume, 3);
+        Assert.True(GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying);
+    }
 }

@@ -68,6 +68,11 @@ public static class LevelManager
         // local slot makes it first (SpawnPlayer moves it to the level's spawn point at the end).
         if (SceneCache.instance.cached_player0 == null)
         {
+            // Played alone, nothing was awaited: the spawn waits for the frame's update, as after a room join, so the
+            // parts it removes from the local player (its remote sync and NPC controller) go at that frame's end,
+            // before any of their updates (spawned within the first scene's start, they ran one frame unset).
+            if (!multiplayer.isInRoom)
+                yield return null;
             NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 0f, 0f, 0);
             do
             {

@@ -415,6 +415,23 @@ public class Part04Tests
         Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 
+    // Job 4.4: the return key's countdown ends on the big map, whose draw places a pointer on each outpost every frame;
+    // each is made on its outpost's cell of the map (the stockade's from its cell in WorldFlags, which the world's map
+    // data gives), so the draw throws no more. The map's build runs once a process (put back as a new process has it).
+    [Fact]
+    public void BigMapAfterTheReturnCountdownPointsAtEachOutpost()
+    {
+        PlayerLoop.Reset();
+        NoCountdownRunning();
+        GameSession.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
+        GameSession.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
+        Program.Run(new[] { "--frames", "500", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
+            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(1, GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+        Assert.True(GameSession.DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2);
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+    }
+
     // Job 4.1: the options window's display settings button opens the display options (MenuScript),
     // whose resolution caption steps the window size down one on a click.
     [Fact]
@@ -500,6 +517,8 @@ public class Part04Tests
         GameSession.singlePlayerOn = false;
         StartGame(data, 300);
         Assert.True(GameSession.singlePlayerOn);
+        // Its spawn waits for a frame's update, so what it removes from the local player never runs unset.
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
         Assert.False(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.isInRoom);
     }
 

@@ -6,10 +6,11 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     /// <summary>
     /// A unit of the registry that comes into play (the registry's pass hands over the units that come
     /// near a player, with their health): the first parked enemy of its type in the pool the pool
-    /// build filled takes the unit's place, type, owner, shared flag and state, its type's values, and the health it kept
+    /// build filled takes the unit's place, type, owner, shared flag and state, its movement and body back to a clean
+    /// state (their resets), its type's values, and the health it kept
     /// (a fresh unit, 0, starts at full health). It is entered in the active tables (object and
-    /// movement under one index, the root under its object's id, which the alert, the hit resolver and
-    /// the release read), counted among the enemies in play (the live entries of that table) and
+    /// movement under one index, which the movement's idle check reads, the root under its object's id, which the alert,
+    /// the hit resolver and the release read), counted among the enemies in play (the live entries of that table) and
     /// switched on, faded in from invisible.
     /// With none of its type left parked (or the active tables full), nothing comes into play.
     /// </summary>
@@ -27,12 +28,18 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
         root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
         root.DFRR28_7d08224770c747bca9904b24f03a190895515d0c = activeIndex;
+        movement.DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031 = activeIndex;
         DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[activeIndex] = zombie;
         DFRR28_e1da673acef6500833df8c9c6892a3440278db98[activeIndex] = movement;
         DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[zombie.GetInstanceID()] = root;
         zombie.transform.position = new Vector3(position.x, 0.3f, position.z);
         zombie.transform.rotation = rotation;
         movement.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        // The body's reset reads its type's values (its armour's health, its attribute resistances, the root's mass), as a
+        // unit of its type's pool holds them from its last life, and clears those of a life (experience, blast, health),
+        // which the type's values below give again.
+        root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
+        body.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
         movement.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = unitType;
         movement.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = ownerId;
         movement.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd = reserved;

@@ -80,8 +80,11 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public Material DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda;
 
     // The body's scene references: the rendered mesh, its animation, the bones whose scales are
-    // kept, and the picked alternate texture with its blood-overlaid copy.
+    // kept, and the picked alternate texture with its blood-overlaid copy; its corpse, the ragdoll
+    // prefab (the readable copies Enemy and CustomEnemy name it so; the reset drops _66dc8f3c, an
+    // object of one life).
     public GameObject renderBody;
+    public Transform ragdollBody;
     public Animation animationMesh;
     public Transform torsoBone;
     public Transform HeadBone;
@@ -216,9 +219,9 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public virtual void Die(string killer)
     {
         if (StatTracker.instance && movementComp) StatTracker.instance.RecordEnemyKill(movementComp.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4);
-        if (DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d)
+        if (ragdollBody)
         {
-            var corpse = (GameObject)Object.Instantiate(DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d, transform.position, transform.rotation);
+            var corpse = (Transform)Object.Instantiate(ragdollBody, transform.position, transform.rotation);
             var ragdoll = corpse.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
             if (ragdoll && !string.IsNullOrEmpty(killer)) ragdoll.stunnedBy = killer;
         }

@@ -57,7 +57,7 @@ public static partial class Program
                    a static); VALUE a number, flag, x,y,z, an object's name, a blank asset's name; ';' between items
   --print PATH     at the end prints the value at PATH (objects by name, lists in brackets)
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
-                   volume and playing state, its UI text, an enemy's health, its renderer's alpha, its movement's
+                   volume and playing state, its UI text, an enemy's health and armour, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
                    of debris's height, a line's points and widths, a weapon's magazine display, the local player's
                    health, score, last experience and camera shake, Global's culture, frame rate and game clock, the
@@ -483,6 +483,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var enemy = go.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         if (enemy != null)
             text += ", health " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
+        // An enemy's armour: its health left (private to it) and whether it is broken.
+        var armour = go.GetComponent<RiotShield_ZED_Base>();
+        if (armour != null)
+            text += ", armour " + Number(Convert.ToSingle(typeof(RiotShield_ZED_Base).GetField("realHealth", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(armour))) + ", broken " + armour.armourBroken;
         // Its renderer's alpha (an enemy's or a corpse's: its model's), its movement's speed factor, target and state, a
         // player movement's walk and run speeds, facing and grab, an outlaw's target and state, the local player's health,
         // run score (the experience its kills earned), the last hit's experience and its camera shake.

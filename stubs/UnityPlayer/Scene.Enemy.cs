@@ -183,7 +183,7 @@ public static partial class Program
         movement.hidden_walkSpeed = Protect(1f);
         movement.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = Protect(2f);
         movement.hidden_runSpeed = Protect(4f);
-        body.DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d = CorpsePrefab();
+        body.ragdollBody = CorpsePrefab().transform;
         EnemyAttackPart attack = root.GetComponent<EnemyAttackPart>();
         Component melee = root.GetComponent(attackType ?? typeof(EnemyMelee));
         if (attack != null)

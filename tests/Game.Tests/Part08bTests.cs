@@ -127,10 +127,13 @@ public class Part08bTests
     }
 
     // Job 8.4: the riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
-    // enemy root's armour _11b5b883) filled from the enemy table (a hit above 50 breaks it at once) and its shield up; a
-    // shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24 leaves it
-    // standing, one of 60 breaks it and the shield goes; the body keeps its health. By name, the riot arm pose holds the
-    // arms while the armour stands and takes the shield's collider off while its weapon aims a grenade.
+    // enemy root's armour _11b5b883) filled from the enemy table (health 60, a hit above 50 breaks it at once) and its
+    // shield up; a shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24
+    // leaves it standing, 45 more break it and the shield goes; the body keeps its health. Felled (while a zombie handed
+    // out after it is in play) and handed out again, the same pooled zombie starts clean: the body's reset re-equips
+    // the armour, shield up, and one hit of 60 breaks it at once; the zombie's movement keeps its own place in the
+    // active tables. By name, the riot arm pose holds the arms while the armour stands and takes the shield's collider
+    // off while its weapon aims a grenade.
     [Fact]
     public void RiotShieldsArmourTakesTheHitsAndBreaks()
     {
@@ -142,17 +145,32 @@ public class Part08bTests
         Assert.Equal(50f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(armour.armourInstaBreak), 3);
         Assert.True(armour.riotShieldGO.activeInHierarchy);
         var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        Vector3 back = -armour.riotShieldGO.transform.forward;
-        foreach (float damage in new[] { 24f, 60f })
+        System.Action<float> shoot = damage =>
         {
+            Vector3 back = -armour.riotShieldGO.transform.forward;
             Assert.True(Physics.Raycast(armour.riotShieldGO.transform.position - back * 2f, back, out RaycastHit hit, 3f));
             Assert.Same(armour.riotShieldGO, hit.collider.gameObject);
             Assert.True(weapon.ExecEffect(hit, back, damage, 0f, 0, 0, 10f, 0, -1, null));
-            Assert.Equal(damage > 50f, armour.armourBroken);
-        }
+        };
+        shoot(24f);
+        Assert.False(armour.armourBroken);
+        shoot(45f);
+        Assert.True(armour.armourBroken);
         PlayerLoop.RunFrame();
         Assert.False(armour.riotShieldGO.activeSelf);
         Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, new Vector3(52f, 0f, 150f), Quaternion.identity, "", 0, false, 0);
+        body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(100f, Vector3.zero, 0f, null, null, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
+        PlayerLoop.RunFrames(30);
+        Assert.False(armour.gameObject.activeSelf);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, new Vector3(50f, 0f, 145f), Quaternion.identity, "", 0, false, 0);
+        PlayerLoop.RunFrames(2);
+        Assert.True(armour.gameObject.activeSelf);
+        Assert.False(armour.armourBroken);
+        Assert.True(armour.riotShieldGO.activeSelf);
+        shoot(60f);
+        Assert.True(armour.armourBroken);
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
         RestoreHealth();
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "2", "RiotZed=AnimationSource+DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8+RiotShield_ZED_Base+RiotShield_ZED_BaseKeys" });

@@ -118,9 +118,10 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public virtual void DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719(object temp) { pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp); }
     public GameObject sL;
     public GameObject mL;
-    // The name and look the spawn (ObjectCacheMethods) gives the character, the status bar a
-    // non-local copy drops (_8dc2fe58's pSB), and its slot, set as the other components' SetPlayerNum.
-    public string playerName;
+    // The name and look the spawn (ObjectCacheMethods) gives the character (the name is the one the party list
+    // and the score board draw, below), the status bar a non-local copy drops (_8dc2fe58's pSB), and its slot,
+    // set as the other components' SetPlayerNum.
+    public string playerName { get { return DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689; } set { DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689 = value; } }
     public string playerLook;
     public GameObject pSB;
     public virtual void SetPlayerNum(int temp, int unused) { playerNum = temp; }

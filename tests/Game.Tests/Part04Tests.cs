@@ -181,7 +181,9 @@ public class Part04Tests
 
     // Job 4.4: over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
     // button enlarges Hud's minimap (450 on this screen: GameSession's centred map box 470 wide, Hud's
-    // footer line under it); a second press shrinks it back to 180.
+    // footer line under it) with the party list beside it: a peer's slot under the name the game's spawn gave
+    // its handler (the slot's saved name, which no file saves for another player: the saved values' fallback);
+    // a second press shrinks it back to 180.
     [Fact]
     public void MapButtonEnlargesTheMinimapAndShrinksItBack()
     {
@@ -189,8 +191,8 @@ public class Part04Tests
         PlayerLoop.Reset();
         // Rendering not paused by the page (an earlier run's pause stays in the static flag).
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
-        Program.Run(new[] { "--frames", "30", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
-            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--at", "40", "--peer", "bob", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Contains("Texture \"hudHealth\"", GUIHost.lastFrameText);
         Input.SetButton(map, true);
         PlayerLoop.RunFrame();
@@ -200,6 +202,7 @@ public class Part04Tests
         Assert.Equal(450f, Hud.instance.minimapSize);
         Assert.Contains("Box \"\" (277, 139, 470, 480)", GUIHost.lastFrameText);
         Assert.Contains(Keys.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f(), GUIHost.lastFrameText);
+        Assert.Contains("Label \"" + Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() + "\" (764, 134, ", GUIHost.lastFrameText);
         Input.SetButton(map, true);
         PlayerLoop.RunFrame();
         Input.SetButton(map, false);

@@ -245,7 +245,8 @@ public class Part09Tests
         Assert.Equal("48", BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
         Assert.DoesNotContain("_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
         // The run's task counters: an event counts the task of its type only (three of type 4, none of
-        // type 5); only a counted task is written to the account, with its count in plain figures.
+        // type 5); the count reaching the event's target (3) completes the task, which saves the progress to
+        // the account at once: only a counted task is written, with its count in plain figures.
         var counted = new EventTask { type = 4 };
         EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Clear();
         EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(counted);
@@ -253,9 +254,12 @@ public class Part09Tests
         EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.AddRange(new[] { 2, 1 });
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = counted;
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[2] = EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce[1];
+        EventSettings.DFRR28_b10702a417274b4d66cd7cd60727019432837897 = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3);
         for (int i = 0; i < 3; i++)
+        {
+            Assert.Equal(string.Empty, AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
             EventSettings.DFRR28_f7a59710768da95686f513ab22f6ca788ed51c41(4, true);
-        EventSettings.DFRR28_0d18636b262eb2ffbfdcd46d2480968aa92c00df(false);
+        }
         LitJson.JsonData saved = LitJson.JsonMapper.ToObject(AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
         Assert.Equal(1, saved.Count);
         Assert.Equal(3, (int)saved[0]["count"]);

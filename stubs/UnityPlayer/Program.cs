@@ -59,9 +59,10 @@ public static partial class Program
   --show NAME      at the end prints the object's position, rotation and active state (and its AudioSource's
                    volume and playing state, its UI text, an enemy's health and armour, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
-                   of debris's height, a line's points and widths, a weapon's magazine display, the local player's
-                   health, score, last experience and camera shake, Global's culture, frame rate and game clock, the
-                   combat tag's and immunity's seconds left); NAME is an object's
+                   of debris's height, a line's points and widths, a weapon's magazine display, the stat tracker's
+                   kills, the assembly scanner's findings, the local player's health, score, last experience and
+                   camera shake, Global's culture, frame rate and game clock, the combat tag's and immunity's seconds
+                   left); NAME is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the
                    screen's size and mode)
   -- ARGS          the player's own command line (the launcher's token); empty when absent
@@ -97,6 +98,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         "SettingsManager",
         "Global",
         "ErrorLogger",
+        // JOBS.md 2.4, 2.5: the assembly scanner (a level load's scan runs on it) and the stat tracker (an enemy's
+        // death counts its kill on it), which the game finds by their instances.
+        "DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd",
+        "StatTracker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
         // JOBS.md 1.9, 3.6: the loop's throttle manager (the hazards tick through it), the desktop window's restore
         // (Consoleize) and the fps and ping overlay, last so that the controls drawn before them keep their numbers.
@@ -525,6 +530,13 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (go.GetComponent<Global>() != null)
             text += ", culture " + (CultureInfo.CurrentCulture.Name.Length == 0 ? "invariant" : CultureInfo.CurrentCulture.Name) + ", frame rate "
                 + Application.targetFrameRate + ", game clock " + Number(GameClock.elapsed);
+        // The stat tracker's kills so far; the assembly scanner's report: the assemblies its scans found loaded after its start.
+        var stats = go.GetComponent<StatTracker>();
+        if (stats != null)
+            text += ", kills " + stats.getStreak();
+        var scanner = go.GetComponent<DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd>();
+        if (scanner != null)
+            text += ", found \"" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f())) + "\"";
         var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         if (handler != null && handler.playerNum == 0)
             text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())

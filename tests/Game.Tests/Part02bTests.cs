@@ -80,20 +80,34 @@ public class Part02bTests
         Assert.Equal(-1, AccountPrefs.GetAccountInt(key, true));
     }
 
-    // Job 2.4: an assembly loaded after the scanner's snapshot is reported until acknowledged.
+    // Job 2.4 from the start: the first scene's assembly scanner takes its snapshot as it starts; an assembly loaded
+    // later is found by the scan a travel's level load runs (on a draw of one in seven) and reported until acknowledged.
     [Fact]
     public void AssemblyLoadedAfterTheSnapshotIsReported()
     {
         Reset();
-        var scanner = new GameObject("Scanner").AddComponent<DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd>();
-        PlayerLoop.RunFrame();
+        // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
+        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "119", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--", "4711 a1b2c3d4e5f6g7" });
         System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("P02bInjected"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
-        scanner.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1f);
+        // The walk crosses the east edge at frame 301, whose first draw is the level load's: the engine's random seeded
+        // with 16 just before it gives that draw the scan's one in seven (the seed 3 of README 2.4 does it from the start).
+        PlayerLoop.RunFrames(181);
+        Random.InitState(16);
+        PlayerLoop.RunFrames(19);
+        Assert.Equal("1001", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        var scanner = DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
         string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f()));
         Assert.Contains("P02bInjected", report);
 
         scanner.DFRR28_eacd5b6064493d8d54e80fadfed5a5ff35665e10();
         Assert.Equal(string.Empty, scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f());
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 
     // Job 2.4: protected event data keeps its values hidden; the visible fields can be changed

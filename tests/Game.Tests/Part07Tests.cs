@@ -213,6 +213,8 @@ public class Part07Tests
             PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
         Assert.False(zombie.activeSelf);
+        // Job 2.5: its death counts the kill on the first scene's stat tracker.
+        Assert.Equal(1, StatTracker.instance.getStreak());
         Assert.All(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool, number => Assert.Equal(25f, number.GetComponent<DamagePopup>().damageValue));
         Assert.Equal(score + 28, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
         var corpse = Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());

@@ -2,9 +2,10 @@
 // and no file holds, typed from their use.
 public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2
 {
-    // What the spawn (ObjectCacheMethods) gives an NPC: its level, its team (bandits are team 3) and
-    // the item ids of its type's saved list.
-    public int npcLevel;
+    // What the spawn (ObjectCacheMethods) gives an NPC: the event id it hands on (a waiting or event NPC's NPCEventID),
+    // which is the quest (EventSettings' task id) the NPC completes once it has said its last line, its team (bandits
+    // are team 3) and the item ids of its type's saved list.
+    public int npcLevel { get { return questId; } set { questId = value; } }
     public int teamId;
     public string[] itemIds;
 

@@ -81,9 +81,11 @@ public partial class HUDManager : MonoBehaviour
     public static int screenCenterX;
     public static int screenCenterY;
 
-    // Thirty message slots: a text and the seconds it still shows (HUD counts the timers down).
+    // Thirty message slots: a text and the seconds it still shows. The timers HUD counts down, on past zero, are
+    // GameSession's overhead-line timers, one a player slot (a character's line shows while its timer is above zero,
+    // and the speaker says its next line once it is two seconds past zero); nothing else counted them down.
     public static string[] messages = new string[30];
-    public static float[] messageTimers = new float[30];
+    public static float[] messageTimers = GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e;
 
     // Textures loaded from the image server by key (HUD.LoadRemoteTexture).
     public static System.Collections.Generic.Dictionary<string, Texture2D> loadedTextures = new System.Collections.Generic.Dictionary<string, Texture2D>();

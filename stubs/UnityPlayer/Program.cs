@@ -71,10 +71,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
 @Class.Member()MORE is that text with MORE after it.";
 
     // JOBS.md 1.1: the objects of the first scene, named as the scene cache _e7d63f29 looks them up
-    // (its Awake finds each by name, the camera as the one tagged MainCamera).
+    // (its Awake finds each by name, the camera as the one tagged MainCamera; the camera's angle mover by its name).
     private static readonly string[] FirstScene =
     {
-        "Main Camera#MainCamera=Camera+NoiseEffect+AudioSource+MainCamera",
+        "@StringPool.MainCameraName#MainCamera=Camera+NoiseEffect+AudioSource+MainCamera",
         "DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f=DistChecker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf=u",

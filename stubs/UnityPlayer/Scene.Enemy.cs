@@ -145,6 +145,9 @@ public static partial class Program
         var animation = (Animation)EnemyPart("mesh", root, Vector3.zero).Attach(typeof(Animation), false);
         foreach (Func<string> clip in EnemyClips)
             animation.AddClip(BlankClip(), clip());
+        // A siren screams (its attack's scream plays this clip, and ends at once without it).
+        if (siren)
+            animation.AddClip(BlankClip(), DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
         Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
         body.renderBody = model;
         // Its skins and tints (serialized arrays are never null): none besides the model's own.
@@ -199,6 +202,8 @@ public static partial class Program
             Serialized(melee, "attackFollowsPlayer", true);
             Serialized(melee, "attackFollowSpeed", 5f);
             Serialized(melee, "attackWhileMoving", true);
+            // The scream flag (cCall, the callback its wake takes as its scream switch): a siren's attack screams.
+            Serialized(melee, "cCall", siren);
         }
         if (!siren)
             return;
@@ -309,6 +314,11 @@ public static partial class Program
         boss.name = "WallBoss";
     }
 
+    // What a level's NPC carries and the spawn hands the NPC: its chat script (its lines, hidden texts: opaque
+    // placeholders) and its event id, the quest it completes after its last line.
+    private static readonly string[] NpcChatScript = { Keys.NamedText("npcChatLine1"), Keys.NamedText("npcChatLine2") };
+    private const int NpcEventId = 1;
+
     private static IEnumerator SpawnNpc(string type, float x, float z)
     {
         yield return null;
@@ -317,7 +327,7 @@ public static partial class Program
         {
             if (slots[slot])
                 continue;
-            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, new string[0], 0);
+            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, NpcChatScript, NpcEventId);
             break;
         }
     }

@@ -29,6 +29,26 @@ public class Part06Tests
         Assert.True((player.position - cam.transform.position).normalized == cam.transform.forward);
     }
 
+    // Job 6.3 from the start: the first scene's camera carries the scene's (hidden) name and the main camera's tag: the
+    // scene cache finds it by the tag, its angle mover's collision reporter (_c165be08) by the name, so a wall of the
+    // reporter's tag touching the angle mover marks the camera's angle mover colliding (the lookup threw).
+    [Fact]
+    public void MainCameraIsFoundByTagAndByNameAndItsAngleMoverReportsWalls()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "3", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+        Camera camera = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+        Assert.Same(camera.gameObject, GameObject.Find(StringPool.MainCameraName()));
+        MainCamera main = camera.GetComponent<MainCamera>();
+        Assert.Equal(0, main.angleMoverIsColliding);
+        var wall = new GameObject("wall");
+        wall.tag = StringPool.TriggerTag();
+        wall.AddComponent<BoxCollider>();
+        wall.transform.position = main.angleMover.position;
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(1, main.angleMoverIsColliding);
+    }
+
     // Job 6.3 from the start: the big map's build clones the HUD's pointer prefabs onto its cells, each aimed where its
     // cell says (LookAtAimPoint's aim), and each turns level toward its aim: the start cell's holdout pointer to 45
     // degrees. The build runs once a process (its flag and its table of block anchors are put back as a new process has

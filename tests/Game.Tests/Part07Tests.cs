@@ -247,7 +247,7 @@ public class Part07Tests
     // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull
     // hands out a projectile of the effect pools' flame pool, which flies ahead, hits the pooled zombie in its path
     // once (the shot's 25 off its 100), sets its element on it (its speed at 0.5 while the timer runs) and switches
-    // off, back in its pool: the next shot takes the same one.
+    // off, back in its pool: the next shot takes the same one; the effect over, the zombie is seen again.
     [Fact]
     public void FlamethrowersShotIsAPooledProjectileThatHitsTheEnemyAheadOnce()
     {
@@ -284,6 +284,10 @@ public class Part07Tests
         Assert.True(projectile.activeSelf);
         // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
         Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
+        // Once the effect ends its model takes back the colour it woke with, opaque (it stayed at alpha 0).
+        PlayerLoop.RunFrames(200);
+        Assert.False(body.elementalEffectActive);
+        Assert.Equal(1f, body.renderBody.GetComponent<Renderer>().material.color.a);
     }
     // A run's data folder holding a copy of the server's data (ServerData), each row of its weapon table made anew
     // from its number and cells.

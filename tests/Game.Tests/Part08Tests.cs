@@ -161,6 +161,35 @@ public class Part08Tests
         Assert.Equal(1f, material.color.a, 3);
         Assert.False(attack.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343);
     }
+    // Job 8.5 from the host: an NPC of a civilian type (--npc) carries the chat script a level's NPC carries. Within 3.5
+    // of the player with nothing to chase it says its lines one by one over its head (each shown 4 s, the next once the
+    // last is 2 s gone: HUD counts the slots' line timers down), and after its last line it completes its quest, whose
+    // task (its event id's, in the account's task data, which no file loads, given here) takes the quest step's marker.
+    [Fact]
+    public void CivilianNpcSpeaksItsLinesAndCompletesItsQuest()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        var task = new DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1();
+        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.Add(1);
+        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = task;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "villager,48,145", "--", "4711 a1b2c3d4e5f6g7" });
+        var npc = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+        string[] said = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
+        Assert.Equal(2, npc.dialogueLines.Length);
+        for (int frame = 0; frame < 200 && said[20] != npc.dialogueLines[0]; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(npc.dialogueLines[0], said[20]);
+        Assert.Equal(string.Empty, task.markers);
+        for (int frame = 0; frame < 600 && said[20] != npc.dialogueLines[1]; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(npc.dialogueLines[1], said[20]);
+        PlayerLoop.RunFrame();
+        Assert.Equal("_0_", task.markers);
+        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.Remove(1);
+        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc.Remove(1);
+    }
     // Job 8.5 from the host: in the started game an outlaw (an NPC whose type holds the bandit mark, made by the
     // game's spawn in slot 20, 8 east of the player) takes the player as its target once its target memory runs
     // out (alert, state 1) and, once its alert time is over, fires at it (state 2).
@@ -263,6 +292,36 @@ public class Part08Tests
         for (int frame = 0; frame < 120 && npc.targetPlayer == null; frame++)
             PlayerLoop.RunFrame();
         Assert.Same(player, npc.targetPlayer);
+    }
+    // Jobs 8.2/8.3 from the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
+    // 3. The start area's level setup holds screams' rushes back, so the player walks east into the next cell (5.4's
+    // travel), and a vomiting siren handed out beside it there chooses it, screams once and three more come into play.
+    [Fact]
+    public void SirenScreamsAndItsRushComes()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        // No unfinished countdown holds the player inside the area, which is the start's (as 5.4's travel test has it).
+        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        Program.Run(new[] { "--data", folder, "--frames", "470", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60",
+            "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "400", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=0",
+            "--at", "450", "--player", "46,145", "--at", "460", "--enemy", "vomitSiren,52,145", "--", "4711 a1b2c3d4e5f6g7" });
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        System.Func<int> count = () => System.Array.FindAll(inPlay, o => o).Length;
+        var siren = Assert.Single(inPlay, o => o).GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        for (int frame = 0; frame < 300 && siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(1, siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28);
+        for (int frame = 0; frame < 600 && count() < 4; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(4, count());
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Jobs 8.2/8.3 from the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
     // in play 6 off the player; alerted, it runs to the player and its strikes take health off it and slow it

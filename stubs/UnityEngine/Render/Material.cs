@@ -67,10 +67,11 @@ namespace UnityEngine
             vectors[propertyName] = color;
         }
 
+        /// <summary>An unset main colour is opaque white, the default a shader gives its main colour.</summary>
         public Color GetColor(string propertyName)
         {
             Vector4 value;
-            return vectors.TryGetValue(propertyName, out value) ? (Color)value : default(Color);
+            return vectors.TryGetValue(propertyName, out value) ? (Color)value : propertyName == "_Color" ? Color.white : default(Color);
         }
 
         public void SetVector(string propertyName, Vector4 vector)

@@ -79,14 +79,15 @@ public class SFSMultiplayer : MonoBehaviour
 		smartFox.Connect(serverIPs[serverIndex], UnityScript.Lang.UnityBuiltins.parseInt(serverPorts[serverIndex]));
 	}
 
-	// Leaves the server: the client is dropped with its handlers, so nothing more arrives from it.
+	// Leaves the server: a connected client disconnects and stays until its lost-connection event has come
+	// through the queue to the handler (HandleConnectionLost, which calls this again); a client no longer
+	// connected is dropped with its handlers, so nothing more arrives from it.
 	public virtual void DisconnectFromMP()
 	{
 		if (smartFox != null)
 		{
-			SmartFoxClient client = smartFox;
-			smartFox = null;
-			client.Disconnect();
+			if (smartFox.IsConnected()) smartFox.Disconnect();
+			else smartFox = null;
 		}
 		isTryingConnection = false;
 		isLoggedIn = false;

@@ -285,13 +285,15 @@ public class Part03Tests
     }
 
     // Job 3.7 from the host: the single-player toggle ticked in the options window (the control after its label, whose
-    // number the open window's frame gives); closing the window disconnects the game for good.
+    // number the open window's frame gives); closing the window disconnects the game for good. The lost connection
+    // comes back to the handler, which frees the other player's slot (its name over it goes) and shows the
+    // single-player notice.
     [Fact]
     public void SinglePlayerToggleFromTheOptionsDisconnectsForGood()
     {
         try
         {
-            StartGame("--frames", "362", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
+            StartGame("--frames", "362", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
                 "--at", "360", "--click", "@Strings.OptionsTitle");
             var label = System.Text.RegularExpressions.Regex.Match(GUIHost.lastFrameText, "#(\\d+) Label \"" + System.Text.RegularExpressions.Regex.Escape(Strings.SinglePlayerLabel()) + "\"");
             GUIHost.Click("#" + (int.Parse(label.Groups[1].Value) + 1));
@@ -302,6 +304,9 @@ public class Part03Tests
             Assert.True(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);
             Assert.False(multiplayer.isInRoom);
+            Assert.DoesNotContain("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
+            Assert.DoesNotContain("\"bob\"", GUIHost.lastFrameText);
+            Assert.Contains(Strings.SinglePlayerText(), GUIHost.lastFrameText);
         }
         finally
         {
@@ -322,6 +327,7 @@ public class Part03Tests
             SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
             Assert.True(multiplayer.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);
+            Assert.Contains(Strings.SinglePlayerText(), GUIHost.lastFrameText);
         }
         finally
         {

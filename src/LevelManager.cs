@@ -1,6 +1,7 @@
 // LevelManager: the level being played and its loading steps (terrain, objects, spawn), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
 // The level is the area the account plays in: its room is joined on the server, then the loading object
-// loads the room's level (its level-load entry) and runs its spawn routine (the level setup).
+// loads the room's level (its level-load entry) and runs its spawn routine (the level setup), and the game
+// moves to the game's room that the setup names.
 public static class LevelManager
 {
     public static int currentLevelId;
@@ -88,6 +89,12 @@ public static class LevelManager
         objectsReady = 1;
         spawnReady = 1;
         UnityEngine.Debug.Log("Level " + UnityEngine.Application.loadedLevelName + " loaded; its setup runs");
+        // The level setup names the game's room (_991703d6.8: the private instance and keyword, the map cell), which
+        // the game's own start joins as its network routine logs in after the level; this start joined the area's
+        // room before the level, so once the room is named the game moves there (a travel's setup moves itself).
+        while (multiplayer.isInRoom && multiplayer.MPGameName.Length == 0)
+            yield return null;
+        multiplayer.ChangeRoom(multiplayer.areaName, multiplayer.entryPoint);
     }
 
     public static void FinishLoading()

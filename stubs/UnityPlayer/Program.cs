@@ -537,6 +537,10 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var scanner = go.GetComponent<DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd>();
         if (scanner != null)
             text += ", found \"" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f())) + "\"";
+        // The multiplayer object's room and the private keyword it plays under.
+        var multiplayer = go.GetComponent<SFSMultiplayer>();
+        if (multiplayer != null)
+            text += ", room " + (multiplayer.roomObj == null ? "none" : multiplayer.roomObj.GetName()) + ", keyword \"" + multiplayer.privateInstanceKeyword + "\"";
         var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         if (handler != null && handler.playerNum == 0)
             text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())

@@ -272,7 +272,8 @@ public class Part03Tests
     }
 
     // Job 3.7 from the host: a private keyword typed in the options window; closing it disconnects the game, the
-    // network routine connects again and the game's room is now the keyword's.
+    // network routine connects again and the game's room is now the keyword's. The keyword is saved: the next start
+    // joins the same room (the login joins the area's, the level setup names the keyword's and the game moves there).
     [Fact]
     public void PrivateKeywordFromTheOptionsReconnectsToItsRoom()
     {
@@ -282,6 +283,13 @@ public class Part03Tests
         Assert.True(multiplayer.isInRoom);
         Assert.StartsWith("ABC", multiplayer.roomObj.GetName());
         Assert.Equal(multiplayer.MPGameName, multiplayer.roomObj.GetName());
+        string room = multiplayer.roomObj.GetName();
+        string data = Application.persistentDataPath;
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "100", "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+        multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+        Assert.Equal("ABC", multiplayer.privateInstanceKeyword);
+        Assert.Equal(room, multiplayer.roomObj.GetName());
     }
 
     // Job 3.7 from the host: the single-player toggle ticked in the options window (the control after its label, whose

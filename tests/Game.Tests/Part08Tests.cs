@@ -224,9 +224,12 @@ public class Part08Tests
         // It has turned to face the player west of it (its weapon, with no item in its slots, takes the
         // weapon table's unarmed row: the turn rate 1).
         Transform facing = npc.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject;
-        for (int turn = 0; turn < 300 && !(facing.forward.x < -0.9f); turn++)
+        // It walks to a new spot now and then by the run's draws (its reposition), so the player's direction is taken
+        // from where it stands.
+        System.Func<float> towardPlayer = () => Vector3.Dot(facing.forward, (player.transform.position - npc.transform.position).normalized);
+        for (int turn = 0; turn < 300 && !(towardPlayer() > 0.9f); turn++)
             PlayerLoop.RunFrame();
-        Assert.True(facing.forward.x < -0.9f, facing.forward.ToString());
+        Assert.True(towardPlayer() > 0.9f, facing.forward + " from " + npc.transform.position);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
     // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the

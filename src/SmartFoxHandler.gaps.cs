@@ -374,9 +374,18 @@ public partial class SmartFoxHandler
 	[NonSerialized] public long[] DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412 = new long[20];
 	[NonSerialized] public long[] DFRR28_7930a2706b4b337dade2c924954d8a181747f60d = new long[20];
 	[NonSerialized] public long[] DFRR28_d4589d90691f166eccad775717168ba8915c07fd = new long[20];
-	// The point a slot faces ("X_Z" in tenths; the position sync turns its player to it), a protected empty text
-	// until an update sets it.
-	[NonSerialized] public string[] DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(SecureValue.Encode(string.Empty), 20));
+	// The point a slot's player follows ("X_Z" in tenths, a protected text; the position sync turns it there when it
+	// has no target): the position the slot's last update sent, in the tenths the update carries.
+	public string[] DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5
+	{
+		get
+		{
+			string[] points = new string[20];
+			for (int i = 0; i < points.Length; i++)
+				points[i] = SecureValue.Encode(Mathf.RoundToInt(ProtectedValue.Decode(positionX[i]) * 10f) + "_" + Mathf.RoundToInt(ProtectedValue.Decode(positionZ[i]) * 10f));
+			return points;
+		}
+	}
 	// A slot's ping (Hud's score list shows it, the position sync steps on it), the update's ping field (.8 keeps it
 	// as the state).
 	public int[] DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return playerStates; } }

@@ -236,6 +236,8 @@ public class Part03Tests
             GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             Assert.Equal(place.x, body.transform.position.x, 1);
             Assert.Equal(place.y, body.transform.position.z, 1);
+            // It faces east, the way the peer walks (the position sync turns it to the point its updates follow).
+            Assert.Equal(90f, body.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 0);
             Assert.Contains("\"" + line[0] + "\"", GUIHost.lastFrameText);
             Assert.Contains(Strings.Join(Strings.BubbleQuote(), line[1], Strings.BubbleQuote()), GUIHost.lastFrameText);
             Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);

@@ -27,13 +27,13 @@ global using BarricadeSounds = DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b;
 global using PlayerMotor = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using ExitScript = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using EntranceScript = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using EntranceScript = Fake3DBuildingImprover;
 global using Interactable = SearchableItemScript;
 global using EventEntity = ExteriorProp;
 global using PlayerBody = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using DaggerfallBlockEntranceTo = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using DaggerfallBlockEntranceTo = Fake3DBuildingImprover;
 global using PlayerSpawnPoint = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 global using DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a = SearchableItemScript;
 global using ScreenSerializee = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -95,7 +95,11 @@ global using MinimapMarkerFollow = MinimapCameraScript;
 global using GridData = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using PlacementManager = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using seasonalMaterialSettings = Importer;
-global using BuildingEntranceBox = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+// The building's entrance box (BuildingEntrances hands it the building's type, id and angle; the level setup places the
+// player at the one whose building id and entrance number were saved, its height bonus above it; the barricade store sets
+// its barricaded flag) is the building zone Fake3DBuildingImprover, which holds those fields and records them for the player.
+global using DFRR28_b2e42236afd185923f1808d7646adcc73a721527 = Fake3DBuildingImprover;
+global using BuildingEntranceBox = Fake3DBuildingImprover;
 global using cacheManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using CameraManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using SaveData = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
@@ -127,7 +131,7 @@ global using MenuController = HUDManager;
 global using PortalA = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using PortalB = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using PortalC = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
-global using PortalD = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using PortalD = Fake3DBuildingImprover;
 global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 global using NetSync = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
 global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
@@ -143,7 +147,7 @@ global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
 global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
-global using SpinReward = DFRR28_b2e42236afd185923f1808d7646adcc73a721527;
+global using SpinReward = Fake3DBuildingImprover;
 global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 // The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
 global using InSpace = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;

@@ -1,6 +1,7 @@
 // Stand-in for a street level's saved hazards and props (part of the Unity player's host): what a street scene holds beside its
 // crates, exits and stairs (Scene.World.cs) and no script gives, in its plainest form.
 using UnityEngine;
+using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 
 public static partial class Program
 {
@@ -12,8 +13,8 @@ public static partial class Program
     /// and a building at 40, 175 (its model a blank renderer) with its two entrances (each an entrance box and the
     /// barricade boarding it), which registers itself with the distance checker as it wakes, and the level's tiled ground
     /// (the town grid's tile sorter, _1721f931, over two blank tiles, one by the spawn at 48, 148 and one far off at 168, 48)
-    /// and a sign at 20, 150 whose texture is the season's (blank textures: one for winter, named as the season fogs name
-    /// it, and the default).
+    /// and a sign at 20, 150 whose texture is the season's (blank textures: one for winter, listed under the game's winter
+    /// text as the season fogs name it, and the default).
     /// </summary>
     private static void StreetHazards(GameObject root)
     {
@@ -42,7 +43,7 @@ public static partial class Program
         for (int i = 0; i < 2; i++)
         {
             GameObject entrance = StreetObject(building, "Entrance" + (i + 1), new Vector3(36f + 8f * i, 0f, 170f));
-            entrance.AddComponent<DFRR28_b2e42236afd185923f1808d7646adcc73a721527>().entranceNum = i + 1;
+            entrance.AddComponent<Fake3DBuildingImprover>().entranceNum = i + 1;
             entrance.SetActive(true);
             entrances.entranceBoxes[i] = entrance.transform;
             entrances.entranceBarricades[i] = StreetObject(entrance, "Boards", entrance.transform.position).transform;
@@ -62,7 +63,7 @@ public static partial class Program
         var seasonal = sign.AddComponent<SeasonTextureHandler>();
         seasonal.seasonalRenderer = sign.AddComponent<MeshRenderer>();
         seasonal.seasonalRenderer.sharedMaterial = new Material((Shader)null) { name = "Sign" };
-        seasonal.seasonalTypes = new[] { "Winter" };
+        seasonal.seasonalTypes = new[] { Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() };
         seasonal.seasonalTextures = new[] { new Texture2D(1, 1) { name = "SignWinter" } };
         seasonal.seasonalDefaultTexture = new Texture2D(1, 1) { name = "SignDefault" };
         sign.SetActive(true);

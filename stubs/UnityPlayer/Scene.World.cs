@@ -233,10 +233,12 @@ public static partial class Program
         renderer.material.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.white);
         roof.AddComponent<FadeOnTrigger>().rendererToFade = renderer;
         roof.SetActive(true);
-        // The season fogs: one tint for winter and one for summer, each kept only in its own season.
-        foreach (string season in new[] { "Winter", "Summer" })
+        // The season fogs: one tint for winter and one for summer, each kept only in its own season, named by the game's
+        // own season texts (hidden), those the seasonal materials compare the saved season with for their winter and
+        // summer desert textures (Importer).
+        foreach (var (name, season) in new[] { ("Winter", Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df()), ("Summer", Keys.DFRR28_db184a425569a279b863f47821945d0db8d47c30f()) })
         {
-            var fog = new GameObject(season + "Fog");
+            var fog = new GameObject(name + "Fog");
             fog.SetActive(false);
             fog.transform.parent = root.transform;
             fog.AddComponent<DilTintFog>().seasonToToggleOnFor = season;

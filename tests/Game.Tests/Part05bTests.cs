@@ -177,7 +177,8 @@ public class Part05bTests
 
     // Job 5.6 (culling), 5.3 (town grid): in the started game the street level's ground tiles stand in the town grid's
     // cells; the distance checker switches the street's building and each cell off once the placed player is more than 98
-    // away on x or 86 on z, and on again when the player comes back.
+    // away on x or 86 on z, and on again when the player comes back. Its entrance boxes are building zones, woken as such
+    // (layer 10).
     [Fact]
     public void StreetBuildingAndGroundCellsSwitchOffFarFromThePlayerAndOnNear()
     {
@@ -185,6 +186,7 @@ public class Part05bTests
         GameObject[,] cells = DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090.DFRR28_e937d247dd23f5aeb4d6f88c517e3e18ac44e2b5;
         GameObject building = GameObject.Find("Building");
         Assert.Equal(cells[2, 7].transform, GameObject.Find("quadTile(Clone)").transform.parent);
+        Assert.Equal(10, GameObject.Find("Entrance2").layer);
         PlayerLoop.RunFrames(60);
         Assert.True(building.activeSelf);
         Assert.False(cells[8, 2].activeSelf);
@@ -296,19 +298,25 @@ public class Part05bTests
         Assert.DoesNotContain("\"M\"", text);
     }
 
-    // Job 5.8 (season fog and textures): with winter the saved season, the started game's street level keeps its
-    // winter fog tint and switches off its summer one as they come on, and its sign takes its winter texture.
+    // Job 5.8 (season fog and textures): with the game's winter the saved season (the hidden text its weather and
+    // seasonal materials compare the season with), the started game's street level keeps its winter fog tint and
+    // switches off its summer one as they come on, and its sign takes its winter texture.
     [Fact]
     public void SeasonFogStaysOnlyForItsOwnSeason()
     {
         PlayerLoop.Reset();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), "Winter", null);
+        string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
+        string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(key);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(key, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         Assert.NotNull(GameObject.Find("WinterFog"));
         Assert.Null(GameObject.Find("SummerFog"));
         Assert.Equal("SignWinter", GameObject.Find("Sign").GetComponent<Renderer>().material.mainTexture.name);
+        // Winter would outlive this world: later starts would snow.
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(key, season, null);
+        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
     }
 
     // Job 5.5 (random maps): in the started game, with winter the saved season, the player walks north into the

@@ -91,10 +91,12 @@ public static class LevelManager
         UnityEngine.Debug.Log("Level " + UnityEngine.Application.loadedLevelName + " loaded; its setup runs");
         // The level setup names the game's room (_991703d6.8: the private instance and keyword, the map cell), which
         // the game's own start joins as its network routine logs in after the level; this start joined the area's
-        // room before the level, so once the room is named the game moves there (a travel's setup moves itself).
+        // room before the level, so once the room is named the game moves there. After a travel (its flag, which the
+        // travel step sets) the setup moves there itself: a second request would create the room twice.
         while (multiplayer.isInRoom && multiplayer.MPGameName.Length == 0)
             yield return null;
-        multiplayer.ChangeRoom(multiplayer.areaName, multiplayer.entryPoint);
+        if (!BarricadeStore.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b)
+            multiplayer.ChangeRoom(multiplayer.areaName, multiplayer.entryPoint);
     }
 
     public static void FinishLoading()

@@ -60,7 +60,8 @@ public static partial class Program
                    volume and playing state, its UI text, an enemy's health and armour, its renderer's alpha, its movement's
                    speed factor, target and state or walk, run, facing and grab, an outlaw's target and state, a piece
                    of debris's height, a line's points and widths, a weapon's magazine display, the stat tracker's
-                   kills, the assembly scanner's findings, the local player's health, score, last experience and
+                   kills, the assembly scanner's findings, the multiplayer object's room and private keyword, the
+                   local player's health, score, last experience and
                    camera shake, Global's culture, frame rate and game clock, the combat tag's and immunity's seconds
                    left); NAME is an object's
                    name (each object in play of that name, one line each) or a component type, or Screen (the

@@ -126,10 +126,11 @@ public static partial class Program
         GameObject hat = PrefabPart(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01", animator.animationTorsoMale.gameObject);
         hat.Attach(typeof(MeshRenderer), false);
         hat.SetActive(false);
-        // The ground contact that a stair claims (StairTrigger asks for its name and tag).
+        // The ground contact that a stair claims (StairTrigger asks for its name and tag), a trigger: solid, it stood in
+        // the enemies' forward ray, which passes only triggers and the player's tag, so one at arm's length never struck.
         GameObject ground = PrefabPart(StairStrings.GroundName(), root);
         ground.tag = StairStrings.PlayerTag();
-        ground.Attach(typeof(BoxCollider), false);
+        ((Collider)ground.Attach(typeof(BoxCollider), false)).isTrigger = true;
         return root;
     }
 

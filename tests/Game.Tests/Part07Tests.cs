@@ -328,6 +328,12 @@ public class Part07Tests
         PlayerLoop.RunFrames(70);
         Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.False(weapon.sMB.activeSelf);
+        // Let go, the zombie comes to arm's length and swings: the player's parts are no obstacle to its forward ray (the
+        // ground contact's solid box was: it refused each swing, its guard reporting every frame).
+        int reports = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount;
+        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = true;
+        PlayerLoop.RunFrames(200);
+        Assert.Equal(reports, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
     }
     // Job 7.5 from the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player

@@ -24,7 +24,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         if (!DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
             return;
         Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_9c3e0ffdefc9d908fa18714e66e1857a96207605()) {
+        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in EntryRegistry.GetSecondaryEntries()) {
             Vector3 candidatePosition = candidate.transform.position;
             // Distance is measured on the ground plane as |dx| + |dz|, so height is ignored and
             // diagonal offsets count for more than straight ones. A point 3 along x and 4 along z
@@ -47,7 +47,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         }
         // closestDistance carries over from the first loop. A point here replaces the current
         // target only if it is strictly closer than everything already seen.
-        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_263fd7efd7a947915247d4d1472a8fcf11d10c26()) {
+        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in EntryRegistry.FetchSecondaryEntries()) {
             Vector3 candidatePosition = candidate.transform.position;
             float distance = Mathf.Abs(candidatePosition.x - playerPosition.x) + Mathf.Abs(candidatePosition.z - playerPosition.z);
             DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = (int)offsetB;
@@ -61,7 +61,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
                 DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(48 - DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038);
             }
         }
-        foreach (DFRR28_935cd2840b857320c2a573d726f20432c322b884 candidate in DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a()) {
+        foreach (DFRR28_935cd2840b857320c2a573d726f20432c322b884 candidate in EntryRegistry.GetPrimaryEntries()) {
             // Doorways whose isBarricaded value, passed through this call, gives 1 are left out of
             // the search. Every other doorway is measured like the points above.
             if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(candidate.isBarricaded) != 1) {

@@ -28,7 +28,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
             return;
         }
         UnityEngine.Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstPoints = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_9c3e0ffdefc9d908fa18714e66e1857a96207605();
+        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstPoints = EntryRegistry.GetSecondaryEntries();
         DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 firstPoint;
         UnityEngine.Vector3 pointPosition;
         float distance;
@@ -66,7 +66,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
         }
         // The second point list is compared against the best distance left by the first, so the
         // result is the nearest point across both lists, not the nearest in each.
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondPoints = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_263fd7efd7a947915247d4d1472a8fcf11d10c26();
+        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondPoints = EntryRegistry.FetchSecondaryEntries();
         DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 secondPoint;
         System.Collections.IEnumerator secondEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)secondPoints);
         while (secondEnumerator.MoveNext())
@@ -92,7 +92,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
         }
         // Doors enter the same running minimum, so a door beats a spawn point only when it is
         // strictly closer.
-        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> doors = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> doors = EntryRegistry.GetPrimaryEntries();
         DFRR28_935cd2840b857320c2a573d726f20432c322b884 door;
         System.Collections.IEnumerator doorEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)doors);
         while (doorEnumerator.MoveNext())

@@ -115,7 +115,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // checked when it is zero or less.
                         if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
                         {
-                            this.exits = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+                            this.exits = EntryRegistry.GetPrimaryEntries();
                             this.exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)this.exits);
                             // The loop does not stop at the first match, so if several exits share
                             // the number, the last one in the list wins.

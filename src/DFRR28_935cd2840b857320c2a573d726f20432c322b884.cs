@@ -31,6 +31,11 @@ public partial class DFRR28_935cd2840b857320c2a573d726f20432c322b884 : UnityEngi
     public virtual void SetBarricadeHealth(int value, int unused) { DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(value, unused); }
     public virtual void SetPenalty(int value, int unused) { DFRR28_04df656b8944bd3ac6681b76491dc9830bd30b95(value, unused); }
 
+    // While active the exit stands in EntryRegistry's primary list, the scene's exits that the level setup, the
+    // barricade store and the nearest-point scans read.
+    public virtual void OnEnable() { EntryRegistry.AddPrimary(this); }
+    public virtual void OnDisable() { EntryRegistry.RemovePrimary(this); }
+
     // The local player standing in the exit's trigger makes it the exit the barricade work acts on (the
     // store's current exit and its number, which the area step clears); leaving it clears them.
     public virtual void OnTriggerStay(UnityEngine.Collider other)

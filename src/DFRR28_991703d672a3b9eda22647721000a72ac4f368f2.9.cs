@@ -81,7 +81,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // A positive exit number takes priority over a building entrance; the entrance
                 // branch is checked only when the exit number is zero or less.
                 if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0) {
-                    exits = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+                    exits = EntryRegistry.GetPrimaryEntries();
                     exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
                     // The loop does not stop at the first match, so if several exits share the
                     // number, each is placed in turn and the last one processed is where the

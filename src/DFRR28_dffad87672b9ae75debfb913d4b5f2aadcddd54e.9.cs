@@ -105,7 +105,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					force = 0f;
 					if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
 					{
-						exits = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+						exits = EntryRegistry.GetPrimaryEntries();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
 						while (exitEnumerator.MoveNext())
 						{

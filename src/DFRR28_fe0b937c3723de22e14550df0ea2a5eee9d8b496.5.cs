@@ -24,7 +24,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // player position to measure from.
         if(!(bool)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])return;
         Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstSpawns = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_9c3e0ffdefc9d908fa18714e66e1857a96207605();
+        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstSpawns = EntryRegistry.GetSecondaryEntries();
         foreach(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 spawn in firstSpawns)
         {
             Vector3 position = spawn.transform.position;
@@ -45,7 +45,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             nearestDistance = distance;
             DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0=(int)(DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4-DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7);
         }
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondSpawns = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_263fd7efd7a947915247d4d1472a8fcf11d10c26();
+        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondSpawns = EntryRegistry.FetchSecondaryEntries();
         foreach(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 spawn in secondSpawns)
         {
             Vector3 position = spawn.transform.position;
@@ -63,7 +63,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             nearestDistance = distance;
             DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d=52-DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
         }
-        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits = DFRR28_a8bba1308b3c1558e547a54d70b4d3970d673a99.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits = EntryRegistry.GetPrimaryEntries();
         foreach(DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit in exits)
         {
             // Exits are skipped when the helper maps isBarricaded to 1; spawns get no such check.

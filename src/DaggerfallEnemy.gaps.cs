@@ -40,7 +40,7 @@ public partial class DaggerfallEnemy
 
     static class ExitRegistry
     {
-        public static System.Collections.Generic.List<DaggerfallBlockExit> GetExits() { return BarricadeFinder.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a(); }
+        public static System.Collections.Generic.List<DaggerfallBlockExit> GetExits() { return BarricadeFinder.GetPrimaryEntries(); }
     }
 
     static class WorldRandom

@@ -25,12 +25,12 @@ public partial class ShowHideBlocking
         public static GameObject[] targetsAll { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
     }
 
-    // The stair markers (both kinds give the same list) and the exits of the scene.
+    // The first-kind stair markers (both getters give the same list) and the exits of the scene (EntryRegistry's).
     static class GateRegistry
     {
-        public static System.Collections.Generic.List<GateScript> GetGates() { return BarricadeFinder.DFRR28_9c3e0ffdefc9d908fa18714e66e1857a96207605(); }
-        public static System.Collections.Generic.List<GateScript> GetSideGates() { return BarricadeFinder.DFRR28_263fd7efd7a947915247d4d1472a8fcf11d10c26(); }
-        public static System.Collections.Generic.List<ExitScript> GetExits() { return BarricadeFinder.DFRR28_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a(); }
+        public static System.Collections.Generic.List<GateScript> GetGates() { return BarricadeFinder.GetSecondaryEntries(); }
+        public static System.Collections.Generic.List<GateScript> GetSideGates() { return BarricadeFinder.FetchSecondaryEntries(); }
+        public static System.Collections.Generic.List<ExitScript> GetExits() { return BarricadeFinder.GetPrimaryEntries(); }
     }
 
     // The log key's parts: the saved map cell and the entry it was entered by (keys of the saved values),

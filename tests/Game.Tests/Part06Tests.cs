@@ -440,6 +440,8 @@ public class Part06Tests
             "--at", "30", "--player", "53,50", "--at", "120",
             "--button", keys + "DFRR28_2572182093f637eb274a5888e203dec2e57236baf", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        // The street stair stands in EntryRegistry's marker list, which the barricade store's nearest-point scan reads.
+        Assert.Contains(GameObject.Find("stairUp").GetComponent<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>(), EntryRegistry.GetSecondaryEntries());
         Assert.Equal(120f, player.transform.position.x, 0);
         Assert.Equal(3.1f, player.transform.position.y, 3);
         Assert.Equal(140f, player.transform.position.z, 3);

@@ -185,6 +185,7 @@ public class Part09Tests
     public void WithEveryExitBarricadedHoldingFinishEndsTheStage()
     {
         PlayerLoop.Reset();
+        PlayStatics.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
         // No countdown running, no exit stood in and no enemy left, as a fresh start has them (earlier

@@ -16,7 +16,8 @@ public class ByName : Xunit.ITestCollectionOrderer
 
 // The game's statics that outlive a world, as a new process has them for a play from the start: player 0 not dead
 // (the flag a death sets, after which hits return at once), WorldFlags' area-kind flag off, player 0's two
-// NetworkSettings slot flags off (the forfeit's among them), blood sprays off.
+// NetworkSettings slot flags off (the forfeit's among them), blood sprays off, EntryRegistry's exits and stairs empty (the
+// stand-in's reset ends a world without the messages by which they leave).
 internal static class PlayStatics
 {
     internal static void Reset()
@@ -26,5 +27,7 @@ internal static class PlayStatics
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        EntryRegistry.GetPrimaryEntries().Clear();
+        EntryRegistry.GetSecondaryEntries().Clear();
     }
 }

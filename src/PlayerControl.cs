@@ -105,14 +105,14 @@ public partial class PlayerControl : MonoBehaviour
 		}
 		MovePart ();
 		if (playerNum == 0) {
-			PlayerData.isMain = true;
+			BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
 			// Shared state is rewritten only when the stored main position differs from the
 			// current one.
-			if (cutPoi.ReUn (PlayerData.mainMovX) != transform.position.x || cutPoi.ReUn (PlayerData.mainMovZ) != transform.position.z) {
-				PlayerData.LType = System.Convert.ToSingle (PlayerData.CapeHin (transform.position.x));
-				PlayerData.MType = System.Convert.ToSingle (PlayerData.CapeHin (transform.position.z));
-				PlayerData.mainMovX = cutPoi.EnUn (transform.position.x);
-				PlayerData.mainMovZ = cutPoi.EnUn (transform.position.z);
+			if (cutPoi.ReUn (BarricadeStore.posX) != transform.position.x || cutPoi.ReUn (BarricadeStore.posZ) != transform.position.z) {
+				BarricadeStore.rawX = System.Convert.ToSingle (BarricadeStore.Encode (transform.position.x));
+				BarricadeStore.rawZ = System.Convert.ToSingle (BarricadeStore.Encode (transform.position.z));
+				BarricadeStore.posX = cutPoi.EnUn (transform.position.x);
+				BarricadeStore.posZ = cutPoi.EnUn (transform.position.z);
 				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerX", transform.position.x);
 				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerZ", transform.position.z);
 			}

@@ -38,6 +38,9 @@ public class Part09Tests
         holder.UpdateCombatTimer(false);
         Assert.False(holder.CombatTagged());
         Assert.Equal(8f, holder.combatTagImmunityTimer);
+        // The immunity notice is the main player's: the flag the player handler sets for player 0 (PlayerData.isMine).
+        PlayerLoop.RunFrame();
+        Assert.StartsWith(StringTable.ImmunityPrefix(), MonsterAtkBasic.gameEndMessage);
         // Its recentre waits for an open world's load, a flag no file sets: 10 s into one it sets the player down at the
         // map's centre and starts the security checker's refresh loop, which reports a committed value changed after it.
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 1;

@@ -100,6 +100,10 @@ global using seasonalMaterialSettings = Importer;
 // its barricaded flag) is the building zone Fake3DBuildingImprover, which holds those fields and records them for the player.
 global using DFRR28_b2e42236afd185923f1808d7646adcc73a721527 = Fake3DBuildingImprover;
 global using BuildingEntranceBox = Fake3DBuildingImprover;
+// The loaders' building group (the buildings whose interiors stay closed) is InaccessibleBuildings, and ChatManager's and
+// Minimap's interface colours are HUDManager's own (its instance's Colour_ fields).
+global using DFRR28_7972823c1e0b5368f3b3ed32de50ed04d0a57ba8 = InaccessibleBuildings;
+global using ColourManager = HUDManager;
 global using cacheManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using CameraManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using SaveData = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;

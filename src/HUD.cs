@@ -144,7 +144,7 @@ public class HUD : MonoBehaviour
                             HudManager.MPScript.DisconnectFromMP();
                         }
                         // The choice is saved per player id so it survives a restart.
-                        Crypter.SetPlayerBoolPrefs(StringRegister.kSinglePlayerKey, HudManager.singlePlayerOn);
+                        AccountPrefs.SetGlobal(StringRegister.kSinglePlayerKey, HudManager.singlePlayerOn);
                         // Restored so a later return to online mode starts a fresh two-minute
                         // countdown.
                         singlePlayerIdleTimer = 120f;

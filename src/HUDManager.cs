@@ -30,17 +30,17 @@ public static void SetupHUD ()
 MPScript = (SFSMultiplayer)GameObject.Find(StringRegister.kMultiplayerObj).GetComponent(typeof(SFSMultiplayer));
 
 
-hideHud=Crypter.PlayerBoolPrefs(StringRegister.kHiddenHudKey, false);
-hideBackpack=Crypter.PlayerBoolPrefs(StringRegister.kHiddenBackpackKey, false);
-hideSprintMeter=Crypter.PlayerBoolPrefs(StringRegister.kHiddenSprintmeterKey, true);
-singlePlayerOn=Crypter.PlayerBoolPrefs(StringRegister.kSinglePlayerKey,false);
+hideHud=AccountPrefs.GetGlobalBool(StringRegister.kHiddenHudKey, false);
+hideBackpack=AccountPrefs.GetGlobalBool(StringRegister.kHiddenBackpackKey, false);
+hideSprintMeter=AccountPrefs.GetGlobalBool(StringRegister.kHiddenSprintmeterKey, true);
+singlePlayerOn=AccountPrefs.GetGlobalBool(StringRegister.kSinglePlayerKey,false);
 // The options window's other choices, under the keys and in the store its toggles save them to.
-GameGUI.multiplayerOption=Crypter.PlayerBoolPrefs(Strings.MultiplayerOptionKey(), false);
-GameGUI.extraOptionA=Crypter.PlayerBoolPrefs(Strings.ExtraOptionAKey(), false);
-GameGUI.extraOptionB=Crypter.PlayerBoolPrefs(Strings.ExtraOptionBKey(), false);
-GameGUI.extraOptionC=Crypter.PlayerBoolPrefs(Strings.ExtraOptionCKey(), false);
-GameGUI.audioToggle=Crypter.PlayerBoolPrefs(Strings.AudioToggleKey(), false);
-GameGUI.extraHudOption=Crypter.PlayerBoolPrefs(Strings.ExtraHudOptionKey(), false);
+GameGUI.multiplayerOption=AccountPrefs.GetGlobalBool(Strings.MultiplayerOptionKey(), false);
+GameGUI.extraOptionA=AccountPrefs.GetGlobalBool(Strings.ExtraOptionAKey(), false);
+GameGUI.extraOptionB=AccountPrefs.GetGlobalBool(Strings.ExtraOptionBKey(), false);
+GameGUI.extraOptionC=AccountPrefs.GetGlobalBool(Strings.ExtraOptionCKey(), false);
+GameGUI.audioToggle=AccountPrefs.GetGlobalBool(Strings.AudioToggleKey(), false);
+GameGUI.extraHudOption=AccountPrefs.GetGlobalBool(Strings.ExtraHudOptionKey(), false);
 
 // The level name is lowercased before comparing, so the scene constants must be lowercase for the
 // match to succeed.
@@ -50,7 +50,7 @@ if(!BuildSettings.isRetail && (sceneName==StringRegister.kScene_1_MainMenu || sc
 						// Outside retail builds, arriving from the main menu or find-opponent
 						// screen forces solo mode, so the saved value read here is overwritten on
 						// the next line and only the forced true reaches MPScript.
-						singlePlayerOn = Crypter.PlayerBoolPrefs(StringRegister.kSinglePlayerDefaultKey,true);
+						singlePlayerOn = AccountPrefs.GetGlobalBool(StringRegister.kSinglePlayerDefaultKey,true);
 						
 							singlePlayerOn=true;
 							MPScript.singlePlayerOn = true;	
@@ -141,7 +141,7 @@ public static void ToggleHud(object toggle)
 // The argument must be a boxed bool or the cast throws; the value is saved before the loot markers
 // are updated.
 hideHud=(bool)toggle;
-Crypter.SetPlayerBoolPrefs(StringRegister.kHiddenHudKey, hideHud);
+AccountPrefs.SetGlobal(StringRegister.kHiddenHudKey, hideHud);
 if(GameManager.instance && GameManager.instance.lootMarkerUI)
 	{
 	GameManager.instance.lootMarkerUI.ToggleLootMarkers(!hideHud);
@@ -155,7 +155,7 @@ public static void ToggleBackpack(object toggle)
 {
 // The choice is saved before the backpack is shown or hidden.
 hideBackpack=(bool)toggle;
-Crypter.SetPlayerBoolPrefs(StringRegister.kHiddenBackpackKey, hideBackpack);
+AccountPrefs.SetGlobal(StringRegister.kHiddenBackpackKey, hideBackpack);
 if(hideBackpack)
 	{
 	BackpackUI.HideBackpack();

@@ -235,7 +235,7 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "10", "--set", "Minimap.minimapRenderTexture=minimapView", "--set", "FogOfWarReveal.fogOfWarMaterial=fog",
-            "--set", "FogOfWarReveal.fogOfWarTexture=fogView", "--set", "FogOfWarReveal.transform.position=12,0,30", "Minimap", "FogOfWarReveal" });
+            "--set", "FogOfWarReveal.fogOfWarTexture=fogView", "--set", "FogOfWarReveal.transform.position=12,0,30", "HUDManager", "Minimap", "FogOfWarReveal" });
         GameObject camera = GameObject.Find(MinimapNames.CameraObjectName());
         Assert.Equal(new Vector3(10000f, 10005f, 10000f), camera.transform.position);
         Assert.Equal(90f, camera.transform.eulerAngles.x, 2);

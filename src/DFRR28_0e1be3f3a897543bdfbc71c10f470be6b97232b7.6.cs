@@ -137,7 +137,7 @@ DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084 = (int)seedC;
 NPCHandle.NPCNewData = npcData;
 DFRR28_973fe7e76d0712ad0c0fe652602363bca9cf6ab1-=DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6; NPCHandle.isEventNPC = true;
  // This is called last so it sees every field assigned above.
- DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = (int)seedD; NPCHandle.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c ( ); DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = 96 + DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18;
+ DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = (int)seedD; NPCHandle.ActivateEvent ( ); DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = 96 + DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18;
 }
  return go;
 }

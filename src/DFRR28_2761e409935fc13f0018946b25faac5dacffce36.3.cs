@@ -130,7 +130,7 @@ public partial class DFRR28_2761e409935fc13f0018946b25faac5dacffce36 : UnityEngi
     private static void SpawnPendingNpcs()
     {
         float filler = 5.25f;
-        System.Collections.Generic.List<DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d> npcs = DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d.DFRR28_b94cfb1c676c9c1a72bb7aebd7d1f64f7c77fa01();
+        System.Collections.Generic.List<DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d> npcs = DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d.GetInstances();
         DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d npc;
         int slot;
         System.Collections.IEnumerator enumerator = global::UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)npcs);

@@ -47,7 +47,7 @@ candidate.SetActive(true);
 ExteriorProp prop=candidate.GetComponentInChildren<ExteriorProp>();
 prop.eventBox=true;
 prop.exemptFromChecks=true;
-prop.Initialize();
+prop.Init();
 activeProps.Add(candidate);
 activated++;
 }
@@ -108,7 +108,7 @@ available[index].SetActive(true);
 ExteriorProp prop=available[index].GetComponentInChildren<ExteriorProp>();
 prop.eventBox=true;
 prop.exemptFromChecks=true;
-prop.Initialize();
+prop.Init();
 activeProps.Add(available[index]);
 // A placed copy leaves both lists, so it cannot be picked again here or reused by
 // ActivatePooledProps.

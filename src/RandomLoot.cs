@@ -106,7 +106,7 @@ public partial class RandomLoot : MonoBehaviour
 			component.eventBox = true;
 			component.exemptFromChecks = true;
 			delta = 79 + skullCount;
-			component.initialize();
+			component.Init();
 			num_errors = (int)firstValue;
 			this.globalItems.Add(validList[index]);
 			indexInIn = (int)(reincarnatedLeft - maxLootItems);

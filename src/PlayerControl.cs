@@ -14,7 +14,7 @@ public partial class PlayerControl : MonoBehaviour
 			yield return new WaitForSeconds (.2f);
 			// int.Parse throws if the inventory text is not a whole number, which ends this
 			// coroutine.
-			if (int.Parse (cutPoi.GetText (wdb.PlayerInventory ())) < 1) {
+			if (int.Parse (IntPrefs.GetString (wdb.PlayerInventory ())) < 1) {
 				bsGlo.playGloss [0] = 0;
 				bsGlo.chooseOpen [0] = false;
 			} else {
@@ -56,11 +56,11 @@ public partial class PlayerControl : MonoBehaviour
 	void UpdatePlayer ()
 	{
 		if (!wDbg) {
-			// Keeps the character within 10..192 on x and z; each clamp is wrapped in
-			// ReFinQui/EndFinQui.
-			if (!dbg.debugBool || dbg.goUnder == true) {
+			// Keeps the character within 10..192 on x and z; each clamp is wrapped in the player
+			// table's position check and state capture (NetworkSettings').
+			if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == true) {
 				if (transform.position.x > 192) {
-					bsGlo.ReFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
 					int temp61 = 192;
 					Vector3 temp71 = transform.position;
 					float temp76 = (float)(temp61);
@@ -69,37 +69,37 @@ public partial class PlayerControl : MonoBehaviour
 					// character back out next step.
 					transform.position = gameObject.transform.position = temp71;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
-					bsGlo.EndFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.z > 192) {
-					bsGlo.ReFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
 					int temp60 = 192;
 					Vector3 temp72 = transform.position;
 					float temp77 = (float)(temp60);
 					temp72.z = temp77;
 					transform.position = gameObject.transform.position = temp72;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
-					bsGlo.EndFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.x < 10) {
-					bsGlo.ReFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
 					int temp63 = 10;
 					Vector3 temp73 = transform.position;
 					float temp78 = (float)(temp63);
 					temp73.x = temp78;
 					transform.position = gameObject.transform.position = temp73;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
-					bsGlo.EndFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.z < 10) {
-					bsGlo.ReFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
 					int temp64 = 10;
 					Vector3 temp74 = transform.position;
 					float temp79 = (float)(temp64);
 					temp74.z = temp79;
 					transform.position = gameObject.transform.position = temp74;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
-					bsGlo.EndFinQui (playerNum, wDbg);
+					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 			}
 		}
@@ -108,18 +108,18 @@ public partial class PlayerControl : MonoBehaviour
 			BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
 			// Shared state is rewritten only when the stored main position differs from the
 			// current one.
-			if (cutPoi.ReUn (BarricadeStore.posX) != transform.position.x || cutPoi.ReUn (BarricadeStore.posZ) != transform.position.z) {
+			if (IntPrefs.Decode (BarricadeStore.posX) != transform.position.x || IntPrefs.Decode (BarricadeStore.posZ) != transform.position.z) {
 				BarricadeStore.rawX = System.Convert.ToSingle (BarricadeStore.Encode (transform.position.x));
 				BarricadeStore.rawZ = System.Convert.ToSingle (BarricadeStore.Encode (transform.position.z));
-				BarricadeStore.posX = cutPoi.EnUn (transform.position.x);
-				BarricadeStore.posZ = cutPoi.EnUn (transform.position.z);
+				BarricadeStore.posX = IntPrefs.Encode (transform.position.x);
+				BarricadeStore.posZ = IntPrefs.Encode (transform.position.z);
 				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerX", transform.position.x);
 				Boo.Lang.Runtime.RuntimeServices.SetProperty (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f, "mainPlayerZ", transform.position.z);
 			}
 		}
-		// A character no longer registered in massClim for its slot destroys itself, though
-		// SendingData still runs this step.
-		if (!wDbg && bsGlo.massClim [playerNum] != gameObject) {
+		// A character no longer registered in the player table for its slot destroys itself,
+		// though SendingData still runs this step.
+		if (!wDbg && NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c [playerNum] != gameObject) {
 			Destroy (gameObject);
 		}
 		SendingData ();

@@ -91,11 +91,13 @@ public class Part06Tests
         main.AddComponent<Rigidbody>().useGravity = false;
         PlayerControl mainControl = main.AddComponent<PlayerControl>();
         mainControl.DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = main.GetComponent<Rigidbody>();
-        bsGlo.massClim[0] = main;
+        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = main;
         main.transform.position = new Vector3(200, 0, 5);
         PlayerLoop.RunFrame();
         Assert.True(new Vector3(192, 0, 10) == main.transform.position);
         Assert.Equal(192f, mainControl.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.mainPlayerX);
+        // Each clamp ends with the player table's capture of the kept position (NetworkSettings', protected).
+        Assert.Equal(192f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
     }
 
     // Job 6.9: small motions: an animal that left the map is put back on its edge, a rotator

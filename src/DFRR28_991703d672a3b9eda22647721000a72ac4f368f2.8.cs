@@ -681,7 +681,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 - DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                             // Copies the found barricades into a new array sized to the count, so
                             // the store holds exactly this scene's set. bte is the write index.
-                            btd = BarricadeFinder.GetPrimaryEntries();
+                            btd = EntryRegistry.GetPrimaryEntries();
                             bte = 0;
                             BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575 = new UnityEngine.GameObject[btd.Count];
                             btg = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)(btd));

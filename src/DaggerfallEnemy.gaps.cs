@@ -40,7 +40,7 @@ public partial class DaggerfallEnemy
 
     static class ExitRegistry
     {
-        public static System.Collections.Generic.List<DaggerfallBlockExit> GetExits() { return BarricadeFinder.GetPrimaryEntries(); }
+        public static System.Collections.Generic.List<DaggerfallBlockExit> GetExits() { return EntryRegistry.GetPrimaryEntries(); }
     }
 
     static class WorldRandom

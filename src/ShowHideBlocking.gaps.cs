@@ -28,9 +28,9 @@ public partial class ShowHideBlocking
     // The first-kind stair markers (both getters give the same list) and the exits of the scene (EntryRegistry's).
     static class GateRegistry
     {
-        public static System.Collections.Generic.List<GateScript> GetGates() { return BarricadeFinder.GetSecondaryEntries(); }
-        public static System.Collections.Generic.List<GateScript> GetSideGates() { return BarricadeFinder.FetchSecondaryEntries(); }
-        public static System.Collections.Generic.List<ExitScript> GetExits() { return BarricadeFinder.GetPrimaryEntries(); }
+        public static System.Collections.Generic.List<GateScript> GetGates() { return EntryRegistry.GetSecondaryEntries(); }
+        public static System.Collections.Generic.List<GateScript> GetSideGates() { return EntryRegistry.FetchSecondaryEntries(); }
+        public static System.Collections.Generic.List<ExitScript> GetExits() { return EntryRegistry.GetPrimaryEntries(); }
     }
 
     // The log key's parts: the saved map cell and the entry it was entered by (keys of the saved values),

@@ -59,6 +59,8 @@ global using ManifestCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ExteriorManifestManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Main_IG_DataManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using HudSettings = HUDManager;
+// The main skin ColorPicker draws with is GameSession's (the windows' and the HUD's; HUD hands the scene's over).
+global using SkinManager = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 global using PreGame_StartCamera = HUDManager;
 global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
 global using DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52 = HUDManager;

@@ -74,7 +74,7 @@ public partial class MainCamera : MonoBehaviour {
 	}
 
 	public virtual IEnumerator thundering () {
-		if (GameManager.currentScene != e_Tags.GetPlayScene() || GameManager.currentScene != e_Tags.GetTutorialScene() || SoundSettings.environmentSound == 0 || SettingsVariables.lowQuality) {
+		if (GameManager.currentScene != e_Tags.GetPlayScene() && GameManager.currentScene != e_Tags.GetTutorialScene() || SoundSettings.environmentSound == 0 || SettingsVariables.lowQuality) {
 			yield break;
 		}
 		thunderTime = 0;

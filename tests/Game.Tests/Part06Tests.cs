@@ -49,6 +49,21 @@ public class Part06Tests
         Assert.Equal(1, main.angleMoverIsColliding);
     }
 
+    // Job 6.3 from the start: in the play scene (the first scene given its name) the main camera's first strike, 0.1 s
+    // in, turns the environment light on and raises it to 2, and plays a thunder clip (it left in every scene).
+    [Fact]
+    public void ThunderStrikesInThePlayScene()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--set", "@Application.loadedLevelName=@e_Tags.GetPlayScene",
+            "--set", "MainCamera.nextThunder=0.1", "--", "4711 a1b2c3d4e5f6g7" });
+        MainCamera main = Object.FindObjectsOfType<MainCamera>()[0];
+        Light light = main.enviromentSound.GetComponent<Light>();
+        Assert.True(light.enabled);
+        Assert.Equal(2f, light.intensity, 3);
+        Assert.Contains(main.enviromentSound.GetComponent<AudioSource>().clip, new[] { main.sound_thunder1, main.sound_thunder2 });
+    }
+
     // Job 6.3 from the start: the big map's build clones the HUD's pointer prefabs onto its cells, each aimed where its
     // cell says (LookAtAimPoint's aim), and each turns level toward its aim: the start cell's holdout pointer to 45
     // degrees. The build runs once a process (its flag and its table of block anchors are put back as a new process has

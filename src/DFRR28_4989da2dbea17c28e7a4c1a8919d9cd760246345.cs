@@ -257,7 +257,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	[NonSerialized]
 
-	public Animation animationMesh;
+	private Animation ownAnimation;
 
 	public GameObject lookNozzle;
 

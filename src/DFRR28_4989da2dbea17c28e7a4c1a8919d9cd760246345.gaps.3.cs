@@ -30,11 +30,13 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(!stunned, unused);
     }
 
-    // The resting object it heads for without a player (the seek target), the transform it moves to, and the stored
-    // position (far off until one is stored), as its variant enemyNPC names them.
+    // The resting object it heads for without a player (the seek target), the transform it moves to, the stored
+    // position (far off until one is stored) and the flag that lets it move (its reset sets it), as its variant
+    // enemyNPC names them.
     public GameObject seekTarget { get { return RestingObject(); } set { DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = value; } }
     public Transform targetTransform { get { return DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356; } set { DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = value; } }
     public Vector3 lastKnownPosition { get { return storedPosition; } set { storedPosition = value; } }
+    public bool animationFlag { get { return DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897; } set { DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = value; } }
 
     // The steps its variant enemyNPC's wake takes under these names: the reset (RestoreAppearance), the distance check
     // and the look-out (the two routines its OnEnable starts), and the behaviour choice.

@@ -78,12 +78,14 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public int DFRR28_f0e7b39a8f7bf4a3a2fb71d4f00f288b508ea469;
     public int DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031;
 
-    // The body this movement drives (its transform and rigidbody) and its parts hub, cached as they are first read: its
-    // variant enemyNPC's own wake hides the movement's and reads them first. The resting object it walks to when it has
-    // no player to chase, and its network identity (an id above 0 and the flag of a copy driven by another client).
+    // The body this movement drives (its transform and rigidbody), its parts hub and its animation (not kept by the
+    // prefab: the one the parts hold), cached as they are first read: its variant enemyNPC's own wake hides the
+    // movement's and reads them first. The resting object it walks to when it has no player to chase, and its network
+    // identity (an id above 0 and the flag of a copy driven by another client).
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d { get { if (!ownTransform) ownTransform = transform; return ownTransform; } set { ownTransform = value; } }
     public Rigidbody DFRR28_ac14ae3301c650b44ab9acf959f9f15348b42850 { get { if (!ownRigidbody) ownRigidbody = GetComponent<Rigidbody>(); return ownRigidbody; } set { ownRigidbody = value; } }
     protected DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents { get { if (!parts) parts = GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>(); return parts; } set { parts = value; } }
+    public Animation animationMesh { get { if (!ownAnimation && enemyComponents) ownAnimation = enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e(); return ownAnimation; } set { ownAnimation = value; } }
     public int DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4;
     public int DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
     public bool DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd;
@@ -97,8 +99,6 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
     public virtual void Awake()
     {
-        // Its animation (not kept by the prefab) is the one the parts hold.
-        if (enemyComponents) animationMesh = enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e();
         RestingObject();
     }
 

@@ -4,7 +4,6 @@ using UnityEngine;
 
 public partial class enemyNPC
 {
-    public bool animationFlag;
     public bool isElectrocuted;
     public bool lastFlag;
     public int lastIndex;

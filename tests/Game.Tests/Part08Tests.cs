@@ -270,31 +270,32 @@ public class Part08Tests
         Assert.DoesNotContain(blasts, blast => blast);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
-    // enemyNPC, the movement's variant, has a wake of its own that hides the movement's: in the started game an object
-    // with its attack part and parts hub wakes on the movement's parts hub, transform and body all the same (they threw
-    // unset): its attacks reset, it takes a seek spot within 5 as its target, and its look-out then spots the player
-    // 4 off and chooses it, which its physics steps turn it to.
+    // enemyNPC, the movement's variant, run by name as README 8.1 runs it (an enemy's parts with enemyNPC as its
+    // movement, entered in the in-play table as the hand-out enters a unit): its wake sets the movement's can-move flag
+    // and its steps take the animation the parts hold, so it chooses the player 4 off and walks to it.
     [Fact]
-    public void EnemyNpcWakesAndSpotsThePlayer()
+    public void EnemyNpcWalksToThePlayer()
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
+        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "200", "--player", "46,145", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        var body = new GameObject("npc");
-        body.transform.position = player.transform.position + new Vector3(4f, 0f, 0f);
-        body.AddComponent<Rigidbody>().useGravity = false;
-        body.AddComponent<CapsuleCollider>();
-        body.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
-        body.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
-        var npc = body.AddComponent<enemyNPC>();
-        Assert.Same(npc.seekTarget, npc.target);
-        Vector3 spot = npc.seekTarget.transform.position - body.transform.position;
-        Assert.True(Mathf.Abs(spot.x) <= 5f && Mathf.Abs(spot.z) <= 5f, spot.ToString());
-        for (int frame = 0; frame < 120 && npc.targetPlayer == null; frame++)
-            PlayerLoop.RunFrame();
-        Assert.Same(player, npc.targetPlayer);
+        try
+        {
+            Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
+                "--set", "@DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
+                "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
+                "npc=Rigidbody+CapsuleCollider+DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a+DFRR28_54992ccd52d1f0b9da60076a087646c94e669360+DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b+enemyNPC",
+                "--", "4711 a1b2c3d4e5f6g7" });
+            GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            var npc = GameObject.Find("npc").GetComponent<enemyNPC>();
+            Assert.Same(player, npc.targetPlayer);
+            Assert.InRange(Vector3.Distance(npc.transform.position, player.transform.position), 0f, 1f);
+        }
+        finally
+        {
+            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = inPlay;
+        }
     }
     // Jobs 8.2/8.3 from the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
     // 3. The start area's level setup holds screams' rushes back, so the player walks east into the next cell (5.4's

@@ -57,6 +57,7 @@ global using WorldMap = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using map_ctr = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using ManifestCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ExteriorManifestManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using EZObjectPools = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Main_IG_DataManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using HudSettings = HUDManager;
 // The main skin ColorPicker draws with is GameSession's (the windows' and the HUD's; HUD hands the scene's over).

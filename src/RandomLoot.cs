@@ -56,11 +56,11 @@ public partial class RandomLoot : MonoBehaviour
 		GameObject prefab = null;
 		// A dungeon style with no exterior model ends the coroutine quietly after old spots are
 		// cleared.
-		if (!EZObjectPools.instance.cached_globalExteriorManifest.variantReferences.ContainsKey(dungeonType))
+		if (!EZObjectPools.instance.cached_globalExteriorManifest.prefabs.ContainsKey(dungeonType))
 		{
 			yield break;
 		}
-		prefab = EZObjectPools.instance.cached_globalExteriorManifest.variantReferences[dungeonType];
+		prefab = EZObjectPools.instance.cached_globalExteriorManifest.prefabs[dungeonType];
 		extrasTries = 39;
 		// Exactly 700 copies are spawned, all hidden below, so the reveal count can never exceed
 		// 700.

@@ -1,7 +1,8 @@
 // RandomLoot: the readable copy of the loading object's prop pool (RebuildPropPool: 700 hidden copies of the
 // area's prop kind, the wanted number shown as event boxes, 41 kept as spares), its bounds check, the level setup it
-// starts and the placement of a player. Its pool lists and counts are its own; the world it reads (the prop
-// kinds, bounds, spawner and the two switches) is the loading object's, its player placement the loader's steps.
+// starts and the placement of a player. Its pool lists and counts are its own; the world it reads (the bounds,
+// spawner and the two switches) is the loading object's, its player placement the loader's steps; its prop kinds are
+// the exterior manifest's seasonal boxes, which it reaches through the scene cache (EZObjectPools, a global using).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -40,31 +41,6 @@ public partial class RandomLoot
     static class RandomGenerator
     {
         public static float Rand(int min, int max) { return RandomUtil.Rand(min, max); }
-    }
-
-    // The prop kinds by name (WorldFlags' prefab table) as the scene cache's exterior manifest hands them.
-    static class EZObjectPools
-    {
-        public static readonly Pools instance = new Pools();
-    }
-
-    sealed class Pools
-    {
-        public readonly Manifest cached_globalExteriorManifest = new Manifest();
-    }
-
-    sealed class Manifest
-    {
-        public Dictionary<string, GameObject> variantReferences
-        {
-            get
-            {
-                var kinds = new Dictionary<string, GameObject>();
-                foreach (System.Collections.DictionaryEntry kind in WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8)
-                    kinds[(string)kind.Key] = (GameObject)kind.Value;
-                return kinds;
-            }
-        }
     }
 
     // NetworkSettings' steps before and after the player is moved (as the loader's placement takes them), and the

@@ -3,7 +3,8 @@
 public partial class GameStrings
 {
     public static string AlwaysCritKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AlwaysCritKey));
-    public static string ArmourKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArmourKey));
+    // The status bars' armour is the local player's shield, which the hit absorbs from and writes back (run store).
+    public static string ArmourKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df();
     public static string ArmourLabel1To40() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArmourLabel1To40));
     public static string ArmourLabel41To75() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArmourLabel41To75));
     public static string ArmourLabel76Plus() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ArmourLabel76Plus));
@@ -56,7 +57,8 @@ public partial class GameStrings
     public static string FixedBlockD() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FixedBlockD));
     public static string GravityAttributeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GravityAttributeKey));
     public static string GroundTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GroundTag));
-    public static string HealthKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthKey));
+    // The status bars' health and its maximum: the local player's, under the keys the hit and the HUD's gauges use.
+    public static string HealthKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
     public static string HealthLabel1To25() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthLabel1To25));
     public static string HealthLabel26To50() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthLabel26To50));
     public static string HealthLabel51To75() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthLabel51To75));
@@ -81,7 +83,7 @@ public partial class GameStrings
     public static string LocalPlayerName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LocalPlayerName));
     public static string LookKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LookKey));
     public static string MaxArmourKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxArmourKey));
-    public static string MaxHealthKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxHealthKey));
+    public static string MaxHealthKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf();
     public static string MaxScaleKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxScaleKey));
     public static string MinScaleKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MinScaleKey));
     public static string MiscMarker() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MiscMarker));

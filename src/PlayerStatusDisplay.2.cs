@@ -39,8 +39,8 @@ using UnityEngine.UI;
 		}
 		public virtual void UpdateHealth()
 		{
-			healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HealthKey()));
-			healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.MaxHealthKey()));
+			healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HealthKey()));
+			healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.MaxHealthKey()));
 			// The percentage is truncated to a whole number, so 37 of 120 (30.83) shows as 30.
 			healthPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(healthCurrentValue / healthMaxValue * 100);
 			// Health between 0 and 1 percent that is still above zero is raised to 1, so a small
@@ -60,7 +60,7 @@ using UnityEngine.UI;
 		}
 		public virtual void UpdateHunger()
 		{
-			hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HungerKey()));
+			hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HungerKey()));
 			// Hunger is stored on a 0-100 scale, so the stored value is used directly as the
 			// percentage and the maximum passed to the bar is fixed at 100.
 			hungerPercentageValue = hungerCurrentValue;
@@ -90,7 +90,7 @@ using UnityEngine.UI;
 				{
 					armourStatusUIPrefab.gameObject.SetActive(true);
 				}
-				armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.ArmourKey()));
+				armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.ArmourKey()));
 				armourMaxValue = maxArmour;
 				armourPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(armourCurrentValue / armourMaxValue * 100);
 				Image icon = armourStatusUIPrefab.statusBarIcon;

@@ -331,19 +331,32 @@ public class Part04Tests
         Assert.Equal(player.transform.position.z + 9900f, marker.transform.position.z, 3);
     }
 
-    // Job 4.4: the HUD's status bars panel (PlayerStatusDisplay's bars) redraws as the local player is
-    // placed: the saved health 30 of 120 shows in its health bar, a quarter full.
+    // Job 4.4: the HUD's status bars panel (PlayerStatusDisplay's bars) shows the local player's health and maximum,
+    // which the start's import puts in the run store (the profile's 20 of 40), and a hit through the handler's damage
+    // entry (10) takes the bar down to 13; with no maximum armour its bar stays hidden. The run store outlives the run,
+    // so the test starts with no health in it, as a new process does, and puts back what it found.
     [Fact]
-    public void StatusBarsShowTheSavedHealthWhenThePlayerIsPlaced()
+    public void StatusBarsShowThePlayersHealthAndDropAfterAHit()
     {
         PlayerLoop.Reset();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(GameStrings.HealthKey(), "30", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(GameStrings.MaxHealthKey(), "120", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
-        Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
-        StatusBarUI health = HUDManager.instance.playerStatusBarsUI.healthStatusUIPrefab;
-        Assert.StartsWith("30" + Strings.ValueSeparator() + "120", health.statusBarValueText.text);
-        Assert.Equal(0.25f, health.statusBarImage.fillAmount);
+        PlayStatics.Reset();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        saved.Remove(health);
+        try {
+            Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+                "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+            PlayerStatusBarsUI bars = HUDManager.instance.playerStatusBarsUI;
+            Assert.StartsWith("20" + Strings.ValueSeparator() + "40", bars.healthStatusUIPrefab.statusBarValueText.text);
+            Assert.Equal(0.5f, bars.healthStatusUIPrefab.statusBarImage.fillAmount);
+            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 0, false, 0, 0, false);
+            Assert.StartsWith("13" + Strings.ValueSeparator() + "40", bars.healthStatusUIPrefab.statusBarValueText.text);
+            Assert.False(bars.armourStatusUIPrefab.gameObject.activeSelf);
+        } finally {
+            saved.Clear();
+            foreach (var entry in before) saved[entry.Key] = entry.Value;
+        }
     }
 
     // Job 4.4: the HUD's character info panel (PlayerStatusDisplay's texts) follows the placed player's run

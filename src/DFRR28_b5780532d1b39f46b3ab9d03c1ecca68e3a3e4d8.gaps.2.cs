@@ -49,11 +49,14 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         return direction.normalized * SecureValue.Decode(wKnockback) * multiplier / Mathf.Max(shotsFired, 1);
     }
 
-    // The shot's muzzle effects: the smoke of the slot in hand (the flash is fired beside it).
+    // The shot's muzzle effects: the smoke of the slot in hand, moved to the nozzle as the flash is (its maker leaves
+    // it unparented, where the shot was), puffs (the flash is fired beside it).
     public virtual void DFRR28_478fd17608b527ec931643791e2f14512ba793d6()
     {
         DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 smoke = DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[currentSlot];
-        if (smoke && smoke.smokeParticleSystem) smoke.EmitSmoke(1);
+        if (!smoke || !smoke.smokeParticleSystem) return;
+        smoke.transform.position = DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
+        smoke.EmitSmoke(1);
     }
 
     // The layers an explosive's muzzle ray is cast against: the world's (as the laser's ray), and in a

@@ -117,10 +117,23 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (id == equipId) durabilityLost[id] += amount;
     }
 
-    // The slot select: the slot's stats are loaded (PlayerWeapon.ChangeWeapon loads its weapon the same way).
+    // The slot select: the slot's stats are loaded (PlayerWeapon.ChangeWeapon loads its weapon the same way), and
+    // the slot's muzzle effects are set up at the nozzle.
     public virtual void SelectSlot(int slot, int temp)
     {
         currentSlot = slot;
         RefreshWeaponStats();
+        SetupMuzzleEffects(slot);
+    }
+
+    // A slot's muzzle effects, made at the nozzle the first time the slot is selected once the effect pools are
+    // built (the start's level places the player before it builds them): the slot's smoke and the shot's flash on
+    // the nozzle, by the pools' makers of those types (the manifest's smokeSystemPrefab and shotFlash).
+    void SetupMuzzleEffects(int slot)
+    {
+        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb) || !gNozz) return;
+        if (!DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot])
+            DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot] = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_9354e44041ed7ff38613f579625fd987cadf7223(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);
+        if (!shotFlash) shotFlash = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_c7af82d8eebd25a022119d9a76002114f5c02917(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526(), 1f, 1f);
     }
 }

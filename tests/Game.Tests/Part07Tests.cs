@@ -173,7 +173,12 @@ public class Part07Tests
         PressAndReload(Equip);
         Assert.Equal(3, weapon.GetSlotAmount(1));
         Input.SetButton(Fire, true);
-        PlayerLoop.RunFrames(10);
+        // The shot shows its muzzle flash and its slot's smoke at the nozzle (10.2: the effect manifest's prefabs).
+        int frames = 0;
+        for (; frames < 10 && weapon.GetSlotAmount(1) == 3; frames++) PlayerLoop.RunFrame();
+        foreach (string effect in new[] { "shotFlash(Clone)", "smokeSystemPrefab(Clone)" })
+            Assert.True(weapon.gNozz.transform.position == GameObject.Find(effect).transform.position);
+        PlayerLoop.RunFrames(10 - frames);
         Assert.True(weapon.isFiring);
         Assert.Equal(2, weapon.GetSlotAmount(1));
         PlayerLoop.RunFrames(25);

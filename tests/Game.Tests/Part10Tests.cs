@@ -227,7 +227,7 @@ public class Part10Tests
     // bounces between its bounds (0.667 at 70 frames), a scaled-in effect has grown back to its size, an effect that
     // switches itself off on enable is off and a timed one is off after its second, a particle size follows its
     // object's scale, a flame particle leaves its emitter and faces the camera, a noise effect's colour takes the
-    // particle transparency (the settings' 1 as it wakes).
+    // particle transparency (the settings' 1 as it wakes), a fade's alpha rises to 1 in its first second and turns down.
     [Fact]
     public void EffectHelpersPulseGrowSwitchOffScaleAndDrift()
     {
@@ -237,7 +237,7 @@ public class Part10Tests
             "--set", "Emitter.transform.position=5,1,5", "--set", "Flame.transform.parent=Emitter", "--set", "Flame.flameParticleRenderer=Flame",
             "--set", "Flame.flameParticleMinMaxMoveSpeed=1,2", "--set", "Puff.transform.localScale=2,2,2", "--set", "Puff.particleSystemToScale=Puff",
             "pulselight", "ScaleInLerp", "DeactivateOnEnable", "DFRR28_DestroyParticlesOverTimeOrDeactivate", "Puff=ParticleSystemParticlesFromLerpingObjects+ParticleSystem",
-            "NoiseColor", "Emitter=", "Flame=FlameParticle+MeshRenderer", "--", "4711 a1b2c3d4e5f6g7" });
+            "NoiseColor", "FadeIn+MeshRenderer", "Emitter=", "Flame=FlameParticle+MeshRenderer", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(0.667f, GameObject.Find("pulselight").GetComponent<Light>().intensity, 3);
         Assert.Equal(Vector3.one, GameObject.Find("ScaleInLerp").transform.localScale);
         Assert.Null(GameObject.Find("DeactivateOnEnable"));
@@ -247,6 +247,7 @@ public class Part10Tests
         Assert.NotEqual(new Vector3(5f, 1f, 5f), flame.position);
         Assert.True(flame.GetComponent<Renderer>().enabled);
         Assert.Equal(1f, GameObject.Find("NoiseColor").GetComponent<Renderer>().material.GetColor(GlobalSettings.shaderArg()).a);
+        Assert.Equal(0.85f, Object.FindObjectsOfType<FadeIn>()[0].GetComponent<Renderer>().material.color.a, 3);
     }
 
     // Job 10.1 (sound helpers): by the placed player an interval sound plays its clip at the volume of the player's

@@ -133,8 +133,6 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static string Write(string value) => Encode(value);
 	// The armour (RiotShield_ZED_Base) reads its protected health and break values so, where the enemy root stored them.
 	public static float Wrap(float value) => Decode(value);
-	public static int Wrap(int value) => Encode(value);
-	public static bool Wrap(bool value) => Encode(value);
 	public static float Encrypt(float value) => Encode(value);
 	public static float Decrypt(float value) => Decode(value);
 	public static float getDamageAmount(float value) => Decode(value);

@@ -47,8 +47,8 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         PlayerDataSync.ImportData(response, false);
     }
 
-    // The page batch's reply: gameControl2.Update2 is its readable copy (per-page keys, join and leave flags, resets),
-    // out of the build, as no file sends its action (Keys._33384b37).
+    // The page batch's reply: gameControl2.Update2 is its readable copy (per-page keys, join and leave flags, resets);
+    // no file sends its action (Keys._33384b37).
     private static void DFRR28_56d392d002629c66da540037b197dafd7d838496(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
     {
         PlayerDataSync.ImportData(response, false);

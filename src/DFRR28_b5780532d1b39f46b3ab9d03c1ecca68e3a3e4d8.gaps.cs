@@ -342,14 +342,15 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // The weapon scroll (TPSController): one step (dir > 0 next, else previous) through slots 1..3,
-    // round the end, to the next slot that holds a weapon, which is selected as the number keys select.
+    // round the end (from the unarmed slot 0, next is 1 and previous 3), to the next slot that holds a weapon,
+    // which is selected as the number keys select.
     public virtual void DFRR28_4fa955292ca51b5da7b27c7ea9d71eff85506613(int dir, int temp)
     {
         int count = slotItems.Length - 1;
         int slot = currentSlot;
         for (int i = 0; i < count; i++)
         {
-            slot = dir > 0 ? slot % count + 1 : (slot + count - 2) % count + 1;
+            slot = dir > 0 ? slot % count + 1 : (slot <= 1 ? count : slot - 1);
             if (!string.IsNullOrEmpty(slotItems[slot]))
             {
                 DFRR28_430b7e125476a5894326d20d8c76804fec900f6c(slot, 0);

@@ -346,9 +346,9 @@ public class Part06Tests
         Assert.False(body.isKinematic);
     }
 
-    // Job 6.2 from the start: the placed player's weapon keys: key 3 selects slot 3, the weapon axis steps on
-    // round the end to the next slot that holds a weapon, the reload key sets the weapon reloading, and the
-    // fullscreen key flips fullscreen once per press.
+    // Job 6.2 from the start: the placed player's weapon keys: the weapon axis steps back from the unarmed slot
+    // round to slot 3 and on round the end to the next slot that holds a weapon, key 3 selects slot 3, the reload
+    // key sets the weapon reloading, and the fullscreen key flips fullscreen once per press.
     [Fact]
     public void WeaponKeysSelectScrollAndReload()
     {
@@ -362,13 +362,20 @@ public class Part06Tests
             Input.SetButton(button, false);
             PlayerLoop.RunFrame();
         }
+        void Scroll(int step)
+        {
+            Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), step);
+            PlayerLoop.RunFrame();
+            Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 0);
+            PlayerLoop.RunFrame();
+        }
+        Assert.Equal(0, weapon.currentSlot);
+        Scroll(-1);
+        Assert.Equal(3, weapon.currentSlot);
+        Scroll(1);
+        Assert.Equal(1, weapon.currentSlot);
         Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         Assert.Equal(3, weapon.currentSlot);
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 1);
-        PlayerLoop.RunFrame();
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 0);
-        PlayerLoop.RunFrame();
-        Assert.Equal(1, weapon.currentSlot);
         Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
         PlayerLoop.RunFrame();
         Assert.True(weapon.weaponIsReloading);

@@ -286,13 +286,13 @@ public partial class ObjectCacheMethods : UnityEngine.MonoBehaviour {
 				}
 				remoteSyncs[playerIndex] = remoteSync;
 				scratchP = ((System.Int32) valueF);
-				playerHandlers[playerIndex].playerName = SavedValues.GetString(GameStrings.Concat2(keyPrefix, GameStrings.NameKey()));
+				playerHandlers[playerIndex].playerName = ProtectedValue.Decode(sfsHandler.playerNames[playerIndex]);
 				scratchW = ((System.Int32) valueG);
 				playerHandlers[playerIndex].playerLook = SavedValues.GetString(GameStrings.Concat2(keyPrefix, GameStrings.LookKey()));
 				scratchE = 59;
 				// When the saved name differs from the decoded server user name, the stored
 				// details are stale and fresh info is requested after setup finishes.
-				if (SavedValues.GetString(GameStrings.Concat2(keyPrefix, GameStrings.NameKey())) != NameDecoder.Decode(sfsHandler.userNames[playerIndex])) {
+				if (ProtectedValue.Decode(sfsHandler.playerNames[playerIndex]) != NameDecoder.Decode(sfsHandler.userNames[playerIndex])) {
 					needsInfo = true;
 					scratchT = ((System.Int32) valueH);
 				}

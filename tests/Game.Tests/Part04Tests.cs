@@ -182,7 +182,7 @@ public class Part04Tests
     // Job 4.4: over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
     // button enlarges Hud's minimap (450 on this screen: GameSession's centred map box 470 wide, Hud's
     // footer line under it) with the party list beside it: a peer's slot under the name the game's spawn gave
-    // its handler (the slot's saved name, which no file saves for another player: the saved values' fallback);
+    // its handler (the slot's name, which the user's variables put in the handler's names: bob);
     // a second press shrinks it back to 180.
     [Fact]
     public void MapButtonEnlargesTheMinimapAndShrinksItBack()
@@ -202,7 +202,7 @@ public class Part04Tests
         Assert.Equal(450f, Hud.instance.minimapSize);
         Assert.Contains("Box \"\" (277, 139, 470, 480)", GUIHost.lastFrameText);
         Assert.Contains(Keys.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f(), GUIHost.lastFrameText);
-        Assert.Contains("Label \"" + Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() + "\" (764, 134, ", GUIHost.lastFrameText);
+        Assert.Contains("Label \"bob\" (764, 134, ", GUIHost.lastFrameText);
         Input.SetButton(map, true);
         PlayerLoop.RunFrame();
         Input.SetButton(map, false);

@@ -109,29 +109,6 @@ public class Part10Tests
         Assert.Same(drop.transform, drop.plane2.transform.parent);
     }
 
-    [Fact]
-    public void MusicFadesInFromSilenceUpToTheGameMusicVolume()
-    {
-        PlayerLoop.Reset();
-        float saved = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
-        try
-        {
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = 0.5f;
-            var source = new GameObject("Music").AddComponent<AudioSource>();
-            source.gameObject.AddComponent<MusicFadeIn>();
-            // Louder than the game's music volume: it starts from silence, then rises a unit a second.
-            Assert.Equal(0f, source.volume);
-            PlayerLoop.RunFrames(15);
-            Assert.Equal(0.25f, source.volume, 2);
-            PlayerLoop.RunFrames(30);
-            Assert.True(source.volume >= 0.5f && source.volume < 0.52f);
-        }
-        finally
-        {
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = saved;
-        }
-    }
-
     // Job 10.2 from the start: with the saved season the snowy one (no file sets it: saved before the start, as the
     // season fog's test has it), the weather the start applies turns to snow and the main loop's ambient routine lets
     // the effect pools' flakes fall around the player (a flake a frame, from 8 up, within 9 of it across z; they
@@ -226,8 +203,9 @@ public class Part10Tests
     // Job 10.2 (effect helpers) in the first scene, with the parts their prefabs hold: a pulsing light's intensity
     // bounces between its bounds (0.667 at 70 frames), a scaled-in effect has grown back to its size, an effect that
     // switches itself off on enable is off and a timed one is off after its second, a particle size follows its
-    // object's scale, a flame particle leaves its emitter and faces the camera, a noise effect's colour takes the
-    // particle transparency (the settings' 1 as it wakes), a fade's alpha rises to 1 in its first second and turns down.
+    // object's scale, a flame particle (its draws pinned, its renderer off in the scene) is switched on and drifts off
+    // its emitter by its movement times its speed a second, a noise effect's colour takes the particle transparency
+    // (the settings' 1 as it wakes), a fade's alpha rises to 1 in its first second and turns down.
     [Fact]
     public void EffectHelpersPulseGrowSwitchOffScaleAndDrift()
     {
@@ -235,7 +213,8 @@ public class Part10Tests
         PlayStatics.Reset();
         Program.Run(new[] { "--data", Directory.CreateTempSubdirectory().FullName, "--first-scene", "--frames", "70",
             "--set", "Emitter.transform.position=5,1,5", "--set", "Flame.transform.parent=Emitter", "--set", "Flame.flameParticleRenderer=Flame",
-            "--set", "Flame.flameParticleMinMaxMoveSpeed=1,2", "--set", "Puff.transform.localScale=2,2,2", "--set", "Puff.particleSystemToScale=Puff",
+            "--set", "Flame.flameParticleMinMaxMoveSpeed=1.5,1.5", "--set", "Flame.flameParticleMinRandomMovement=1,0,2", "--set", "Flame.flameParticleMaxRandomMovement=1,0,2",
+            "--set", "Flame.MeshRenderer.enabled=false", "--set", "Puff.transform.localScale=2,2,2", "--set", "Puff.particleSystemToScale=Puff",
             "pulselight", "ScaleInLerp", "DeactivateOnEnable", "DFRR28_DestroyParticlesOverTimeOrDeactivate", "Puff=ParticleSystemParticlesFromLerpingObjects+ParticleSystem",
             "NoiseColor", "FadeIn+MeshRenderer", "Emitter=", "Flame=FlameParticle+MeshRenderer", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(0.667f, GameObject.Find("pulselight").GetComponent<Light>().intensity, 3);
@@ -244,7 +223,7 @@ public class Part10Tests
         Assert.Null(GameObject.Find("DFRR28_DestroyParticlesOverTimeOrDeactivate"));
         Assert.Equal(Mathf.Sqrt(12f), GameObject.Find("Puff").GetComponent<ParticleSystem>().startSize, 4);
         Transform flame = GameObject.Find("Flame").transform;
-        Assert.NotEqual(new Vector3(5f, 1f, 5f), flame.position);
+        Assert.True(Vector3.Distance(new Vector3(5f, 1f, 5f) + new Vector3(1f, 0f, 2f) * 1.5f * 70f / 60f, flame.position) < 0.001f);
         Assert.True(flame.GetComponent<Renderer>().enabled);
         Assert.Equal(1f, GameObject.Find("NoiseColor").GetComponent<Renderer>().material.GetColor(GlobalSettings.shaderArg()).a);
         Assert.Equal(0.85f, Object.FindObjectsOfType<FadeIn>()[0].GetComponent<Renderer>().material.color.a, 3);
@@ -252,7 +231,7 @@ public class Part10Tests
 
     // Job 10.1 (sound helpers): by the placed player an interval sound plays its clip at the volume of the player's
     // distance; the music player plays the siren event's music; the music fade-in rises from silence at one a second
-    // to the game's music volume; a pad sounds once the player's solid collider lands in its trigger.
+    // to the game's music volume and stops there; a pad sounds once the player's solid collider lands in its trigger.
     [Fact]
     public void SoundHelpersPlayByDistanceEventFadeAndStep()
     {
@@ -273,8 +252,13 @@ public class Part10Tests
             "--set", "Pad.BoxCollider.isTrigger=true", "--set", "Pad.AudioSource.clip=step", "--set", "Pad.AudioSource.clip.length=2", "--set", "Walker.transform.position=0,1.5,0",
             "MusicFadeIn+AudioSource", "Pad=DFRR28_PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
             "Walker#@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
+        AudioSource fade = Object.FindObjectsOfType<MusicFadeIn>()[0].GetComponent<AudioSource>();
+        float rising = fade.volume;
+        bool stepSounds = GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying;
+        PlayerLoop.RunFrames(10);
         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = volume;
-        Assert.Equal(25f / 60f, Object.FindObjectsOfType<MusicFadeIn>()[0].GetComponent<AudioSource>().volume, 3);
-        Assert.True(GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying);
+        Assert.Equal(25f / 60f, rising, 3);
+        Assert.True(stepSounds);
+        Assert.InRange(fade.volume, 0.5f, 0.52f);
     }
 }

@@ -102,6 +102,11 @@ public class BuildingEntrances : MonoBehaviour
 		}
 	}
 
+	// The level loaders open an interior by these hashed names (the building's name, position key and angle) and close it.
+	public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object buildingType, object buildingID, object buildingAngle) => SetBuildingInfo(buildingType, buildingID, buildingAngle);
+
+	public virtual void DFRR28_03f39ad3ae554fc5e38bacbcd32f0383d67421f7() => Deactivate();
+
 	public virtual void Main()
 	{
 	}

@@ -105,6 +105,9 @@ global using seasonalMaterialSettings = Importer;
 // its barricaded flag) is the building zone Fake3DBuildingImprover, which holds those fields and records them for the player.
 global using DFRR28_b2e42236afd185923f1808d7646adcc73a721527 = Fake3DBuildingImprover;
 global using BuildingEntranceBox = Fake3DBuildingImprover;
+// The building interior that the loaders open (the building's name, position key and yaw plus its angle offset) or close
+// after a level is added is BuildingEntrances (SetBuildingInfo, Deactivate: its hashed names are its members).
+global using DFRR28_1f7e57fe1fcc1a8ea4835470894c6163c4b5ba4e = BuildingEntrances;
 // The loaders' building group (the buildings whose interiors stay closed) is InaccessibleBuildings, and ChatManager's and
 // Minimap's interface colours are HUDManager's own (its instance's Colour_ fields).
 global using DFRR28_7972823c1e0b5368f3b3ed32de50ed04d0a57ba8 = InaccessibleBuildings;

@@ -46,7 +46,7 @@ public static partial class Program
             entrance.AddComponent<Fake3DBuildingImprover>().entranceNum = i + 1;
             entrance.SetActive(true);
             entrances.entranceBoxes[i] = entrance.transform;
-            entrances.entranceBarricades[i] = StreetObject(entrance, "Boards", entrance.transform.position).transform;
+            entrances.entranceBarricades[i] = StreetObject(building, "Boards", entrance.transform.position).transform;
             entrances.entranceBarricades[i].gameObject.SetActive(true);
         }
         building.SetActive(true);

@@ -1,10 +1,8 @@
-// Stair marker, second kind (in EntryRegistry's tertiary list while active): a class that no file holds, written from its
-// callers. Its stair number, height bonus and the claim of the player's ground contact are StairTrigger's (its readable copy).
+// Stair marker, second kind: a class that no file holds, written from its callers. Its stair number, height bonus, the
+// claim of the player's ground contact and its place in EntryRegistry's tertiary list (from its wake until destroyed) are
+// StairTrigger's (its readable copy).
 public partial class DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 : StairTrigger
 {
-    public virtual void OnEnable() { EntryRegistry.AddTertiary(this); }
-    public virtual void OnDisable() { EntryRegistry.RemoveTertiary(this); }
-
     // The stair's use, as the first kind's: the alt action takes the player to the first-kind stair of the same number.
     public virtual void Update()
     {

@@ -1,10 +1,8 @@
-// Stair marker, first kind (in EntryRegistry's secondary list while active): a class that no file holds, written from its
-// callers. Its stair number, height bonus and the claim of the player's ground contact are StairTrigger's (its readable copy).
+// Stair marker, first kind: a class that no file holds, written from its callers. Its stair number, height bonus, the
+// claim of the player's ground contact and its place in EntryRegistry's secondary list (from its wake until destroyed) are
+// StairTrigger's (its readable copy).
 public partial class DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : StairTrigger
 {
-    public virtual void OnEnable() { EntryRegistry.AddSecondary(this); }
-    public virtual void OnDisable() { EntryRegistry.RemoveSecondary(this); }
-
     // The stair's use: while the player's ground contact holds this stair and the player holds the alt action
     // (TPSController publishes it in BarricadeStore), the barricade store's stair load (called nowhere else) takes the
     // player to the second-kind stair of the same number.

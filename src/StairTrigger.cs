@@ -10,7 +10,9 @@ public class StairTrigger : MonoBehaviour
 
 public void Awake() {
     gameObject.tag = StairStrings.StairTag();
-    StairRegistry.Register(this);
+    // Each stair joins the entry registry's list of its kind: the first kind's stairs, the second kind's.
+    if (this is StairCheckerScript up) EntryRegistry.AddSecondary(up);
+    else if (this is AltStairCheckerScript down) EntryRegistry.AddTertiary(down);
 }
 public void OnTriggerEnter(Collider other) {
     // Claims the step only when no step is current (0) and stairs are enabled, so the first step
@@ -41,6 +43,7 @@ public void OnTriggerExit(Collider other) {
     }
 }
 public void OnDestroy() {
-    StairRegistry.Unregister(this);
+    if (this is StairCheckerScript up) EntryRegistry.RemoveSecondary(up);
+    else if (this is AltStairCheckerScript down) EntryRegistry.RemoveTertiary(down);
 }
 }

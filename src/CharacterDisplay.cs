@@ -1,13 +1,15 @@
-// CharacterDisplay: a class no file holds, written from its caller (CharacterPropertySetter): the local
-// character's sheet, refreshed part by part after the stats are built; it counts the refreshes.
+// CharacterDisplay: a class no file holds, written from its callers (CharacterPropertySetter, CharacterStats; the
+// stats copies PlayerCharacter and UnitCreator under their names): six static refreshes the stats routine runs before
+// the HUD panels' redraws, as the spawn copy ObjectCacheMethods runs the HUD's (Bank_display_7_segment's) there. Which
+// each is, nothing tells: no file holds the routine's original, the copies name the six apart (name, level, health,
+// attack, defence, speed; health, stamina, weapon, ammo, inventory, stats; health, armour, speed, damage, fire rate and
+// accuracy bars) and the HUD has five such steps. So they do nothing; the spawn refreshes the HUD right after the stats.
 public class CharacterDisplay
 {
-    public static int updates;
-
-    public static void UpdateName() { updates++; }
-    public static void UpdateLevel() { updates++; }
-    public static void UpdateHealth() { updates++; }
-    public static void UpdateAttack() { updates++; }
-    public static void UpdateDefense() { updates++; }
-    public static void UpdateSpeed() { updates++; }
+    public static void UpdateName() { }
+    public static void UpdateLevel() { }
+    public static void UpdateHealth() { }
+    public static void UpdateAttack() { }
+    public static void UpdateDefense() { }
+    public static void UpdateSpeed() { }
 }

@@ -3,9 +3,8 @@
 [System.Serializable]
 public class PlayerBoostsUI : BoostWindow
 {
-    // Redrawn from the character's stats (CharacterPropertySetter); it counts the redraws.
-    public int refreshes;
-    public void DefaultValue() { refreshes++; Refresh(); }
+    // Redrawn from the character's stats (CharacterPropertySetter).
+    public void DefaultValue() { Refresh(); }
     // The hashed name the main loop's 5 s boost refresh redraws it by.
     public void DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c() { DefaultValue(); }
     // The redraw as the readable stats copy (UnitCreator) names it.

@@ -6,13 +6,12 @@
 [System.Serializable]
 public class PlayerCharacterInfoUI : PlayerStatusDisplay
 {
-    // Redrawn from the character's stats (CharacterPropertySetter); it counts the redraws.
-    public int refreshes;
-    public void ApplyBeheaviourChanges() { refreshes++; UpdatePvPStatusText(); }
+    // Redrawn from the character's stats (CharacterPropertySetter).
+    public void ApplyBeheaviourChanges() { UpdatePvPStatusText(); }
     // The hashed name the barricade store applies a changed mode by.
     public void DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3() { ApplyBeheaviourChanges(); }
-    public void ApplyBeheaviourChanges2() { refreshes++; UpdateLevelText(); }
-    public void ApplyBeheaviourChanges3() { refreshes++; UpdateEnergyText(); }
+    public void ApplyBeheaviourChanges2() { UpdateLevelText(); }
+    public void ApplyBeheaviourChanges3() { UpdateEnergyText(); }
     // The hashed names the main loop's refresh routines redraw it by (the 5 s one, then the 0.3 s pair).
     public void DFRR28_407b8ab936c040771ec967c65909b3f8050fc04d() { ApplyBeheaviourChanges(); }
     public void DFRR28_e073cfabea0527a5f48d57beb6670f64a09cd519() { ApplyBeheaviourChanges2(); }

@@ -47,12 +47,14 @@ public partial class QTE_i1
         public static float ToFloat(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
     }
 
-    // The passes of the session: reset once a minute, counted every pass.
+    // The session the pass resets once a minute and ticks every pass. Nothing tells what it holds: no file holds the
+    // pass's original (its record keys, StatKeys' object and enemy minima, are read here alone), no class of any file
+    // has a reset and tick pair, and the pass's other steps (the records' load and save, the enemies' active state)
+    // stand apart from it. So both do nothing.
     static class SessionTracker
     {
-        public static int passes;
-        public static void Reset() { passes = 0; }
-        public static void Tick() { passes++; }
+        public static void Reset() { }
+        public static void Tick() { }
     }
 
     // The objects the pass counts: the registered behaviours' list (ProximityActivator), none exempt.

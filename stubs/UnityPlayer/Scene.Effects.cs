@@ -61,6 +61,7 @@ public static partial class Program
             EffectPrefab(manifest.smokeSystemPrefab, typeof(SmokePuff));
             EffectPrefab(manifest.bloodSmokePrefab, typeof(SmokePuff));
             ExplosionPrefab(manifest.bloodExplosion);
+            ExplosionPrefab(manifest.winterBloodExplosion); // a frost scream's bursts
             // The bursts an opened spawn-type box gives by its kind: their sound, detonator and explosion script.
             foreach (GameObject burst in new[] { manifest.cosmeticCryoExplosion, manifest.cosmeticEasterExplosion, manifest.cosmeticSandExplosion, manifest.cosmeticHalloweenExplosion })
                 if (burst != null && burst.GetComponent<SmallExplosion>() == null)

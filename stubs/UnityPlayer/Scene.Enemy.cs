@@ -80,6 +80,7 @@ public static partial class Program
             prefabs.Add(kind >= 0 && kind < AttackKinds.Length ? AttackKindPrefab(AttackKinds[kind].Key, AttackKinds[kind].Value) : prefabs[0]);
         }
         prefabs[RiotShieldType] = RiotShieldPrefab();
+        prefabs[FrostSirenType] = AttackKindPrefab("frostSiren", typeof(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a));
         manifest.zombiePrefab = prefabs.ToArray();
     }
 

@@ -73,19 +73,23 @@ public static partial class Program
         new KeyValuePair<string, Type>("siren5", typeof(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a)),
     };
 
+    // The frost kind of the siren _fefb37f6, unit type 23 of the pool (past the ids a level-1 rush draws).
+    private const int FrostSirenType = 23;
+
     /// <summary>
     /// The prefab of a kind with an attack script of its own: the enemy prefab holding that script in the melee
     /// attack's place, with the parts its fields name (a siren's vomit box and emitter; a frost kind's scream effects,
-    /// its start and its blast, on the head).
+    /// its start and its blast, on the head). The frost kinds are the grabber and the frost siren ("frostSiren").
     /// </summary>
     private static GameObject AttackKindPrefab(string kind, Type attack)
     {
-        bool frost = kind == "grabber";
-        GameObject prefab = EnemyPrefab(kind, !frost, true, attack);
-        if (frost)
-        {
-            // Its strike is light (4), so the player it grabs outlasts the frost kind's four hits.
+        bool grabber = kind == "grabber";
+        GameObject prefab = EnemyPrefab(kind, !grabber, true, attack);
+        // Its strike is light (4), so the player it grabs outlasts the frost kind's four hits.
+        if (grabber)
             Serialized(prefab.GetComponent(attack), "DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf", Protect(4f));
+        if (grabber || kind == "frostSiren")
+        {
             Component script = prefab.GetComponent(attack);
             Transform head = prefab.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>().HeadBone;
             Serialized(script, "isFrostbiteSiren", true);

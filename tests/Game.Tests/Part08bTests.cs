@@ -126,6 +126,29 @@ public class Part08bTests
         RestoreHealth();
     }
 
+    // Job 8.3, the lunge (FrostbiteRevenant.tentacleLunge, the siren _fefb37f6's scream): the frost kind of that siren
+    // (--enemy frostSiren, its frost flag and snow scream parts) screams at the placed player: the warm-up shows its
+    // start part, then its current part shows while its five bursts take 1 each off the player, and both go.
+    [Fact]
+    public void FrostSirenScreamsItsBurstsAtThePlayer()
+    {
+        StartGame("--enemy", "frostSiren,50,145");
+        var siren = Object.FindObjectsOfType<DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a>()[0];
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        int frame = 0;
+        for (; frame < 300 && !siren.snowScreamStart.activeSelf; frame++)
+            PlayerLoop.RunFrame();
+        int before = playerHealth();
+        for (; frame < 500 && !siren.snowScreamCurrent.activeSelf; frame++)
+            PlayerLoop.RunFrame();
+        Assert.False(siren.snowScreamStart.activeSelf);
+        for (; frame < 600 && siren.snowScreamCurrent.activeSelf; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(before - 5, playerHealth());
+        RestoreHealth();
+    }
+
     // Job 8.4: the riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
     // enemy root's armour _11b5b883) filled from the enemy table (health 60, a hit above 50 breaks it at once) and its
     // shield up; a shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24

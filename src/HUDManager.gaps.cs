@@ -288,15 +288,11 @@ public partial class HUDManager : MonoBehaviour
     // state back to 0 once closed; its crosshair button opens the crosshair editor through the flag here.
     public void OnMenuClosing() { ExecuteMenuSelectedSound(); }
     public void OnMenuClosed() { GameGUI.menuPage = 0; }
-    // The editor is switched off in the HUD prefab until it first opens (then its settings load).
+    // The editor's own flag (the editor loads the saved crosshair at its start and draws while the flag is set).
     public bool crosshairMenuOpen
     {
         get { return CrosshairMenu.instance.crosshairMenuOpen; }
-        set
-        {
-            CrosshairMenu.instance.enabled = true;
-            CrosshairMenu.instance.crosshairMenuOpen = value;
-        }
+        set { CrosshairMenu.instance.crosshairMenuOpen = value; }
     }
 
     // A menu click's sound, from the HUD object's audio source when it has one.

@@ -71,11 +71,11 @@ public static partial class Program
         var boosts = hud.GetComponent<PlayerBoostsUI>();
         foreach (var field in typeof(BoostWindow).GetFields().Where(field => field.FieldType == typeof(UnityEngine.UI.Text)))
             field.SetValue(boosts, Child<UnityEngine.UI.Text>(hud.transform, field.Name));
-        // The crosshair editor, switched off until the options open it, with its three crosshair images.
+        // The crosshair editor, on from the start (its Start loads the saved crosshair; its flags gate its drawing),
+        // with its three crosshair images.
         var crosshair = (CrosshairMenu)new GameObject("CrosshairMenu").Attach(typeof(CrosshairMenu), false);
         FillAssets(crosshair);
         crosshair.crosshairImages = new[] { new Texture2D(32, 32) { name = "crosshair0" }, new Texture2D(32, 32) { name = "crosshair1" }, new Texture2D(32, 32) { name = "crosshair2" } };
-        crosshair.enabled = false;
         scripts.Add(crosshair);
         return scripts;
     }

@@ -93,12 +93,14 @@ public class Part01Tests
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         // The old log's name is the log's with its prefix after the (Windows) separator the game joins it with.
         Assert.Equal(first, File.ReadAllText(ErrorLogger.logFilePath.Replace("\\", "\\old_")));
+        // The chat already holds the start's notice of the crosshair editor's parse error (no crosshair saved).
+        string notice = "Label \"" + Keys.DFRR28_3f605e4f548afee78cf1316c12e200817c0b6bf6f() + "\"";
+        int before = GUIHost.lastFrameText.Split(notice).Length - 1;
         Debug.LogError("p01 error");
         Debug.LogError("p01 error");
         PlayerLoop.RunFrame();
         Assert.Single(File.ReadAllLines(ErrorLogger.logFilePath), line => line.EndsWith("p01 error"));
-        string notice = "Label \"" + Keys.DFRR28_3f605e4f548afee78cf1316c12e200817c0b6bf6f() + "\"";
-        Assert.Equal(2, GUIHost.lastFrameText.Split(notice).Length - 1);
+        Assert.Equal(before + 2, GUIHost.lastFrameText.Split(notice).Length - 1);
     }
 
     private class Counter : ThrottledUpdater
@@ -210,7 +212,7 @@ public class Part01Tests
     public void FirstSceneStartsTheGame()
     {
         RunFirstScene("4711 a1b2c3d4e5f6g7");
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]") || line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]") || Faults.Unexpected(line));
         Assert.False(PlayerLoop.quitRequested);
         Assert.Contains("[MenuScreen]", GUIHost.lastFrameText);
         Assert.Contains("[HUD]", GUIHost.lastFrameText);
@@ -227,7 +229,7 @@ public class Part01Tests
         DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         Assert.InRange(long.Parse(SecurePrefs.GetValue(stamp)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
         Assert.NotEqual("-1", DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54);
     }

@@ -48,7 +48,7 @@ public class Part03Tests
         Assert.Contains(Strings.ConnectionFailedText() + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef(), GUIHost.lastFrameText);
         Assert.Null(SceneCache.instance.cached_sfsMultiplayer.smartFox);
         Assert.Contains(PlayerLoop.log, line => line == "[Log] Area 1000, 1000 loads (offline)");
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }
 
     // The game's spawn for another player's slot starts it clean: what the slot's previous occupant left (its chat

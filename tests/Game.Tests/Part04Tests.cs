@@ -173,7 +173,7 @@ public class Part04Tests
         }
         Assert.Equal(0, GraphicsOptions.currentLevel);
         Assert.Contains(Strings.QualityLevel0(), GUIHost.lastFrameText);
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 4;
         StartGame(data, 3);
         Assert.Equal(0, GraphicsOptions.currentLevel);
@@ -248,7 +248,7 @@ public class Part04Tests
         StartGame(folder, 30);
         Assert.StartsWith("$", (string)readout.GetValue(null));
         Assert.EndsWith("100%", (string)typeof(Bank_display_7_segment).GetField("energy_string", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null));
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }
 
     // Job 4.4: the HUD's level line (GameSession's, refreshed every 5 s in play) reads the level, the stored experience
@@ -387,17 +387,19 @@ public class Part04Tests
         return null;
     }
 
-    // Job 4.5: the options window's crosshair button opens the crosshair editor (switched on as it opens,
-    // the crosshair saved before loaded: its own defaults are hidden texts, not numbers); red 9 typed in
+    // Job 4.5: the options window's crosshair button opens the crosshair editor (on from the start, the crosshair
+    // saved before loaded, as its done button loads after saving: its own defaults are hidden texts, not numbers); red 9 typed in
     // the first field (the click on it leaves the mouse over the fields, where the editor takes their values), size 7
     // in the fifth, the image stepped on twice; its done button saves them, loads
-    // them back from the saved values and returns to the options; closed, play draws the crosshair at the aim point.
+    // them back from the saved values and returns to the options; closed, play draws the crosshair at the aim point;
+    // the next start loads it.
     [Fact]
     public void CrosshairChosenFromTheOptionsIsSavedAndLoadsBack()
     {
         string data = System.IO.Directory.CreateTempSubdirectory().FullName;
         OpenOptions(data);
         CrosshairMenu.instance.SaveSettings();
+        CrosshairMenu.instance.LoadSettings();
         GUIHost.Click(Strings.CrosshairButtonLabel());
         PlayerLoop.RunFrames(2);
         // A click on the red field leaves the mouse over it, where the editor takes its fields' values.
@@ -429,6 +431,13 @@ public class Part04Tests
         PlayerLoop.RunFrames(2);
         Assert.Contains("Texture \"crosshair2\" (296.5, " + (Screen.height - 203.5f) + ", 7, 7)", GUIHost.lastFrameText);
         Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
+        // The next start loads the saved crosshair as the HUD's editor starts, before it is opened.
+        PlayerLoop.Reset();
+        MenuScript.crosshairSize = 0f;
+        Program.Run(new[] { "--frames", "3", "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.Equal(7f, CrosshairMenu.instance.crosshairSize);
+        Assert.Equal(7f, MenuScript.crosshairSize);
+        Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 
     // Job 4.4: the return key's countdown ends on the big map, whose draw places a pointer on each outpost every frame;
@@ -445,7 +454,7 @@ public class Part04Tests
             "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
         Assert.True(GameSession.DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2);
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }
 
     // Job 4.1: the options window's display settings button opens the display options (MenuScript),
@@ -534,7 +543,7 @@ public class Part04Tests
         StartGame(data, 300);
         Assert.True(GameSession.singlePlayerOn);
         // Its spawn waits for a frame's update, so what it removes from the local player never runs unset.
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         Assert.False(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.isInRoom);
     }
 

@@ -51,7 +51,7 @@ public class Part05bTests
         PlayerLoop.RunFrames(500);
         Assert.Equal("0", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
     }
 

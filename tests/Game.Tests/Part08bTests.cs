@@ -122,7 +122,7 @@ public class Part08bTests
             PlayerLoop.RunFrame();
         Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
         PlayerLoop.RunFrames(120);
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         RestoreHealth();
     }
 
@@ -193,7 +193,7 @@ public class Part08bTests
         Assert.True(armour.riotShieldGO.activeSelf);
         shoot(60f);
         Assert.True(armour.armourBroken);
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception]"));
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         RestoreHealth();
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "2", "RiotZed=AnimationSource+DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8+RiotShield_ZED_Base+RiotShield_ZED_BaseKeys" });

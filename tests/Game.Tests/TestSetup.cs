@@ -31,3 +31,13 @@ internal static class PlayStatics
         EntryRegistry.GetSecondaryEntries().Clear();
     }
 }
+
+// A fault in the log: an exception other than the crosshair editor's one parse error at a start on a profile with no
+// saved crosshair (its defaults are hidden texts, not numbers), which every such start logs.
+internal static class Faults
+{
+    internal static bool Unexpected(string line)
+    {
+        return line.StartsWith("[Exception]") && !line.Contains("CrosshairMenu.LoadSettings");
+    }
+}

@@ -48,10 +48,10 @@ public partial class RushManager
         CheckForRush();
     }
 
-    // The unit type a rush unit is handed out as: the type the enemy manifest's spawn hands out.
+    // The unit type a rush unit is handed out as: the type the enemy manifest's spawn hands out (its type pick).
     static int NewPlayerSpawnPoint()
     {
-        return 0;
+        return EnemySpawnDirector.Pick();
     }
 
     static void SpawnRealHumanUnit(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, float amount, bool isRemote, bool persistent)

@@ -113,6 +113,33 @@ public class Part09Tests
         Assert.All(types, type => Assert.Contains(type, SceneCache.instance.cached_globalEnemyManifest.basicEnemies));
     }
 
+    // Job 9.1's rush roll reads the player's level: the account's, which the import of the server's data keeps (here a
+    // copy of the stand-in's data with level 20, the roll's rarest-bound tier: about 1 in 9). With rushes unlocked, the
+    // roll (the main loop calls it every 2 s) queues a rush within 40 rolls; at level 0 (1 in 560) it did not.
+    [Fact]
+    public void RushRollReadsTheAccountsLevel()
+    {
+        PlayerLoop.Reset();
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = 0;
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
+        string account = System.IO.Path.Combine(data, "Account.tsv"), level = Keys.NamedText(nameof(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f)) + "\t";
+        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(level) ? level + "20" : line));
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        int rolls = 0;
+        while (RushManager.rushThreshold == 0 && rolls < 40)
+        {
+            RushManager.Check();
+            rolls++;
+        }
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
+        Assert.True(RushManager.rushThreshold > 0, rolls + " rolls");
+    }
+
     // Job 9.1's autosave: in the started game the main loop's idle check asks for the player's data once
     // no request has gone out for 30 s (at 30.4 s) and starts its delayed save (QTE_i1.DelayedSave):
     // the save comes 10 s later, as the last request, and no save is made in between.

@@ -307,8 +307,13 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         }
         // The scenes the game loads give their objects as they load.
         PlayerLoop.sceneContents = ErrorScene;
+        bool first = specs.Count > 0 && specs[0] == FirstScene[0];
+        // The first scene is the play scene: its main loop plays each level in it (loaded additively), so the current
+        // level's name is the play scene's.
+        if (first)
+            Application.loadedLevelName = e_Tags.GetPlayScene();
         LoadScene(specs);
-        if (specs.Count > 0 && specs[0] == FirstScene[0])
+        if (first)
             LoadWorldScene();
         // What an earlier session left in the game's saved values (StringPrefs _a45de02a, a store in memory that no
         // file writes to disk), committed once the first scene's objects are awake, before their first frame.

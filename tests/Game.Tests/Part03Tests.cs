@@ -161,7 +161,7 @@ public class Part03Tests
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
         Assert.Contains(PlayerLoop.log, line => line.StartsWith("[Log] Area ") && line.EndsWith("(room " + Catalog.GetLevelName(0) + " joined)"));
-        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20], Application.loadedLevelName);
+        Assert.Contains("[Log] Level " + DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20] + " loaded; its setup runs", PlayerLoop.log);
     }
 
     // Job 3.3 from the host: another player (--peer) logs in with its own client and handler, joins the lobby and

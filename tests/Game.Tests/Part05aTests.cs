@@ -19,7 +19,7 @@ public class Part05aTests
         var loader = (DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e)Object.FindObjectOfType(typeof(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e));
         loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(3, 4, "Level7", 90f);
         PlayerLoop.RunFrames(30);
-        Assert.Equal("Level7", Application.loadedLevelName);
+        Assert.Equal("Level7", loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.False(kept == null);
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
@@ -87,7 +87,7 @@ public class Part05aTests
         var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
         loader.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
-        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
+        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));
@@ -109,7 +109,7 @@ public class Part05aTests
         var loader = new GameObject("Interiors").AddComponent<DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3>();
         loader.LoadInterior(3, 4, "Interior9", 90f);
         PlayerLoop.RunFrames(30);
-        Assert.Equal("Interior9", Application.loadedLevelName);
+        Assert.Equal("Interior9", loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());

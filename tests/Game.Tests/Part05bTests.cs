@@ -40,7 +40,7 @@ public class Part05bTests
         Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         string area = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
-        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], Application.loadedLevelName);
+        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x < 150f);
         // Walking west over the new area's west edge travels back to 1000; the start area's west edge

@@ -49,14 +49,14 @@ public class Part06Tests
         Assert.Equal(1, main.angleMoverIsColliding);
     }
 
-    // Job 6.3 from the start: in the play scene (the first scene given its name) the main camera's first strike, 0.1 s
-    // in, turns the environment light on and raises it to 2, and plays a thunder clip (it left in every scene).
+    // Job 6.3 from the start: in the play scene (the first scene, which the street's additive load leaves current) the
+    // main camera's first strike, at its timer's 20 s, turns the environment light on and raises it to 2, and plays a
+    // thunder clip (it left in every scene).
     [Fact]
     public void ThunderStrikesInThePlayScene()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--set", "@Application.loadedLevelName=@e_Tags.GetPlayScene",
-            "--set", "MainCamera.nextThunder=0.1", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "1240", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
         MainCamera main = Object.FindObjectsOfType<MainCamera>()[0];
         Light light = main.enviromentSound.GetComponent<Light>();
         Assert.True(light.enabled);

@@ -266,8 +266,12 @@ namespace UnityEngine
                     foreach (GameObject go in GameObject.all.ToArray())
                         if (!go.destroyed && (object)go.transform.parentTransform == null && !go.keepOnLoad) go.DestroyNow();
                 if (sceneContents != null) sceneContents(level.name);
-                Application.loadedLevel = level.index;
-                Application.loadedLevelName = level.name;
+                // An additive load adds its contents to the current level, which keeps its index and name.
+                if (!level.additive)
+                {
+                    Application.loadedLevel = level.index;
+                    Application.loadedLevelName = level.name;
+                }
                 Broadcast("OnLevelWasLoaded", level.index);
             }
         }

@@ -34,9 +34,9 @@ public partial class QTE_i1 : MonoBehaviour
                 spareInt4 = (int)(24 + spareInt5);
             }
             if (GameState.statsEnabled == (int)(1) && GameState.inGame == (int)(1)) {
-                System.Collections.Generic.List<TrackedObject> trackedObjects = ObjectRegistry.GetAll();
+                System.Collections.Generic.List<SearchBox> trackedObjects = DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_adffad1b70c317e32aeeac7876b0d829ec9f74ab();
                 int count = 0;
-                foreach (TrackedObject tracked in trackedObjects) {
+                foreach (SearchBox tracked in trackedObjects) {
                     // Null entries and objects exempt from checks are left out of the object
                     // count.
                     if (tracked != null && !tracked.exemptFromChecks)

@@ -57,23 +57,6 @@ public partial class QTE_i1
         public static void Tick() { }
     }
 
-    // The objects the pass counts: the registered behaviours' list (ProximityActivator), none exempt.
-    class TrackedObject
-    {
-        public bool exemptFromChecks;
-    }
-
-    static class ObjectRegistry
-    {
-        public static List<TrackedObject> GetAll()
-        {
-            var all = new List<TrackedObject>();
-            for (int i = 0; i < ProximityActivator.trackedObjects.length; i++)
-                all.Add(new TrackedObject());
-            return all;
-        }
-    }
-
     // The enemies in play: Difficulty's active table (object and movement under one index), each with its melee copy and
     // body; the sign the pass flips and the active state it clears are its own.
     static class EnemyManager

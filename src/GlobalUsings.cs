@@ -4,7 +4,6 @@ global using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-global using BarricadeFinder = EntryRegistry;
 global using BarricadeStore = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
 global using Barricade = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;

@@ -435,3 +435,6 @@ global using AccuracyCone = EnemyAimConeVisualizer;
 global using CircleLineRenderer = DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755;
 // The event box spawner (EventBoxSpawner) reaches the scene cache as AssetManager.
 global using AssetManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+// The corpse's halt component (a searchable body adds it to itself and its first bone and hands it its bones) is Animal,
+// the one class that holds rigidbodiesToHalt: its start halts them, its frame keeps its object inside the map.
+global using DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf = Animal;

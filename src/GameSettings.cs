@@ -1,8 +1,9 @@
 // GameSettings: a class that no file holds, written from its callers.
 public partial class GameSettings
 {
-    // The extended mode: its records (most objects, QTE_i1 and BraterixCoreScript) are kept apart from the plain ones; off by default.
-    public static bool extendedMode;
+    // The extended mode: its records (most objects, QTE_i1 and BraterixCoreScript) are kept apart from the plain ones. It is
+    // WorldFlags' area-kind flag, which the same step of the record's other copies reads (_fe0b937c.2, SourcererCC).
+    public static bool extendedMode => WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435;
     // The alternate mode: MapObjectRegistry flags object types from 41 instead of 35 in it (off by default).
     public static bool altMode;
     // Music on or off: StartGame loads it from the profile (on by default); MusicPlayer, MusicAI

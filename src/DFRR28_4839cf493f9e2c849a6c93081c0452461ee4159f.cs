@@ -190,7 +190,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
 	[System.NonSerialized]
 	public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f;
 	[System.NonSerialized]
-	static string DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c = "Gamep";
+	internal static string DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c = "Gamep";
 	[System.NonSerialized]
 	public static int DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 = 1;
 	[System.NonSerialized]
@@ -230,13 +230,13 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
 	[System.NonSerialized]
 	public static string DFRR28_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = string.Empty;
 	[System.NonSerialized]
-	static string DFRR28_73112d07f51ef68ac1def081e61a063161a0687e = "layStats_ls";
+	internal static string DFRR28_73112d07f51ef68ac1def081e61a063161a0687e = "layStats_ls";
 	[System.NonSerialized]
 	public static Hashtable DFRR28_867d1d5cc7d44e829e2a907b072c23e9cd3dff63 = new Hashtable();
 	[System.NonSerialized]
 	public static Dictionary<int, long> DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3 = new Dictionary<int, long>();
 	[System.NonSerialized]
-	static string DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902 = "layStats_wls";
+	internal static string DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902 = "layStats_wls";
 	[System.NonSerialized]
 	public static Hashtable searchedObjects = new Hashtable();
 	[System.NonSerialized]

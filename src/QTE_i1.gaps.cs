@@ -48,7 +48,7 @@ public partial class QTE_i1
     }
 
     // The session the pass resets once a minute and ticks every pass. Nothing tells what it holds: no file holds the
-    // pass's original (its record keys, StatKeys' object and enemy minima, are read here alone), no class of any file
+    // pass's original (its enemy records, StatKeys' minima and maxima, are read here alone), no class of any file
     // has a reset and tick pair, and the pass's other steps (the records' load and save, the enemies' active state)
     // stand apart from it. So both do nothing.
     static class SessionTracker

@@ -89,8 +89,9 @@ public partial class StatKeys
     public static string MaxDetached() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxDetached));
     public static string MaxHealthKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxHealthKey));
     public static string MaxIdle() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxIdle));
-    public static string MaxObjects() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxObjects));
-    public static string MaxObjectsExtended() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaxObjectsExtended));
+    // The most-boxes records are the searched-box record routine's (_1ec55919): the barricade store's key parts.
+    public static string MaxObjects() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(BarricadeStore.DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, BarricadeStore.DFRR28_73112d07f51ef68ac1def081e61a063161a0687e);
+    public static string MaxObjectsExtended() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(BarricadeStore.DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, BarricadeStore.DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902);
     public static string MeleeColumn() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MeleeColumn));
     public static string MinAttack() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MinAttack));
     public static string MinRunSpeed() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MinRunSpeed));

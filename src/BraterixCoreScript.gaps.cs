@@ -1,6 +1,6 @@
 // BraterixCoreScript: the members its code uses and no file of this class holds. It is a readable copy of the barricade
 // store's stair, search-box and record part: its scratch values typed from their use, its search boxes and pending
-// objects as that part keeps its own; the record key parts are hidden texts (opaque placeholders from their names).
+// objects as that part keeps its own; its record key parts hold the barricade store's (the same records, _1ec55919).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -40,7 +40,7 @@ public partial class BraterixCoreScript
     // The objects whose positions FlushPendingObjects records.
     public static List<GameObject> pendingObjects = new List<GameObject>();
     // The parts of the record keys.
-    static string recordKeyPrefix = Keys.NamedText(nameof(recordKeyPrefix));
-    static string characterRecordKey = Keys.NamedText(nameof(characterRecordKey));
-    static string secondaryRecordKey = Keys.NamedText(nameof(secondaryRecordKey));
+    static string recordKeyPrefix = BarricadeStore.DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c;
+    static string characterRecordKey = BarricadeStore.DFRR28_73112d07f51ef68ac1def081e61a063161a0687e;
+    static string secondaryRecordKey = BarricadeStore.DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902;
 }

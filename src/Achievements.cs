@@ -1,10 +1,9 @@
 // Achievements: a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
 public static class Achievements
 {
-    public static bool initialized;
-
+    // Empty: no file reads an achievement or a set-up flag, and none tells what setting them up does (searched: the
+    // one caller, StartGame in _23b203ba.2, and every file naming achievements).
     public static void Initialize()
     {
-        initialized = true;
     }
 }

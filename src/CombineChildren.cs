@@ -4,12 +4,9 @@ using UnityEngine;
 
 public partial class CombineChildren : MonoBehaviour
 {
-    /// <summary>How many child renderers were merged into this object.</summary>
-    public int combinedCount;
-
     public virtual void Start()
     {
-        combinedCount = Combine(gameObject);
+        Combine(gameObject);
     }
 
     /// <summary>

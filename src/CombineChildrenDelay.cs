@@ -5,9 +5,6 @@ using UnityEngine;
 
 public partial class CombineChildrenDelay : MonoBehaviour
 {
-    /// <summary>How many child renderers were merged into this object.</summary>
-    public int combinedCount;
-
     /// <summary>
     /// Waits one frame, so children added right after this component are merged too, then merges
     /// as CombineChildren does.
@@ -15,6 +12,6 @@ public partial class CombineChildrenDelay : MonoBehaviour
     public virtual IEnumerator Start()
     {
         yield return null;
-        combinedCount = CombineChildren.Combine(gameObject);
+        CombineChildren.Combine(gameObject);
     }
 }

@@ -7,30 +7,23 @@ public partial class DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f : MonoBehav
 {
 	/// <summary>How many failures have been reported since the last reset (54d81f11).</summary>
 	public static int reportCount;
-	/// <summary>The last reported message and detail, and the last notice.</summary>
-	public static string lastError = string.Empty;
-	public static string lastNotice = string.Empty;
 
 	/// <summary>Resets the reporter; the security checker calls it once when it initialises.</summary>
 	public static void DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc()
 	{
 		reportCount = 0;
-		lastError = string.Empty;
-		lastNotice = string.Empty;
 	}
 
-	/// <summary>Reports a failed check: counted, kept and written to the log as an error.</summary>
+	/// <summary>Reports a failed check: counted and written to the log as an error.</summary>
 	public static void Err(string message, string detail)
 	{
 		reportCount++;
-		lastError = message + detail;
-		Debug.LogError(lastError);
+		Debug.LogError(message + detail);
 	}
 
-	/// <summary>The notice that follows a report; kept and written to the log.</summary>
+	/// <summary>The notice that follows a report, written to the log.</summary>
 	public static void DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(string notice)
 	{
-		lastNotice = notice;
 		Debug.Log(notice);
 	}
 

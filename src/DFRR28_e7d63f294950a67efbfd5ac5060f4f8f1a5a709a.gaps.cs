@@ -19,11 +19,9 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
     // (SearchableItemScript.Init).
     public static System.Collections.Generic.List<UnityEngine.GameObject> searchableObjects = new System.Collections.Generic.List<UnityEngine.GameObject>();
     public static System.Collections.Generic.List<SearchableItemScript> searchables = new System.Collections.Generic.List<SearchableItemScript>();
-    // A search held to the end found nothing to take (no reward): it is counted and the empty notice shown.
-    public static int emptySearchCount;
+    // A search held to the end found nothing to take (no reward): the empty notice shows.
     public static void HandleEmptySearch()
     {
-        emptySearchCount++;
         HUDManager.ShowMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HandleEmptySearch)), 2);
     }
 

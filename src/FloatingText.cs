@@ -4,16 +4,8 @@ using UnityEngine;
 
 public static class FloatingText
 {
-    // The last popup: its kind, screen point, amount, drift and size.
-    public static int lastKind;
-    public static Vector3 lastScreenPoint;
-    public static long lastAmount;
-
     public static void Show(int kind, Vector3 screenPoint, long amount, Vector3 drift, int size)
     {
-        lastKind = kind;
-        lastScreenPoint = screenPoint;
-        lastAmount = amount;
         HUDManager.ShowMessage(amount.ToString(System.Globalization.CultureInfo.InvariantCulture), 2f);
     }
 }

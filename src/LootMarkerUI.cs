@@ -4,13 +4,9 @@ using UnityEngine;
 
 public partial class LootMarkerUI : MonoBehaviour
 {
-    // Whether the markers show.
-    public bool markersShown = true;
-
     // Shows or hides the markers: the children of this object.
     public virtual void ToggleLootMarkers(bool show)
     {
-        markersShown = show;
         foreach (Transform marker in transform)
         {
             marker.gameObject.SetActive(show);

@@ -1,15 +1,11 @@
 // RequirementView: a class no file holds, written from its caller (RequirementCheck): the view of the
-// selected item's requirements, refreshed after each check; it shows the protected counts as read.
+// selected item's requirements, refreshed after each check; it shows the owned count as read.
 public class RequirementView
 {
-    public static int level;
     public static int ownedCount;
-    public static int partCount;
 
     public static void Refresh()
     {
-        level = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Read(RequirementCheck.level);
         ownedCount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Read(RequirementCheck.ownedCount);
-        partCount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Read(RequirementCheck.partCount);
     }
 }

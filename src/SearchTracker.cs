@@ -1,19 +1,11 @@
-// SearchTracker: a class no file holds, written from its caller (SearchableItemScript): the searches
-// started, in order, and the one under way.
-using System.Collections.Generic;
-
+// SearchTracker: a class no file holds, written from its caller (SearchableItemScript): a box's search request.
 public static class SearchTracker
 {
-    public static List<SearchableItemScript> started = new List<SearchableItemScript>();
-    public static SearchableItemScript current;
-
     // The search request of a box: it joins the barricade store's searched objects (recorded and
     // released on the next reset, BarricadeStore._7b93cde4 with the box being searched), and is
     // answered: a box the server has not marked spent may be completed and holds its reward.
     public static void OnSearchStarted(SearchableItemScript item)
     {
-        started.Add(item);
-        current = item;
         BarricadeStore.DFRR28_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
         item.completionAllowed = !item.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
         item.hasReward = item.completionAllowed;

@@ -1,14 +1,13 @@
 // StatTracker under the names the enemy's death copy (Enemy.die, as StatsTracker) uses: a kill of a type is its kill
-// record, and the best kill streak a player reached (its kills counted so far, as the handler's stats give it) is kept.
+// record; the streak (its kills counted so far, as the handler's stats give it) is handed to addStat.
 public partial class StatTracker
 {
-    public int bestStreak;
-
     public virtual void death(int enemyId) => RecordEnemyKill(enemyId);
 
+    // Empty: no file reads a best streak or another stat it would keep (searched: its one caller, Enemy.die in
+    // Enemy.2, StatTracker's other parts and the stats' readers: the kill records and getStreak).
     public virtual void addStat(int streak)
     {
-        if (streak > bestStreak) bestStreak = streak;
     }
 
     public virtual int getStreak()

@@ -1,12 +1,13 @@
 // TutorialManager: a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
 public static class TutorialManager
 {
-    public static bool prepared;
     public static bool introShown;
 
+    // Empty: no file reads a prepared flag, and none tells what preparing the tutorial does (searched: the one
+    // caller, StartGame in _23b203ba.2, which reads the saved tutorialDone itself, and every file naming the
+    // tutorial: flags and hints kept by their own routines; the intro's flag is ShowIntro's).
     public static void Prepare()
     {
-        prepared = true;
     }
 
     public static void ShowIntro()

@@ -290,7 +290,7 @@ public partial class ObjectCacheMethods : UnityEngine.MonoBehaviour {
 				scratchW = ((System.Int32) valueG);
 				playerHandlers[playerIndex].playerLook = SavedValues.GetString(GameStrings.Concat2(keyPrefix, GameStrings.LookKey()));
 				scratchE = 59;
-				// When the saved name differs from the decoded server user name, the stored
+				// When the slot's name differs from the decoded server user name, the stored
 				// details are stale and fresh info is requested after setup finishes.
 				if (ProtectedValue.Decode(sfsHandler.playerNames[playerIndex]) != NameDecoder.Decode(sfsHandler.userNames[playerIndex])) {
 					needsInfo = true;

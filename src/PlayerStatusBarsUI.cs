@@ -1,9 +1,9 @@
 // PlayerStatusBarsUI: a class that no file holds, written from its callers (HUDManager finds it on its own object):
 // the HUD panel of the player's status bars, which PlayerStatusDisplay (its bars, .2) is under its readable name:
-// a redraw of the bars redraws health, hunger, armour and backpack from the saved values. The stats routine's four
-// redraws are the panel's four bars (the copy PlayerCharacter names each a bar): the second the shield's, the armour
-// (the damage copy CombatDamage names _391cfa64 UpdateShield), the third the food's, hunger (PlayerCharacter's
-// RefreshFoodBar), the fourth the one left, the backpack.
+// a redraw of the bars redraws health, hunger, armour and backpack from the run store and the saved values. The stats
+// routine's four redraws are the panel's four bars (the copy PlayerCharacter names each a bar): the second the
+// shield's, the armour (the damage copy CombatDamage names _391cfa64 UpdateShield), the third the food's, hunger
+// (PlayerCharacter's RefreshFoodBar), the fourth the one left, the backpack.
 [System.Serializable]
 public class PlayerStatusBarsUI : PlayerStatusDisplay
 {

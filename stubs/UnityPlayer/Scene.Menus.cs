@@ -25,7 +25,7 @@ public static partial class Program
     /// <summary>
     /// Puts the HUD prefab's components on the first scene's HUD object (their scene fields filled as
     /// the others'), gives its map prefab the renderer the map's material is taken from and its skin the named styles, and hands back
-    /// the scripts to wake with the scene's; and the crosshair editor, switched off until it opens.
+    /// the scripts to wake with the scene's; and the crosshair editor, on from the start.
     /// </summary>
     private static List<MonoBehaviour> MenusScene()
     {

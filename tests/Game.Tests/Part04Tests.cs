@@ -344,7 +344,8 @@ public class Part04Tests
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
-        try {
+        try
+        {
             Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
                 "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
             PlayerStatusBarsUI bars = HUDManager.instance.playerStatusBarsUI;
@@ -353,7 +354,9 @@ public class Part04Tests
             DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 0, false, 0, 0, false);
             Assert.StartsWith("13" + Strings.ValueSeparator() + "40", bars.healthStatusUIPrefab.statusBarValueText.text);
             Assert.False(bars.armourStatusUIPrefab.gameObject.activeSelf);
-        } finally {
+        }
+        finally
+        {
             saved.Clear();
             foreach (var entry in before) saved[entry.Key] = entry.Value;
         }

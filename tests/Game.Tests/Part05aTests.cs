@@ -13,13 +13,17 @@ public class Part05aTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        // The levels the game has the engine load from here on (the host's scene contents are handed on).
+        var loads = new System.Collections.Generic.List<string>();
+        System.Action<string> contents = PlayerLoop.sceneContents;
+        PlayerLoop.sceneContents = name => { loads.Add(name); contents?.Invoke(name); };
         GameObject kept = new GameObject("Kept");
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
         var loader = (DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e)Object.FindObjectOfType(typeof(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e));
         loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(3, 4, "Level7", 90f);
         PlayerLoop.RunFrames(30);
-        Assert.Equal("Level7", loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Contains("Level7", loads);
         Assert.False(kept == null);
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
@@ -104,12 +108,15 @@ public class Part05aTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        var loads = new System.Collections.Generic.List<string>();
+        System.Action<string> contents = PlayerLoop.sceneContents;
+        PlayerLoop.sceneContents = name => { loads.Add(name); contents?.Invoke(name); };
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
         var loader = new GameObject("Interiors").AddComponent<DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3>();
         loader.LoadInterior(3, 4, "Interior9", 90f);
         PlayerLoop.RunFrames(30);
-        Assert.Equal("Interior9", loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Contains("Interior9", loads);
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());

@@ -38,6 +38,6 @@ internal static class Faults
 {
     internal static bool Unexpected(string line)
     {
-        return line.StartsWith("[Exception]") && !line.Contains("CrosshairMenu.LoadSettings");
+        return line.StartsWith("[Exception]") && !(line.StartsWith("[Exception] FormatException") && line.Contains("CrosshairMenu.LoadSettings"));
     }
 }

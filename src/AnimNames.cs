@@ -3,9 +3,6 @@
 public partial class AnimNames
 {
     public static string Attack = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack));
-    public static string Attack1 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack1));
-    public static string Attack2 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack2));
-    public static string Attack3 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack3));
     public static string AttackLeft = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackLeft));
     public static string AttackRight = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackRight));
 }

@@ -2,13 +2,8 @@
 // own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
 public partial class AnimationNames
 {
-    public static string Attack01 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack01));
-    public static string Attack02 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack02));
-    public static string Attack03 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack03));
-    public static string Attack04 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack04));
     public static string AttackClip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackClip));
     public static string SecondAttackClip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondAttackClip));
-    public static string TauntBasic = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TauntBasic));
     public static string ThirdAttackClip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ThirdAttackClip));
     public static string Vomit = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Vomit));
     public static string VomitClip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(VomitClip));

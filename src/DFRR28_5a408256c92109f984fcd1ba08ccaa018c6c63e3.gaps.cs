@@ -33,9 +33,6 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
     public static float DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b;
     public static float DFRR28_b4318df4837d8c095707ad080074e627ec0138e4;
     public static float DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
-    // The quick re-entry guard of the placement routine (hk): the skip flag and the time of the last entry.
-    public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e;
-    public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1;
 
     // Loads an interior scene additively at x, y; its steps are the orphan map-loading generator hn.
     public System.Collections.IEnumerator DFRR28_2359a7f5e52454597c57586920a94d81b796da33(object x, object y, string sceneName, object rotation)

@@ -2,9 +2,6 @@
 // own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
 public partial class SettingKeys
 {
-    public static string DisabledValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DisabledValue));
-    public static string EventBoxCountKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EventBoxCountKey));
-    public static string EventBoxPrefabKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EventBoxPrefabKey));
     public static string FloatKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FloatKey));
     public static string Key1() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Key1));
     public static string Key10() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Key10));

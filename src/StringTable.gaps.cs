@@ -70,7 +70,6 @@ public partial class StringTable
     public static string AdminName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AdminName));
     public static string AltShotSoundName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AltShotSoundName));
     public static string AlternatingSwingKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AlternatingSwingKey));
-    public static string AreaKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AreaKey));
     public static string AttackMoveState() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackMoveState));
     public static string AttackMovementState() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackMovementState));
     public static string BestKey1() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BestKey1));

@@ -11,19 +11,15 @@ public partial class Texts
     public static string BarricadingLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BarricadingLabel));
     public static string EnterBuildingPrompt() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EnterBuildingPrompt));
     public static string ItemPrompt() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ItemPrompt));
-    public static string MapKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MapKey));
     public static string ObjectPrompt() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ObjectPrompt));
     public static string PercentFormat() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PercentFormat));
     public static string RemoveBarricadePrompt() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RemoveBarricadePrompt));
     public static string RemovingBarricadeLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RemovingBarricadeLabel));
-    public static string SlotKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SlotKey));
     public static string UseButton() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(UseButton));
-    public static string ZoneKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ZoneKey));
 
     // Joiners: the pieces glued in order with no separator.
     public static string Concat(params object[] parts) => string.Concat(parts);
     public static string Concat3(params object[] parts) => string.Concat(parts);
-    public static string Concat7(params object[] parts) => string.Concat(parts);
     // The text for a key: like the getters, an opaque placeholder, here made from the key.
     public static string Get(string key) => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(key);
 }

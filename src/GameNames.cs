@@ -1,7 +1,0 @@
-// Hidden texts that callers use on GameNames, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
-public partial class GameNames
-{
-    public static string EnemyTagName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(EnemyTagName));
-    public static string ExplosionTypeName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExplosionTypeName));
-}

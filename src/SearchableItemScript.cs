@@ -318,7 +318,7 @@ public partial class SearchableItemScript : MonoBehaviour
 
     public virtual void Init(object isReload, GameObject body, string type)
     {
-        Init(isReload, body, type, false, false);
+        Init(isReload, body, type, eventBox, wasPlaced);
     }
 
     public virtual void Init(object isReload, GameObject body, string type, bool isEvent, bool placed)

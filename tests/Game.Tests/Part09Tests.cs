@@ -333,8 +333,9 @@ public class Part09Tests
     }
 
     // Job 9.2 (event boxes): with an event's box kind (one of the exterior manifest's seasonal boxes) and count saved,
-    // the started game's level setup switches on three of that kind's boxes as event boxes and keeps 41 more inactive in
-    // the loader's pool. The event over (its kind the disabled value), the next level's setup turns the placed flag off.
+    // the started game's level setup switches on three of that kind's boxes as event boxes (the box registry's event
+    // group holds them) and keeps 41 more inactive in the loader's pool. The event over (its kind the disabled value),
+    // the next level's setup turns the placed flag off.
     [Fact]
     public void LevelSetupSwitchesOnTheEventBoxesAndPoolsTheRest()
     {
@@ -346,11 +347,13 @@ public class Part09Tests
         var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)SceneCache.instance.cached_loadingObject;
         Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
         Assert.Equal(3, loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Count);
+        var eventGroup = (System.Collections.Generic.List<SearchableItemScript>)typeof(DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a).GetField("firstBoxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         foreach (GameObject box in loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727)
         {
             Assert.True(box.activeSelf);
             Assert.Equal(SceneCache.instance.cached_globalExteriorManifest.christmas2025_seasonalBox.name, box.name);
             Assert.True(box.GetComponentInChildren<SearchableItemScript>().eventBox);
+            Assert.Contains(box.GetComponentInChildren<SearchableItemScript>(), eventGroup);
         }
         Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
         Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));

@@ -6,7 +6,8 @@ using UnityEngine;
 // maximum and percentage, each with its text), Whatever() the food gauge (the maximum grows with a stat),
 // Another() the third gauge (-1, which hides it, when there is no capacity), After() the three status lines and
 // their colours from the goals. Its saved values are the protected ones (ReactorData, where the player's hit
-// reads and writes health) and the account's (PlayerData); the health keys are the ones the hit uses.
+// reads and writes health) and the account's (PlayerData); the health keys are the ones the hit uses, the food the
+// counter the main loop's countdown lowers, its maximum's stat and the third gauge's value as ReactorText says.
 public partial class Bank_display_7_segment
 {
     static string fuel_rods_percentage { get { return GameSession.DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897; } set { GameSession.DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = value; } }

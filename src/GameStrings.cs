@@ -65,7 +65,9 @@ public partial class GameStrings
     public static string HealthLabel76Plus() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthLabel76Plus));
     public static string HealthLabelEmpty() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HealthLabelEmpty));
     public static string HitCapKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HitCapKey));
-    public static string HungerKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HungerKey));
+    // The status bars' hunger is the food counter the main loop's countdown lowers every 120 s in the run store (and
+    // starves the player by at 0), the value the HUD's food gauge reads (ReactorText.reactorGetYKey).
+    public static string HungerKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df();
     public static string HungerLabel0To25() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HungerLabel0To25));
     public static string HungerLabel26To50() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HungerLabel26To50));
     public static string HungerLabel51To75() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HungerLabel51To75));

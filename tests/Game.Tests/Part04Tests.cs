@@ -362,6 +362,40 @@ public class Part04Tests
         }
     }
 
+    // Job 4.4: the status bars' hunger and the HUD's food gauge show the food counter that the main loop's countdown
+    // lowers by one every 120 s in the run store (30, left there by an earlier run in the process, is 29 after the
+    // first tick), the gauge out of 50 + 1.5 per point of the account's stat that the experience reward's band limit
+    // grows with (20 in the account's data: 80).
+    [Fact]
+    public void FoodBarsShowTheCountdownsFoodOutOfTheAccountsLimit()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
+        string account = System.IO.Path.Combine(data, "Account.tsv");
+        string stat = Keys.NamedText(nameof(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f)) + "\t";
+        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(stat) ? stat + "20" : line));
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        saved.Remove(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f());
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), 30L);
+        try
+        {
+            Program.Run(new[] { "--frames", "7300", "--data", folder,
+                "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.StartsWith("29" + Strings.ValueSeparator() + "100", HUDManager.instance.playerStatusBarsUI.hungerStatusUIPrefab.statusBarValueText.text);
+            Assert.Contains("Label \"29" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
+        }
+        finally
+        {
+            saved.Clear();
+            foreach (var entry in before) saved[entry.Key] = entry.Value;
+        }
+    }
+
     // Job 4.4: the HUD's character info panel (PlayerStatusDisplay's texts) follows the placed player's run
     // energy through the main loop's 0.3 s refresh: full, then half once half of it is used.
     [Fact]

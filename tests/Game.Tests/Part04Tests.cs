@@ -616,8 +616,8 @@ public class Part04Tests
     // its countdown) the main menu opens; its options window changes several options (backpack, HUD, film
     // grain, weapon scroll and boss bars toggled, sync off, the multiplayer option, the extra options A, B and C, the
     // audio toggle and the extra HUD option ticked, a private instance keyword typed past its
-    // three-letter limit) and its close button saves them and resumes play; the next start loads them back
-    // (the HUD's choices through its setup, HUDManager.SetupHUD) and they act: no backpack icon or minimap
+    // three-letter limit, the frame cap set) and its close button saves them and resumes play; the next start loads them
+    // back (the HUD's choices, sync and the cap through its setup, HUDManager.SetupHUD) and they act: no backpack icon or minimap
     // drawn, the camera's grain on, the keyword the client's (the level setup names the game's room with it).
     [Fact]
     public void OptionsChangedFromTheMainMenuAreSavedAndLoadBack()
@@ -641,12 +641,18 @@ public class Part04Tests
         Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
         Assert.True(HUDManager.hideBackpack);
         Assert.Equal(0, QualitySettings.vSyncCount);
+        // The frame cap slider, shown once sync is off, saves through the same setter (the host's slider stays put).
+        GameGUI.SetFrameRateCap(45);
         Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
         Assert.Equal("ABC", AccountPrefs.GetGlobalString(Strings.PrivateInstanceKey(), string.Empty));
         HUDManager.hideBackpack = HUDManager.hideHud = false;
         GameGUI.privateInstanceKeyword = string.Empty;
         GameGUI.multiplayerOption = GameGUI.extraOptionA = GameGUI.extraOptionB = GameGUI.extraOptionC = GameGUI.audioToggle = GameGUI.extraHudOption = false;
+        GameGUI.vSyncOn = true;
         StartGame(data, 300);
+        Assert.False(GameGUI.vSyncOn);
+        Assert.Equal(0, QualitySettings.vSyncCount);
+        Assert.Equal(45, Application.targetFrameRate);
         Assert.True(GameGUI.multiplayerOption && GameGUI.extraOptionA && GameGUI.extraOptionB && GameGUI.extraOptionC && GameGUI.audioToggle && GameGUI.extraHudOption);
         Assert.Equal(!bossBars, SettingsManager.instance.bossHealthBarsOn);
         Assert.True(HUDManager.hideBackpack);

@@ -34,7 +34,7 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
     }
 
     // One movement step along dir (each axis held to -1..1, diagonals scaled by 0.7) at the walk or
-    // run speed (kept protected), by time (the physics step when 0); nothing while stunned or grabbed.
+    // run speed (kept protected), by time (the physics step when 0), until a wall; nothing while stunned or grabbed.
     // Running drains the local player's run energy (3 per second of step time).
     // Its readable names (Move, and Init the step itself) are the ones its variant RunMeter overrides and calls.
     public virtual void DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 dir, float temp) { Move(dir, temp); }
@@ -59,9 +59,21 @@ public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngi
                 SetRun(0);
             }
         }
+        // The motor's wall probe 0.7 above the target (radius 0.25), as its readable copy (PlayerController.MovePlayer)
+        // and the enemy step (_4989da2d.3) take it: a blocked step is tried at half length, and if that is blocked too
+        // the player stays.
         Vector3 target = transform.position + dir * speed * time;
-        if (playerRigidBody != null) playerRigidBody.MovePosition(target);
-        else transform.position = target;
+        bool blocked = IsSpaceBlocked(target + new Vector3(0, 0.7f, 0), 0.25f);
+        if (blocked)
+        {
+            target = transform.position + dir * speed * time * 0.5f;
+            blocked = IsSpaceBlocked(target + new Vector3(0, 0.7f, 0), 0.25f);
+        }
+        if (!blocked)
+        {
+            if (playerRigidBody != null) playerRigidBody.MovePosition(target);
+            else transform.position = target;
+        }
         if (animationComponent != null) animationComponent.Move(dir);
     }
 

@@ -425,6 +425,20 @@ public class Part06Tests
         Assert.True(Vector3.Dot(player.transform.Find("statusBar").forward, -Camera.main.transform.forward) > 0.9999f);
     }
 
+    // Job 6.1 against a wall: the placed player walking right stops at a solid box 1 wide at x 53 (its face at 52.5):
+    // the movement's step probes 0.7 above its target with radius 0.25 and takes the half step, then none.
+    [Fact]
+    public void PlacedPlayerStopsAtAWall()
+    {
+        PlayerLoop.Reset();
+        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "240", "--data", folder, "--first-scene", "Wall=BoxCollider", "--set", "Wall.Transform.position=53,0.5,50",
+            "--set", "Wall.BoxCollider.size=1,3,10", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.InRange(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x, 52.2f, 52.25f);
+    }
+
     // Job 6.1 with the movement's variant RunMeter as the player prefab's movement (--movement): the placed player
     // runs on the base movement's step, which drains its run energy 3 a second while sprinting; RunMeter's own frame
     // fills 1.5 a second back, so 4 s of sprint cost 6 of the profile's 63.28, and 5 s of walking fill it up again. Its

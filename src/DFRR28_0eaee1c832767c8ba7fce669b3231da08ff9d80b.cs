@@ -22,51 +22,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     public UnityEngine.AudioClip nightAmbient;
     public UnityEngine.AudioClip interiorAmbient;
     public UnityEngine.AudioClip interiorRainAmbient;
-    public string[] interiorsComplete;
-    public Material[] carpetFloorMaterials;
-    public Material[] tileFloorMaterials;
-    public Material[] woodenFloorMaterials;
-    public Material[] concreteFloorMaterials;
-    public Material[] paintedWallMaterials;
-    public Material[] wallpaperWallMaterials;
-    public Material[] brickWallMaterials;
-    public Material[] woodenWallMaterials;
-    public Material[] sofaMaterials;
-    public Material[] armchairMaterials;
-    public Material[] doorMaterials;
-    public Material[] kitchenMaterials;
-    public Material[] shopMaterials;
-    public Material[] largeWindowMaterials;
-    public Material[] smallWindowMaterials;
-    public Material[] bedMaterials;
-    public Material[] sinkMaterials;
-    public Material[] bathMaterials;
-    public Material[] largeWindow1Materials;
-    public Material[] smallWindow1Materials;
-    public Material[] largeWindow2Materials;
-    public Material[] smallWindow2Materials;
-    public Material[] largeWindow3Materials;
-    public Material[] smallWindow3Materials;
-    /// <summary>
-    /// This starts as an empty string, not null, so string operations on it need no null check.
-    /// </summary>
-    private string DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = string.Empty;
     [System.NonSerialized]
     public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1;
-    [System.NonSerialized]
-    public float DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28;
     /// <summary>
     /// This defaults to true. Code reading it before any write sees true.
     /// </summary>
     private bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e = true;
-    public bool madeMinimapTexture;
-    [System.NonSerialized]
-    public int DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
-    [System.NonSerialized]
-    public List<GameObject> DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995 = new List<GameObject>();
-    [System.NonSerialized]
-    public List<GameObject> DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727 = new List<GameObject>();
-    private int[] DFRR28_749909f574d87398e52afb09be72f20eadbe6be8;
 
     /// <summary>
     /// These are static, so every instance of this component shares one copy. The values persist

@@ -2,9 +2,6 @@
 // the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
 public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
 {
-    public bool madeMinimapTexture;
-    public int DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
-    public int[] DFRR28_749909f574d87398e52afb09be72f20eadbe6be8;
     public static float DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037;
     public static float DFRR28_07f397add46cece7602471eb2124abbcafefd1b1;
     public static float DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff;

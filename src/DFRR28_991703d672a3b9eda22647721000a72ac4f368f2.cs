@@ -24,36 +24,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
   public AudioClip nightAmbient;
   public AudioClip interiorAmbient;
   public AudioClip interiorRainAmbient;
-  public string[] interiorsComplete;
-  public Material[] carpetFloorMaterials;
-  public Material[] tileFloorMaterials;
-  public Material[] woodenFloorMaterials;
-  public Material[] concreteFloorMaterials;
-  public Material[] paintedWallMaterials;
-  public Material[] wallpaperWallMaterials;
-  public Material[] brickWallMaterials;
-  public Material[] woodenWallMaterials;
-  public Material[] sofaMaterials;
-  public Material[] armchairMaterials;
-  public Material[] doorMaterials;
-  public Material[] kitchenMaterials;
-  public Material[] shopMaterials;
-  public Material[] largeWindowMaterials;
-  public Material[] smallWindowMaterials;
-  public Material[] bedMaterials;
-  public Material[] sinkMaterials;
-  public Material[] bathMaterials;
-  public Material[] largeWindow1Materials;
-  public Material[] smallWindow1Materials;
-  public Material[] largeWindow2Materials;
-  public Material[] smallWindow2Materials;
-  public Material[] largeWindow3Materials;
-  public Material[] smallWindow3Materials;
   [NonSerialized]
   public float lastTeleportTime;
   [NonSerialized]
   public float secondaryTimer;
-  public bool madeMinimapTexture;
   private string cachedText = string.Empty;
   private bool firstTeleport = true;
   [NonSerialized]

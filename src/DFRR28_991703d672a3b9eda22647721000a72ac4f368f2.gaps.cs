@@ -5,7 +5,6 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     // the travel step's first-travel flag and last travel time are the readable copy's (TeleportPlayerRoutine)
     public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e { get { return firstTeleport; } set { firstTeleport = value; } }
     public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 { get { return lastTeleportTime; } set { lastTeleportTime = value; } }
-    public int DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
     public static float DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
     public static float DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
     public static float DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5;

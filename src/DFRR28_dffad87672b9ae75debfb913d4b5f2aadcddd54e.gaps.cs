@@ -10,6 +10,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     public bool madeMinimapTexture;
     // Spawn-type searchables placed and not yet opened; each one opened takes one off, never below 0.
     public int pendingObjects;
+    [System.NonSerialized]
     public int DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
     public int spawnedPropCount;
     public int[] DFRR28_749909f574d87398e52afb09be72f20eadbe6be8;
@@ -62,7 +63,10 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     public static float DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8;
     public static float DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24;
     public static int DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
-    public string DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6;
+    /// <summary>
+    /// This starts as an empty string, not null, so string operations on it need no null check.
+    /// </summary>
+    public string DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = string.Empty;
     internal sealed partial class ab {
         // The exterior cell routine (the readable copies call it buildExterior): street scene,
         // crossroads, up to four blocks, merge and refreshes. Its arguments are kept here and
@@ -176,10 +180,12 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         }
     }
 
-    // Fields that this version of the loader uses and its sibling version
-    // (DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.cs) declares.
+    // The loading object's fields, which its three level loaders' own files declared again (so each was two
+    // fields: the base's code read its own, the loader's code, the scene and --set filled the other): one each.
     public string[] interiorsComplete = new string[0];
+    [System.NonSerialized]
     public List<GameObject> DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995 = new List<GameObject>();
+    [System.NonSerialized]
     public List<GameObject> DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727 = new List<GameObject>();
     public Material[] carpetFloorMaterials;
     public Material[] tileFloorMaterials;
@@ -357,7 +363,8 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         return CompareByX(o1, o2);
     }
 
-    // When the last room change was asked for (realtimeSinceStartup), as the sibling loader keeps it.
+    // When the last room change was asked for (realtimeSinceStartup).
+    [System.NonSerialized]
     public float DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28;
 
     // A box is dropped outright when it is spent and locked (a refused search request marks it so).

@@ -34,7 +34,8 @@ public class Part05aTests
     // exterior cell north of it (the host's cell 1, 19, whose lot holds one block over its four quadrants):
     // the area routine has the loading object build it: its outdoor scene (the corner the open east and
     // south sides give), its lot, its block (loaded once, placed, named and tagged as the level) and the
-    // group that merges the cell's meshes.
+    // group that merges the cell's meshes. The exterior pass then opens the street's building (40, 175: an odd
+    // position key), which the scene's level-setup loader lists as complete: its boards go, its entrances take its key.
     [Fact]
     public void EnteringAnExteriorCellBuildsItsBlocks()
     {
@@ -45,7 +46,10 @@ public class Part05aTests
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
-        Program.Run(new[] { "--frames", "500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        var output = new System.IO.StringWriter();
+        System.IO.TextWriter console = System.Console.Out;
+        System.Console.SetOut(output);
+        Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal("999", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
         Assert.NotNull(block);
@@ -53,6 +57,9 @@ public class Part05aTests
         Assert.Null(GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()));
         Assert.NotNull(GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()));
         Assert.NotNull(GameObject.Find(Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff()).GetComponent<CombineChildren>());
+        System.Console.SetOut(console);
+        Assert.Contains("Building.BuildingEntrances.entranceBarricades = [null, null]", output.ToString());
+        Assert.Contains("Entrance1.Fake3DBuildingImprover.buildingID = 40175", output.ToString());
         // The saved area would outlive this world (later starts would play in the exterior cell).
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }

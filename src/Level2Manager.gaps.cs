@@ -6,13 +6,15 @@ using LevelSetup = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2;
 
 public partial class Level2Manager
 {
-    // The time of the last move and the flag that spares the next one the rush penalty (the setup keeps them on itself).
-    public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1;
-    public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e;
+    // The time of the last move and the flag that spares the first one the rush penalty: the setup's own, which its
+    // travel step reads under these names (lastTeleportTime and firstTeleport, true at the start: _991703d6.cs:28-32).
+    public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 { get { return Setup.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1; } set { Setup.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 = value; } }
+    public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e { get { return Setup.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e; } set { Setup.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e = value; } }
+    private static LevelSetup Setup => (LevelSetup)SceneCache.instance.cached_loadingObject;
 
     private System.Collections.IEnumerator MoveCameraToCheckpoint(int x, int y, string level, object fromEvent)
     {
-        return ((LevelSetup)SceneCache.instance.cached_loadingObject).DFRR28_2359a7f5e52454597c57586920a94d81b796da33(x, y, level, fromEvent);
+        return Setup.DFRR28_2359a7f5e52454597c57586920a94d81b796da33(x, y, level, fromEvent);
     }
 
     // The barricade store's move state: the checkpoint, the fade's done flag, the invalid-spot flag, the wait counter,

@@ -317,25 +317,16 @@ public partial class PlayerController : MonoBehaviour {
         public string GetName() { return name; }
     }
 
-    // Reports moves to the player table (NetworkSettings) and keeps the character inside the map. The step is
-    // the enemy movement's (_4989da2d.3, same stuck check, probe and half step), which wraps its move in its
-    // registry's position check and capture (_b4179851, _3de25b00): here NetworkSettings' for the player slot,
-    // with player 0's travelled distance (_ae65d325, which nothing else calls) between move and capture.
+    // Reports moves to the player table (NetworkSettings). The step is the enemy movement's (_4989da2d.3, same
+    // stuck check, probe and half step), which wraps its move in its registry's position check and capture
+    // (_b4179851, _3de25b00): here NetworkSettings' for the player slot, with player 0's travelled distance
+    // (_ae65d325, which nothing else calls) between move and capture. The capture (ConstrainCharacterToMap) stores
+    // the slot's position and velocity; neither copy clamps the body to a bound.
     [Serializable]
     public class MoveReporter {
-        public Transform character;
-        public Rect mapBounds = new Rect(0, 0, 200, 200);
         public void UpdatePlayerToServer(int playerNum) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum); }
         public void OnCharacterMoved() { NetworkSettings.DFRR28_ae65d325b14d3f1ba10b8476147c547c1ee2b85f(); }
-        public void ConstrainCharacterToMap(int playerNum) {
-            if (character != null) {
-                Vector3 position = character.position;
-                position.x = Mathf.Clamp(position.x, mapBounds.xMin, mapBounds.xMax);
-                position.z = Mathf.Clamp(position.z, mapBounds.yMin, mapBounds.yMax);
-                character.position = position;
-            }
-            NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(playerNum);
-        }
+        public void ConstrainCharacterToMap(int playerNum) { NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(playerNum); }
     }
 
     // The sounds of a move: the volume falls off with distance from the listener, and the item the

@@ -177,7 +177,7 @@ public class Part07Tests
         int frames = 0;
         for (; frames < 10 && weapon.GetSlotAmount(1) == 3; frames++) PlayerLoop.RunFrame();
         foreach (string effect in new[] { "shotFlash(Clone)", "smokeSystemPrefab(Clone)" })
-            Assert.True(weapon.gNozz.transform.position == GameObject.Find(effect).transform.position);
+            Assert.Equal(weapon.gNozz.transform.position, GameObject.Find(effect).transform.position);
         PlayerLoop.RunFrames(10 - frames);
         Assert.True(weapon.isFiring);
         Assert.Equal(2, weapon.GetSlotAmount(1));

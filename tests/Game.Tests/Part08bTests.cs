@@ -139,12 +139,15 @@ public class Part08bTests
         int frame = 0;
         for (; frame < 300 && !siren.snowScreamStart.activeSelf; frame++)
             PlayerLoop.RunFrame();
+        Assert.True(siren.snowScreamStart.activeSelf);
         int before = playerHealth();
         for (; frame < 500 && !siren.snowScreamCurrent.activeSelf; frame++)
             PlayerLoop.RunFrame();
+        Assert.True(siren.snowScreamCurrent.activeSelf);
         Assert.False(siren.snowScreamStart.activeSelf);
         for (; frame < 600 && siren.snowScreamCurrent.activeSelf; frame++)
             PlayerLoop.RunFrame();
+        Assert.False(siren.snowScreamCurrent.activeSelf);
         Assert.Equal(before - 5, playerHealth());
         RestoreHealth();
     }

@@ -153,7 +153,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// True when the teleporter lies outside the rectangle formed by the four bounds on x and z; y
 	/// is not checked, and a point exactly on a bound counts as inside.
 	/// </summary>
-	public virtual bool IsOutOfBounds(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a teleporter)
+	public override bool IsOutOfBounds(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a teleporter)
 	{
 		var result = teleporter.transform.position.x < DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
 		if (!result)

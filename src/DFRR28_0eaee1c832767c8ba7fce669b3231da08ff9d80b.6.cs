@@ -12,7 +12,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// Waits 1.5 seconds, then polls once per frame until the flag reads 1, so the object stays
 	/// frozen until that signal.
 	/// </summary>
-	private IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject target)
+	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject target)
 	{
 		DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		yield return new WaitForSeconds(1.5f);
@@ -30,7 +30,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
 	}
 
-	public void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)
+	public override void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)
 	{
 		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
 		RoomReplacement.DFRR28_ee637758451efccdfd0d28a005468d17c590b223(skipRooms);
@@ -87,12 +87,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		}
 	}
 
-	public void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
+	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
 	{
 		DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(renderers, mats, (object)false);
 	}
 
-	public void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats, object keepOrder)
+	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats, object keepOrder)
 	{
 		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
 		RoomReplacement.DFRR28_21b183189e6a79df39e5c5b113df7b93c249ccd6(renderers, mats, keepOrder);
@@ -142,7 +142,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		}
 	}
 
-	public void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(object renderers, Material[] mats, object mode)
+	public override void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(object renderers, Material[] mats, object mode)
 	{
 		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
 		RoomReplacement.DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(renderers, mats, mode);

@@ -154,7 +154,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// The five arguments are passed through untouched as object. Their types are only checked
     /// inside the coroutine, so a mismatch surfaces there and not at this call.
     /// </summary>
-    public virtual void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b) {
+    public override void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b) {
         float value = 82f;
         // The coroutine is built from a local copy of this, so it belongs to this component.
         // Disabling or destroying the component stops it.

@@ -79,7 +79,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public int DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031;
 
     // The body this movement drives (its transform and rigidbody), its parts hub and its animation (not kept by the
-    // prefab: the one the parts hold), cached as they are first read: its variant enemyNPC's own wake hides the
+    // prefab: the one the parts hold), cached as they are first read: its variant enemyNPC's own wake overrides the
     // movement's and reads them first. The resting object it walks to when it has no player to chase, and its network
     // identity (an id above 0 and the flag of a copy driven by another client).
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d { get { if (!ownTransform) ownTransform = transform; return ownTransform; } set { ownTransform = value; } }

@@ -51,7 +51,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// another call, then poll once per frame until a flag equals 1. Only after that is the
 	/// player's Rigidbody made non-kinematic.
 	/// </summary>
-	private IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
+	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
 	{
 		DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267;
@@ -99,7 +99,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// <summary>
 	/// Entry point. A truthy skipRooms restyles only the main room.
 	/// </summary>
-	public virtual void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)
+	public override void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)
 	{
 		DFRR28_ee637758451efccdfd0d28a005468d17c590b223(skipRooms);
 		DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)(DFRR28_70c596355aa9456033d0b2090f356d74ae270abe + DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff);
@@ -228,7 +228,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int)112;
 	}
 
-	public virtual void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
+	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
 	{
 		const float num = 55.25f;
 		// Overload that always draws a fresh permutation.
@@ -256,7 +256,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 16;
 	}
 
-	public virtual void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats, object keepShuffle)
+	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats, object keepShuffle)
 	{
 		DFRR28_21b183189e6a79df39e5c5b113df7b93c249ccd6(renderers, mats, keepShuffle);
 		DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = (float)(57.75 - DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af);

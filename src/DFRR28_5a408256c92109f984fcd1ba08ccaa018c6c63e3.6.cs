@@ -10,7 +10,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// Public entry point for the random material swap. After the swap it stores a fixed value,
     /// 109.25 truncated to 109.
     /// </summary>
-    public virtual void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(
+    public override void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(
         object renderers,
         Material[] mats,
         object chance)

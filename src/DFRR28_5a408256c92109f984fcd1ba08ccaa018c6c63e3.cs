@@ -9,7 +9,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// merges the result and runs the follow-up loading steps; x and y index the per-cell tables,
     /// and rotationAngle must hold a boxed single because it is unboxed with UnboxSingle.
     /// </summary>
-    private IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string sceneName, object rotationAngle)
+    protected override IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string sceneName, object rotationAngle)
     {
         float pad1 = 32.5f;
         float pad2 = 95.25f;

@@ -30,7 +30,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     /// <summary>
     /// Public entry point that reapplies the open and closed state of every building interior.
     /// </summary>
-    public virtual void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(
+    public override void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(
         )
     {
         DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self =
@@ -340,8 +340,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     /// Starts the coroutine on this component, so it stops if this component's GameObject is
     /// disabled or destroyed. A name passed as a non-string is converted to a string through the
     /// Boo runtime before the coroutine is created.
+    /// Apart from the loading object's entry (new): callers through the scene cache reach the base's, whose level
+    /// load names, tags and turns the level and runs its setup; this one starts this class's own load (gaps.cs).
     /// </summary>
-    public virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(
+    public new virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(
         object x,
         object y,
         object interiorName,

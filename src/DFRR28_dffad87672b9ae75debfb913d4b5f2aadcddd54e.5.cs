@@ -108,7 +108,7 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
     /// the flag read below becomes 1. The player may be null; both uses are guarded, so the wait
     /// and flag handshake still run without one.
     /// </summary>
-    protected internal IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
+    protected internal virtual IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
     {
         float value = -38.5f;
 

@@ -146,7 +146,7 @@ using UnityEngine;
         /// <summary>
         /// Same ordering as CompareByX: nulls first, then ascending world position x.
         /// </summary>
-        internal int CompareByPositionX(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+        internal virtual int CompareByPositionX(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
         {
             int result;
             if (o1 == null && o2 == null) result = 0;

@@ -14,7 +14,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
     /// each scene load is waited out a frame at a time, so the tile is only complete once the final
     /// nested coroutines finish.
     /// </summary>
-    protected IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string levelName, object rotation)
+    protected virtual IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string levelName, object rotation)
     {
         float a = 9.5F;
         float b = 101.25F;

@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class Hazards : ThrottledUpdater
 {
-	public string hType = string.Empty;
+	public new string hType = string.Empty;
 	public BoxCollider hazardCollider;
     float hzTime = 1f;
     float addK = 1f;

@@ -11,6 +11,7 @@ public partial class Hazards
         public static ThrottledUpdateManager instance { get { return ThrottledUpdateManager.instance; } }
     }
 
+    // The base's hType, which the manager reads, gives back the hazard's field of that name (which hides it: one value).
     protected override string UpdaterType()
     {
         return hType;

@@ -5,7 +5,7 @@ using UnityEngine;
 
 public partial class enemyNPC : Enemy_Default
 {
-	    private void Awake()
+	    public override void Awake()
 	    {
             float seedA = 62.5f;
             float seedB = 53.75f;

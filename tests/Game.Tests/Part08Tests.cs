@@ -390,4 +390,24 @@ public class Part08Tests
         Assert.True(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
+
+    // Job 8.2 from the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
+    // attack strikes with the shield up: the attack's forward ray skips the shield's layer (on the default layer the
+    // shield, 0.6 ahead of the body, stood before the ray as a wall and no strike came in 2000 frames).
+    [Fact]
+    public void RiotShieldZombieStrikesThePlayerWithItsShieldUp()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        Program.Run(new[] { "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "300", "--player", "46,145", "--enemy", "riotShield,52,145", "--", "4711 a1b2c3d4e5f6g7" });
+        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        int before = playerHealth();
+        for (int frame = 0; frame < 400 && playerHealth() == before; frame++)
+            PlayerLoop.RunFrame();
+        Assert.True(playerHealth() < before);
+        Assert.True(((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).riotShieldGO.activeInHierarchy);
+        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+    }
 }

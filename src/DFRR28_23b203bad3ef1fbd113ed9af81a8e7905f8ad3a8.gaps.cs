@@ -70,7 +70,8 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         }
     }
 
-    // The clock: the stored counter that goes down every 120 s (CountdownGenerator).
+    // The food countdown (ClockRoutine by its caller's name): the run store's food counter, one less every 120 s
+    // (CountdownGenerator), which the status bars' hunger and the HUD's food gauge read.
     public virtual System.Collections.IEnumerator ClockRoutine(object first, object second)
     {
         return new CountdownGenerator().GetEnumerator();

@@ -147,7 +147,7 @@ public partial class PlayerController : MonoBehaviour {
         if(playerNum==0) { multiplayerHandlerObject.OnCharacterMoved(); } //tell server to move this client's character
         animationComponent.SetVelocity(dir);
         maxWalkSpeed=(int)fallForce;
-        // Runs after every step, moved or not, so the character is kept inside the map.
+        // Runs after every step, moved or not: the slot's capture (MoveReporter), which keeps no bound.
         multiplayerHandlerObject.ConstrainCharacterToMap(playerNum);
         const_temperature=8.75f;
     }

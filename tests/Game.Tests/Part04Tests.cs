@@ -236,13 +236,7 @@ public class Part04Tests
     [Fact]
     public void MoneyReadoutTakesTheImportedMoney()
     {
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
-        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
-            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
-        string account = System.IO.Path.Combine(data, "Account.tsv");
-        string money = Keys.NamedText(nameof(Keys.DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f)) + "\t";
-        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(money) ? money + "250" : line));
+        string folder = FolderWithAccountValue(nameof(Keys.DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f), "250");
         var readout = typeof(Bank_display_7_segment).GetField("goal_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
         readout.SetValue(null, string.Empty);
         StartGame(folder, 30);
@@ -371,13 +365,7 @@ public class Part04Tests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
-        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
-            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
-        string account = System.IO.Path.Combine(data, "Account.tsv");
-        string stat = Keys.NamedText(nameof(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f)) + "\t";
-        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(stat) ? stat + "20" : line));
+        string folder = FolderWithAccountValue(nameof(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f), "20");
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f());
@@ -526,6 +514,19 @@ public class Part04Tests
         PlayerLoop.Reset();
         NoCountdownRunning();
         Program.Run(new[] { "--frames", frames.ToString(), "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+    }
+
+    // A data folder whose copy of the stand-in server's data gives the account value under the key's hidden name.
+    private static string FolderWithAccountValue(string key, string value)
+    {
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
+        foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))
+            System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
+        string account = System.IO.Path.Combine(data, "Account.tsv");
+        key = Keys.NamedText(key) + "\t";
+        System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(key) ? key + value : line));
+        return folder;
     }
 
     // Job 4.3: the first start shows GameSession's instructions window over the HUD; its close button

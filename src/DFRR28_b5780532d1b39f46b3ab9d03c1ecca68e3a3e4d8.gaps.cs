@@ -139,16 +139,19 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         return gNozz;
     }
 
-    // One shot of a burst: the hit-scan ray from the nozzle along direction (the shooter is this weapon's player).
+    // One shot of a burst: the hit-scan ray from the nozzle along direction. The seventh value is the hit multiplier
+    // (the readable copy's FireBullet callers, PlayerWeapon.2.cs:564/581, pass its hitMultiplier 1): the ray passes it
+    // to the body's hit in the place the melee box passes the same value, and its twin BasicWeapon.FireWeapon takes it
+    // as DEF_TYPED_DMGMOD before its layerMask; the ray's mask is the weapon's GetLayerMask (WeaponController.2.cs).
     // A flamethrower's shot, which the readable copy's shot sends down this bullet path, is its flame projectile:
     // the projectile shot FireProjectile (Weapon_Ranged.cs), the one routine that tells a flamethrower's shot, with
     // the same values in the same order (direction, damage, knockback, experience flag, crit, range).
-    public virtual void DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object impact, object crit, object range, object layerMask, bool isPellet)
+    public virtual void DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object impact, object crit, object range, object hitMultiplier, bool isPellet)
     {
         if (SecureValue.Decode(wFlamethrower) == 1)
             FireProjectile(direction, damage, force, impact, crit, range, globalVars.PROJ_FLAME(), wUniqueAttributes);
         else
-            DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(direction, damage, force, impact, crit, range, playerNum, layerMask);
+            DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(direction, damage, force, impact, crit, range, hitMultiplier, GetLayerMask());
     }
 
     // Spends one round of the slot's clip (the clip counts are kept encoded).

@@ -229,6 +229,25 @@ public class Part07Tests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 
+    // Jobs 7.2, 8.4: the pistol's hit scan runs with the weapon's layer mask (GetLayerMask), its shot's hit multiplier
+    // in the slot before it. The riot shield zombie handed out 3 ahead along the aim, facing the player, holds its shield
+    // (layer 17 in the host's prefab) before its body: the shield is the ray's first hit, so the body, the second, takes
+    // half the 25 (with the default layer's mask 1 the shield went unseen and the body took all 25).
+    [Fact]
+    public void PistolsHitScanMeetsTheRiotShieldBeforeTheBody()
+    {
+        PlayerLoop.Reset();
+        var weapon = PlacedPlayersWeapon();
+        PressAndReload(Equip);
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
+        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        Input.SetButton(Fire, true);
+        for (int frame = 0; frame < 10 && weapon.GetSlotAmount(1) == 3; frame++) PlayerLoop.RunFrame();
+        Input.SetButton(Fire, false);
+        PlayerLoop.RunFrames(2);
+        Assert.Equal(87.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
+
     // Job 7.4 from the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
     // effect manifest's), whose blast hurts the enemy in its range.
     [Fact]

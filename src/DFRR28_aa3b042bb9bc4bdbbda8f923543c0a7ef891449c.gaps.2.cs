@@ -258,8 +258,6 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     static System.Collections.Generic.Dictionary<string, int> valueChecks = new System.Collections.Generic.Dictionary<string, int>();
     // Units whose spawn is queued and not yet placed.
     public static UnityScript.Lang.Array pendingSpawns = new UnityScript.Lang.Array();
-    // Peer updates are held back until this time (realtime seconds).
-    public static float glitchSealUntil;
 
     public static int GetValue(int mpnum, string key)
     {
@@ -390,9 +388,9 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         MarkSeen(mpnum);
     }
 
-    // A peer's update reached this client: glitch reports stay sealed for a minute.
+    // A peer's update reached this client (SmartFoxHandler.10, the one caller). Empty: no file reads a glitch seal or
+    // holds a one-minute timer under any name (searched: every glitch/seal name, every realtime comparison of the files).
     public static void sealGlitchesTimerForAMinute()
     {
-        glitchSealUntil = UnityEngine.Time.realtimeSinceStartup + 60f;
     }
 }

@@ -103,12 +103,11 @@ public partial class Enemy
         public bool onGround() => !inAir;
     }
 
-    // The level-up text check of a unit (the unit and whether its text shows), kept for the text to read.
+    // The level-up text check of a unit (the unit and whether its text shows). Empty: no file reads a unit's level-up
+    // text or names a check-up under any name (searched: every level-up and check-up name; die has no caller).
     private static class text
     {
-        public static int lastUnit;
-        public static bool shown;
-        public static void checkUp(int unit, bool show) { lastUnit = unit; shown = show; }
+        public static void checkUp(int unit, bool show) { }
     }
 
     // Its skin: which of the body's skins it wears.
@@ -130,9 +129,9 @@ public partial class Enemy
         public void generateRush(int amount) => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.AddRush(amount);
         public GameObject mainPlayer => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
 
-        // The kill's hit direction, kept for the blood it leaves.
-        public int lastDeathDirection;
-        public void recordDeath(int direction) { lastDeathDirection = direction; }
+        // The kill's hit direction. Empty: the blood steps below take the direction from die itself, and no file reads
+        // a recorded death direction (searched: every reader of damageDirType; the body _e3be0e36's Die).
+        public void recordDeath(int direction) { }
 
         // Damage to a player that no swing shows: its handler's damage routine.
         public void offScreenDamage(GameObject player, float amount, int type)

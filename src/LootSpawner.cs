@@ -1,11 +1,8 @@
 // LootSpawner: a class no file holds, written from its caller (BanditUnit's death): the one instance that
-// drops a dead bandit's loot (its item ids, the NPC's saved list) and keeps what it dropped.
-using System.Collections.Generic;
-
+// a dead bandit's loot is handed to (its item ids, the NPC's saved list).
 public class LootSpawner : UnityEngine.MonoBehaviour
 {
     public static LootSpawner instance;
-    public List<string> droppedItems = new List<string>();
 
     public virtual void Awake()
     {
@@ -19,8 +16,9 @@ public class LootSpawner : UnityEngine.MonoBehaviour
         DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_8a41badc8502194727df8df8a3a6bd774c4754c5(position, searchType);
     }
 
+    // Empty: no file reads a bandit's dropped items or spawns a pickup by item id (searched: the one caller, BanditUnit's
+    // death; the NPC's itemIds, read only by GetLootDrop; every drop/loot/spawn-item routine of the files).
     public virtual void SpawnBanditLoot(string[] items)
     {
-        if (items != null) droppedItems.AddRange(items);
     }
 }

@@ -18,24 +18,20 @@ public partial class PlayerController
     public static int heldItemCount;
     public static int stunState;
 
-    // A search once started holds the player: no movement, the search animation, no input.
-    public static bool movementStopped;
-    public static bool searchAnimationPlaying;
-    public static bool inputLocked;
-
+    // Empty: no file reads a hold of the player by a search (SearchableItemScript calls these once, when its search
+    // starts, and nothing releases them). Searched: the barricade store and its twins (their flags read but never
+    // set: none of search), the player's input (TPSController.IsInputBlocked's flags), movement (_105e90d1: stun and
+    // grab), animator (no search state) and this class; the search box's own class is not in the first commit.
     public static void StopMovement()
     {
-        movementStopped = true;
     }
 
     public static void PlaySearchAnimation()
     {
-        searchAnimationPlaying = true;
     }
 
     public static void LockInput()
     {
-        inputLocked = true;
     }
 
     // The searched objects are the barricade store's record (position key -> true), kept and saved there.

@@ -133,6 +133,7 @@ global using RandomMapAssets = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Math2d = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90 = UnityEngine.Sprite;
 global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using PlayerRotation = PlayerAnimator;
 global using GameObjectRegistry = ProximityActivator;
 global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;
 global using GameOptions = SettingsManager;

@@ -45,7 +45,7 @@ public partial class ObjectCacheMethods : UnityEngine.MonoBehaviour {
 		PlayerRotation rotation = player.GetComponent<PlayerRotation>();
 		PlayerMotion motion = player.GetComponent<PlayerMotion>();
 		// Rotation and motion each keep their own angle, so both are set from the same value.
-		if (rotation) rotation.SetAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+		if (rotation) rotation.MoveByAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
 		if (motion) motion.SetDirection(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
 		// An object already in this slot is destroyed before being replaced, so a respawn never
 		// leaves two characters for one index.

@@ -17,7 +17,7 @@ public static partial class Program
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
         typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
         typeof(DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
-        typeof(PlayerRotation), typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
+        typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
         typeof(PlayerController),
     };
 

@@ -425,6 +425,18 @@ public class Part06Tests
         Assert.True(Vector3.Dot(player.transform.Find("statusBar").forward, -Camera.main.transform.forward) > 0.9999f);
     }
 
+    // Job 6.1 from the start: the spawn hands its angle (90) to the body (the animator's MoveByAngle, as the level's
+    // placements do) as to the movement; the body, whose facing sign 1 holds the reverse, turns to 270 (it stayed at 0).
+    [Fact]
+    public void PlacedPlayersBodyTakesTheSpawnAngle()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
+    }
+
     // Job 6.1 against a wall: the placed player walking right stops at a solid box 1 wide at x 53 (its face at 52.5):
     // the movement's step probes 0.7 above its target with radius 0.25 and takes the half step, then none.
     [Fact]

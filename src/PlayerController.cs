@@ -348,12 +348,12 @@ public partial class PlayerController : MonoBehaviour {
         }
     }
 
-    // The distance the player has run, and the items of the map by their keys.
+    // The items of the map by their keys. UpdateRunFade is IntPrefs' _06c2f67e, which the enemy step
+    // (_4989da2d.3) calls at the same places, twice after each MovePosition.
     [Serializable]
     public class MoveTracker {
-        public float distance;
         public System.Collections.Generic.Dictionary<string, object> items = new System.Collections.Generic.Dictionary<string, object>();
-        public void UpdateRunFade(Vector3 from, Vector3 to) { distance += Vector3.Distance(from, to); }
+        public void UpdateRunFade(Vector3 from, Vector3 to) { IntPrefs.DFRR28_06c2f67e5e292eee730ed2034011ce0851a43616(from, to); }
         public object FindPlayerItemFromID(string key) {
             object item;
             return items.TryGetValue(key, out item) ? item : null;

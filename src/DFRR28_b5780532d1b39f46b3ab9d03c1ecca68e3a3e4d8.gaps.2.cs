@@ -59,15 +59,6 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         smoke.EmitSmoke(1);
     }
 
-    // The layers an explosive's muzzle ray is cast against: the world's (as the laser's ray), and in a
-    // player-versus-player match the players' too.
-    internal int ProjectileMask()
-    {
-        int mask = 262145;
-        if (pvpStatus >= 2) mask |= (1 << (LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) & 31)) | 32768;
-        return mask;
-    }
-
     // Each shot restarts the model's fire animation.
     internal void ShotAnimation()
     {
@@ -358,7 +349,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                         w.gNozz.transform.rotation = cqa;
                         w.gNozz.transform.Rotate(Vector3.up, cpr);
                         cof = w.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-                        w.DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(cof, cop, coq, 14f, w.ProjectileMask());
+                        // The muzzle ray's layers: the weapon's GetLayerMask (WeaponController.2.cs), from the same three
+                        // values the readable copy resolves its launch's mask from (PlayerWeapon.2.cs:465).
+                        w.DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(cof, cop, coq, 14f, w.GetLayerMask(w.pvpStatus, SecureValue.Decode(w.wElementalType), w.factionIndex));
                     }
                     return;
                 }

@@ -249,7 +249,7 @@ public partial class PlayerWeapon
     float ScaleVolume(float volume) { return weapon ? weapon.VolumeBasedOnDistance(volume) : volume; }
     void shotAnimation() { if (weapon) weapon.ShotAnimation(); }
     void TriggerShotEffects() { if (weapon) weapon.DFRR28_478fd17608b527ec931643791e2f14512ba793d6(); }
-    int ResolveProjectileType(int pvp, string elementalType, int faction) { return weapon ? weapon.ProjectileMask() : 0; }
+    int ResolveProjectileType(int pvp, string elementalType, int faction) { return weapon ? weapon.GetLayerMask(pvp, elementalType, faction) : 0; }
     void LaunchProjectile(Vector3 direction, float damage, int shooter, float range, int layerMask) { if (weapon) weapon.LaunchProjectile(direction, damage, shooter, range, layerMask); }
     void FireBullet(Vector3 direction, float damage, Vector3 force, int shooter, int crit, float range, float hitMultiplier, bool isPellet) { if (weapon) weapon.DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, damage, force, shooter, crit, range, hitMultiplier, isPellet); }
 

@@ -4,7 +4,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
         return GetLayerMask(pvpStatus, Conversion.ToInt(wElementalType), false);
     }
 
-    int GetLayerMask(object pvpStatus, object elementalType, object isExclusive)
+    internal int GetLayerMask(object pvpStatus, object elementalType, object isExclusive)
     {
         int mask = 5360640;
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, GameStrings.ElementalTypeName()))

@@ -64,11 +64,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         public static string ToValue(string value) { return SecureValue.Decode(value); }
     }
 
-    // The layers a shot pattern aims at: the weapon's projectile mask (as the readable copy's shot resolves it from
-    // the same versus setting, element and side).
+    // The layers a shot pattern aims at: the weapon's GetLayerMask (WeaponController.2.cs), which takes the same
+    // versus setting, element and flag.
     int GetTargetMask(object pvpStatus, object elementalType, object targetTeam)
     {
-        return ProjectileMask();
+        return GetLayerMask(pvpStatus, elementalType, targetTeam);
     }
 
     // One projectile of the given type along the direction, from the player (as the flame and override shots spawn theirs).

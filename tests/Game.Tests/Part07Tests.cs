@@ -266,6 +266,29 @@ public class Part07Tests
         Assert.Equal(12.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.Equal(2, weapon.GetSlotAmount(3));
     }
+
+    // The explosive's muzzle ray takes the weapon's GetLayerMask (WeaponController.2.cs), as the pistol's hit scan does:
+    // the riot shield (layer 17) 3 ahead, facing the player, is its first hit, no target's tag, so the ray bounces off it
+    // and the grenade goes off away from the body (with the layers 0 and 18 of the laser's effect ray the shield went
+    // unseen and the grenade went off at the body, 87.5 off its 100).
+    [Fact]
+    public void ExplosivesMuzzleRayMeetsTheRiotShield()
+    {
+        PlayerLoop.Reset();
+        var weapon = PlacedPlayersWeapon();
+        // The import that reloads the player (and selects its unarmed slot) may come after the slots are filled.
+        PlayerLoop.RunFrames(60);
+        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
+        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        Input.SetButton(Fire, true);
+        PlayerLoop.RunFrames(10);
+        Input.SetButton(Fire, false);
+        PlayerLoop.RunFrames(30);
+        Assert.NotNull(GameObject.Find("grenadeExplosion(Clone)"));
+        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
     // Job 7.3 from the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
     // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull

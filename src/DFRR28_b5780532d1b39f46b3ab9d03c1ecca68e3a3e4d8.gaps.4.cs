@@ -26,9 +26,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     void UseAmmo(int slot) { DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(slot); }
     void PlayWeaponAction(object password, object temp) { DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(password, temp); }
     internal float VolumeBasedOnDistance(float value) { return DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(value); }
-    void FireShot(object direction, object damage, object force, object impact, object crit, object range, object layerMask, bool isPellet)
+    void FireShot(object direction, object damage, object force, object impact, object crit, object range, object hitMultiplier, bool isPellet)
     {
-        DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, damage, force, impact, crit, range, layerMask, isPellet);
+        DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, damage, force, impact, crit, range, hitMultiplier, isPellet);
     }
 
     /// <summary>The player's sound weight by distance (the barricade store's), the weapon's draws.</summary>

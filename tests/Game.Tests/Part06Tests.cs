@@ -431,8 +431,7 @@ public class Part06Tests
     public void PlacedPlayersBodyTakesTheSpawnAngle()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
-            "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
+        Part07Tests.StartAndPlacePlayer(120);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
     }

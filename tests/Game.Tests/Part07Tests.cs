@@ -98,7 +98,7 @@ public class Part07Tests
     }
 
     // The game started (the first start's instructions closed) and the player placed.
-    static void StartAndPlacePlayer(int frames, string folder = null)
+    internal static void StartAndPlacePlayer(int frames, string folder = null)
     {
         folder ??= System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", frames.ToString(), "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",

@@ -283,7 +283,7 @@ global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using PlayerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
 global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using statusTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
-// Part 06/07 readable copies (PlayerShooter, PlayerCharacter.2, HumanCharacter) name the player's movement, its handler
+// Part 06/07 readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
 // (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
 global using PlayerMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using PlayerState = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;

@@ -51,6 +51,6 @@ public partial class OptionsMenuText
     public static string WeaponScrollKey() => SettingsKeys.WeaponScroll();
     public static string WeaponScrollLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponScrollLabel));
 
-    // Keys of the settings whose savers no file holds (MenuScript.gaps.cs).
+    // Keys of the settings whose savers no file holds (MenuScript.Options.cs).
     public static string ChatMuteKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ChatMuteKey));
 }

@@ -1,4 +1,4 @@
-// PlayerPrefsEdit: a class no file holds, written from its callers (GlobalPlayerManifest.3): the
+// PlayerPrefsEdit: a class no file holds, written from its callers (GlobalPlayerManifest.ColourAndShaderTests): the
 // colour-key prefix and joiner, and the three shader-name markers that keep a shader unchanged.
 // The texts are hidden: each is the opaque placeholder made from its own name (DESIGN.md "Hidden strings").
 public class PlayerPrefsEdit

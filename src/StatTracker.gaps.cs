@@ -5,7 +5,7 @@ public partial class StatTracker
     public virtual void death(int enemyId) => RecordEnemyKill(enemyId);
 
     // Empty: no file reads a best streak or another stat it would keep (searched: its one caller, Enemy.die in
-    // Enemy.2, StatTracker's other parts and the stats' readers: the kill records and getStreak).
+    // Enemy.Death, StatTracker's other parts and the stats' readers: the kill records and getStreak).
     public virtual void addStat(int streak)
     {
     }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Gaps of GlobalPlayerManifest: the shaders and checks its parts and callers use and no file holds,
+// GlobalPlayerManifest: the shaders and checks its parts and callers use and no file holds,
 // typed from their use.
 public partial class GlobalPlayerManifest : MonoBehaviour
 {
@@ -11,7 +11,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     // Only opaque materials take a detail texture.
     public static bool DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(Shader shader) => IsOpaqueShader(shader);
 
-    // Shaders the shader tests (.3) compare against.
+    // Shaders the shader tests (ColourAndShaderTests) compare against.
     public static Shader shader_diffuse;
     public static Shader shader_diffuseDye;
     public static Shader shader_opaque;
@@ -24,7 +24,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     public static Shader shader_transparentDye;
     public static Shader shader_transparentDyeAlt;
 
-    // Shaders the material pickers (.4) and the appearance hand out: the fallback and the dye and
+    // Shaders the material pickers (MaterialShaders) and the appearance hand out: the fallback and the dye and
     // plain variants of each pair.
     public static Shader DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3;
     public static Shader DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f;

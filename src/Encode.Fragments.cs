@@ -1,4 +1,4 @@
-// Gaps of Encode: its fragment pool and its getters' cache fields. Generated from the callers; no text is decoded.
+// Encode: its fragment pool and its getters' cache fields. Generated from the callers; no text is decoded.
 public partial class Encode
 {
     // Fragment pools: one opaque placeholder per index, made from the index alone, as many as the

@@ -1,5 +1,5 @@
 // DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 (the corpse): its look and push under the names the readable copies
-// of the handler's death routine (CharacterStats.2, HumanCharacter, DeadPlayer) and of the enemy's death (Enemy) call them by.
+// of the handler's death routine (CharacterStats.Death, HumanCharacter, DeadPlayer) and of the enemy's death (Enemy) call them by.
 using UnityEngine;
 
 public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6

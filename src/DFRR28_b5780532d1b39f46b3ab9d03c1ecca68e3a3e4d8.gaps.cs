@@ -332,7 +332,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     internal void LaunchProjectile(object direction, object damage, object shooter, object range, object layerMask) { DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(direction, damage, shooter, range, layerMask); }
 
     // The ammo entry of each slot and the slot in hand, as the readable copies of the handler's death routine
-    // (CharacterStats.2, HumanCharacter, DeadPlayer) read them for the corpse's push.
+    // (CharacterStats.Death, HumanCharacter, DeadPlayer) read them for the corpse's push.
     public string[] wmosaVec3 { get { return DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b; } }
     public int wGunNum { get { return DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
     public string[] ammo { get { return DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b; } }

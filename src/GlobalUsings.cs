@@ -406,7 +406,7 @@ global using FireKraken = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using PlayerLevelDetection = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using waitHandler = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
-// The death routine copy CharacterStats.2 names the attacker's weapon so.
+// The death routine copy CharacterStats.Death names the attacker's weapon so.
 global using PlayerWeaponHandling = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 // The death routine copy DeadPlayer names the corpse and the bandit record (its loot share) so.
 global using PlayerDataManager = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // Bank_display_7_segment: the readable copy of GameSession's HUD refreshes, whose steps no file of GameSession holds
-// (its routines _b77acc06, _a6a5674d, _8785fc6d, _de9a96fb run these, in its gaps.4 file). Its values are the status
+// (its routines _b77acc06, _a6a5674d, _8785fc6d, _de9a96fb run these). Its values are the status
 // row's gauges that GameSession draws (.7) and its status lines (.8): first() the health gauge (current, its
 // maximum and percentage, each with its text), Whatever() the food gauge (the maximum grows with a stat),
 // Another() the third gauge (-1, which hides it, when there is no capacity), After() the three status lines and

@@ -384,8 +384,8 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 
 	// The motion is the player's movement (its run energy and walk and run speeds), the held item's
 	// speeds are the animator's.
-	DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetMouseControlHandler() {
-		return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+	PlayerMovement GetMouseControlHandler() {
+		return GetComponent<PlayerMovement>();
 	}
 
 	PlayerAnimator GetHand3Object() {

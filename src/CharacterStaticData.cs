@@ -5,11 +5,11 @@ public class CharacterStaticData
 {
     public static string[] characterPrefsArray
     {
-        get { return DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; }
+        get { return NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; }
     }
 
     public static long[] characterTypesArray
     {
-        get { return DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_ed822dcf1e4f0b60873248a1238d3dae63022bfa; }
+        get { return NetworkSettings.DFRR28_ed822dcf1e4f0b60873248a1238d3dae63022bfa; }
     }
 }

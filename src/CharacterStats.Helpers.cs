@@ -43,9 +43,9 @@ public partial class CharacterStats : MonoBehaviour
         return GetComponent<CharacterPropertySetter.StatsPumpingUI>();
     }
 
-    DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetStatusPanel()
+    PlayerMovement GetStatusPanel()
     {
-        return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        return GetComponent<PlayerMovement>();
     }
 
     PlayerAnimator GetRateDisplay()

@@ -37,9 +37,9 @@ public partial class DFRR28 : MonoBehaviour {
             }
         } else if (id == 157) {
             return false;
-        } else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8) {
+        } else if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8) {
             return id >= 108 || id == 73 || id == 85;
-        } else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f) {
+        } else if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f) {
             return id >= 78 || id == 148 || id == 149 || id == 150 || id == 151 || id == 152;
         } else if (id == 62 && DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c < 34) {
             return false;
@@ -60,7 +60,7 @@ public partial class DFRR28 : MonoBehaviour {
                 var exempt = level >= 30 && level <= 45 && (id == 59 || id == 68);
                 if (!exempt) return false;
             }
-        } else if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && id >= 69) {
+        } else if (!WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && id >= 69) {
             return false;
         }
         return true;

@@ -17,9 +17,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     {
         float resetValue = 5.5f;
         int result;
-        if (!(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838))
+        if (!(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838))
             result = 0;
-        else if (!(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77))
+        else if (!(WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77))
             result = 0;
         else
         {
@@ -163,7 +163,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e = (int)loadMarker;
         // Only under the gate flag and for one particular scene name are the four corner scenes
         // loaded as well. They are queued here, after the main scene.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
             sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
         {
             Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
@@ -258,7 +258,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
             levelRoot.transform.RotateAround(
                 new Vector3(100.6f, (float)0, 100.1f), Vector3.up,
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
-        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Clearing this flag makes the minimap texture get built again for the new level.
         madeMinimapTexture = false;
@@ -269,7 +269,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 98 - DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd;
         // The two branches pass different flags to the same routine. Without the gate flag, the
         // saved value read from storage is passed as the last argument.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,
                 true, true, false, 0));
@@ -284,7 +284,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 false, true, true, savedValue));
         }
 
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
         {
             // With the gate flag on, the largest frame step is 0.33 s. Otherwise it is 0.1 s.
             Time.maximumDeltaTime = 0.33f;

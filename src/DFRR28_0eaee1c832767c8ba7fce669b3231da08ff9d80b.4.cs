@@ -31,7 +31,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		yield return null;
 		DFRR28_3baaf84d8f8ecf55668f07e6d41a4404868e7a6f = -4.5f;
 		if (string.IsNullOrEmpty(mapId) || mapId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) yield break;
-		if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) yield break;
+		if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) yield break;
 		// Number of exteriors to show, parsed from a looked-up string; zero or a negative value
 		// leaves every copy hidden.
 		var num3 = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
@@ -45,7 +45,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		// Spawns a fixed pool of 700 copies of the manifest prefab before any are shown; the
 		// number actually revealed is num3, so a num3 above 700 is capped by the pool size.
 		for (var i = 1; i <= 700; i++)
-			spawned.Add(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(gameObject, 0, false));
+			spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(gameObject, 0, false));
 		// Waits one frame after instantiating before the copies are hidden and sorted.
 		yield return null;
 		var list3 = new List<GameObject>();
@@ -110,7 +110,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		yield return null;
 		DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 54.25f - DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 		// Set only when the coroutine runs to the end, not on any of the early exits above.
-		DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+		WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
 		DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int)(29.75f + DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e);
 	}
 
@@ -155,18 +155,18 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// </summary>
 	public override bool IsOutOfBounds(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a teleporter)
 	{
-		var result = teleporter.transform.position.x < DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+		var result = teleporter.transform.position.x < WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
 		if (!result)
 		{
-			result = teleporter.transform.position.x > DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+			result = teleporter.transform.position.x > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
 		}
 		if (!result)
 		{
-			result = teleporter.transform.position.z < DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
+			result = teleporter.transform.position.z < WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
 		}
 		if (!result)
 		{
-			result = teleporter.transform.position.z > DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+			result = teleporter.transform.position.z > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
 		}
 		return result;
 	}
@@ -295,7 +295,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		var num3 = 126.25f;
 		// The call above and its counterpart at the end of this method bracket the move, so
 		// whatever is switched off here is switched back on afterwards.
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+		NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
 		DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int)num;
 		player.transform.position = position;
 		DFRR28_f3f25e1e609d1cf5735cd974818d9485c8d509e4 = (int)num2;
@@ -303,7 +303,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is converted to an integer before it is passed on, so any fractional part of
 		// the angle is lost.
-		player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().SetDirection(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerMovement>().SetDirection(UnityBuiltins.parseInt(angle));
 		DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9 = DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c + DFRR28_6443d0c0918eb572fdacb2ebfc77cc9d5c0a4608;
 		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().MoveByAngle(UnityBuiltins.parseInt(angle));
 		DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 = (int)(69f + DFRR28_61853169b35efa3f2349491ffb29e00456e766f2);
@@ -319,7 +319,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		// teleport.
 		rigidbody.velocity = new Vector3(0f, 0f, 0f);
 		DFRR28_f12cbb6d4bc60f0dd8b93eba63fba07e82105475 = (int)(40 - DFRR28_61853169b35efa3f2349491ffb29e00456e766f2);
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+		NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
 		DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 = 62 + DFRR28_6443d0c0918eb572fdacb2ebfc77cc9d5c0a4608;
 	}
 }

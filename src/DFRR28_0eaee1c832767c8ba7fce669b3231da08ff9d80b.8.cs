@@ -65,8 +65,8 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         if ( !(UnityEngine.Time.realtimeSinceStartup - aqi.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 <= 15f)
                           && !aqi.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e )
                         {
-                            if ( !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f
-                              && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef )
+                            if ( !WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f
+                              && !WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef )
                             {
                                 // rushSize is reduced only when neither of the two flags is set.
                                 // The clamp below still runs in either case.
@@ -128,12 +128,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c = 70f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675;
                     }
-                    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
+                    WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 =
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece;
                     DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 135.5f;
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) resetOffset;
                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = 144.75f;
@@ -207,7 +207,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 = 83;
                     }
-                    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
+                    WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd = (int) placedValue;
                     DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 =
@@ -219,7 +219,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                                  .instance
                                  .cached_player0 )
                     {
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(
+                        NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(
                             0
                         );
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position
@@ -256,13 +256,13 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic
                             = true;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596 = 80;
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(
+                        NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(
                             0
                         );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d = 52.25f;
                     }
                     else
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf( 0, (object) aqa, (object) aqb, aqg );
+                        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf( 0, (object) aqa, (object) aqb, aqg );
                     // aqe is reused here. Before this line it held a coordinate; from here on it
                     // holds a parsed value that is passed to the next routine.
                     aqe = (object) UnityScript.Lang.UnityBuiltins.parseInt(
@@ -290,7 +290,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = -2;
                         return false;
                     }
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c74264fac29a8cd733b296202fdf90d265bb73f0 = 81f;
                     // The wait is armed only if either source field is 1. It then sets both
                     // pending flags to 1, and other code must clear them.
@@ -316,7 +316,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 // that component's GameObject is disabled or destroyed. aqe holds a boxed int at
                 // this point, so UnboxInt32 receives an int.
                 aqi.StartCoroutine(
-                    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(
+                    WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32( aqe ),
                         aqc
                     )

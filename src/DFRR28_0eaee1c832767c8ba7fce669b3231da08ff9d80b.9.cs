@@ -92,7 +92,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// The four quarter scenes are only loaded when the static flag is set and
 						// the requested scene matches the name from the string table. Otherwise
 						// this jumps straight to state 3 and skips the placement step.
-						if (!(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()))
+						if (!(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()))
 						{
 							loadedRoot = null;
 							return YieldDefault(3);
@@ -179,7 +179,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						{
 							loadedRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
 						}
-						if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+						if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 						{
 							DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 						}
@@ -196,7 +196,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// The same flag that chose the quarter loads also picks the building mode.
 						// When it is set, the count argument is 0. When it is not, a saved count
 						// is parsed from stored text and passed along.
-						if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+						if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 						{
 							return Yield(5, self.StartCoroutine_Auto(self.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(true), (object)(true), (object)(false), (object)(0))));
 						}
@@ -211,7 +211,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// States 5 and 6 share this body. The flag is read again here, so the
 						// branch taken matches the one chosen in state 4 only if the flag has not
 						// changed while map building ran.
-						if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+						if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 						{
 							// This raises the cap on a single frame's delta time to 0.33 s,
 							// against 0.1 s on the other branch. It bounds how far physics and
@@ -348,7 +348,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						{
 							return false;
 						}
-						if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+						if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
 						{
 							return false;
 						}
@@ -367,7 +367,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// adding it.
 						for( ; spawnIndex <= 700; spawnIndex++)
 						{
-							spawned.Add(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, (object)(0), (object)(false)));
+							spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, (object)(0), (object)(false)));
 						}
 						return YieldDefault(3);
 					}
@@ -451,7 +451,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 54.25f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 						// This flag is only reached when spawning ran to the end. None of the
 						// early returns set it.
-						DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+						WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int)(29.75f + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e);
 						YieldDefault(1);
 						return false;

@@ -133,8 +133,8 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 					(float)(0),
 					(float)((row * 20) + 8)
 				);
-				DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2 populator = cell
-					.AddComponent<DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+				chunkGen populator = cell
+					.AddComponent<chunkGen>();
 				populator.isBig = 1;
 				cell.AddComponent<CombineChildrenDelay>();
 				DFRR28_e937d247dd23f5aeb4d6f88c517e3e18ac44e2b5[column, row] = cell;

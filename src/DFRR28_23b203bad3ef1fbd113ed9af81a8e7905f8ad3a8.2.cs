@@ -70,7 +70,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
         StartCoroutine(LoadingScreenRoutine( 0, 0 ));
         DisplayManager.Initialize();
         DisplayManager.ApplyGraphicsSetting( (object)startupGDSetting, (object)0 );
-        StartCoroutine(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.SampleFrames());
+        StartCoroutine(GraphicsOptions.SampleFrames());
         // Terrain, objects and spawn are awaited in that order; each flag must equal exactly 1 to
         // continue.
         while( LevelManager.terrainReady != 1 )

@@ -41,22 +41,22 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
         // Only hits with attackerId above zero are scaled by tier. Any value below 20 falls into
         // this first branch, so 10 damage becomes 15.
-        if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 20 && attackerId > 0) {
+        if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 20 && attackerId > 0) {
             hurtDamage = hurtDamage * 1.5f;
             DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)fillerA;
-        } else if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 12 && attackerId > 0) {
+        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 12 && attackerId > 0) {
             hurtDamage = hurtDamage * 2;
             DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 79.25f - DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
-        } else if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 6 && attackerId > 0) {
+        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 6 && attackerId > 0) {
             hurtDamage = hurtDamage * 4;
             DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(35.75f + DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a);
-        } else if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 3 && attackerId > 0) {
+        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 3 && attackerId > 0) {
             hurtDamage = hurtDamage * 8;
             DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(59 + DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268);
-        } else if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 2 && attackerId > 0) {
+        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 2 && attackerId > 0) {
             hurtDamage = hurtDamage * 16;
             DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570 = -36.25f;
-        } else if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 1 && attackerId > 0) {
+        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 1 && attackerId > 0) {
             hurtDamage = hurtDamage * 32;
             DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2 = DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f - DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
         }
@@ -304,7 +304,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(fillerE);
                 DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
                 DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea = (int)(fillerF);
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
+                NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                 DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 54 - DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)(fillerG);
@@ -348,7 +348,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // The extra call fires only when crossing 25 percent. The indicator below is set
                 // on every surviving hit: on below 25 percent, off otherwise.
                 if (!(healthRatioBefore < 0.25f) && healthRatioAfter < 0.25f) {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                    NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
                     DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
                 }
                 if (!(healthRatioAfter < 0.25f)) {
@@ -394,7 +394,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = 93f + DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
 
-                if (playerNum == 0 && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != null) {
+                if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != null) {
                     DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
                     DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 34;
                 }

@@ -29,8 +29,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
         float b = -47.75f;
         float c = -43.5f;
         
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || 
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || 
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || 
+            WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || 
             !(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < UnityEngine.Time.realtimeSinceStartup))
             return;
 
@@ -67,7 +67,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
             // At the z < 13 edge, when the checked setting is on and the parsed stored value is
             // under 75, a warning is shown with a 1.35 argument instead of a transition, and the
             // player stays in this area.
-            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
                 DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(58.25f - DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
             } else {
@@ -79,7 +79,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)1, x, (object)182, (object)180);
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)(89 - DFRR28_af15155f1b1f0b8889bbee379755addf29020f95);
             }
-        } else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) {
+        } else if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
                 z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 89f;

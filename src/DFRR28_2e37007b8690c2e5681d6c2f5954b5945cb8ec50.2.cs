@@ -32,11 +32,11 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 = DFRR28_9e2021d2446ea43e17b87373df0c78850f67e6f8 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
         // These three fields are cleared before the early-return checks, so they end up 0 even
         // when the move is refused at either return.
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
+        WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
         DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 141f;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
+        WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
         DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = 2;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = 0;
+        WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = 0;
         DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6;
         // Nothing moves when either of the two fields is 0 or when the flag on that object equals
         // g, which is always true here.
@@ -122,7 +122,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             // this check comes before every write, a refused move leaves the stored position,
             // scene and entrance values untouched. Indices outside the grid's bounds throw instead
             // of returning.
-            if ( DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[c,e] != 1 ) return;
+            if ( WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[c,e] != 1 ) return;
             DFRR28_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
             DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b = 21;
             DFRR28_5cbaabf8767403ca33a916f30e54a4315fec0ee0 = 0;
@@ -158,12 +158,12 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_1a59a8671ab198369e934efe148637fc3eba4c9a = 125.25f;
             // A non-empty sceneName stores entranceNum in one field. An empty one instead keeps
             // the previous scene id in a second field and stores entranceNum in a third.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(sceneName, "Length"), (object)0))) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);else {
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(sceneName, "Length"), (object)0))) WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);else {
                 // This reads the value stored under the same key that sceneId overwrites further
                 // down, so it captures the previous value. Moved after that write, it would copy
                 // the new sceneId instead.
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+                WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
                 DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = -35.25f;
             }
             UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(),sceneName},typeof(UnityEngine.MonoBehaviour));

@@ -50,32 +50,32 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // below 20 always takes the x1.5 branch before the lower thresholds are tested. With that
         // order only x1.5 can apply; the steeper multipliers below are never reached while this
         // ordering stays. Example: value 10, damage 8 gives 12.
-        if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && attackerId > 0)
+        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && attackerId > 0)
         {
             damage *= 1.5f;
             DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)(DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 + DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9);
         }
-        else if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && attackerId > 0)
+        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && attackerId > 0)
         {
             damage *= 2f;
             DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b = -16.5f;
         }
-        else if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && attackerId > 0)
+        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && attackerId > 0)
         {
             damage *= 4f;
             DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 - DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038;
         }
-        else if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && attackerId > 0)
+        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && attackerId > 0)
         {
             damage *= 8f;
             DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(27 - DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78);
         }
-        else if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && attackerId > 0)
+        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && attackerId > 0)
         {
             damage *= 16f;
             DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)(DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6);
         }
-        else if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
+        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
         {
             damage *= 32f;
             DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99 = 91;
@@ -339,7 +339,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 = (int)(10f - DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28);
                 DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
                 DFRR28_0cb8cd7cae6111a1260dbbbd5f388c767fe0ab47 = (int)filler8;
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
+                NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                 DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)(DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f);
                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 = -57.5f;
@@ -383,7 +383,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // under 25 percent does not.
                 if (!(healthRatioBefore < 0.25f) && !(healthRatioAfter >= 0.25f))
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                    NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
                     DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 = (int)(DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f);
                 }
                 // The low-health state is switched on at any ratio under 25 percent and off
@@ -428,7 +428,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = (int)(71.25f + DFRR28_bc9633aa48d37416858eebde0009e311113e6c80);
                 // Runs only for player 0 when this flag is set and the instance exists, checked
                 // before the call.
-                if (playerNum == 0 && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
+                if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
                 {
                     DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
                     DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 118.75f;

@@ -10,7 +10,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
     // The saved-array check: NetworkSettings holds it behind this entry.
     private static void DFRR28_0268bef961345681e08cf9fc72a05eb9d59684c7()
     {
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
+        NetworkSettings.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
     }
 
     // The wave reset: the barricade store's.

@@ -142,7 +142,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	{
 		// Stops when either weather switch is off. The player is looked up lazily and cached; with
 		// no player yet, nothing spawns this call.
-		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
+		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !GraphicsOptions.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
 		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		if (!(bool)mainPlayer) return;
 		// Drops land in an area of roughly 18 by 18 around the player, starting at a fixed world
@@ -153,7 +153,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 		// Toxic and normal rain share one ring index. This works only while both pools have the
 		// same length (100 each). If one pool grows, the index can run past the end of the smaller
 		// array.
-		if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+		if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
 		{
 			toxicRainDrop[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].transform.position = dropPosition;
 			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].SetActive(true);
@@ -173,7 +173,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 
 	public static void DFRR28_9f26939c598f77a57d778a446c4f5182e5428b08()
 	{
-		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
+		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !GraphicsOptions.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
 		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		if (!(bool)mainPlayer) return;
 		// Flakes start at a fixed world height of 8 within about 9 units of the player on x and z.
@@ -262,7 +262,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 		GameObject grenade = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)grenadeExplosion, (Vector3)position, Quaternion.identity), typeof(GameObject));
 		// Smoke follows the global setting at spawn time. Changing the setting later does not
 		// affect explosions already placed.
-		grenade.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		grenade.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_158e757d50ddc7cb326953bb66136b652864b266 component = (DFRR28_158e757d50ddc7cb326953bb66136b652864b266)grenade.GetComponent(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -306,7 +306,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
 		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
-		bloodExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		bloodExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)bloodExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -321,7 +321,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
 		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
-		winterExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		winterExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)winterExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -335,7 +335,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
 		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
-		screamExplosion.GetComponent<Detonator>().SetSmoke(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		screamExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a mainComponent = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)screamExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		mainComponent.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		mainComponent.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -354,7 +354,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
 	{
 		// With the global blood switch off, no spray, decal or timestamp is produced.
-		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		if (!GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
 		float spread = range / 10f;
 		// Stores the real time of the latest blood spray. realtimeSinceStartup keeps counting
 		// while the game is paused or time-scaled.
@@ -413,7 +413,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 
 	public static void DFRR28_496456eea10f10ec99666f0bfd34b8714ab5c870(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
 	{
-		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		if (!GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
 		float spread = range / 5f;
 		DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a = UnityEngine.Time.realtimeSinceStartup;
 		int sprayCount = 1;

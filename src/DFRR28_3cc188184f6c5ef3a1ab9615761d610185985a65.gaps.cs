@@ -29,7 +29,7 @@ public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65
     // has placed the event's boxes, which it does only while the event is on (its box kind saved, the boxes' switch on).
     public static void DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c()
     {
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = false;
+        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = false;
     }
 
     // The value of a setting (the prop pool's readable copy RandomLoot reads its prop kind and count here):

@@ -23,11 +23,11 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
         float nearestDistance = 999999F;
         // With no object in the first slot the method returns before the time stamp is refreshed,
         // so the next call checks again instead of waiting another three seconds.
-        if (!(bool)(UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
+        if (!(bool)(UnityEngine.Object)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
         {
             return;
         }
-        UnityEngine.Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        UnityEngine.Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
         System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstPoints = EntryRegistry.GetSecondaryEntries();
         DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 firstPoint;
         UnityEngine.Vector3 pointPosition;

@@ -233,8 +233,8 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
         if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 != 0 ||
             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 ||
             DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 ||
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected ||
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected ||
+            WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
         {
             DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d = false;
             DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;

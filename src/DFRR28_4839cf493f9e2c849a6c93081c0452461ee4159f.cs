@@ -120,7 +120,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
 	[System.NonSerialized]
 	public static GameObject DFRR28_577f9461120388ea92d59d92f2f78cbbc521e467 = default(GameObject);
 	[System.NonSerialized]
-	public static DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_6fda11078d7af3b340f4e35818e3fb1162b74921;
+	public static PlayerMovement DFRR28_6fda11078d7af3b340f4e35818e3fb1162b74921;
 	[System.NonSerialized]
 	public static bool DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883;
 	[System.NonSerialized]

@@ -31,7 +31,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
     // The saved-array check: NetworkSettings holds it behind the same entry.
     private static void DFRR28_0268bef961345681e08cf9fc72a05eb9d59684c7()
     {
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
+        NetworkSettings.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
     }
 
     // The status refresh: the area object holds it.

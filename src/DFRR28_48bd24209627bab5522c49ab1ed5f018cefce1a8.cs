@@ -18,7 +18,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
         // The edge correction runs only when wDbg is false and one of the two static conditions
         // holds. With wDbg set, the object may leave the 10..192 box.
-        if (!wDbg) if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == globalSFXVol)
+        if (!wDbg) if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == globalSFXVol)
             {
                 // The upper test runs before the lower one on each axis. Since 10 < 192, at most
                 // one correction fires per axis per call.
@@ -27,7 +27,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                     // This call and the one after MovePosition wrap every correction with the same
                     // (playerNum, wDbg) arguments. Keep the pair around the move and in this
                     // order.
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
                     int x = 192;
                     Vector3 temp = gameObject.transform.position;
                     temp.x = x;
@@ -35,37 +35,37 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                     // Passes the clamped transform position on to MovePosition so that it matches
                     // the corrected transform.
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.z > 192)
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
                     int z = 192;
                     Vector3 temp = gameObject.transform.position;
                     temp.z = z;
                     gameObject.transform.position = temp;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.x < 10)
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
                     int x = 10;
                     Vector3 temp = gameObject.transform.position;
                     temp.x = x;
                     gameObject.transform.position = temp;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.z < 10)
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
                     int z = 10;
                     Vector3 temp = gameObject.transform.position;
                     temp.z = z;
                     gameObject.transform.position = temp;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
                 }
             }
         self.DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
@@ -102,7 +102,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         // Any object that is not the registered entry for its playerNum is destroyed. This is
         // skipped when wDbg is set, and playerNum must be a valid index into the registry. Unity
         // defers Destroy to the end of the frame, so the rest of this method still runs.
-        if (!wDbg && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != gameObject)
+        if (!wDbg && NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != gameObject)
             UnityEngine.Object.Destroy(gameObject);
         self.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
         DFRR28_8ea55fa66b682fe2171077f28909570e32afce47 = 9 - DFRR28_437c731f75aefc5f20e3ca0d252545011a725b2d;
@@ -307,7 +307,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                     // swallowed. lastHitByPlayerGO then keeps its previous value, and damage is
                     // still applied below.
                     try {
-                        lastHitByPlayerGO = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[sourceID];
+                        lastHitByPlayerGO = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[sourceID];
                         DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e = 24.25f - DFRR28_6ed171e639baca421eef2673dd369fe19e11391d;
                     } catch (Exception) { }
                     DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replaceMobileEnemy, enemySenseToPlayer, playerNum, gameObject.name);

@@ -65,7 +65,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     // The player's component references (the field block the player classes share).
     public DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
+    public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
@@ -91,7 +91,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
         DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         DFRR28_e108221768201d961403160f341077fe9a5a7f6b = GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
-        DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<PlayerMovement>();
         DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>();
         DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6>();
         DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
@@ -102,7 +102,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     }
 
     // The player's components, as the player class (_9e65a1bb) hands them out.
-    public virtual DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
+    public virtual PlayerMovement DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public virtual DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
@@ -187,14 +187,14 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
 
     public virtual void Update()
     {
-        bool night = !DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
-            || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
-            || DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3();
+        bool night = !DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+            || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+            || DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3();
         foreach (GameObject light in new[] { sL, mFL, fFL })
             if (light && light.activeSelf != (night && !DFRR28_3eb917c63053596780c57044c12e22e96c01295e)) light.SetActive(!light.activeSelf);
-        if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
-            || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0
-            || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+        if (!GraphicsOptions.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
+            || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0
+            || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
             foreach (GameObject light in new[] { mFL, sL })
                 if (light && light.activeSelf) light.SetActive(false);
     }
@@ -205,12 +205,12 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
 public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
 {
     public Rigidbody GetRigidbody() { return DFRR28_767b48667e7fc84dc23189859f66872940ed5a41(); }
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetVarHolder() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public PlayerMovement GetVarHolder() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
     public PlayerAnimator GetPlayerHealth() { return DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
     public int struggleCount { get { return DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
     public void SetGrabbed(float amount, int index, bool enabled, int id, int pn, bool local) { DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local); }
     public Rigidbody GetBody() { return DFRR28_767b48667e7fc84dc23189859f66872940ed5a41(); }
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetMovement() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public PlayerMovement GetMovement() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
     public PlayerAnimator GetHud() { return DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
     public int hitCounter { get { return DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
     public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local); }

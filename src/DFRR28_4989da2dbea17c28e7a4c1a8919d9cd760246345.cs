@@ -211,7 +211,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	private int valueA;
 
-	private DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b parts;
+	private EnemyComponents parts;
 
 	private int valueB;
 

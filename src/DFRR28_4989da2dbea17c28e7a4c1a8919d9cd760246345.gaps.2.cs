@@ -31,18 +31,18 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
         int chosen = -1;
         DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attack = enemyComponents ? enemyComponents.DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae() : null;
         if (attack) attack.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
-        GameObject[] players = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        GameObject[] players = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
         if (!DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd)
         {
             for (int i = 0; i < players.Length; i++)
             {
                 // An unset character name counts as none, as the registry's pass reads it.
-                if (players[i] == null || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[i] || !players[i].activeSelf
-                    || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[i] || !string.IsNullOrEmpty(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[i]))
+                if (players[i] == null || NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[i] || !players[i].activeSelf
+                    || NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[i] || !string.IsNullOrEmpty(NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[i]))
                     continue;
                 Vector3 at = players[i].transform.position;
                 float score = 100f - Mathf.Max(Mathf.Abs(at.x - DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d.position.x), Mathf.Abs(at.z - DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d.position.z));
-                score += DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_fd749aef254ccfa40453bd5dbd1195ef61164b13[i];
+                score += NetworkSettings.DFRR28_fd749aef254ccfa40453bd5dbd1195ef61164b13[i];
                 if (score > best)
                 {
                     best = (int)score;

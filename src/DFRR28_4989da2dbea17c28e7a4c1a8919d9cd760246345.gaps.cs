@@ -84,7 +84,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     // identity (an id above 0 and the flag of a copy driven by another client).
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d { get { if (!ownTransform) ownTransform = transform; return ownTransform; } set { ownTransform = value; } }
     public Rigidbody DFRR28_ac14ae3301c650b44ab9acf959f9f15348b42850 { get { if (!ownRigidbody) ownRigidbody = GetComponent<Rigidbody>(); return ownRigidbody; } set { ownRigidbody = value; } }
-    protected DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents { get { if (!parts) parts = GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>(); return parts; } set { parts = value; } }
+    protected EnemyComponents enemyComponents { get { if (!parts) parts = GetComponent<EnemyComponents>(); return parts; } set { parts = value; } }
     public Animation animationMesh { get { if (!ownAnimation && enemyComponents) ownAnimation = enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e(); return ownAnimation; } set { ownAnimation = value; } }
     public int DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4;
     public int DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
@@ -294,11 +294,11 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
                 if (_state == 1) return false;
                 if (_state == 2 && afn.gameObject.activeSelf && afn.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
                 {
-                    GameObject[] players = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+                    GameObject[] players = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
                     aex = false;
                     for (afb = 0; afb < players.Length && !aex; afb++)
                     {
-                        if (!players[afb] || !players[afb].activeSelf || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[afb] || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[afb])
+                        if (!players[afb] || !players[afb].activeSelf || NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[afb] || NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[afb])
                             continue;
                         aez = players[afb].transform.position;
                         afc = afn.transform.position;

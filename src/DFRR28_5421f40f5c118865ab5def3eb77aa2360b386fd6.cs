@@ -73,7 +73,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
                 bones[i].useGravity = true;
             }
         }
-        if( DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
+        if( GraphicsOptions.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
             || knocked ){
             yield return new WaitForSeconds(3.5f);
         }
@@ -119,7 +119,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
             }
         }
         else{
-            if( DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
+            if( GraphicsOptions.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
                 || knocked ){
                 yield return new WaitForSeconds( 3f );
             }
@@ -176,7 +176,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
             enemyLootMarker = null;
         }
 
-        if( DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
+        if( GraphicsOptions.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
             || knocked ) yield return new WaitForSeconds( 3f );
         StartCoroutine( FadeOut() );
     }
@@ -191,7 +191,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
             // Slow fade takes about 3 seconds (deltaTime / 3 per frame); the fast path removes 2 *
             // deltaTime per frame, about half a second from alpha 1.
             float step = Time.deltaTime / 3f;
-            if( !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
+            if( !GraphicsOptions.DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed
                 && !knocked ){
                 step = Time.deltaTime * 2f;
             }

@@ -152,7 +152,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                 float num3 = 22.25f;
                 // The horde size is raised only while rushSize is below 15 and the static flag is
                 // false, which keeps repeated screams from raising it without limit.
-                if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
                 {
                     DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
                 }

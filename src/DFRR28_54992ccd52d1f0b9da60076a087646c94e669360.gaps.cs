@@ -125,7 +125,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public virtual void DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361()
     {
         if (!DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50) return;
-        DFRR28_105e90d177461df0343ad162956a4386a4e42da6 stats = DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+        PlayerMovement stats = DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
         if (stats) stats.isGrabbed = false;
         DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = null;
     }

@@ -26,7 +26,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc =
             DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b
             - DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
             sceneName ==
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
         {
@@ -130,7 +130,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 Vector3.up,
                 RuntimeServices.UnboxSingle(rotationAngle)
             );
-        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Clearing this flag makes the minimap texture get built again for the new layout before
         // the map is reset.
@@ -143,7 +143,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         // does not parse.
         yield return StartCoroutine(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
         DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)89.75f;
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             yield return StartCoroutine(
                 DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                     RuntimeServices.UnboxInt32(x),
@@ -174,7 +174,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 )
             );
         }
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
         {
             // The quarter mode allows a larger frame step cap, 0.33 s, than the other mode's 0.1
             // s. This limits how far a single slow frame can advance the simulation.
@@ -270,9 +270,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     public int DFRR28_2195efb54d73540b7aec31d3c01034a9c1856b1c()
     {
         int r;
-        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838)
+        if (!WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838)
             r = 0;
-        else if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+        else if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
             r = 0;
         else
         {

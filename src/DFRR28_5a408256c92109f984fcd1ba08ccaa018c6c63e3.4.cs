@@ -10,14 +10,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	public override void DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81( UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle )
 	{
 		float c = 24.5f;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
+        NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
 		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 82.75f;
 		player.transform.position = position;
 		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int) (DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 + DFRR28_70c596355aa9456033d0b2090f356d74ae270abe);
 		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is turned into a whole number before it is handed on, so any fraction of a
 		// degree is lost.
-		player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().SetDirection( UnityBuiltins.parseInt( angle ) );
+		player.GetComponent<PlayerMovement>().SetDirection( UnityBuiltins.parseInt( angle ) );
 		DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 138;
 		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().MoveByAngle( UnityBuiltins.parseInt( angle ) );
 		DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f;
@@ -33,7 +33,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		// Clears leftover velocity so the player does not keep its earlier motion after the move.
 		rb.velocity = new UnityEngine.Vector3(0, 0, 0);
         DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = 40.5f;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b( 0 );
+        NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b( 0 );
 		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 4.75f - DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
 	}
 	

@@ -75,7 +75,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // The four corner scenes load only when the flag is set and the level
                         // matches the name from the lookup. Otherwise the quadrant placement in
                         // state 2 is skipped and the run goes straight to the state 3 wait.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
                             UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff;
                             UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
@@ -142,7 +142,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         return YieldDefault(3);
                     case 4:
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)fifthValue;
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
                             // Waits for the started coroutine to finish before going to state 5.
                             // This branch passes fixed flags and a last argument of 0.
                             return Yield(5, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
@@ -178,7 +178,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) {
                     mapRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
                 }
-                if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+                if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
                     DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                 }
                 // Cleared before the rebuild call so the minimap texture is made again for the new
@@ -195,7 +195,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             /// flagged branch and 0.1 s in the other.
             /// </summary>
             private bool FinishLoading() {
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+                if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
                     UnityEngine.Time.maximumDeltaTime = 0.33f;
                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = -5;
@@ -291,7 +291,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)firstValue;
                         // Nothing is spawned when the key is null or empty, equals the value from
                         // the lookup, or the flag is unset.
-                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
+                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
                             return false;
                         }
                         // parseInt sets how many props will be activated. A value of zero or less
@@ -309,7 +309,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // Always spawns exactly 700 instances of the prefab, whatever the active
                         // count.
                         for (spawnIndex = 1; spawnIndex <= 700; spawnIndex++) {
-                            spawned.Add(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+                            spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
                         }
                         // Yields one frame before the instances are sorted into available and
                         // retained.
@@ -380,7 +380,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     case 4:
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
                         // Set after a one-frame wait, once the prop pool has been set up.
-                        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+                        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 87.25f;
                         // Moves to state 1, which falls to the default case, so the coroutine ends
                         // here.

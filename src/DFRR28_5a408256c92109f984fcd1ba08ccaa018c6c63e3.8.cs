@@ -113,7 +113,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         this.spread = (float)0;
                         // A saved exit number above zero takes precedence, and entrances are only
                         // checked when it is zero or less.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+                        if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
                         {
                             this.exits = EntryRegistry.GetPrimaryEntries();
                             this.exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)this.exits);
@@ -134,7 +134,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
                                 self.exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)temp;
                                 // Spread 1 keeps the vehicle close to the exit it used.
-                                if (this.exit.exitNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+                                if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
                                 {
                                     this.spread = (float)1;
                                     this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
@@ -155,7 +155,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         else
                         {
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
+                            if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
                             {
                                 // Entrances are searched across all loaded objects of their type,
                                 // not only the ones under this vehicle.
@@ -174,8 +174,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                      this.entranceIndex < this.entranceCount;
                                      this.entranceIndex++)
                                 {
-                                    if (this.entranceList[this.entranceIndex].entranceNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e &&
-                                        this.entranceList[this.entranceIndex].buildingID == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+                                    if (this.entranceList[this.entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e &&
+                                        this.entranceList[this.entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
                                     {
                                         this.spread = (float)1;
                                         this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
@@ -226,7 +226,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                         // Spread 6 scatters vehicles across a spawn point. The
                                         // checked flag narrows it to 0.5.
                                         this.spread = (float)6;
-                                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                                         {
                                             this.spread = (float)0.5f;
                                         }
@@ -244,7 +244,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 }
                             }
                         }
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                        NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 89;
                         // If nothing has placed the vehicle, it goes to the default roadside spot
                         // when the flag is set, and otherwise back to its saved position.
@@ -282,7 +282,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         this.body.position = this.player.transform.position;
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec =
                             76 - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07f397add46cece7602471eb2124abbcafefd1b1;
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+                        NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 =
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039;
 
@@ -293,7 +293,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     }
                     default:
                     {
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                        NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = -69;
                         // The player object comes from the cached instance. It must already exist
                         // when the coroutine starts, or the position read below fails.
@@ -320,7 +320,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         this.body.position = this.player.transform.position;
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_70c596355aa9456033d0b2090f356d74ae270abe =
                             54 - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa;
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+                        NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af =
                             22.25f + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a;
                         // The placement itself only runs in state 4, after three more frames.

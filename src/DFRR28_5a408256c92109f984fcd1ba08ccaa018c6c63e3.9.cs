@@ -73,7 +73,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
         // Counter reset before the matched spawns; each attempt increments it and compares it
         // after the wait, so a change during the wait is what keeps the retry loop going.
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+        WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
         float spawnX = 0;
         float spawnZ = 0;
         int spawnRotation = 0;
@@ -106,8 +106,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 // across the wait; if it keeps changing, the loop ends after 100 tries.
                 for (int attempt = 0; attempt < 100; attempt++)
                 {
-                    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
-                    int countBefore = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
+                    WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
+                    int countBefore = WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
                     string inclineLeft = string.Empty;
                     string inclineRight = string.Empty;
                     if (!string.IsNullOrEmpty(inclinesLeft[i]))
@@ -120,7 +120,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         inclineRight = inclinesRight[i];
                     }
 
-                    var vehicle = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityScript.Lang.UnityBuiltins.parseInt(matches[i]), positionsX[i], positionsY[i], inclineXZ, inclineLeft, inclineRight, spawnX, spawnZ, spawnRotation);
+                    var vehicle = WorldFlags.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityScript.Lang.UnityBuiltins.parseInt(matches[i]), positionsX[i], positionsY[i], inclineXZ, inclineLeft, inclineRight, spawnX, spawnZ, spawnRotation);
                     // Waits three and a half fixed steps so the spawned vehicle settles before its
                     // position is read.
                     yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f);
@@ -140,7 +140,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         spawnRotation = 15;
                     }
 
-                    if (countBefore == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f)
+                    if (countBefore == WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f)
                     {
                         break;
                     }
@@ -169,7 +169,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             {
                 // Tops up to extraCars using a counter kept outside this method, in at most 100
                 // rounds. When it already meets or exceeds the target, the loop exits.
-                int remaining = extraCars - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
+                int remaining = extraCars - WorldFlags.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
                 if (remaining < 1)
                 {
                     break;
@@ -181,13 +181,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     // range includes its upper bound, the same as SpawnOne's use of 0..Length-1.
                     // exitPoints must not be empty.
                     var exitPoint = exitPoints[RandomRange(1, exitPoints.Length) - 1];
-                    object prefab = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[exitPoint];
+                    object prefab = WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[exitPoint];
                     if (!(prefab is GameObject))
                     {
                         prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(GameObject));
                     }
 
-                    var extraVehicle = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)prefab, 0, true, spawnX, spawnZ, spawnRotation);
+                    var extraVehicle = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)prefab, 0, true, spawnX, spawnZ, spawnRotation);
                     // The first unanchored car becomes the anchor for the rest. Once the rotation
                     // is 20 this branch no longer runs, so only one wait happens.
                     if (allowFreeSpaceSearch && extraVehicle && spawnX == 0 && spawnZ == 0 && spawnRotation == 0)
@@ -209,12 +209,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
         // This mode replaces generic vehicles with its own fixed batches. Interior clutter is kept
         // only in the first sub-case.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
+        if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
         {
             spawnVehicles = false;
             spawnBodies = true;
             spawnInterior = true;
-            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 SpawnRandom(manifest.randomDeathRowMisc, 35, 1);
                 SpawnRandom(manifest.randomBodies, 100, 0);
@@ -229,7 +229,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             }
         }
 
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
+        if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
         {
             //spawn wastelands here
             spawnVehicles = false;
@@ -246,23 +246,23 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             SpawnRandom(manifest.randomWastelandsDecals, 100, 0);
         }
 
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
         {
             //spawn ashwoods forest here
             spawnVehicles = false;
             spawnBodies = false;
             spawnMisc = false;
-            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573)
+            if (WorldFlags.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || WorldFlags.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573)
             {
                 spawnBodies = true;
                 spawnMisc = true;
             }
-            else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
+            else if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
             {
                 SpawnRandom(manifest.ashwoodsForestDecals, 30, 0);
                 SpawnRandom(manifest.ashwoodsForestVegetation, 100, 0);
             }
-            else if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            else if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 spawnInterior = false;
 
@@ -296,7 +296,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 this.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                 yield return null;
 
-                var carType = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+                var carType = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
                 // Each variant yields between its heaviest batches to keep frame time down. Frozen
                 // and toxic use bigHazardCount instead of the fixed 15 big hazards used by the
                 // first variant.
@@ -387,7 +387,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
         // These modes drop vehicles and bodies and force misc and interior on, overriding any
         // earlier mode above.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
         {
             spawnVehicles = false;
             spawnBodies = false;
@@ -555,6 +555,6 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// </summary>
     private static void SpawnOne(GameObject[] pool, int mode)
     {
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(pool[RandomRange(0, pool.Length - 1)], mode, false);
+        WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(pool[RandomRange(0, pool.Length - 1)], mode, false);
     }
 }

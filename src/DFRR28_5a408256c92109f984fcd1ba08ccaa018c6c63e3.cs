@@ -44,12 +44,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 break;
             }
         }
-        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
+        if (!WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
         {
             // This second scene is loaded only while the flag checked above is false, and the wait
             // loop that follows runs either way, so it can finish on the first frame when nothing
             // was loaded.
-            Application.LoadLevelAdditive(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[(x), (y)]);
+            Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[(x), (y)]);
             DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(DFRR28_15703581986ef5915ddb78d387eb93c7e667022f - DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037);
         }
         Vector3 basePosition;
@@ -73,7 +73,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         GameObject temp;
         // Blocks are placed only for y up to 39 and only when both flags are false; otherwise the
         // routine goes straight to the final rotation and merge.
-        if (y <= 39 && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
+        if (y <= 39 && !WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && !WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
         {
             // Caps the blocks placed for one cell at four, one per quadrant of the two by two
             // loop.
@@ -86,7 +86,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             {
                 for (int ty = 0; ty <= 1; ty++)
                 {
-                    string blockId = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (tx), (ty)];
+                    string blockId = WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (tx), (ty)];
                     // A block id that is already in loadedBlocks is skipped, so a block that fills
                     // more than one quadrant is loaded once, from the first quadrant that names
                     // it.
@@ -163,7 +163,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)(DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040);
                             rotationPivot = new Vector3((float)64.8486, (float)0, (float)136.0201);
                             DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = -59.5f;
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)pad3;
@@ -172,7 +172,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 rotationPivot = new Vector3((float)100.6, (float)0, (float)100.1);
                                 DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = 67 + DFRR28_ab756350fd28890541bd47326c66017cef4cafec;
                             }
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 80.5f + DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
@@ -193,7 +193,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 25f;
                             rotationPivot = new Vector3((float)136.7946, (float)0, (float)136.0201);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)pad4;
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = 43 - DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
@@ -202,7 +202,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 rotationPivot = new Vector3((float)100.6, (float)0, (float)100.1);
                                 DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 46.25f;
                             }
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad5;
@@ -219,7 +219,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8;
                             rotationPivot = new Vector3((float)64.8486, (float)0, (float)63.9866);
                             DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 + DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 41;
@@ -228,7 +228,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 rotationAmount = 90;
                                 DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = DFRR28_ab756350fd28890541bd47326c66017cef4cafec - DFRR28_6bff038c59236987439e4dcc51455b3571a3297c;
                             }
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = (int)pad7;
@@ -252,7 +252,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = (int)(77 + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f);
                             rotationPivot = new Vector3((float)136.7946, (float)0, (float)63.9866);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)(DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b - DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974);
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 116;
@@ -261,7 +261,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 rotationAmount = 180;
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 66.5f;
                             }
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
+                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
@@ -321,7 +321,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         {
             // The cell-wide turn for this x and y is applied to the anchor object last, after the
             // blocks were placed from its unturned position.
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, (float)0, (float)100.1), Vector3.up, (float)DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[(x), (y)]);
+            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, (float)0, (float)100.1), Vector3.up, (float)WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[(x), (y)]);
             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
         }
         // New empty parent for the combined pieces; the two objects found below become its

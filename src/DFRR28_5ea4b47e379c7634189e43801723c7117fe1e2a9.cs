@@ -31,7 +31,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
     public DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d armourComponent;
 
     [System.NonSerialized]
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+    public EnemyComponents enemyComponents;
 
     private Shader shaderMain;
 
@@ -77,7 +77,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
         fadeDirection = 1;
     }
 
-    public virtual DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
+    public virtual EnemyComponents DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
     {
         return enemyComponents;
     }
@@ -97,7 +97,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
             // Lights are switched off when either setting check holds; otherwise they are switched
             // on. The cast assumes every entry is a Light, which GetComponentsInChildren<Light> in
             // InitializeAppearance provides.
-            if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
             {
                 (lights[i] as Light).enabled = false;
             }
@@ -158,7 +158,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
             armourComponent = (DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)(object)((Component)this).GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d));
 
         if (!(bool)(Object)enemyComponents)
-            enemyComponents = ((Component)this).GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+            enemyComponents = ((Component)this).GetComponent<EnemyComponents>();
 
         string typeKey = enemyType.ToLower();
         // Each stat is written twice, once through the shared wrapper call and once as a scaled
@@ -300,7 +300,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
         shaderMain = GlobalPlayerManifest.DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3;
         shaderDetail = GlobalPlayerManifest.DFRR28_2166172538ef159388d37889bc0b4f59634c940d;
         shaderTrans = GlobalPlayerManifest.DFRR28_26cf23458d0fb1411cf0ef7247546bd652a06c73;
-        enemyComponents = this.gameObject.GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        enemyComponents = this.gameObject.GetComponent<EnemyComponents>();
         mainBody = ((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).renderBody.GetComponent(typeof(Renderer))as Renderer;
 
         if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))

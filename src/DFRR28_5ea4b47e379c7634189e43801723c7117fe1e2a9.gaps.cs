@@ -18,7 +18,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
     // Under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read the root by (beside its GetManager and
     // defaultMass): the mass it restores after a grab, and its parts hub.
     public float baseMass => DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
+    public EnemyComponents ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
     // The enemy's unit type (its movement's), as the death copy Enemy counts the kill by.
     public int type
     {
@@ -33,16 +33,16 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
 // The names the readable siren and swing copies (part 08) give the root's parts hub getter _6e681a01 and its mass.
 public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
 {
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetUnit() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetManager() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetAudio() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetPlayerHealth() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetGlobalDifficulty() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetSoundHolder() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetLevel() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetUnit() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetManager() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetAudio() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetPlayerHealth() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetGlobalDifficulty() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetSoundHolder() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetLevel() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public float defaultPlayerMass { get { return DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be; } }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetUI() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetUI() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public float defaultMass { get { return DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be; } }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetInstance() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b GetUi() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetInstance() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetUi() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
 }

@@ -29,7 +29,7 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehav
 
 	private GlobalPlayerManifest playerManifest;
 
-	private DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+	private EnemyComponents enemyComponents;
 
 	public GameObject footstepSoundGO;
 
@@ -59,7 +59,7 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehav
 
 	private void CacheComponents()
 	{
-		enemyComponents = GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+		enemyComponents = GetComponent<EnemyComponents>();
 		footstepSource = footstepSoundGO.GetComponent<AudioSource>();
 		voiceSource = voiceSoundGO.GetComponent<AudioSource>();
 	}
@@ -257,7 +257,7 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehav
 	{
 		if (enemyComponents.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92())
 		{
-			footstepTimer += DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
+			footstepTimer += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
 			// Written as "not less than" so the step fires as soon as the timer reaches
 			// footstepTime; the timer restarts at zero rather than keeping the overshoot.
 			if (!(footstepTimer < footstepTime))

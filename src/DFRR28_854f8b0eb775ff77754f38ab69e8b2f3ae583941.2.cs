@@ -259,7 +259,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				// The size grows by 3 only while rushSize is below 15 and the static flag is
 				// false. Starting from 14 it can reach 17, since the check happens before the
 				// increment.
-				if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
 				{
 					DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
 				}

@@ -16,7 +16,7 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehav
         }
         // playerNum must be a valid index into this array and its entry must be non-null, or this
         // throws.
-        if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[this.playerNum].Length != 0)
+        if (NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[this.playerNum].Length != 0)
         {
             this.DFRR28_492a170ef710fd57700ed622b86e0c98334a7a31(0, 0);
         }

@@ -148,7 +148,7 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehav
         else
         {
             if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b()
-                || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+                || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
             {
                 shader = shaderMain;
             }

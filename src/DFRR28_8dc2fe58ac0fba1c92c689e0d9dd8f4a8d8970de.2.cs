@@ -16,8 +16,8 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	public virtual void OnDestroy() {
 		// Drop this player's entry, keyed by its GameObject instance ID, from the shared table so
 		// it does not outlive the object.
-		if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) {
-			DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
+		if (NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) {
+			NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
 		}
 	}
 
@@ -70,9 +70,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	public virtual void UpdateLights() {
 		bool active = true;
 
-		if ((!DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
-				|| DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
-				|| DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3())
+		if ((!DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+				|| WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+				|| DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3())
 				&& !DFRR28_3eb917c63053596780c57044c12e22e96c01295e) {
 				if (sL && !sL.activeSelf) sL.SetActive(active);
 				if (mFL && !mFL.activeSelf) mFL.SetActive(active);
@@ -83,9 +83,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 			if (fFL && fFL.activeSelf==active) fFL.SetActive(!active);
 		}
 		// Must run after the block above: it can turn mFL and sL back off. fFL is left as set.
-		if (!DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
-				|| DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==0
-				|| DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==1) {
+		if (!GraphicsOptions.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
+				|| GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==0
+				|| GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==1) {
 			if (mFL && mFL.activeSelf==active) mFL.SetActive(!active);
 			if (sL && sL.activeSelf==active) sL.SetActive(!active);
 		}

@@ -17,8 +17,8 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         // Clamping is skipped in debug mode. Otherwise it runs only when the first shared flag is
         // off or the second one is true.
         if (!this.wDbg)
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
-            || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9
+            if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+            || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9
             == t0)
             {
                 // Each axis is tested on its own. A fighter past a corner is corrected on both x
@@ -29,7 +29,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     // This call and the matching one after the clamp take the same player number
                     // and debug flag, so any work between them sees the position already being
                     // corrected. Keep them paired.
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
                     (this.playerNum, (System.Object)this.wDbg);
                     int t4;
                     t4 = (int)192;
@@ -43,13 +43,13 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     // Sets the position again through MovePosition, so that object follows the
                     // clamped point and does not push the fighter back outside on its next step.
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
                     (this.playerNum, (System.Object)this.wDbg);
                 }
                 if (!(this.gameObject.transform.position.z
                 <= 192))
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
                     (this.playerNum, (System.Object)this.wDbg);
                     int t7;
                     t7 = (int)192;
@@ -59,7 +59,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     t8.z = t9 = t7;
                     this.gameObject.transform.position = t8;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
                     (this.playerNum, (System.Object)this.wDbg);
                 }
                 // The lower bound of 10 is checked after the upper bound of 192. Because 10 is
@@ -68,7 +68,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 if (!(this.gameObject.transform.position.x
                 >= 10))
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
                     (this.playerNum, (System.Object)this.wDbg);
                     int t10;
                     t10 = (int)10;
@@ -78,13 +78,13 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     t11.x = t12 = t10;
                     this.gameObject.transform.position = t11;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
                     (this.playerNum, (System.Object)this.wDbg);
                 }
                 if (!(this.gameObject.transform.position.z
                 >= 10))
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd
                     (this.playerNum, (System.Object)this.wDbg);
                     int t13;
                     t13 = (int)10;
@@ -94,7 +94,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     t14.z = t15 = t13;
                     this.gameObject.transform.position = t14;
                     DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7
                     (this.playerNum, (System.Object)this.wDbg);
                 }
             }
@@ -141,7 +141,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         }
         // A fighter whose game object is not the one registered for its player number destroys
         // itself. This check needs playerNum to be a valid index into that registry.
-        if (!this.wDbg && (UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+        if (!this.wDbg && (UnityEngine.Object)NetworkSettings
         .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[this.playerNum] != (UnityEngine.Object)this.gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
         t3.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
@@ -384,7 +384,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     // The attacker index is not checked against the registry's size. The try block
                     // keeps a bad index from interrupting the hit; lastHitByPlayerGO then keeps
                     // its previous value and damage is still passed on below.
-                    this.lastHitByPlayerGO = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[DFRR28_e32ef4c462619e7af2ba6be245595970df7dee06];
+                    this.lastHitByPlayerGO = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[DFRR28_e32ef4c462619e7af2ba6be245595970df7dee06];
                     DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 42.75f;
                 } catch(System.Exception) {
                 }

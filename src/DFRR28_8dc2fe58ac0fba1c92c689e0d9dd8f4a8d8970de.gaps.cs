@@ -36,7 +36,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     public static float DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e;
 
     // The player's components, as the player class (_9e65a1bb) hands them out.
-    public virtual DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
+    public virtual PlayerMovement DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public virtual DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;

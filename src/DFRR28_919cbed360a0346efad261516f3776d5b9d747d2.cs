@@ -21,7 +21,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     [System.NonSerialized]
     public int frameCounter = 1;
     [System.NonSerialized]
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 movementComponent;
+    public PlayerMovement movementComponent;
     [System.NonSerialized]
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weaponComponent;
     [System.NonSerialized]
@@ -152,7 +152,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         System.Object typeValue = npcType;
         if (!(typeValue is string)) typeValue = Boo.Lang.Runtime.RuntimeServices.Coerce(typeValue, typeof(string));
         NPCType = (string)typeValue;
-        movementComponent = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        movementComponent = GetComponent<PlayerMovement>();
         weaponComponent = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         statusComponent = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
         lightingComponent = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
@@ -203,7 +203,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             // The AI logic runs once every N fixed steps, and frameCounter counts up to N. Timers
             // that subtract Time.deltaTime are therefore decremented once per AI pass, not once
             // per physics step, so they run slower than wall time.
-            if ((frameCounter < DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802))
+            if ((frameCounter < GraphicsOptions.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802))
             {
                 frameCounter++;
             }
@@ -222,7 +222,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     }
     
     void UpdateCivilian () {
-        retargetTimer -= DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf;
+        retargetTimer -= GraphicsOptions.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf;
             if ((retargetTimer <= 0))
             {
                 FindTarget(isBandit);
@@ -235,7 +235,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         float targetZ = destinationZ;
             // A melee character only chases a target inside a 10×10 box centred on its
             // destination. That keeps it near home.
-            if ((((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
+            if ((((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(WorldFlags), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
             {
                 targetX = target.transform.position.x;
                 targetZ = target.transform.position.z;
@@ -275,7 +275,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             {
                 moveZ = -1;
             }
-        movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(moveX, (float) 0, moveZ), (float) 0, DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
+        movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(moveX, (float) 0, moveZ), (float) 0, GraphicsOptions.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
             if ((!(HasValidTarget()) || !(target.activeSelf)))
             {
                 idleTime += Time.fixedDeltaTime;
@@ -301,7 +301,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             if ((!(HasValidTarget()) || !(target.activeSelf)))
             {
                 attackMode = 0;
-                lookAngle += (sweepSpeed * DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
+                lookAngle += (sweepSpeed * GraphicsOptions.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
                     // Hitting either edge clamps the angle and reverses the direction, so the
                     // sweep bounces between sweepMin and sweepMax.
                     if ((lookAngle >= sweepMax))
@@ -402,7 +402,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     }
     
     void SweepLook () {
-        lookAngle += (sweepSpeed * DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
+        lookAngle += (sweepSpeed * GraphicsOptions.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
             if ((lookAngle >= sweepMax))
             {
                 lookAngle = sweepMax;
@@ -443,7 +443,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             {
                 moveZ = -1;
             }
-        movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(moveX, (float) 0, moveZ), (float) 0, DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
+        movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(moveX, (float) 0, moveZ), (float) 0, GraphicsOptions.DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf);
         UpdateReposition();
         UpdateTargetMemory();
             if ((banditState == 0))
@@ -544,7 +544,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             {
                 // For a flagged target slot, the outlaw retargets every retargetDelay seconds and
                 // remembers the current state as pending.
-                if ((DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[targetIndex]))
+                if ((NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[targetIndex]))
                 {
                     retargetCountdown -= Time.deltaTime;
                         if ((retargetCountdown <= 0))
@@ -554,7 +554,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                             FindTarget(isBandit);
                         }
                 }
-                    if ((DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[targetIndex]))
+                    if ((NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[targetIndex]))
                     {
                         pendingBanditState = banditState;
                         FindTarget(isBandit);
@@ -746,7 +746,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         GameObject[] candidates = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode)))
             {
-                candidates = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+                candidates = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
                 range = 15F;
             }
         for (int index = 0; index < candidates.Length; index++)
@@ -755,7 +755,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             {
                 // In bandit mode, candidates that carry that component or have either slot flag
                 // set are skipped.
-                if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && (candidates[index].GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>() || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[index] || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[index])))
+                if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && (candidates[index].GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>() || NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[index] || NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[index])))
                 {
                     continue;
                 }
@@ -835,10 +835,10 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             if ((DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0))
             {
                 // The shared flag is true only when this search left the player as the target.
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = false;
+                WorldFlags.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = false;
                     if ((target && target == DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0))
                     {
-                        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = true;
+                        WorldFlags.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = true;
                     }
             }
     }

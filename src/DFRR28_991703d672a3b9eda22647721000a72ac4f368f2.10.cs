@@ -117,7 +117,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								{
 									bwh = 2;
 								}
-								DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+								WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
 								DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 92.75f - DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
 								bwi = 0f;
 								bwj = 0f;
@@ -176,9 +176,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// kept in bwz. After the wait, the entry is treated as done only
 								// if the counter still equals bwz. Any change made during the call
 								// or the wait causes a retry.
-								DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
+								WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
 								DFRR28_5a2b112a043dc576b05866496837f09170168016 = DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
-								bwz = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
+								bwz = WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
 								bxa = string.Empty;
 								bxb = string.Empty;
 								// Null optional fields become empty strings, so the call always
@@ -191,7 +191,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								{
 									bxb = bwr[bwx];
 								}
-								bxc = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityBuiltins.parseInt(bwn[bwx]), bwo[bwx], bwp[bwx], bws, bxa, bxb, bwi, bwj, bwk);
+								bxc = WorldFlags.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityBuiltins.parseInt(bwn[bwx]), bwo[bwx], bwp[bwx], bws, bxa, bxb, bwi, bwj, bwk);
 								// The call waits 3.5 fixed steps before reading the spawned
 								// object's position, so the position is read after those steps
 								// rather than in the same frame.
@@ -224,7 +224,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								}
 								// If the counter is unchanged, the entry counts as placed and the
 								// loop moves to the next entry. Otherwise bwy counts a retry.
-								if (bwz == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f)
+								if (bwz == WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f)
 								{
 									bwx++;
 									step = entryLoop;
@@ -275,7 +275,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// Only the shortfall between the bwv target and the count already
 								// held is spawned each round. Once the shortfall drops below 1,
 								// the loop stops. There are at most 100 rounds.
-								bxd = bwv - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
+								bxd = bwv - WorldFlags.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
 								if ((bxd) < (1))
 								{
 									step = biomes;
@@ -300,12 +300,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// The lookup can return a non-GameObject value, which is coerced
 								// before the cast. If coercion fails, the cast throws and the
 								// coroutine stops.
-								object extraPrefab = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[(object)bxe];
+								object extraPrefab = WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[(object)bxe];
 								if (!(extraPrefab is UnityEngine.GameObject))
 								{
 									extraPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(extraPrefab, typeof(UnityEngine.GameObject));
 								}
-								bxf = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)extraPrefab, (object)0, (object)true, bwi, bwj, bwk);
+								bxf = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)extraPrefab, (object)0, (object)true, bwi, bwj, bwk);
 								// Chaining happens only when bww is set, the spawn succeeded and
 								// no anchor exists yet. In every other case the next item spawns
 								// without waiting.
@@ -346,7 +346,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// vehicles, bxv for miscellaneous items, bxx for interior items
 								// and bxw for bodies. If more than one biome applies, the last one
 								// to write a flag wins.
-								if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
+								if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
 								{
 									bxu = false;
 									DFRR28_5a2b112a043dc576b05866496837f09170168016 = 152;
@@ -356,17 +356,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 									DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 12.5f;
 									// Fixed counts are placed here with no yields in between, so
 									// every one of these spawns runs in a single frame.
-									if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+									if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 									{
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 100; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 									else
@@ -376,28 +376,28 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										bwx = 1;
 										for (; bwx <= 205; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 80; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 500; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 								}
 								// Without this biome flag, the wastelands batch is skipped and
 								// control passes to the ashwoods check.
-								if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
+								if (!WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
 								{
 									step = ashwoods;
 									continue;
@@ -413,7 +413,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									bxg = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
+									bxg = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
 								}
 								// Yielding here splits the wastelands work across two frames, with
 								// scenery first and then vehicles, clutter, bodies and decals.
@@ -424,29 +424,29 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 60; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
 								}
 								step = ashwoods;
 								continue;
 							}
 						case ashwoods:
 							{
-								if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+								if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
 								{
 									bxu = false;
 									DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)presetD;
@@ -456,7 +456,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 									DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 87 - DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b;
 									// Either of these flags turns on the bodies and miscellaneous
 									// passes and places no forest objects here.
-									if ((DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573))
+									if ((WorldFlags.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || WorldFlags.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573))
 									{
 										bxw = true;
 										DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 22.25f;
@@ -464,21 +464,21 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 - DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd);
 									}
 									else
-										if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
+										if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
 										{
 											bwx = 1;
 											for (; bwx <= 30; bwx++)
 											{
-												DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 											}
 											bwx = 1;
 											for (; bwx <= 100; bwx++)
 											{
-												DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 											}
 										}
 										else
-											if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+											if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 											{
 												bxx = false;
 												DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = -16.25f;
@@ -517,7 +517,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxl; bwx++)
 												{
-													DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
+													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
 												}
 												bxy.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
 												DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(40.5f + DFRR28_a713803792f414c01f5834bf932ef3325fee83d6);
@@ -530,7 +530,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 						case 6:
 							{
 								DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = 114;
-								bxm = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+								bxm = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
 								// bxm is compared in order against the variant values, and each
 								// match resumes at its own chain of states. An unmatched value
 								// falls back to the forest rocks and resumes at state 17.
@@ -539,7 +539,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 									bwx = 1;
 									for (; bwx <= bxi; bwx++)
 									{
-										DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+										WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 									}
 									// Each variant spreads its work over several yields, with big
 									// objects in one frame and trees in the next. All variants
@@ -552,7 +552,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										bwx = 1;
 										for (; bwx <= bxj; bwx++)
 										{
-											DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
+											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
 										}
 										return YieldDefault(10);
 									}
@@ -562,7 +562,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 											bwx = 1;
 											for (; bwx <= bxi; bwx++)
 											{
-												DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
+												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
 											}
 											return YieldDefault(12);
 										}
@@ -572,7 +572,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxj; bwx++)
 												{
-													DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
+													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(15);
 											}
@@ -581,7 +581,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxi; bwx++)
 												{
-													DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(17);
 											}
@@ -592,7 +592,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(8);
 							}
@@ -602,7 +602,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(9);
 							}
@@ -612,37 +612,37 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 10; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -653,7 +653,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(11);
 							}
@@ -663,32 +663,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 25; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 40; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -699,7 +699,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= bxj; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(13);
 							}
@@ -709,7 +709,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(14);
 							}
@@ -719,32 +719,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -755,7 +755,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 150; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(16);
 							}
@@ -765,22 +765,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -798,7 +798,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(19);
 							}
@@ -808,32 +808,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -843,7 +843,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// Either of these flags disables vehicles and bodies and enables
 								// the miscellaneous and interior passes, overriding any biome
 								// settings made above.
-								if ((DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8))
+								if ((WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8))
 								{
 									bxu = false;
 									DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 27.75f + DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
@@ -983,7 +983,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								{
 									vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
 								}
-								bxq = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
+								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
 								bwx++;
 								step = vehicleLoop;
 								continue;
@@ -1024,7 +1024,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 21:
 							{
-								bxq = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
 								bwx++;
 								step = miscLoop;
 								continue;
@@ -1062,7 +1062,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 22:
 							{
-								bxq = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
 								bwx++;
 								step = interiorLoop;
 								continue;
@@ -1100,7 +1100,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 23:
 							{
-								bxq = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								bwx++;
 								step = bodiesLoop;
 								continue;

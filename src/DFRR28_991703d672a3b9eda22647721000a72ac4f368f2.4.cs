@@ -26,7 +26,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		// Only a predefined square whose scene name matches the expected generator scene loads the
 		// extra scenes and places the slam doors; every other call skips straight to waiting for
 		// the generator.
-		if (RuntimeServices.EqualityOperator(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true) && RuntimeServices.EqualityOperator(sceneName, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())) {
+		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true) && RuntimeServices.EqualityOperator(sceneName, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())) {
 			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
 			DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 147.25f;
 			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
@@ -105,7 +105,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		// Spin the generator around based on the parameters if it's not in the parent part of the level
 		if (!RuntimeServices.EqualityOperator(rotation, 0)) generator.transform.RotateAround(new Vector3(100.6f /*100.6*/, 0 /*0*/, 100.1f /*100.1*/), Vector3.up, RuntimeServices.UnboxSingle(rotation));
 		// Turn the eventBox off by default (it will be activated later if it's on)
-		if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 		// Load map square level scene -- this is the bulk of the level
 		madeMinimapTexture = false;
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
@@ -115,7 +115,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
 		DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 144.25f; //144.25
 		// If it is a predefined square, build it as usual instead:
-		if (RuntimeServices.EqualityOperator(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true)) {
+		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true)) {
 			// x and y must box ints; UnboxInt32 does not convert floats or strings. The final
 			// argument is 0 because a predefined square needs no generated index.
 			yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
@@ -128,7 +128,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		}
 		// Frame timing is set only after the build coroutine has finished, so the build runs with
 		// the previous maximumDeltaTime.
-		if (RuntimeServices.EqualityOperator(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true)) {
+		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true)) {
 			// A cap of 0.33 s lets one frame after a long decoration stall advance time by at most
 			// a third of a second, instead of running many catch-up steps.
 			Time.maximumDeltaTime = 0.33f; // Remove the catching up with lag feature, that usually happens while decorating levels
@@ -193,9 +193,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		float fallbackValue;
 		int result;
 		fallbackValue = 75.25f; //75.25
-		if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) {
+		if (!WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) {
 			result = 0;
-		} else if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
+		} else if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
 			result = 0;
 		} else {
 			string eventName;

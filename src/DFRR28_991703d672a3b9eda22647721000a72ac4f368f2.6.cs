@@ -152,7 +152,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // Time.timeScale, so a paused or slowed game still counts time.
                 if (!(UnityEngine.Time.realtimeSinceStartup - owner.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 <= 15f) && !owner.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e)
                 {
-                    if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+                    if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
                     {
                         // Both flags must be false for rushSize to drop. A drop of 30 can go
                         // negative, e.g. 20 becomes -10, and the check below then clamps it to 0.
@@ -206,11 +206,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 36 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 }
 
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
+                WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 35.25f;
                 DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 31;
@@ -264,7 +264,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 0.25f;
                 }
 
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
+                WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int) placementCode;
                 DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
@@ -272,7 +272,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // the coordinates and angle go to the call on the else line instead.
                 if ((bool) (UnityEngine.Object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
                 {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                     // Both the transform and the rigidbody get the new position. Setting only the
                     // rigidbody would leave the transform at the old spot until the next physics
                     // step.
@@ -289,11 +289,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // The player is left kinematic. This routine never clears it.
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) cachedCode;
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+                    NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                 }
                 else
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) spawnX, (object) spawnZ, angle);
+                    NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) spawnX, (object) spawnZ, angle);
                 // x is overwritten with the stored value, parsed as an int. From here on,
                 // StartFollowUp receives the stored coordinates, not the ones passed in.
                 x = (object) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
@@ -308,7 +308,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     return false;
                 }
 
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int) ((((6.775e1f)) + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce));
                 // When neither value is 1, the follow-up starts at once. Otherwise two flags are
                 // raised and the routine waits in state 4 until other code lowers both.
@@ -341,7 +341,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // The follow-up is started on owner, so it runs only while that MonoBehaviour is
                 // alive and enabled. x unboxes cleanly here because it was reassigned from
                 // parseInt.
-                owner.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), storedZ));
+                owner.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), storedZ));
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = 21 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                 // State 1 makes any later MoveNext return false at once. Returning false ends this
                 // run now.

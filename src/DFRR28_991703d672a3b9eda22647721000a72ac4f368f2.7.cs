@@ -100,7 +100,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // Only when the flag is set and the scene is the one that string names are
                         // four more scenes loaded additively. Only that path goes through state 2
                         // and places map blocks; every other path jumps straight to state 3.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
                             sceneName ==
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
                         {
@@ -236,7 +236,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             sceneRoot.transform.RotateAround(new Vector3(100.6F, 0, 100.1F), Vector3.up,
                                 RuntimeServices.UnboxSingle(rotation));
                         }
-                        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                        if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
                             DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                         }
@@ -262,7 +262,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // With the flag set, the area is rebuilt with seed 0 and the option
                         // pattern false, true, true, false. Without it, the seed is read from a
                         // stored string, and false, false, true, true is passed.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
                             return Yield(5,
                                 owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
@@ -287,7 +287,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     case 5:
                     case 6:
                     {
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
                             // maximumDeltaTime limits how far one frame may advance game time.
                             // 0.33 lets a heavy frame advance up to a third of a second, while the
@@ -461,7 +461,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         {
                             return false;
                         }
-                        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+                        if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
                         {
                             return false;
                         }
@@ -494,7 +494,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                              createIndex++)
                         {
                             spawned.Add(
-                                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                                WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
                                     prefab, 0, (object)false));
                         }
                         // Yields one frame so the 700 new instances exist before they are
@@ -627,7 +627,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                         // This flag is set only when the coroutine gets through placement. The
                         // early returns in state 2 leave it unchanged.
-                        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 =
+                        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 =
                             true;
                         DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 =
                             (int)

@@ -54,7 +54,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // and 3 each yield once more. Placement runs only on the call that finds state 4,
                 // three frames after the first.
                 if (_state != 4) {
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                    NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 81.5f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25;
                     player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                     lastPosition = player.transform.position;
@@ -71,7 +71,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // the parked spot and not the old one.
                     playerBody.position = player.transform.position;
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 79.5f;
-                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+                    NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(45 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5);
                     return YieldDefault(2);
                 }
@@ -80,7 +80,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 delay = 0;
                 // A positive exit number takes priority over a building entrance; the entrance
                 // branch is checked only when the exit number is zero or less.
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0) {
+                if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0) {
                     exits = EntryRegistry.GetPrimaryEntries();
                     exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
                     // The loop does not stop at the first match, so if several exits share the
@@ -91,7 +91,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         object item = exitEnumerator.Current;
                         if (!(item is DFRR28_935cd2840b857320c2a573d726f20432c322b884)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
                         target.exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)item;
-                        if (exit.exitNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
+                        if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
                             delay = 1f;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, delay);
                             // Writes the current exit back through the enumerator, as UnityScript
@@ -103,14 +103,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         }
                     }
                 }
-                else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0) {
+                else if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0) {
                     entrances = (DFRR28_b2e42236afd185923f1808d7646adcc73a721527[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_b2e42236afd185923f1808d7646adcc73a721527));
                     entranceIndex = 0;
                     entranceArray = entrances;
                     entranceCount = ((System.Array)entranceArray).Length;
                     // An entrance must match both its number and the building ID. The loop keeps
                     // going after a match, so with duplicates the last one wins.
-                    for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
+                    for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
                             delay = 1f;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, delay);
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)valueB;
@@ -136,7 +136,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             // A random spawn waits 6 seconds before placement, or 0.5 seconds when
                             // the other flag is set; exits and entrances use 1 second.
                             delay = 6f;
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) delay = 0.5f;
+                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) delay = 0.5f;
                             placed = true;
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = -82;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(spawnArray[spawnLoopIndex], player, delay);
@@ -144,7 +144,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             break;
                     }
                 }
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                 // The default spot is used only when nothing placed the player and the flag is
                 // still set. When forceRandom alone brought us here and no spawn point matched,
@@ -172,7 +172,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // The rigidbody is synced again so physics matches the final transform position.
                 playerBody.position = player.transform.position;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)valueE;
-                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+                NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
                 // The value is set for state 1 but not handed out; returning false ends the
                 // routine right here.

@@ -187,7 +187,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     // while the game is paused or time-scaled.
     if (!((double) Time.realtimeSinceStartup - (double) lastTeleportTime <= 15.0) && !firstTeleport)
     {
-      if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+      if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
       {
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize -= 30;
         scratchFloat8 += scratchFloat5;
@@ -237,11 +237,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
       scratchFloat7 = 36 - scratchFloat7;
     }
-    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
+    WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
     scratchFloat4 = 35.25f;
     DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
     scratchFloat8 = 81.75f + scratchFloat1;
-    DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
     scratchInt8 = -11;
     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
     scratchFloat3 = 31f;
@@ -281,13 +281,13 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
       scratchFloat1 = 0.25f;
     }
-    DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
+    WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
     scratchInt8 = (int) num5;
     DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
     scratchInt6 = (int) ((double) scratchFloat4 + (double) scratchFloat5);
     if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
     {
-      DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+      NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
       // Both the transform and the rigidbody position are set so the body does not snap back to
       // its old position on the next physics step. The height is fixed at 0.1.
       DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
@@ -302,11 +302,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       scratchFloat8 = scratchFloat5 - scratchFloat9;
       DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
       scratchInt6 = (int) num6;
-      DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+      NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
       scratchFloat5 = scratchInt4 + scratchInt3;
     }
     else
-      DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) tx, (object) tz, angle);
+      NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) tx, (object) tz, angle);
     // x is reused to hold the parsed stored value. The map-area load below depends on these parsed
     // values, not on the teleport coordinates.
     x = (object) UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
@@ -320,7 +320,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     }
     else
     {
-      DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+      NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
       scratchInt7 = (int) (67.75 + (double) scratchFloat2);
       // If either flag is 1, both are forced to 1, and the loop below waits until neither one is
       // 1.
@@ -340,7 +340,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       }
       // The area load is started as a separate coroutine on this component. This routine does not
       // wait for it to finish.
-      this.StartCoroutine((IEnumerator) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(RuntimeServices.UnboxInt32(x), y));
+      this.StartCoroutine((IEnumerator) WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(RuntimeServices.UnboxInt32(x), y));
       scratchInt5 = 21 - scratchInt4;
     }
   }

@@ -146,8 +146,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         // When this field is 0, an extra colour is added on top of the grey ambient light. Only
         // the slider value is stored and saved below, never the summed colour, so reloading
         // rebuilds the same sum instead of adding the offset twice.
-        if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
-            RenderSettings.ambientLight += DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+        if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
         DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = brightness;
         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 50.25f;
@@ -181,9 +181,9 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
     {
         // The flag is written before the branch reads it, so the camera effect always matches the
         // stored flag.
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = RuntimeServices.UnboxBoolean(noiseOn);
+        GraphicsOptions.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = RuntimeServices.UnboxBoolean(noiseOn);
         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 56 + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed;
-        if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1)
+        if (GraphicsOptions.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1)
         {
             // This needs the instance and its cached noise effect to be set, or the assignment
             // fails.
@@ -235,7 +235,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)value;
             // The counter call with 1 happens only when this flag is false.
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             // State 1 is what the draw method checks before showing anything. It is set after the
@@ -358,7 +358,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             }
             // While the panel is up and this flag is false, this runs on every GUI pass, not once
             // per frame.
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
         }
     }

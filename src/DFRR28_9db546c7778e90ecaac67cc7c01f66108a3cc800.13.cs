@@ -48,7 +48,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		// gives 256, and any other value falls back to 512.
 		if (!DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331)
 		{
-			var quality = (int) DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
+			var quality = (int) GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
 			if (quality == 4)
 			{
 				DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24);
@@ -180,7 +180,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		// The sun is switched off only if it is currently active, and the temporary light copies
 		// its culling mask, so the minimap is lit by one light that affects the same layers. The
 		// same test with activeSelf inverted turns it back on at the end.
-		if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
 		{
 			templightLight.cullingMask = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.cullingMask;
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(false);
@@ -262,7 +262,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		if (handlerObject)
 		{
 			handlerObject.SetActive(wasEnabled);
-			if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+			if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
 			{
 				handlerObject.SetActive(false);
 				DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 + DFRR28_a91893e7b29499b4b848c035414f549da695d92c;
@@ -270,7 +270,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		}
 		// Reactivates the sun only if it is inactive at this point. If it was already inactive
 		// before the capture, it is still switched on here.
-		if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
 		{
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
 		}

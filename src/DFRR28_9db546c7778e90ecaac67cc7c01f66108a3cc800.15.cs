@@ -16,7 +16,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             if ((bool)(UnityEngine.Object)player && (bool)(UnityEngine.Object)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 24 + DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819;
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
             // Marks the map as open. It is set before any marker placement, so the placement steps
             // below run once per opening.
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -29,7 +29,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             // Resets the marker to a fixed origin every time the map opens. The offset from the
             // player or stored cell is then added on top, so it never builds up across openings.
             // Each axis adds 0.5 and subtracts 0.025, a net shift of 0.475.
-            DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new UnityEngine.Vector3(19980.5f + (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
+            DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new UnityEngine.Vector3(19980.5f + (WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)baseValue;
             if ((bool)(UnityEngine.Object)player) {
                 float x = player.transform.position.x;

@@ -152,7 +152,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 						string[] keyParts = entry.Key.Split(',');
 						int first = int.Parse(keyParts[0]);
 						int second = int.Parse(keyParts[1]);
-						string labelText = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935(first, second);
+						string labelText = WorldFlags.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935(first, second);
 						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf()))
 							labelText = labelText.Replace(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf(), string.Empty);
 						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f()))
@@ -303,7 +303,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 			}
 
-			if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+			if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 				DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
 		}
 		else if (DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741)

@@ -22,7 +22,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             // values assigned below.
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)(0 + offset);
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
@@ -138,7 +138,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f
+                        NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f
                     );
                     DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(20 + DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec);
                 }
@@ -188,7 +188,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
             // The status line is drawn only when this flag is off. It is drawn last, so it sits on
             // top of the dialog.
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
         }
     }
@@ -285,7 +285,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 31f;
 
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
@@ -461,7 +461,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 17f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
 
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);

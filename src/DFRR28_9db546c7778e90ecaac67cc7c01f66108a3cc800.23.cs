@@ -55,7 +55,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     if (!(bool)(UnityEngine.Object)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
                             .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331)
                     {
-                        index = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd
+                        index = GraphicsOptions
                             .DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
                         // Size by quality index: 4 and 3 give 1024x1024, 2 and 1 give 512x512, 0
                         // gives 256x256, and any other value falls back to 512x512. All have a
@@ -234,7 +234,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     // When the check passes and the scene sun is active, the sun is turned off so
                     // it does not double-light the capture. Its culling mask is copied so the
                     // temporary light affects the same layers.
-                    if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() &&
+                    if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() &&
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
                     {
                         light.cullingMask =
@@ -354,7 +354,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                 if ((bool)(UnityEngine.Object)target)
                 {
                     target.SetActive(found);
-                    if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+                    if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
                     {
                         target.SetActive(false);
                         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
@@ -364,7 +364,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                 // The sun is reactivated only when the same check passes and it is currently off.
                 // This undoes the earlier switch-off, but it also turns on a sun that was inactive
                 // before the capture.
-                if (DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+                if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
                 // Marks the enumerator finished, so any later MoveNext takes the state 1 path and
                 // returns false.

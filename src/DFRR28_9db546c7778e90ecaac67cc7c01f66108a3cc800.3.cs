@@ -51,7 +51,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             // drawn later in the frame would stay greyed out.
             UnityEngine.GUI.enabled = true;
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = ((int)(8f - DFRR28_3887b02182cc111acb73ea4d20c95695a997e626));
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
                 DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
             }
@@ -78,7 +78,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             }
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = (DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
@@ -117,7 +117,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             }
             UnityEngine.GUI.enabled = true;
             DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (float)146;
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
                 DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
             }
@@ -137,7 +137,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             }
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b);
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
@@ -159,7 +159,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 50), (float)300, (float)100), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35567404b047fd6407439804d4ee2db28751cc38f());
             UnityEngine.GUI.Label(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 130), (float)(((UnityEngine.Screen.height / 2) - 50) + 20), (float)260, (float)100), "Please wait while the inventory window loads...\n\nIf nothing happens after 10 seconds you may need to set your browser to allow popups from 'game.example' and refresh the page.");
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 56;
-            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
                 DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
             }

@@ -138,15 +138,15 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         style.richText = false;
         // Scans the fixed slots 0 to 29; the arrays indexed here must hold at least 30 entries.
         for (int index = 0; index <= 29; index++)
-        if (((Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] != (Object)null) && (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length > 0) && !(DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index]<= 0) && (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].activeSelf == requiredActive))
+        if (((Object)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] != (Object)null) && (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length > 0) && !(DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index]<= 0) && (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].activeSelf == requiredActive))
         {
             Vector3 screenPoint;
             // Culls objects at or below y = -3 and those 12 or more world units from the camera
             // along x or z. Together this is a square around the camera, not a circle.
-            if ((!(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.x - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.z - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.z))) >= 12)))
+            if ((!(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.x - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.z - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.z))) >= 12)))
             {
                 // Anchors the label 3 units above the object's pivot.
-                screenPoint = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position + new Vector3(0, 3.0F, 0));
+                screenPoint = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position + new Vector3(0, 3.0F, 0));
                 // Starts from white, then lowers red, green and blue to 0.8 one at a time, giving
                 // a light grey tint.
                 GUI.color = Color.white;
@@ -275,7 +275,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         // This condition is checked last and so takes priority over every quality level. The null
         // check on the instance comes before the method call, so a missing instance skips the
         // check instead of throwing.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && ((Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (Object)null) && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33())
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && ((Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (Object)null) && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33())
         {
             statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
             DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)valueD;

@@ -204,7 +204,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 // The order of this chain matters: shooter and gNozz are null-checked before they
                 // are used, and the array is null-checked before it is indexed. The push also
                 // needs a matching gun type and a shot time of at least 50.
-                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
                 {
                     // Muzzle-local +Z in world space, so the ragdoll is pushed along the barrel's
                     // facing.
@@ -231,11 +231,11 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 139;
             // Per-player records are indexed by playerNum, so playerNum must be inside those
             // arrays' bounds.
-            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
+            NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
             DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 97.75f - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
             // The kill time is unboxed as Int64 here, unlike the Int32 value above, so the record
             // array must hold long values.
-            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_cc9c6515818ade66311829df48c768798b08450f = (int)factor8;
             // Player 0 is the local player: it waits 3 s, makes two reset calls, then waits
             // another 1.5 s before clearing the counter, 4.5 s in all.

@@ -18,7 +18,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
 
     public virtual bool DFRR28_1c3a6023a93e37cfea7f9dbee794d73fb771f826() => wDbg;
 
-    public virtual DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
+    public virtual PlayerMovement DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
 
     public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
 
@@ -46,6 +46,6 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         // The key is the object's instance ID, which Unity keeps unique among live objects. The
         // check lets destruction go ahead quietly for objects that were never registered or were
         // removed already.
-        if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
+        if (NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
     }
 }

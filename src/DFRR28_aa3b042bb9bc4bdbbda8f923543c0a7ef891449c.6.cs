@@ -12,30 +12,30 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         // While this flag is set, nothing in the pass runs: no counting, no movement, no expiry
         // and no pickup.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             return;
         int nearbyPlayers = 0;
         // Slot 0's position is the reference point for every distance test below, including the
         // attraction direction and the pickup box.
-        Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
         int index = 1;
         // Counting starts at 1, so slot 0 is never counted against itself. An entry counts only
         // when it exists, its flag is true and slot 0 exists too.
         for (
             ;
-            index < DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
+            index < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
             index++
         )
             if (
-                (bool)(UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                (bool)(UnityEngine.Object)NetworkSettings
                     .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index]
-                && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index]
+                && NetworkSettings.DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index]
                     == true
-                && (bool)(UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                && (bool)(UnityEngine.Object)NetworkSettings
                     .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0]
             )
             {
-                Vector3 otherPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                Vector3 otherPosition = NetworkSettings
                     .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position;
                 float deltaX = Mathf.Abs(otherPosition.x - playerPosition.x);
                 float deltaZ = Mathf.Abs(otherPosition.z - playerPosition.z);
@@ -58,22 +58,22 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
         // floor wins.
         if (
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 20
-            && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435
+            && !WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435
         )
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 20;
         if (
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 30
-            && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435
+            && WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435
         )
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
         if (
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 30
-            && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f
+            && WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f
         )
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
         if (
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 35
-            && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef
+            && WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef
         )
             DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 35;
         // Only endIndex is clamped to the array length. startIndex is used as given, so it must be
@@ -97,7 +97,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                     )
                         if (
                             DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] == 0
-                            || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+                            || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
                             || DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(
                                 DFRR28_6085f8238cf637099a1916942b01af63f8b8d99b[index],
                                 true
@@ -108,7 +108,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                             // diagonally and can overshoot the player. For example, with a step of
                             // 3, an item 1 unit away on x ends up 2 units past it.
                             int step = DFRR28_e23f30020f883eeb10494d844eb83fb9dbbfe175[index];
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+                            if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                                 step *= 2;
                             // The comparisons use itemPosition from the start of the iteration,
                             // not the updated transform. An axis that already equals the player's
@@ -258,14 +258,14 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                         int other = 1;
                         for (
                             ;
-                            other < DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
+                            other < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
                             other++
                         )
                             if (
-                                (bool)(UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                                (bool)(UnityEngine.Object)NetworkSettings
                                     .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[other]
                                 && string.IsNullOrEmpty(
-                                    DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                                    NetworkSettings
                                         .DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[other]
                                 )
                                 && !(Mathf.Abs(
@@ -289,7 +289,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                         // blocks the item. This box sits inside the pickup box, so a blocked item
                         // here can only be picked up from the band between the two boxes.
                         if (
-                            (bool)(UnityEngine.Object)DFRR28_2761e409935fc13f0018946b25faac5dacffce36
+                            (bool)(UnityEngine.Object)NetworkSettings
                                 .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0]
                             && !(Mathf.Abs(itemPosition.x - playerPosition.x) >= 14f)
                             && !(Mathf.Abs(itemPosition.z - playerPosition.z) >= 11f)
@@ -317,7 +317,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                         // other object's position with a small random offset and takes that
                         // object's heading.
                         if (
-                            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
+                            WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
                             && DFRR28_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] > 0
                         )
                         {
@@ -401,9 +401,9 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                         // The limit is 35, or 40 under the flag. Under the other flag it is
                         // divided by 1.75 and rounded up, which gives 20 from 35 and 23 from 40.
                         int pickupLimit = 35;
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
+                        if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                             pickupLimit = 40;
-                        string mode = DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+                        string mode = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
                         if (mode == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
                         {
                             DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a +=
@@ -417,7 +417,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                         {
                             DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = 65;
                         }
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+                        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
                         {
                             pickupLimit = Mathf.CeilToInt(pickupLimit / 1.75f);
                             DFRR28_063280f72e0cb5d4d5400c338ace8205f7ab1b65 = 48 + DFRR28_35118894a1976c637cebf13f7cb7059d8ffa3897;

@@ -308,7 +308,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     // The check of a value: the hash the protected tables use, of its text.
     public static int ComputeCheck(object value)
     {
-        return Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)));
+        return Boo.Lang.Runtime.RuntimeServices.UnboxInt32(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)));
     }
 
     public static void SetCheck(int mpnum, string key, int check)

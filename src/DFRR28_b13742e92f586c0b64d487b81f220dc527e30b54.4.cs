@@ -187,7 +187,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 // The rush grows by 3 only while it is below 15 and the first flag is false, so
                 // one scream can take it to at most 17.
                 if (
-                    !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7
+                    !WorldFlags
                         .DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
                     && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15
                 )

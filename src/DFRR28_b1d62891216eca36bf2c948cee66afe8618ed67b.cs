@@ -115,7 +115,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // frame to count toward the AFK path.
             if ( ! ( mapButtonPressTimer < 0 ) )
             {
-                if ( mapButtonPressCount >= 2 && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
+                if ( mapButtonPressCount >= 2 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
                 {
                     enlargeMinimapAFKVersion = true;
                     // The AFK path needs two presses of the map button before the timer check
@@ -161,7 +161,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // The snippet camera is moved back to its base point every frame and then offset by
             // the player position. The offset is added to this base, so skipping the reset would
             // make the position drift frame by frame.
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if ( (bool)player )
             {
@@ -321,7 +321,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual void DFRR28_15113efd7148627ae5ff46565c707075b7fd7bc8()
     {
-        if ( enlargedMinimap || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
+        if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
         {
             return;
         }
@@ -337,7 +337,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             minimapSize = 0;
             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( true );
             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if ( (bool)player )
             {
@@ -400,7 +400,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // Slot 0 is skipped, so slots 1 to 19 are listed. A slot is shown only when its entry
             // exists and has a non-empty name.
             for ( int slot = 1 ; slot < 20 ; slot++ )
-            if ( (bool)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot] && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 )
+            if ( (bool)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot] && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 )
             {
                 // Each listed member moves the list down by 20 px, plus 15 px for an extra line
                 // and 2 px of spacing. The rows are drawn beside the centred map, so their
@@ -420,15 +420,15 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 bool statusActive = false;
                 // The status values come from the first array when that entry exists, and from the
                 // fallback array otherwise.
-                if ( (bool)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot] )
+                if ( (bool)NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot] )
                 {
-                    statusLevel = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
-                    statusActive = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+                    statusLevel = NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
+                    statusActive = NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
                 }
                 else
                 {
-                    statusLevel = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
-                    statusActive = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+                    statusLevel = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
+                    statusActive = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
                 }
                 // Only levels 0 to 4 map to colours. Any other active level keeps the default
                 // green.
@@ -445,17 +445,17 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                     if ( statusLevel == 4 )
                     GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_gold;
                 }
-                string playerName = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
+                string playerName = NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , (float)2 );
                 GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
-                if ( ! string.IsNullOrEmpty( DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
+                if ( ! string.IsNullOrEmpty( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
                 {
                     offsetY += 15;
-                    if ( DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
+                    if ( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
                     {
                         GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_cyan;
                     }
@@ -463,8 +463,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                     {
                         GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_blue;
                     }
-                    Vector2 clanSize = GUI.skin.label.CalcSize( new GUIContent( DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString() ) );
-                    OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , clanSize.x , 40f ) , DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 , Color.black , Color.white , 2.2f );
+                    Vector2 clanSize = GUI.skin.label.CalcSize( new GUIContent( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString() ) );
+                    OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , clanSize.x , 40f ) , NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 , Color.black , Color.white , 2.2f );
                 }
                 // The bar widths are the raw values, so 100 draws 100 px wide. Values above 100
                 // are not drawn, but they still reserve the 15 px row.
@@ -531,7 +531,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // Each check below overrides the general lookup. They run in order, so the last match
             // wins. The check on the last flag replaces everything before it with the key-based
             // name.
-            areaTypeText = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935( areaX , areaY );
+            areaTypeText = WorldFlags.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935( areaX , areaY );
             if ( areaX == 1000 && areaY == 1000 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
@@ -606,7 +606,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
                 DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
             }
-            if ( DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
+            if ( WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
             {
                 areaTypeText = ResolveAreaTypeText( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
                 if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )

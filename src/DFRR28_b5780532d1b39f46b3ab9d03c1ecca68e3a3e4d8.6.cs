@@ -196,7 +196,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 				// Damage is dealt when the flag read here marks a bandit, or when the PvP check
 				// allows this attacker's status and number to hit the target. Otherwise nothing is
 				// applied and false is returned.
-				if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, this.pvpStatus, this.playerNum))
+				if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, this.pvpStatus, this.playerNum))
 				{
 					// When another player hits player 0, a timestamp and an accumulated damage
 					// total are updated. This happens only if the stored time is not at or beyond

@@ -128,7 +128,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 
 						// This runs whenever the shooter is a bandit or the versus check passes.
 						// It does not depend on whether damage numbers were shown above.
-						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043( ( targetPlayer as DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ), pvpStatus, playerNum ))
+						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043( ( targetPlayer as DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ), pvpStatus, playerNum ))
 						{
 							// Hits on players take half the falloff damage, or a quarter when the
 							// checked value equals 1. For example, 40 becomes 20 or 10.

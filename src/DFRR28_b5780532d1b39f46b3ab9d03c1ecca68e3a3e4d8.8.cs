@@ -155,7 +155,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                             }
                             // When pvpStatus and the player numbers do not allow the hit, this
                             // player is skipped and the loop moves to the next hit.
-                            if (!DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)coercedTarget, pvpStatus, playerNum))
+                            if (!NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)coercedTarget, pvpStatus, playerNum))
                             {
                                 continue;
                             }

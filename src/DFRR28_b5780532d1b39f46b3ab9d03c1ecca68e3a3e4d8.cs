@@ -24,7 +24,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	/// it here.
 	/// </summary>
 	string gender;
-	DFRR28_105e90d177461df0343ad162956a4386a4e42da6 movementComponent;
+	PlayerMovement movementComponent;
 	/// <summary>
 	/// NonSerialized stops Unity from saving these public fields, so no inspector value can replace
 	/// their constructor defaults.

@@ -177,7 +177,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                 cnt = 0;
                 cnw = SecureValue.Decode(w.wCritChance);
                 // An active arena's crit cap replaces the ceiling of 80.
-                if (SecureValue.Decode(w.wArenaCritical) > -1 && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                if (SecureValue.Decode(w.wArenaCritical) > -1 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 {
                     if (cnw > SecureValue.Decode(w.wArenaCritical)) cnw = SecureValue.Decode(w.wArenaCritical);
                 }

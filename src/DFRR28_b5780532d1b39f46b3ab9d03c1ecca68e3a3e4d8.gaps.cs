@@ -108,7 +108,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         // The charger the burst, the rail shot and the beam lines leave from is the nozzle: where the burst (om)
         // stops on a missing charger, its readable repeat (WeaponController.DoBlastFire) stops on a missing gNozz.
         DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d = gNozz;
-        movementComponent = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        movementComponent = GetComponent<PlayerMovement>();
         DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         wDB = SecureValue.Encode(1f);
         wCDB = SecureValue.Encode(1f);

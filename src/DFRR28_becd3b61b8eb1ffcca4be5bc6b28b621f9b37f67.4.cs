@@ -368,10 +368,10 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 			{
 				float endMarker = 93.25f;
 				// The call with 3 runs only while
-				// DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
+				// WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
 				// is false and rushSize is under 15. Repeated screams stop making this call once
 				// rushSize reaches 15.
-				if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
 				{
 					DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
 				}

@@ -117,7 +117,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     // The chosen player in play (within the players' flags, neither down nor hidden) and the enemy fully faded in.
     private bool ChosenInPlay()
     {
-        bool[] down = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+        bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
         return targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length && fadeAlpha >= 1f && fadeDirection == 0 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18];
     }
 
@@ -142,7 +142,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
                 continue;
             }
             DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
-            bool[] down = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+            bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
             if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
@@ -273,7 +273,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
                     player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[effect]));
                 if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)
                 {
-                    DFRR28_105e90d177461df0343ad162956a4386a4e42da6 legs = player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+                    PlayerMovement legs = player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
                     legs.DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
                     legs.DFRR28_722af02199baf96cf2a7845dd919689a35616f61(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
                     player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());

@@ -59,7 +59,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private AudioSource audioSource;
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 firstComponent;
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 secondComponent;
-    private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 thirdComponent;
+    private PlayerMovement thirdComponent;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
     private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 fifthComponent;
     private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 sixthComponent;

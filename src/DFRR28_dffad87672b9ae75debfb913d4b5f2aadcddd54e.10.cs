@@ -75,7 +75,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 // the override is lost.
                 if (yl > 50) yo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 2);
                 if (yl > 55) yo = 2;
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+                WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 131;
                 // yp, yq and yr are passed to every listed-object placement and stay 0 unless an
                 // anchor is chosen below. ys and yt hold the position of the last listed object
@@ -109,16 +109,16 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         // or the wait. Otherwise the entry is done.
                         for (zf = 0; zf < 100; zf++)
                         {
-                            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
+                            WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 38;
-                            zg = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
+                            zg = WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
                             zh = string.Empty;
                             zi = string.Empty;
                             // The optional strings default to empty when the entry has no value,
                             // so the placement call never receives null from these two arrays.
                             if (!string.IsNullOrEmpty(yx[ze])) zh = yx[ze];
                             if (!string.IsNullOrEmpty(yy[ze])) zi = yy[ze];
-                            zj = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityBuiltins.parseInt(yu[ze]), yv[ze], yw[ze], yz, zh, zi, yp, yq, yr);
+                            zj = WorldFlags.DFRR28_ae4bfc74c0d24dbe84cd142949d2166387e50c06(UnityBuiltins.parseInt(yu[ze]), yv[ze], yw[ze], yz, zh, zi, yp, yq, yr);
                             // Waits 3.5 fixed time steps before the placed object's position is
                             // read. This gives it time to settle after being created.
                             yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f);
@@ -142,7 +142,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 yr = 15;
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13;
                             }
-                            if (zg == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f) break;
+                            if (zg == WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f) break;
                         }
                     }
                 }
@@ -174,7 +174,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // failures cannot loop forever.
                     for (zf = 0; zf < 100; zf++)
                     {
-                        zk = zc - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
+                        zk = zc - WorldFlags.DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788;
                         if (zk < 1) break;
                         for (ze = 0; ze < zk; ze++)
                         {
@@ -182,7 +182,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // table. The -1 shifts the random result down by one to form the
                             // index.
                             zl = zb[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, zb.Length) - 1];
-                            zm = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
+                            zm = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
                             // When anchoring is wanted but no anchor exists yet, the first object
                             // placed successfully becomes the anchor, with 20 as the third value.
                             // After the wait it is checked again, because the object can be gone
@@ -210,7 +210,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 // Each area-type flag below switches off some of the shared passes (aab, aac, aad,
                 // aae) and places its own fixed batches. Because the checks are separate ifs,
                 // several can apply and each can undo an earlier switch.
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
+                if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                 {
                     // The vehicle pass is off here. The body pass is on, and the interior misc
                     // pass is on only in the branch that keeps aae true.
@@ -223,30 +223,30 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // The first branch places 35 misc objects and 100 bodies. The other branch
                     // turns off the interior misc pass and places larger batches of vehicles,
                     // bodies, misc and shared bodies.
-                    if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+                    if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
                         ze = 1;
-                        for (;ze <= 35;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                     else
                     {
                         aae = false;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 180.75f;
                         ze = 1;
-                        for (;ze <= 205;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
+                        for (;ze <= 205;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 80;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
+                        for (;ze <= 80;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 35;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 500;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 500;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // This area type turns off all four shared passes and relies only on its own
                 // batches. A single frame is yielded after the scenery batch.
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
+                if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
                 {
                     aab = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(24.5f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9);
@@ -257,21 +257,21 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     aac = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = -9;
                     ze = 1;
-                    for (;ze <= 15;ze++) zn = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
+                    for (;ze <= 15;ze++) zn = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
                     yield return null;
                     ze = 1;
-                    for (;ze <= 15;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
+                    for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
                     ze = 1;
-                    for (;ze <= 50;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
+                    for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 60;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                    for (;ze <= 60;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 100;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
+                    for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
                 }
                 // This area type starts with all shared passes off. The first flag pair turns the
                 // body and misc passes back on. Otherwise the type chooses between a light decal
                 // and vegetation fill and the full variant fill.
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+                if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
                 {
                     aab = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 93;
@@ -279,21 +279,21 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
                     aac = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5;
-                    if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573)
+                    if (WorldFlags.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || WorldFlags.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573)
                     {
                         aad = true;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)presetB;
                         aac = true;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetC;
                     }
-                    else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
+                    else if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
                     {
                         ze = 1;
-                        for (;ze <= 30;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                        for (;ze <= 30;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                     }
-                    else if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+                    else if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
                         aae = false;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)presetD;
@@ -328,7 +328,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(zo);
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                         ze = 1;
-                        for (;ze <= zs;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsCabins.Length - 1)], 0, false);
+                        for (;ze <= zs;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsCabins.Length - 1)], 0, false);
                         aaf.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                         yield return null;
@@ -336,135 +336,135 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         // zt selects the variant. Each variant uses its own prefab sets, and the
                         // two seeded counts zp and zq size the big-object batches. Any unmatched
                         // value falls back to the plain forest batches.
-                        zt = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+                        zt = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
                         if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)presetE;
                             ze = 1;
-                            for (;ze <= 15;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = (24 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                             ze = 1;
-                            for (;ze <= 220;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
                             ze = 1;
-                            for (;ze <= 45;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 10;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 10;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 0.75f;
                             ze = 1;
-                            for (;ze <= 100;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
+                            for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 25;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 25;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 40;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
+                            for (;ze <= 40;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 61.5f;
                             ze = 1;
-                            for (;ze <= zq;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = 6.75f;
                             ze = 1;
-                            for (;ze <= 200;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = -43;
                             ze = 1;
-                            for (;ze <= 45;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 150;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
+                            for (;ze <= 150;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetF;
                             ze = 1;
-                            for (;ze <= 45;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
                         }
                         else
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (7 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)presetG;
                             ze = 1;
-                            for (;ze <= 200;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -54;
                             ze = 1;
-                            for (;ze <= 45;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                     }
                 }
                 // Either of these flags turns off the vehicle pass and the body pass and turns on
                 // the misc and interior misc passes.
-                if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
+                if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
                 {
                     aab = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834);
@@ -547,7 +547,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
                         }
                         // zv is read as a UnityScript array, hence the lowercase length.
-                        zx = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, zv.length - 1)] as GameObject, 1, false);
+                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, zv.length - 1)] as GameObject, 1, false);
                     }
                 }
                 zy = 0;
@@ -566,7 +566,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMisc.Length - 1)], 0, false);
+                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMisc.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aae))
@@ -582,7 +582,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMiscInterior.Length - 1)], 0, false);
+                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMiscInterior.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aad))
@@ -599,7 +599,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // A final frame is yielded after all passes have run.

@@ -146,7 +146,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = 58 + DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
         // In edit mode, loading this particular level also loads four district scenes on top of
         // it, and they are placed once all loads are done.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (string) levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (string) levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
             UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
             DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
             UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
@@ -212,7 +212,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         // vertical axis through the fixed point (100.6, 0, 100.1), not about its own pivot. The
         // value must unbox as a float.
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
-        if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Cleared before generation so that the minimap texture is built again for the newly
         // loaded level.
         madeMinimapTexture = false;
@@ -224,11 +224,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         // In edit mode, generation takes x and y as boxed ints and gets a fixed 0 as its last
         // value. In normal play, it gets the stored setting parsed with parseInt instead, and the
         // boolean flags differ.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)); else {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)); else {
             int storedValue = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue));
         }
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
             // Edit mode allows a longer maximum frame step, 0.33 seconds, than normal play, 0.1
             // seconds. This limits how far one slow frame can advance game time.
             UnityEngine.Time.maximumDeltaTime = 0.33f;

@@ -5,37 +5,37 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
     }
     private void FindBounds() {
         // These defaults give a 160 × 160 area when no corner markers are found.
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+        WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
+        WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
+        WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
+        WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
         DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0[] firstCorners = (DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0));
         // If several markers exist, the last live one in the returned order wins. With none, the
         // defaults stay.
         foreach (DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0 corner in firstCorners) {
             if (corner) {
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = corner.transform.position.x;
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = corner.transform.position.z;
+                WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = corner.transform.position.x;
+                WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = corner.transform.position.z;
             }
         }
         DFRR28_ba07546a4acd978f7e62a033c46945141890978a[] secondCorners = (DFRR28_ba07546a4acd978f7e62a033c46945141890978a[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_ba07546a4acd978f7e62a033c46945141890978a));
         foreach (DFRR28_ba07546a4acd978f7e62a033c46945141890978a corner in secondCorners) {
             if (corner) {
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = corner.transform.position.x;
-                DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = corner.transform.position.z;
+                WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = corner.transform.position.x;
+                WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = corner.transform.position.z;
             }
         }
         // The swaps keep the first pair as the minimum and the second as the maximum, whatever the
         // order the markers were placed in, so the width and depth below are never negative.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 > DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) {
-            float swapX = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = swapX;
+        if (WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) {
+            float swapX = WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+            WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+            WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = swapX;
         }
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 > DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) {
-            float swapZ = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
-            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
+        if (WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) {
+            float swapZ = WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
+            WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+            WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
         }
     }
     public virtual float DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(object value) {
@@ -49,7 +49,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         // The measured area is used only when this flag is set, and it carries a 1.5 weight. With
         // default corners it gives 38400 and a factor of 1.5. With corners at (0,0) and (100,100)
         // it gives 15000, so 10 scales to round(5.86) = 6.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) area = (int)((DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) * (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f - DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5) * 1.5f);
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) area = (int)((WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 - WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) * (WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f - WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5) * 1.5f);
         float factor = UnityScript.Lang.UnityBuiltins.parseFloat(area) / UnityScript.Lang.UnityBuiltins.parseFloat(defaultArea);
         value = UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(value) * factor);
         // Negative results, results that round to zero and NaN all fail this test and become 0, so

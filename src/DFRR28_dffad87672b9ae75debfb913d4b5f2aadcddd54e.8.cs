@@ -144,7 +144,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 // piece positions set in state 2.
                                 sceneRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotationAngle));
                             }
-                            if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
                                 DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                             }
@@ -161,7 +161,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     case 4:
                         {
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(27 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13);
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
                                 return Yield(5, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
                             }
@@ -174,7 +174,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     case 5:
                     case 6:
                         {
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
                                 // The world-map path allows a larger maximum frame delta, 0.33
                                 // seconds, while the other path caps it at 0.1 seconds. The last
@@ -217,7 +217,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // Neighbouring pieces are loaded only when the world-map flag is set
                             // and the requested scene matches this one name. Any other scene skips
                             // them and goes straight to state 3.
-                            if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
+                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
                             {
                                 Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
@@ -300,7 +300,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // The coroutine stops without doing anything if the key is null or
                             // empty, equals the excluded value, or the feature flag is off. The
                             // same happens below if the manifest has no prefab under this key.
-                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
                             {
                                 return false;
                             }
@@ -320,7 +320,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // 700 inclusive. Every one of them is made in this single frame.
                             for (spawnIndex = 1; spawnIndex <= 700; spawnIndex++)
                             {
-                                spawned.Add(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+                                spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
                             }
                             // The work yields for one frame before choosing, so the spawned
                             // objects exist before they are deactivated.
@@ -404,7 +404,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // This flag is raised only after the pool has been built and the
                             // unused instances removed, so it marks that the whole setup is
                             // complete.
-                            DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+                            WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = -27;
                             YieldDefault(1);
                             return false;

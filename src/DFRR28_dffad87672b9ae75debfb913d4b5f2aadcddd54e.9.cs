@@ -103,7 +103,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)num3;
 					placed = false;
 					force = 0f;
-					if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+					if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
 					{
 						exits = EntryRegistry.GetPrimaryEntries();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -117,7 +117,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 							exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)current;
 							// The loop does not stop at a match. If several exits share the
 							// number, each one places the vehicle and the last match wins.
-							if (exit.exitNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+							if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
 							{
 								force = 1f;
 								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, force);
@@ -128,7 +128,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 							}
 						}
 					}
-					else if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
+					else if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
 					{
 						entrances = (DFRR28_b2e42236afd185923f1808d7646adcc73a721527[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_b2e42236afd185923f1808d7646adcc73a721527));
 						entranceIndex = 0;
@@ -138,7 +138,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 						{
 							// An entrance must match both its number and its building ID, since
 							// entrance numbers can repeat across buildings.
-							if (entranceArray[entranceIndex].entranceNum == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+							if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
 							{
 								force = 1f;
 								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, force);
@@ -174,7 +174,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 									// A random spawn point gets a force of 6, or 0.5 when the flag
 									// below is set, while exits and entrances always use 1.
 									force = 6f;
-									if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+									if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 									{
 										force = 0.5f;
 									}
@@ -194,7 +194,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					}
 					// The calls with 0 before and after the move bracket the placement, matching
 					// the pair used when the vehicle is hidden.
-					DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)num6;
 					if (!placed)
 					{
@@ -225,14 +225,14 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					// only the transform.
 					body.position = player.transform.position;
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1);
-					DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+					NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84;
 					// The coroutine ends here. Its state moves to 1, and any later MoveNext
 					// returns false at once.
 					YieldDefault(1);
 					return false;
 				default:
-					DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int)(94f + (float)DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb);
 					player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 					savedPosition = player.transform.position;
@@ -252,7 +252,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					// step would pull the vehicle back to its old body position.
 					body.position = player.transform.position;
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 73;
-					DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+					NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
 					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = 32.75f + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
 					return YieldDefault(2);
 				}

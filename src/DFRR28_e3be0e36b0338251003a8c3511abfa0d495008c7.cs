@@ -81,25 +81,25 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 		DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = 72;
 		// Each bone gets a fresh helper. Running this setup twice would add a second copy to every
 		// bone.
-		DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86 = ((Component)torsoBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86 = ((Component)torsoBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b = -19.5f;
-		DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5 = ((Component)LThighBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5 = ((Component)LThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c = 109.75f;
-		DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd = ((Component)RThighBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd = ((Component)RThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int)(DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 - DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9);
-		DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11 = ((Component)LLegBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11 = ((Component)LLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = 68f;
-		DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57 = ((Component)RLegBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57 = ((Component)RLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44 = 118;
-		DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d = ((Component)LShoulderBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d = ((Component)LShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int)(31 - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15);
-		DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df = ((Component)RShoulderBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df = ((Component)RShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = (int)detailOffset;
-		DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82 = ((Component)LArmBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82 = ((Component)LArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int)(72.5f - DFRR28_f91184704174b765330e54fb4bec21d659ddd852);
-		DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322 = ((Component)RArmBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322 = ((Component)RArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 - DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42;
-		DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1 = ((Component)HeadBone).gameObject.AddComponent(typeof(DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b)) as DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
+		DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1 = ((Component)HeadBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int)(7.25f - DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1);
 		// This component is looked up, not added, on the same bones. A bone without it leaves its
 		// field null.
@@ -196,7 +196,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 		DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 = 46;
 		DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = (DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9)GetComponent(typeof(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9));
 		DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15 = 2;
-		enemyComponents = GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+		enemyComponents = GetComponent<EnemyComponents>();
 		DFRR28_f91184704174b765330e54fb4bec21d659ddd852 = DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 + DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718;
 		DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
 		DFRR28_4f58015da08579be098a586125f214f22e7981ad = -22;

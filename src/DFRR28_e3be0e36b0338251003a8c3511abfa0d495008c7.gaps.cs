@@ -62,7 +62,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public static float DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b;
     public static float DFRR28_f91184704174b765330e54fb4bec21d659ddd852;
     public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_fe3cfc38ca09a18a34e0f13d305c50ad2a2b7bad;
-    public DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
+    public EnemyComponents enemyComponents;
     public System.Collections.Generic.Dictionary<string, string> eUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
     public float expGhost;
     public float explodeDamage;
@@ -107,27 +107,27 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public Vector3 DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65;
     public Vector3 DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c;
     public Vector3 DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57;
+    public CriticalMeleeHitbox DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86;
+    public CriticalMeleeHitbox DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_09df572b5b10fd5256ee3e263680f21dc2f30b4a;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d;
+    public CriticalMeleeHitbox DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df;
+    public CriticalMeleeHitbox DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_535b4e2907291c54fe7e1525ae470b37f64cbe9f;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_84daab1edb24a81148c2506a60fde8d31bf38502;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5;
+    public CriticalMeleeHitbox DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_9731dfd49e7a7593acff97bb20e9904d5f1aee69;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_9f8eae10e9a43e396456ff8f40582d3900840eb5;
     public DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1;
+    public CriticalMeleeHitbox DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_b56ca053ab0ba8ae435e508c1470b64277c77ac6;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_b66a8af7f247978713a4bc0d1bfdba9717ebffb5;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82;
+    public CriticalMeleeHitbox DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_d61c0d750770eb4989075b906b4876fbfef8ab2a;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_e54ceaca7541bbe5113e7e106fedc102d2770c71;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322;
+    public CriticalMeleeHitbox DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd;
+    public CriticalMeleeHitbox DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322;
     public DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_f8853647ff401330ecf38526ddf1987546f14dcc;
-    public DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11;
+    public CriticalMeleeHitbox DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11;
 
     // The elemental (cryo) slow a weapon hit sets: on for a duration, with the slow applied to a
     // boss and to a regular enemy; both multipliers back to 1 when it ends.

@@ -16,7 +16,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // passed since the stored timestamp. This stops a fresh arrival near an edge from firing
         // another exit at once. realtimeSinceStartup is used, so the delay still runs out when
         // timeScale is zero.
-        if ((DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f) < UnityEngine.Time.realtimeSinceStartup))))) {
+        if ((WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f) < UnityEngine.Time.realtimeSinceStartup))))) {
             return;
         }
         // The east edge is tested first, then west, north and south. A corner position therefore
@@ -75,7 +75,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
                         // The special event replaces the south exit only when the flag is set and
                         // the parsed value is under 75. In that case no move is started and the
                         // player stays in this area.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)) {
+                        if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)) {
                             // 1.35f is passed through unchanged as the second argument.
                             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), 1.35f);
                             DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = (DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8);
@@ -102,7 +102,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
                         // Unlike the branches above, there is no lane snapping: the coordinate
                         // along the edge keeps its own value plus jitter, and the entry edge is 15
                         // or 185, not 20 or 182.
-                        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) {
+                        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) {
                             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
                                 z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
                                 DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)((DFRR28_cc279bac998cb4a988d140afdd045bc95e2d8d15 - DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc));

@@ -22,8 +22,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         float nearestDistance = 999999f;
         // Unity's bool conversion is false for a missing or destroyed object, so there is no
         // player position to measure from.
-        if(!(bool)DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])return;
-        Vector3 playerPosition = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        if(!(bool)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])return;
+        Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
         System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstSpawns = EntryRegistry.GetSecondaryEntries();
         foreach(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 spawn in firstSpawns)
         {

@@ -48,37 +48,37 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656 = (int)value2;
         // The tests run in order and the first one that holds applies. A value of 20 or more
         // leaves damage unscaled. Hits with attackerId 0 or below are never scaled here.
-        if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && attackerId > 0)
+        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && attackerId > 0)
             {
                 damage *= 1.5f;
                 DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)value3;
             }
         else
-            if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && attackerId > 0)
+            if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && attackerId > 0)
                 {
                     damage *= 2f;
                     DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = 99.25f;
                 }
             else
-                if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && attackerId > 0)
+                if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && attackerId > 0)
                     {
                         damage *= 4f;
                         DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843 = (int)(DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc);
                     }
                 else
-                    if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && attackerId > 0)
+                    if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && attackerId > 0)
                         {
                             damage *= 8f;
                             DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = 70.25f + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
                         }
                     else
-                        if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && attackerId > 0)
+                        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && attackerId > 0)
                             {
                                 damage *= 16f;
                                 DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)value4;
                             }
                         else
-                            if (!(DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
+                            if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
                                 {
                                     damage *= 32f;
                                     DFRR28_45fa2efccb282377e73972b13a4f392042646829 = DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656 - DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68;
@@ -352,7 +352,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d = 86;
                         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
                         DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 = 33.25f;
-                        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
+                        NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                         DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0 = 86f + DFRR28_737496de773e1675b8725d9e04d349bef2125e6b;
                         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = -21.75f;
@@ -396,7 +396,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // while health stays low.
                         if (!(healthFraction < 0.25f) && !(newHealthFraction >= 0.25f))
                             {
-                                DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                                NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 36;
                             }
                         // Unlike the test above, this sets the low-health state from the new
@@ -445,7 +445,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945 = 9;
                         // playerNum is always 0 on this path, so the outcome depends only on the
                         // flag and on the instance existing.
-                        if (playerNum == 0 && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
+                        if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
                             {
                                 DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 69;

@@ -43,7 +43,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static GameObject DFRR28_577f9461120388ea92d59d92f2f78cbbc521e467;
 
     [NonSerialized]
-    public static DFRR28_105e90d177461df0343ad162956a4386a4e42da6 DFRR28_6fda11078d7af3b340f4e35818e3fb1162b74921;
+    public static PlayerMovement DFRR28_6fda11078d7af3b340f4e35818e3fb1162b74921;
 
     [NonSerialized]
     public static bool DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883;

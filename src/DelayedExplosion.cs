@@ -70,7 +70,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
                 }
                 // The Contains check keeps each object once, since OnTriggerStay fires every step
                 // for the same collider.
-                if (((isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(character, pvpStatus, playerNum)) && (!hitObjects.Contains(other.gameObject))))
+                if (((isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(character, pvpStatus, playerNum)) && (!hitObjects.Contains(other.gameObject))))
                 {
                     hitObjects.Add(other.gameObject);
                 }

@@ -14,7 +14,7 @@ public static class DisplayManager
     {
         graphicsSetting = System.Convert.ToString(setting, System.Globalization.CultureInfo.InvariantCulture);
         GDSettings.current = graphicsSetting;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dce9152e9731588458c9fdac404728d0440ec25f();
+        GraphicsOptions.DFRR28_dce9152e9731588458c9fdac404728d0440ec25f();
     }
 
     public static void ShowNotice(object slot, object kind, object text)

@@ -131,7 +131,7 @@ public class DistChecker : MonoBehaviour
 
 							foreach (Light light in lights)
 							{
-								if (DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
+								if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
 								{
 									light.enabled = false;
 								}
@@ -172,7 +172,7 @@ public class DistChecker : MonoBehaviour
 							{
 								// Large objects also lose their lights on low-end devices, while
 								// small ones check the quality level alone.
-								if (DeviceInfo.IsLowEnd() || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
+								if (DeviceInfo.IsLowEnd() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
 								{
 									bigLight.enabled = false;
 								}

@@ -98,8 +98,8 @@ public partial class EnemyAttackController
     // The players' down and shielded flags.
     public sealed class PlayerFlags
     {
-        public bool[] skinnedMeshRendererChecker => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
-        public bool[] asleepList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+        public bool[] skinnedMeshRendererChecker => NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+        public bool[] asleepList => NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
     }
 
     // A step that must have run did not: the integrity guard's report.

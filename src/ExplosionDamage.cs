@@ -57,7 +57,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
             if (isABandit && ((bool) ((DFRR28_919cbed360a0346efad261516f3776d5b9d747d2) (a.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2)))))) {
                 return;
             }
-            if (isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(a, pvpStatus, playerNum)) {
+            if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(a, pvpStatus, playerNum)) {
                 if (!(hitObjects.Contains(other.gameObject))) {
                     hitObjects.Add(other.gameObject);
                 }

@@ -9,7 +9,7 @@ public partial class GameSettings
 // scream from growing the rush.
 public partial class GameSettings
 {
-    public static bool rushDisabled { get { return DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065; } }
+    public static bool rushDisabled { get { return WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065; } }
     public static bool disabled { get { return rushDisabled; } }
     public static bool rushLocked { get { return rushDisabled; } }
     public static bool active { get { return rushDisabled; } }

@@ -117,7 +117,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         return colouredAssets.Contains(equipment);
     }
 
-    // The shaders of the graphics level's shader effect (_15ff7901 falls back from it when either is missing)
+    // The shaders of the graphics level's shader effect (GraphicsOptions falls back from it when either is missing)
     // and of the buff preview (_6ba6f045: its textured and plain layers).
     public static Shader DFRR28_72d9f6de740c453b5e6e469fee7d077b2bf65108;
     public static Shader DFRR28_4aec4b71f3be410471e9e3cc26214956bd95bf3d;

@@ -1,6 +1,5 @@
 // The readable aliases of the obfuscated classes, moved here from DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.8.cs so every file sees them.
 global using Difficulty = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 global using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
@@ -10,11 +9,9 @@ global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SearchBox = SearchableItemScript;
 global using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
-global using NetworkSettings = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
 global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ServerMode = DFRR28_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68;
 global using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
-global using GraphicsOptions = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 // Joins of one name to the class it means (a readable name to the obfuscated or written class, an obfuscated name to
 // the readable class that holds it), one line each, as files came to need them.
 global using PlayerManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -23,14 +20,14 @@ global using Helper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using e_GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using VolumeBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 global using BarricadeSounds = DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b;
-global using PlayerMotor = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using PlayerMotor = PlayerMovement;
 global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using ExitScript = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using EntranceScript = Fake3DBuildingImprover;
 global using Interactable = SearchableItemScript;
 global using EventEntity = SearchableItemScript;
 global using ExteriorProp = SearchableItemScript;
-global using PlayerBody = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using PlayerBody = PlayerMovement;
 global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using DaggerfallBlockEntranceTo = Fake3DBuildingImprover;
@@ -51,9 +48,9 @@ global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;
 global using GameUtils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using PlayerCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a = SettingsManager;
-global using ManifestManage = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
-global using WorldMap = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
-global using map_ctr = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+global using ManifestManage = WorldFlags;
+global using WorldMap = WorldFlags;
+global using map_ctr = WorldFlags;
 global using ManifestCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ExteriorManifestManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using EZObjectPools = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -96,8 +93,8 @@ global using GameCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ProtectedValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using SecureStore = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using MinimapMarkerFollow = MinimapCameraScript;
-global using GridData = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
-global using PlacementManager = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+global using GridData = WorldFlags;
+global using PlacementManager = WorldFlags;
 global using seasonalMaterialSettings = Importer;
 // The building's entrance box (BuildingEntrances hands it the building's type, id and angle; the level setup places the
 // player at the one whose building id and entrance number were saved, its height bonus above it; the barricade store sets
@@ -132,12 +129,11 @@ global using blockYearBlock = CoroutineWithResult;
 global using RandomMapAssets = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Math2d = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90 = UnityEngine.Sprite;
-global using PlayerMotion = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using PlayerMotion = PlayerMovement;
 global using PlayerRotation = PlayerAnimator;
 global using GameObjectRegistry = ProximityActivator;
-global using chunkGen = DFRR28_2483435a7b67ea09681fe44bcd9ea7d6675594c2;
 global using GameOptions = SettingsManager;
-global using GraphicsQuality = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using GraphicsQuality = GraphicsOptions;
 global using CpuAffinity = ProcessAffinity;
 global using MenuController = HUDManager;
 global using PortalA = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
@@ -151,7 +147,7 @@ global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
 global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using DetailSettings = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using DetailSettings = GraphicsOptions;
 global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
 global using AreaMinCorner = DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0;
@@ -162,14 +158,14 @@ global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
 global using SpinReward = Fake3DBuildingImprover;
 global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 // The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
-global using InSpace = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+global using InSpace = WorldFlags;
 global using CustomMap = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 // The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
 global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using SolidColor = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 // The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
 global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using QualityManager = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+global using QualityManager = GraphicsOptions;
 // The seasonal material edits the scene cache and the loaders hold are Importer (the season's textures on the materials it names).
 global using DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 = Importer;
 global using SeasonalMaterialEdits = Importer;
@@ -182,10 +178,9 @@ global using BanditAI = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using CharacterAnimation = PlayerAnimator;
 global using CharacterRig = PlayerAnimator;
 global using UnitStatus = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
-global using UnitMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using UnitMovement = PlayerMovement;
 global using UnitEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using BanditEncounter = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
-global using DayCycle = DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902;
 global using DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7 = RetroWindowLightTransition;
 global using PlayerHandler = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 global using NpcController = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
@@ -203,7 +198,7 @@ global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using Projectile = StraightProjectile;
 global using ObjectPooling = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
 // The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
-global using rod_controller = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using rod_controller = PlayerMovement;
 global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
 global using PlayerScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
@@ -213,7 +208,7 @@ global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 // leaper's components are the enemy movement (base slow walk speed), its body (explode damage) and its handler (the
 // explosion's enemy handler); MonsterAI's field block is the grab attack's, by position (controller, vomit box, handler,
 // movement, body, AI).
-global using EeAnime = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+global using EeAnime = EnemyComponents;
 global using EnemyFlyingInputStickScript = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using FlyingEnemyController_NEW = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using GoliathLeaperAIBehaviour = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
@@ -240,7 +235,7 @@ global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
 // the player movement, the searchable items (the store's item table), the exit, the weapon, the saved values (GetValue)
 // and the protected values (the last reward, Report).
 global using MividexV2_KillerDoubleBarrel = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using MividexV2_OnlinePlayerMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using MividexV2_OnlinePlayerMovement = PlayerMovement;
 global using MividexV2_NetworkPlayer = SearchableItemScript;
 global using MividexV2_MatchData = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using MividexV2_PlayerState = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
@@ -269,7 +264,6 @@ global using GameUtility = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 // the parts hub, the protected values and the registry of units (Difficulty's per-unit values).
 global using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using Enemy_Default = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using EnemyComponents = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
 global using ObscuredValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using EnemyRegistry = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 // The distance check's copy (BaseEnemyAnimations) names the unit registry, its value keys and the value protector so.
@@ -280,12 +274,11 @@ global using EnemyHealthOps = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 // flags, the attack clip names and the integrity guard so.
 global using EnemyDamage = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using PlayerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using PlayerStatus = NetworkSettings;
 global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using statusTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
 // Part 06/07 readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
 // (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
-global using PlayerMovement = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
 global using PlayerState = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 global using LootInfo = BanditUnit;
 // The readable tesla chain (classWeaponTeslaCoil) names the weapon effect pools and the tesla tracer line so.
@@ -324,7 +317,7 @@ global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a65699
 global using HealthInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerPointsLogic = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using HazardousHit = BanditUnit;
-global using HurtNSick = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using HurtNSick = PlayerMovement;
 global using SinkOrSwim = TPSController;
 global using StatusHandler = PlayerAnimator;
 global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
@@ -332,7 +325,7 @@ global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using udpServer = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using SFSTransportClient = BanditUnit;
-global using teleportGhostObject = DFRR28_105e90d177461df0343ad162956a4386a4e42da6;
+global using teleportGhostObject = PlayerMovement;
 global using UDPTransportClient = TPSController;
 global using rightHipScript = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 global using characterMovementScript = PlayerAnimator;
@@ -391,11 +384,11 @@ global using NPCMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using SProtaClips = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using PlayerStates = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using PlayerStates = NetworkSettings;
 global using EnemyTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
 // AI_Follow_CringeState names the player flags playerStatus, the value protector (decode and encode) gameData, the game
 // session (its vomit switch) gameSettings and the error reporter's guard actionNotifier.
-global using playerStatus = DFRR28_2761e409935fc13f0018946b25faac5dacffce36;
+global using playerStatus = NetworkSettings;
 global using gameData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 global using gameSettings = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 global using actionNotifier = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
@@ -417,7 +410,6 @@ global using CH_AvatarParts = GlobalPlayerManifest;
 // setup adds the one and finds the other on each bone), the vomit box, and by position among the parts the body finds
 // on its object (movement, siren part, root, parts hub) the enemy manifest its gore pieces come from, the siren part
 // and the root.
-global using CriticalMeleeHitbox = DFRR28_23efe2bdc2f7846a90b8363d78191479e349f40b;
 global using LimbHitbox = DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f;
 global using CustomGhost = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;

@@ -17,7 +17,7 @@ public class Importer : MonoBehaviour
 	public virtual void ApplySeasonalTextures(object forceDefault)
 	{
 		// In biome mode the seasonal arrays are never touched.
-		if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) ApplyBiomeTextures(forceDefault);
+		if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) ApplyBiomeTextures(forceDefault);
 		else
 		{
 			string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
@@ -81,7 +81,7 @@ public class Importer : MonoBehaviour
 		// If the key is absent, TryGetValue leaves biome at 0, which falls through to
 		// defaultBiomeTextures.
 		int biome = 0;
-		DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
+		WorldFlags.DFRR28_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
 		for (int i = 0; i < ((Array)biomeMaterials).Length; i++)
 		{
 			if (biome == 2)

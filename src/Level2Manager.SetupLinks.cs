@@ -101,10 +101,10 @@ public partial class Level2Manager
     // NetworkSettings' slot steps: the slots' refresh, a slot's teleport begin and end, and the spawn of a slot.
     private static class RespawnManager
     {
-        public static void Refresh() { DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439(); }
-        public static void BeginTeleport(int slot) { DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(slot); }
-        public static void EndTeleport(int slot) { DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(slot); }
-        public static void QueueRespawn(int slot, object x, object z, object angle) { DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle); }
+        public static void Refresh() { NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439(); }
+        public static void BeginTeleport(int slot) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(slot); }
+        public static void EndTeleport(int slot) { NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(slot); }
+        public static void QueueRespawn(int slot, object x, object z, object angle) { NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle); }
     }
 
     // The web API bridge's player-data reload and its request for the level's chest.
@@ -128,9 +128,9 @@ public partial class Level2Manager
 internal static class Level2ManagerMembers
 {
     public static DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b bodyCollider(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
-    public static DFRR28_105e90d177461df0343ad162956a4386a4e42da6 spinnerCollider(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public static PlayerMovement spinnerCollider(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
     public static void SetYRotation(this DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animator, int angle) { animator.MoveByAngle(angle); }
-    public static void SetYRotation(this DFRR28_105e90d177461df0343ad162956a4386a4e42da6 movement, int angle) { movement.SetDirection(angle); }
+    public static void SetYRotation(this PlayerMovement movement, int angle) { movement.SetDirection(angle); }
     public static void Stop(this DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd effect) { effect.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f(); }
     public static void Play(this DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd effect) { effect.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7(); }
 }

@@ -84,7 +84,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 
     private System.Int32 direction = 1;
 
-	private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 soundPlayer;
+	private PlayerMovement soundPlayer;
 
 	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 character;
 
@@ -148,7 +148,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         animationMesh = animationMeshMale;
         animationTorso = animationTorsoMale;
         targetRotation = UnityEngine.Quaternion.identity;
-        soundPlayer = gameObject.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        soundPlayer = gameObject.GetComponent<PlayerMovement>();
         character = gameObject.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         // This replaces the component found just above with the one the character returns, and
         // requires the character component to exist on this object.

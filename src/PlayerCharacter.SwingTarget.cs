@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class PlayerCharacter
 {
     public Rigidbody GetRigidbody() { return GetComponent<Rigidbody>(); }
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 GetStats() { return GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>(); }
+    public PlayerMovement GetStats() { return GetComponent<PlayerMovement>(); }
     public PlayerAnimator GetHud() { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().GetPlayerHealth(); }
     public int damageCheck { get { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount; } set { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount = value; } }
     public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().SetGrabbed(amount, index, enabled, id, pn, local); }

@@ -20,7 +20,7 @@ public partial class PlayerController
 
     // Empty: no file reads a hold of the player by a search (SearchableItemScript calls these once, when its search
     // starts, and nothing releases them). Searched: the barricade store and its twins (their flags read but never
-    // set: none of search), the player's input (TPSController.IsInputBlocked's flags), movement (_105e90d1: stun and
+    // set: none of search), the player's input (TPSController.IsInputBlocked's flags), movement (PlayerMovement: stun and
     // grab), animator (no search state) and this class; the search box's own class is not in the first commit.
     public static void StopMovement()
     {

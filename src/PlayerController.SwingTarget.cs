@@ -9,7 +9,7 @@ public partial class PlayerController
 }
 
 // The player's movement (PlayerMotor) under those names: the slow and its duration, the walk and run speeds they leave.
-public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+public partial class PlayerMovement
 {
     public void ApplySlow(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
     public void ApplySlowDuration(float speed, float temp) => DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
@@ -30,14 +30,14 @@ public partial class PlayerAnimator
 public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
 {
     public UnityEngine.Rigidbody ReturnPlayerRbody() => DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
-    public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 ReturnPlayerScript() => DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
+    public PlayerMovement ReturnPlayerScript() => DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
     public PlayerAnimator ReturnPlayerScan() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951();
     public void DizzyPush(float amount, int index, bool enabled, int id, int pn, bool local) => DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local);
     // Its stats (the death copy Enemy reads the kill streak from them): the stat tracker.
     public StatTracker getStats() => StatTracker.instance;
 }
 
-public partial class DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+public partial class PlayerMovement
 {
     public void NewGravity(float amount) => DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount);
     public void AddDamageToHP(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);

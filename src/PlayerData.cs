@@ -5,6 +5,6 @@
 public class PlayerData
 {
     public static int isMine { get { return BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 ? 1 : 0; } }
-    public static int qualityIndex { get { return DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.currentLevel; } }
+    public static int qualityIndex { get { return GraphicsOptions.currentLevel; } }
     public static int teleportAdjusted;
 }

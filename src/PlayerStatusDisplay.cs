@@ -8,7 +8,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
     public UnityEngine.UI.Text playerLevelText;
     public UnityEngine.UI.Text playerCashText;
     public UnityEngine.UI.Text playerEnergyText;
-    private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 playerMovement;
+    private PlayerMovement playerMovement;
     public virtual void UpdateLevelText() {
         // Pending experience goes through four steps in a fixed order: percent bonus, boost flag,
         // multiplier, then rounding. Reordering changes the result because the first steps
@@ -79,7 +79,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         } else ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
         // This runs after the state switch, so when the static flag is set and the instance
         // reports true, its red text replaces whatever the state produced.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33()) {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33()) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
             ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
         }
@@ -87,7 +87,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
     public virtual void SetPvPEnabled(bool pvpEnabled) {
         // While this static flag is set, the request is ignored entirely: no state change, no
         // refresh and no save.
-        if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) return;
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) return;
         // Enabling moves 0 to 1 and 2 to 3. States 1 and 3 are left as they are. The checks run
         // one after another, but a transition never lands on the state the next check looks for.
         if (pvpEnabled) {
@@ -145,7 +145,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
     public virtual void UpdateEnergyText() {
         // Unity's bool conversion treats a destroyed component as missing, so the reference is
         // fetched again from cached_player0 in that case.
-        if (!(bool)(UnityEngine.Object)playerMovement) playerMovement = (DFRR28_105e90d177461df0343ad162956a4386a4e42da6)(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6)));
+        if (!(bool)(UnityEngine.Object)playerMovement) playerMovement = (PlayerMovement)(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(PlayerMovement)));
         // Energy is shown as a whole-number percentage of the maximum. Example: 37.5 of 50 gives
         // 75.
         playerEnergyText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f4f54510a6fdfdc1d24896393d692fcb34b0cadf(), UnityScript.Lang.UnityBuiltins.parseInt(playerMovement.runEnergy / playerMovement.maxRunEnergy * 100).ToString(), "%");

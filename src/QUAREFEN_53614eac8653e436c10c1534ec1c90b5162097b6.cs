@@ -19,7 +19,7 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 	[NonSerialized]
 	public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d;
 	[NonSerialized]
-	public DFRR28_105e90d177461df0343ad162956a4386a4e42da6 movementComponent;
+	public PlayerMovement movementComponent;
 	[NonSerialized]
 	public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
 	[NonSerialized]
@@ -73,7 +73,7 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 	
 	void Initialize()
 	{
-		movementComponent = GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+		movementComponent = GetComponent<PlayerMovement>();
 		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
 		DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
 		DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
@@ -135,7 +135,7 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 		// Throttles the server read: the counter climbs by one each physics step and the body
 		// below runs only when it reaches the limit, then it resets to 1. With a limit of 5, the
 		// sync runs on every fifth FixedUpdate.
-		if (DFRR28_9803ea4607915606d336480b7c235054cf39c5a3 < DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802)
+		if (DFRR28_9803ea4607915606d336480b7c235054cf39c5a3 < GraphicsOptions.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802)
 			DFRR28_9803ea4607915606d336480b7c235054cf39c5a3++;
 		else
 		{
@@ -189,17 +189,17 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 				!isDead)
 			{
 				isDead = true;
-				DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = true;
-				DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
-					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+				NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = true;
+				NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
+					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6((object)(0), (object)(0));
 			}
 			else if ((int)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(MPScript.DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[playerNum]) == 0 &&
 				isDead == trueValue)
 			{
 				isDead = false;
-				DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = false;
-				DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
+				NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = false;
+				NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
 					0L;
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_467c784ac7a6c384240d2401c51e4ac9e8062b28((object)(0), (object)(0));
 			}
@@ -232,12 +232,12 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 						if (playerTargetIndex > -1 &&
 							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon) == 1)
 						{
-							if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex])
+							if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex])
 							{
 								targetX =
-									DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.x;
+									NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.x;
 								targetZ =
-									DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.z;
+									NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.z;
 							}
 						}
 						else if (objectTargetIndex > -1 &&
@@ -274,7 +274,7 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 						snapDistance))
 						if (!(movementComponent.stuckTime <= 1f))
 						{
-							DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum);
+							NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum);
 							// Writes x, z and then a fixed height of 0.5 straight onto the
 							// transform. The following MovePosition passes the same point to the
 							// Rigidbody so physics does not pull the avatar back.
@@ -289,7 +289,7 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 							gameObject.transform.position = snapPosition;
 							gameObject.GetComponent<Rigidbody>().MovePosition(
 								gameObject.transform.position);
-							DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(playerNum);
+							NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(playerNum);
 							// After a snap this step ends here, so no steering direction or speed
 							// is applied on the same step.
 							return;
@@ -360,10 +360,10 @@ public partial class DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 : MonoBehav
 		{
 			// Turns toward the target player only while fadeAlpha is at least 1. Otherwise the
 			// avatar keeps following its synced position.
-			if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex] &&
+			if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex] &&
 				!(DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.fadeAlpha < 1f))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position, (float)(0),(float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = false;
 			}

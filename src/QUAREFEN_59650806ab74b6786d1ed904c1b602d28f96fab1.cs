@@ -262,7 +262,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             }
             // Extra enemies are requested only while the rush size is below 15 and the guard flag
             // is false, three at a time.
-            if (!(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065) && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+            if (!(WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065) && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
             // This call is made twice with the same arguments. Changing the count changes how many
             // times the call runs.

@@ -471,7 +471,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
 	//and now we will make our debug disable thing for availiable vars
 	
-	if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df) {
+	if (WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df) {
 		// This disables every GUI control drawn after this point in the same pass. It does not
 		// affect controls already drawn above.
 		UnityEngine.GUI.enabled = false;
@@ -508,7 +508,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 			}				
 
 		//we should stop user text input or mouse look while the inventory is open
-		if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
 			// This runs on every call while the flag it tests is false, whether or not the window
 			// is shown.
 			DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();

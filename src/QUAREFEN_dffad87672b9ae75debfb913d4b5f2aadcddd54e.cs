@@ -83,7 +83,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// </summary>
 	public virtual void DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(Vector3 position, GameObject player, float range, float angle)
 	{
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+		NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
 		DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 32.5f - DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e;
 		// The transform is set first because the rigidbody position below is copied from it.
 		// Reversing the order would leave the physics body at the old spot.
@@ -92,7 +92,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is converted to an int, so any fraction of the yaw is dropped before it
 		// reaches either component. For example, 271.8 is passed as a whole number.
-		player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().SetDirection(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerMovement>().SetDirection(UnityBuiltins.parseInt(angle));
 		DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 12 + DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8;
 		// Both components get the same whole-number angle, so they stay in step. Changing one call
 		// without the other would let them disagree on heading.
@@ -113,7 +113,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		// untouched.
 		rigidbody.velocity = new Vector3(0, 0, 0);
 		DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int)18.25f;
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
+		NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
 		DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = 128;
 	}
 

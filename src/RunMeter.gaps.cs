@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Gaps of RunMeter: a variant of the player movement DFRR28_105e90d177461df0343ad162956a4386a4e42da6, whose step,
+// Gaps of RunMeter: a variant of the player movement PlayerMovement, whose step,
 // remote step and settings step (Move, SyncMove, LoadSettings) it overrides and whose step (Init) it takes.
-public partial class RunMeter : DFRR28_105e90d177461df0343ad162956a4386a4e42da6
+public partial class RunMeter : PlayerMovement
 {
     // The setting names its settings step looks for (Config) and the field it fills are its base's.
 

@@ -66,7 +66,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		Dictionary<int, int> entries = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_78c629e2059fca9785d30d61a4440e2afbe8d330;
 		// Entries are dropped entirely when either of these conditions holds. The entry section is
 		// then skipped, and the message carries only values, the leave marker and the counter.
-		if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 0)
+		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 0)
 			entries.Clear();
 		UnityScript.Lang.Array entryValues;
 		int row;

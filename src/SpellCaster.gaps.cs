@@ -89,7 +89,7 @@ public partial class SpellCaster
     // The players' flags, in the order the melee attack's loop reads them.
     private static class GameInstance
     {
-        public static bool[] playerInvulnerableList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
-        public static bool[] playerDeadList => DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
+        public static bool[] playerInvulnerableList => NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
+        public static bool[] playerDeadList => NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
     }
 }

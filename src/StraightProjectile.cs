@@ -153,9 +153,9 @@ public class StraightProjectile : MonoBehaviour
                 // by hand, as if their collider overlapped the trigger.
                 if (!(playerCheckDelay > 0))
                 {
-                    for (int i = 0; i < DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; i++)
+                    for (int i = 0; i < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; i++)
                     {
-                        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
+                        GameObject player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
                         if (player != null && player.activeSelf
                             && !(player.transform.position.x > base.transform.position.x + 1f)
                             && !(player.transform.position.x < base.transform.position.x - 1f)
@@ -425,7 +425,7 @@ public class StraightProjectile : MonoBehaviour
                 return;
             }
             // Bandits may hit any player; others need PlayerManager.CanDamage to allow it.
-            if (ownerPlayer.isABandit || DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
+            if (ownerPlayer.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
             {
                 damage = RegisterHit(other.gameObject.name, other.transform.position);
                 float damageScale = pvpDamageMultiplier;

@@ -11,7 +11,7 @@ public partial class TPSController : MonoBehaviour  {
 	public ParticleEmitter vEm;
 	string statsPrefix = "MainPlayerStats_";
 	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerCore;
-	DFRR28_105e90d177461df0343ad162956a4386a4e42da6 movementComponent;
+	PlayerMovement movementComponent;
 	bool weaponOneWasHeld;
 	bool weaponTwoWasHeld;
 	bool weaponThreeWasHeld;
@@ -217,7 +217,7 @@ public partial class TPSController : MonoBehaviour  {
 			// A false result here returns from HandleActions, which skips every check after it for
 			// this frame, including the HUD and info toggles.
 			if (!CanStartCountdown()) return;
-			if (!DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) StartResetCountdown();
+			if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) StartResetCountdown();
 		}
 		// The player's x and z position is reported every frame while no countdown is running and
 		// the match flag is 1.
@@ -297,14 +297,14 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 			}
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()) && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()) && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 			{
 				if (!CanStartCountdown()) return;
 				StartReturnCountdown();
 			}
 			// Switching starts a countdown only when the second flag is false. When that flag is
 			// true, the same button shows a message for 4.35 instead.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
 				if (!CanStartCountdown()) return;
 				StartSwitchCountdown();
@@ -316,7 +316,7 @@ public partial class TPSController : MonoBehaviour  {
 			}
 			// The latch was set when the countdown started, so this branch only runs on a fresh
 			// press while the second flag is set.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
 			}
@@ -352,7 +352,7 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			weapons.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 		}
-		if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
+		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
 		{
 			DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(true);
 		}
@@ -471,7 +471,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] == yes);
+			blocked = (NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] == yes);
 		}
 		return blocked;
 	}
@@ -589,7 +589,7 @@ public partial class TPSController : MonoBehaviour  {
 	/// </summary>
 	bool CanStartCountdown()
 	{
-		if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+		if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
 		{
 			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
 			return false;
@@ -657,10 +657,10 @@ public partial class TPSController : MonoBehaviour  {
 		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		// The forfeit result is written to element 0. The value read through the key is parsed as
 		// an int, passed through the conversion call and unboxed to a 64-bit integer.
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 		// Setting this element makes IsInputBlocked return true from now on, so movement, firing
 		// and actions stop after the forfeit.
-		DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
+		NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
 		DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);

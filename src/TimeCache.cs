@@ -1,9 +1,9 @@
 // TimeCache: a class no file holds, written from its caller (BanditUnit): the frame time the game keeps
-// (the graphics level's cached step, _15ff7901, that the other timers such as the enemy footsteps add up).
+// (the graphics level's cached step, GraphicsOptions, that the other timers such as the enemy footsteps add up).
 public static class TimeCache
 {
     public static float deltaTime
     {
-        get { return DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a; }
+        get { return GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a; }
     }
 }

@@ -12,12 +12,12 @@ public partial class ZombieManager
     static GameObject[] zombies = new GameObject[100];
     static bool[] zombieDead = new bool[100];
     static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[] zombieControllers = new DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[100];
-    static DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b[] zombieAnimators = new DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b[100];
-    static Dictionary<int, DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b> animatorsByInstanceId = new Dictionary<int, DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+    static EnemyComponents[] zombieAnimators = new EnemyComponents[100];
+    static Dictionary<int, EnemyComponents> animatorsByInstanceId = new Dictionary<int, EnemyComponents>();
     static int zombieCount;
     static GameObject createdZombie;
     static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 createdController;
-    static DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b createdAnimator;
+    static EnemyComponents createdAnimator;
 
     // A unit of the type from the manifest's prefab, with its movement and parts hub; fails without either.
     static bool TryCreateZombie(object type)
@@ -27,7 +27,7 @@ public partial class ZombieManager
             return false;
         GameObject zombie = (GameObject)Object.Instantiate(enemyManifest.zombiePrefab[index]);
         createdController = zombie.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
-        createdAnimator = zombie.GetComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        createdAnimator = zombie.GetComponent<EnemyComponents>();
         if (!createdController || !createdAnimator)
         {
             Object.Destroy(zombie);

@@ -31,7 +31,7 @@ public class WindSway : MonoBehaviour
     }
     void ApplySway()
     {
-        if(!swayEnabled || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1) return;
+        if(!swayEnabled || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1) return;
         // Sin gives -1..1, so the tilt runs between -swayAmount and +swayAmount degrees about
         // local X; e.g. amount 5 and speed 0.5 repeat every 2π/0.5 ≈ 12.6 s.
         float angle = swayAmount*Mathf.Sin(Time.time*swaySpeed);
@@ -50,7 +50,7 @@ public class WindSway : MonoBehaviour
     }
     void CheckSwayEnabled()
     {
-        if(DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
+        if(DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
             swayEnabled = true;
         } else {
             swayEnabled = false;

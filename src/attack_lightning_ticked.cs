@@ -40,11 +40,11 @@ public partial class attack_lightning_ticked : MonoBehaviour
                 }
                 // The index is range-checked against the array length before the lookups below, so
                 // a value of -1 or one past the end turns blasting off instead of throwing.
-                if (targetPlayer && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 > -1 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10.Length)
+                if (targetPlayer && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 > -1 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10.Length)
                 {
                     // Blasting needs every check here to pass. If any one fails, the flag is
                     // cleared, so it never stays true from an earlier tick.
-                    if (targetPlayer && targetPlayer.activeSelf && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b)
+                    if (targetPlayer && targetPlayer.activeSelf && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b)
                     {
                         DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = true;
                     }

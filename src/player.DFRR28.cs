@@ -43,7 +43,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private UnityEngine.AudioSource audioSource;
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 helperA;
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 helperB;
-    private DFRR28_105e90d177461df0343ad162956a4386a4e42da6 helperC;
+    private PlayerMovement helperC;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 helperD;
     private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 helperE;
     private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 helperF;

@@ -29,7 +29,7 @@ public partial class u : MonoBehaviour
 	// root object name contains the excluded marker.
 	public virtual void ApplyDetailShaders()
 	{
-		if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+		if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
 		{
 			return;
 		}
@@ -96,7 +96,7 @@ public partial class u : MonoBehaviour
 	public virtual void ApplyDetailShader(Material tmat, float detailScale)
 	{
 		Shader shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(tmat);
-		if (!GlobalPlayerManifest.DFRR28_4caf90313d30cc04e149f596ac8fe205b44c9ed0(shader) || !GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !GlobalPlayerManifest.DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(tmat.shader) || !DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf) return;
+		if (!GlobalPlayerManifest.DFRR28_4caf90313d30cc04e149f596ac8fe205b44c9ed0(shader) || !GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !GlobalPlayerManifest.DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(tmat.shader) || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf) return;
 
 		// Materials without a shader or main texture, using the emission shader, or with the
 		// marker in their shader name are left unchanged.

@@ -140,7 +140,7 @@ public static partial class Program
             int bodies = 0, markers = 0;
             for (int i = 1; i < 20; i++)
             {
-                if (DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i]) bodies++;
+                if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i]) bodies++;
                 if (Markers.mapMarkers[i]) markers++;
             }
             System.Console.WriteLine("[host] other players: " + bodies + " player object(s), " + markers + " map marker(s)");
@@ -156,7 +156,7 @@ public static partial class Program
             }
             float x = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionX[slot]);
             float z = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionZ[slot]);
-            GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
                 + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
             string account = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.accountName;

@@ -138,7 +138,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
     public static int Run(string[] args)
     {
         peers.Clear();
-        playerMovement = typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6);
+        playerMovement = typeof(PlayerMovement);
         int frames = 10;
         var shows = new List<string>();
         var prints = new List<string>();
@@ -511,7 +511,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var mover = go.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
         if (mover != null)
             text += ", speed factor " + Number(mover.speedFactor) + ", target " + (mover.target ? mover.target.name : "none") + ", state " + mover.state;
-        var legs = go.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var legs = go.GetComponent<PlayerMovement>();
         if (legs != null)
             text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
                 + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "") + ", grabbed " + legs.isGrabbed;

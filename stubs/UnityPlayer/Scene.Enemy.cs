@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-using EnemyParts = DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+using EnemyParts = EnemyComponents;
 using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
@@ -323,12 +323,12 @@ public static partial class Program
     private static IEnumerator SpawnNpc(string type, float x, float z)
     {
         yield return null;
-        GameObject[] slots = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        GameObject[] slots = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
         for (int slot = 20; slot < 30; slot++)
         {
             if (slots[slot])
                 continue;
-            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, NpcChatScript, NpcEventId);
+            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, NpcChatScript, NpcEventId);
             break;
         }
     }

@@ -13,7 +13,7 @@ public static partial class Program
     private static readonly Type[] PlayerComponents =
     {
         typeof(Rigidbody), typeof(CapsuleCollider), typeof(AudioSource),
-        typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8), typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6),
+        typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8), typeof(PlayerMovement),
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
         typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
         typeof(DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
@@ -75,7 +75,7 @@ public static partial class Program
         root.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         foreach (Type type in PlayerComponents)
         {
-            Component component = root.Attach(type == typeof(DFRR28_105e90d177461df0343ad162956a4386a4e42da6) ? playerMovement : type, false);
+            Component component = root.Attach(type == typeof(PlayerMovement) ? playerMovement : type, false);
             if (component is MonoBehaviour)
                 FillAssets(component);
         }
@@ -85,7 +85,7 @@ public static partial class Program
         PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f(), root).Attach(typeof(AudioSource), false);
         PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f(), root).Attach(typeof(AudioSource), false);
 
-        var movement = root.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var movement = root.GetComponent<PlayerMovement>();
         GameObject direction = PrefabPart("direction", root);
         movement.playerDirectionObject = direction.transform;
         movement.playerMathObject = PrefabPart("heading", root).transform;
@@ -221,6 +221,6 @@ public static partial class Program
     private static IEnumerator SpawnPlayer(float x, float z)
     {
         yield return null;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, x, z, 90);
+        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, x, z, 90);
     }
 }

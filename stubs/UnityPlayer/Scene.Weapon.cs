@@ -76,7 +76,7 @@ public static partial class Program
         }
         // The melee boxes stand a unit ahead on the part of the player that faces the aim (the movement's direction,
         // or the aim pivot), so the player is their grandparent, whom their contacts pass over.
-        var movement = weapon.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var movement = weapon.GetComponent<PlayerMovement>();
         Transform facing = movement != null && movement.playerDirectionObject != null ? movement.playerDirectionObject : weapon.gNozz.transform.parent;
         weapon.bMB = HitBox(facing, weapon.bMB, nameof(weapon.bMB));
         weapon.sMB = HitBox(facing, weapon.sMB, nameof(weapon.sMB));

@@ -2,7 +2,6 @@
 // start cell, the placement manager, and what a street level's scene holds when it loads (no scene files exist).
 using UnityEngine;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 
 public static partial class Program
 {

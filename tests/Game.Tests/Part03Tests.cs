@@ -61,7 +61,7 @@ public class Part03Tests
         int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
         OverheadChat.SetBubbleText(slot, "left over");
         local.effectTimers[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.FromFloat(3f);
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
+        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
         PlayerLoop.RunFrame();
         Assert.DoesNotContain("left over", GUIHost.lastFrameText);
         Assert.Equal(0f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ToFloat(local.effectTimers[slot]));
@@ -161,7 +161,7 @@ public class Part03Tests
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
         Assert.Contains(PlayerLoop.log, line => line.StartsWith("[Log] Area ") && line.EndsWith("(room " + Catalog.GetLevelName(0) + " joined)"));
-        Assert.Contains("[Log] Level " + DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20] + " loaded; its setup runs", PlayerLoop.log);
+        Assert.Contains("[Log] Level " + WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20] + " loaded; its setup runs", PlayerLoop.log);
     }
 
     // Job 3.3 from the host: another player (--peer) logs in with its own client and handler, joins the lobby and
@@ -233,16 +233,16 @@ public class Part03Tests
         {
             Vector2 place = SlotPlace(local, line[0]);
             int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, line[0]);
-            GameObject body = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             Assert.Equal(place.x, body.transform.position.x, 1);
             Assert.Equal(place.y, body.transform.position.z, 1);
             // It faces east, the way the peer walks (the position sync turns it to the point its updates follow).
-            Assert.Equal(90f, body.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 0);
+            Assert.Equal(90f, body.GetComponent<PlayerMovement>().playerDirectionObject.eulerAngles.y, 0);
             Assert.Contains("\"" + line[0] + "\"", GUIHost.lastFrameText);
             Assert.Contains(Strings.Join(Strings.BubbleQuote(), line[1], Strings.BubbleQuote()), GUIHost.lastFrameText);
             Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);
         }
-        Assert.Equal(2, System.Array.FindAll(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
+        Assert.Equal(2, System.Array.FindAll(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
     }
 
     // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
@@ -260,7 +260,7 @@ public class Part03Tests
         // Its player object and map marker go with it.
         for (int slot = 1; slot < 20; slot++)
         {
-            Assert.False(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot]);
+            Assert.False(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot]);
             Assert.False(Markers.mapMarkers[slot]);
         }
     }

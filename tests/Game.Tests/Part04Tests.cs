@@ -1,5 +1,4 @@
 using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
-using GraphicsOptions = DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
 using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
@@ -316,7 +315,7 @@ public class Part04Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        GameObject player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
         GameObject marker = MapController.DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e;
         player.transform.position += new Vector3(7f, 0f, -3f);
         PlayerLoop.RunFrame();
@@ -395,7 +394,7 @@ public class Part04Tests
         PlayerLoop.RunFrames(40);
         UnityEngine.UI.Text energy = HUDManager.instance.playerCharacterInfoUI.playerEnergyText;
         Assert.EndsWith("100%", energy.text);
-        var movement = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var movement = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
         movement.runEnergy = movement.maxRunEnergy / 2f;
         PlayerLoop.RunFrames(20);
         Assert.EndsWith("50%", energy.text);

@@ -70,13 +70,13 @@ public class Part05aTests
     public void AreaPanelShowsTheTownGridLabelOfTheSavedCell()
     {
         PlayerLoop.Reset();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_7dca55b870e163b5cb8e25f78a0cac65366d0875();
+        WorldFlags.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
+        WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
+        WorldFlags.DFRR28_7dca55b870e163b5cb8e25f78a0cac65366d0875();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
         var panel = new GameObject("Panel").AddComponent<DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b>();
-        string blockName = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
+        string blockName = WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
     }
 
@@ -96,9 +96,9 @@ public class Part05aTests
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
-        loader.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
-        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));

@@ -30,7 +30,7 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
@@ -40,7 +40,7 @@ public class Part05bTests
         Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         string area = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
-        Assert.Equal(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x < 150f);
         // Walking west over the new area's west edge travels back to 1000; the start area's west edge
@@ -212,7 +212,7 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         Fake3DBuildingImproverDynamicStats.buildingNameBars = string.Empty;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+        WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
         Program.Run(new[] { "--frames", "20", "--set", "Zone.BoxCollider.isTrigger=true", "--set", "Zone.buildingID=7", "--set", "Zone.entranceNum=2",
             "--set", "Zone.yHeightBonus=1.5", "--set", DetectorName + "().Rigidbody.isKinematic=true", "--set", "NPC.transform.position=20,0,0",
             "--set", "Crate.transform.position=20,0,0", "--set", "NPC.isEventNPC=true", "--set", "NPC.Rigidbody.isKinematic=true",
@@ -223,9 +223,9 @@ public class Part05bTests
         Assert.Equal(2, Fake3DBuildingImproverDynamicStats.buildingRoomIDXY);
         Assert.Equal(3f, GameObject.Find("Zone").GetComponent<Fake3DBuildingImprover>().yHeightBonus);
         Assert.Null(GameObject.Find("NPC"));
-        Assert.Equal(-1, DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f);
+        Assert.Equal(-1, WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f);
         Assert.Contains(GameObject.Find("RegisteredObject").GetComponent<RegisteredObject>(), ObjectRegistry.instance.objects);
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
+        WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
     }
 
     // Job 5.7 (minimap and fog) from the host: the minimap makes its camera over the map's middle, looking down, its
@@ -253,12 +253,12 @@ public class Part05bTests
     public void EnvironmentComponentsTakeTheirTexturesThemesLightsAndSounds()
     {
         PlayerLoop.Reset();
-        string cycle = DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+        string cycle = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
         int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = 0;
         var args = new System.Collections.Generic.List<string> { "--frames", "600", "--set", "RandomTextureAssigner.randomTextureArray=brick;plaster;wood",
             "--set", "ApplyTheme.carpetFloorMaterials=carpetA;carpetB;carpetC",
-            "--set", "@DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54=@TimeCycleNames.Night",
+            "--set", "@DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54=@TimeCycleNames.Night",
             "--set", "Window.windowLight=Lamp", "--set", "Can.transform.position=0,3,0", "--set", "Can.AudioSource.clip=clank", "--set", "Can.AudioSource.clip.length=20",
             "--at", "2", "--send", "ApplyTheme.Apply=", "--send", "Window.SetWindowLighting",
             "RandomTextureAssigner+MeshRenderer", "ApplyTheme", "@SceneNames.RoomPrefix()1=", "Window=RetroWindowLightTransition+MeshRenderer", "Lamp=Light",
@@ -267,7 +267,7 @@ public class Part05bTests
             args.InsertRange(0, new[] { "--set", "Carpet" + carpet + ".transform.parent=@SceneNames.RoomPrefix()1", "--set", "Carpet" + carpet + ".MeshRenderer.sharedMaterial=carpet" + carpet });
         args.AddRange(new[] { "CarpetA=MeshRenderer", "CarpetB=MeshRenderer", "CarpetC=MeshRenderer" });
         Program.Run(args.ToArray());
-        DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = cycle;
+        DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = cycle;
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
         Assert.Equal("wood", Object.FindObjectsOfType<RandomTextureAssigner>()[0].GetComponent<Renderer>().material.mainTexture.name);
         Assert.Equal("carpetB", GameObject.Find("CarpetA").GetComponent<Renderer>().sharedMaterial.name);
@@ -276,18 +276,18 @@ public class Part05bTests
         Assert.True(GameObject.Find("Can").GetComponent<AudioSource>().isPlaying);
     }
 
-    // Job 5.7 (grid view): the grid overlay (GridData is WorldFlags _0e1be3f3) labels each quadrant of an enterable cell from its block name
+    // Job 5.7 (grid view): the grid overlay (GridData is WorldFlags) labels each quadrant of an enterable cell from its block name
     // (R, I, O, M, then S, U or "-" each on its own), and leaves cells the player cannot enter blank.
     [Fact]
     public void GridOverlayLabelsTheQuadrantsOfEnterableCells()
     {
         PlayerLoop.Reset();
-        System.Array.Clear(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cube);
-        System.Array.Clear(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.fromCoord);
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cube[2, 1] = 1;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.fromCoord[2, 1, 1, 0] = "x" + StringTable.RMarker() + StringTable.SMarker();
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.fromCoord[2, 1, 0, 1] = "plain";
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.fromCoord[3, 1, 0, 0] = StringTable.MMarker();
+        System.Array.Clear(WorldFlags.cube);
+        System.Array.Clear(WorldFlags.fromCoord);
+        WorldFlags.cube[2, 1] = 1;
+        WorldFlags.fromCoord[2, 1, 1, 0] = "x" + StringTable.RMarker() + StringTable.SMarker();
+        WorldFlags.fromCoord[2, 1, 0, 1] = "plain";
+        WorldFlags.fromCoord[3, 1, 0, 0] = StringTable.MMarker();
         new GameObject("Grid").AddComponent<GridOverlay>();
         PlayerLoop.RunFrame();
         string text = GUIHost.lastFrameText;
@@ -376,7 +376,7 @@ public class Part05bTests
         int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
-        int[,] plot = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
+        int[,] plot = WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
         System.Array.Clear(plot, 0, plot.Length);
         // Plot (5,20) open only to the east: the dead-end model "1" at 90 degrees, whatever the seed.
         plot[6, 20] = 1;

@@ -106,13 +106,13 @@ public class Part06Tests
         main.AddComponent<Rigidbody>().useGravity = false;
         PlayerControl mainControl = main.AddComponent<PlayerControl>();
         mainControl.DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = main.GetComponent<Rigidbody>();
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = main;
+        NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = main;
         main.transform.position = new Vector3(200, 0, 5);
         PlayerLoop.RunFrame();
         Assert.True(new Vector3(192, 0, 10) == main.transform.position);
         Assert.Equal(192f, mainControl.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.mainPlayerX);
         // Each clamp ends with the player table's capture of the kept position (NetworkSettings', protected).
-        Assert.Equal(192f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
+        Assert.Equal(192f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(NetworkSettings.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
     }
 
     // Job 6.9: small motions: an animal that left the map is put back on its edge, a rotator
@@ -206,7 +206,7 @@ public class Part06Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
         Assert.Equal(63.28f, motion.maxRunEnergy, 2);
         Assert.Equal(2.3f * 1.22f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
         string range = IntPrefs.GetString(StorageCommand.BuildKey(GameStrings.LocalPlayerKey(), StorageCommand.AttackRangeCommand()));
@@ -298,7 +298,7 @@ public class Part06Tests
         bodies.mainFemale = new GameObject("Body").transform;
         bodies.mainFemale.position = new Vector3(4, 0, 7);
         player.DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = bodies;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         player.DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4("wrong pass");
         Assert.True(bodies.mainFemale.gameObject.activeSelf);
         player.DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df());
@@ -308,7 +308,7 @@ public class Part06Tests
         PlayerLoop.RunFrame();
         Assert.Null(player.GetComponent<Rigidbody>());
         Assert.Null(player.GetComponent<Collider>());
-        Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+        Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
         Assert.True(player.DFRR28_3eb917c63053596780c57044c12e22e96c01295e);
     }
 
@@ -390,8 +390,8 @@ public class Part06Tests
     public void PlayerCoreLightFollowsNightAndDeath()
     {
         PlayerLoop.Reset();
-        DFRR28_01ccf70c689f3bda50abc63c6496c74a008ef902.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+        DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+        WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
         DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de core = new GameObject("Player").AddComponent<DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de>();
         core.fFL = new GameObject("Flashlight");
         core.fFL.SetActive(false);
@@ -419,7 +419,7 @@ public class Part06Tests
         // The walk and run speeds come from the account's strength (30): 2.3 and 3.6 x (1.1 + 0.004 x 30) x 1.35.
         Assert.Equal(50 + 0.5f * 0.895f * 2.3f * 1.22f * 1.35f + 0.5f * 0.895f * 3.6f * 1.22f * 1.35f, player.transform.position.x, 2);
         Assert.Equal(50f, player.transform.position.z, 3);
-        Assert.InRange(player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject.eulerAngles.y, 80f, 100f);
+        Assert.InRange(player.GetComponent<PlayerMovement>().playerDirectionObject.eulerAngles.y, 80f, 100f);
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
         // Job 6.9: the status bar over the player (CameraFacingBillboard) faces the camera.
         Assert.True(Vector3.Dot(player.transform.Find("statusBar").forward, -Camera.main.transform.forward) > 0.9999f);
@@ -555,7 +555,7 @@ public class Part06Tests
             for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
-            for (int frame = 0; frame < 1800 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
+            for (int frame = 0; frame < 1800 && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
             {
                 PlayerLoop.RunFrame();
                 string now = IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health);
@@ -571,7 +571,7 @@ public class Part06Tests
             PlayerLoop.RunFrame();
             Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
-            Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
             Assert.False(body.gameObject.activeSelf);
             Assert.False(player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().sL.activeSelf);
             Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
@@ -589,7 +589,7 @@ public class Part06Tests
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
             DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-            DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+            NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
             saved.Clear();
             foreach (var entry in before) saved[entry.Key] = entry.Value;
         }

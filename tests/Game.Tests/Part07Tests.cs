@@ -73,13 +73,13 @@ public class Part07Tests
         flash.Fire(false);
         try
         {
-            DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.muzzleLights = 0;
+            GraphicsOptions.muzzleLights = 0;
             PlayerLoop.RunFrame();
             Assert.False(flash.tlight.enabled);
         }
         finally
         {
-            DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.muzzleLights = 1;
+            GraphicsOptions.muzzleLights = 1;
         }
     }
 
@@ -392,7 +392,7 @@ public class Part07Tests
         Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        var motor = player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var motor = player.GetComponent<PlayerMovement>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         float Health() => float.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         float start = Health();

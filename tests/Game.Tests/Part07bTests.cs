@@ -111,7 +111,7 @@ public class Part07bTests
         enemy.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var root = enemy.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
         root.attackComponent = attack;
-        root.enemyComponents = enemy.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        root.enemyComponents = enemy.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[enemy.GetInstanceID()] = root;
@@ -147,11 +147,11 @@ public class Part07bTests
         cache.cached_player0Handler = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
         // Player 0 in its slot and inside the map, as the spawn enters it (each physics step the handler removes a copy
         // its slot does not hold and moves the player back inside 10..192).
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
+        NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
         player.transform.position = new Vector3(50, 0, 50);
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
@@ -190,7 +190,7 @@ public class Part07bTests
         body.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var root = body.gameObject.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
         root.attackComponent = attack;
-        root.enemyComponents = body.gameObject.AddComponent<DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+        root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;

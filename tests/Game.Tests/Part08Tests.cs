@@ -53,12 +53,12 @@ public class Part08Tests
         PlayerLoop.Reset();
         // A live player (full health, not down) and a registry whose pass runs.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
-        DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+        WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         // The rush's unit is a zombie whatever the type pick draws: its forced type (a type's enemy-table row sets it).
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
@@ -175,7 +175,7 @@ public class Part08Tests
         DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = task;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "villager,48,145", "--", "4711 a1b2c3d4e5f6g7" });
-        var npc = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+        var npc = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
         string[] said = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
         Assert.Equal(2, npc.dialogueLines.Length);
         for (int frame = 0; frame < 200 && said[20] != npc.dialogueLines[0]; frame++)
@@ -198,15 +198,15 @@ public class Part08Tests
     {
         PlayerLoop.Reset();
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "@GameStrings.BanditMarker,54,145", "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        var npc = DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
+        var npc = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
         Assert.True(npc.isBandit);
         Assert.Equal(3, npc.teamId);
         Assert.Equal(new Vector3(54f, 0.5f, 145f), npc.transform.position);
@@ -223,7 +223,7 @@ public class Part08Tests
         Assert.True(npc.weaponComponent.isFiring);
         // It has turned to face the player west of it (its weapon, with no item in its slots, takes the
         // weapon table's unarmed row: the turn rate 1).
-        Transform facing = npc.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>().playerDirectionObject;
+        Transform facing = npc.GetComponent<PlayerMovement>().playerDirectionObject;
         // It walks to a new spot now and then by the run's draws (its reposition), so the player's direction is taken
         // from where it stands.
         System.Func<float> towardPlayer = () => Vector3.Dot(facing.forward, (player.transform.position - npc.transform.position).normalized);
@@ -240,9 +240,9 @@ public class Part08Tests
     {
         PlayerLoop.Reset();
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        DFRR28_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
@@ -285,7 +285,7 @@ public class Part08Tests
             Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
                 "--set", "@DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
                 "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
-                "npc=Rigidbody+CapsuleCollider+DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a+DFRR28_54992ccd52d1f0b9da60076a087646c94e669360+DFRR28_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b+enemyNPC",
+                "npc=Rigidbody+CapsuleCollider+DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a+DFRR28_54992ccd52d1f0b9da60076a087646c94e669360+EnemyComponents+enemyNPC",
                 "--", "4711 a1b2c3d4e5f6g7" });
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             var npc = GameObject.Find("npc").GetComponent<enemyNPC>();
@@ -340,7 +340,7 @@ public class Part08Tests
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        var legs = player.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var legs = player.GetComponent<PlayerMovement>();
         float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
         Assert.True(walk > 2f);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);

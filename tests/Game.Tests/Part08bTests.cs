@@ -20,7 +20,7 @@ public class Part08bTests
     private static void RestoreHealth()
     {
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+        NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
     }
 
@@ -110,7 +110,7 @@ public class Part08bTests
     public void GrabberGrabsThePlayerLetsGoAndFellsIt()
     {
         StartGame("--enemy", "grabber,50,145");
-        var legs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_105e90d177461df0343ad162956a4386a4e42da6>();
+        var legs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
         int frame = 0;
         for (; frame < 300 && !legs.isGrabbed; frame++)
             PlayerLoop.RunFrame();
@@ -118,9 +118,9 @@ public class Part08bTests
         for (; frame < 400 && legs.isGrabbed; frame++)
             PlayerLoop.RunFrame();
         Assert.False(legs.isGrabbed);
-        for (; frame < 1500 && !DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
+        for (; frame < 1500 && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
             PlayerLoop.RunFrame();
-        Assert.True(DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+        Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
         PlayerLoop.RunFrames(120);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         RestoreHealth();

@@ -8,7 +8,6 @@ using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
-using WorldFlags = DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
 public class Part09Tests
@@ -83,7 +82,7 @@ public class Part09Tests
         // kept out from the start: a zombie that comes in on the player's line strikes it from afar (the melee's reach
         // takes x from the player and z from the zombie), and where each comes in is the seeded draws' (so any draw
         // more, such as a level's debris, changes it); a death would clear the rush.
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
+        NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
         PlayerLoop.RunFrames(270);
         GameSettings.testMode = false;
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
@@ -106,7 +105,7 @@ public class Part09Tests
                 if (System.Array.Exists(row.Value, enemy => enemy.activeSelf))
                     types.Add(row.Key);
         }
-        DFRR28_2761e409935fc13f0018946b25faac5dacffce36.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+        NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         string seen = string.Join(",", types);
         Assert.True(types.Contains(1) || types.Contains(5), seen);
         Assert.True(types.Count >= 4, seen);
@@ -307,7 +306,7 @@ public class Part09Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
-        SceneCache.instance.cached_loadingObject.StartCoroutine(DFRR28_0e1be3f3a897543bdfbc71c10f470be6b97232b7.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        SceneCache.instance.cached_loadingObject.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
         GameObject crate = GameObject.Find("Box0_0");
         SearchableItemScript box = crate.GetComponentInChildren<SearchableItemScript>();

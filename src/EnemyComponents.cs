@@ -1,0 +1,112 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Gathers the enemy's parts once and hands them to other scripts through the getters below.
+/// </summary>
+[Serializable]
+public partial class EnemyComponents : MonoBehaviour
+{
+    public Animation enemyAnimationMesh;
+
+    Rigidbody cachedBody;
+    DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 firstComponent;
+    DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 secondComponent;
+    DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 thirdComponent;
+    DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 fourthComponent;
+    DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d fifthComponent;
+    DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sixthComponent;
+    DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 boxComponent;
+    Collider cachedCollider;
+
+    /// <summary>
+    /// The getters return what Awake found. Any part missing from this GameObject comes back as
+    /// null, so callers must check.
+    /// </summary>
+    public virtual Animation DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()
+    {
+        return enemyAnimationMesh;
+    }
+
+    public virtual Rigidbody DFRR28_89ff389398fa569c4023207f24dfcae77eb4e3ff()
+    {
+        return cachedBody;
+    }
+
+    public virtual DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3()
+    {
+        return firstComponent;
+    }
+
+    public virtual DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae()
+    {
+        return secondComponent;
+    }
+
+    public virtual DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5()
+    {
+        return thirdComponent;
+    }
+
+    public virtual DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8()
+    {
+        return fourthComponent;
+    }
+
+    public virtual DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d DFRR28_391cca3fcf596f92957c93a261142ea18e43c242()
+    {
+        return fifthComponent;
+    }
+
+    public virtual DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
+    {
+        return sixthComponent;
+    }
+
+    public virtual DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_069ee2389cfaa10d679296ab112aa87347c836c5()
+    {
+        return boxComponent;
+    }
+
+    public virtual Collider DFRR28_95c5e59bbdf5f485887ae7845c43a4bd89a55f3d()
+    {
+        return cachedCollider;
+    }
+
+    /// <summary>
+    /// Awake runs before any Start, so other scripts can use the getters from their own Start. A
+    /// component added after Awake is never picked up, because nothing here looks it up again.
+    /// </summary>
+    void Awake()
+    {
+        cachedBody = GetComponent<Rigidbody>();
+
+        firstComponent = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+
+        secondComponent = GetComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
+
+        thirdComponent = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+
+        fourthComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+
+        fifthComponent = GetComponent<DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d>();
+
+        sixthComponent = GetComponent<DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a>();
+
+        cachedCollider = GetComponent<Collider>();
+
+        // Unity's bool conversion is false both for a missing component and for a destroyed one.
+        // In either case boxComponent stays null.
+        if ((secondComponent))
+        {
+            // boxComponent is only obtained through secondComponent, never from this GameObject
+            // directly.
+            boxComponent = secondComponent.DFRR28_3a9b98976995c21c5820fbe284f4b69a3b274b43();
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

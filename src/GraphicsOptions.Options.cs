@@ -1,0 +1,43 @@
+// GraphicsOptions: the members that callers use and no file of this class holds.
+public partial class GraphicsOptions
+{
+    // Muzzle-flash lights on (nonzero) or off (0); the shot's light stays dark when off.
+    public static int muzzleLights = 1;
+    // The gore level (EnemyStatus shows an enemy's bloodied skin above 1); no file offers or sets another, so it stays full.
+    public int goreLevel = 2;
+}
+
+// GraphicsOptions under the names the options window (GameGUI, GraphicsQuality) reads it by: the level,
+// the automatic adjustment flag (saved with the level), the level the adjustment last chose, and the setter.
+public partial class GraphicsOptions
+{
+    public static int currentLevel { get { return DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85; } }
+    public static bool autoQuality { get { return DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6; } set { DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = value; } }
+    public static int autoLevel { get { return DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc; } }
+
+    public static void SetLevel(int level, bool runtimeChange)
+    {
+        DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(level, runtimeChange);
+    }
+
+    // The level of a saved level index (QualityManager to the combat tag, MainHolder): the levels are the indexes 0-4.
+    public static int GetLevel(int index)
+    {
+        return index;
+    }
+}
+
+// GraphicsOptions' frame sampler as the main loop runs it: every frame hands the frame's rate and time to
+// the sampler (_a47c2172), which steps the level when the averaged rate calls for it.
+public partial class GraphicsOptions
+{
+    public static System.Collections.IEnumerator SampleFrames()
+    {
+        while (true)
+        {
+            yield return null;
+            if (UnityEngine.Time.deltaTime > 0f)
+                DFRR28_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(1f / UnityEngine.Time.deltaTime, UnityEngine.Time.deltaTime);
+        }
+    }
+}

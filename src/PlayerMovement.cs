@@ -1,0 +1,230 @@
+using System;
+
+using UnityEngine;
+using UnityEngine.UI;
+
+using Object = UnityEngine.Object;
+
+[Serializable]
+public partial class PlayerMovement : MonoBehaviour
+{
+	public PlayerMovement()
+	{
+		aRad = 1f;
+		vRad = 1f;
+		hidden_walkSpeed = 3f;
+		walkSpeedCheck = 3f;
+		hidden_runSpeed = 5f;
+		// This starts at 3 like the walk check, not 5; Awake recomputes both checks before any
+		// use.
+		runSpeedCheck = 3f;
+		runEnergy = 34.8f;
+		maxRunEnergy = 34.8f;
+		gravity = 500f;
+		torsoRotationSpeed = 10f;
+		bodyOffset = new UnityEngine.Vector3(0, 0.5f, 0);
+		storedVectorA = Vector3.zero;
+		storedVectorB = Vector3.zero;
+		castOffset = new UnityEngine.Vector3(0, 0.5f, 0);
+		settingA = 0.2f;
+		settingB = 6f;
+	}
+
+	/// <summary>
+	/// Only the player number is stored; the second argument is ignored.
+	/// </summary>
+	public virtual void SetPlayerNumber(int pNum, float temp)
+	{
+		playerNum = pNum;
+	}
+
+	public virtual void Awake()
+	{
+		PlayerMovement self;
+		self=this;
+		// A transformed zero is kept so comparisons against zero can be made in the same
+		// transformed form as the protected fields.
+		protectedZero=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+		// The check copies are computed from the plain values first; the plain fields are
+		// overwritten just below, so moving these lines after that would derive the checks from
+		// already-transformed values.
+		walkSpeedCheck=self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(hidden_walkSpeed);
+		runSpeedCheck=self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(hidden_runSpeed);
+		protectedValueACheck=self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(protectedValueA);
+		protectedValueBCheck=self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(protectedValueB);
+		// From here on the speed and protected fields hold transformed values, not raw numbers;
+		// code reading them must go through the matching conversion rather than using them
+		// directly.
+		hidden_walkSpeed=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_walkSpeed);
+		hidden_runSpeed=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_runSpeed);
+		protectedValueA=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueA);
+		protectedValueB=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueB);
+		protectedValueC=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueC);
+		protectedValueD=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueD);
+		moveVelocity=new UnityEngine.Vector3(0, 0, 0);
+		self.DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa();
+		// Components and child objects are looked up once here; a missing child makes Find return
+		// null and the following gameObject access throws.
+		animationComponent=(DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b)GetComponent(typeof(DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b));
+		primaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f()).gameObject;
+		primaryAudio=(UnityEngine.AudioSource)primaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
+		secondaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f()).gameObject;
+		secondaryAudio=(UnityEngine.AudioSource)secondaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
+		// Requires the shared instance to already exist with its manifest cached when this player
+		// wakes.
+		globalManifest=DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
+		playerRigidBody=GetComponent<Rigidbody>();
+		playerCollider=GetComponent<Collider>();
+		linkedComponent=GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+		// Depends on the linked component sitting on the same object; without it this line throws.
+		linkedData=linkedComponent.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6();
+	}
+
+	public virtual void Start()
+	{
+		// Read in Start rather than Awake, so it may use settings prepared by other objects'
+		// Awake; until then it keeps the default of 0.2.
+		settingA=UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5554a1943104069fd56d01cf201388a0bdc44b84f()));
+	}
+
+	public bool cCall;
+
+	public float aRad;
+
+	public float vRad;
+
+	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+
+	public ParticleEmitter vEm;
+
+	public Transform animationTorso;
+
+	public float stuckTime;
+
+	[System.Reflection.Obfuscation(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]
+	public int timesRanBeforeNextMPUpdate;
+
+	public virtual void PlayMoveSound(float volume)
+	{
+		// Volume is the caller's value multiplied by a factor computed from this player's world
+		// position, so the same call gets quieter or louder depending on where the player stands.
+		primaryAudio.volume=volume*DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+		// Rand(0, 4) scaled by 0.1 gives a pitch of 0.8 plus up to 0.4 in steps of 0.1, so
+		// repeated steps do not sound identical.
+		primaryAudio.pitch=0.8f+DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)*0.1f;
+		// The clip name is built from a base name plus a random variant number from Rand(1, 2),
+		// then looked up in the global manifest; the manifest must be set by Awake before this
+		// runs.
+		primaryAudio.clip=globalManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e95a774d633d74df09200ab4671a008737309da2f(),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2).ToString()));
+		primaryAudio.Play();
+	}
+
+	Vector3 bodyOffset;
+
+	Vector3 storedVectorA;
+
+	Vector3 moveVelocity;
+
+	Vector3 storedVectorB;
+
+	Vector3 castOffset;
+
+	[NonSerialized]
+	public float hidden_walkSpeed;
+
+	float walkSpeedCheck;
+
+	[NonSerialized]
+	public float hidden_runSpeed;
+
+	float runSpeedCheck;
+
+	float protectedValueA;
+
+	float protectedValueACheck;
+
+	float protectedValueB;
+
+	float protectedValueBCheck;
+
+	float protectedValueC;
+
+	[NonSerialized]
+	public float runEnergy;
+
+	[NonSerialized]
+	public float maxRunEnergy;
+
+	float auxValueA;
+
+	float protectedValueD;
+
+	float auxValueB;
+
+	float gravity;
+
+	public float torsoRotationSpeed;
+
+	bool stateFlag;
+
+	object cachedState;
+
+	public Transform playerDirectionObject;
+
+	public Transform playerMathObject;
+
+	GlobalPlayerManifest globalManifest;
+
+	GameObject primaryAudioObject;
+
+	GameObject secondaryAudioObject;
+
+	[NonSerialized]
+	public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animationComponent;
+
+	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 linkedComponent;
+
+	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 linkedData;
+
+	public Rigidbody playerRigidBody;
+
+	public Collider playerCollider;
+
+	[NonSerialized]
+	public bool runOn;
+
+	int playerNum;
+
+	AudioSource primaryAudio;
+
+	AudioSource secondaryAudio;
+
+	float settingA;
+
+	float settingB;
+
+	float timerA;
+
+	[NonSerialized]
+	public bool isPlayerStunned;
+
+	float timerB;
+
+	float protectedZero;
+
+	float timerC;
+
+	[NonSerialized]
+	public bool isGrabbed;
+
+	[NonSerialized]
+	public Vector3 grabOffset;
+
+	[NonSerialized]
+	public bool isABandit;
+
+	public object banditRotationSpeed;
+
+	bool secondaryFlag;
+}

@@ -121,6 +121,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
 			obj.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			DFRR28_8ecb6400b949f0f562ff3ec65016a1c142309af2 = DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f - DFRR28_3ef3fb113991ab39264567e3cadcb75f23aeedbe;
 		}
+		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
 		obj.ApplyWeaponDimensions();
 		DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e = (int)num;
 		memberID = RuntimeServices.UnboxInt32(nmemberID);

@@ -18,8 +18,8 @@ DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 b = this;
 // PerformSwipe runs here, before ApplyScale and before any argument is unboxed. Moving it below
 // the assignments would make a pending swipe use the new damage, type and flags.
 if (gameObject.activeSelf == shouldBeActive) { b.PerformSwipe(); DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = -6f; }
-// The box is resized before the new weapon values arrive, so it uses the attributes already held
-// on this object.
+// The box is resized before the other weapon values arrive; the chainsaw flag it reads is taken first.
+DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
 b.ApplyScale();
 DFRR28_5ca19049517432a5bfa7541f016f879f54a5fa51 = (int)seedA;
 memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(member);

@@ -45,9 +45,9 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehav
             DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
             DFRR28_8a93258aab7681f7e84d4fb3f08cfac3df732a70 = 159;
         }
-        // Dimensions are applied before any of the arguments below are stored. ApplyDimensions
-        // therefore reads the chainsaw field as it stood before this call, whether from an earlier
-        // setup or its default, not the value passed in now.
+        // Dimensions are applied before the other arguments below are stored; the chainsaw flag
+        // they read is taken first.
+        DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         ApplyDimensions();
         DFRR28_562fb26b45165dd48b2de7989bf9f76118d423da = (int)firstValue;
         memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(member);

@@ -32,8 +32,9 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
 			DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = 94.75f - DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757;
 		}
-		// Scaling runs before the unboxed arguments below are stored, so it sees the fields as
-		// they stand at this point.
+		// Scaling runs before the other unboxed arguments below are stored; the chainsaw flag it
+		// reads is taken first.
+		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
 		ApplyScale();
 		DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 = 162;
 		memberID = RuntimeServices.UnboxInt32(member);

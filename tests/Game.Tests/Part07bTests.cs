@@ -221,4 +221,17 @@ public class Part07bTests
         PlayerLoop.RunFrames(10);
         Assert.Equal(80f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
+    // The same zone set off for a chainsaw-style weapon with no length attribute takes the fixed 1.65 by 1.65 footprint
+    // on its first use (the flag is read by the resize, so it must be in place before it).
+    [Fact]
+    public void ChainsawZoneTakesItsFixedFootprintOnItsFirstUse()
+    {
+        PlayerLoop.Reset();
+        var zoneObject = new GameObject("Zone");
+        zoneObject.AddComponent<BoxCollider>().isTrigger = true;
+        var zone = zoneObject.AddComponent<DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9>();
+        zone.wUniqueAttributes = new Dictionary<string, string>();
+        zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 1, false, 0, -1, null, 1f);
+        Assert.Equal(new Vector3(1.65f, 1f, 1.65f), zoneObject.transform.localScale);
+    }
 }

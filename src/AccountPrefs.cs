@@ -510,7 +510,7 @@ public class AccountPrefs
 		string r = string.Join("-", g.ToArray());
 		string s = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(r, i);
 		s = DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(s, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35695a2bb13e978ece7e1ed9f469fd8bc34d3041f());
-		s = DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(s);
+		s = HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(s);
 		return s;
 	}
 	private static void DeleteAccountKey(string account, string name)

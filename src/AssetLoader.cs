@@ -1,4 +1,4 @@
-// AssetLoader: the loading of the game's assets that StartGame waits for, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2). No art ships, so the load ends as soon as it begins.
+// AssetLoader: the loading of the game's assets that StartGame waits for, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.Startup). No art ships, so the load ends as soon as it begins.
 public static class AssetLoader
 {
     private static bool loaded;

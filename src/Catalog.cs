@@ -1,4 +1,4 @@
-// Catalog: the game's level names and values, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2). Its entries are hidden texts no file holds, so they read as opaque placeholders made from their names.
+// Catalog: the game's level names and values, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.Startup). Its entries are hidden texts no file holds, so they read as opaque placeholders made from their names.
 public static class Catalog
 {
     public static bool loaded;

@@ -27,7 +27,7 @@ public partial class ClonedMain
 
     private static class TextCodec
     {
-        public static string Encode(string text) { return DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(text); }
+        public static string Encode(string text) { return HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(text); }
     }
 
     // The page address's parts: the server connection's session, launch parameter and user id.

@@ -68,7 +68,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		keys.Sort(StringComparer.Ordinal);
 		System.Text.StringBuilder source = new System.Text.StringBuilder();
 		foreach (string key in keys) source.Append(key).Append('=').Append(DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192[key]).Append(';');
-		return DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(source.ToString());
+		return HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(source.ToString());
 	}
 
 	/// <summary>Drops the staged values.</summary>
@@ -118,7 +118,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	/// <summary>Checksum of a player update (MD5 of the text).</summary>
 	public static string DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875(string message)
 	{
-		return DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(message);
+		return HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(message);
 	}
 
 	// The readable names under which the readable copies of the routines call this class

@@ -78,7 +78,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		// but never covered by its own signature.
 		keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff());
 		DFRR28_ddc940c56096cba7df4ac9929007886ede799422 = DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 + DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614;
-		values.Push(DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(query, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
+		values.Push(HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(query, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
 		DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 = (int) seedE;
 		UnityEngine.WWWForm form = new UnityEngine.WWWForm();
 		string key = default(string);

@@ -217,7 +217,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				}
 				else
 				{
-					if (signature != DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_924fa6b3b4a58b209943b3227c6db30f8ca29f26f())) || timestamp.Length == 0)
+					if (signature != HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_924fa6b3b4a58b209943b3227c6db30f8ca29f26f())) || timestamp.Length == 0)
 					{
 						DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4b0f9469fa265889445c1b25d90f3e496961e740f(), string.Empty);
 						DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 = (int)(79f + DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295);
@@ -361,7 +361,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		}
 		fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff());
 		DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(90 + DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295);
-		fieldValues.Add(DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
+		fieldValues.Add(HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
 		DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = 31.75f - DFRR28_041650b060622077a0a69e6c9e269d2a25c7be75;
 		UnityEngine.WWWForm form = new UnityEngine.WWWForm();
 		for (int fieldIndex = 0; fieldIndex < fieldNames.Count; fieldIndex++)

@@ -127,7 +127,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 		DFRR28_6d52b68ae3f97ffa9f948c56c67cd08e7510a8d8 = System.DateTime.Now.ToString();
         // The checksum is stored before the staged values are copied, and the next commit verifies
         // against it.
-        checksum = global::DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(System.Convert.ToString(BuildChecksumSource(true)));
+        checksum = global::HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(System.Convert.ToString(BuildChecksumSource(true)));
         // This loop reads pendingValues and writes only savedValues, so changing the saved
         // dictionary here is allowed. A key that is already saved is overwritten.
         foreach (KeyValuePair<string, string> entry in pendingValues) {
@@ -147,7 +147,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 
     private static int ChecksumMismatch() {
 		string source = System.Convert.ToString(BuildChecksumSource(false));
-		string hash = DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(source);
+		string hash = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(source);
 		return ((hash == checksum)? 0 : 1);
     }
 

@@ -98,7 +98,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             // out.
             armPieces[index].SetActive((object)false);
             DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3 = ((int)(68 - DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e));
-            armObjects[index].AddComponent(typeof(DFRR28_05596e0004b4e4b930fc842894c09570985f108d));
+            armObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05 = 82.25F + (float)DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3;
             legObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreLeg);
             DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74 = ((int)(16.25F - DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c));
@@ -106,7 +106,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             DFRR28_9fd8f9e8a4b7b43ae6fdc9d8adc8367a4678beba = ((int)constantD);
             legPieces[index].SetActive((object)false);
             DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = ((int)(61.5F + DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb));
-            legObjects[index].AddComponent(typeof(DFRR28_05596e0004b4e4b930fc842894c09570985f108d));
+            legObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_f9c8d629557b155dd71ee9fc174b3c91a8078bde = DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 + DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e;
             torsoObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreTorso);
             DFRR28_dd5153301dd0b39a15acc1ce31b334cf7335c829 = ((int)(68.75F + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8));
@@ -114,7 +114,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = -35.5F;
             torsoPieces[index].SetActive((object)false);
             DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 86.25F + DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
-            torsoObjects[index].AddComponent(typeof(DFRR28_05596e0004b4e4b930fc842894c09570985f108d));
+            torsoObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a = DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 - DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
             headObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreHead);
             DFRR28_1535b85c0e12fc9446364bd547dc51d87c954399 = -14.5F;
@@ -122,7 +122,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d = 123.5F;
             headPieces[index].SetActive((object)false);
             DFRR28_5c872330dd106c599d6f9fb1aac361aa53d8626a = DFRR28_3dcc898cdfc4267aeb3e39aa9c87f63794301b72 + DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74;
-            headObjects[index].AddComponent(typeof(DFRR28_05596e0004b4e4b930fc842894c09570985f108d));
+            headObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb = 96.5F;
         }
         // The object table and the piece table are stored under the same key for each kind. The

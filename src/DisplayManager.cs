@@ -1,11 +1,11 @@
-// DisplayManager: the graphics setting in force and the notice shown on screen, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
+// DisplayManager: the graphics setting in force and the notice shown on screen, a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.Startup).
 public static class DisplayManager
 {
     public static string graphicsSetting = string.Empty;
     public static string notice = string.Empty;
 
     // Empty: no file reads a set-up flag; the setting and the notice have their own routines below (the one caller,
-    // StartGame in _23b203ba.2, runs the setting's next).
+    // StartGame in _23b203ba.Startup, runs the setting's next).
     public static void Initialize()
     {
     }

@@ -2,7 +2,7 @@
 public partial class GameSettings
 {
     // The extended mode: its records (most objects, QTE_i1 and BraterixCoreScript) are kept apart from the plain ones. It is
-    // WorldFlags' area-kind flag, which the same step of the record's other copies reads (_fe0b937c.2, SourcererCC).
+    // WorldFlags' area-kind flag, which the same step of the record's other copies reads (_fe0b937c.2, _2e37007b.Stairs).
     public static bool extendedMode => WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435;
     // The alternate mode: MapObjectRegistry flags object types from 41 instead of 35 in it (off by default).
     public static bool altMode;
@@ -30,7 +30,7 @@ public partial class GameSettings
     public static string ServerUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerUrl));
     public static int ImageVersion;
 
-    // The profile settings StartGame loads (_23b203ba.2).
+    // The profile settings StartGame loads (_23b203ba.Startup).
     public static bool tutorialDone;
     public static string privateKeyword = string.Empty;
     public static bool showHints;

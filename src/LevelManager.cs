@@ -1,4 +1,4 @@
-// LevelManager: the level being played and its loading steps (terrain, objects, spawn), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
+// LevelManager: the level being played and its loading steps (terrain, objects, spawn), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.Startup).
 // The level is the area the account plays in: its room is joined on the server, then the loading object
 // loads the room's level (its level-load entry) and runs its spawn routine (the level setup), and the game
 // moves to the game's room that the setup names.

@@ -1,4 +1,4 @@
-// MenuScreen: the start menu StartGame opens (the level's title, and the update notice when the build is old), a class no file holds, written from its callers (_23b203ba.2, OverheadChat).
+// MenuScreen: the start menu StartGame opens (the level's title, and the update notice when the build is old), a class no file holds, written from its callers (_23b203ba.Startup, OverheadChat).
 [System.Serializable]
 public class MenuScreen : UnityEngine.MonoBehaviour
 {

@@ -1,4 +1,4 @@
-// ProfilePrefs: the saved settings of the active profile (PlayerPrefs under the profile's prefix), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.2).
+// ProfilePrefs: the saved settings of the active profile (PlayerPrefs under the profile's prefix), a class no file holds, written from its caller (the main loop's StartGame, _23b203ba.Startup).
 public static class ProfilePrefs
 {
     private static string prefix = string.Empty;

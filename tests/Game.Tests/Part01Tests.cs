@@ -319,7 +319,7 @@ public class Part01Tests
 
     private static string Sign(string payload, string key)
     {
-        return DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, key));
+        return HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, key));
     }
 
     // Job 1.8: a player-data POST is signed; an empty reply is retried; the signed reply is checked and its values imported.

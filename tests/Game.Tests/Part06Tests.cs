@@ -129,7 +129,7 @@ public class Part06Tests
         Rigidbody rigidbody = body.AddComponent<Rigidbody>();
         rigidbody.useGravity = false;
         rigidbody.velocity = new Vector3(9, -7, 2);
-        body.AddComponent<DFRR28_05596e0004b4e4b930fc842894c09570985f108d>();
+        body.AddComponent<VelocityLimiter>();
         PlayerLoop.RunFrames(30);
         Assert.True(new Vector3(5, -5, 2) == rigidbody.velocity);
         Assert.True(new Vector3(186, 1, 14) == animal.transform.position);

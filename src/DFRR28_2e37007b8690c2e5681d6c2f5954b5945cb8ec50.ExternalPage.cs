@@ -54,9 +54,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         // for b.
         string a = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4abf12ab4ec5860533f9633c6bdda83942312d90f());
         DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 + DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f);
-        a = DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(a);
+        a = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(a);
         DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)e;
-        string b = DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(Boo.Lang.Runtime.RuntimeServices.op_Addition(ServerConnectionData.session, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8aa442845639f329662ab5e82231782082da175ff()));
+        string b = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(Boo.Lang.Runtime.RuntimeServices.op_Addition(ServerConnectionData.session, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8aa442845639f329662ab5e82231782082da175ff()));
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 -= DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99;
         // c is the shared prefix. Each branch below appends b after it.
         string c = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_be58879005e741e68cfeecf27618edbc581689c8f()), a), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa931c15e94dd3244b95d34b4374b4059513145f()),ServerConnectionData.userId);

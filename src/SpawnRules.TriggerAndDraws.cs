@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
-public partial class DFRR28 : MonoBehaviour {
+public partial class SpawnRules : MonoBehaviour {
     private static void DFRR28_dbe7c3d1df1dc1a8c99c116931432e9dfe8b0547(object arg1,
         object arg2, object arg3,
         object arg4, object arg5) {
@@ -311,9 +311,9 @@ public partial class DFRR28 : MonoBehaviour {
 
     [Serializable]
     internal sealed partial class ja : Boo.Lang.GenericGenerator<WaitForSeconds> {
-        internal DFRR28 boc;
+        internal SpawnRules boc;
 
-        public ja(DFRR28 self_) {
+        public ja(SpawnRules self_) {
             boc = self_;
         }
 
@@ -350,9 +350,9 @@ public partial class DFRR28 : MonoBehaviour {
             internal int box;
             internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 boy;
             internal Rigidbody boz;
-            internal DFRR28 bpa;
+            internal SpawnRules bpa;
 
-            public jb(DFRR28 self_) {
+            public jb(SpawnRules self_) {
                 bpa = self_;
             }
         }

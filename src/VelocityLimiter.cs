@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 /// Keeps a physics body's speed within maxVelocity on each axis, checked once per physics step.
 /// </summary>
 [Serializable]
-public class DFRR28_05596e0004b4e4b930fc842894c09570985f108d : MonoBehaviour
+public class VelocityLimiter : MonoBehaviour
 {
     [field: System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall;

@@ -17,7 +17,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         EventSettings.DFRR28_a2b037a4f9030616272d205e35c9ae61edb07dda();
     }
 
-    // StartGame's steps (_23b203ba.2). Once the world is ready the background routines start.
+    // StartGame's steps (_23b203ba.Startup). Once the world is ready the background routines start.
     public virtual void OnWorldReady()
     {
         StartBackgroundRoutines();

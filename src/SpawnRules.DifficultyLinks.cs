@@ -1,5 +1,5 @@
-// DFRR28 (the spawn rules): the members that its files use and no file of this class holds.
-public partial class DFRR28
+// SpawnRules: the members that its files use and no file of this class holds.
+public partial class SpawnRules
 {
 
     // Values the files use and no file declares, typed from their use.

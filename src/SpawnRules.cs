@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28 : MonoBehaviour {
+public partial class SpawnRules : MonoBehaviour {
 
     /// <summary>
     /// This disables every row that shares the linked id, not only the first one.

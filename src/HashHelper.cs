@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using System.Text;
 using UnityEngine;
 
-public partial class DFRR28_247f1c90d8437fc6fb6919dbab97d610629c96fe : MonoBehaviour
+public partial class HashHelper : MonoBehaviour
 {
 	/// <summary>MD5 of the UTF-8 text as 32 lowercase hex digits.</summary>
 	public static string DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(string text)

@@ -20,8 +20,8 @@ public class CloakerFade : MonoBehaviour
         cloakerMaterial = cloakerRenderer.material;
         eeAnime = GetComponent<EeAnime>();
 
-        if (eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer != null)
-            targetTransform = eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer.transform;
+        if (eeAnime.GetMovement().targetPlayer != null)
+            targetTransform = eeAnime.GetMovement().targetPlayer.transform;
     }
 
     private void Update()
@@ -35,9 +35,9 @@ public class CloakerFade : MonoBehaviour
         {
             UpdateTargetAlpha();
 
-            if (eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer)
+            if (eeAnime.GetMovement().targetPlayer)
             {
-                targetTransform = eeAnime.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().targetPlayer.transform;
+                targetTransform = eeAnime.GetMovement().targetPlayer.transform;
             }
 
             checkTimer = 0.5f;

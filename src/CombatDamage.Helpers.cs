@@ -151,7 +151,7 @@ public partial class CombatDamage
     private static class CameraRig
     {
         public static void Focus(int player) { NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(player); }
-        public static void Shake(int player) { NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(player); }
+        public static void Shake(int player) { NetworkSettings.ShakeCamera(player); }
     }
 
     /// <summary>GameSession's hit flash, redraw and input switch.</summary>

@@ -45,7 +45,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		// Spawns a fixed pool of 700 copies of the manifest prefab before any are shown; the
 		// number actually revealed is num3, so a num3 above 700 is capped by the pool size.
 		for (var i = 1; i <= 700; i++)
-			spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(gameObject, 0, false));
+			spawned.Add(WorldFlags.SpawnObject(gameObject, 0, false));
 		// Waits one frame after instantiating before the copies are hidden and sorted.
 		yield return null;
 		var list3 = new List<GameObject>();

@@ -367,7 +367,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// adding it.
 						for( ; spawnIndex <= 700; spawnIndex++)
 						{
-							spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, (object)(0), (object)(false)));
+							spawned.Add(WorldFlags.SpawnObject(prefab, (object)(0), (object)(false)));
 						}
 						return YieldDefault(3);
 					}

@@ -348,7 +348,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // The extra call fires only when crossing 25 percent. The indicator below is set
                 // on every surviving hit: on below 25 percent, off otherwise.
                 if (!(healthRatioBefore < 0.25f) && healthRatioAfter < 0.25f) {
-                    NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                    NetworkSettings.ShakeCamera(0);
                     DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
                 }
                 if (!(healthRatioAfter < 0.25f)) {

@@ -383,7 +383,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // under 25 percent does not.
                 if (!(healthRatioBefore < 0.25f) && !(healthRatioAfter >= 0.25f))
                 {
-                    NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                    NetworkSettings.ShakeCamera(0);
                     DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 = (int)(DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f);
                 }
                 // The low-health state is switched on at any ratio under 25 percent and off

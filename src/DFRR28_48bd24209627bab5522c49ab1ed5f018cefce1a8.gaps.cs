@@ -187,7 +187,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
 
     public virtual void Update()
     {
-        bool night = !DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+        bool night = !DayCycle.IsDaytime()
             || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
             || DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3();
         foreach (GameObject light in new[] { sL, mFL, fFL })

@@ -246,7 +246,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEngi
                     // A result of 1 from the probe (radius 0.2) blocks the full step, and a half
                     // step is tried instead. If that is also blocked, the body does not move this
                     // frame.
-                    if (DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764(lesa, .2f) != 1) {
+                    if (CheckBlocked(lesa, .2f) != 1) {
                         rb.MovePosition(les);
                         DFRR28_edf3acb6ce34aebc7959abe4470b380da7d963a0 = 188.5f;
                         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_06c2f67e5e292eee730ed2034011ce0851a43616(les, rb.position);
@@ -260,7 +260,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEngi
                         DFRR28_0da1cbf2ba036000dc49112dcbfe2c70521047eb = (int)(28.5f - DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38);
                         lesa.y = 0.7f;
                         DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2 = -12.75f;
-                        if (DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764(lesa, .2f) != 1) {
+                        if (CheckBlocked(lesa, .2f) != 1) {
                             rb.MovePosition(les);
                             DFRR28_53c9621f7a10e2a69bc75899d5a7aad01b6fc6aa = 88.25f;
                             DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_06c2f67e5e292eee730ed2034011ce0851a43616(les, rb.position);

@@ -19,7 +19,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 	/// <summary>
 	/// Returns 1 as soon as one blocking collider is found, or 0 if none is found.
 	/// </summary>
-	public virtual int DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764(Vector3 position, float radius)
+	public virtual int CheckBlocked(Vector3 position, float radius)
 	{
 		int num = -2086913;
 		// The sphere centre is raised by the radius, so its bottom just touches position and it

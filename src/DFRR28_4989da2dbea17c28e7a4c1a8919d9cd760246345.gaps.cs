@@ -85,7 +85,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d { get { if (!ownTransform) ownTransform = transform; return ownTransform; } set { ownTransform = value; } }
     public Rigidbody DFRR28_ac14ae3301c650b44ab9acf959f9f15348b42850 { get { if (!ownRigidbody) ownRigidbody = GetComponent<Rigidbody>(); return ownRigidbody; } set { ownRigidbody = value; } }
     protected EnemyComponents enemyComponents { get { if (!parts) parts = GetComponent<EnemyComponents>(); return parts; } set { parts = value; } }
-    public Animation animationMesh { get { if (!ownAnimation && enemyComponents) ownAnimation = enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e(); return ownAnimation; } set { ownAnimation = value; } }
+    public Animation animationMesh { get { if (!ownAnimation && enemyComponents) ownAnimation = enemyComponents.GetAnimation(); return ownAnimation; } set { ownAnimation = value; } }
     public int DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4;
     public int DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
     public bool DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd;

@@ -309,7 +309,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // Always spawns exactly 700 instances of the prefab, whatever the active
                         // count.
                         for (spawnIndex = 1; spawnIndex <= 700; spawnIndex++) {
-                            spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+                            spawned.Add(WorldFlags.SpawnObject(prefab, 0, false));
                         }
                         // Yields one frame before the instances are sorted into available and
                         // retained.

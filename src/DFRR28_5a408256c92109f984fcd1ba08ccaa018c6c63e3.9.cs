@@ -187,7 +187,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(GameObject));
                     }
 
-                    var extraVehicle = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)prefab, 0, true, spawnX, spawnZ, spawnRotation);
+                    var extraVehicle = WorldFlags.SpawnObject((GameObject)prefab, 0, true, spawnX, spawnZ, spawnRotation);
                     // The first unanchored car becomes the anchor for the rest. Once the rotation
                     // is 20 this branch no longer runs, so only one wait happens.
                     if (allowFreeSpaceSearch && extraVehicle && spawnX == 0 && spawnZ == 0 && spawnRotation == 0)
@@ -555,6 +555,6 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// </summary>
     private static void SpawnOne(GameObject[] pool, int mode)
     {
-        WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(pool[RandomRange(0, pool.Length - 1)], mode, false);
+        WorldFlags.SpawnObject(pool[RandomRange(0, pool.Length - 1)], mode, false);
     }
 }

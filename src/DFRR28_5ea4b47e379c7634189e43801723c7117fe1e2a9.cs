@@ -97,7 +97,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
             // Lights are switched off when either setting check holds; otherwise they are switched
             // on. The cast assumes every entry is a Light, which GetComponentsInChildren<Light> in
             // InitializeAppearance provides.
-            if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            if (DayCycle.IsDaytime() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
             {
                 (lights[i] as Light).enabled = false;
             }

@@ -216,22 +216,22 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehav
 	{
 		// These checks run in order and none returns early, so if several of the animations are
 		// playing at once the last match wins and run takes precedence over the walks.
-		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()))
+		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()))
 		{
 			footstepTime = slowWalkFootstepTime;
 			footstepVolume = 0.5f;
 		}
-		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()))
+		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()))
 		{
 			footstepTime = slowWalk2FootstepTime;
 			footstepVolume = 0.5f;
 		}
-		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()))
+		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()))
 		{
 			footstepTime = fastWalkFootstepTime;
 			footstepVolume = 0.6f;
 		}
-		if (enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()] && enemyComponents.DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()))
+		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()))
 		{
 			footstepTime = runFootstepTime;
 			footstepVolume = 0.7f;
@@ -255,7 +255,7 @@ public partial class DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a : MonoBehav
 
 	private void UpdateFootsteps()
 	{
-		if (enemyComponents.DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5().DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92())
+		if (enemyComponents.GetMovement().DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92())
 		{
 			footstepTimer += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
 			// Written as "not less than" so the step fires as soon as the timer reaches

@@ -70,7 +70,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	public virtual void UpdateLights() {
 		bool active = true;
 
-		if ((!DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+		if ((!DayCycle.IsDaytime()
 				|| WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
 				|| DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3())
 				&& !DFRR28_3eb917c63053596780c57044c12e22e96c01295e) {

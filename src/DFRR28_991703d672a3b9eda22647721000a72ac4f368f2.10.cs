@@ -305,7 +305,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								{
 									extraPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(extraPrefab, typeof(UnityEngine.GameObject));
 								}
-								bxf = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)extraPrefab, (object)0, (object)true, bwi, bwj, bwk);
+								bxf = WorldFlags.SpawnObject((UnityEngine.GameObject)extraPrefab, (object)0, (object)true, bwi, bwj, bwk);
 								// Chaining happens only when bww is set, the spawn succeeded and
 								// no anchor exists yet. In every other case the next item spawns
 								// without waiting.
@@ -361,12 +361,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 100; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 									else
@@ -376,22 +376,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										bwx = 1;
 										for (; bwx <= 205; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 80; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 500; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 								}
@@ -413,7 +413,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									bxg = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
+									bxg = WorldFlags.SpawnObject(bwd.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
 								}
 								// Yielding here splits the wastelands work across two frames, with
 								// scenery first and then vehicles, clutter, bodies and decals.
@@ -424,22 +424,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 60; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
 								}
 								step = ashwoods;
 								continue;
@@ -469,12 +469,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 											bwx = 1;
 											for (; bwx <= 30; bwx++)
 											{
-												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 											}
 											bwx = 1;
 											for (; bwx <= 100; bwx++)
 											{
-												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 											}
 										}
 										else
@@ -517,7 +517,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxl; bwx++)
 												{
-													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
 												}
 												bxy.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
 												DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(40.5f + DFRR28_a713803792f414c01f5834bf932ef3325fee83d6);
@@ -539,7 +539,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 									bwx = 1;
 									for (; bwx <= bxi; bwx++)
 									{
-										WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+										WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 									}
 									// Each variant spreads its work over several yields, with big
 									// objects in one frame and trees in the next. All variants
@@ -552,7 +552,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 										bwx = 1;
 										for (; bwx <= bxj; bwx++)
 										{
-											WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
 										}
 										return YieldDefault(10);
 									}
@@ -562,7 +562,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 											bwx = 1;
 											for (; bwx <= bxi; bwx++)
 											{
-												WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
 											}
 											return YieldDefault(12);
 										}
@@ -572,7 +572,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxj; bwx++)
 												{
-													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(15);
 											}
@@ -581,7 +581,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 												bwx = 1;
 												for (; bwx <= bxi; bwx++)
 												{
-													WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(17);
 											}
@@ -592,7 +592,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(8);
 							}
@@ -602,7 +602,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(9);
 							}
@@ -612,37 +612,37 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 10; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -653,7 +653,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(11);
 							}
@@ -663,32 +663,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 25; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 40; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -699,7 +699,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= bxj; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(13);
 							}
@@ -709,7 +709,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(14);
 							}
@@ -719,32 +719,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -755,7 +755,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 150; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(16);
 							}
@@ -765,22 +765,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -798,7 +798,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(19);
 							}
@@ -808,32 +808,32 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -983,7 +983,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								{
 									vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
 								}
-								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
+								bxq = WorldFlags.SpawnObject((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
 								bwx++;
 								step = vehicleLoop;
 								continue;
@@ -1024,7 +1024,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 21:
 							{
-								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
 								bwx++;
 								step = miscLoop;
 								continue;
@@ -1062,7 +1062,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 22:
 							{
-								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
 								bwx++;
 								step = interiorLoop;
 								continue;
@@ -1100,7 +1100,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							}
 						case 23:
 							{
-								bxq = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								bwx++;
 								step = bodiesLoop;
 								continue;

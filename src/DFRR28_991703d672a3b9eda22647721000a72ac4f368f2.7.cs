@@ -494,7 +494,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                              createIndex++)
                         {
                             spawned.Add(
-                                WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                                WorldFlags.SpawnObject(
                                     prefab, 0, (object)false));
                         }
                         // Yields one frame so the 700 new instances exist before they are

@@ -180,7 +180,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		// The sun is switched off only if it is currently active, and the temporary light copies
 		// its culling mask, so the minimap is lit by one light that affects the same layers. The
 		// same test with activeSelf inverted turns it back on at the end.
-		if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.IsDaytime() && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
 		{
 			templightLight.cullingMask = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.cullingMask;
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(false);
@@ -270,7 +270,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		}
 		// Reactivates the sun only if it is inactive at this point. If it was already inactive
 		// before the capture, it is still switched on here.
-		if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.IsDaytime() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
 		{
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
 		}

@@ -173,7 +173,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
                 if (row > 27 && distanceBand >= 7) areaColor = eastColor;
                 // This query converts back with column + 999 and row - 20 + 1000, the inverse of
                 // the marked-cell parse above.
-                if (WorldFlags.DFRR28_52901cb57e61cc305f811dad41a57297706c7ff4(column + 999, row - 20 + 1000)) areaColor = highlightColor;
+                if (WorldFlags.IsStaircaseCell(column + 999, row - 20 + 1000)) areaColor = highlightColor;
                 isPrimaryMark = false;
                 DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)scratch3;
                 isMarked = false;

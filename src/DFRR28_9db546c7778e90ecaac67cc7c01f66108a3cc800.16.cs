@@ -152,7 +152,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 						string[] keyParts = entry.Key.Split(',');
 						int first = int.Parse(keyParts[0]);
 						int second = int.Parse(keyParts[1]);
-						string labelText = WorldFlags.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935(first, second);
+						string labelText = WorldFlags.GetCellLabel(first, second);
 						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf()))
 							labelText = labelText.Replace(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf(), string.Empty);
 						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f()))

@@ -234,7 +234,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     // When the check passes and the scene sun is active, the sun is turned off so
                     // it does not double-light the capture. Its culling mask is copied so the
                     // temporary light affects the same layers.
-                    if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() &&
+                    if (DayCycle.IsDaytime() &&
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
                     {
                         light.cullingMask =
@@ -364,7 +364,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                 // The sun is reactivated only when the same check passes and it is currently off.
                 // This undoes the earlier switch-off, but it also turns on a sun that was inactive
                 // before the capture.
-                if (DayCycle.DFRR28_9edea253620e58276606dc6ccc129922b32b24f1() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+                if (DayCycle.IsDaytime() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
                 // Marks the enumerator finished, so any later MoveNext takes the state 1 path and
                 // returns false.

@@ -63,7 +63,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
             GUI.Box(firstBoxRect, string.Empty);
 
-            GUI.Label(firstLabelRect, DayCycle.DFRR28_9f9e85b8eaf0f1a4145d86791f276e412dce6b0c(), labelStyle);
+            GUI.Label(firstLabelRect, DayCycle.GetTimeOfDayText(), labelStyle);
 
             DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 61f;
         }
@@ -100,7 +100,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
             GUI.Box(secondBoxRect, string.Empty);
 
-            GUI.Label(secondLabelRect, DayCycle.DFRR28_81fbe459bc245544e9e96b09bb971eafce16bccb(), labelStyle);
+            GUI.Label(secondLabelRect, DayCycle.GetWeatherText(), labelStyle);
 
             DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc + DFRR28_a91893e7b29499b4b848c035414f549da695d92c);
         }

@@ -302,7 +302,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                     // path.
                     if (
                         (
-                            DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764(itemPosition, 0.6f) != 0
+                            CheckBlocked(itemPosition, 0.6f) != 0
                             || (
                                 DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= DFRR28_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b
                                 && !DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(DFRR28_6085f8238cf637099a1916942b01af63f8b8d99b[index]
@@ -507,7 +507,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     /// Returns 1 on the first hit that is either a solid collider or a trigger with the given tag,
     /// and 0 otherwise. Null entries are skipped.
     /// </summary>
-    public static int DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764(Vector3 position, float radius)
+    public static int CheckBlocked(Vector3 position, float radius)
     {
         // The sphere's centre is raised by one radius, so its bottom touches the position. With a
         // radius of 0.6 the centre is 0.6 above it, and hits below the position are not caught.

@@ -531,7 +531,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // Each check below overrides the general lookup. They run in order, so the last match
             // wins. The check on the last flag replaces everything before it with the key-based
             // name.
-            areaTypeText = WorldFlags.DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935( areaX , areaY );
+            areaTypeText = WorldFlags.GetCellLabel( areaX , areaY );
             if ( areaX == 1000 && areaY == 1000 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();

@@ -182,7 +182,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // table. The -1 shifts the random result down by one to form the
                             // index.
                             zl = zb[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, zb.Length) - 1];
-                            zm = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
+                            zm = WorldFlags.SpawnObject(WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
                             // When anchoring is wanted but no anchor exists yet, the first object
                             // placed successfully becomes the anchor, with 20 as the third value.
                             // After the wait it is checked again, because the object can be gone
@@ -226,22 +226,22 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
                         ze = 1;
-                        for (;ze <= 35;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                     else
                     {
                         aae = false;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 180.75f;
                         ze = 1;
-                        for (;ze <= 205;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
+                        for (;ze <= 205;ze++) WorldFlags.SpawnObject(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 80;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
+                        for (;ze <= 80;ze++) WorldFlags.SpawnObject(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 35;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 500;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 500;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // This area type turns off all four shared passes and relies only on its own
@@ -257,16 +257,16 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     aac = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = -9;
                     ze = 1;
-                    for (;ze <= 15;ze++) zn = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
+                    for (;ze <= 15;ze++) zn = WorldFlags.SpawnObject(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
                     yield return null;
                     ze = 1;
-                    for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
+                    for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
                     ze = 1;
-                    for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
+                    for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 60;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                    for (;ze <= 60;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
+                    for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
                 }
                 // This area type starts with all shared passes off. The first flag pair turns the
                 // body and misc passes back on. Otherwise the type chooses between a light decal
@@ -289,9 +289,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     else if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
                     {
                         ze = 1;
-                        for (;ze <= 30;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                        for (;ze <= 30;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                     }
                     else if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
@@ -328,7 +328,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(zo);
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                         ze = 1;
-                        for (;ze <= zs;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsCabins.Length - 1)], 0, false);
+                        for (;ze <= zs;ze++) WorldFlags.SpawnObject(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsCabins.Length - 1)], 0, false);
                         aaf.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                         yield return null;
@@ -340,125 +340,125 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)presetE;
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = (24 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 10;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 10;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 0.75f;
                             ze = 1;
-                            for (;ze <= 100;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
+                            for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 25;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 25;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 40;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
+                            for (;ze <= 40;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 61.5f;
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = 6.75f;
                             ze = 1;
-                            for (;ze <= 200;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = -43;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 150;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
+                            for (;ze <= 150;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetF;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
                         }
                         else
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (7 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)presetG;
                             ze = 1;
-                            for (;ze <= 200;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -54;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                     }
                 }
@@ -547,7 +547,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
                         }
                         // zv is read as a UnityScript array, hence the lowercase length.
-                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, zv.length - 1)] as GameObject, 1, false);
+                        zx = WorldFlags.SpawnObject(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, zv.length - 1)] as GameObject, 1, false);
                     }
                 }
                 zy = 0;
@@ -566,7 +566,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMisc.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMisc.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aae))
@@ -582,7 +582,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMiscInterior.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMiscInterior.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aad))
@@ -599,7 +599,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // A final frame is yielded after all passes have run.

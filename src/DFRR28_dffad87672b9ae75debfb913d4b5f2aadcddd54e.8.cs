@@ -320,7 +320,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // 700 inclusive. Every one of them is made in this single frame.
                             for (spawnIndex = 1; spawnIndex <= 700; spawnIndex++)
                             {
-                                spawned.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+                                spawned.Add(WorldFlags.SpawnObject(prefab, 0, false));
                             }
                             // The work yields for one frame before choosing, so the spawned
                             // objects exist before they are deactivated.

@@ -323,7 +323,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
         public GameObject SpawnObject(GameObject prefab, object spawn, object isPlacementObject)
         {
-            return WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, spawn, isPlacementObject);
+            return WorldFlags.SpawnObject(prefab, spawn, isPlacementObject);
         }
     }
 

@@ -145,7 +145,7 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : MonoBehav
 
     public virtual void Update()
     {
-        DayCycle.DFRR28_b87fd46496aa8cfbc9fa2f9166418e2d1748e5ec();
+        DayCycle.EaseToTargets();
 
         // The player may spawn after Awake, so it is looked up every frame until found; its
         // Rigidbody, Collider and handler are cached together only once the object exists.

@@ -396,7 +396,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // while health stays low.
                         if (!(healthFraction < 0.25f) && !(newHealthFraction >= 0.25f))
                             {
-                                NetworkSettings.DFRR28_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+                                NetworkSettings.ShakeCamera(0);
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 36;
                             }
                         // Unlike the test above, this sets the low-health state from the new

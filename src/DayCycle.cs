@@ -102,7 +102,7 @@ public class DayCycle : MonoBehaviour
 
     public static void DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(object timeOfDay, object weather, object blackout)
     {
-        weather = DFRR28_54740e1f55c018a08016a21e225dc67a80b1a450((string)RuntimeServices.Coerce(weather, typeof(string)));
+        weather = RemapWeather((string)RuntimeServices.Coerce(weather, typeof(string)));
         // Nothing has changed since the last apply, so the call returns without touching lighting,
         // lights or audio. The weather compared here is the already remapped value. The "-1"
         // starting values cannot match a real name, so the first call always goes through.
@@ -139,14 +139,14 @@ public class DayCycle : MonoBehaviour
         // them, and the weather step copies the base into the live targets and offsets them.
         // Calling the weather step earlier would copy stale base values.
         DFRR28_71f6436e15133c4f58c15a6d9a3637f447dd4b1f((string)RuntimeServices.Coerce(timeOfDay, typeof(string)));
-        DFRR28_3037543210f684e622a9b42ef4a11a6d23ff2adf();
+        ApplyMapOverrides();
         DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103();
         DFRR28_03c0747585f9fadbf2dc03f56040c0c6a8d11259((string)RuntimeServices.Coerce(weather, typeof(string)));
         // The blackout is applied only when it turns on, which is when it differs from the stored
         // value and is true. It runs after the weather step so that its zeros win.
         if (!RuntimeServices.EqualityOperator(DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac, blackout) && RuntimeServices.ToBool(blackout))
         {
-            DFRR28_ab70a9e610916ed7a3d9a4bbda0ef02c02023274();
+            ClearFogAndSunTargets();
         }
         if (refresh)
         {
@@ -208,7 +208,7 @@ public class DayCycle : MonoBehaviour
     /// check overwrites earlier ones, so the last matching rule wins, and the final setting check
     /// beats them all. Input that matches no rule is returned unchanged.
     /// </summary>
-    public static string DFRR28_54740e1f55c018a08016a21e225dc67a80b1a450(string weather)
+    public static string RemapWeather(string weather)
     {
         string text = weather;
         if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 || WorldFlags.DFRR28_7747b05bc926e9e47d1e12616bbd7043654d2185 || WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 || WorldFlags.DFRR28_a2651facce03606fc20309afc83f99e664ace418)
@@ -271,7 +271,7 @@ public class DayCycle : MonoBehaviour
     /// This preset is applied only when the indoor flag is set. It uses linear fog starting at 11
     /// units and a flat ambient tint target of 0.2.
     /// </summary>
-    public static void DFRR28_ad90a17903a359c8d245c663ee95eb0f18c64db9()
+    public static void ApplyIndoorPreset()
     {
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
         {
@@ -291,7 +291,7 @@ public class DayCycle : MonoBehaviour
     /// A fixed arena preset with no condition. Its values match the indoor preset, but it uses the
     /// arena clip.
     /// </summary>
-    public static void DFRR28_53f915d06c6b5ff311925303353d85f1fadfb90d()
+    public static void ApplyArenaPreset()
     {
         DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = 0.04f;
         RenderSettings.fogMode = FogMode.Linear;
@@ -451,7 +451,7 @@ public class DayCycle : MonoBehaviour
     /// True only for the three daytime values of the stored time. Night and any unknown value give
     /// false.
     /// </summary>
-    public static bool DFRR28_9edea253620e58276606dc6ccc129922b32b24f1()
+    public static bool IsDaytime()
     {
         bool result = false;
         if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
@@ -586,7 +586,7 @@ public class DayCycle : MonoBehaviour
     /// scaled by frame time, so the ease is faster at higher frame rates. At 0.002, fog density
     /// closes 0.2% of the gap per call.
     /// </summary>
-    public static void DFRR28_b87fd46496aa8cfbc9fa2f9166418e2d1748e5ec()
+    public static void EaseToTargets()
     {
         if (!DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce)
         {
@@ -630,7 +630,7 @@ public class DayCycle : MonoBehaviour
     /// Map overrides applied on top of the time-of-day base. Two of the values return early and
     /// keep the base unchanged.
     /// </summary>
-    public static void DFRR28_3037543210f684e622a9b42ef4a11a6d23ff2adf()
+    public static void ApplyMapOverrides()
     {
         string text = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f83e043a3438056e266ab5e565f439eaab04b1f2f())
@@ -698,7 +698,7 @@ public class DayCycle : MonoBehaviour
     /// Zeroes both the base and the live fog and sun targets, so both the weather copy and the
     /// easing go to black.
     /// </summary>
-    public static void DFRR28_ab70a9e610916ed7a3d9a4bbda0ef02c02023274()
+    public static void ClearFogAndSunTargets()
     {
         DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0f;
         DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = Color.black;
@@ -749,7 +749,7 @@ public class DayCycle : MonoBehaviour
     /// <summary>
     /// Player-facing text for the stored time of day. An unknown value gives an empty string.
     /// </summary>
-    public static string DFRR28_9f9e85b8eaf0f1a4145d86791f276e412dce6b0c()
+    public static string GetTimeOfDayText()
     {
         string result = string.Empty;
         string text = DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
@@ -779,12 +779,12 @@ public class DayCycle : MonoBehaviour
     /// <summary>
     /// Player-facing weather text. When the indoor flag is set, the indoor wording is used instead.
     /// </summary>
-    public static string DFRR28_81fbe459bc245544e9e96b09bb971eafce16bccb()
+    public static string GetWeatherText()
     {
         string text = string.Empty;
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
         {
-            return DFRR28_48e36c03d4a0255c03911841a615fc23e9b1aee5();
+            return GetIndoorWeatherText();
         }
         string weather = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
         if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
@@ -842,7 +842,7 @@ public class DayCycle : MonoBehaviour
     /// Indoor wording. Most weathers show no effect or a weaker effect here, while heat keeps its
     /// outdoor text and frenzy shows higher values than outdoors.
     /// </summary>
-    public static string DFRR28_48e36c03d4a0255c03911841a615fc23e9b1aee5()
+    public static string GetIndoorWeatherText()
     {
         string result = string.Empty;
         string text = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;

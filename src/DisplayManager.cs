@@ -14,7 +14,7 @@ public static class DisplayManager
     {
         graphicsSetting = System.Convert.ToString(setting, System.Globalization.CultureInfo.InvariantCulture);
         GDSettings.current = graphicsSetting;
-        GraphicsOptions.DFRR28_dce9152e9731588458c9fdac404728d0440ec25f();
+        GraphicsOptions.LoadAndApply();
     }
 
     public static void ShowNotice(object slot, object kind, object text)

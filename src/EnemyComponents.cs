@@ -24,12 +24,12 @@ public partial class EnemyComponents : MonoBehaviour
     /// The getters return what Awake found. Any part missing from this GameObject comes back as
     /// null, so callers must check.
     /// </summary>
-    public virtual Animation DFRR28_1ec29434dd96e8e108895c70bfc5a2a39922e25e()
+    public virtual Animation GetAnimation()
     {
         return enemyAnimationMesh;
     }
 
-    public virtual Rigidbody DFRR28_89ff389398fa569c4023207f24dfcae77eb4e3ff()
+    public virtual Rigidbody GetRigidbody()
     {
         return cachedBody;
     }
@@ -44,7 +44,7 @@ public partial class EnemyComponents : MonoBehaviour
         return secondComponent;
     }
 
-    public virtual DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5()
+    public virtual DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 GetMovement()
     {
         return thirdComponent;
     }
@@ -69,7 +69,7 @@ public partial class EnemyComponents : MonoBehaviour
         return boxComponent;
     }
 
-    public virtual Collider DFRR28_95c5e59bbdf5f485887ae7845c43a4bd89a55f3d()
+    public virtual Collider GetCollider()
     {
         return cachedCollider;
     }

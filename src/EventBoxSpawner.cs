@@ -45,7 +45,7 @@ public partial class EventBoxSpawner : MonoBehaviour
         padding03 = padding04 + padding05;
         // Always 700 candidates, however many boxes are wanted; the active ones are drawn from
         // this set.
-        for (int i = 1; i <= 700; i++) candidates.Add(WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+        for (int i = 1; i <= 700; i++) candidates.Add(WorldFlags.SpawnObject(prefab, 0, false));
         yield return null;
         System.Collections.Generic.List<UnityEngine.GameObject> availableBoxes = new System.Collections.Generic.List<UnityEngine.GameObject>();
         for (int candidateIndex = 0; candidateIndex < candidates.Count; candidateIndex++)

@@ -17,7 +17,7 @@ public partial class GraphicsOptions
 
     public static void SetLevel(int level, bool runtimeChange)
     {
-        DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(level, runtimeChange);
+        ApplyLevel(level, runtimeChange);
     }
 
     // The level of a saved level index (QualityManager to the combat tag, MainHolder): the levels are the indexes 0-4.
@@ -37,7 +37,7 @@ public partial class GraphicsOptions
         {
             yield return null;
             if (UnityEngine.Time.deltaTime > 0f)
-                DFRR28_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(1f / UnityEngine.Time.deltaTime, UnityEngine.Time.deltaTime);
+                AddFrameSample(1f / UnityEngine.Time.deltaTime, UnityEngine.Time.deltaTime);
         }
     }
 }

@@ -37,7 +37,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// actually changed. Calling it again with the same level still resets the flags, which the
 	/// frame-rate check relies on.
 	/// </summary>
-	public static void DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056 (int level , bool runtimeChange ){
+	public static void ApplyLevel (int level , bool runtimeChange ){
 		bool changed = false;
 		if (level > 4) level = 4;
 		if (level < 0) level = 0;
@@ -142,14 +142,14 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// 4. The call passes runtimeChange false, so a change also sets the Unity quality level and
 	/// lights.
 	/// </summary>
-	public static void DFRR28_dce9152e9731588458c9fdac404728d0440ec25f (){
+	public static void LoadAndApply (){
 		DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),false);
 		int savedLevel = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f());
 		DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),true);
 		if (savedLevel == -1) savedLevel = 4;
-		DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(savedLevel,false);
+		ApplyLevel(savedLevel,false);
 		DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = savedLevel;
-		DFRR28_5b573bc3193805d75ffa62e7d2aae2b379363bc7();
+		UpdateCameraNoise();
 	}
 	[NonSerialized]
 	public static int DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = 3;
@@ -173,7 +173,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadows = UnityEngine.LightShadows.Hard;
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForcePixel;
 		}
-		DFRR28_5b573bc3193805d75ffa62e7d2aae2b379363bc7();
+		UpdateCameraNoise();
 		// A full, non-runtime change switches the Unity quality level and, at level 0, turns off
 		// every scene light except the sun and lights the filters keep. During play only the
 		// ambient colour is reset, so the lights that were already disabled stay disabled.
@@ -222,10 +222,10 @@ public partial class GraphicsOptions : MonoBehaviour {
 				// above level 2, so the automatic step-down never goes below level 1. Above 45 fps
 				// it steps up one, and the setter clamps the result at 4. Otherwise it reapplies
 				// the current level, which also reapplies the per-level flags.
-				if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 15F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 1 ) DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
-				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 2 ) DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
-				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 <= 45F) ) DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 + 1,true);
-				else DFRR28_708a0f0e43bb09c36b0313082c65d4764674d056(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85,true);
+				if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 15F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 1 ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
+				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 2 ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
+				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 <= 45F) ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 + 1,true);
+				else ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85,true);
 				DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
 			}
 			DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
@@ -246,7 +246,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// effect if either shader is unsupported, then accumulates samples and runs the adjustment
 	/// when the countdown reaches zero or below.
 	/// </summary>
-	public static void DFRR28_a47c2172ecab03d7cd39bd451c4c1a80193f4acf (float fps,float time){
+	public static void AddFrameSample (float fps,float time){
 		if ( ! DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72 ) DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72 = GlobalPlayerManifest.DFRR28_72d9f6de740c453b5e6e469fee7d077b2bf65108;
 		if ( ! DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 ) DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 = GlobalPlayerManifest.DFRR28_4aec4b71f3be410471e9e3cc26214956bd95bf3d;
 		// The fallback is latched by setting the "unsupported" flag, which the level setter
@@ -265,7 +265,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// Shows or hides the camera noise effect to match the film-grain option. It does nothing while
 	/// no main camera object is found.
 	/// </summary>
-	public static void DFRR28_5b573bc3193805d75ffa62e7d2aae2b379363bc7 (){
+	public static void UpdateCameraNoise (){
 		if ( !DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.gameObject;
 		if ( DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) if ( DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.filmGrainOn ) {
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = true;

@@ -55,7 +55,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 	/// when nothing is hit. A collider counts only if it is not a trigger, has no Rigidbody, and
 	/// lacks the excluded tag.
 	/// </summary>
-	public static int DFRR28_3bced65a3432020f7909f54e5a3874bba3bd2764( object position, object radius )
+	public static int CheckBlocked( object position, object radius )
 	{
 		// The centre is lifted by `radius`, so the sphere's bottom sits on `position`. For
 		// example, position y = 2 and radius 0.5 put the centre at y = 2.5, so the sphere spans y

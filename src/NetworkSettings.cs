@@ -328,9 +328,9 @@ public partial class NetworkSettings : MonoBehaviour
     /// Per-tick entry point. It runs the countdown pass over the timed entries, and each call
     /// removes one unit from every entry.
     /// </summary>
-    public static void DFRR28_9f03b815b5e8345dacd84ad348160c8372c16098()
+    public static void TickTimedEntries()
     {
-        DFRR28_b29ec938322e4dd17f5b17b3451411b4d4c0a0f7();
+        CountDownTimedEntries();
         DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 = 9.25f + DFRR28_df97d2b9de06fab4ac4cc54fe6db6faef8ba5df2;
     }
 
@@ -364,7 +364,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// reach zero. Example: an entry at 3 becomes 2 and stays. An entry at 1 becomes 0 and is
     /// removed. An entry already at 0 or below is also removed.
     /// </summary>
-    private static void DFRR28_b29ec938322e4dd17f5b17b3451411b4d4c0a0f7()
+    private static void CountDownTimedEntries()
     {
         var offset = -20.75f;
         // Expired keys and surviving values are gathered into separate collections first. Removing

@@ -91,7 +91,7 @@ public partial class RandomMapBuilder
     {
         UnityEngine.GameObject last = null;
         for (int i = 1; i <= count; i++)
-            last = WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(list[Math2d.Range(0, list.Length - 1)], spawn, false);
+            last = WorldFlags.SpawnObject(list[Math2d.Range(0, list.Length - 1)], spawn, false);
         return last;
     }
 }

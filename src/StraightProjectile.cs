@@ -376,14 +376,14 @@ public class StraightProjectile : MonoBehaviour
             // recorded name is the main one and duplicates are caught.
             if (other.gameObject.name == GameStrings.EnemySubColliderName() && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
             {
-                other = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_95c5e59bbdf5f485887ae7845c43a4bd89a55f3d();
+                other = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetCollider();
             }
             if (!(bool) enemyReference && !DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
             {
                 return;
             }
             enemyHealth = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-            enemyInfo = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5();
+            enemyInfo = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
             if (!(bool) enemyHealth || !(bool) enemyInfo)
             {
                 return;

@@ -70,7 +70,7 @@ public partial class WorldFlags
                         YieldDefault(1);
                         return false;
                     default:
-                        cleanup = DFRR28_e99bc8f38d03c13aaa734e7f378f923ae3c8d91d();
+                        cleanup = ClearSceneRoutine();
                         return YieldDefault(2);
                 }
             }

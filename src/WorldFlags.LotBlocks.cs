@@ -21,7 +21,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
      /// type, counts it, lays the blocks into a 2x2 cell grid and stores the lot's rotation. Only x
      /// from 1 to 59 and y from 1 to 55 are visited, so row and column 0 are never filled here.
      /// </summary>
-     public static void DFRR28_3dc73f82b0bca39125fb30037d9fde8033076a3c ()
+     public static void FillLots ()
      {
           float paddingA = -7.25f;
           float paddingB = 145.75f;

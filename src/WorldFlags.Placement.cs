@@ -6,7 +6,7 @@ public partial class WorldFlags : MonoBehaviour{
 /// Places a copy of obj at a random spot and returns it. It returns null when obj is missing, or
 /// when the unspread path lands in a corner square.
 /// </summary>
-public static GameObject DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a  (GameObject obj, object spawn, object isPlacementObject, float posX = 0, float posZ = 0, float spread = 0) {
+public static GameObject SpawnObject  (GameObject obj, object spawn, object isPlacementObject, float posX = 0, float posZ = 0, float spread = 0) {
  float seedA=67.5f; float seedB=72.75f; float seedC=109f; float seedD=65f; float seedE=-72.25f; 
 
 // Sets the placement bounds for this call. They default to 20..180 on both axes and narrow to

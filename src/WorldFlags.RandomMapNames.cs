@@ -5,7 +5,7 @@ public partial class WorldFlags
 {
     public static UnityEngine.GameObject AddNewObject(UnityEngine.GameObject obj, object spawn, object isPlacementObject, float posX = 0, float posZ = 0, float spread = 0)
     {
-        return DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(obj, spawn, isPlacementObject, posX, posZ, spread);
+        return SpawnObject(obj, spawn, isPlacementObject, posX, posZ, spread);
     }
 
     public static UnityEngine.GameObject AddNewRoadblock(int id, string type, string chatScript, int eventId, string name, string npcData, float posX, float posZ, float spread)

@@ -22,7 +22,7 @@ public partial class WorldFlags : MonoBehaviour
     /// Coroutine that must be run through StartCoroutine; it finishes only after the final yielded
     /// frame, so a caller waiting on it sees the scene already cleared.
     /// </summary>
-    public static System.Collections.IEnumerator DFRR28_e99bc8f38d03c13aaa734e7f378f923ae3c8d91d()
+    public static System.Collections.IEnumerator ClearSceneRoutine()
     {
         float c = -18.25f;
         float e = -12.75f;

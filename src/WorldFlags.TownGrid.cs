@@ -29,7 +29,7 @@ public partial class WorldFlags : MonoBehaviour
     /// must be tested first to get its own label. Because of the y &gt;= 1020 test, cells the
     /// layout writes at rows 1020–1022 are never returned from the map.
     /// </summary>
-    public static string DFRR28_0f39ddce7ef3301faff70e1e5c5715895c4b9935(int x, int y)
+    public static string GetCellLabel(int x, int y)
     {
         // This key must be built the same way as in the layout method, or every lookup misses and
         // falls to the final default.
@@ -84,7 +84,7 @@ public partial class WorldFlags : MonoBehaviour
     /// Returns true only for the 13 listed cells, a staircase in the corner near x 1054–1058, y
     /// 1015–1019. All other input returns false.
     /// </summary>
-    public static bool DFRR28_52901cb57e61cc305f811dad41a57297706c7ff4(int x, int y)
+    public static bool IsStaircaseCell(int x, int y)
     {
         Vector2[] positions = new Vector2[]
         {
@@ -135,7 +135,7 @@ public partial class WorldFlags : MonoBehaviour
     /// Vector2.ToString(), so this writer and the lookup reader must keep building keys the same
     /// way.
     /// </summary>
-    public static void DFRR28_7dca55b870e163b5cb8e25f78a0cac65366d0875()
+    public static void BuildTownGrid()
     {
         float factor = 126f;
         DFRR28_f74f7b0db86e66672bcdcea2ffdf7adfa0927e56();
@@ -168,7 +168,7 @@ public partial class WorldFlags : MonoBehaviour
 
                 // The random name is drawn only when no fixed entry matched, so fixed names never
                 // use up the pool.
-                if (print) nameForPos = DFRR28_d06375ed1043d6805ee63b612504d7b64e73605d();
+                if (print) nameForPos = DrawBlockName();
                 for (int i = 0; i < 7; i++)
                 {
                     for (int j = 0; j < 7; j++)
@@ -245,7 +245,7 @@ public partial class WorldFlags : MonoBehaviour
     /// Draws a block name without replacement. Each name is removed once used, so no name repeats
     /// until the list is empty. After that, every call returns the same fallback label.
     /// </summary>
-    public static string DFRR28_d06375ed1043d6805ee63b612504d7b64e73605d()
+    public static string DrawBlockName()
     {
         string obj;
         if (DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.Count == 0)
@@ -299,9 +299,9 @@ public partial class WorldFlags : MonoBehaviour
     /// Fills the prefab-by-name map from the exterior manifest. This needs the manifest instance to
     /// be available when it is called.
     /// </summary>
-    public static void DFRR28_8236e7ecf62f0681b7787c41ed211ac7200c6b38()
+    public static void FillPrefabsByName()
     {
-        DFRR28_075de211fa5ecb7a04af33886f8df4f68a760b2b();
+        RegisterPrefabsByName();
         DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = 121;
     }
 
@@ -324,71 +324,71 @@ public partial class WorldFlags : MonoBehaviour
     /// in the order shown, so when two prefabs share a name, the one from a later group replaces
     /// the earlier one; otherObjects always wins. An empty array just registers nothing.
     /// </summary>
-    private static void DFRR28_075de211fa5ecb7a04af33886f8df4f68a760b2b()
+    private static void RegisterPrefabsByName()
     {
         float factor = 181.25f;
         float factor1 = 87.25f;
         float factor2 = -28.5f;
         GlobalExteriorManifest globalExteriorManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
         for (var i = 0; i < globalExteriorManifest.randomVehiclesUrban.Length; i++)
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesUrban[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesUrban[i]);
         for (var i = 0; i < globalExteriorManifest.randomVehiclesUrbanCrashed.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesUrbanCrashed[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesUrbanCrashed[i]);
             DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 - DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesSuburban.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesSuburban[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesSuburban[i]);
             DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = (int) (21 + DFRR28_b14c7ed82ba9d06be07b49d9b82b599a6fd4338a);
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesSuburbanCrashed.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesSuburbanCrashed[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesSuburbanCrashed[i]);
             DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = 31;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesServices.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesServices[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesServices[i]);
             DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5 = 48.25f + DFRR28_b6210863d456f0167c1e7160520323e96a04fa18;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesServicesCrashed.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesServicesCrashed[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesServicesCrashed[i]);
             DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07 = (int) factor;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesMilitary.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesMilitary[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesMilitary[i]);
             DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4 = -58.25f;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomVehiclesMilitaryCrashed.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomVehiclesMilitaryCrashed[i]);
+            RegisterPrefab(globalExteriorManifest.randomVehiclesMilitaryCrashed[i]);
             DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = (int) factor1;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomBodies.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomBodies[i]);
+            RegisterPrefab(globalExteriorManifest.randomBodies[i]);
             DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int) factor2;
         }
 
         for (var i = 0; i < globalExteriorManifest.randomMisc.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.randomMisc[i]);
+            RegisterPrefab(globalExteriorManifest.randomMisc[i]);
             DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = -14;
         }
 
         for (var i = 0; i < globalExteriorManifest.otherObjects.Length; i++)
         {
-            DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(globalExteriorManifest.otherObjects[i]);
+            RegisterPrefab(globalExteriorManifest.otherObjects[i]);
             DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4 = 179.75f;
         }
     }
@@ -404,7 +404,7 @@ public partial class WorldFlags : MonoBehaviour
     /// Uses indexer assignment rather than Add, so a duplicate name overwrites the earlier entry
     /// instead of throwing. A null obj throws when its name is read.
     /// </summary>
-    public static void DFRR28_97dc8cb675ab75beea18b788ab45540417f883c3(GameObject obj)
+    public static void RegisterPrefab(GameObject obj)
     {
         DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[obj.name] = obj;
         DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int) (46.75f - DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012);

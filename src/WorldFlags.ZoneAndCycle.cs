@@ -7,7 +7,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 	/// Returns true only when the feature is enabled, at least one allow box exists, the position
 	/// lies in no deny box and lies in at least one allow box.
 	/// </summary>
-	public static bool DFRR28_bde2316115b5532a013eee739703e987a1558347()
+	public static bool IsInAllowedZone()
 	{
 		int allowCount = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbc2b32103d5c9b18d6e52cb77d15a438ffc72d1f()));
 		int denyCount = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4817a11a540f482c38b69eee4f8c1753f0eaec6f()));

@@ -68,5 +68,5 @@ public partial class loadJSON
     public static int preparedY;
     static void PrepareTile(int x, int y) { preparedX = x; preparedY = y; }
     static UnityEngine.GameObject SpawnObject(UnityEngine.GameObject obj, object target, object isPlacementObject, float x, float y, float z) =>
-        WorldFlags.DFRR28_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(obj, target, isPlacementObject, x, y, z);
+        WorldFlags.SpawnObject(obj, target, isPlacementObject, x, y, z);
 }

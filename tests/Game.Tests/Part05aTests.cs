@@ -72,7 +72,7 @@ public class Part05aTests
         PlayerLoop.Reset();
         WorldFlags.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
         WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
-        WorldFlags.DFRR28_7dca55b870e163b5cb8e25f78a0cac65366d0875();
+        WorldFlags.BuildTownGrid();
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
         DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
         var panel = new GameObject("Panel").AddComponent<DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b>();

@@ -68,7 +68,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
     }
 
-    // The barricade log under the names the server handler (SmartFoxHandler.7) uses: saving the log
+    // The barricade log under the names the server handler (SmartFoxHandler.UserVariables) uses: saving the log
     // and setting the exits and entrances from it again. Its activeCount is the pool-built flag that
     // Difficulty's pool build sets and the handler's own send (.12) reads under its hidden name.
     public static int activeCount

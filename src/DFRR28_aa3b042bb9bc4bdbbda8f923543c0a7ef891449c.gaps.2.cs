@@ -251,7 +251,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);
     }
 
-    // The enemy values of a player update (SmartFoxHandler.10 calls this class EnemyManager): what a
+    // The enemy values of a player update (SmartFoxHandler.CallbackMessage calls this class EnemyManager): what a
     // peer sent goes to the registry (GetValue/SetValue); what this client last took over for its own
     // copy of the unit is the stored copy (GetStoredValue, -1 when it has none).
     static System.Collections.Generic.Dictionary<string, int[]> storedInts = new System.Collections.Generic.Dictionary<string, int[]>();
@@ -388,7 +388,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         MarkSeen(mpnum);
     }
 
-    // A peer's update reached this client (SmartFoxHandler.10, the one caller). Empty: no file reads a glitch seal or
+    // A peer's update reached this client (SmartFoxHandler.CallbackMessage, the one caller). Empty: no file reads a glitch seal or
     // holds a one-minute timer under any name (searched: every glitch/seal name, every realtime comparison of the files).
     public static void sealGlitchesTimerForAMinute()
     {

@@ -1,5 +1,5 @@
 // DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 (the weapon): its shot (the generator ok, whose steps the
-// readable copy PlayerWeapon.2.cs FireWeapon holds) and its fixed step (PlayerWeapon.cs: fire blend, shot
+// readable copy PlayerWeapon.Firing.cs FireWeapon holds) and its fixed step (PlayerWeapon.cs: fire blend, shot
 // cooldown, chainsaw loop), written on the weapon's own fields and members.
 using UnityEngine;
 using UnityScript.Lang;
@@ -350,7 +350,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                         w.gNozz.transform.Rotate(Vector3.up, cpr);
                         cof = w.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                         // The muzzle ray's layers: the weapon's GetLayerMask (WeaponController.2.cs), from the same three
-                        // values the readable copy resolves its launch's mask from (PlayerWeapon.2.cs:465).
+                        // values the readable copy resolves its launch's mask from (PlayerWeapon.Firing.cs:465).
                         w.DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(cof, cop, coq, 14f, w.GetLayerMask(w.pvpStatus, SecureValue.Decode(w.wElementalType), w.factionIndex));
                     }
                     return;

@@ -140,7 +140,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // One shot of a burst: the hit-scan ray from the nozzle along direction. The seventh value is the hit multiplier
-    // (the readable copy's FireBullet callers, PlayerWeapon.2.cs:564/581, pass its hitMultiplier 1): the ray passes it
+    // (the readable copy's FireBullet callers, PlayerWeapon.Firing.cs:564/581, pass its hitMultiplier 1): the ray passes it
     // to the body's hit in the place the melee box passes the same value, and its twin BasicWeapon.FireWeapon takes it
     // as DEF_TYPED_DMGMOD before its layerMask; the ray's mask is the weapon's GetLayerMask (WeaponController.2.cs).
     // A flamethrower's shot, which the readable copy's shot sends down this bullet path, is its flame projectile:

@@ -3,7 +3,7 @@
 public partial class ZoneNames
 {
     public static string Name01() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Name01));
-    // The 2nd player field is the player's name (SmartFoxHandler.10 keeps it as text and puts the sender's name there).
+    // The 2nd player field is the player's name (SmartFoxHandler.CallbackMessage keeps it as text and puts the sender's name there).
     public static string Name02() => PlayerValues.NameKey();
     public static string Name03() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Name03));
     public static string Name04() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Name04));

@@ -69,7 +69,7 @@ public static partial class Program
         while (!peer.client.isInRoom)
         {
             // A refused connection leaves the client disconnected and its handler on the next server of the list
-            // (the game's rotation, SmartFoxHandler.3): the peer's game connects again there, as the game's network
+            // (the game's rotation, SmartFoxHandler.Connection): the peer's game connects again there, as the game's network
             // routine does.
             if (peer.client.smartFox == null)
                 peer.client.Connect(peer.name, peer.handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);

@@ -61,7 +61,7 @@ public partial class TextTable
     public static string ReturnParameter() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ReturnParameter));
     public static string ReturnUriParameter() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ReturnUriParameter));
     public static string SecondCounterKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondCounterKey));
-    // SmartFoxHandler.7 reads a player update under these: the message number .10 sets, the player's id and tag.
+    // SmartFoxHandler.UserVariables reads a player update under these: the message number SmartFoxHandler.CallbackMessage sets, the player's id and tag.
     public static string SequenceKey() => PlayerValues.MessageNumKey();
     public static string ServerFullMessage() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerFullMessage));
     public static string SessionKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SessionKey));

@@ -1,12 +1,12 @@
-// SmartFoxHandler: what its player-out part (.6: a player leaving or finishing, and the release of the units that
-// player controlled) uses and no file holds, under the names .6 gives the game's own parts.
+// SmartFoxHandler: what its player-out part (PlayerOut.cs: a player leaving or finishing, and the release of the units that
+// player controlled) uses and no file holds, under the names PlayerOut.cs gives the game's own parts.
 using System;
 using UnityEngine;
 
 public partial class SmartFoxHandler
 {
-    // The slots' points and names as UpdatePlayerData (.8) keeps them (protected): the points field is the update's
-    // points key (PlayerValues.PointsKey), which .8 keeps as the slot's title.
+    // The slots' points and names as UpdatePlayerData (PlayerData.cs) keeps them (protected): the points field is the update's
+    // points key (PlayerValues.PointsKey), which PlayerData.cs keeps as the slot's title.
     private string[] DFRR28_73e8d652fa78b634de91da1ec052b11f53fa798c { get { return playerTitles; } }
     private string[] DFRR28_6dbb23a826d23e298e3d8c55ffd0058ebe31707d { get { return playerNames; } }
 

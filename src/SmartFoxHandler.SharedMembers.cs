@@ -7,9 +7,9 @@ using UnityEngine;
 
 public partial class SmartFoxHandler
 {
-	// The multiplayer object (.2/.5/.6/.12); .3 calls it gameServerManager, .4 networkManager, .10 sfs.
+	// The multiplayer object (CallbackQueue.cs/RoomUsers.cs/PlayerOut.cs/PlayerUpdate.cs); Connection.cs calls it gameServerManager, RoomEvents.cs networkManager, CallbackMessage.cs sfs.
 	[NonSerialized] public SFSMultiplayer DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
-	// Taken from the scene cache when not yet set, as the callback pump (.2) takes it: a connection's outcome can
+	// Taken from the scene cache when not yet set, as the callback pump (CallbackQueue.cs) takes it: a connection's outcome can
 	// come before the handler's first frame (the web player's refused socket policy, ServerConnectionData).
 	private SFSMultiplayer gameServerManager
 	{
@@ -22,7 +22,7 @@ public partial class SmartFoxHandler
 	private SFSMultiplayer networkManager { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 	private SFSMultiplayer sfs { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 
-	// The server in use (index into the multiplayer's server lists); .3 calls it currentServerIndex.
+	// The server in use (index into the multiplayer's server lists); Connection.cs calls it currentServerIndex.
 	[NonSerialized] public int DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f;
 	private int currentServerIndex
 	{
@@ -31,14 +31,14 @@ public partial class SmartFoxHandler
 	}
 	[NonSerialized] public int failedConnectionCount;
 
-	// The name of the user in each player slot (.5/.6); .9 calls it userArray, .7/.13 slotNames.
+	// The name of the user in each player slot (RoomUsers.cs/PlayerOut.cs); PlayerSlots.cs calls it userArray, UserVariables.cs/EffectTimers.cs slotNames.
 	[NonSerialized] public string[] DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430 = new string[20];
 	private string[] userArray { get { return DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430; } }
 	[NonSerialized] public string[] userIdArray = new string[20];
-	// Set for a slot whose user left with a notice already given (.6), so the leave (.5) is silent.
+	// Set for a slot whose user left with a notice already given (PlayerOut.cs), so the leave (RoomUsers.cs) is silent.
 	[NonSerialized] public bool[] DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c = new bool[20];
 
-	// The active players (.2); .3 calls them activePlayers, taken from playerSlots.
+	// The active players (CallbackQueue.cs); Connection.cs calls them activePlayers, taken from playerSlots.
 	[NonSerialized] public UnityScript.Lang.Array DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005 = new UnityScript.Lang.Array();
 	private UnityScript.Lang.Array activePlayers { get { return DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005; } }
 	[NonSerialized] public string[] DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39 = new string[20];
@@ -49,7 +49,7 @@ public partial class SmartFoxHandler
 	[NonSerialized] public bool inLoginWindow;
 	[NonSerialized] public bool hideChatLog;
 
-	// Lobby values of each slot (.9).
+	// Lobby values of each slot (PlayerSlots.cs).
 	[NonSerialized] public int[] LobbyLoban = new int[20];
 	[NonSerialized] public int[] LobbyPlayerLVL = new int[20];
 	[NonSerialized] public int[] LobbyPlayerClass = new int[20];
@@ -76,13 +76,13 @@ public partial class SmartFoxHandler
 	static float DFRR28_b1d7496ae350d69228e0b458870cbf492b35caea;
 	static float DFRR28_dc066249238f016c17af07024240eae7e0c8bb7a;
 
-	// Awake's set-up: starts the periodic reset of the player lists (.2).
+	// Awake's set-up: starts the periodic reset of the player lists (CallbackQueue.cs).
 	private void InitializeHandler()
 	{
 		DFRR28_3c4a0d07277e607a70f71d5358d220f62a7e5828();
 	}
 
-	// The offline reset (.3 and .4 name it differently): the slots are cleared, their objects kept.
+	// The offline reset (Connection.cs and RoomEvents.cs name it differently): the slots are cleared, their objects kept.
 	private void ResetMultiplayerState(bool destroyObjects, bool lobbySlotsOnly)
 	{
 		ClearPlayers(destroyObjects, lobbySlotsOnly);
@@ -93,7 +93,7 @@ public partial class SmartFoxHandler
 		ClearPlayers(destroyObjects, lobbySlotsOnly);
 	}
 
-	// .2's wrappers: clearing a slot (.9) and activating a player.
+	// CallbackQueue.cs's wrappers: clearing a slot (PlayerSlots.cs) and activating a player.
 	private void DFRR28_8951810db0fea9a279d55686e4a8e60b26914373(int playerNum)
 	{
 		ClearPlayerEntry(playerNum);
@@ -129,7 +129,7 @@ public partial class SmartFoxHandler
 		if (playerNum > -1) DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
 	}
 
-	// A chat line {player, message, color} (.3) and a server notice {sender, message, color} (.4) go to
+	// A chat line {player, message, color} (Connection.cs) and a server notice {sender, message, color} (RoomEvents.cs) go to
 	// the chat log.
 	private void ReceiveChatMessage(Hashtable message)
 	{
@@ -147,8 +147,8 @@ public partial class SmartFoxHandler
 		return SecureValue.Encode(value);
 	}
 
-	// The receive chain of a player update: .4 calls it handleAnimationResponse, .9 OnUserMessage and
-	// HandleUserMessage; .10 holds it as callbackMessage.
+	// The receive chain of a player update: RoomEvents.cs calls it handleAnimationResponse, PlayerSlots.cs OnUserMessage and
+	// HandleUserMessage; CallbackMessage.cs holds it as callbackMessage.
 	private void handleAnimationResponse(string message, SmartFoxClientAPI.Data.User user, CallbackDataHolder callbackData)
 	{
 		OnUserMessage(message, user, callbackData);
@@ -159,13 +159,13 @@ public partial class SmartFoxHandler
 		callbackMessage(message, user, callbackData);
 	}
 
-	// The send chain of a player update: .11 calls it DoRefreshZone; .12 holds it as SendPlayerUpdate.
+	// The send chain of a player update: ReplyHandlers.cs calls it DoRefreshZone; PlayerUpdate.cs holds it as SendPlayerUpdate.
 	private void DoRefreshZone(Hashtable values, bool leave)
 	{
 		SendPlayerUpdate(values, leave);
 	}
 
-	// The per-frame check of the stored snapshots (.12).
+	// The per-frame check of the stored snapshots (PlayerUpdate.cs).
 	private void DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c()
 	{
 		VerifySnapshots();
@@ -218,8 +218,8 @@ public partial class SmartFoxHandler
 		DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.SetInstanceId(0);
 	}
 
-	// The receive dispatch of a player's values: .10 calls debugConvert, .7 holds HandleUserVariables;
-	// .7 calls ApplyUserVariables, .8 holds UpdatePlayerData.
+	// The receive dispatch of a player's values: CallbackMessage.cs calls debugConvert, UserVariables.cs holds HandleUserVariables;
+	// UserVariables.cs calls ApplyUserVariables, PlayerData.cs holds UpdatePlayerData.
 	private void debugConvert(Hashtable userVars, int userId)
 	{
 		HandleUserVariables(userVars, userId);
@@ -237,14 +237,14 @@ public partial class SmartFoxHandler
 			NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
 	}
 
-	// A player whose update does not parse is dropped from the player list (.10).
+	// A player whose update does not parse is dropped from the player list (CallbackMessage.cs).
 	private void debugPlayerList(string userName)
 	{
 		RemoveUserEntry(userName);
 	}
 
-	// The key lists of a player update (.11 fills them): the player fields and the agent fields. .10
-	// calls them _playerVarsArray/_enemyVarsArray, .12 by their hashed names; .10 and .12 call their
+	// The key lists of a player update (ReplyHandlers.cs fills them): the player fields and the agent fields. CallbackMessage.cs
+	// calls them _playerVarsArray/_enemyVarsArray, PlayerUpdate.cs by their hashed names; CallbackMessage.cs and PlayerUpdate.cs call their
 	// initialiser initPlayerVarsArray and DFRR28_205ace87....
 	private List<string> _playerVarsArray { get { return refreshZoneNames; } }
 	private List<string> _enemyVarsArray { get { return refreshZoneMiscNames; } }
@@ -261,11 +261,11 @@ public partial class SmartFoxHandler
 		ConnectToReplyMiscHandler();
 	}
 
-	// The sequence number of the next player update, and the agent row that .12 sends next.
+	// The sequence number of the next player update, and the agent row that PlayerUpdate.cs sends next.
 	[NonSerialized] public int DFRR28_76ed4e1e83c5820cec7852d9baecf05c374cbc9d;
 	static int DFRR28_45ac20e7c3dbb9dbabe6072f7d62e441c442cb26;
 
-	// Protected values of each slot (.12 checks them against their saved copies).
+	// Protected values of each slot (PlayerUpdate.cs checks them against their saved copies).
 	[NonSerialized] public long[] DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675 = new long[20];
 	[NonSerialized] public float[] DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b = new float[20];
 	[NonSerialized] public long[] DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c = new long[20];
@@ -273,7 +273,7 @@ public partial class SmartFoxHandler
 	[NonSerialized] public string[] DFRR28_34353d7f20949ec815165612ed8d0db079e1c976 = new string[20];
 	[NonSerialized] public float[] DFRR28_6bb2aa724e4608391889321d5491234d26439127 = new float[20];
 
-	// Users whose updates are ignored from now on, and the note users (.10).
+	// Users whose updates are ignored from now on, and the note users (CallbackMessage.cs).
 	private UnityScript.Lang.Array _messageArray = new UnityScript.Lang.Array();
 	private UnityScript.Lang.Array _currentNoteArray = new UnityScript.Lang.Array();
 	private UnityScript.Lang.Array _activeNoteArray = new UnityScript.Lang.Array();
@@ -284,7 +284,7 @@ public partial class SmartFoxHandler
 		if (!keepActive && index < _activeNoteArray.length) _activeNoteArray.RemoveAt(index);
 	}
 
-	// The value boxing of .12's Encode overloads: the value goes through unchanged.
+	// The value boxing of PlayerUpdate.cs's Encode overloads: the value goes through unchanged.
 	public virtual float DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(float value)
 	{
 		return value;
@@ -295,7 +295,7 @@ public partial class SmartFoxHandler
 		return value;
 	}
 
-	// Scratch values of .10 and .12.
+	// Scratch values of CallbackMessage.cs and PlayerUpdate.cs.
 	static float DFRR28_f911c8bec08d851717954636a8f14ac9fb981e9a;
 	static float DFRR28_cc90c4e2e97ccd0c4c3f5e8e9c27db0464ea0ae8;
 	static float DFRR28_b057168592e1b66c2a62a0431c2dcbe94c804f45;
@@ -386,12 +386,12 @@ public partial class SmartFoxHandler
 			return points;
 		}
 	}
-	// A slot's ping (Hud's score list shows it, the position sync steps on it), the update's ping field (.8 keeps it
+	// A slot's ping (Hud's score list shows it, the position sync steps on it), the update's ping field (PlayerData.cs keeps it
 	// as the state).
 	public int[] DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return playerStates; } }
 	public DateTime[] DFRR28_7eb3099a08dcd2265e29806519f7f03372a4f3e7 { get { return lastUpdateTimes; } }
 
-	// .7 and .13 call the name-slot array slotNames and the leave flags slotReserved; .7 calls the
+	// UserVariables.cs and EffectTimers.cs call the name-slot array slotNames and the leave flags slotReserved; UserVariables.cs calls the
 	// multiplayer object instanceManager, showing a slot SetSlotActive and freeing a name ReleaseName.
 	private string[] slotNames { get { return DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430; } }
 	private bool[] slotReserved { get { return DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c; } }
@@ -419,7 +419,7 @@ public partial class SmartFoxHandler
 		if (!keepState) mp.isConnected = false;
 	}
 
-	// Per player slot, what the timer routine (.13) ticks every 0.1 s: an effect's time left, its value
+	// Per player slot, what the timer routine (EffectTimers.cs) ticks every 0.1 s: an effect's time left, its value
 	// and state, and a cooldown's time left, id and end flag (protected numbers, as IntPrefs keeps them).
 	// They start at a protected zero (a raw 0 reads back as -1, a cooldown that ends on every pass).
 	[NonSerialized] public float[] effectTimers = ProtectedZeros();
@@ -448,7 +448,7 @@ public partial class SmartFoxHandler
 		Debug.Log(Keys.NamedText(nameof(OnCooldownEnd)) + cooldownId);
 	}
 
-	// The timer routine (SecondRoutine, .13 holds its steps): its handler and the slot it is at.
+	// The timer routine (SecondRoutine, EffectTimers.cs holds its steps): its handler and the slot it is at.
 	internal sealed partial class TimerGenerator
 	{
 		internal SmartFoxHandler cij;
@@ -476,7 +476,7 @@ public partial class SmartFoxHandler
 	}
 
 	// FirstRoutine's generator (Awake starts it): no file holds its steps, so it ends at once. Searched: the handler's
-	// parts (.2-.13: their routines are the list reset, .2, and the timer routine mi = TimerGenerator, .13, which
+	// parts (CallbackQueue.cs to EffectTimers.cs: their routines are the list reset, CallbackQueue.cs, and the timer routine mi = TimerGenerator, EffectTimers.cs, which
 	// takes the handler; mg is built with no argument, so its steps could reach no field of the handler, and the
 	// handler's own unread fields, realWorldTime, gameWorldTime, counter1-3, textList1/2, stateValue, are read and
 	// written by no file); every generator built with no owner (the main loop's queue, countdown and panel
@@ -500,7 +500,7 @@ public partial class SmartFoxHandler
 		}
 	}
 
-	// What UpdatePlayerData (.8) keeps per player slot from a player's server update, numbers and texts
+	// What UpdatePlayerData (PlayerData.cs) keeps per player slot from a player's server update, numbers and texts
 	// protected as IntPrefs keeps them; the labels the HUD shows; when the slot was last updated.
 	[NonSerialized] public long[] playerIds = new long[20];
 	// Each slot's report of the encounter's bandit health (one value per bandit, joined by 'A'), which BanditUnit merges.
@@ -550,7 +550,7 @@ public partial class SmartFoxHandler
 		return value ?? string.Empty;
 	}
 
-	// What HandleUserVariables (.7) keeps per slot: the names held before a user left, a slot by its
+	// What HandleUserVariables (UserVariables.cs) keeps per slot: the names held before a user left, a slot by its
 	// user's name, and the protected sequence number, user id, session and tag of the user in it.
 	[NonSerialized] public string[] previousSlotNames = new string[20];
 	[NonSerialized] public Hashtable slotByName = new Hashtable();
@@ -559,7 +559,7 @@ public partial class SmartFoxHandler
 	[NonSerialized] public long[] slotSessions = new long[20];
 	[NonSerialized] public string[] slotTags = new string[20];
 
-	// .7 reads the room's practice flag and the local player's master flag on roomSettings and
+	// UserVariables.cs reads the room's practice flag and the local player's master flag on roomSettings and
 	// localPlayer, and keeps the score board through scoreBoard and playerList: all of them are this
 	// handler's. A practice room keeps no barricade counters; the master is the room's lowest user id.
 	private SmartFoxHandler roomSettings { get { return this; } }
@@ -603,7 +603,7 @@ public partial class SmartFoxHandler
 			if (!string.IsNullOrEmpty(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[slot])) showObjectVisibility(slot, true);
 	}
 
-	// A user whose update carries this flag is out: .6's HandlePlayerOut (the same values, which nothing called).
+	// A user whose update carries this flag is out: PlayerOut.cs's HandlePlayerOut (the same values, which nothing called).
 	private void HandleUserReset(Hashtable userVars, int userId)
 	{
 		HandlePlayerOut(userVars, userId);

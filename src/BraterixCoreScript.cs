@@ -288,7 +288,7 @@ public partial class BraterixCoreScript : MonoBehaviour
 					+ pendingObject.transform.position.z.ToString(KeyStrings.NumberFormat());
 				BarricadeStore.DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(line);
 				// The character's state changes only after its line has been written.
-				character.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
+				character.SetBoxActive(false, true);
 				scratchIntF = (int)(96.75f + scratchIntE);
 			}
 		}

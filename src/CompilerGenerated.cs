@@ -3,12 +3,12 @@
 public static class CompilerGenerated
 {
     /// <summary>A comparison of two search boxes, as a Boo callable.</summary>
-    public delegate int pi(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2);
+    public delegate int pi(SearchableItemScript o1, SearchableItemScript o2);
 
     public static class pk
     {
         /// <summary>The callable as the Comparison that List.Sort takes.</summary>
-        public static System.Comparison<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> Adapt(pi callable)
+        public static System.Comparison<SearchableItemScript> Adapt(pi callable)
         {
             return (o1, o2) => callable(o1, o2);
         }

@@ -83,7 +83,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 			DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)num;
 			// Assumes every prefab copy has a teleporter child; if one does not,
 			// GetComponentInChildren returns null and the next line throws.
-			var exteriorTeleporter = list3[num4].GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+			var exteriorTeleporter = list3[num4].GetComponentInChildren<SearchableItemScript>();
 			exteriorTeleporter.eventBox = true;
 			exteriorTeleporter.exemptFromChecks = true;
 			DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3 = 117.75f;
@@ -128,7 +128,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// </summary>
 	public virtual void DestroyAllTeleporters()
 	{
-		var exteriorTeleporters = FindObjectsOfType<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+		var exteriorTeleporters = FindObjectsOfType<SearchableItemScript>();
 		for (var i = 0; i < exteriorTeleporters.Length; i++)
 		{
 			Destroy(exteriorTeleporters[i].gameObject);
@@ -153,7 +153,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// True when the teleporter lies outside the rectangle formed by the four bounds on x and z; y
 	/// is not checked, and a point exactly on a bound counts as inside.
 	/// </summary>
-	public override bool IsOutOfBounds(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a teleporter)
+	public override bool IsOutOfBounds(SearchableItemScript teleporter)
 	{
 		var result = teleporter.transform.position.x < WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
 		if (!result)

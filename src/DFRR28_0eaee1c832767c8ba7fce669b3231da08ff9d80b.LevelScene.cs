@@ -70,8 +70,8 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     // because the result is used without a null check.
                     candidate.SetActive(true);
                     DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = -4;
-                    DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a trigger =
-                        candidate.GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                    SearchableItemScript trigger =
+                        candidate.GetComponentInChildren<SearchableItemScript>();
                     // The trigger is flagged as an event box and exempt from checks before its own
                     // setup method runs, so that setup already sees both flags.
                     trigger.eventBox = (true);

@@ -288,7 +288,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 
 			internal int pickIndex;
 
-			internal DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a component;
+			internal SearchableItemScript component;
 
 			internal int destroyIndex;
 
@@ -408,7 +408,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 							candidates[pickIndex].transform.Rotate(0f, DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 360), 0f);
 							candidates[pickIndex].SetActive(true);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)(b);
-							component = candidates[pickIndex].GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+							component = candidates[pickIndex].GetComponentInChildren<SearchableItemScript>();
 							// These flags are set before the component method runs, so that call
 							// already sees the object as an event box.
 							component.eventBox = true;

@@ -127,7 +127,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// Orders objects by world x position, with a null before any non-null and two nulls equal, so
     /// it can serve as a sort comparison.
     /// </summary>
-    internal int apq ( DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1,DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2 ) { 
+    internal int apq ( SearchableItemScript o1,SearchableItemScript o2 ) { 
 		int result = default(int);
 		if (((UnityEngine.Object)o1) == null && ((UnityEngine.Object)o2) == null) result = 0;
 		else if (((UnityEngine.Object)o1) == null) result = -1;
@@ -141,7 +141,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// <summary>
     /// Same ordering as apr's neighbour above: null first, then ascending world x.
     /// </summary>
-    internal int apr ( DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1,DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2 ) { 
+    internal int apr ( SearchableItemScript o1,SearchableItemScript o2 ) { 
 		int result = default(int);
 		if (((UnityEngine.Object)o1) == null && ((UnityEngine.Object)o2) == null) result = 0;
 		else if (((UnityEngine.Object)o1) == null) result = -1;

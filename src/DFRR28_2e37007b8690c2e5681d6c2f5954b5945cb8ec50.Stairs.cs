@@ -231,7 +231,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         public static void DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0()
         {
             UnityEngine.GameObject a;
-			DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a b;
+			SearchableItemScript b;
 			string c;
 			System.Collections.IEnumerator e = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)DFRR28_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c);
 			while (e.MoveNext())
@@ -246,7 +246,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
 				// but the Clear below still drops them.
 				if ((bool)(UnityEngine.Object)a)
 				{
-					b = a.GetComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+					b = a.GetComponent<SearchableItemScript>();
 					UnityScript.Lang.UnityRuntimeServices.Update(e, (object)a);
 					// The line starts with three fields, each followed by one space. The
 					// coordinates come after, giving "f1 f2 f3 x y z".
@@ -263,7 +263,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                     // The log is written before the removal call, so the position is read while
                     // the object still exists.
                     DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(c);
-					b.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
+					b.SetBoxActive(false, true);
                     DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = 90.5f;
 				}
 			}
@@ -304,13 +304,13 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         /// </summary>
         public static void DFRR28_1ec5591980f316856ddd3e972c0c4fa7c0e9774e()
         {
-            DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[] a = 
+            SearchableItemScript[] a = 
 				(object)UnityEngine.Object.FindObjectsOfType(
-				typeof(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a))
-				as DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[];
+				typeof(SearchableItemScript))
+				as SearchableItemScript[];
 			int b = 0;
             int c = 0;
-            DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[] e = a;
+            SearchableItemScript[] e = a;
             // Exempt objects are never counted. With none present, the count is 0 and cannot beat
             // a stored non-negative value.
             for (int g = ((System.Array)e).Length; c < g; c++) if (!e[c].exemptFromChecks) b++;

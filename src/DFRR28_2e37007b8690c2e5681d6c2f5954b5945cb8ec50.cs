@@ -86,9 +86,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     [NonSerialized]
     public static GameObject DFRR28_82923685eb06f4ae34e916725cf229911eb5f045;
     [NonSerialized]
-    public static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965;
+    public static SearchableItemScript DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965;
     [NonSerialized]
-    public static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+    public static SearchableItemScript DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
     [NonSerialized]
     public static float DFRR28_c5d0268de26a539d3139dcf035ddf2f598d9cace;
     [NonSerialized]
@@ -300,9 +300,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     [NonSerialized]
     public static bool DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30;
     [NonSerialized]
-    public static System.Collections.Generic.Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1 = new System.Collections.Generic.Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static System.Collections.Generic.Dictionary<string, SearchableItemScript> DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1 = new System.Collections.Generic.Dictionary<string, SearchableItemScript>();
     [NonSerialized]
-    public static List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2 = new List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static List<SearchableItemScript> DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2 = new List<SearchableItemScript>();
     [NonSerialized]
     public static float DFRR28_e31f9d25b00b1d3a746a8a2e067b939c2f6c12eb = 0.3f;
     [NonSerialized]

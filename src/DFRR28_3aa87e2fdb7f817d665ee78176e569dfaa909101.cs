@@ -533,7 +533,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	{
 		// Damage numbers are shown only for player 0, only when both singletons exist, and only
 		// when the option is on. If the pool gives back null, the number is dropped.
-		if (playerNum == 0 && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.damageNumbersOn)
+		if (playerNum == 0 && SettingsManager.instance != null && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && SettingsManager.instance.damageNumbersOn)
 		{
 			DamagePopup damageNumber = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_281447ea88fbddbba01a6f564e3eec2da86812a4();
 			if (damageNumber != null)
@@ -556,7 +556,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
 	{
 		// Tracers follow the same rule: player 0 only, both singletons present, option on.
-		if (playerNum == 0 && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.tracersOn)
+		if (playerNum == 0 && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && SettingsManager.instance != null && SettingsManager.instance.tracersOn)
 		{
 			Assets.Scripts.BulletTracer tracer = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_c891d203b8542d6c67bd6d1ebf1fa5a970fd33cf();
 			if (tracer != null)

@@ -64,7 +64,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 // only the alpha step is skipped and the renderers still get the material.
                 if (frostMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = frostMaterial.color;
                     color.a = transparency;
                     frostMaterial.color = color;
@@ -72,7 +72,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (frostMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = frostMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     frostMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = frostMaterial;
@@ -82,7 +82,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
             {
                 if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = smokeMaterial.color;
                     color.a = transparency;
                     smokeMaterial.color = color;
@@ -90,7 +90,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = smokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     smokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = smokeMaterial;
@@ -106,7 +106,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
             {
                 if (sandMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = sandMaterial.color;
                     color.a = transparency;
                     sandMaterial.color = color;
@@ -114,7 +114,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (sandMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = sandMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     sandMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = sandMaterial;
@@ -124,7 +124,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
             {
                 if (sandSmokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = sandSmokeMaterial.color;
                     color.a = transparency;
                     sandSmokeMaterial.color = color;
@@ -132,7 +132,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (sandSmokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = sandSmokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     sandSmokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = sandSmokeMaterial;
@@ -147,7 +147,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
             {
                 if (flameMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = flameMaterial.color;
                     color.a = transparency;
                     flameMaterial.color = color;
@@ -155,7 +155,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (flameMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = flameMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     flameMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = flameMaterial;
@@ -165,7 +165,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
             {
                 if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
-                    float transparency = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    float transparency = SettingsManager.instance.particleTransparency;
                     Color color = smokeMaterial.color;
                     color.a = transparency;
                     smokeMaterial.color = color;
@@ -173,7 +173,7 @@ public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
                 else if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
                     Color tint = smokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
-                    tint.a = DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency;
+                    tint.a = SettingsManager.instance.particleTransparency;
                     smokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = smokeMaterial;

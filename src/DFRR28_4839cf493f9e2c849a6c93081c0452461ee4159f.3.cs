@@ -64,7 +64,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
 			// Entries that are null or destroyed are skipped without a record but are still
 			// dropped by the Clear below.
 			if (target != null) {
-				DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a component = target.GetComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+				SearchableItemScript component = target.GetComponent<SearchableItemScript>();
 				UnityEngine.Vector3 position = target.transform.position;
 				string record = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()) + " "
 					+ DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()) + " "
@@ -75,7 +75,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngi
 				DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(record);
 				// This assumes every tracked object carries the component. Without it, the call
 				// throws partway through, before the list is cleared.
-				component.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
+				component.SetBoxActive(false, true);
 			}
 		}
 		// The list is cleared only after every entry is recorded and released.

@@ -332,12 +332,12 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                             var obj = (GameObject)current;
                             // Reset on every item so a null object cannot reuse the previous
                             // item's marker.
-                            DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a marker = null;
+                            SearchableItemScript marker = null;
                             if (obj)
                             {
                                 obj.SetActive(true);
                                 UnityRuntimeServices.Update(iterator, obj);
-                                marker = obj.GetComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                                marker = obj.GetComponent<SearchableItemScript>();
                                 UnityRuntimeServices.Update(iterator, obj);
                                 DFRR28_136fc17c32635d21f74441abac06cb68239f60d1 = 2 - DFRR28_3210473909e285971909d95710af2f345d1c92f1;
                             }
@@ -353,7 +353,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                                 marker.DFRR28_bed942004461652569239b88643f86e4f4388bb9(marker.gameObject.transform.parent,
                                     new Color(0.588f, 0.588f, 0.588f));
                                 DFRR28_a019903b505a84cc83af05dcd87371569f54bc09 = (int)fillerD;
-                                marker.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, false);
+                                marker.SetBoxActive(false, false);
                                 DFRR28_642bfbc510e91341d17d99e0e8a35d585d1d6e8b = 22;
                             }
                         }

@@ -214,7 +214,7 @@ DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 85.75f;
 // Only remote slots from 1 to 19 are reported to the server. Numbers 20 and above, and negative
 // numbers, are ignored.
 if (((playerNum < 20) && (playerNum > 0))) {
-DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
+DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
 }
 }
 }

@@ -187,7 +187,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                 // Only player numbers 1 to 19 are reported to the handler; negative numbers or
                 // numbers of 20 and above are skipped without a report.
                 if(this.owner.playerNum < 20 && this.owner.playerNum > 0) {
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(this.owner.playerNum, true);
+                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(this.owner.playerNum, true);
                 }
             } else {
                 // Only player number 0 takes this branch, which waits 3 seconds and then 1.5 more,

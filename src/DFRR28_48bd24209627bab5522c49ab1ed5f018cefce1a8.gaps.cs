@@ -68,7 +68,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
-    public DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
+    public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public Collider playerCollider;
 
@@ -92,7 +92,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
         DFRR28_e108221768201d961403160f341077fe9a5a7f6b = GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
         DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<PlayerMovement>();
-        DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>();
+        DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<TPSController>();
         DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6>();
         DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
         DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
@@ -107,7 +107,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public virtual DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public virtual DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
-    public virtual DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
+    public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     // The health indicator component and the debug-view test, as the player class (_9e65a1bb) hands
     // them out; the PvP status and the two markers (_8dc2fe58's sL, mL) a remote copy drops.
     public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;

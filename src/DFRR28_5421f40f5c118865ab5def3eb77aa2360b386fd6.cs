@@ -93,7 +93,7 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
         if( stunnedBy.Length > 0 ){
             GameObject searchBox = (GameObject)Instantiate(
                 (UnityEngine.Object)DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.enemySearchBox , new Vector3( bones[ 0 ].transform.position.x , 0 , bones[ 0 ].transform.position.z ) , Quaternion.identity );
-            DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a searchScript = (DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a)searchBox.GetComponent(typeof(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a));
+            SearchableItemScript searchScript = (SearchableItemScript)searchBox.GetComponent(typeof(SearchableItemScript));
             searchBox.transform.localScale = new Vector3( 2f , 1f , 4f );
             searchBox.transform.parent = transform;
             searchBox.transform.position = transform.position;

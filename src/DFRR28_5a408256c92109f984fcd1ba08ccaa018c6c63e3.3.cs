@@ -341,8 +341,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     }
                     candidate.SetActive(true);
                     DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 93.25f;
-                    DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box =
-                        candidate.GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                    SearchableItemScript box =
+                        candidate.GetComponentInChildren<SearchableItemScript>();
                     // Each switched-on box is marked as an event box that is exempt from checks
                     // before its setup call runs, so that setup sees the flags already set. The
                     // box is then kept in the active list.

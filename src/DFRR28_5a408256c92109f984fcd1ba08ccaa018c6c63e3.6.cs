@@ -110,7 +110,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// Orders objects left to right by world x position. A null sorts before any non-null object
     /// and two nulls count as equal, so a list that holds nulls can still be sorted.
     /// </summary>
-    internal int bdl(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal int bdl(SearchableItemScript o1, SearchableItemScript o2)
     {
         if (o1 == null && o2 == null)
         {
@@ -133,7 +133,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// <summary>
     /// Same ordering as bdl, nulls first and then world x.
     /// </summary>
-    internal int bdm(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal int bdm(SearchableItemScript o1, SearchableItemScript o2)
     {
         if (o1 == null && o2 == null)
         {

@@ -254,7 +254,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             internal int spawnedIndex;
             internal int activated;
             internal int pick;
-            internal DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a eventComponent;
+            internal SearchableItemScript eventComponent;
             internal int leftoverIndex;
             internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
@@ -348,7 +348,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 95.25f;
                             // The event component is taken from the picked prop or its children,
                             // marked as an event box and exempt, and then its method is called.
-                            eventComponent = available[pick].GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                            eventComponent = available[pick].GetComponentInChildren<SearchableItemScript>();
                             eventComponent.eventBox = true;
                             eventComponent.exemptFromChecks = true;
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = 120f;

@@ -28,7 +28,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 damageComponent;
 
     [System.NonSerialized]
-    public DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d armourComponent;
+    public RiotShield_ZED_Base armourComponent;
 
     [System.NonSerialized]
     public EnemyComponents enemyComponents;
@@ -154,8 +154,8 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
 
         // The armour component is optional; it is only fetched when present, and the armour stats
         // further down are skipped without it.
-        if (!(bool)(Object)armourComponent && (Object)(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)(object)((Component)this).GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)) != null)
-            armourComponent = (DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)(object)((Component)this).GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d));
+        if (!(bool)(Object)armourComponent && (Object)(RiotShield_ZED_Base)(object)((Component)this).GetComponent(typeof(RiotShield_ZED_Base)) != null)
+            armourComponent = (RiotShield_ZED_Base)(object)((Component)this).GetComponent(typeof(RiotShield_ZED_Base));
 
         if (!(bool)(Object)enemyComponents)
             enemyComponents = ((Component)this).GetComponent<EnemyComponents>();

@@ -133,7 +133,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			}
 			if (serversChanged)
 			{
-				handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f = 0;
+				handler.serverIndex = 0;
 				DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 - DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b;
 				if (!DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn && multiplayer.smartFox != null)
 				{

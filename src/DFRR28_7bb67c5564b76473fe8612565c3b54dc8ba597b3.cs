@@ -158,8 +158,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         if (!RuntimeServices.EqualityOperator(context, (object) null))
                         {
-                            DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a target = context as DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a;
-                            target.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f = true;
+                            SearchableItemScript target = context as SearchableItemScript;
+                            target.searchRefused = true;
                             target.DFRR28_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = true;
                         }
                         break;
@@ -176,7 +176,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         // The context is unboxed as an int here, so for this action the caller
                         // must pass a boxed int as the context.
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_e961c77d745ba8f9af02b92e902fcd62a0d81ce4(RuntimeServices.UnboxInt32(context));
+                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
                     }
                     break;
                 }
@@ -409,8 +409,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 // generic failure handling below.
                 if (failureMode == 2 && !RuntimeServices.EqualityOperator(context, (object) null))
                 {
-                    DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a target = context as DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a;
-                    target.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f = true;
+                    SearchableItemScript target = context as SearchableItemScript;
+                    target.searchRefused = true;
                     target.DFRR28_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = true;
                     if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler)
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1836de92a11768014963dfef8e2032a29f3084ef());
@@ -430,7 +430,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
                 if (action == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
                 {
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_e961c77d745ba8f9af02b92e902fcd62a0d81ce4(RuntimeServices.UnboxInt32(context));
+                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
                     // The message is built by dynamic addition, so the context value is
                     // concatenated between the two strings.
                     if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler)

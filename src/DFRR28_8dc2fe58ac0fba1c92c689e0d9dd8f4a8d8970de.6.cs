@@ -240,7 +240,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 {
                     // Only numbers 1 to 19 are reported through the handler. Negative values or
                     // values of 20 and above finish without a report.
-                    if(owner.playerNum < 20 && owner.playerNum > 0)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(owner.playerNum,true);
+                    if(owner.playerNum < 20 && owner.playerNum > 0)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(owner.playerNum,true);
                     return Finish();
                 }
                 // Wait 3 s, then resume in state 2.

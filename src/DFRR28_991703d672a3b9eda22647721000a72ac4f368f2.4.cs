@@ -239,10 +239,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 					}
 					box.SetActive(true);
 					DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = 72 + DFRR28_a713803792f414c01f5834bf932ef3325fee83d6; //72
-					DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a eventBoxComponent;
+					SearchableItemScript eventBoxComponent;
 					// GetComponentInChildren must find the component, or the flag assignments
 					// throw after the box has already been activated.
-					eventBoxComponent = box.GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+					eventBoxComponent = box.GetComponentInChildren<SearchableItemScript>();
 					eventBoxComponent.eventBox = true;
 					eventBoxComponent.exemptFromChecks = true;
 					DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_a713803792f414c01f5834bf932ef3325fee83d6;

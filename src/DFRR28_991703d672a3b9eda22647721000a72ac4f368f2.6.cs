@@ -25,7 +25,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     /// Orders by world x, ascending. Null entries come first, and two nulls compare equal.
     /// Comparing through UnityEngine.Object makes destroyed objects count as null.
     /// </summary>
-    internal override int CompareByPositionX(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal override int CompareByPositionX(SearchableItemScript o1, SearchableItemScript o2)
     {
         int result;
         if ((UnityEngine.Object) o1 == (UnityEngine.Object) null && (UnityEngine.Object) o2 == (UnityEngine.Object) null) result = 0; else if ((UnityEngine.Object) o1 == (UnityEngine.Object) null) result = -1; else if ((UnityEngine.Object) o2 == (UnityEngine.Object) null) result = 1; else
@@ -40,7 +40,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     /// <summary>
     /// Same ordering as CompareByPositionX: nulls first, then ascending x.
     /// </summary>
-    internal int CompareByPositionXCopy(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal int CompareByPositionXCopy(SearchableItemScript o1, SearchableItemScript o2)
     {
         int result;
         if ((UnityEngine.Object) o1 == (UnityEngine.Object) null && (UnityEngine.Object) o2 == (UnityEngine.Object) null) result = 0; else if ((UnityEngine.Object) o1 == (UnityEngine.Object) null) result = -1; else if ((UnityEngine.Object) o2 == (UnityEngine.Object) null) result = 1; else

@@ -392,7 +392,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
             internal int pickIndex;
 
-            internal DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box;
+            internal SearchableItemScript box;
 
             internal int destroyIndex;
 
@@ -559,7 +559,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                     .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
                             // This assumes every instance of the prefab has the component on it or
                             // on a child. If one does not, box is null and the next line throws.
-                            box = candidates[pickIndex].GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                            box = candidates[pickIndex].GetComponentInChildren<SearchableItemScript>();
                             // The box is marked as an event box and exempt from checks before its
                             // method runs on the following lines.
                             box.eventBox =

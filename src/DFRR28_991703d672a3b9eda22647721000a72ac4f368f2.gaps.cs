@@ -28,11 +28,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     internal sealed partial class js {
         internal sealed partial class jt {
             public DFRR28_935cd2840b857320c2a573d726f20432c322b884 btf;
-            public DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a btu;
-            public DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a bud;
-            public DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[] btq;
-            public System.Collections.Generic.List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> btp;
-            public System.Collections.Generic.List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> btr;
+            public SearchableItemScript btu;
+            public SearchableItemScript bud;
+            public SearchableItemScript[] btq;
+            public System.Collections.Generic.List<SearchableItemScript> btp;
+            public System.Collections.Generic.List<SearchableItemScript> btr;
             public System.Collections.Generic.List<float> btj;
             public System.Collections.Generic.List<float> btk;
             public System.Collections.IEnumerator btg;
@@ -71,7 +71,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
             // The barricades found for the reset, the boxes being copied, the three option
             // switches (passed boxed) and the level setup object that runs this routine.
             public System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> btd;
-            public DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a[] buq;
+            public SearchableItemScript[] buq;
             public object buu;
             public object buv;
             public object buw;

@@ -143,7 +143,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
         // The component is looked up once and kept. The found-flag becomes true only on success,
         // so until then the cursor stays visible.
         if (!DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5) {
-            if ((bool)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>();
+            if ((bool)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<TPSController>();
             if ((bool)DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5) DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
         }
         if (DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975) {

@@ -44,8 +44,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         // missing instance is never dereferenced.
         if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965
         && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 > 0
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn)
+        && SettingsManager.instance != null
+        && SettingsManager.instance.progressBarsOn)
         {
             DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21();
             DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 = -1.25f;
@@ -111,8 +111,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         // The conditions are the same as in the bar method above, but here the test runs on a
         // different progress value.
         if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 > 0
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn)
+        && SettingsManager.instance != null
+        && SettingsManager.instance.progressBarsOn)
         {
             DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21();
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 + DFRR28_95150ec799ea996387c42d783669bde414d42026;
@@ -154,8 +154,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
         // The same bar again, driven by another progress value.
         if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance != null
-        && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn)
+        && SettingsManager.instance != null
+        && SettingsManager.instance.progressBarsOn)
         {
             DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21();
             DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 - DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a;

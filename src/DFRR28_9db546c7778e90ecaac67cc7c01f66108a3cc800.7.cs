@@ -173,7 +173,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 
         // The null test on instance comes first, so the && short-circuits before
         // inventoryCountHUDOn is read.
-        if (DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance && DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.inventoryCountHUDOn)
+        if (SettingsManager.instance && SettingsManager.instance.inventoryCountHUDOn)
         {
             label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12b023020a47db76b813bd7a41c09cc740505673f();
             DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 -

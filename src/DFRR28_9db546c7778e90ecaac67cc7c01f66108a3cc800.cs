@@ -630,7 +630,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
     public static List<GameObject> DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2 = new List<GameObject>();
 
     [NonSerialized]
-    public static List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> DFRR28_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e = new List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static List<SearchableItemScript> DFRR28_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e = new List<SearchableItemScript>();
 
     [NonSerialized]
     public static string DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 = string.Empty;

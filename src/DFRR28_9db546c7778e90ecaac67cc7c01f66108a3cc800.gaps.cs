@@ -205,7 +205,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static Material DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65;
 
     // The local player's aim cursor (found on the player); its screen point is drawn as the crosshair.
-    public static DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5;
+    public static TPSController DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5;
 
     // Scratch steps the progress bars (.20) call around their drawing; no file holds their bodies
     // and no caller reads anything from them: like the first commit's own empty steps (the weapon's _d406834e) and the

@@ -254,7 +254,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_d3812d77dff95c1195ca2e2bd6e67100e6deaa2d = 78;
             }
             else if (playerNum < 20 && playerNum > 0)
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
+                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
         }
     }
 

@@ -20,7 +20,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public static float DFRR28_52ca0379ca0b8297398b7228b8aebdec26760c18;
     public static float DFRR28_5f8a3cf633d96458d34b1c0af67b7d90d1803934;
-    public DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
+    public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     public static int DFRR28_67daa5f7f0eec573b4d22e81015aa0b1b6320d69;
     public static float DFRR28_68278bd32bd541e02312a250aeac3e5d5461a69f;
     public static float DFRR28_6a49c6a30b2e95a0ac39fb8bbb05e94150d8006d;

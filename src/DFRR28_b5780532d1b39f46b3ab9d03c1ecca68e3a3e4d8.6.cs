@@ -30,8 +30,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 				// The target component is looked up on the root of the hit collider's hierarchy,
 				// so any child collider of the shielded object resolves to the same target. If the
 				// root has no such component, the cast yields null and the next call throws.
-				DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d target = (DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)((Object)hit.collider.transform.root.GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)));
-				target.DFRR28_41230d59aa372e7b94d0a00fafe69119e9a37fb1(damage);
+				RiotShield_ZED_Base target = (RiotShield_ZED_Base)((Object)hit.collider.transform.root.GetComponent(typeof(RiotShield_ZED_Base)));
+				target.TakeShieldHit(damage);
 				// The popup shows the part the shield keeps: damage - damage * amount / 100. For
 				// example, damage 80 with elemental amount 25 shows 80 - 20 = 60.
 				DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount) / 100f))), (Vector3)direction, 2);
@@ -39,12 +39,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 				// The bypassing share is damage * amount / 100, which is 20 in the example above.
 				// It is passed on with the current shot count, the hit point and this weapon's
 				// unique attributes. Amounts above 100 would make the shown kept part negative.
-				target.DFRR28_796a77a633fd91e076f7bbfdbc737cbd46068e08(this.playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wShotsFired), hitZone, this, hit.point, this.wUniqueAttributes);
+				target.PassHitToBody(this.playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wShotsFired), hitZone, this, hit.point, this.wUniqueAttributes);
 				DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = 66;
 			}
 			else
 			{
-				((DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)((Object)hit.collider.transform.root.GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)))).DFRR28_41230d59aa372e7b94d0a00fafe69119e9a37fb1(damage);
+				((RiotShield_ZED_Base)((Object)hit.collider.transform.root.GetComponent(typeof(RiotShield_ZED_Base)))).TakeShieldHit(damage);
 				// Without a matching element, the full damage goes to the shield and the popup
 				// shows the whole value.
 				DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);

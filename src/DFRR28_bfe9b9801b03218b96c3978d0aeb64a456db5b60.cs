@@ -62,7 +62,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private PlayerMovement thirdComponent;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
     private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 fifthComponent;
-    private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 sixthComponent;
+    private TPSController sixthComponent;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b seventhComponent;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a eighthComponent;
     private Rigidbody playerRigidbody;

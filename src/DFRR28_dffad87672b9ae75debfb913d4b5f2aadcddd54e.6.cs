@@ -128,7 +128,7 @@ using UnityEngine;
         /// Orders by world x, putting nulls first. Two nulls compare equal, which keeps the order
         /// consistent for sorting.
         /// </summary>
-        internal int CompareByX(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+        internal int CompareByX(SearchableItemScript o1, SearchableItemScript o2)
         {
             int result;
             if (o1 == null && o2 == null) result = 0;
@@ -146,7 +146,7 @@ using UnityEngine;
         /// <summary>
         /// Same ordering as CompareByX: nulls first, then ascending world position x.
         /// </summary>
-        internal virtual int CompareByPositionX(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+        internal virtual int CompareByPositionX(SearchableItemScript o1, SearchableItemScript o2)
         {
             int result;
             if (o1 == null && o2 == null) result = 0;

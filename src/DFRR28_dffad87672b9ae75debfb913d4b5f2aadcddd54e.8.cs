@@ -272,7 +272,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
             internal int candidateIndex;
             internal int placed;
             internal int pick;
-            internal DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box;
+            internal SearchableItemScript box;
             internal int cleanupIndex;
             internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
 
@@ -364,7 +364,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(38 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6);
                                 // This assumes every prefab instance has the box component in its
                                 // children. A missing component would make the next line throw.
-                                box = candidates[pick].GetComponentInChildren<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                                box = candidates[pick].GetComponentInChildren<SearchableItemScript>();
                                 box.eventBox = true;
                                 box.exemptFromChecks = true;
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98);

@@ -353,12 +353,12 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     // The level setup (js/jt, which runs on whichever loader's SpawnAt starts it) sorts its boxes with
     // these two (its readable part names them).
-    internal int bqa(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal int bqa(SearchableItemScript o1, SearchableItemScript o2)
     {
         return CompareByPositionX(o1, o2);
     }
 
-    internal int bqb(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o1, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a o2)
+    internal int bqb(SearchableItemScript o1, SearchableItemScript o2)
     {
         return CompareByX(o1, o2);
     }
@@ -368,9 +368,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     public float DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28;
 
     // A box is dropped outright when it is spent and locked (a refused search request marks it so).
-    public virtual bool DFRR28_377ee4bcb88b50abf2f5ac324288f68aaafbf770(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box)
+    public virtual bool DFRR28_377ee4bcb88b50abf2f5ac324288f68aaafbf770(SearchableItemScript box)
     {
-        return box.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
+        return box.searchRefused;
     }
 
     // The no-argument routine the level setup starts (_991703d6 runs its event boxes jq there): on the base

@@ -48,7 +48,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
                 // position the object had while still live.
                 DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(message);
                 // The object is only switched off through its component, not destroyed.
-                component.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
+                component.SetBoxActive(false, true);
                 // The cast truncates toward zero, so with the subtracted field at 0 this stores
                 // 40.
                 DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int) (40.25f - DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c);

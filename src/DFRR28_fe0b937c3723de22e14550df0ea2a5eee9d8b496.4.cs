@@ -69,12 +69,12 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static void NotifyPlayer()
     {
         GameObject cached_player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 player = null;
+        TPSController player = null;
         // Both checks use Unity's object truthiness, so a destroyed player object or a missing
         // component skips the call.
         if (cached_player)
         {
-            player = cached_player.GetComponent<DFRR28_66d0f442784250e605167db4ef4596fc0d409f49>();
+            player = cached_player.GetComponent<TPSController>();
         }
         if ((bool)player)
         {

@@ -225,7 +225,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                     if (!DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f) {
                         System.Collections.Generic.List<UnityEngine.GameObject> objects = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
                         UnityEngine.GameObject obj;
-                        DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a component;
+                        SearchableItemScript component;
                         System.Collections.IEnumerator items = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)objects);
                         while (items.MoveNext()) {
                             object current = items.Current;
@@ -239,7 +239,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             if ((bool)(UnityEngine.Object)obj) {
                                 obj.SetActive(true);
                                 UnityScript.Lang.UnityRuntimeServices.Update(items, (object)obj);
-                                component = obj.GetComponent<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+                                component = obj.GetComponent<SearchableItemScript>();
                                 UnityScript.Lang.UnityRuntimeServices.Update(items, (object)obj);
                                 DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a = (int)showValue;
                             }
@@ -250,7 +250,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                                 // 0.588 is about 150/255 on each channel, which gives a mid grey.
                                 component.DFRR28_bed942004461652569239b88643f86e4f4388bb9(((UnityEngine.Component)component).gameObject.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));
                                 DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -15;
-                                component.DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, false);
+                                component.SetBoxActive(false, false);
                                 DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = 33;
                             }
                         }

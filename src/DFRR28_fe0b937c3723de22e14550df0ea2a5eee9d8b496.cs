@@ -135,10 +135,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static GameObject DFRR28_82923685eb06f4ae34e916725cf229911eb5f045;
 
     [NonSerialized]
-    public static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965;
+    public static SearchableItemScript DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965;
 
     [NonSerialized]
-    public static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+    public static SearchableItemScript DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
 
     [NonSerialized]
     public static float DFRR28_c5d0268de26a539d3139dcf035ddf2f598d9cace;
@@ -453,10 +453,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// overwrites the old value.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1 = new Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static Dictionary<string, SearchableItemScript> DFRR28_10a318af80921b9bbacb321cf5032ee53e67c9c1 = new Dictionary<string, SearchableItemScript>();
 
     [NonSerialized]
-    public static List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2 = new List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static List<SearchableItemScript> DFRR28_f0b82848af645ba0405dee1ae0c4ac5c4db589b2 = new List<SearchableItemScript>();
 
     [NonSerialized]
     public static float DFRR28_e31f9d25b00b1d3a746a8a2e067b939c2f6c12eb = 0.3f;

@@ -15,7 +15,7 @@ public partial class EnemyComponents : MonoBehaviour
     DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 secondComponent;
     DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 thirdComponent;
     DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 fourthComponent;
-    DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d fifthComponent;
+    RiotShield_ZED_Base fifthComponent;
     DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sixthComponent;
     DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 boxComponent;
     Collider cachedCollider;
@@ -54,7 +54,7 @@ public partial class EnemyComponents : MonoBehaviour
         return fourthComponent;
     }
 
-    public virtual DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d DFRR28_391cca3fcf596f92957c93a261142ea18e43c242()
+    public virtual RiotShield_ZED_Base DFRR28_391cca3fcf596f92957c93a261142ea18e43c242()
     {
         return fifthComponent;
     }
@@ -90,7 +90,7 @@ public partial class EnemyComponents : MonoBehaviour
 
         fourthComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
 
-        fifthComponent = GetComponent<DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d>();
+        fifthComponent = GetComponent<RiotShield_ZED_Base>();
 
         sixthComponent = GetComponent<DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a>();
 

@@ -38,8 +38,8 @@ public partial class FarewellToDev
     static float trueElite;
     static int ugliAlertDear;
     // The selected search box, the default list it is taken from, the preferred one, and the boxes by object name.
-    static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a rareArmyPatriotKeyring;
-    static List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> faceNatureEconomy = new List<DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
-    static DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a sirenComThroat;
-    static Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> fixHospital = new Dictionary<string, DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    static SearchableItemScript rareArmyPatriotKeyring;
+    static List<SearchableItemScript> faceNatureEconomy = new List<SearchableItemScript>();
+    static SearchableItemScript sirenComThroat;
+    static Dictionary<string, SearchableItemScript> fixHospital = new Dictionary<string, SearchableItemScript>();
 }

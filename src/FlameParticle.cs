@@ -49,7 +49,7 @@ public class FlameParticle : MonoBehaviour
 		for (int particle = 0; particle < this.flameParticleRenderer.Length; particle++)
 		{
 			// A transparency setting of zero or below hides every renderer for this spawn.
-			if (!(DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.particleTransparency <= 0))
+			if (!(SettingsManager.instance.particleTransparency <= 0))
 			{
 				if (!this.flameParticleRenderer[particle].enabled)
 				{

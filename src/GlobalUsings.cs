@@ -32,7 +32,6 @@ global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using DaggerfallBlockEntranceTo = Fake3DBuildingImprover;
 global using PlayerSpawnPoint = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
-global using DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a = SearchableItemScript;
 global using DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d = NPC_eventhandler;
 global using ScreenSerializee = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -47,7 +46,6 @@ global using DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb = snow;
 global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;
 global using GameUtils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using PlayerCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a = SettingsManager;
 global using ManifestManage = WorldFlags;
 global using WorldMap = WorldFlags;
 global using map_ctr = WorldFlags;
@@ -191,7 +189,6 @@ global using PlayerControllerHandler = TPSController;
 // The player's aim cursor (the handler's wake and the crosshair look it up on the player, the weapon aims at its mx, my;
 // the readable wake copies name it SinkOrSwim, UDPTransportClient and PlayerInput) is the controller too: its mouse
 // step sets mx, my each frame and its password check is the cursor's switch-off.
-global using DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 = TPSController;
 // The weapon's projectile shot (Weapon_Ranged.cs, a part of the weapon) names the weapon, its projectile (the mover
 // StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
 global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
@@ -225,9 +222,8 @@ global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // HUD manager, which the HUD hands its map prefabs).
 global using Ragdoll = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
 global using MapManager = HUDManager;
-// The armour of a shielded enemy (_11b5b883, which no file holds) is RiotShield_ZED_Base; the riot shield zombie's
+// The armour of a shielded enemy is RiotShield_ZED_Base itself (its callers name it so); the riot shield zombie's
 // scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
-global using DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d = RiotShield_ZED_Base;
 global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;

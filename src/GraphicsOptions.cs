@@ -267,7 +267,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// </summary>
 	public static void UpdateCameraNoise (){
 		if ( !DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.gameObject;
-		if ( DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) if ( DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.filmGrainOn ) {
+		if ( DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) if ( SettingsManager.instance.filmGrainOn ) {
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = true;
 		} else {
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = false;

@@ -38,7 +38,7 @@ public partial class Hitbox : MonoBehaviour {
     private PlayerMovement scriptRef3;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
     private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 scriptRef5;
-    private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 scriptRef6;
+    private TPSController scriptRef6;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b scriptRef7;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a scriptRef8;
     private Rigidbody playerRigidbody;

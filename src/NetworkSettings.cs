@@ -294,7 +294,7 @@ public partial class NetworkSettings : MonoBehaviour
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
             .instance
             .cached_sfsHandler
-            .DFRR28_afbf75540ddc48a7d44b4a753999cfe68f1e0f43(true, false);
+            .DisconnectFromServer(true, false);
         DFRR28_d984cf230f62dfbb1b7c2a14428987ec0fceffea = -49.25f;
     }
 

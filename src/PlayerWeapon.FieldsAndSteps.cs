@@ -112,7 +112,7 @@ public partial class PlayerWeapon
     public MeleeHitBox cachedSmallMeleeBox;
     public PlayerMovement movementComponent;
     public PlayerState owner;
-    public DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 virtualCursor;
+    public TPSController virtualCursor;
 
     public string fireAnimationName = string.Empty;
     public string swingAnimationName = string.Empty;

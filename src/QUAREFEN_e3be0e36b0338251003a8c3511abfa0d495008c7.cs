@@ -162,10 +162,10 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
         DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632 = (int) scratchK;
         // The reset call on the sibling component runs only when that component is attached.
         // Enemies without it skip this step.
-        if (GetComponent(typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)) != null)
+        if (GetComponent(typeof(RiotShield_ZED_Base)) != null)
         {
-            ((DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d)GetComponent(
-                    typeof(DFRR28_11b5b8833e52e59bc70bb1135ba9239b779b955d))).DFRR28_bba73b9562eae397b335529ad81bda7e17bdb14a
+            ((RiotShield_ZED_Base)GetComponent(
+                    typeof(RiotShield_ZED_Base))).ReEquip
                 ();
             DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = 90.75f + DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
         }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Gaps of RunMeter: a variant of the player movement PlayerMovement, whose step,
+// RunMeter's state: RunMeter is a variant of the player movement PlayerMovement, whose step,
 // remote step and settings step (Move, SyncMove, LoadSettings) it overrides and whose step (Init) it takes.
 public partial class RunMeter : PlayerMovement
 {

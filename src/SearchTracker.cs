@@ -7,7 +7,7 @@ public static class SearchTracker
     public static void OnSearchStarted(SearchableItemScript item)
     {
         BarricadeStore.DFRR28_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
-        item.completionAllowed = !item.DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
+        item.completionAllowed = !item.searchRefused;
         item.hasReward = item.completionAllowed;
     }
 }

@@ -1,6 +1,6 @@
-// SearchBox (_c2ddd7e9): the search box the loaders place, the corpse hands out and the barricade store
-// selects is SearchableItemScript, its readable copy (alias in GlobalUsings.cs); these are its members
-// under the names the obfuscated callers use.
+// SearchableItemScript is the search box the loaders place, the corpse hands out and the barricade store
+// selects (SearchBox to some callers, GlobalUsings.cs); these are its members under the names the
+// obfuscated callers use.
 public partial class SearchableItemScript
 {
     /// <summary>How far the current search has gone, in seconds (the HUD's search bar draws it).</summary>
@@ -9,7 +9,7 @@ public partial class SearchableItemScript
     public UnityEngine.Transform DFRR28_6a55af3fcff557bae969b0f96471ff7ec3504f26 { get { return followTarget; } set { followTarget = value; } }
     /// <summary>Set by the server bridge when a search request of this box was refused: the box is
     /// spent and locked.</summary>
-    public bool DFRR28_5edb2c322359c952e95ea4db899571d26763e71f;
+    public bool searchRefused;
     public bool DFRR28_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1;
 
     /// <summary>Opens the box for searching (Init).</summary>
@@ -26,7 +26,7 @@ public partial class SearchableItemScript
 
     /// <summary>Switches the box on or off; a box switched off stops its search. keepSearch keeps the
     /// progress made (the barricade store records it before releasing the box).</summary>
-    public virtual void DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(bool active, bool keepSearch)
+    public virtual void SetBoxActive(bool active, bool keepSearch)
     {
         if (!keepSearch) searchProgress = 0f;
         gameObject.SetActive(active);
@@ -40,5 +40,5 @@ public partial class SearchableItemScript
 
     // The names the stage end's readable copy (BarricadeManager, Interactable to it) calls these by.
     public virtual void Tint(UnityEngine.Transform marker, UnityEngine.Color tint) { SetColor(marker, tint); }
-    public virtual void SetHighlight(bool active, bool keepSearch) { DFRR28_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(active, keepSearch); }
+    public virtual void SetHighlight(bool active, bool keepSearch) { SetBoxActive(active, keepSearch); }
 }

@@ -65,8 +65,8 @@ public class ServerConnectionData : object
 				SmartFoxHandler handler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
 				// The same handler index selects both the address and the policy port, so
 				// serverIPs and cdPorts must list servers in the same order.
-				string serverIp = multiplayer.serverIPs[handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f];
-				int policyPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.cdPorts[handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f]);
+				string serverIp = multiplayer.serverIPs[handler.serverIndex];
+				int policyPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.cdPorts[handler.serverIndex]);
 				bool policyLoaded = UnityEngine.Security.PrefetchSocketPolicy(serverIp, policyPort);
 				result = policyLoaded;
 			}
@@ -230,9 +230,9 @@ public class ServerConnectionData : object
 		SmartFoxHandler handler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
 		// The three lists are indexed at the same position, so they must have matching lengths and
 		// order.
-		string serverIp = multiplayer.serverIPs[handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f];
-		int serverPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.serverPorts[handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f]);
-		int policyPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.cdPorts[handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f]);
+		string serverIp = multiplayer.serverIPs[handler.serverIndex];
+		int serverPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.serverPorts[handler.serverIndex]);
+		int policyPort = UnityScript.Lang.UnityBuiltins.parseInt(multiplayer.cdPorts[handler.serverIndex]);
 		bool policyLoaded = false;
 		// The policy is fetched again here, not taken from TryGetCrossDomain, so connecting does
 		// not depend on that call having run first.
@@ -253,7 +253,7 @@ public class ServerConnectionData : object
 		}
 		if(policyLoaded)
 		{
-			multiplayer.Connect(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
+			multiplayer.Connect(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.serverIndex);
 		}
 		// The return value is false on every path; the outcome of the connect arrives through the
 		// handler instead.

@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 [System.Serializable()]
 public partial class SmartFoxHandler : MonoBehaviour {
-public virtual  void DFRR28_3c4a0d07277e607a70f71d5358d220f62a7e5828()
+public virtual  void StartListReset()
 {
 var self = this;
 // The reset coroutine belongs to this component, so disabling the GameObject stops the periodic
@@ -24,7 +24,7 @@ yield return new WaitForSeconds(((float)(60)));
 DFRR28_257b9dcf8a6f087d7c503e4d302478162f72f03e=80f;
 // A new array is assigned rather than cleared in place, so anything still holding the old array
 // keeps its contents.
-DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005=new Array();
+activePlayerList=new Array();
 DFRR28_ef15b7816dc8778acb01dc2fdf5f47b5ae1e993c=DFRR28_a894befed8390ad474858abde39265570dce1d19+ DFRR28_66e908bd3bc601409175991b628e923a199d50ff;
 DFRR28_5de39c6ebbf7bab0fb6f2013e9f04babc7be6bc7.Clear();
 DFRR28_1484610975f88924ea81b191543064a2e1f9fd75=DFRR28_1f2135164a35418e858dda546b7573e3279f6d93-DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
@@ -36,12 +36,12 @@ var self = this;
 // The event queue is pumped before the callback queue is drained so callbacks queued by this
 // frame's server events are handled in the same frame rather than one frame later.
 if(DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f&&DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.smartFox!=null)DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.smartFox.ProcessEventQueue();
-DFRR28_42b5838bef957ccb0891926a71bec7386d54209b();
+DrainCallbacks();
 DFRR28_22b294630a4b44cf79d6b98b195b08d71d7b1db2= DFRR28_defdd0f21269f20fff16c94792f6ab864efd3d61+ DFRR28_8aceebfafb5a6f8a2b4bdc0ff268bc5e444302d9;
 self.DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
 DFRR28_826960f9a586f71fc9f08d308a52ffbdfa00ea90= 43.5f;
 }
-public virtual  void DFRR28_42b5838bef957ccb0891926a71bec7386d54209b()
+public virtual  void DrainCallbacks()
 {
 var self = this;
 self. ProcessCallbackQueue ();
@@ -97,9 +97,9 @@ DFRR28_073f53c3d83cdfe8f4f2fa3564eeb8053ac54936=111.5f;
  void AddPlayerToActiveList(int playerNum){
 // playerNum must be a valid index into the lookup; an out-of-range number throws before the player
 // is recorded or the following call runs.
-DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005.Add(DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39[playerNum]);
+activePlayerList.Add(DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39[playerNum]);
 DFRR28_826960f9a586f71fc9f08d308a52ffbdfa00ea90=64- DFRR28_cdab4bbe8e4658a77b0a68081dfbe751333c7438;
-DFRR28_e961c77d745ba8f9af02b92e902fcd62a0d81ce4(playerNum);
+ReactivatePlayer(playerNum);
 DFRR28_cdab4bbe8e4658a77b0a68081dfbe751333c7438=6+DFRR28_631b9493b42039dab0e3c3b10713aa7e65ef0279;
 }
 public virtual  void DFRR28_01800cc20df0eecc60e548f2c7e274969626a876(int playerNum)

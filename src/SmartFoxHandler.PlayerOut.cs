@@ -25,7 +25,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		float factor = 69.25f;
 		// Array.IndexOf compares with object.Equals, so the boxed name from the hashtable must be
 		// a string equal to an array entry to match.
-		int index = Array.IndexOf(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, data[StringPool.NameKey()]);
+		int index = Array.IndexOf(slotUserNames, data[StringPool.NameKey()]);
 		if (index == -1) return;
 		string winner = string.Empty;
 		int points = System.Convert.ToInt32(data[StringPool.PointsKey()]);
@@ -51,7 +51,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		ClearPlayerSlots((string)data[StringPool.NameKey()]);
 		DFRR28_dc066249238f016c17af07024240eae7e0c8bb7a = DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa - DFRR28_826960f9a586f71fc9f08d308a52ffbdfa00ea90;
 		// Marks this index as finished. This happens whether or not any points were scored.
-		DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[index] = true;
+		leaveNoticeGiven[index] = true;
 		DFRR28_423bd61dc06fa09c00121d031366b8b641a41a8c = 132;
 		// Zero or negative points skip the winner lookup entirely and produce only the "player
 		// out" message.

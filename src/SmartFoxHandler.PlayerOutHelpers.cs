@@ -102,7 +102,7 @@ public partial class SmartFoxHandler
 
     // The remote player's slot reset as the readable copies of the handler's death routine (CharacterStats.Death,
     // HumanCharacter, DeadPlayer) name it.
-    public virtual void SendRequestToChangeSkinGroup(int playerNum, bool destroyObject) { DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, destroyObject); }
-    public virtual void SetPlayerDead(int playerNum, bool destroyObject) { DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, destroyObject); }
-    public virtual void sendPlayerDeathNotification(int playerNum, bool destroyObject) { DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, destroyObject); }
+    public virtual void SendRequestToChangeSkinGroup(int playerNum, bool destroyObject) { ResetRemoteSlot(playerNum, destroyObject); }
+    public virtual void SetPlayerDead(int playerNum, bool destroyObject) { ResetRemoteSlot(playerNum, destroyObject); }
+    public virtual void sendPlayerDeathNotification(int playerNum, bool destroyObject) { ResetRemoteSlot(playerNum, destroyObject); }
 }

@@ -127,12 +127,12 @@ public partial class SmartFoxHandler : MonoBehaviour
 			DFRR28_826960f9a586f71fc9f08d308a52ffbdfa00ea90 = DFRR28_98f2a18c70ccf2c0c1c4f7e3dc5459a8d4377dd2 + DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
 			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f9af7b7f5661becf8dcd317934eadd2a4769048f(), joined);
 			DFRR28_d8868e4e06ef207e8ad3eb50f14beb1522d06bec = 34.5f;
-			DFRR28_45ac20e7c3dbb9dbabe6072f7d62e441c442cb26++;
+			nextAgentRow++;
 			DFRR28_1f2135164a35418e858dda546b7573e3279f6d93 = 21 - DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
                         // The counter wraps to 0 once it reaches the length of that array, so it
                         // stays a valid position within it.
-                        if (DFRR28_45ac20e7c3dbb9dbabe6072f7d62e441c442cb26 >= UnityScript.Lang.Extensions.get_length(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_23ac5ef117f04a8bc4120a5eef3771ad06e60fad))
-                            DFRR28_45ac20e7c3dbb9dbabe6072f7d62e441c442cb26 = 0;
+                        if (nextAgentRow >= UnityScript.Lang.Extensions.get_length(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_23ac5ef117f04a8bc4120a5eef3771ad06e60fad))
+                            nextAgentRow = 0;
 		}
 		// The leave marker is added after both data sections and before the counter, so it is
 		// covered by the checksum below.
@@ -140,7 +140,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff1deca4b24757d683c070e2123c452d56e0cbb3f());
 		// The sequence counter is appended before the checksum is taken, so a receiver can detect
 		// both a changed message and a reordered one.
-		message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ea252e004ed8558592cab201213621ec35258f9bf(), DFRR28_76ed4e1e83c5820cec7852d9baecf05c374cbc9d.ToString());
+		message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ea252e004ed8558592cab201213621ec35258f9bf(), updateSequence.ToString());
 		DFRR28_425e706e832721b0773b487459869f04edcc57ab = -45;
 		// The checksum covers everything built so far. Any field appended after this line would
 		// not be protected by it.
@@ -152,7 +152,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// The counter is incremented only after it has been written into the message. Each message
 		// therefore carries the value from before the increment: the first message sends 0, the
 		// next sends 1.
-		DFRR28_76ed4e1e83c5820cec7852d9baecf05c374cbc9d++;
+		updateSequence++;
 		DFRR28_19594e22df4a09d7e05fd00040d23bda8784199d = 18 + DFRR28_3542a3e245da1e88f87398cf69cd1380dc911c1c;
 		DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.SendUserUpdate(message);
 		DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa = (int)(DFRR28_98f2a18c70ccf2c0c1c4f7e3dc5459a8d4377dd2 - DFRR28_204648288870891f0de05ca0d25ed1c2834e7c79);

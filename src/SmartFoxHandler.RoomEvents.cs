@@ -108,7 +108,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         else if (this.networkManager.IsInInstanceList(user))
         {
             this.networkManager.RemoveFromInstanceList(user.GetId());
-            int pos = System.Array.IndexOf(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, user.GetName());
+            int pos = System.Array.IndexOf(slotUserNames, user.GetName());
             if (pos > -1) showObjectVisibility(pos, false);
         }
     }

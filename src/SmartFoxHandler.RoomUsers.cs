@@ -13,9 +13,9 @@ public partial class SmartFoxHandler
     private void HandleUserLeaveRoom(int roomId, int CurrentId, string l)
     {
         int spot_leave = -1;
-        for (var j = 0; j < DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430.Length; j++)
+        for (var j = 0; j < slotUserNames.Length; j++)
         {
-            if (DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[j] == l)
+            if (slotUserNames[j] == l)
             {
                 spot_leave = j;
                 break;
@@ -29,9 +29,9 @@ public partial class SmartFoxHandler
 
             // If the flag at this slot is set, it is cleared and the usual leave notice is
             // skipped. A cleared flag means later leaves from this slot will post the notice.
-            if (DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[spot_leave])
+            if (leaveNoticeGiven[spot_leave])
             {
-                DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[spot_leave] = false;
+                leaveNoticeGiven[spot_leave] = false;
             }
             else
             {

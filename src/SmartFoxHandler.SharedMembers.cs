@@ -23,24 +23,24 @@ public partial class SmartFoxHandler
 	private SFSMultiplayer sfs { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 
 	// The server in use (index into the multiplayer's server lists); Connection.cs calls it currentServerIndex.
-	[NonSerialized] public int DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f;
+	[NonSerialized] public int serverIndex;
 	private int currentServerIndex
 	{
-		get { return DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f; }
-		set { DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f = value; }
+		get { return serverIndex; }
+		set { serverIndex = value; }
 	}
 	[NonSerialized] public int failedConnectionCount;
 
 	// The name of the user in each player slot (RoomUsers.cs/PlayerOut.cs); PlayerSlots.cs calls it userArray, UserVariables.cs/EffectTimers.cs slotNames.
-	[NonSerialized] public string[] DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430 = new string[20];
-	private string[] userArray { get { return DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430; } }
+	[NonSerialized] public string[] slotUserNames = new string[20];
+	private string[] userArray { get { return slotUserNames; } }
 	[NonSerialized] public string[] userIdArray = new string[20];
 	// Set for a slot whose user left with a notice already given (PlayerOut.cs), so the leave (RoomUsers.cs) is silent.
-	[NonSerialized] public bool[] DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c = new bool[20];
+	[NonSerialized] public bool[] leaveNoticeGiven = new bool[20];
 
 	// The active players (CallbackQueue.cs); Connection.cs calls them activePlayers, taken from playerSlots.
-	[NonSerialized] public UnityScript.Lang.Array DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005 = new UnityScript.Lang.Array();
-	private UnityScript.Lang.Array activePlayers { get { return DFRR28_ab87296ecbb4f63a7291e61c321a721489a11005; } }
+	[NonSerialized] public UnityScript.Lang.Array activePlayerList = new UnityScript.Lang.Array();
+	private UnityScript.Lang.Array activePlayers { get { return activePlayerList; } }
 	[NonSerialized] public string[] DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39 = new string[20];
 	private string[] playerSlots { get { return DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39; } }
 	[NonSerialized] public List<string> DFRR28_5de39c6ebbf7bab0fb6f2013e9f04babc7be6bc7 = new List<string>();
@@ -79,7 +79,7 @@ public partial class SmartFoxHandler
 	// Awake's set-up: starts the periodic reset of the player lists (CallbackQueue.cs).
 	private void InitializeHandler()
 	{
-		DFRR28_3c4a0d07277e607a70f71d5358d220f62a7e5828();
+		StartListReset();
 	}
 
 	// The offline reset (Connection.cs and RoomEvents.cs name it differently): the slots are cleared, their objects kept.
@@ -100,7 +100,7 @@ public partial class SmartFoxHandler
 	}
 
 	// Public: the server bridge (_7bb67c55) shows a player again after a refused request.
-	public void DFRR28_e961c77d745ba8f9af02b92e902fcd62a0d81ce4(int playerNum)
+	public void ReactivatePlayer(int playerNum)
 	{
 		ActivatePlayer(playerNum);
 	}
@@ -125,8 +125,8 @@ public partial class SmartFoxHandler
 	// Frees the slot that holds this user name, its player object with it (the slot reset a leave or death takes).
 	private void RemoveUserEntry(string userName)
 	{
-		int playerNum = Array.IndexOf(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, userName);
-		if (playerNum > -1) DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
+		int playerNum = Array.IndexOf(slotUserNames, userName);
+		if (playerNum > -1) ResetRemoteSlot(playerNum, true);
 	}
 
 	// A chat line {player, message, color} (Connection.cs) and a server notice {sender, message, color} (RoomEvents.cs) go to
@@ -172,14 +172,14 @@ public partial class SmartFoxHandler
 	}
 
 	// The name-slot array as other classes read it (ObjectCacheMethods).
-	public string[] userNames { get { return DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430; } }
+	public string[] userNames { get { return slotUserNames; } }
 
 	// The status and name-prefix flag of each slot's user, which the overhead chat shows.
 	[NonSerialized] public string[] userStatus = new string[20];
 	[NonSerialized] public string[] userPrefixed = new string[20];
 
 	// Resets a remote player's slot (other classes call it when that player dies or leaves).
-	public virtual void DFRR28_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(int playerNum, bool destroyObject)
+	public virtual void ResetRemoteSlot(int playerNum, bool destroyObject)
 	{
 		ResetPlayerSlot(playerNum, destroyObject);
 	}
@@ -190,7 +190,7 @@ public partial class SmartFoxHandler
 	public virtual void RequestPlayerInfo(int playerNum)
 	{
 		if (DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f == null || DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.roomObj == null) return;
-		SmartFoxClientAPI.Data.User user = DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.roomObj.GetUser(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[playerNum]);
+		SmartFoxClientAPI.Data.User user = DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.roomObj.GetUser(slotUserNames[playerNum]);
 		if (user != null && user.GetVariables().ContainsKey(TextTable.NameKey())) debugConvert(user.GetVariables(), user.GetId());
 	}
 
@@ -262,8 +262,8 @@ public partial class SmartFoxHandler
 	}
 
 	// The sequence number of the next player update, and the agent row that PlayerUpdate.cs sends next.
-	[NonSerialized] public int DFRR28_76ed4e1e83c5820cec7852d9baecf05c374cbc9d;
-	static int DFRR28_45ac20e7c3dbb9dbabe6072f7d62e441c442cb26;
+	[NonSerialized] public int updateSequence;
+	static int nextAgentRow;
 
 	// Protected values of each slot (PlayerUpdate.cs checks them against their saved copies).
 	[NonSerialized] public long[] DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675 = new long[20];
@@ -393,8 +393,8 @@ public partial class SmartFoxHandler
 
 	// UserVariables.cs and EffectTimers.cs call the name-slot array slotNames and the leave flags slotReserved; UserVariables.cs calls the
 	// multiplayer object instanceManager, showing a slot SetSlotActive and freeing a name ReleaseName.
-	private string[] slotNames { get { return DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430; } }
-	private bool[] slotReserved { get { return DFRR28_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c; } }
+	private string[] slotNames { get { return slotUserNames; } }
+	private bool[] slotReserved { get { return leaveNoticeGiven; } }
 	private SFSMultiplayer instanceManager { get { return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 
 	private void SetSlotActive(int playerNum, bool active)
@@ -410,7 +410,7 @@ public partial class SmartFoxHandler
 	// Leaves the server (NetworkSettings' disconnect): the multiplayer object's single-player flag
 	// takes the first argument, then the client disconnects. The second argument is passed as false
 	// by its one caller: the handler does not keep what the client had.
-	public virtual void DFRR28_afbf75540ddc48a7d44b4a753999cfe68f1e0f43(bool toSinglePlayer, bool keepState)
+	public virtual void DisconnectFromServer(bool toSinglePlayer, bool keepState)
 	{
 		SFSMultiplayer mp = DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
 		if (mp == null) return;
@@ -599,8 +599,8 @@ public partial class SmartFoxHandler
 	// The player list shows the users of the slots: each named slot's object is shown.
 	public void Refresh()
 	{
-		for (int slot = 1; slot < DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430.Length; slot++)
-			if (!string.IsNullOrEmpty(DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430[slot])) showObjectVisibility(slot, true);
+		for (int slot = 1; slot < slotUserNames.Length; slot++)
+			if (!string.IsNullOrEmpty(slotUserNames[slot])) showObjectVisibility(slot, true);
 	}
 
 	// A user whose update carries this flag is out: PlayerOut.cs's HandlePlayerOut (the same values, which nothing called).

@@ -1,4 +1,4 @@
-// Gaps of StringTable: its fragment pools, its getters' cache fields and the texts and joiners that callers
+// StringTable's storage: its fragment pools, its getters' cache fields and the texts and joiners that callers
 // use but no file holds. Generated from the callers; no text is decoded.
 public partial class StringTable
 {

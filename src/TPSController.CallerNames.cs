@@ -1,5 +1,5 @@
-// TPSController, the player's aim cursor under its hashed name (_66d0f442, GlobalUsings.cs): the two members its
-// callers use under that name and no file of this class holds.
+// TPSController is also the player's aim cursor: the two members the cursor's callers use and no other file of
+// this class holds.
 public partial class TPSController
 {
     // The dead player's handler switches its parts off with the shared password: the cursor's own check.

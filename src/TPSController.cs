@@ -134,7 +134,7 @@ public partial class TPSController : MonoBehaviour  {
 	/// </summary>
 	public virtual void HandleWeaponScroll()
 	{
-		if (DFRR28_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.weaponScrollOn && Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf())!=0)
+		if (SettingsManager.instance.weaponScrollOn && Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf())!=0)
 		{
 			float scroll = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
 			// Written as negated comparisons, so a NaN scroll value takes neither branch. The slot

@@ -1,4 +1,4 @@
-// Gaps of TextTable: its fragment pool, its getters' cache fields and the texts, joiner and lookup that callers
+// TextTable's storage: its fragment pool, its getters' cache fields and the texts, joiner and lookup that callers
 // use but no file holds. Generated from the callers; no text is decoded.
 public partial class TextTable
 {

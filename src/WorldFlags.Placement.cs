@@ -56,7 +56,7 @@ DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5=50f; var philp = (Placement_scri
 if(philp && Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject)) {philp.isPlacementObject=true; DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788++; }
 if(Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject)) {
  // wasPlaced is set whenever isPlacementObject is true, even if the component above was absent.
- var philpp = (DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a) go.GetComponentInChildren(typeof(DFRR28_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a));
+ var philpp = (SearchableItemScript) go.GetComponentInChildren(typeof(SearchableItemScript));
  if(philpp) philpp.wasPlaced = true;
 }
 // This is broadcast after the placement flags are set, so receivers already see them.

@@ -1,6 +1,6 @@
 // ZombieManager: the members its hand-out (the readable copy of Difficulty's _bffecca2) uses and no file holds. Its
 // hundred slots are its own table; a unit is made from the enemy manifest's prefab of its type, its controller is the
-// enemy movement and its animator the parts hub (their names for it in their gaps files); its values go to
+// enemy movement and its animator the parts hub (their names for it in their own files); its values go to
 // Difficulty's unit registry (objects to the registry's object table, other values through its writer, the shared
 // ones boxed as the callers box them), and the registry writes them at once. The blood values are this copy's own.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Gaps of costumeConfig: its path-fragment pool and its getters' cache fields. Generated from the callers; no
+// costumeConfig's storage: its path-fragment pool and its getters' cache fields. Generated from the callers; no
 // text is decoded.
 public partial class costumeConfig
 {

@@ -46,7 +46,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private PlayerMovement helperC;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 helperD;
     private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 helperE;
-    private DFRR28_66d0f442784250e605167db4ef4596fc0d409f49 helperF;
+    private TPSController helperF;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b helperG;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a helperH;
     private UnityEngine.Rigidbody playerRigidbody;

@@ -72,7 +72,7 @@ public static partial class Program
             // (the game's rotation, SmartFoxHandler.Connection): the peer's game connects again there, as the game's network
             // routine does.
             if (peer.client.smartFox == null)
-                peer.client.Connect(peer.name, peer.handler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
+                peer.client.Connect(peer.name, peer.handler.serverIndex);
             yield return null;
         }
         // The peer's game is in play: its level's spawn routine has built its enemy pool (Difficulty's pool-built flag,
@@ -148,7 +148,7 @@ public static partial class Program
         SmartFoxHandler local = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance == null ? null : DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
         foreach (Peer peer in peers)
         {
-            int slot = local == null ? -1 : System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, peer.name);
+            int slot = local == null ? -1 : System.Array.IndexOf(local.slotUserNames, peer.name);
             if (slot < 0)
             {
                 System.Console.WriteLine("[host] peer " + peer.name + ": no slot, " + (peer.client.isInRoom ? "in room " + peer.client.roomObj.GetName() + " with " + (peer.client.UsersInInstance.Count - 1) + " other player(s)" : "not in a room"));
@@ -160,7 +160,7 @@ public static partial class Program
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
                 + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
             string account = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.accountName;
-            int seen = System.Array.IndexOf(peer.handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, account);
+            int seen = System.Array.IndexOf(peer.handler.slotUserNames, account);
             if (seen < 0)
                 System.Console.WriteLine("[host] peer " + peer.name + " holds no slot of " + account);
             else

@@ -58,7 +58,7 @@ public class Part03Tests
     {
         StartGame("--frames", "120", "--at", "40", "--peer", "bob");
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
-        int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, "bob");
+        int slot = System.Array.IndexOf(local.slotUserNames, "bob");
         OverheadChat.SetBubbleText(slot, "left over");
         local.effectTimers[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.FromFloat(3f);
         NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
@@ -145,7 +145,7 @@ public class Part03Tests
     {
         StartGame("--frames", "10", "--send", Bridge + ".SendMPServers=nowhere.test,localhost", "--send", Bridge + ".SendMPPorts=9339,9339", "--send", Bridge + ".SendCDPorts=843,843");
         SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
-        Assert.Equal(1, SceneCache.instance.cached_sfsHandler.DFRR28_2943ed87aa9e878dcd81d80c3564f32fe6ecdd5f);
+        Assert.Equal(1, SceneCache.instance.cached_sfsHandler.serverIndex);
         Assert.Equal("localhost", multiplayer.smartFox.ipAddress);
         Assert.True(multiplayer.isLoggedIn);
     }
@@ -177,7 +177,7 @@ public class Part03Tests
         Assert.Equal(local.roomObj.GetName(), peer.roomObj.GetName());
         Assert.Contains((int)peer.mainUserObj.GetId(), local.UsersInInstance);
         Assert.Contains(local.mainUserObj.GetId(), (List<int>)peer.UsersInInstance);
-        Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
+        Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.slotUserNames);
     }
 
     // Job 3.6 from the start: the first scene's FPSDisplay shows the fps and, every 3 seconds, asks for a round trip
@@ -199,7 +199,7 @@ public class Part03Tests
     // The slot the handler holds a user's updates in, and the x and z it holds there (read with its own game's key).
     private static Vector2 SlotPlace(dynamic handler, string name)
     {
-        int slot = System.Array.IndexOf((string[])handler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, name);
+        int slot = System.Array.IndexOf((string[])handler.slotUserNames, name);
         Assert.True(slot > 0, name + " has no slot");
         var decode = ((object)handler).GetType().Assembly.GetType(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4)).GetMethod(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode), new[] { typeof(float) });
         return new Vector2((float)decode.Invoke(null, new object[] { handler.positionX[slot] }), (float)decode.Invoke(null, new object[] { handler.positionZ[slot] }));
@@ -232,7 +232,7 @@ public class Part03Tests
         foreach (string[] line in new[] { new[] { "bob", "hi there" }, new[] { "carol", "hello bob" } })
         {
             Vector2 place = SlotPlace(local, line[0]);
-            int slot = System.Array.IndexOf(local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430, line[0]);
+            int slot = System.Array.IndexOf(local.slotUserNames, line[0]);
             GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             Assert.Equal(place.x, body.transform.position.x, 1);
             Assert.Equal(place.y, body.transform.position.z, 1);
@@ -255,7 +255,7 @@ public class Part03Tests
         dynamic peer = PeerPart(nameof(SFSMultiplayer));
         Assert.Null(peer.smartFox);
         Assert.False(peer.isInRoom);
-        Assert.DoesNotContain("bob", local.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
+        Assert.DoesNotContain("bob", local.slotUserNames);
         Assert.True(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
         // Its player object and map marker go with it.
         for (int slot = 1; slot < 20; slot++)
@@ -314,7 +314,7 @@ public class Part03Tests
             Assert.True(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);
             Assert.False(multiplayer.isInRoom);
-            Assert.DoesNotContain("bob", SceneCache.instance.cached_sfsHandler.DFRR28_e2dccd1b248a0cdc877cf58c0b8751b84175c430);
+            Assert.DoesNotContain("bob", SceneCache.instance.cached_sfsHandler.slotUserNames);
             Assert.DoesNotContain("\"bob\"", GUIHost.lastFrameText);
             Assert.Contains(Strings.SinglePlayerText(), GUIHost.lastFrameText);
         }

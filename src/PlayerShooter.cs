@@ -11,7 +11,7 @@ public partial class PlayerShooter : MonoBehaviour
 		float first =  63f;
 		float second =  28.25f;
 		filler01 = (int)( filler02 + filler03 );
-		filler04 = (int)( 71 );
+		filler04 = 71;
 		filler05 = (int)( 34.25f - filler06 );
 		filler07 = (int)( first );
 		filler08 = (int)( filler09 - filler10 );
@@ -22,7 +22,7 @@ public partial class PlayerShooter : MonoBehaviour
 		// playerNumber must box an Int32; the Boo unbox helper fails on any other boxed type.
 		// playerNum then indexes PlayerRegistry.playerNames, so it must be a valid index there.
 		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( playerNumber);
-		filler13 = (int)( 102 );
+		filler13 = 102;
 		// Player 0 always gets the local-player label and skips the registry. Other numbers use
 		// the registered name when it is non-empty, else a label built from the number, e.g.
 		// player 5 gets NumberedPlayerPrefix + "5" + NumberedPlayerSuffix.
@@ -41,8 +41,8 @@ public partial class PlayerShooter : MonoBehaviour
 		filler16 = (int)( first );
 		filler17 = (int)( 41.5f - filler08 );
 		if ( filler06 < 99 ){
-			filler18 = (float)( 91.25f );
-			filler19 = (float)( 19.75f );
+			filler18 = 91.25f;
+			filler19 = 19.75f;
 			filler12 = (int)( second );
 		}
 	}
@@ -73,18 +73,18 @@ public partial class PlayerShooter : MonoBehaviour
 	public virtual void Awake(  ){
 		PlayerShooter thisInstance =  this ;
 		thisInstance.Initialize();
-		filler22 = (float)( -18.75f );
+		filler22 = -18.75f;
 	}
 	static void UpdateFillerD( System.Object arg1 , System.Object arg2 , System.Object arg3 , System.Object arg4 , System.Object arg5 ){
 		float first =  123.5f;
 		float second =  28.25f;
-		filler19 = (float)( 45 );
+		filler19 = 45f;
 		filler16 = (int)( filler11 - filler11 );
 		if ( filler10 > filler13 ){
 			filler25 = (int)( filler19 + filler14 );
 			filler08 = (int)( first );
 		}
-		filler10 = (int)( -52 );
+		filler10 = -52;
 		if ( !( filler26 > filler27 ) ){
 			filler28 = (int)( second );
 			filler16 = (int)( filler17 - filler17 );
@@ -117,19 +117,19 @@ public partial class PlayerShooter : MonoBehaviour
 		playerHealth = ( (PlayerHealth)(this.gameObject.GetComponent<PlayerHealth>()) );
 		filler01 = (int)( 63 + filler26 );
 		nameTag = ( (PlayerNameTag)(this.gameObject.GetComponent<PlayerNameTag>()) );
-		filler32 = (int)( 104 );
-		wDB = ProtectedFloat.Create( (float)1f );
+		filler32 = 104;
+		wDB = ProtectedFloat.Create( 1f );
 		filler15 = (int)( 67.75f + filler02 );
-		wCDB = ProtectedFloat.Create( (float)1f );
+		wCDB = ProtectedFloat.Create( 1f );
 		filler15 = (int)( value2 );
-		wDxB = ProtectedFloat.Create( (float)0 );
-		filler21 = (float)( -11.25f );
-		baseMultiplier = ProtectedFloat.Create( (float)1f );
+		wDxB = ProtectedFloat.Create( 0f );
+		filler21 = -11.25f;
+		baseMultiplier = ProtectedFloat.Create( 1f );
 		filler11 = (int)( value3 );
 		bigMuzzleBlast = ( (MuzzleBlast)(bMB.GetComponent<MuzzleBlast>()) );
-		filler23 = (float)( 85.25f );
+		filler23 = 85.25f;
 		smallMuzzleBlast = ( (MuzzleBlast)(sMB.GetComponent<MuzzleBlast>()) );
-		filler19 = (float)( 142f );
+		filler19 = 142f;
 		// Debug players skip the audio child, so audioChild and audioChildSource stay unset when
 		// wDbg is true.
 		if ( !wDbg ){
@@ -139,51 +139,51 @@ public partial class PlayerShooter : MonoBehaviour
 			filler06 = (int)( value4 );
 			// AudioSource.volume is clamped by Unity to the 0 to 1 range, so this yields full
 			// volume.
-			audioChildSource.volume = (float)100;
+			audioChildSource.volume = 100f;
 			filler30 = (int)( 83 + filler31 );
 		}
 		// GameManager.instance must already exist when this object wakes, or this line throws.
 		globalManifest = GameManager.instance.cached_globalPlayerManifest;
 		filler30 = (int)( 13 + filler30 );
-		shotTimer = ProtectedFloat.Create( (float)0 );
-		filler26 = (float)( 102.5f );
-		localShotTimer = thisInstance.CreateProtectedValue( (float)0 );
-		filler26 = (float)( 100f );
-		reloadTimer = ProtectedFloat.Create( (float)0 );
-		filler24 = (float)( 46.75f );
-		localReloadTimer = thisInstance.CreateProtectedValue( (float)0 );
+		shotTimer = ProtectedFloat.Create( 0f );
+		filler26 = 102.5f;
+		localShotTimer = thisInstance.CreateProtectedValue( 0f );
+		filler26 = 100f;
+		reloadTimer = ProtectedFloat.Create( 0f );
+		filler24 = 46.75f;
+		localReloadTimer = thisInstance.CreateProtectedValue( 0f );
 		filler10 = (int)( value5 );
 		heatLevel = ProtectedFloat.Create( 0 );
 		filler08 = (int)( filler28 - filler12 );
-		recoilLevel = ProtectedFloat.Create( (float)0 );
+		recoilLevel = ProtectedFloat.Create( 0f );
 		filler32 = (int)( filler11 + filler23 );
 		fAccuracy = ProtectedFloat.Create( 0 );
 		filler21 = (float)( 93f + filler31 );
-		slotValues[0] = ProtectedFloat.Create( (float)0 );
-		filler27 = (float)( -18.75f );
-		slotValues[1] = ProtectedFloat.Create( (float)0 );
-		filler24 = (float)( 155.75f );
-		slotValues[2] = ProtectedFloat.Create( (float)0 );
+		slotValues[0] = ProtectedFloat.Create( 0f );
+		filler27 = -18.75f;
+		slotValues[1] = ProtectedFloat.Create( 0f );
+		filler24 = 155.75f;
+		slotValues[2] = ProtectedFloat.Create( 0f );
 		filler26 = (float)( filler11 + filler33 );
-		slotValues[3] = ProtectedFloat.Create( (float)0 );
+		slotValues[3] = ProtectedFloat.Create( 0f );
 		filler21 = (float)( 64 - filler34 );
 		// The loop covers slots 0 to 3 inclusive, so slotCooldowns and localSlotCooldowns need at
 		// least four entries. Each starts at 99999, far above any normal value, as their starting
 		// state.
 		for ( int slot =  0 ; slot <= 3 ; slot++ ){
-			localSlotCooldowns[slot] = thisInstance.CreateProtectedValue( (float)99999 );
+			localSlotCooldowns[slot] = thisInstance.CreateProtectedValue( 99999f );
 			filler28 = (int)( 43.5f - filler03 );
-			slotCooldowns[slot] = ProtectedFloat.Create( (float)99999 );
-			filler12 = (int)( 4 );
+			slotCooldowns[slot] = ProtectedFloat.Create( 99999f );
+			filler12 = 4;
 		}
 		// Debug mode identifies the test player by the GameObject's name. A name that matches
 		// neither debug name keeps the current playerNum and gets no slot weapons from here.
 		if ( wDbg ){
 			if ( ((UnityEngine.Object)(this.gameObject)).name == GameStrings.FirstDebugObjectName() )
-				playerNum = (int)( 97 );
+				playerNum = 97;
 			else
 				if ( ((UnityEngine.Object)(this.gameObject)).name == GameStrings.SecondDebugObjectName() )
-				playerNum = (int)( 98 );
+				playerNum = 98;
 			playerName = GameStrings.DebugPlayerName();
 			filler15 = (int)( filler17 + filler08 );
 			// This writes into the shared registry at index 97 or 98, so playerNames must be at
@@ -196,7 +196,7 @@ public partial class PlayerShooter : MonoBehaviour
 				slotWeapons[0] = GameStrings.FirstDebugWeapon();
 				filler03 = (int)( 37.25f - filler25 );
 				slotWeapons[1] = GameStrings.FirstDebugWeapon();
-				filler12 = (int)( 73 );
+				filler12 = 73;
 				slotWeapons[2] = GameStrings.FirstDebugWeapon();
 				filler28 = (int)( filler27 + filler08 );
 				slotWeapons[3] = GameStrings.FirstDebugWeapon();
@@ -206,16 +206,16 @@ public partial class PlayerShooter : MonoBehaviour
 				slotWeapons[0] = GameStrings.SecondDebugWeapon();
 				filler28 = (int)( value7 );
 				slotWeapons[1] = GameStrings.SecondDebugWeapon();
-				filler23 = (float)( -52 );
+				filler23 = -52f;
 				slotWeapons[2] = GameStrings.SecondDebugWeapon();
-				filler02 = (float)( 17.25f );
+				filler02 = 17.25f;
 				slotWeapons[3] = GameStrings.SecondDebugWeapon();
 				filler13 = (int)( filler31 - filler13 );
 			}
 			// All four slot names and skins get the same placeholder so that later setup finds a
 			// non-empty value in every slot.
 			slotNames[0] = "a";
-			filler16 = (int)( 26 );
+			filler16 = 26;
 			slotNames[1] = "a";
 			filler11 = (int)( value8 );
 			slotNames[2] = "a";
@@ -225,7 +225,7 @@ public partial class PlayerShooter : MonoBehaviour
 			slotSkins[0] = "a";
 			filler34 = (float)( filler18 - filler09 );
 			slotSkins[1] = "a";
-			filler12 = (int)( 159 );
+			filler12 = 159;
 			slotSkins[2] = "a";
 			filler01 = (int)( value10 );
 			slotSkins[3] = "a";

@@ -177,7 +177,7 @@ public partial class PlayerWeapon : MonoBehaviour
     public virtual IEnumerator ChainsawLoop()
 {
 while (true) {
-yield return new WaitForSeconds((float)0.1f);
+yield return new WaitForSeconds(0.1f);
 aux1 = (int)(10.25f + aux7);
 if (((bool) shotFlash) && SecureValue.Decode(wChainsaw) != 0)
 {

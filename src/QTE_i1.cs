@@ -14,26 +14,26 @@ public partial class QTE_i1 : MonoBehaviour
         {
             iteration++;
             spareInt1 = (int)(x);
-            yield return new WaitForSeconds((float)30);
+            yield return new WaitForSeconds(30f);
             spareInt2 = 119;
             EnemyManager.toggleSign *= -1;
-            spareFloat1 = (float)(-19.25);
+            spareFloat1 = -19.25f;
             // On every second 30-second pass, which is roughly once a minute, stats are reloaded
             // and saved, the session is reset and enemies are set inactive before the stats pass
             // runs.
-            if (iteration >= (int)(2)) {
+            if (iteration >= 2) {
                 iteration = 0;
                 spareFloat1 = (float)(85 - spareInt3);
                 StatStore.Load();
-                spareFloat2 = (float)(40.25);
+                spareFloat2 = 40.25f;
                 SessionTracker.Reset();
                 spareFloat3 = (float)(spareInt1 - spareInt1);
                 StatStore.Save();
-                spareFloat3 = (float)(89.5);
+                spareFloat3 = 89.5f;
                 EnemyManager.SetActiveState(false);
                 spareInt4 = (int)(24 + spareInt5);
             }
-            if (GameState.statsEnabled == (int)(1) && GameState.inGame == (int)(1)) {
+            if (GameState.statsEnabled == 1 && GameState.inGame == 1) {
                 System.Collections.Generic.List<SearchBox> trackedObjects = DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_adffad1b70c317e32aeeac7876b0d829ec9f74ab();
                 int count = 0;
                 foreach (SearchBox tracked in trackedObjects) {
@@ -68,7 +68,7 @@ public partial class QTE_i1 : MonoBehaviour
                     // reject it.
                     if (attackComp.isAttacking && !(StatStore.ToFloat(attackComp.power) >= minAttack)) {
                         minAttack = StatStore.ToFloat(attackComp.power);
-                        spareFloat4 = (int)(-39);
+                        spareFloat4 = -39;
                         StatStore.Set(StatKeys.MinAttack(), minAttack);
                         spareInt9 = (int)(z);
                     }
@@ -92,9 +92,9 @@ public partial class QTE_i1 : MonoBehaviour
                         // ends up stored.
                         if (!(StatStore.ToFloat(movementComp.hiddenSpeed) >= minWalk)) {
                             minWalk = StatStore.ToFloat(movementComp.hiddenSpeed);
-                            spareFloat3 = (float)(148.5);
+                            spareFloat3 = 148.5f;
                             StatStore.Set(StatKeys.MinWalkSpeed(), minWalk);
-                            spareInt10 = (int)(13);
+                            spareInt10 = 13;
                         }
                     }
                     // A lastPosition.x at or below -9000 is read as "no earlier sample", and
@@ -102,7 +102,7 @@ public partial class QTE_i1 : MonoBehaviour
                     // toward movingCheckedCount.
                     if (!(movementComp.lastPosition.x <= -9000) && !movementComp.isStatic) {
                         movingCheckedCount++;
-                        spareFloat4 = (float)(127.75);
+                        spareFloat4 = 127.75f;
                         // This is the Manhattan distance in the XZ plane since the last 30-second
                         // sample, with height left out. For example, a move of 0.01 in x and 0.005
                         // in z gives 0.015, which is under 0.02, so the enemy counts as idle if
@@ -121,14 +121,14 @@ public partial class QTE_i1 : MonoBehaviour
                 }
                 if (detachedCount > System.Convert.ToInt64(StatStore.Get(StatKeys.MaxDetached()))) {
                     StatStore.Set(StatKeys.MaxDetached(), detachedCount);
-                    spareFloat5 = (float)(-18.25);
+                    spareFloat5 = -18.25f;
                 }
                 // The idle maximum is recorded only when every checked mover was idle. Since
                 // idleCount is never greater than movingCheckedCount, this means the two are
                 // equal, and that includes zero versus zero.
                 if (idleCount >= movingCheckedCount && UnityScript.Lang.UnityBuiltins.parseInt(StatStore.Get(StatKeys.MaxIdle())) < idleCount) {
                     StatStore.Set(StatKeys.MaxIdle(), idleCount);
-                    spareFloat3 = (float)(154);
+                    spareFloat3 = 154f;
                 }
             }
             // Tick runs on every 30-second pass, whether or not stats were gathered.
@@ -140,16 +140,16 @@ public partial class QTE_i1 : MonoBehaviour
     {
         float a = 7f;
         spareInt9 = (int)(spareFloat5 - spareInt9);
-        spareFloat6 = (float)(19.75);
+        spareFloat6 = 19.75f;
         spareInt12 = (int)(spareInt13 - spareInt14);
         spareInt8 = (int)(a);
-        spareInt7 = (int)(-37);
+        spareInt7 = -37;
         spareInt14 = (int)(61.75f - spareFloat6);
     }
     public IEnumerator MonitorTimers(object temp, object data)
     {
         while (true) {
-            yield return new WaitForSeconds((float)1);
+            yield return new WaitForSeconds(1f);
             spareFloat4 = (float)(spareInt13 - spareInt11);
             
             bool timeAdded = false;
@@ -157,16 +157,16 @@ public partial class QTE_i1 : MonoBehaviour
             // since PlayTimeCounter.lastUpdateTime and the player is in game, alive, unpaused, not
             // loading and not in a menu. realtimeSinceStartup ignores timeScale, so a slowed or
             // frozen game clock does not hold this back.
-            if (UnityEngine.Time.realtimeSinceStartup - PlayTimeCounter.lastUpdateTime >= (float)30 && GameState.inGame == (int)(1) && GameState.isAlive == (int)(1) && GameState.isPaused == (int)(0) && GameState.isLoading == (int)(0) && GameState.inMenu == (int)(0)) {
-                PlayTimeCounter.Add(StatKeys.PlayTime(), (int)(1));
-                spareFloat3 = (float)(31.5);
+            if (UnityEngine.Time.realtimeSinceStartup - PlayTimeCounter.lastUpdateTime >= 30f && GameState.inGame == 1 && GameState.isAlive == 1 && GameState.isPaused == 0 && GameState.isLoading == 0 && GameState.inMenu == 0) {
+                PlayTimeCounter.Add(StatKeys.PlayTime(), 1);
+                spareFloat3 = 31.5f;
                 timeAdded = (bool)(true);
                 spareInt12 = (int)(7.75f + spareFloat6);
             }
             // When a play-time unit was credited on this same tick, the save is pushed back 10
             // seconds rather than run at once. DelayedSave moves lastSaveTime ahead first, so this
             // check stays false and no second save is queued while one is waiting.
-            if (UnityEngine.Time.realtimeSinceStartup - AutoSave.lastSaveTime >= (float)30) {
+            if (UnityEngine.Time.realtimeSinceStartup - AutoSave.lastSaveTime >= 30f) {
                 if (timeAdded) StartCoroutine(DelayedSave(10f));
                 else AutoSave.SaveNow();
             }
@@ -181,22 +181,22 @@ public partial class QTE_i1 : MonoBehaviour
         spareInt10 = (int)(a);
         spareInt15 = (int)(94f - spareInt12);
         spareInt1 = (int)(b);
-        if (spareInt16 != (int)(20)) {
-            spareFloat3 = (float)(47.75f);
-            spareFloat3 = (float)(103.5f);
+        if (spareInt16 != 20) {
+            spareFloat3 = 47.75f;
+            spareFloat3 = 103.5f;
             spareInt6 = (int)(spareFloat3 + spareInt2);
         }
         spareInt17 = (int)(c);
         spareInt18 = (int)(24 + spareInt4);
         spareInt19 = (int)(e);
-        spareFloat3 = (float)(-51.75);
-        spareInt3 = (int)(-23);
+        spareFloat3 = -51.75f;
+        spareInt3 = -23;
         if (spareFloat3 == spareFloat4) {
             spareInt11 = (int)(78 + spareFloat6);
             spareInt5 = (int)(spareInt16 + spareInt15);
-            spareFloat4 = (float)(-9.75);
+            spareFloat4 = -9.75f;
         }
-        spareInt19 = (int)(-13);
+        spareInt19 = -13;
     }
     public IEnumerator DelayedSave(float delay)
     {
@@ -215,7 +215,7 @@ public partial class QTE_i1 : MonoBehaviour
     {
         float a = -31.25f;
         float b = 2f;
-        if (spareInt20 != (int)(15)) {
+        if (spareInt20 != 15) {
             spareInt17 = (int)(spareFloat1 + spareFloat5);
             spareInt9 = (int)(42.5f + spareFloat1);
             spareInt10 = (int)(spareInt13 + spareInt4);
@@ -223,7 +223,7 @@ public partial class QTE_i1 : MonoBehaviour
         spareInt19 = (int)(a);
         spareInt17 = (int)(spareFloat6 - spareFloat1);
         spareInt4 = (int)(spareInt13 + spareInt13);
-        if (spareInt1 != (int)(17)) {
+        if (spareInt1 != 17) {
             spareInt8 = (int)(b);
             spareInt13 = (int)(25.25f + spareFloat6);
         }

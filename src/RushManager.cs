@@ -220,18 +220,18 @@ public partial class RushManager : MonoBehaviour
                         }
                         side = (int)RandomUtil.Rand(1, 4);
                         if (side == 1) {
-                            spawnPosition = new Vector3(RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f, (float)0, RandomUtil.Rand(170, 179) + RandomUtil.Rand(0, 99) * 0.01f);
+                            spawnPosition = new Vector3(RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f, 0f, RandomUtil.Rand(170, 179) + RandomUtil.Rand(0, 99) * 0.01f);
                             spawnRotation = Quaternion.AngleAxis(RandomUtil.Rand(1, 360), Vector3.up);
                             rushTimer = 77 + rushMinHealth;
                         }
                         if (side == 2) {
-                            spawnPosition = new Vector3(RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f, (float)0, RandomUtil.Rand(20, 30) + RandomUtil.Rand(0, 99) * 0.01f);
+                            spawnPosition = new Vector3(RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f, 0f, RandomUtil.Rand(20, 30) + RandomUtil.Rand(0, 99) * 0.01f);
                         }
                         if (side == 3) {
-                            spawnPosition = new Vector3(RandomUtil.Rand(170, 179) + RandomUtil.Rand(0, 99) * 0.01f, (float)0, RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f);
+                            spawnPosition = new Vector3(RandomUtil.Rand(170, 179) + RandomUtil.Rand(0, 99) * 0.01f, 0f, RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f);
                         }
                         if (side == 4) {
-                            spawnPosition = new Vector3(RandomUtil.Rand(20, 30) + RandomUtil.Rand(0, 99) * 0.01f, (float)0, RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f);
+                            spawnPosition = new Vector3(RandomUtil.Rand(20, 30) + RandomUtil.Rand(0, 99) * 0.01f, 0f, RandomUtil.Rand(20, 179) + RandomUtil.Rand(0, 99) * 0.01f);
                         }
                         if (spawnPosition.x > playerPosition.x + 18 || spawnPosition.x < playerPosition.x - 18 || spawnPosition.z > playerPosition.z + 18 || !(spawnPosition.z >= playerPosition.z - 18)) {
                             break;
@@ -242,7 +242,7 @@ public partial class RushManager : MonoBehaviour
                     spawnRotation = Quaternion.AngleAxis(RandomUtil.Rand(1, 360), Vector3.up);
                     timePerRecruit = -27f;
                     int team = NewPlayerSpawnPoint();
-                    SpawnRealHumanUnit(team, spawnPosition, spawnRotation, StringTable.RushUnitType(), 0, false, (float)0, false, true);
+                    SpawnRealHumanUnit(team, spawnPosition, spawnRotation, StringTable.RushUnitType(), 0, false, 0f, false, true);
                     maxGoldPerWin = (int)(timePast - minExperiencePerWavesDefeated);
                 }
             }

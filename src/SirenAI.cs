@@ -53,7 +53,7 @@ if(isFrostbiteSiren)attackDuration=animationMesh[anim].length/animationMesh[anim
 
 // When speedFactor is not 1, this replaces the value above. The clip time is scaled by max(0, 2 −
 // speed). Length 2, speed 1.5 gives 2 × 0.5 + 0.025 = 1.025 s.
-if(speedFactor!=1f){float speedScale=Mathf.Max((float)0,1-(animationMesh[anim].speed-1));attackDuration=animationMesh[anim].length*speedScale+0.025f;}
+if(speedFactor!=1f){float speedScale=Mathf.Max(0f,1-(animationMesh[anim].speed-1));attackDuration=animationMesh[anim].length*speedScale+0.025f;}
 // The Frostbite grab window opens after 15% of the full clip duration. The later waits use 22%,
 // 30%, 3%, 24% and 4% of it.
 if(isFrostbiteSiren){
@@ -66,7 +66,7 @@ if(targetPlayer&&targetNameKey==SecureValue.Encode(targetPlayer.name)&&!scanning
 float wallDistance=9999f,targetDistance=9999f;
 if(lookNozzle&&targetPlayer){targetDistance=Mathf.Abs(targetPlayer.transform.position.x-lookNozzle.transform.position.x)+Mathf.Abs(targetPlayer.transform.position.z-lookNozzle.transform.position.z);
 
-Vector3 forward=lookNozzle.transform.TransformDirection(new Vector3((float)0,(float)0,(float)1));RaycastHit wallHit;wallHit=new RaycastHit();
+Vector3 forward=lookNozzle.transform.TransformDirection(new Vector3(0f,0f,1f));RaycastHit wallHit;wallHit=new RaycastHit();
 
 // Inverted, so the ray ignores layers 10, 11, 12, 14, 16, 17, 19 and 20 and hits everything else.
 int layerMask=1<<10|1<<11|1<<12|1<<14|1<<16|1<<17|1<<19|1<<20;layerMask=~layerMask;
@@ -87,14 +87,14 @@ if(targetPlayer){PlayerController grabTarget=targetPlayer.GetComponent<PlayerCon
 
 // Only player 0 is grabbed. Both bodies get a huge mass so physics cannot push them apart. Only
 // selfBody's mass is restored, after the attack.
-if(grabTarget){Rigidbody targetBody=grabTarget.GetRigidbody();if(grabTarget.playerNum==0&&targetBody){grabTarget.GetStatus().isGrabbed=true;fillerP=(int)(fillerT-fillerH);targetBody.mass=(float)99999;
-fillerU=(int)constCol;grabbedPlayer=grabTarget;fillerV=(int)(0.25f-fillerH);if(selfBody)selfBody.mass=(float)99999;}}}}
+if(grabTarget){Rigidbody targetBody=grabTarget.GetRigidbody();if(grabTarget.playerNum==0&&targetBody){grabTarget.GetStatus().isGrabbed=true;fillerP=(int)(fillerT-fillerH);targetBody.mass=99999f;
+fillerU=(int)constCol;grabbedPlayer=grabTarget;fillerV=(int)(0.25f-fillerH);if(selfBody)selfBody.mass=99999f;}}}}
 }}
 if(isFrostbiteSiren)yield return new WaitForSeconds(attackDuration*0.22f);else yield return new WaitForSeconds(attackDuration);}
 
 stepCounter++;fillerW=86-fillerP;bool hitTwice=false;if(targetPlayer)if(targetNameKey==SecureValue.Encode(targetPlayer.name)&&!scanning&&isVisible==expectedVisible&&hitInterrupt==0&&gameObject.activeSelf&&!(fade<1f)){checkCount++;
 
-fillerJ=81;float blockDistance=9999f,targetDistance=9999f;if(lookNozzle&&targetPlayer){targetDistance=Mathf.Abs(targetPlayer.transform.position.x-lookNozzle.transform.position.x)+Mathf.Abs(targetPlayer.transform.position.z-lookNozzle.transform.position.z);Vector3 direction;direction=lookNozzle.transform.TransformDirection(new Vector3((float)0,(float)0,(float)1));RaycastHit hit;hit=new RaycastHit();int layerMask=1<<10|1<<11|1<<12|1<<14|1<<16|1<<17|1<<19|1<<20;layerMask=~layerMask;checkCount++;fillerD=(int)constV;
+fillerJ=81;float blockDistance=9999f,targetDistance=9999f;if(lookNozzle&&targetPlayer){targetDistance=Mathf.Abs(targetPlayer.transform.position.x-lookNozzle.transform.position.x)+Mathf.Abs(targetPlayer.transform.position.z-lookNozzle.transform.position.z);Vector3 direction;direction=lookNozzle.transform.TransformDirection(new Vector3(0f,0f,1f));RaycastHit hit;hit=new RaycastHit();int layerMask=1<<10|1<<11|1<<12|1<<14|1<<16|1<<17|1<<19|1<<20;layerMask=~layerMask;checkCount++;fillerD=(int)constV;
 
 if(Physics.Raycast(lookNozzle.transform.position,direction,out hit,attackRange*1.5f,layerMask)&&!hit.collider.isTrigger&&!hit.collider.CompareTag(SirenStrings.IgnoreTagFirst())&&!hit.collider.CompareTag(SirenStrings.IgnoreTagSecond())){blockDistance=Mathf.Abs(hit.point.x-lookNozzle.transform.position.x)+Mathf.Abs(hit.point.z-lookNozzle.transform.position.z);fillerW=fillerC-fillerX;}}else{
 
@@ -112,7 +112,7 @@ fillerU=(int)constW;if(hitPlayer.playerNum==0){if(!(SecureValue.Decode(SecureVal
 if(enemyData.eUniqueAttributes.ContainsKey(SirenStrings.FreezeKey())){hitPlayer.GetStatus().ApplyFreeze(UnityBuiltins.parseFloat(enemyData.eUniqueAttributes[SirenStrings.FreezeKey()]));fillerK=(int)constY;}
 // Status amount and rate are only applied when the amount is positive. The HUD then shows the
 // values read back from the status.
-if(!(SecureValue.Decode(statusAmount)<=0)){hitPlayer.GetStatus().SetStatusAmount(SecureValue.Decode(statusAmount),(float)0);hitPlayer.GetStatus().SetStatusRate(SecureValue.Decode(statusRate),1f);fillerP=(int)constZ;hitPlayer.GetHud().ShowStatusAmount(hitPlayer.GetStatus().GetStatusAmount());fillerX=fillerO-fillerM;hitPlayer.GetHud().ShowStatusRate(hitPlayer.GetStatus().GetStatusRate());fillerW=82.5f;}}
+if(!(SecureValue.Decode(statusAmount)<=0)){hitPlayer.GetStatus().SetStatusAmount(SecureValue.Decode(statusAmount),0f);hitPlayer.GetStatus().SetStatusRate(SecureValue.Decode(statusRate),1f);fillerP=(int)constZ;hitPlayer.GetHud().ShowStatusAmount(hitPlayer.GetStatus().GetStatusAmount());fillerX=fillerO-fillerM;hitPlayer.GetHud().ShowStatusRate(hitPlayer.GetStatus().GetStatusRate());fillerW=82.5f;}}
 
 checkCount++;fillerG=(int)constA2;
 hitPlayer.TakeDamage(SecureValue.Decode(attackDamage),1,true,0,-1,false);

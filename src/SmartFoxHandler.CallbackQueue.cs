@@ -20,7 +20,7 @@ DFRR28_257b9dcf8a6f087d7c503e4d302478162f72f03e= 46f;
  /// </summary>
  System.Collections.IEnumerator ResetListsPeriodically(){
 while(true){
-yield return new WaitForSeconds(((float)(60)));
+yield return new WaitForSeconds(60f);
 DFRR28_257b9dcf8a6f087d7c503e4d302478162f72f03e=80f;
 // A new array is assigned rather than cleared in place, so anything still holding the old array
 // keeps its contents.

@@ -8,7 +8,7 @@ public partial class ZombieManager : MonoBehaviour {
     /// </summary>
     static public void SpawnZombie(int zombieType, object position, object rotation, object state, object networkId, object isRemote)
     {
-        SpawnZombie(zombieType, position, rotation, state, networkId, isRemote, (object)(float)0);
+        SpawnZombie(zombieType, position, rotation, state, networkId, isRemote, (object)0f);
     }
     static public void SpawnZombie(int zombieType, object position, object rotation, object state, object networkId, object isRemote, object hp)
     {
@@ -93,7 +93,7 @@ public partial class ZombieManager : MonoBehaviour {
             ZombieEffects.bloodTexture = enemyManifest.zombieBloodTextures[zombieType];
             // The health-based blood values are set only for local spawns with hp above zero; the
             // short overload passes 0, so it skips this step.
-            if (!((float)hp <= (float)0) && isRemote == false)
+            if (!((float)hp <= 0f) && isRemote == false)
             {
                 ZombieEffects.healthScale = HealthTable.GetScale(hp);
                 ZombieEffects.healthRatio = ZombieEffects.ComputeHealthRatio(hp);

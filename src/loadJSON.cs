@@ -105,7 +105,7 @@ public partial class loadJSON : MonoBehaviour
             {
                 filepath = filename + "3";
                 angle = 90;
-                m_valuePlus = (int)(-23);
+                m_valuePlus = -23;
             }
             if (north == 1 && east == 0 && south == 1 && west == 1)
             {

@@ -23,9 +23,9 @@ public partial class AD_DrifterFrostiger_allied
     public Animation animationMesh;
     public ParticleEmitter vomitEmitter;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 unitHandle;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyBrain;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamageZone;
+    public VomitBox vomitDamageZone;
     public int noiseTick;
     public int noiseCounter;
     public int screamCount;
@@ -35,6 +35,6 @@ public partial class AD_DrifterFrostiger_allied
     public static int noiseK, noiseP;
 
     // The encoded ghost copy of a value, as the sirens' _35af6858: (value - key + 1) * 66.
-    float AdjustValue(float value) { return (value - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+    float AdjustValue(float value) { return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
     int AdjustValue(int value) { return (int)AdjustValue((float)value); }
 }

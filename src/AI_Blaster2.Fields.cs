@@ -31,9 +31,9 @@ public partial class AI_Blaster2
     public Rigidbody heldBody;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameController;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyAttributes;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 recoveryEffect;
-    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 grabbedPlayer;
+    public PlayerHandler grabbedPlayer;
 
     // The hook the swing calls before it restores the masses (the melee attack's _a7691ee4): the player its grab held
     // is let go.

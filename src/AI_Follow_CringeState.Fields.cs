@@ -34,16 +34,16 @@ public partial class AI_Follow_CringeState
     public float vomitCountKey;
     public bool vomitEnabled;
     public int vomitStartState;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitEffect;
+    public VomitBox vomitEffect;
     public ParticleEmitter vomitSpawnPoint;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 boneRig;
 
     // Its checks start the melee attack's own routines on the enemy it sits on (the swing, the scream, the vomit and
     // the timed loop: no file holds them under these names), each counted as it starts, as those routines count
     // themselves.
-    IEnumerator AttackRoutine() { attackStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine()); }
-    IEnumerator ScreamRoutine() { screamStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine()); }
-    IEnumerator VomitRoutine() { vomitStartState++; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine()); }
-    IEnumerator ActivateRoutine() { activateStartState += 2; return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.LoopRoutine()); }
+    IEnumerator AttackRoutine() { attackStartState++; return EnemyMelee.RunOn(this, melee => melee.AttackRoutine()); }
+    IEnumerator ScreamRoutine() { screamStartState++; return EnemyMelee.RunOn(this, melee => melee.ScreamRoutine()); }
+    IEnumerator VomitRoutine() { vomitStartState++; return EnemyMelee.RunOn(this, melee => melee.VomitRoutine()); }
+    IEnumerator ActivateRoutine() { activateStartState += 2; return EnemyMelee.RunOn(this, melee => melee.LoopRoutine()); }
 }

@@ -11,7 +11,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class AI_SProta : DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+public partial class AI_SProta : EnemyMelee
 {
     public EnemyAnimator anim;
     public bool attackLocked;
@@ -77,7 +77,7 @@ public partial class AI_SProta : DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
             RaycastHit hit;
             if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(Vector3.forward), out hit, attackRange * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(StringTable.IgnoredTagA()) && !hit.collider.CompareTag(StringTable.IgnoredTagB()))
                 wallDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = targetPlayer.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            PlayerHandler player = targetPlayer.GetComponent<PlayerHandler>();
             if (wallDistance > targetDistance && targetDistance < attackRange * 2.5f && player)
                 player.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
         }

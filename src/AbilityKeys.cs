@@ -3,5 +3,5 @@
 // the same step (a count of 0 keeps the first player's enemies from vomiting).
 public partial class AbilityKeys
 {
-    public static int vomitUnlockKey { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06; } }
+    public static int vomitUnlockKey { get { return BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06; } }
 }

@@ -8,9 +8,9 @@ using UnityScript.Lang;
 using Array = System.Array;
 
 [Serializable]
-public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
+public class AssemblyScanner : MonoBehaviour {
 	[NonSerialized]
-	public static DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+	public static AssemblyScanner DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
 	[NonSerialized]
 	public static bool DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09;
 	string[] trustedAssemblyHashes;
@@ -20,7 +20,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 	SHA1 sha1;
 	StringBuilder hashBuilder;
 	Dictionary<string, int> detectedAssemblies;
-	public DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd() {
+	public AssemblyScanner() {
 		knownAssemblies = new Dictionary<string, bool> ();
 		methodBodyHashes = new Dictionary<string, string> ();
 		registeredMethods = new Dictionary<string, MethodInfo> ();
@@ -39,7 +39,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 		}
 	}
 	public virtual void Start() {
-		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		AssemblyScanner thisScript = this;
 		// Order matters: the trusted hash list must exist before methods are registered, and the
 		// ready flag is set last so the checks never run against a partial snapshot.
 		DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed ();
@@ -56,7 +56,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 		return detectedAssemblies;
 	}
 	public virtual string DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f () {
-		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		AssemblyScanner thisScript = this;
 		StringBuilder report = new StringBuilder (64);
 		KeyValuePair<string, int> kvp;
 		System.Collections.IEnumerator enumerator = UnityRuntimeServices.GetEnumerator (detectedAssemblies);
@@ -71,7 +71,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 				else {
 					if ( report.Length > 0 )
 						report.Append ("^");
-					report.Append (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (kvp.Key));
+					report.Append (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (kvp.Key));
 					UnityRuntimeServices.Update (enumerator, (object) kvp);
 				}
 			}
@@ -171,7 +171,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 	/// type or method that throws during reflection is skipped.
 	/// </summary>
 	void RegisterTrustedMethods () {
-		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd nk = this;
+		AssemblyScanner nk = this;
 		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
 		for (int i = 0; i < assemblies.Length; i++) {
 			Assembly assembly = assemblies[i];
@@ -261,7 +261,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 		}
 	}
 	public virtual void DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f () {
-		DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd thisScript = this;
+		AssemblyScanner thisScript = this;
 		// Does nothing until Start has built the snapshot, so an early call cannot report every
 		// method as new.
 		if ( !DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 )
@@ -317,7 +317,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 						}
 						string declaringAssemblyHash = Md5Hex (declaringAssemblyName);
 						if ( Array.IndexOf (trustedAssemblyHashes, declaringAssemblyHash) != -1 )
-							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
+							SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
 					}
 					else {
 						string bodyHash = thisScript.GetMethodBodyHash (method);
@@ -331,7 +331,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 						// A different SHA-1 of the IL for a known signature is reported with code
 						// 1.
 						if ( bodyHash != registeredHash ) {
-							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
+							SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
 						}
 					}
 				}
@@ -346,7 +346,7 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 			string signature = entry.Key;
 			UnityRuntimeServices.Update (enumerator, (object) entry);
 			if ( !currentMethods.ContainsKey (signature) ) {
-				DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
+				SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
 			}
 		}
 	}
@@ -376,8 +376,8 @@ public class DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
 				}
 				// Keys are the encoded names; a new entry starts at 0, meaning not yet
 				// acknowledged.
-				if ( !detectedAssemblies.ContainsKey (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)) )
-					detectedAssemblies[DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)] = 0;
+				if ( !detectedAssemblies.ContainsKey (SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)) )
+					detectedAssemblies[SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)] = 0;
 			}
 		}
 	}

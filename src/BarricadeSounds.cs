@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public partial class DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b : MonoBehaviour
+public partial class BarricadeSounds : MonoBehaviour
 {
 	public AudioClip sound_barricadeBuild;
 	public AudioClip sound_barricadeFinish;

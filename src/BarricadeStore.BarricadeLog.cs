@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
+public partial class BarricadeStore : MonoBehaviour
 {
     /// <summary>
     /// Trims the barricade log and saves the keys of its positive entries as one comma-separated
@@ -31,8 +31,8 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                     .GetProperty(entry, "Key")
                     .ToString()
                     .IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
+                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
+                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
                 {
                     filtered[UnityRuntimeServices.GetProperty(entry, "Key")] = UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityRuntimeServices.Update(entries, entry);
@@ -318,7 +318,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                 // block is skipped.
                 if (!DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d)
                 {
-                    if (!DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f)
+                    if (!EventSettings.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f)
                     {
                         var objects = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
                         var iterator = UnityRuntimeServices.GetEnumerator(objects);
@@ -397,7 +397,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
                         DFRR28_d0a6d8d0b4cd38a85fd4de6a614f8e80fa7fdae4 = 163;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_cdb2ebc48783ac1f8c4a5d0ca7218f7ef148f21f = (int)fillerF;
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                         DFRR28_6189a77cd0cb502e9c87a5ab98d4c9fffeffd2bd = -1.5f;
                         // Makes the guard at the top of this method take the reset branch on every
                         // later call. This keeps the finish from running twice.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
+public partial class BarricadeStore : MonoBehaviour
 {
     private static void UpdateCounters(object first, object second, object third, object fourth, object fifth)
     {

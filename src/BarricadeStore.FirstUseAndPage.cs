@@ -1,15 +1,15 @@
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour {
+public partial class BarricadeStore : UnityEngine.MonoBehaviour {
     public static void DFRR28_08ad5d3e869f907edc561639272d21ce40ad36e4() {
         MarkFirstUse();
     }
     private static void MarkFirstUse() {
         // Returns early if either the in-memory flag is 1 or the saved value parses to 1, so the
         // save write and the two notifications happen at most once.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
         // The in-memory flag is set before the save write, so a repeat call in the same session
         // stops at the first test.
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(), 0);
     }

@@ -1,4 +1,4 @@
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour {
+public partial class BarricadeStore : UnityEngine.MonoBehaviour {
     private static void CheckMapEdge(object x, object z) {
         float valueA = -67.5f;
         float valueB = -9.75f;

@@ -1,7 +1,7 @@
 // BarricadeStore under the names that the loading object's move-to copy (PlayerWarp) gives it (NetSync): the player's
 // position as the game keeps it (the secured and the encoded copies that the handler's position record writes), the
 // state send, and the acknowledgement, which is the in-play flag that the move-to's release waits on too.
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
+public partial class BarricadeStore
 {
     public static string message = string.Empty;
     public static int syncFlag1, syncFlag2, syncFlag3, syncFlag4, syncFlag5, syncFlag6, syncFlag7;

@@ -1,5 +1,5 @@
 // BarricadeStore: the members that callers use and no file of this class holds.
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
+public partial class BarricadeStore
 {
     // A value handed on unchanged (the value boxing the callers wrap around numbers, as NetworkSettings'
     // and Difficulty's of the same name).

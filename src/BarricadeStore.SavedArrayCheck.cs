@@ -1,4 +1,4 @@
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour {
+public partial class BarricadeStore : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Only writes shared static fields and never reads game state. Each field it briefly zeroes
     /// gets its entry value back before the method returns. Because the fields are static, another

@@ -1,7 +1,7 @@
 // BarricadeStore: members that its files and callers use and no file of this class holds. Several routines this
 // class's wrappers call are held by the classes that share its field block (NetworkSettings, the area object
 // _2ab02afb, the loot store _fe0b937c): the wrappers lead there.
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f
+public partial class BarricadeStore
 {
     // No file holds the steps of this routine (the barricade store's part in the map travel file calls it); it does
     // nothing, as the stage end's last routine.

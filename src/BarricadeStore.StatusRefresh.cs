@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
+public partial class BarricadeStore : MonoBehaviour
 {
     private static void MixCounters(
         object first,

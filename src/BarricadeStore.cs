@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using UnityScript.Lang;
 using System;
 [System.Serializable]
-public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
+public partial class BarricadeStore : MonoBehaviour
 {
 	/// <summary>
 	/// These values are set in the constructor, so an instance starts at 1 for both radii. Unity
 	/// then applies any values saved with the component over them.
 	/// </summary>
-	public DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f()
+	public BarricadeStore()
 	{
 		aRad = 1f;
 		vRad = 1f;
@@ -22,7 +22,7 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	[System.NonSerialized]
@@ -442,12 +442,12 @@ public partial class DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehav
 		// one, so an unchanged reward is not written again. The upper test is written as !(scaled
 		// <= ...) rather than scaled > ..., so a stored value for which every comparison is false,
 		// such as NaN, also counts as changed and gets replaced.
-		if (scaled < DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 - 0.01f || !(scaled <= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 + 0.01f))
+		if (scaled < SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 - 0.01f || !(scaled <= SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 + 0.01f))
 		{
 			// The new value, an underscore and the previous value are passed together to the
 			// store. The previous value is read here, before the store call, so it is still the
 			// old amount.
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+			SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
 			DFRR28_0837586d42a6733b56fad69fe5073c54e7182b2d = DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0 - DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a;
 		}
 		DFRR28_c5150cfb4302c4a2c5d5bdd67c70c25c6e777afb = 91;

@@ -60,7 +60,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 	
 	void SpawnProjectile(Vector3 target, object damage, object damageType)
 	{
-		DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(
+		EffectPools.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(
 			target,
 			UnityBuiltins.parseFloat(SecureValue.Decode(wExplosive)) / 60f,
 			damage,
@@ -69,7 +69,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 			playerNum,
 			memberID,
 			pvpStatus,
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1,
+			SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1,
 			DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2,
 			DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a,
 			this,

@@ -28,7 +28,7 @@ public partial class BehemothAttack
     public bool isDead;
     public bool isFrostbiteSiren;
     public GameObject lookNozzle;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 secondaryAttack;
     public GameObject targetPlayer;
     public string targetName = string.Empty;

@@ -20,7 +20,7 @@ public partial class BlockManager
     /// <summary>The two refreshes after the merge, as the loading object makes them.</summary>
     private static class SceneRefresher
     {
-        public static void Refresh() { DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c(); }
+        public static void Refresh() { EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c(); }
     }
 
     private static class WorldState

@@ -18,9 +18,9 @@ public partial class BugBook_ForestGiant_Half
     public Animation animationMesh;
     public ParticleEmitter vomitEmitter;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameManager;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatus;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamage;
+    public VomitBox vomitDamage;
     public static float animBias;
     public bool attackWhileMoving;
     public bool canAttack;

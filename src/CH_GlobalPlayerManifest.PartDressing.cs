@@ -95,9 +95,9 @@ public partial class CH_GlobalPlayerManifest
     private static class Tuner_Intro
     {
         public static GameObject[] player { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
-        public static DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8[] playerManifest
+        public static PlayerHandler[] playerManifest
         {
-            get { return System.Array.ConvertAll(player, slot => slot ? slot.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>() : null); }
+            get { return System.Array.ConvertAll(player, slot => slot ? slot.GetComponent<PlayerHandler>() : null); }
         }
         public static string[] faceTextures { get { return CharacterStaticData.characterPrefsArray; } }
         public static long[] faceIndexes { get { return CharacterStaticData.characterTypesArray; } }

@@ -4,6 +4,6 @@ public static class CallbackValidator
 {
 	public static bool IsValid(string checkString, string hash)
 	{
-		return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875(checkString) == hash;
+		return SecureValue.DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875(checkString) == hash;
 	}
 }

@@ -24,7 +24,7 @@ public partial class ChompySiren
     public Animation animationMesh;
     public ParticleEmitter theVomit;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fade;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 statusComp;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitDamager;
+    public VomitBox vomitDamager;
 }

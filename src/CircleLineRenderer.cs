@@ -7,7 +7,7 @@ using System.Collections;
 /// NOTE: Set Radius X, Radius Z and Segments to shape the circle.
 /// </summary>
 [System.Serializable()]
-public class DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755 : MonoBehaviour {
+public class CircleLineRenderer : MonoBehaviour {
 	public int segments = 36;
 	public float xRadius = 1;
 	public float zRadius = 1;	

@@ -41,7 +41,7 @@ public partial class CityGenerator
     /// <summary>The two refreshes after the merge, as the loading object makes them.</summary>
     private static class SceneUpdater
     {
-        public static void UpdateScene() { DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c(); }
+        public static void UpdateScene() { EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c(); }
     }
 
     private static class SceneOptimizer

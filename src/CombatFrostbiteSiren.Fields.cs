@@ -27,9 +27,9 @@ public partial class CombatFrostbiteSiren
     public Animation animationMesh;
     public ParticleEmitter screamParticles;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fadeEffect;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 details;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 newVomitCone;
+    public VomitBox newVomitCone;
 
     // The stun interrupt its vomit runs after each step, as the siren's _3e633c90 (AD_DrifterFrostiger_allied's
     // InterruptVomit): while the body is stunned the vomit stops, the attack flag clears, the stun clip plays if the

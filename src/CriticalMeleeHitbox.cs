@@ -8,7 +8,7 @@ public class CriticalMeleeHitbox : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 

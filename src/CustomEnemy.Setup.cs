@@ -54,10 +54,10 @@ public partial class CustomEnemy
     {
         public static int callCounter
         {
-            get { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9; }
-            set { DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = value; }
+            get { return SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9; }
+            set { SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = value; }
         }
 
-        public static void Report(string key, object value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
+        public static void Report(string key, object value) => SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
     }
 }

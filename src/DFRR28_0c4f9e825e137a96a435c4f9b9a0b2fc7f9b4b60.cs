@@ -129,7 +129,7 @@ fillerC;
             {
                 // The player branch skips the transform two levels up from this zone, so the owner
                 // is never recorded. That lookup needs a parent and a grandparent to exist.
-                DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)(object)((UnityEngine.Component)other).gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                PlayerHandler target = (PlayerHandler)(object)((UnityEngine.Component)other).gameObject.GetComponent(typeof(PlayerHandler));
                 // The versus-mode rule check gets the status set through the unboxing override and
                 // this zone's player number. The hit is recorded only if that check passes and the
                 // object is not already listed.

@@ -300,7 +300,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		player.transform.position = position;
 		DFRR28_f3f25e1e609d1cf5735cd974818d9485c8d509e4 = (int)num2;
 		var position2 = player.transform.position;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+		BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is converted to an integer before it is passed on, so any fractional part of
 		// the angle is lost.
 		player.GetComponent<PlayerMovement>().SetDirection(UnityBuiltins.parseInt(angle));

@@ -259,7 +259,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 new Vector3(100.6f, (float)0, 100.1f), Vector3.up,
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
         if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-            DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+            EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Clearing this flag makes the minimap texture get built again for the new level.
         madeMinimapTexture = false;
         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
@@ -277,7 +277,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         {
             int savedValue =
                 UnityBuiltins.parseInt(
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                    SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,
@@ -290,19 +290,19 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
             Time.maximumDeltaTime = 0.33f;
             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
             DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 69f;
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
+            BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
+                    BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
             DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = -27.25f;
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
+                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
             DFRR28_f12cbb6d4bc60f0dd8b93eba63fba07e82105475 = (int)(DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d - DFRR28_6546616d1ad8b45a88e5525819973e5831976356);
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf4b250e85a6354519f001874805c586949343bc =
+            BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc =
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
+                    BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
             DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 = 2 + DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e;
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+            BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
+                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
             DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 10.25f;
             DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
             DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = 146.25f;

@@ -33,7 +33,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             (int)(99 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9);
                         // This stays in state 2, re-polling each frame until the field reads
                         // exactly 1. Once it does, control falls through to the reset block below.
-                        if ( DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37
+                        if ( BarricadeStore.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37
                           != 1 )
                             return YieldDefault( 2 );
                         break;
@@ -44,14 +44,14 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_61853169b35efa3f2349491ffb29e00456e766f2;
                         break;
                     default:
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                        BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 = 71 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d;
-                        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
+                        EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = -43;
                         apy = false;
                         // apy is set only when the looked-up string is non-empty. A null or empty
                         // string leaves it false, which lets the stored position be used below.
-                        if ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                        if ( SecureValue
                             .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()
                             )
@@ -116,22 +116,22 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 // Resumes in states 3 and 4 skip them, so they run at most once per pass.
                 if ( _state != 3 && _state != 4 )
                 {
-                    if ( (UnityEngine.Object) DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42
+                    if ( (UnityEngine.Object) AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42
                              != (UnityEngine.Object) null
                       && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                              1, 7
                          )
                           == 1 )
                     {
-                        DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
+                        AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = 20.5f;
-                        DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+                        AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c = 70f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675;
                     }
                     WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 =
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
+                    BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 135.5f;
                     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) resetOffset;
@@ -168,7 +168,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                              false
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
-                                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                                 SecureValue
                         .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                      DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
@@ -179,7 +179,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                              false
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
-                                 DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                                 SecureValue
                         .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                      DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
@@ -198,18 +198,18 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         aqb = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(aqf);
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_f3f25e1e609d1cf5735cd974818d9485c8d509e4 = (int)fallbackOffset;
                     }
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                    BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d = 87;
                     // A coordinate of exactly 0 on either axis is treated as no position and sets
                     // the flag. The flag is cleared just above, so it reflects this pass only.
                     if ( aqa == 0 || aqb == 0 )
                     {
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+                        BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 = 83;
                     }
                     WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd = (int) placedValue;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
+                    BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 =
                         93 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a;
                     // The same Unity-object check applies here. With no live player, the
@@ -266,14 +266,14 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     // aqe is reused here. Before this line it held a coordinate; from here on it
                     // holds a parsed value that is passed to the next routine.
                     aqe = (object) UnityScript.Lang.UnityBuiltins.parseInt(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                        SecureValue
                         .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
                         )
                     );
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) parsedValue;
                     aqc = UnityScript.Lang.UnityBuiltins.parseInt(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
                 )
@@ -294,11 +294,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c74264fac29a8cd733b296202fdf90d265bb73f0 = 81f;
                     // The wait is armed only if either source field is 1. It then sets both
                     // pending flags to 1, and other code must clear them.
-                    waitForFlags = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 == 1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 == 1;
+                    waitForFlags = BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 == 1 || BarricadeStore.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 == 1;
                     if ( waitForFlags )
                     {
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
+                        BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
+                        BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = (int) waitValue;
                         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0 );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) waitOffset;
@@ -307,9 +307,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 // This yields into state 4 every frame until both pending flags are cleared. If
                 // waitForFlags is false, the flags are not checked, even if they are still 1.
                 if ( waitForFlags
-                  && ( DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd
+                  && ( BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd
                       == 1
-                    || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2
+                    || BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2
                        == 1 ) )
                     return YieldDefault( 4 );
                 // The next routine is started on aqi, so it runs on that component and stops if

@@ -20,14 +20,14 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		while (true)
 		{
 			yield return (object)null;
-			if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
+			if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
 				break;
 		}
 		// A destroyed target tests false here, so the physics switch is skipped, but the flag
 		// below is still set.
 		if ((bool)(UnityEngine.Object)target)
 			((Rigidbody)target.GetComponent(typeof(Rigidbody))).isKinematic = false;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
+		BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
 	}
 
 	public override void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)

@@ -12,7 +12,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.AudioClip arenaAmbient;

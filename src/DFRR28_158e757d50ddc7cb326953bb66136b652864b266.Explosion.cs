@@ -34,7 +34,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)explodeNum))	yield break;
         DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
         if ((bool) audioComponent) {
-            audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioComponent.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward in steps of 0.1, for example
             // 3 gives 1.1.
             audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
@@ -64,7 +64,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
                 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
             }
         } else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) && !other.isTrigger) {
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+            PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
             // A bandit explosion skips targets that carry this component.
             if (isABandit && (bool) (DFRR28_c785f090268eab564da435ca6a279e1449a3ed34) target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34)))	return;
             // Bandit explosions add any remaining target; otherwise the pvp check decides.

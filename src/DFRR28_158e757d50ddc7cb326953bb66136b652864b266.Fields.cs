@@ -83,7 +83,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
             {
                 if (blast == null)
                 {
-                    DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee pass = cld.gameObject.AddComponent<DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee>();
+                    DelayedExplosion pass = cld.gameObject.AddComponent<DelayedExplosion>();
                     pass.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = cld.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
                     pass.wUniqueAttributes = cld.wUniqueAttributes;
                     pass.pWeapon = cld.pWeapon;
@@ -99,7 +99,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
                     pass.wElementalAmount = cld.wElementalAmount;
                     pass.playerNum = cld.playerNum;
                     pass.memberID = cld.memberID;
-                    blast = new DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.iw(pass).GetEnumerator();
+                    blast = new DelayedExplosion.iw(pass).GetEnumerator();
                 }
                 if (!blast.MoveNext())
                 {

@@ -84,7 +84,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 			internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 cky;
 			internal string ckz;
 			internal float cla;
-			internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 clb;
+			internal PlayerHandler clb;
 			internal float clc;
 			internal DFRR28_158e757d50ddc7cb326953bb66136b652864b266 cld;
 			public nh(DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self_) => cld = self_;

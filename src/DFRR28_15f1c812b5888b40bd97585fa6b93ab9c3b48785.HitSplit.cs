@@ -68,7 +68,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     if (i >= multiMax) grantExp = -1;
                     bool shouldBeReturning = false;
                     // Set only when maxDamStamp lies strictly within 0.1 of the stored value.
-                    if (!(maxDamStamp <= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1-0.1f) && !(maxDamStamp >= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1+0.1f)) shouldBeReturning = true;
+                    if (!(maxDamStamp <= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1-0.1f) && !(maxDamStamp >= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1+0.1f)) shouldBeReturning = true;
                     DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatsScript = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
                     string elementalType = wElementalType;
                     if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()) {
@@ -95,15 +95,15 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     damagePlus *= multi; //Multiply by multi
                     enemyStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damagePlus, impactForce, grantExp, 0, false, 1, 1f, shouldBeReturning, false, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), wElementalDuration, wElementalAmount, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), 0f);
                 } else {
-                    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 targetPlayerStatsScript = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                    PlayerHandler targetPlayerStatsScript = (PlayerHandler)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(PlayerHandler));
                     if (targetPlayerStatsScript.playerNum==0 && playerNum != 0) {
                         // Only when player 0 is hit by another player, and only once the stored
                         // time has passed. The running total then grows by
                         // explosionDamage/multi/2.
-                        if (!(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7)>=Time.realtimeSinceStartup)) {
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)
+                        if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7)>=Time.realtimeSinceStartup)) {
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)
                                 +UnityBuiltins.parseFloat(explosionDamage/multi/2f));
                         }
                     }
@@ -114,7 +114,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                             // Bandits take the enemy formula at half. For example explosionDamage
                             // 10 and multi 0.4 give 10*5*0.4*0.5 = 10.
                             targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage*5*multi*additional, 0,false,memberID, playerNum, false);
-                            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
+                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
                         }
                         else targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage/5*additional, 0,false,memberID, playerNum, false);
                     }

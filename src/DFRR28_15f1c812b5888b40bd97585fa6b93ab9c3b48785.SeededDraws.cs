@@ -98,7 +98,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
             internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 azn;
             internal string azo;
             internal float azp;
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 azq;
+            internal PlayerHandler azq;
             internal float azr;
             internal DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 azs;
             public gn(DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 self_) => azs = self_;

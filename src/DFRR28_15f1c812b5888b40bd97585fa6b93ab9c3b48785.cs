@@ -29,7 +29,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
 		if (audioComponent)
 		{
-			audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+			audioComponent.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 			// Pitch is 0.8 plus a tenth per step of Rand(0, 4); a result of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
 			audioComponent.Play();
@@ -88,7 +88,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		}
 		else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
 		{
-			DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+			PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
 			// A bandit's blast never adds a player that carries this component.
 			if (isABandit && target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34))) return;
 			if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum))

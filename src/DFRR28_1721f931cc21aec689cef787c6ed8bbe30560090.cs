@@ -13,7 +13,7 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 	[System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)] public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	private System.Object gridRoot;

@@ -108,7 +108,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // timestamp and all five flags hold their exact values.
                         // realtimeSinceStartup keeps running while timeScale is 0, so a pause does
                         // not stop this timer.
-                        if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 < (float)30) && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
+                        if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 < (float)30) && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
                         {
                             DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8 = 31.5f;
@@ -118,14 +118,14 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
 
                         // This second 30 s test is independent of the first one. If it fails, the
                         // first branch may still have run and had no follow-up this tick.
-                        if (!(Time.realtimeSinceStartup - DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 < 30f))
+                        if (!(Time.realtimeSinceStartup - EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 < 30f))
                         {
                             // When the first branch ran, the delayed action starts with 10 s.
                             // Otherwise the fallback is called. This repeats every second for as
                             // long as the timestamp stays 30 s old, so the callee must tolerate
                             // repeated calls.
                             if (handled) owner.StartCoroutine(owner.DFRR28_147c1b1c4c3547c8b989592e25582d17eeb30746(10f));
-                            else DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_a2b037a4f9030616272d205e35c9ae61edb07dda();
+                            else EventSettings.DFRR28_a2b037a4f9030616272d205e35c9ae61edb07dda();
                         }
                         break;
                 }
@@ -165,11 +165,11 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // The gate needs the other stored value, parsed as an integer, to be below
                         // 1, plus three flags. If any of these fail, the counter is left unchanged
                         // for that cycle.
-                        if (UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
+                        if (UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
                         {
                             // The counter is read back as text and parsed on every tick. Example:
                             // stored "5" becomes 4, and stored "0" becomes -1.
-                            remaining = UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df())) - 1;
+                            remaining = UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df())) - 1;
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = (int)(89.25f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8);
                             // Going below zero triggers the call below once and clamps the
                             // counter. Example: 0 → -1 → call made, and 0 is stored. Each later
@@ -177,7 +177,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                             // 120 s until something raises the counter.
                             if (remaining < 0)
                             {
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(1, true, 0, 0, string.Empty);
+                                BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(1, true, 0, 0, string.Empty);
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = 91.5f;
                                 remaining = 0;
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_b4b975dd14f89324d7c20fa7ebe80719be27ec38 = DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f90a38cf2973ab3f1cf474718059f06d6d42b178;
@@ -185,7 +185,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
 
                             // The write-back always happens inside the gate, clamped or not, so
                             // the stored value never goes negative from this path.
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), remaining);
+                            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), remaining);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_8ba80d0746e036f0b6b7bc10df4545ad1eac7316);
                             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = (int)b;
@@ -227,7 +227,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_6200bd1451ee059e74f4df5389f4b667f949ddad = DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f90a38cf2973ab3f1cf474718059f06d6d42b178 - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289;
                         // The gate is identical to the countdown gate. If one changes, compare it
                         // with the other.
-                        if (UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
+                        if (UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
                         {
                             // The UI refresh needs the panel owner. The call after this block runs
                             // even when the owner is missing.
@@ -272,7 +272,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c = DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_faacc5b7e6d05daf81f543980dc8fee49d40dd7d - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_2da68324c4fd3580855d208f457af114a3b33df0;
                         // This gate checks only two flags, which is looser than the boost and
                         // countdown gates.
-                        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1)
+                        if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1)
                         {
                             DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289 = (int)(30.75f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_67a90c81b4705f627495b1e79fd4c6bd94e42a86);

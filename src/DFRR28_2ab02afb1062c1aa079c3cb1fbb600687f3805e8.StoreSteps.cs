@@ -36,13 +36,13 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static System.Collections.Generic.Dictionary<int, long> DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3 = new System.Collections.Generic.Dictionary<int, long>();
     public static int DFRR28_3e0e3099e1ddc8f21f8425174bf812d33c3942c7;
     public static float DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
-    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = value; } }
+    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e { get { return BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e; } set { BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = value; } }
     public static float DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e;
     public static int DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0;
     public static int DFRR28_4b789c04dfc674c4e034800c6f4baca60cf7f549;
     public static int DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
     public static float DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078;
-    public static int DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = value; } }
+    public static int DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 { get { return BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347; } set { BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = value; } }
     public static int DFRR28_5cbaabf8767403ca33a916f30e54a4315fec0ee0;
     public static float DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c;
     public static string DFRR28_69f48092922133ca2370246039efe74dd26de072 = string.Empty;
@@ -64,7 +64,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static int DFRR28_950a5c151d2b77199819181baaf36a091b3251d9;
     public static int DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0;
     public static float DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05;
-    public static bool DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b = value; } }
+    public static bool DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b { get { return BarricadeStore.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b; } set { BarricadeStore.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b = value; } }
     public static int DFRR28_9b81ac85e3ba9832c9a68ab89f754dde5f0673d0;
     public static bool DFRR28_a8e850258e7e8654cf5aff6339a23888adf739ff;
     public static float DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f;
@@ -76,14 +76,14 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static int DFRR28_b9d96b880823c782951ec0ae964195bb38436c4b;
     public static int DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6;
     public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f;
-    public static int DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = value; } }
+    public static int DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe { get { return BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe; } set { BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = value; } }
     public static int DFRR28_c5c88f3d01420c0f2059a6501046749bf84eef0c;
     public static float DFRR28_cf4b250e85a6354519f001874805c586949343bc;
     public static DFRR28_935cd2840b857320c2a573d726f20432c322b884 DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
     public static int DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122;
-    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
+    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
     public static bool DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d;
-    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
+    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
     public static float DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268;
     public static float DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261;
     // The player's position record is set (the barricade store's flag, which the player handler sets).
@@ -102,7 +102,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     // The wave reset: the barricade store's.
     private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
+        BarricadeStore.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
     // No file holds the steps of this routine, and nothing starts it: its one caller, the public _d992ad47, is called

@@ -20,12 +20,12 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         // Both the in-memory flag and the stored value are checked, so the reward is skipped if it
         // was granted earlier in this session or in an earlier one. parseInt is applied to the
         // stored value, and only a result of 1 counts as already granted.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
         // The in-memory flag is set before the stored value is written, so any later call in this
         // session returns at the guard without reading storage again.
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
         // Stores 1 under this key so the guard above also holds after a restart.
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(),1);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(),1);
         DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = (int)a;
         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
         DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f + DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;

@@ -16,7 +16,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
     // The wave reset: the barricade store's.
     private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
+        BarricadeStore.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
     // No file holds the steps of this routine; it does nothing, as the barricade store's.
@@ -42,7 +42,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
     {
         if (barricadeLog.Keys.Count > 10)
         {
-            string area = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_");
+            string area = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_");
             Hashtable filtered = new Hashtable();
             foreach (DictionaryEntry entry in barricadeLog)
                 if (entry.Key.ToString().IndexOf(area) > -1) filtered[entry.Key] = entry.Value;

@@ -10,7 +10,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized]
@@ -424,17 +424,17 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         // on each side. Because scaled is whole, this only passes when the stored value is within
         // 0.01 of that same integer. Any other value, including a fractional one, takes the
         // branch.
-        if (scaled < (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524
+        if (scaled < (SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524
         - 0.01f
-        ) || !(scaled <= (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524
+        ) || !(scaled <= (SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524
         + 0.01f
         )))
         {
             // When the values differ, both are sent as one string, joined by an underscore: the
             // scaled value first, then the stored value. For example, 4 and 5 are sent as "4_5".
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
             (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
-            (scaled.ToString(), "_", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+            (scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe = 6;
         }
         // The 1.7 offset keeps the divisor away from zero when scaled is 0 or small. Even with a

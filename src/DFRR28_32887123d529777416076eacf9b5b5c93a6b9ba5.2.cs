@@ -76,7 +76,7 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehav
 			// least as long.
 			if( DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 [ nearestIndex ] == expectedFlag )
 			{
-				DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8> ();
+				PlayerHandler target = DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].GetComponent<PlayerHandler> ();
 				DFRR28_8a93258aab7681f7e84d4fb3f08cfac3df732a70 = DFRR28_2261bddc3fb41edf30bf8d31896dc6871073fc1b + DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18;
 				// The single-target path always applies half of the base damage.
 				float damageFactor = 0.5f;
@@ -88,16 +88,16 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehav
 						hitFlag = 1;
 						DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = 56;
 					}
-					DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
+					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
 					DFRR28_ce54b7c829c542defd58b5f00de305c24744ab93 = 1 - DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18;
 				}
 				// This is a time gate. It runs only when the stored time is earlier than now. It
 				// then stores the current time and adds half the base damage to the running total.
-				if( target .playerNum == 0 && playerNum != 0 && !( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4. DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup ) )
+				if( target .playerNum == 0 && playerNum != 0 && !( SecureValue. DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup ) )
 				{
-					DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (Time.realtimeSinceStartup);
+					SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (Time.realtimeSinceStartup);
 					DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18 = (int)cooldownShift;
-					DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f );
+					SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f );
 					DFRR28_bc933c341cde96114f677691ed6290a5f204595f = 81.5f - DFRR28_ea37b7e86b6c39d80ed8a80b2d33fb8e136861cf;
 				}
 				// The damage call runs for every single-target hit, whether or not the feedback or
@@ -148,14 +148,14 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehav
 						{
 							if( DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0 )
 							{
-								DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 								DFRR28_74a6555f8d05469dd491866330a8c5bd52c3f167 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e - DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
 							}
 							((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)targets [ index ].GetComponent (typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * splashFactor, DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, willGrantExp, DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
 							DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)damageShift;
 							if( playerNum == 0 )
 							{
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1 (targets [ index ].GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345> ().DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1 (targets [ index ].GetComponent<EnemyMovement> ().DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 								DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = -11f;
 							}
 							// The weapon hook fires at most once, and only when entry 0 is hit.

@@ -115,7 +115,7 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
         }
         else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && touched.transform != transform.parent.parent)
         {
-            var player = touched.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            var player = touched.GetComponent<PlayerHandler>();
             if (NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
             {
                 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(touched);

@@ -29,7 +29,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
 		}
 		else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && gameObject.transform != this.gameObject.transform.parent.transform.parent)
 		{
-			DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 component = other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)) as DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+			PlayerHandler component = other.gameObject.GetComponent(typeof(PlayerHandler)) as PlayerHandler;
 			// Eligibility depends on the PvP status and player number captured at spawn, so both
 			// must be set before any trigger contact can arrive. The duplicate check runs after
 			// eligibility, so an ineligible player is never recorded.

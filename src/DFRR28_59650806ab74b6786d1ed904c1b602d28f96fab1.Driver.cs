@@ -40,8 +40,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         {
             DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = stats.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
             DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = stats.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
-            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
-            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
+            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
+            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
         }
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
         StartCoroutine(DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());
@@ -52,12 +52,12 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
         if (ChosenInPlay())
         {
-            if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
+            if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
                 StartCoroutine(new hd(this).GetEnumerator());
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
         }
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
     }
 
@@ -88,7 +88,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                 DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = false;
                 continue;
             }
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
@@ -98,8 +98,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
-            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
-                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+            if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
+                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new hf(this).GetEnumerator());
@@ -121,12 +121,12 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             yield break;
         }
         string comboKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f();
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(comboKey))
-            DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[comboKey]));
-        if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
+        if (SecureValue.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(comboKey))
+            DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Encode(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[comboKey]));
+        if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
         if (!DFRR28_f0dc97778741873356ae8741718e392889ab0ef9) yield return new WaitForSeconds(0.25f);
-        if (targetPlayer != null && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(targetPlayer.name))
+        if (targetPlayer != null && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.Encode(targetPlayer.name))
         {
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             yield break;
@@ -144,18 +144,18 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                 if (animationMesh[left] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = left;
                 if (animationMesh[right] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = right;
             }
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
+        if (SecureValue.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
         {
-            DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+            DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Decode(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
             anim = DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 == 2 ? right : DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 == 3 ? centre : left;
-            if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
-            DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
+            if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
+            DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Encode(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
         }
         float fade = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha : 1f;
         float duration = 0f;
         string savedState = null;
         // The chosen player when it stands ahead of the nozzle in reach (x and z only) with nothing solid nearer.
-        System.Func<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8> inReach = () =>
+        System.Func<PlayerHandler> inReach = () =>
         {
             float wall = 9999f, target = 9999f;
             if (lookNozzle && targetPlayer)
@@ -166,9 +166,9 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                 if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     wall = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
-            return wall > target && target < DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f && targetPlayer ? targetPlayer.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>() : null;
+            return wall > target && target < DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f && targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
         };
-        System.Func<bool> sameTarget = () => targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(targetPlayer.name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && gameObject.activeSelf && fade >= 1f;
+        System.Func<bool> sameTarget = () => targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && gameObject.activeSelf && fade >= 1f;
         if (!wDbg)
         {
             DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
@@ -192,7 +192,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             if (isFrostbiteSiren)
             {
                 yield return new WaitForSeconds(duration * 0.15f);
-                DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 held = sameTarget() && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 ? inReach() : null;
+                PlayerHandler held = sameTarget() && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 ? inReach() : null;
                 if (held && held.playerNum == 0 && held.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41())
                 {
                     held.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = true;
@@ -204,30 +204,30 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             yield return new WaitForSeconds(isFrostbiteSiren ? duration * 0.22f : duration);
         }
         bool frostHit = false;
-        DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = sameTarget() && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 ? inReach() : null;
+        PlayerHandler player = sameTarget() && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 ? inReach() : null;
         if (player)
         {
             player.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
             if (player.playerNum == 0)
             {
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup)
+                if (SecureValue.Decode(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup)
                 {
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(Time.realtimeSinceStartup);
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Encode(Time.realtimeSinceStartup);
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Encode(SecureValue.Decode(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
                 }
                 string effect = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f();
                 if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(effect))
                     player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[effect]));
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)
+                if (SecureValue.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)
                 {
                     PlayerMovement legs = player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
-                    legs.DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
-                    legs.DFRR28_722af02199baf96cf2a7845dd919689a35616f61(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
+                    legs.DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
+                    legs.DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Decode(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
                     player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
                     player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
                 }
             }
-            player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+            player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
             if (isFrostbiteSiren)
             {
                 frostHit = true;
@@ -236,7 +236,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                     yield return new WaitForSeconds(duration * pause);
                     if (!sameTarget()) continue;
                     player.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
-                    player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+                    player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
                 }
             }
         }

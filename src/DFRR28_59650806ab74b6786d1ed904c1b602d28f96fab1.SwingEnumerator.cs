@@ -40,7 +40,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
 
 			internal int bcl;
 
-			internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 bcm;
+			internal PlayerHandler bcm;
 
 			internal Rigidbody bcn;
 
@@ -56,7 +56,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
 
 			internal int bct;
 
-			internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 bcu;
+			internal PlayerHandler bcu;
 
 			internal Rigidbody bcv;
 

@@ -61,7 +61,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	public float vRad = 1;
 
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 
 	/// <summary>
 	/// ParticleEmitter belongs to Unity's legacy particle system.
@@ -95,9 +95,9 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
 
-	DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
+	PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
 
-	DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+	VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
 
 	ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
 
@@ -328,7 +328,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
 
-	DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+	EnemyMovement movementComp;
 
 	DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
 

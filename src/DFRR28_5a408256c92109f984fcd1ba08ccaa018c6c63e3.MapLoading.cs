@@ -149,7 +149,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         // The last argument here comes from a stored setting read through
                         // parseInt, unlike the fixed 0 in the branch above.
-                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, parsedSetting)));
                     // Both follow-up paths end the same way, through FinishLoading.
                     case 5:
@@ -179,7 +179,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     mapRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
                 }
                 if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
-                    DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+                    EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                 }
                 // Cleared before the rebuild call so the minimap texture is made again for the new
                 // map.
@@ -199,13 +199,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     UnityEngine.Time.maximumDeltaTime = 0.33f;
                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = -5;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
+                    BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = -87.25f;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+                    BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = 84;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
+                    BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = (int)(DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_70c596355aa9456033d0b2090f356d74ae270abe + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff);
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+                    BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 12.75f + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
                     // The flagged branch calls this with false, false, true. The other branch
                     // calls it with true, true, true.

@@ -14,7 +14,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 82.75f;
 		player.transform.position = position;
 		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int) (DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 + DFRR28_70c596355aa9456033d0b2090f356d74ae270abe);
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+		BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is turned into a whole number before it is handed on, so any fraction of a
 		// degree is lost.
 		player.GetComponent<PlayerMovement>().SetDirection( UnityBuiltins.parseInt( angle ) );

@@ -67,7 +67,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 			// earliest.
 			yield return null;
 			DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 + DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567;
-			if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
+			if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
 			{
 				break;
 			}
@@ -81,7 +81,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		}
 		// The second flag is set only after physics is released, so anything watching it sees a
 		// player that can already move.
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
+		BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
 		DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = DFRR28_15703581986ef5915ddb78d387eb93c7e667022f - DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa;
 	}
 

@@ -79,16 +79,16 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         int spawnRotation = 0;
         float lastX = 0;
         float lastZ = 0;
-        var matches = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
-        var positionsX = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_09602769b39c993c31f5077e389491165b06167e;
-        var positionsY = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
-        var inclinesLeft = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
-        var inclinesRight = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
-        var inclineXZ = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
-        bool useRoadway = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
-        var exitPoints = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
-        int extraCars = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
-        bool allowFreeSpaceSearch = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
+        var matches = EventSettings.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
+        var positionsX = EventSettings.DFRR28_09602769b39c993c31f5077e389491165b06167e;
+        var positionsY = EventSettings.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
+        var inclinesLeft = EventSettings.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
+        var inclinesRight = EventSettings.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
+        var inclineXZ = EventSettings.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
+        bool useRoadway = EventSettings.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
+        var exitPoints = EventSettings.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
+        int extraCars = EventSettings.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
+        bool allowFreeSpaceSearch = EventSettings.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
 
         // Matches are read in order until the first empty entry. positionsX, positionsY and both
         // incline arrays must be at least as long as the matched prefix, because they are indexed

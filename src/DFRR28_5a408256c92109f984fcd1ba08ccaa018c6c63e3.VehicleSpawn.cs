@@ -193,7 +193,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // A random spawn is tried when the flag tested here is set or the caller
                         // passed a truthy useRandomSpawn. It only applies if no exit or entrance
                         // has placed the vehicle yet.
-                        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == fitz ||
+                        if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == fitz ||
                             Boo.Lang.Runtime.RuntimeServices.ToBool(this.useRandomSpawn))
                         {
                             if (!this.placed)
@@ -250,7 +250,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // when the flag is set, and otherwise back to its saved position.
                         if (!this.placed)
                         {
-                            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == fitz)
+                            if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == fitz)
                             {
                                 // z varies around 28 by (Rand(1,1000) - 500) * 0.006. For example,
                                 // 1 gives about 25.0, 500 gives 28 and 1000 gives 31.0, so
@@ -267,7 +267,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                     14 - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974);
                                 // The flag is cleared so the default spot is used only once. Later
                                 // loads restore the saved position instead.
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                                BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)kitty;
                             }
                             else

@@ -71,7 +71,7 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public static void AddPending(int amount) {
 		// The converted amount is added, not the raw one, so the total is in whatever units the
 		// converter returns.
-		pendingAmount += DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(amount);
+		pendingAmount += SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(amount);
 		scratchOffset = 31.5f;
 	}
 	

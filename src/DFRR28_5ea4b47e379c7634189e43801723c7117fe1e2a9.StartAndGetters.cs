@@ -11,7 +11,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
     public virtual void Start()
     {
         if (!attackComponent) attackComponent = GetComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
-        if (!movementComponent) movementComponent = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        if (!movementComponent) movementComponent = GetComponent<EnemyMovement>();
         if (!damageComponent) damageComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
     }
 
@@ -24,7 +24,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
     {
         get
         {
-            DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movement = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+            EnemyMovement movement = GetComponent<EnemyMovement>();
             return movement ? movement.enemyType : -1;
         }
     }

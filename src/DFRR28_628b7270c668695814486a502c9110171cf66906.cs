@@ -35,8 +35,8 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
                 // Disconnect only when both the cached multiplayer object and its smartFox client
                 // exist. Boo's equality operator is used for the smartFox null test.
                 if (multiplayer != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplayer.smartFox, null)) multiplayer.DisconnectFromMP();
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+                IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
+                IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             }
 
             // This runs on every web-player start, whether or not the host was approved, because
@@ -44,16 +44,16 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             UnityEngine.Application.ExternalEval(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_254dd6eec2d0566c6a9c828a7b57a743a7f21a3cf());
         }
 
-        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+        IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
         DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_6639cc97f769bcd9a72530f39a8ac457c7680697();
         // This is late-bound through the UnityScript runtime, while line 48 calls a method of the
         // same name directly on another type with an extra argument.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]
         {
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(),
             1
         }, typeof (UnityEngine.MonoBehaviour));
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
     }
@@ -75,20 +75,20 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
     /// </summary>
     private System.Collections.IEnumerator RefreshLoop()
     {
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(1);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(2);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(3);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(4);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(1);
+        SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(2);
+        SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(3);
+        SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(4);
+        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
         for (; ; )
         {
             yield return new UnityEngine.WaitForSeconds(5.5F);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(1);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(2);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(3);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_923538d26ae34a49b96e458566445494b6aae1ab();
+            SecureValue.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+            SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(1);
+            SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(2);
+            SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(3);
+            SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
+            SecureValue.DFRR28_923538d26ae34a49b96e458566445494b6aae1ab();
             DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
         }
     }

@@ -37,7 +37,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = (int) 41;
         if (((global::UnityEngine.Object) ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))) != (global::UnityEngine.Object) null))
         {
-            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((global::UnityEngine.Component) this).transform.position);
+            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((global::UnityEngine.Component) this).transform.position);
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int) 0, (int) 4) * 0.1f));
             DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274 = (float) 2f;
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).Play();
@@ -93,17 +93,17 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
             // Skips entries that were destroyed or deactivated after they were collected.
             if ((bool) ((bool) ((DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as global::UnityEngine.GameObject)) && (bool) (((global::UnityEngine.GameObject) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as global::UnityEngine.GameObject)).activeSelf)))
             {
-                global::DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (global::DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) ((global::UnityEngine.GameObject) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as global::UnityEngine.GameObject)).GetComponent(typeof(global::DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                global::PlayerHandler player = (global::PlayerHandler) ((global::UnityEngine.GameObject) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as global::UnityEngine.GameObject)).GetComponent(typeof(global::PlayerHandler));
                 // Only the player with playerNum 0 takes damage here, and only when the stored
                 // next-allowed time has passed. So repeated hits inside one cooldown count once.
-                if (((player.playerNum == 0) && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= global::UnityEngine.Time.realtimeSinceStartup)))
+                if (((player.playerNum == 0) && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= global::UnityEngine.Time.realtimeSinceStartup)))
                 {
                     // The stored time is set to now; the check above compares it against the
                     // current time to decide whether damage may apply.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(global::UnityEngine.Time.realtimeSinceStartup);
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(global::UnityEngine.Time.realtimeSinceStartup);
                     // Adds explosionDamage to the running total. The divider is 1, so the full
                     // damage is applied.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivider));
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivider));
                     DFRR28_badeabc0a4d2ffbdc93c271df0fd420c843b8edd = (int) 11;
                 }
             }

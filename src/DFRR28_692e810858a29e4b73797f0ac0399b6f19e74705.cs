@@ -9,7 +9,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6 = (int) initialValue;
     DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54) transform.parent.gameObject.GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
     DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6 = (int) (DFRR28_02c837eb4195fa901470a774fe5a41ed1da8c346 - DFRR28_f42e81c326b3c73fadd9532336ee5735a291780d);
-    DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345) transform.parent.gameObject.GetComponent(typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345));
+    DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (EnemyMovement) transform.parent.gameObject.GetComponent(typeof(EnemyMovement));
     DFRR28_1eb6c28d37e1f5447270a92effc932def460798f = 33;
 }
 
@@ -34,7 +34,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     }
     // Both branches add 2 to the counter, so this call runs only if a branch is changed to add
     // less.
-    if (DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e < 2) DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    if (DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e < 2) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
 }
 
 
@@ -58,7 +58,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e += 2;
         DFRR28_e2146f296542ccc6111f79ca13864a0888d45e04 = 25f - DFRR28_3e19905e400eed194b0d930241ce0b11dbe993d3;
     }
-    if (DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e < 2) DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+    if (DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e < 2) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
 }
 
 

@@ -93,7 +93,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			{
 				string currentIps = string.Join(",", multiplayer.serverIPs, 0, ((System.Array)multiplayer.serverIPs).Length);
 				DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)(6f + DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8);
-				string newIps = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerIps, -13);
+				string newIps = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerIps, -13);
 				DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)firstValue;
 				if (currentIps != newIps)
 				{
@@ -107,7 +107,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			{
 				string current = string.Join(",", multiplayer.serverPorts, 0, ((System.Array)multiplayer.serverPorts).Length);
 				DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)(DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 - DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42);
-				string updated = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerPorts, -29);
+				string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerPorts, -29);
 				DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = 107.5f;
 				if (current != updated)
 				{
@@ -121,7 +121,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			{
 				string current = string.Join(",", multiplayer.cdPorts, 0, ((System.Array)multiplayer.cdPorts).Length);
 				DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = -21.5f;
-				string updated = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedCdPorts, -11);
+				string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedCdPorts, -11);
 				DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 += DFRR28_9c858b26c229b254b82dab0367c861724adace55;
 				if (current != updated)
 				{
@@ -219,9 +219,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				{
 					if (signature != HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_924fa6b3b4a58b209943b3227c6db30f8ca29f26f())) || timestamp.Length == 0)
 					{
-						DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4b0f9469fa265889445c1b25d90f3e496961e740f(), string.Empty);
+						IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4b0f9469fa265889445c1b25d90f3e496961e740f(), string.Empty);
 						DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 = (int)(79f + DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295);
-						DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+						IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 						DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 26.25f + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab;
 						result = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>>(null, null);
 					}
@@ -325,8 +325,8 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_245eafd90855a5a0067cd9240621a5b5e0ddf089f());
 			fieldValues.Add(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
-		string savedKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
-		string savedValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
+		string savedKey = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
+		string savedValue = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
 		if (savedKey.Length > 0 && savedKey != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_506a3e7c923a39a32d813ad65eae41605e247a00f());
@@ -337,13 +337,13 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 = (int)(DFRR28_9c858b26c229b254b82dab0367c861724adace55 + DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776);
 			fieldValues.Add(savedValue);
 			DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 81 + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab;
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_2bef095da17a423882661802270e232cfff5118c();
+			SecureValue.DFRR28_2bef095da17a423882661802270e232cfff5118c();
 			DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(87f - DFRR28_4c8a6c4b9dd7d554186d35535c134d76c7308b75);
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
+			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
 			DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b = (int)thirdValue;
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
+			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
 			DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab - DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9;
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
 			DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 57;
 		}
 		for (int index = 0; index < keys.Count; index++)

@@ -6,7 +6,7 @@ public partial class DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 : StairTrig
     // The stair's use, as the first kind's: the alt action takes the player to the first-kind stair of the same number.
     public virtual void Update()
     {
-        if (first == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b(stairNum);
+        if (first == 1 && BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
+            BarricadeStore.DFRR28_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b(stairNum);
     }
 }

@@ -168,8 +168,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     failures++;
                     if (RuntimeServices.EqualityOperator(context, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f()))
                     {
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
+                        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+                        BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
                         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     }
                     if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()))
@@ -422,8 +422,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 // object equality. This path also calls one more reset method.
                 if (RuntimeServices.ToBool(context) && context.ToString() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
                 {
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
+                    BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+                    BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                 }
@@ -647,11 +647,11 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     {
         while (true)
         {
-            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f == 0)
+            if (BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f == 0)
             {
                 if ((object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null)
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
+                BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 string url = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f());
                 StartCoroutine(DFRR28_0d781c116079d227294871773b575ff7abd757f7(url));
             }

@@ -102,19 +102,19 @@ using System;
          if (!DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
          // The hit number is placed at the hit point projected to screen space through the cached
          // main camera, so it appears where the shot landed.
-         DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
+         EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
          scratchValue12 = (int)(scratchValue26 - scratchValue28);
          // The counter is raised only when the hit type is 1 and the source is 0. It is read,
          // incremented and stored back through the same conversion pair.
          if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(penetrationHitType, 1) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(penetrationSource, 0))
          {
-             DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+             SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
              scratchValue17 = scratchValue07 + scratchValue30;
          }
          // The damage receiver and the target info are both taken from the same registered target,
          // so the damage and the follow-up below refer to one object.
          DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 damageReceiver = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-         DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 targetInfo = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
+         EnemyMovement targetInfo = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
          // The first boolean passes true and the second passes false. These are fixed for
          // penetration hits, while the remaining values come from the caller.
          damageReceiver.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), penetrationHitType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);

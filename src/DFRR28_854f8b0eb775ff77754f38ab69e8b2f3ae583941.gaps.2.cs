@@ -29,7 +29,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         }
         DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
-        movementComp = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
         DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
@@ -68,8 +68,8 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
         {
             DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = stats.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
             DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = stats.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
-            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
-            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
+            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
+            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
         }
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
         StartCoroutine(DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());
@@ -83,7 +83,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
         }
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
     }
 
@@ -114,7 +114,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
                 DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = false;
                 continue;
             }
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
@@ -124,8 +124,8 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
-            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
-                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+            if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
+                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new VomitAttack(this).GetEnumerator());

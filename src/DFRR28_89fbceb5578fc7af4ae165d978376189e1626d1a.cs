@@ -8,12 +8,12 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehav
 
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 
-    private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 avatarData;
+    private PlayerHandler avatarData;
     private Texture2D liveTexture;
 	private Texture2D deadTexture;
 	private Material material;
@@ -131,7 +131,7 @@ shaderDetailDye = GlobalPlayerManifest.DFRR28_937561b33c06cabfafe2ca7ada68481a7d
 shaderTransDye = GlobalPlayerManifest.DFRR28_dc8778463ea5259e35dff0a2b8ddffcb7c3dc169;
 // GetComponent looks only on this GameObject, not its children or parents, and returns null when
 // the component is absent.
-avatarData = gameObject.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+avatarData = gameObject.GetComponent<PlayerHandler>();
 	}
 
 	/// <summary>

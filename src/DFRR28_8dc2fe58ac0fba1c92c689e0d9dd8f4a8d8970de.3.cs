@@ -104,27 +104,27 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         if (this.playerNum
         == 0)
         {
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = (bool)true;
+            BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = (bool)true;
             // The stored coordinates are compared after passing through the same conversion used
             // to write them, so player 0 reports again only when x or z actually changed.
-            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
-            (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) != this.gameObject.transform.position.x
-            || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
-            (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != this.gameObject.transform.position.z)
+            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
+            (BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) != this.gameObject.transform.position.x
+            || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
+            (BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != this.gameObject.transform.position.z)
             {
                 // The stored values are refreshed before the named properties are set. A later
                 // comparison in the same frame then finds no change and does not report again.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c = Boo.Lang.Runtime.RuntimeServices.UnboxSingle
-                (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(this.gameObject.transform.position.x));
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078
+                BarricadeStore.DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c = Boo.Lang.Runtime.RuntimeServices.UnboxSingle
+                (BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(this.gameObject.transform.position.x));
+                BarricadeStore.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078
                     = Boo.Lang.Runtime.RuntimeServices.UnboxSingle
-                (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(this.gameObject.transform.position.z));
+                (BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(this.gameObject.transform.position.z));
                 DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc = DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_e752aa132fc52367c64209d29f01c799f5744b22;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05
-                    = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.x);
+                BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05
+                    = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.x);
                 DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)t2;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9
-                    = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.z);
+                BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9
+                    = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.z);
                 DFRR28_d86291428046bb11447bc352227af90712e93943 = DFRR28_e007839441d02f672553921eac5e9512876f00e3 + DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19;
                 // SetProperty looks the member up by name at run time. "mainPlayerX" and
                 // "mainPlayerZ" must match the target's member names exactly, or the write fails
@@ -193,20 +193,20 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         {
             if (this.playerNum
             == 0)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
                 (999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+            SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else
         {
             // The shared counter is reset to 0 before the hit is processed. The check below
             // against 8 therefore depends on whatever the damage call sets it to.
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = (int)0;
+            BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = (int)0;
             DFRR28_544d7b6180123fbeb1f64027cf25ed2490690d30 = (int)(DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19 + DFRR28_5034262a59267416392f4d6d6ac370148ce57802);
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
             DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 + DFRR28_e007839441d02f672553921eac5e9512876f00e3;
@@ -214,7 +214,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             {
                 // The hit effect is spawned 1.5 units above the fighter's origin, using its
                 // current rotation. It is skipped when wDbg is set.
-                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac
+                EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac
                 (this.transform.position + new UnityEngine.Vector3((float)0, (float)1.5f, (float)0), this.transform.rotation,
                  DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64);
                 DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc = -67.75f;
@@ -255,7 +255,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 // Volume is taken from the fighter's position at the moment of the hit, so it is
                 // set before Play.
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
-                    = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
+                    = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
                 (this.transform.position);
                 DFRR28_5034262a59267416392f4d6d6ac370148ce57802 = 5 + DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
@@ -265,15 +265,15 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 97 + DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
             // Damage goes out with false for the flag the other hit method passes through,
             // together with the player number and object name to identify the target.
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16
+            BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16
             (DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, false, DFRR28_45a99145bfcbbaa511cdc0d39727b7012adf8933, this.playerNum,
              ((UnityEngine.Object)this.gameObject).name);
             DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = 88 + DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;
             // The extra call runs only while the shared counter stays below 8 after the damage has
             // been passed on.
-            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3
+            if (BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3
             < 8)
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
             DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d += DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;
         }
@@ -314,24 +314,24 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         {
             if (this.playerNum
             == 0)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
                 (999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+            SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else
         {
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = (int)0;
+            BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = (int)0;
             DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 = (int)(60 + DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65);
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
             DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = 40.25f + DFRR28_e007839441d02f672553921eac5e9512876f00e3;
             if (!this.wDbg)
             {
-                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac
+                EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac
                 (this.transform.position + new UnityEngine.Vector3((float)0, (float)1.5f, (float)0), this.transform.rotation,
                  DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64);
                 DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = DFRR28_01d145b3123f386bce8023d3ef43edfa22461402 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc;
@@ -362,7 +362,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4 = (int)t1;
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
-                    = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
+                    = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
                 (this.transform.position);
                 DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(51 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc);
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
@@ -390,14 +390,14 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 }
                 // This call carries the extra flag argument, where the simpler hit method always
                 // passes false.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c
+                BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c
                 (DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, DFRR28_c8ee7f3830ced50b572cc4bc55847d9180bbd41e, DFRR28_45a99145bfcbbaa511cdc0d39727b7012adf8933,
                  this.playerNum, ((UnityEngine.Object)this.gameObject).name);
                 DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4 = (int)(DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 + DFRR28_d86291428046bb11447bc352227af90712e93943);
             }
-            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3
+            if (BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3
             < 8)
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
             DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19 = (int)120;
         }

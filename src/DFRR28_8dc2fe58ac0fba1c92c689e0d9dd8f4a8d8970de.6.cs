@@ -79,7 +79,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             internal UnityEngine.AudioSource audioSource;
             internal UnityEngine.Transform spawnPoint;
             internal UnityEngine.Transform spawned;
-            internal DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 spawnedBody;
+            internal RagdollController spawnedBody;
             internal DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 killInfo;
             internal DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 shooter;
             internal UnityEngine.Vector3 shotDirection;
@@ -135,7 +135,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 26f;
                 // Volume comes from the character's world position, so the death sound scales with
                 // where the body is.
-                audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler2);
                 audioSource.Play();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = -58;
@@ -157,7 +157,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 enumerator.spawned = ((UnityEngine.Transform)(instance));
                 // This may be null if the prefab lacks the component. Every later use is guarded
                 // by a bool check.
-                spawnedBody = ((UnityEngine.Component)(spawned)).GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+                spawnedBody = ((UnityEngine.Component)(spawned)).GetComponent<RagdollController>();
                 // Loot and the second sound happen only when this kill record exists.
                 if((bool)(owner.DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb()))
                 {
@@ -165,7 +165,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // Loot is eligible if the killer's participation reaches the individual
                     // threshold, or if the other value is not below its limit. It then also needs
                     // the call with 999 to return true and a ragdoll component to be present.
-                    if(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                    if(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                     // A new AudioSource is added on the spawned ragdoll and plays the same death
                     // clip with the same volume rule. Its lifetime follows the ragdoll, not the
                     // original source.
@@ -180,7 +180,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
                     audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = 10;
-                    audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                    audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 77;
                     audioSource.Play();
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
@@ -207,7 +207,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // the gun type matches, the shot time is at least 50, and the shooter's
                     // current slot entry is not the excluded value. The array is indexed without a
                     // bounds check.
-                    if(shooter != null && shooter.gNozz != null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()&&!(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f)&&!(shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b == null)&&shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                    if(shooter != null && shooter.gNozz != null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()&&!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f)&&!(shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b == null)&&shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
                     {
                         // Local +Z of the nozzle converted to world space, so the push follows the
                         // barrel's facing.
@@ -262,7 +262,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             {
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 80;
                 // Reset to 0 as the last effect of the sequence.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+                BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;
             }
             private bool Finish()

@@ -13,7 +13,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     /// <summary>
     /// NonSerialized keeps Unity from saving or restoring this value, so each instance starts at
     /// 9999 no matter what the scene or prefab holds.
@@ -59,7 +59,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     private PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
-    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
+    private RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;

@@ -14,7 +14,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     public bool cCall;
     public float aRad = 1.0F;
     public float vRad = 1.0F;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     private GameObject sightProbe;
@@ -62,7 +62,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     private GameObject mainPlayer;
     private bool isLeaving;
     [System.NonSerialized]
-    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 lightingComponent;
+    public PlayerHandler lightingComponent;
     [System.NonSerialized]
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 cachedWeapon;
     public bool isBandit;
@@ -105,7 +105,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         destinationZ = gameObject.transform.position.z;
         homePosition = transform.position;
         cachedWeapon = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        lightingComponent = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        lightingComponent = GetComponent<PlayerHandler>();
     }
     
     public virtual void Start () {
@@ -155,7 +155,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         movementComponent = GetComponent<PlayerMovement>();
         weaponComponent = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         statusComponent = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
-        lightingComponent = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        lightingComponent = GetComponent<PlayerHandler>();
         // The two light children are removed before the layer reset, so they are not touched by
         // it.
         Destroy(lightingComponent.sL);
@@ -186,16 +186,16 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     public virtual void FixedUpdate () {
         // The flag is cleared here and set again at the start of UpdateAI. The call below only
         // runs if UpdateAI did not set it.
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 = 0;
+        SecureValue.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 = 0;
         UpdateAI();
-            if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 == 0))
+            if ((SecureValue.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 == 0))
             {
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
             }
     }
     
     void UpdateAI () {
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 = 1;
+        SecureValue.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 = 1;
             if (isDisabled)
             {
                 return;
@@ -235,7 +235,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         float targetZ = destinationZ;
             // A melee character only chases a target inside a 10×10 box centred on its
             // destination. That keeps it near home.
-            if ((((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(WorldFlags), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
+            if ((((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(WorldFlags), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
             {
                 targetX = target.transform.position.x;
                 targetZ = target.transform.position.z;
@@ -321,7 +321,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             }
             else
             {
-                if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 0)))
+                if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 0)))
                 {
                     attackMode = 1;
                 }
@@ -363,7 +363,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                                 // A line is only delivered after the character has been idle for
                                 // 0.35 s. dialogueIndex moves forward only when a line is actually
                                 // sent.
-                                if ((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
+                                if ((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
                                     DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;
@@ -482,19 +482,19 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                 TrackTarget();
                     // The turn or track speed depends on the kind of gun, checked in this order.
                     // The first match wins.
-                    if ((((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
+                    if ((((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
                     {
                         banditTrackTargetPositionSpeed = banditTrackSpeed1;
                     }
                     else
                     {
-                        if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
+                        if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
                         {
                             banditTrackTargetPositionSpeed = banditTrackSpeed2;
                         }
                         else
                         {
-                            if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 banditTrackTargetPositionSpeed = banditTrackSpeed3;
                             }
@@ -560,7 +560,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                         FindTarget(isBandit);
                     }
                     // This weapon kind aims at banditGrenadePosition unless it is a flamethrower.
-                    if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wFlamethrower) != 1)))
+                    if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wFlamethrower) != 1)))
                     {
                         movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(banditGrenadePosition, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
                     }
@@ -584,7 +584,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
             if ((HasValidTarget() && weaponComponent))
             {
                 // This weapon group moves 3–4.5 units toward the target on each axis.
-                if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
+                if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
                 {
                     if ((target.transform.position.x > transform.position.x))
                     {
@@ -607,7 +607,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                 {
                     // This weapon group, or any explosive, backs off 3–4.5 units away from the
                     // target on each axis.
-                    if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wExplosive) == 1))
+                    if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wExplosive) == 1))
                     {
                         if ((target.transform.position.x > transform.position.x))
                         {
@@ -628,7 +628,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                     }
                     else
                     {
-                        if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
+                        if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
                         {
                             offsetX = UnityEngine.Random.Range((-3), 3);
                             offsetZ = UnityEngine.Random.Range((-3), 3);
@@ -704,8 +704,8 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
     }
     
     public virtual IEnumerator CompleteQuest () {
-        DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_e9ef847a11981ed08311a26106fc1e15e16d7ca1(questId, questStep);
-            if (((DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77 == questId && DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_c3352d8c15d20d308bf70670d24d81b09c21a2e4 == 1)))
+        EventSettings.DFRR28_e9ef847a11981ed08311a26106fc1e15e16d7ca1(questId, questStep);
+            if (((EventSettings.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77 == questId && EventSettings.DFRR28_c3352d8c15d20d308bf70670d24d81b09c21a2e4 == 1)))
             {
                 // The character waits 5 s, then walks away from the player for 3 s. After that it
                 // is renamed and its status component is called.
@@ -793,7 +793,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                         Vector3 forward = new Vector3((float) 0, (float) 0, (float) 1);
                         forward = sightProbe.transform.TransformDirection(forward);
                             // This weapon kind accepts targets without a line-of-sight check.
-                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 range = distance;
                                 best = index;

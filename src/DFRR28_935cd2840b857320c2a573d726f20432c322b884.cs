@@ -10,7 +10,7 @@ public partial class DFRR28_935cd2840b857320c2a573d726f20432c322b884 : UnityEngi
     public int strength;
     // The boards shown while the exit is barricaded, and the sounds of the work on them.
     public UnityEngine.GameObject barricadeObject;
-    public DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b barricadeSoundComp;
+    public BarricadeSounds barricadeSoundComp;
 
     // Sets the barricaded state; the second value (0 from every caller) is not used.
     public virtual void DFRR28_df31e7da4dd453e430dce63dd23945d114056270(object barricaded, object unused)

@@ -127,16 +127,16 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 								// These arrays are read in parallel by the same index bwx. bwo,
 								// bwp, bwq and bwr must be at least as long as every bwn entry
 								// reached before the first empty one.
-								bwn = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
-								bwo = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_09602769b39c993c31f5077e389491165b06167e;
-								bwp = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
-								bwq = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
-								bwr = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
-								bws = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
-								bwt = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
-								bwu = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
-								bwv = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
-								bww = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
+								bwn = EventSettings.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
+								bwo = EventSettings.DFRR28_09602769b39c993c31f5077e389491165b06167e;
+								bwp = EventSettings.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
+								bwq = EventSettings.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
+								bwr = EventSettings.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
+								bws = EventSettings.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
+								bwt = EventSettings.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
+								bwu = EventSettings.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
+								bwv = EventSettings.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
+								bww = EventSettings.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
 								// An empty first id means there are no quest entries, so the whole
 								// placement pass is skipped.
 								if (string.IsNullOrEmpty(bwn[0]))

@@ -122,7 +122,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // Polls once per frame. The routine stays in state 2 and goes no further
                         // until this value equals 1, so if it never becomes 1 the restart never
                         // reaches PrepareScene.
-                        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 != 1)
+                        if (BarricadeStore.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 != 1)
                         {
                             // Staying in state 2 re-runs this check on the next frame.
                             return YieldDefault(2);
@@ -139,14 +139,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 }
 
                 float rushResetCode = 153.75f;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
-                DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
+                EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
                 hasStoredValue = false;
                 // A non-empty stored string sets hasStoredValue. That blocks the saved-coordinate
                 // branch in PlacePlayer, so the spot passed in as x and z is used instead.
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0) hasStoredValue = true;
+                if (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0) hasStoredValue = true;
                 // The block below runs only when more than 15 real-time seconds have passed since
                 // the previous restart and the owner's bool is false. realtimeSinceStartup ignores
                 // Time.timeScale, so a paused or slowed game still counts time.
@@ -198,17 +198,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             private bool PrepareScene()
             {
                 float sceneCode = 86.75f;
-                if ((UnityEngine.Object) DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+                if ((UnityEngine.Object) AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
                 {
-                    DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
+                    AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = (1.13e2f) * ((5.0e-1f));
-                    DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+                    AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 36 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 }
 
                 WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 35.25f;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
+                BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
                 NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
@@ -240,7 +240,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // Saved coordinates are used only when x and z were both passed as 0, both pairs
                 // of stored values match, and hasStoredValue is false. In every other case the
                 // passed x and z are used as given.
-                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasStoredValue)
+                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasStoredValue)
                 {
                     spawnX = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
                     spawnZ = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
@@ -254,19 +254,19 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) offsetCode;
                 }
 
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) spawnCode;
                 // This is an either-or test, not both. A spot of (12.5, 0) sets the flag just as
                 // (0, 0) does.
                 if (spawnX == 0 || spawnZ == 0)
                 {
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+                    BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 0.25f;
                 }
 
                 WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int) placementCode;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
+                BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
                 // With a cached player the position and angle are applied directly. Without one,
                 // the coordinates and angle go to the call on the else line instead.
@@ -296,9 +296,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) spawnX, (object) spawnZ, angle);
                 // x is overwritten with the stored value, parsed as an int. From here on,
                 // StartFollowUp receives the stored coordinates, not the ones passed in.
-                x = (object) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+                x = (object) UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = (1.015e2f);
-                storedZ = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+                storedZ = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                 // When both stored values parse to 0, the start level is loaded. Returning false
                 // ends the coroutine for Unity without starting the follow-up routine.
                 if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && storedZ == 0)
@@ -312,13 +312,13 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int) ((((6.775e1f)) + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce));
                 // When neither value is 1, the follow-up starts at once. Otherwise two flags are
                 // raised and the routine waits in state 4 until other code lowers both.
-                if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 != 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 != 1)
+                if (BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 != 1 && BarricadeStore.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 != 1)
                 {
                     return StartFollowUp();
                 }
 
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
+                BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
+                BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 84.25f + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -23;
@@ -328,7 +328,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             private bool WaitForFlagsCleared()
             {
                 // Keeps waiting while either flag is still 1, yielding once per frame.
-                if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd == 1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 1)
+                if (BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd == 1 || BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 1)
                 {
                     return YieldDefault(4);
                 }

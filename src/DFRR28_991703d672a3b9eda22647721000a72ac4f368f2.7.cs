@@ -238,7 +238,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         }
                         if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
-                            DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+                            EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                         }
                         // Clearing this flag makes the minimap texture get built again for the
                         // newly loaded and possibly rotated area.
@@ -273,7 +273,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // gives the same rebuilt area each time this runs.
                         savedSeed =
                             UnityBuiltins.parseInt(
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                                SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6,
                             owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
@@ -298,9 +298,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b =
                                 (int)
                                 (fillerG);
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
+                            BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
                                 RuntimeServices.UnboxInt32(
-                                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
+                                    BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
                                         1));
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
                                 (int)
@@ -308,21 +308,21 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                      .DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 +
                                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
                                     .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                            BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
+                                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                                     1);
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
                                 7 -
                                 DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
                                     .DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf4b250e85a6354519f001874805c586949343bc =
+                            BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc =
                                 RuntimeServices.UnboxSingle(
-                                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
+                                    BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
                                         0.1F));
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 169.25F;
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                            BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
+                                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                                     0.1F);
                             DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 159.75F;

@@ -120,7 +120,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 }
                 // A random spawn is tried when the flag is set or forceRandom is true, and only if
                 // no exit or entrance placed the player.
-                if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == enabled || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom)) if (!placed) {
+                if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == enabled || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom)) if (!placed) {
                     spawnPoints = (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
                     // With no spawn points the upper bound becomes -1, so no loop pass runs and
                     // placed stays false, leaving the default spot or the saved position.
@@ -149,7 +149,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // The default spot is used only when nothing placed the player and the flag is
                 // still set. When forceRandom alone brought us here and no spawn point matched,
                 // the saved position is restored instead.
-                if (!placed) if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == enabled) {
+                if (!placed) if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == enabled) {
                     // The z offset spreads players along a line. Rand(1, 1000) - 500 ranges from
                     // -499 to 500, and times 0.006 that gives about -2.99 to +3.0, so z falls
                     // between about 25.0 and 31.0.
@@ -160,7 +160,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)valueC;
                     // Clearing the flag means the random spawn and the default spot are tried only
                     // once, not on later loads.
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                    BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(87f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5);
                 }
                 else {

@@ -14,7 +14,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
   [ObfuscationAttribute(Exclude = true, Feature = "encryptconstants", ApplyToMembers = true)]
   public DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 seasonalMaterialEdits;
   public bool cCall;
-  public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+  public VomitBox vBx;
   public ParticleEmitter vEm;
   public Transform animationTorso;
   public AudioClip arenaAmbient;
@@ -172,14 +172,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     float num5 = 55.25f;
     float num6 = 30.25f;
     float num7 = 11.25f;
-    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+    BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
     scratchInt5 = (int) ((double) scratchInt10 - scratchFloat9);
-    DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
+    EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
     scratchInt9 = scratchInt3 + scratchInt6;
     bool hasPendingInterior = false;
     // Recorded before any yield, so the decision uses the value as it was when the routine
     // started, even if it changes during the fade wait.
-    if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0)
+    if (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0)
       hasPendingInterior = true;
 
     // Penalty branch runs only when more than 15 seconds of real time have passed since the
@@ -228,18 +228,18 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
         yield return (object) null;
         scratchFloat5 = -23.25f;
       }
-      while (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 != 1);
+      while (BarricadeStore.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 != 1);
     }
-    if ((UnityEngine.Object) DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+    if ((UnityEngine.Object) AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
     {
-      DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
+      AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
       scratchFloat2 = 56.5f;
-      DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+      AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
       scratchFloat7 = 36 - scratchFloat7;
     }
     WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
     scratchFloat4 = 35.25f;
-    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
+    BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
     scratchFloat8 = 81.75f + scratchFloat1;
     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
     scratchInt8 = -11;
@@ -259,7 +259,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     // Saved coordinates are used only when both x and z equal 0, the two stored values match the
     // parsed ones, and no interior is pending. In every other case the passed x and z are unboxed
     // as floats.
-    if (RuntimeServices.EqualityOperator(x, (object) 0) && RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasPendingInterior)
+    if (RuntimeServices.EqualityOperator(x, (object) 0) && RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasPendingInterior)
     {
       tx = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
       tz = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
@@ -272,18 +272,18 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       tz = RuntimeServices.UnboxSingle(z);
       scratchInt4 = (int) num3;
     }
-    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+    BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
     scratchInt3 = (int) num4;
     // A zero on either axis sets the flag, not only when both are zero, so a target of (0, 5)
     // still raises it.
     if ((double) tx == 0.0 || (double) tz == 0.0)
     {
-      DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+      BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
       scratchFloat1 = 0.25f;
     }
     WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
     scratchInt8 = (int) num5;
-    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
+    BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
     scratchInt6 = (int) ((double) scratchFloat4 + (double) scratchFloat5);
     if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
     {
@@ -309,9 +309,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) tx, (object) tz, angle);
     // x is reused to hold the parsed stored value. The map-area load below depends on these parsed
     // values, not on the teleport coordinates.
-    x = (object) UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+    x = (object) UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
     scratchFloat8 = 101.5f;
-    int y = UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+    int y = UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
     // When both parsed values are 0, the start scene is reloaded and no area is loaded.
     if (RuntimeServices.EqualityOperator(x, (object) 0) && y == 0)
     {
@@ -324,15 +324,15 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
       scratchInt7 = (int) (67.75 + (double) scratchFloat2);
       // If either flag is 1, both are forced to 1, and the loop below waits until neither one is
       // 1.
-      if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 == 1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 == 1)
+      if (BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 == 1 || BarricadeStore.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 == 1)
       {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
+        BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
+        BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
         scratchFloat3 = 84.25f + scratchFloat7;
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
         scratchInt8 = -23;
         // This wait has no timeout; it continues only once other code clears both flags.
-        while (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd == 1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 1)
+        while (BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd == 1 || BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 1)
         {
           yield return (object) null;
           scratchFloat2 = scratchFloat10 - scratchFloat8;

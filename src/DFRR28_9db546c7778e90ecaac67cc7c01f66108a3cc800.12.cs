@@ -236,7 +236,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)value;
             // The counter call with 1 happens only when this flag is false.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             // State 1 is what the draw method checks before showing anything. It is set after the
             // flag so both are in place before the next GUI pass.
@@ -311,7 +311,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     }
                     else
                     {
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
+                        BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
                         DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
@@ -324,7 +324,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             // press.
             if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
             {
-                if (!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
+                if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
                 {
                     if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
                     {
@@ -337,13 +337,13 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                         }
                         else
                         {
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
+                            BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = 65;
                             DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = 111;
                         }
-                        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+                        BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
                         DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)value;
                     }
                 }
@@ -354,7 +354,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             if (!Input.GetKey(KeyCode.Escape))
             {
                 if (!Input.GetKey(KeyCode.F1))
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+                    BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
             }
             // While the panel is up and this flag is false, this runs on every GUI pass, not once
             // per frame.

@@ -283,7 +283,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 			bool closeKeyHeld = Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1);
 			// The flag latches after one close, so holding the key down does not close the map
 			// again on every frame. It is cleared only once both keys are released.
-			if (closeKeyHeld && !DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+			if (closeKeyHeld && !BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
 			{
 				DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
 				DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
@@ -296,11 +296,11 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 				// Closing by key leaves the map camera at size 5, while the close button resets it
 				// to 2.5.
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 			}
 			else if (!closeKeyHeld)
 			{
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 			}
 
 			if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)

@@ -29,7 +29,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
   // exactly 1, the enlarged map is off and the blocking flag is false. If any check fails, nothing
   // is touched this frame: the camera rect, the marker positions and the GUI state all stay as
   // they were.
-  if(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance && DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !hideHud && DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+  if(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance && DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !hideHud && DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
   {
  GUI.color = Colour_white100;
 

@@ -281,14 +281,14 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             // the held key from closing it again on later passes. The latch clears once both keys
             // are released.
             if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape) || UnityEngine.Input.GetKey(UnityEngine.KeyCode.F1)) {
-                if (!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1) {
+                if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1) {
                     DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
                     DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = 15;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+                    BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
                     DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)((float)57.25 - DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843);
                 }
             } else {
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+                BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
                 DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 + DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee;
             }
             // Return is also in this list, so holding it keeps this latch set until it is
@@ -297,14 +297,14 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
                 UnityEngine.Input.GetKey(UnityEngine.KeyCode.Backslash) ||
                 UnityEngine.Input.GetKey(UnityEngine.KeyCode.BackQuote) ||
                 UnityEngine.Input.GetKey(UnityEngine.KeyCode.Return)) {
-                if (!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c) {
+                if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c) {
                     DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 10 + DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
+                    BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 63;
                 }
             } else {
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = false;
+                BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = false;
                 DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = -28;
             }
             // A mouse press outside the box rectangle closes the box and sends any stored text.

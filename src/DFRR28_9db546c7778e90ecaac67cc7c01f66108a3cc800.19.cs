@@ -23,7 +23,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)(0 + offset);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
@@ -159,30 +159,30 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             // Escape or F1 closes the dialog. The shared flag acts as a latch: holding the key
             // closes once and does nothing more until every such key is released.
             if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1)) {
-                if (!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad
+                if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad
                     && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
                 {
                     DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 64.25f;
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+                    BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
                     DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 87 - DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a;
                 }
             }
             else if (!Input.GetKey(KeyCode.Escape) && !Input.GetKey(KeyCode.F1)) {
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+                BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
                 DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 2.25f;
             }
 
             // F2 uses its own latch with the same rule: it acts once per press and re-arms only
             // when F2 is let go.
-            if (Input.GetKey(KeyCode.F2) && !DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d) {
+            if (Input.GetKey(KeyCode.F2) && !BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d) {
                 DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                 DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)constVal;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
+                BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
                 DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(48.25f + DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);
             }
             else if (!Input.GetKey(KeyCode.F2)) {
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
+                BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
                 DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = -5.5f;
             }
 
@@ -286,7 +286,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 31f;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
@@ -462,7 +462,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 17f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 

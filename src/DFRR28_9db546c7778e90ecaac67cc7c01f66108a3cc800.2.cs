@@ -340,7 +340,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
 		DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
 		DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)((DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351) - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
 		// The call with the key and the value 1 runs only while that flag is false.
-		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
+		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
 		DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = (bool)(true);
 		DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = (int)(1);
 		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)((float)(108.25));

@@ -42,8 +42,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         // The bar is drawn only while this value is positive, the settings instance exists and
         // progress bars are switched on. The instance check comes before progressBarsOn so that a
         // missing instance is never dereferenced.
-        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965
-        && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 > 0
+        if (BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965
+        && BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 > 0
         && SettingsManager.instance != null
         && SettingsManager.instance.progressBarsOn)
         {
@@ -76,12 +76,12 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             // A fill this wide would run past the track's inner width, so the else branch draws a
             // fixed 197 px instead. For example, a value of 3 gives 3 * 65.96 - 2 = 195.88, which
             // fails the strict test and takes the else branch.
-            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2 < 195.88f)
+            if (BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2 < 195.88f)
             {
                 // Fill: one pixel inside the track on the left and three pixels below its top, 2
                 // px high, with width value * 65.96 - 2. A value of 1 gives 63.96 px and a value
                 // of 2 gives 129.92 px.
-                GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2, 2), barTexture);
+                GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, BarricadeStore.DFRR28_aac2f7ecf771d1a1eee27b0b732a797f55238965.DFRR28_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2, 2), barTexture);
                 DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)scratchB;
             }
             else
@@ -110,7 +110,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
     {
         // The conditions are the same as in the bar method above, but here the test runs on a
         // different progress value.
-        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 > 0
+        if (BarricadeStore.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 > 0
         && SettingsManager.instance != null
         && SettingsManager.instance.progressBarsOn)
         {
@@ -133,7 +133,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c - DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c;
             // The fill grows by 20 px per unit and has no clamp. A value of 5 gives 98 px, while
             // 11 gives 218 px, which draws past the right end of the 200 px track.
-            GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 * 20 - 2, 2), barTexture);
+            GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, BarricadeStore.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 * 20 - 2, 2), barTexture);
             DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = -72.5f;
             GUI.color = Colour_white100;
             DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a + DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39;
@@ -153,7 +153,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         float scratchB = 76.75f;
 
         // The same bar again, driven by another progress value.
-        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0
+        if (BarricadeStore.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0
         && SettingsManager.instance != null
         && SettingsManager.instance.progressBarsOn)
         {
@@ -176,7 +176,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(DFRR28_d563f1285abaae13e60662eeab606201981373fa - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
             // The fill grows by 40 px per unit and has no clamp. A value of 2 gives 78 px, while 6
             // gives 238 px, which runs past the track.
-            GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 * 40 - 2, 2), barTexture);
+            GUI.DrawTexture(new Rect(Screen.width / 2 - 99, Screen.height - 36, BarricadeStore.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 * 40 - 2, 2), barTexture);
             DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 - DFRR28_d563f1285abaae13e60662eeab606201981373fa;
             GUI.color = Colour_white100;
             DFRR28_95150ec799ea996387c42d783669bde414d42026 = 97;

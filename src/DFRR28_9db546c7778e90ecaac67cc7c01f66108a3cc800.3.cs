@@ -32,7 +32,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
                     DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2107db85e3b6f77636519bd8f6af9095bce61d43();
+                    BarricadeStore.DFRR28_2107db85e3b6f77636519bd8f6af9095bce61d43();
                     DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = ((int)secondValue);
                 }
             }
@@ -40,7 +40,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a7f7978aa1888beb0ddaa45680527ff8a7bcc25e();
+                    BarricadeStore.DFRR28_a7f7978aa1888beb0ddaa45680527ff8a7bcc25e();
                     // Setting this to 1 disables both buttons on later frames, so the cancel
                     // action runs at most once per dialog.
                     DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 = 1;
@@ -80,7 +80,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = (DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 1;
@@ -109,7 +109,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a7f7978aa1888beb0ddaa45680527ff8a7bcc25e();
+                    BarricadeStore.DFRR28_a7f7978aa1888beb0ddaa45680527ff8a7bcc25e();
                     DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 = 1;
                     buttonValue = 167.25f;
                     DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = ((int)buttonValue);
@@ -139,12 +139,12 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 1;
             DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = ((int)(27.25f - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e));
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = true;
+            BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = true;
             DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = 61;
         }
     }

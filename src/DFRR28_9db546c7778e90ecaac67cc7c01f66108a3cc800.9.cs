@@ -18,7 +18,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)filler1;
         // The base reward starts as an integer parsed from a stored string. Every multiplier below
         // is applied to this value in turn, and each step truncates to int.
-        int reward = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
+        int reward = UnityScript.Lang.UnityBuiltins.parseInt(BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
         DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 15;
         float multiplier = 1f;
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = (int)(15 + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);
@@ -66,7 +66,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
         // The scale starts from the value computed for 1. It is replaced only when the stored
         // stats block below is read, so without that block the final rounding step still has a
         // defined input.
-        float scale = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+        float scale = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
         DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)filler2;
         float stat1, stat2, stat3, stat4, stat5, stat6, stat7, stat8, stat9, stat10, stat11, stat12, stat13, stat14, stat15, stat16, stat17;
         int stat18;
@@ -106,7 +106,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
             // The scale is recomputed from the same stored value that was read into stat3 and used
             // in the gating test above. The recomputation reads the raw stored string, so the
             // increments applied to stat3 below do not affect it.
-            scale = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
+            scale = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 - DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
             // When this flag string equals "1", five stats get +1 and one gets +0.6 before being
             // copied out. The increments must come before the copy lines below, or the fields
@@ -182,7 +182,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngi
         }
         // The reward is multiplied by the value derived from the scale and then rounded to the
         // nearest integer, unlike the earlier truncating steps.
-        reward = (int)UnityEngine.Mathf.Round(reward * DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(scale));
+        reward = (int)UnityEngine.Mathf.Round(reward * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(scale));
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 7;
         float requiredXp = default, progressPercent;
         // A stored level of 9999 or more takes this branch. There the progress field is set to -1

@@ -46,7 +46,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         Window_x = 0;
         DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
         DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
         DFRR28_f31cee211d91eba1c2a151456879bbfed1efe561();
@@ -62,7 +62,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
         DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         HUDManager.SetupHUD();
         bool seen = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = seen ? 1 : 0;
+        BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = seen ? 1 : 0;
         if (!seen)
             DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
     }

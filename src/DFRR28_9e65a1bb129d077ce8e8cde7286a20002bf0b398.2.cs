@@ -33,9 +33,9 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)
         {
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object) mismatch), string.Empty);
+            IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object) mismatch), string.Empty);
             DFRR28_31a71d9d134bf3873b4798971952e6bac9bd72c0 = 23.25f + DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a;
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             DFRR28_a2f7359ac4cf376b5dbdce3e46b870c88cfb2079 = 80.75f - DFRR28_5f8a3cf633d96458d34b1c0af67b7d90d1803934;
         }
     }
@@ -126,7 +126,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_6a49c6a30b2e95a0ac39fb8bbb05e94150d8006d = (int)(factor1);
             // Volume comes from the player's world position, so the sound is set for where the
             // body is, not for the listener's settings alone.
-            deathAudio.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            deathAudio.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             DFRR28_ab06cca76fd80757fce30682b6725fa30b96bfa6 = DFRR28_67daa5f7f0eec573b4d22e81015aa0b1b6320d69 + DFRR28_b23f12b4726facdae1505cc54ebf50672dbf5c3b;
             deathAudio.Play();
             DFRR28_d3812d77dff95c1195ca2e2bd6e67100e6deaa2d = 1.75f;
@@ -152,14 +152,14 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             Transform dead = (Transform)obj3;
             // ragdoll may be null if the prefab lacks the component; every use below checks it
             // first.
-            DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 ragdoll = dead.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+            RagdollController ragdoll = dead.GetComponent<RagdollController>();
             if ((bool)(UnityEngine.Object) DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb())
             {
                 DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 killInfo = DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb();
                 // Loot is considered when this kill's participation reaches the individual
                 // threshold, or else when the second, separate value is not below its limit;
                 // either branch is enough.
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))
+                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))
                     if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) && (bool)(UnityEngine.Object) ragdoll)
                         ragdoll.SetStunnedBy((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                 // A second AudioSource on the ragdoll replays the same death clip at the same
@@ -179,7 +179,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_cc709f2d1236af43528f5b02e4a29abcd0249ec4 = 14;
                 deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb = DFRR28_cc709f2d1236af43528f5b02e4a29abcd0249ec4 + DFRR28_3496018036011e371b9086842c6be8272d9b908c;
-                deathAudio.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                deathAudio.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
                 DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 59.75f + DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb;
                 deathAudio.Play();
                 DFRR28_52ca0379ca0b8297398b7228b8aebdec26760c18 = (int)factor4;
@@ -204,7 +204,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 // The order of this chain matters: shooter and gNozz are null-checked before they
                 // are used, and the array is null-checked before it is indexed. The push also
                 // needs a matching gun type and a shot time of at least 50.
-                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
                 {
                     // Muzzle-local +Z in world space, so the ragdoll is pushed along the barrel's
                     // facing.
@@ -250,7 +250,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 yield return new WaitForSeconds(1.5f);
                 DFRR28_cde4d7a13439079680d1b294bf91a67165ca3958 = (int)factor9;
                 // Set to 0 only at the end of the local delay, after both reset calls have run.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+                BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
                 DFRR28_d3812d77dff95c1195ca2e2bd6e67100e6deaa2d = 78;
             }
             else if (playerNum < 20 && playerNum > 0)

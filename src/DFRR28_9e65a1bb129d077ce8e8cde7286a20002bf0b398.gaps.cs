@@ -13,7 +13,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public static int DFRR28_1294133d9d81c397a749d82a8652ea1a1356fb75;
     public static float DFRR28_1ad3752aa962840c2b2366200b2187330d0d9c2f;
     public static float DFRR28_1e7fc58e9b920cc420c8c2a2216250dc5dbbdc0c;
-    public DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
+    public RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public static float DFRR28_31a71d9d134bf3873b4798971952e6bac9bd72c0;
     public static float DFRR28_3496018036011e371b9086842c6be8272d9b908c;
     public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;

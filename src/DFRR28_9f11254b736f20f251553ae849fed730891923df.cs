@@ -32,7 +32,7 @@ public partial class DFRR28_9f11254b736f20f251553ae849fed730891923df : MonoBehav
     /// </summary>
     public float vRad;
 
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
 
     /// <summary>
     /// This is the legacy ParticleEmitter component, not ParticleSystem. An emitter assigned here

@@ -163,7 +163,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     cah = false;
                                     // cah is true only when maxDamStamp is within ±0.1 of the
                                     // shared value. It is passed to the hit as a flag.
-                                    if (cao.maxDamStamp > DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 - 0.1f && cao.maxDamStamp < DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 + 0.1f)
+                                    if (cao.maxDamStamp > SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 - 0.1f && cao.maxDamStamp < SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 + 0.1f)
                                         cah = true;
                                     // Each untagged target is read as carrying this component. Its
                                     // elemental fields and hit method are used directly.
@@ -228,17 +228,17 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                 }
                                 else
                                 {
-                                    cal = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                                    cal = (PlayerHandler) cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].GetComponent(typeof(PlayerHandler));
                                     // This accumulating step only runs when a non-zero player's
                                     // blast hits player 0, and only after the stored time has
                                     // passed. It adds explosionDamage / share / 2 to a running
                                     // total. For example, 10 damage with share 0.4 adds 12.5.
-                                    if (cal.playerNum == 0 && cao.playerNum != 0 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < UnityEngine.Time.realtimeSinceStartup)
+                                    if (cal.playerNum == 0 && cao.playerNum != 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < UnityEngine.Time.realtimeSinceStartup)
                                     {
                                         // The stored time is reset to now before the total is
                                         // updated.
-                                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityEngine.Time.realtimeSinceStartup);
-                                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((float) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat((cao.explosionDamage / bzu / 2f))));
+                                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityEngine.Time.realtimeSinceStartup);
+                                        SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((float) SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat((cao.explosionDamage / bzu / 2f))));
                                         DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_b8712a836a8e5e589d72f07ab8fb7ff723f40ba6 = 5.5f - DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_5f7109aa3ccf9fa7d3fd8deb764075f48374bd44;
                                     }
                                     // Other players take half strength compared with the same
@@ -256,7 +256,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                             // position, facing back from the target.
                                             cal.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cao.explosionDamage * 5 * bzu * can, ((int) (int) 0), ((bool) (bool) false), ((int) cao.memberID), ((int) cao.playerNum), ((bool) (bool) false));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_a553ad594875deaae183ec46d4e91f807dd49173 = 81.5f;
-                                            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(((int) cao.playerNum), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * ((float) (-1)), ((int) 0));
+                                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(((int) cao.playerNum), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * ((float) (-1)), ((int) 0));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_78bfd2d7b2775864df06c7dce4ddf3c6be0432be = 142.5f;
                                         }
                                         else

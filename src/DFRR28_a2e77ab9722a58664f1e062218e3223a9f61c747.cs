@@ -256,7 +256,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 			internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 cai;
 			internal string caj;
 			internal float cak;
-			internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 cal;
+			internal PlayerHandler cal;
 			internal float can;
 			internal DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 cao;
 			

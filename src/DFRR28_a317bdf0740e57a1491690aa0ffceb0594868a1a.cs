@@ -65,7 +65,7 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
             firstBoxIndices[tBox] = firstBoxes.Count - 1;
         }
     }
-    public static bool DFRR28_f87ee4c871082377db042b80aa25889bed933f17( DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 entity, SearchableItemScript tBox ) {
+    public static bool DFRR28_f87ee4c871082377db042b80aa25889bed933f17( PlayerHandler entity, SearchableItemScript tBox ) {
         float deltaX = entity.gameObject.transform.position.x - tBox.transform.position.x;
         float deltaZ = entity.gameObject.transform.position.z - tBox.transform.position.z;
         // The box counts as near only when the offset is under 35 on x and under 28 on z; height
@@ -85,7 +85,7 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
             SearchableItemScript box = secondBoxes[i];
             if ( box == null ) continue;
             // The excluded box is spared only while the cached player handler is set.
-            if ( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler != null && box == DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 ) continue;
+            if ( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler != null && box == BarricadeStore.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 ) continue;
             box.SetBoxActive( false, false );
             deactivated ++;
         }

@@ -61,7 +61,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
             number = number * encodingKey;
             value = number.ToString();
         } else {
-            value = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+            value = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
         }
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
     }
@@ -82,7 +82,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 			// the value was stored.
 			value = (((Convert.ToDouble(value) - (double) encodingKey) / (double) encodingKey)).ToString();
 		} else {
-			value = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+			value = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
 		}
 		// If the text decode yields null, the same fallback is returned.
 		return ((value != null)? value : (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()));
@@ -97,8 +97,8 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 		// afterwards.
 		if (ChecksumMismatch() != 0) {
             checkCounter = ((System.Int32)(checkCounter + 3));
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		} else {
             checkCounter = ((System.Int32)(checkCounter + 3));
 		}
@@ -160,8 +160,8 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 		// checker exists, and the named scene object exists. If any one fails, an error is
 		// reported.
 		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
     }
 

@@ -20,12 +20,12 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
 	public static void Save() => DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
 
 	// The number protectors of IntPrefs, under the names these callers use.
-	public static float Encrypt(float value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static int Encrypt(int value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static string Encrypt(string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static string Decrypt(string value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static float Decrypt(float value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static int Decrypt(int value) => DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static float Encrypt(float value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	public static int Encrypt(int value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	public static string Encrypt(string value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	public static string Decrypt(string value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static float Decrypt(float value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static int Decrypt(int value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
 
 	// The batch writes of the spawn routine (ObjectCacheMethods): values are staged until EndWrite
 	// commits them, so opening a batch has nothing to do.

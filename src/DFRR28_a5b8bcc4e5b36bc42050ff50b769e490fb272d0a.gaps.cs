@@ -45,7 +45,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
     public float explosionRange;
 
     // Blood ring drawn at the explosion's radius.
-    public DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755 circleLineRendererBloodExplode;
+    public CircleLineRenderer circleLineRendererBloodExplode;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 explosionEnemyHandlerComponent;
     // Set by the effect pools when they place a blood explosion: whether it also hurts the infected.
     public bool explosionDamagesInfected;

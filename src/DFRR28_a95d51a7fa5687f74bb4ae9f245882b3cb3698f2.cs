@@ -8,7 +8,7 @@ public partial class DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : StairTrig
     // player to the second-kind stair of the same number.
     public virtual void Update()
     {
-        if (first == 1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bf46f86a691f2f5fb9542ac94064799008f055a0(stairNum);
+        if (first == 1 && BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
+            BarricadeStore.DFRR28_bf46f86a691f2f5fb9542ac94064799008f055a0(stairNum);
     }
 }

@@ -22,7 +22,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
 		{
 			return -1f;
 		}
-		return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_71cb31a142acba04fcc105e3503e4f1d5349f877[index]);
+		return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_71cb31a142acba04fcc105e3503e4f1d5349f877[index]);
 	}
 
 	public static string GetString(int mpnum, string key)
@@ -47,11 +47,11 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
 					// An unrecognised key returns null, the same as an unknown slot.
 					return null;
 				}
-				return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_81fa2b0a7d2051f904f07c466f8d402e0c27baf4[index]);
+				return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_81fa2b0a7d2051f904f07c466f8d402e0c27baf4[index]);
 			}
-			return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b444d0c45c2644a2f4d7190119af3cad3bb9fa75[index]);
+			return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b444d0c45c2644a2f4d7190119af3cad3bb9fa75[index]);
 		}
-		return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_ca04ade260ad6696d1851ee6a8b03973d4e42491[index]);
+		return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_ca04ade260ad6696d1851ee6a8b03973d4e42491[index]);
 	}
 
 	public static GameObject GetGameObject(int mpnum, string key)

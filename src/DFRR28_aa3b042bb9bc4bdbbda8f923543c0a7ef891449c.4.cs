@@ -46,7 +46,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
         {
             GameObject[] objects = new GameObject[20];
             DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[] mainComponents = new DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[20];
-            DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[] secondComponents = new DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[20];
+            EnemyMovement[] secondComponents = new EnemyMovement[20];
             DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[] thirdComponents = new DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[20];
             for (var slot = 0; slot < UnityScript.Lang.Extensions.get_length(objects); slot++)
             {
@@ -59,7 +59,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                 // As a result, [prefabIndex][slot] names the same zombie in every table.
                 mainComponents[slot] = (DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9) objects[slot].GetComponent(typeof(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9));
                 DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb = DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8;
-                secondComponents[slot] = (DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345) objects[slot].GetComponent(typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345));
+                secondComponents[slot] = (EnemyMovement) objects[slot].GetComponent(typeof(EnemyMovement));
                 DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = 39.0F - DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
                 thirdComponents[slot] = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7) objects[slot].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
                 DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 87.75F;
@@ -143,7 +143,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 56;
         DFRR28_62d038a3c66d89427e08b876c691420efc712d59[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headPieces;
         DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 64.25F;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
+        BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
         DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4 = 87.0F;
     }
 

@@ -270,13 +270,13 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                                 )
                                 && !(Mathf.Abs(
                                     itemPosition.x
-                                        - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                        - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                                             DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666[other]
                                         )
                                 ) >= 24f)
                                 && !(Mathf.Abs(
                                     itemPosition.z
-                                        - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                        - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                                             DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c[other]
                                         )
                                 ) >= 19f)
@@ -321,27 +321,27 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                             && DFRR28_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] > 0
                         )
                         {
-                            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b1df6f599ffffdad92b220c81c150c92548423c7();
+                            BarricadeStore.DFRR28_b1df6f599ffffdad92b220c81c150c92548423c7();
                             DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d =
                                 DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8 + DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada;
                             // The offset is (r - 50) * 0.03. For r from 1 to 100 that gives -1.47
                             // to +1.5 on each axis.
                             float newX =
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b54b2aadf3e26c97a004e1e27e40004e0cecb71c
+                                BarricadeStore.DFRR28_b54b2aadf3e26c97a004e1e27e40004e0cecb71c
                                 + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) - 50) * 0.03f;
                             Vector3 placed = itemTransform.position;
                             placed.x = newX;
                             itemTransform.position = placed;
                             DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 = -16;
                             float newZ =
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_7fe3062773309815552d550381dbc266f6be2f3a
+                                BarricadeStore.DFRR28_7fe3062773309815552d550381dbc266f6be2f3a
                                 + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) - 50) * 0.03f;
                             placed = itemTransform.position;
                             placed.z = newZ;
                             itemTransform.position = placed;
                             DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4 =
                                 39 - DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50;
-                            float heading = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_74732c90b9e737e744a3992589fee17df0dd8d10;
+                            float heading = BarricadeStore.DFRR28_74732c90b9e737e744a3992589fee17df0dd8d10;
                             Vector3 angles = itemTransform.transform.eulerAngles;
                             angles.y = heading;
                             itemTransform.transform.eulerAngles = angles;

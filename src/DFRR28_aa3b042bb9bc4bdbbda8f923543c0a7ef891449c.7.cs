@@ -64,7 +64,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
             // destroyed object as false.
             if (DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i])
             {
-                DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 zombie = DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i];
+                EnemyMovement zombie = DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i];
                 // Enemies already in the state compared here are left alone, as are those whose
                 // flag is set, so repeated alerts do not restart them.
                 if (((zombie.state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) && !zombie.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd))

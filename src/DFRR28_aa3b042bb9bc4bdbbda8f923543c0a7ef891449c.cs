@@ -50,7 +50,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
 	[NonSerialized]
 	public static DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_43223bdc9e104b861358ab57dc7150819c349368;
 	[NonSerialized]
-	public static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 DFRR28_53b77402257d7be33d1853875c047507dbb7e4bc;
+	public static EnemyMovement DFRR28_53b77402257d7be33d1853875c047507dbb7e4bc;
 	[NonSerialized]
 	public static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_51e78e16726592005925d5ab0d2299478a49f45f;
 	[NonSerialized]
@@ -225,7 +225,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     public static GameObject[] DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = new GameObject[100];
 
     [NonSerialized]
-    public static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[] DFRR28_e1da673acef6500833df8c9c6892a3440278db98 = new DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[100];
+    public static EnemyMovement[] DFRR28_e1da673acef6500833df8c9c6892a3440278db98 = new EnemyMovement[100];
 
     [NonSerialized]
     public static DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[] DFRR28_abba7f0b99f28b94f98b6041e4791d52ced30aa1 = new DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[100];
@@ -432,7 +432,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     public static Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[]> DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0 = new Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[]>( 150 );
 
 	[NonSerialized]
-	public static Dictionary<int, DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[]> DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6 = new Dictionary<int, DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[]>( 150 );
+	public static Dictionary<int, EnemyMovement[]> DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6 = new Dictionary<int, EnemyMovement[]>( 150 );
 
 	[NonSerialized]
 	public static Dictionary<int, DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[]> DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78 = new Dictionary<int, DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[]>( 150 );

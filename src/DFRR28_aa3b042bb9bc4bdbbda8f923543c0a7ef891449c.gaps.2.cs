@@ -248,7 +248,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     // value decoded, as its twin, the siren _59650806, hands them DFRR28_52bb3c81's decode _14a1e647.
     public static float ScaleDamage(float damage)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);
+        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);
     }
 
     // The enemy values of a player update (SmartFoxHandler.CallbackMessage calls this class EnemyManager): what a

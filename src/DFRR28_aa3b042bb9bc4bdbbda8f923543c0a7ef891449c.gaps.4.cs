@@ -23,7 +23,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
             return;
         GameObject zombie = objects[slot];
         DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
-        DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
+        EnemyMovement movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
         DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
         root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
         root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
@@ -47,7 +47,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
             movement.state = state;
         // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
         root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
         DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).Length;
         zombie.SetActive(true);
         root.DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6();

@@ -150,16 +150,16 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 // No blast is made when the computed damage is zero or negative.
                 if (
                     !(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                             ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                         ) <= 0
                     )
                 )
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101
+                    EffectPools
                         .DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(
                             ajx.transform.position,
                             0,
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                            SecureValue
                                 .DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                                     ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                                 ),

@@ -10,7 +10,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     /// </summary>
     public float aRad = 1.0f;
     public float vRad = 1.0f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject lookNozzle;
@@ -21,14 +21,14 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     public float attackFollowSpeed = 1.0f;
     public bool attackWhileMoving;
     public bool isHalloweenMother;
-    private DFRR28_64e5b64d9f01e72ec0954afbc96b67fe08f5baab DFRR28_66c64840415a330cedae8f3f830fe172ce953ddc;
+    private enemyHalloweenHandler DFRR28_66c64840415a330cedae8f3f830fe172ce953ddc;
     public bool isFrostbiteSiren;
     public UnityEngine.GameObject snowScreamStart;
     public UnityEngine.GameObject snowScreamCurrent;
     private int DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13;
     private int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
-    private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
-    private DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    private PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
+    private VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
     private UnityEngine.ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
     private float DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = 1.0f;
     [System.NonSerialized]
@@ -146,7 +146,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     private int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     private bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50;
     private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
-    private DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    private EnemyMovement movementComp;
     private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     private UnityEngine.Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;

@@ -170,7 +170,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 // A positive stored value overrides the player position. It packs X and Z as
                 // X*1000+Z, for example 101100 gives X=101 and Z=100. Zero or a parse failure
                 // keeps the live transform position.
-                int mapCell = UnityBuiltins.parseInt( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -254,7 +254,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 if ( (bool)player )
                 player.GetComponent<Rigidbody>().mass = 99999;
                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
+                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
             }
         }
         else if ( ! enlargedMinimap )
@@ -343,7 +343,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             {
                 float playerX = player.transform.position.x;
                 float playerZ = player.transform.position.z;
-                int mapCell = UnityBuiltins.parseInt( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -407,7 +407,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 // position scales with minimapSize.
                 offsetY += 20;
                 GUI.color = Color.black;
-                if ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_d4589d90691f166eccad775717168ba8915c07fd[slot] ) > 0 )
+                if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_d4589d90691f166eccad775717168ba8915c07fd[slot] ) > 0 )
                 {
                     // The skull is drawn twice, black and then white with a slightly different y
                     // offset, which gives it a shadow.
@@ -448,8 +448,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 string playerName = NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , (float)2 );
-                GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
-                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
+                GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
+                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
                 if ( ! string.IsNullOrEmpty( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
@@ -468,21 +468,21 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 }
                 // The bar widths are the raw values, so 100 draws 100 px wide. Values above 100
                 // are not drawn, but they still reserve the 15 px row.
-                if ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 )
+                if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 )
                 {
                     offsetY += 15;
                     // The bars change GUI.color, so the previous colour is saved before them and
                     // restored after.
                     Color previousColor = GUI.color;
-                    if ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) <= 100 )
+                    if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) <= 100 )
                     {
                         GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_red;
-                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY - 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
+                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY - 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
                     }
-                    if ( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) <= 100 )
+                    if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) <= 100 )
                     {
                         GUI.color = Color.cyan;
-                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY + 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
+                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY + 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
                     }
                     GUI.color = previousColor;
                 }
@@ -515,8 +515,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     public virtual void DFRR28_1379d9f6e35d422a64744d146968217a815f961e()
     {
         areaTypeText = string.Empty;
-        int areaX = UnityBuiltins.parseInt( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
-        int areaY = UnityBuiltins.parseInt( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
+        int areaX = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
+        int areaY = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
         if ( areaX == -1 || areaY == -1 )
         {
             areaCoordinateText = string.Empty;
@@ -608,7 +608,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             }
             if ( WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
             {
-                areaTypeText = ResolveAreaTypeText( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
+                areaTypeText = ResolveAreaTypeText( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
                 if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
                 DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             }

@@ -118,7 +118,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     default:
                         // fireAmount is the number of shots in the burst. It is read once and used
                         // below to split damage and force evenly across those shots.
-                        fireAmount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
+                        fireAmount = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
                         // The weapon id and name are taken from the slot selected at the start.
                         // Line 106 compares the name on every later step to detect a weapon swap
                         // mid-burst.
@@ -127,8 +127,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // The split list is only built when the split string is non-empty. When it
                         // is empty, fireSplits is never assigned, and line 116 guards every read
                         // of it with the same test.
-                        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
-                            fireSplits = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit).Split(new char[1] { ";"[0] });
+                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
+                            fireSplits = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit).Split(new char[1] { ";"[0] });
                         // Even split of the total damage. For example, damage 90 with fireAmount 3
                         // gives a shotDamage of 30 per shot.
                         shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", this.damage, fireAmount));
@@ -159,7 +159,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // that counter is incremented, so the first shot uses entry 0. For example, splits
                 // "0.5;0.3;0.2" with damage 100 give 50, 30 and 20. The list needs at least one
                 // entry per shot in the burst.
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
+                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
                 {
                     shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", this.damage, UnityBuiltins.parseFloat(fireSplits[this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2])));
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1cde6f03c23960b273840360a0a2760f02e3455f = 16;
@@ -174,7 +174,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 {
                     // The ammo check reads the value for the selected weapon slot. When it is zero
                     // or less, the else branch ends the whole burst.
-                    if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
+                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
                     {
                         this.owner.DFRR28_f33648a904afc2e47b466031cec06bb9395e081f(true);
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = 20 + DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133;
@@ -184,7 +184,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         direction = this.owner.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 51;
                         // The flash and its extra call only run when this value equals -1.
-                        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
+                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
                         {
                             this.owner.DFRR28_478fd17608b527ec931643791e2f14512ba793d6();
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = (int)(30 - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3);
@@ -209,7 +209,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         {
                             this.owner.gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 63f;
-                            this.owner.gNozzAudioSource.volume = this.owner.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.owner.transform.position));
+                            this.owner.gNozzAudioSource.volume = this.owner.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.owner.transform.position));
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c = (int)audioOffset;
                             this.owner.gNozzAudioSource.Play();
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = (int)(75.25f - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f);
@@ -247,12 +247,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // The count starts at 2 because the centre shot already counts as pellet 1. When
                 // wShotsFired is 1 or less, no extra pellets are fired.
                 shotIndex = 2;
-                while (shotIndex <= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotsFired))
+                while (shotIndex <= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotsFired))
                 {
                     // The spread value s gives an angle between -2s and 2s, because Rand(0, 4s) is
                     // shifted down by 2s. For example, s = 5 gives about -10 to 10 degrees around
                     // the base yaw.
-                    spreadAngle = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 4) - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 2;
+                    spreadAngle = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 4) - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 2;
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = 185f;
                     // The nozzle is reset to baseYaw, keeping its pitch and roll, before the
                     // offset is applied.
@@ -278,7 +278,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // The burst ends once the counter reaches the fire amount. For example, with an
                 // amount of 3 it stops after the third shot and no wait is yielded after the last
                 // shot.
-                if (!(this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
+                if (!(this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
                 {
                     this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = 70;
@@ -290,24 +290,24 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 }
                 // The default wait between shots is the selective-fire duration, in seconds,
                 // because it is passed straight to WaitForSeconds.
-                delay = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireDuration);
+                delay = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireDuration);
                 // The alt-fire delay only applies when all four conditions hold: the owner flag is
                 // set, the weapon has alt fire, the owner value matches, and the attribute key
                 // exists.
-                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
+                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
                 {
                     // The alt-fire delay is the attribute scaled down by a fraction: 0.2 × (1 −
                     // 0.25) gives 0.15 s. A fraction of 1 or more gives a delay of 0 or less.
-                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_6897cd10aa29b685bd65a99242f6ec7e18bd8c75 = (int)(45.75f + DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f);
                     // delay / fixedDeltaTime × amount is the burst length in physics steps. For
                     // example, 0.15 / 0.02 × 3 = 22.5. When wShotTime is shorter than that, its
                     // own value is used instead.
-                    if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
+                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
                     {
                         // wShotTime is divided by 60 and then spread across the shots. For
                         // example, 30 / 60 / 3 gives about 0.167 s between shots.
-                        delay = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) / 60 / DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
+                        delay = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) / 60 / SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_91cc847746b64de3542f8323071e9dded1812286);
                     }
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = 47f;
@@ -368,7 +368,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             internal float cry;
             internal Vector3 crz;
             internal GameObject csa;
-            internal DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 csb;
+            internal classScriptWeaponEffectTeslaCoil csb;
             internal GameObject csc;
             internal Vector3 csd;
             internal GameObject cse;

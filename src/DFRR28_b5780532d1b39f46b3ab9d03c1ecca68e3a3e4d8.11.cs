@@ -92,16 +92,16 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                                 if (!ctf.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(css, csq, crv, RuntimeServices.InvokeBinaryOperator("op_Multiply", csy, cry), csz, cta, crw, ctc, ctd, cte)) {
                                     continue;
                                 }
-                                cse = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                                cse = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
                                 // Hit effects are placed at a fixed height of 1.5 over the target,
                                 // not at the impact point.
                                 cse.transform.position = new Vector3(css.collider.transform.position.x, 1.5f, css.collider.transform.position.z);
                                 // The target is recorded before the next resume, so it cannot be
                                 // chosen again in this shot.
                                 ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csm[cso].transform.root.gameObject);
-                                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
-                                csa = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
-                                csb = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)csa.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+                                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                                csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                                csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                                 csb.ShowLine(csh, csq, Vector3.Distance(csh, css.point));
                                 // The next jump starts from this impact point, which links the
                                 // jumps into a chain.
@@ -126,9 +126,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     cru = 0;
                     csv.cmu = default(RaycastHit);
                     crv = RuntimeServices.UnboxSingle(csx);
-                    crw = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainRange);
-                    crx = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
-                    cry = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainForceMulti);
+                    crw = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainRange);
+                    crx = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    cry = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainForceMulti);
                     crz = ctf.gNozz.transform.position;
                     csa = null;
                     csb = null;
@@ -141,10 +141,10 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.x, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "x"), ctb))),
                             1.5f,
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.z, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "z"), ctb))));
-                        csc = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                        csc = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
                         csc.transform.position = csd;
-                        csa = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
-                        csb = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)csa.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+                        csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                        csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                         csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csd), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                         return false;
                     }
@@ -156,27 +156,27 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     if (ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
                         return false;
                     }
-                    csa = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
-                    csb = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)csa.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+                    csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                    csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                     csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csv.cmu.collider.transform.position), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                     // A refused first hit still shows an effect, but it does not start a chain.
                     if (!ctf.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(csv.cmu, csw, crv, csy, csz, cta, ctb, ctc, ctd, cte)) {
                         cse = null;
-                        cse = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                        cse = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
                         cse.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                         return false;
                     }
                     csf = null;
-                    csf = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                    csf = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
                     csf.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                     // The first target is recorded so that no jump returns to it.
                     ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csv.cmu.collider.transform.root.gameObject);
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                     csg = true;
                     csh = csv.cmu.point;
                     // The hit amount limits the total number of bodies struck. The first bolt
                     // counts as one, so at most hit amount minus 1 jumps follow.
-                    csi = (int)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.weaponHitAmount);
+                    csi = (int)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.weaponHitAmount);
                     ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = true;
                     csj = ctf.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
                     // The value saved here is what the check in state 2 compares against, to tell

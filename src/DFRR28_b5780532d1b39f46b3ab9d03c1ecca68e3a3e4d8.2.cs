@@ -31,7 +31,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
     public virtual System.Collections.IEnumerator WaitAndEquip()
     {
         // Polls once per frame. If loadState never reaches 1, this never equips and never ends.
-        while (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 != 1)
+        while (BarricadeStore.DFRR28_1422b537319e44c7d98d1132153c40473973e620 != 1)
         {
             yield return null;
             filler09 = (int)(58.5f + filler10);

@@ -251,16 +251,16 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         if (wDbg) return;
         // The impact effect at the hit point is always drawn first, whatever tracer branch runs
         // after it.
-        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101
+        EffectPools
             .DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15), hit.collider, hit.point, direction,
                 DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
         DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = 64.5f;
         // The flag is converted with Boo's truthiness rules rather than a strict bool unbox, so
         // non-bool values are also accepted.
         if (RuntimeServices.ToBool(useTagged))
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum,
+            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum,
                 self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (UnityEngine.Vector3)direction,
                 Vector3.Distance(hit.point, gNozz.transform.position),
                 self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
@@ -284,11 +284,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 {
                     // The pooled tracer is fetched from a pool on the shared singleton instance,
                     // so that instance must exist before a shot is shown.
-                    var gameObject = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance
+                    var gameObject = ObjectPooling.instance
                         .DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(
-                            DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.cryostormTracerPool,
-                            DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.cryostormTracerPrefab,
-                            DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance
+                            ObjectPooling.instance.cryostormTracerPool,
+                            ObjectPooling.instance.cryostormTracerPrefab,
+                            ObjectPooling.instance
                                 .DFRR28_338284616adfc5517f3661a9b97e8d750c563ab7);
                     DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f = DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f +
                                                                       DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399;
@@ -297,8 +297,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     gameObject.transform.position = DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position;
                     DFRR28_1c31a3d33479b11a105330989028e7cc49fca744 = (int)(DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 +
                                                                             DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee);
-                    var component = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)gameObject.GetComponent(
-                        typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+                    var component = (classScriptWeaponEffectTeslaCoil)gameObject.GetComponent(
+                        typeof(classScriptWeaponEffectTeslaCoil));
                     // If the pooled object lacks the tracer component, nothing is drawn, and the
                     // object is not handed back to the pool.
                     if (component != null)
@@ -311,7 +311,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 }
                 else
                 {
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
                         playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                         (UnityEngine.Vector3)direction, distance,
                         self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
@@ -321,7 +321,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             }
             else
             {
-                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
+                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
                     playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                     (UnityEngine.Vector3)direction, distance,
                     self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
@@ -379,7 +379,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // A falloff amount of exactly -1 turns falloff off and returns the damage unchanged. Any
         // other value, including zero, goes through the falloff call with the distance from the
         // nozzle to the hit point.
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                 wDamageFalloffAmount) != -1f)
         {
             // Distance is measured from gNozz, not from the shooter or camera, so moving the
@@ -387,11 +387,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             damage = self.DFRR28_eea501290e36abeccc1cc213cb746c1ae2df71a6(
                 RuntimeServices.UnboxSingle(damage),
                 Vector3.Distance(gNozz.transform.position, hit.point),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffAmount),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffStartRange),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffSteepness));
             DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 65.25f;
         }
@@ -441,7 +441,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 self = this;
         // Knockback falloff is gated by the damage falloff amount, not a separate force setting,
         // so turning off damage falloff with -1 also turns off force falloff.
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                 wDamageFalloffAmount) != -1f)
         {
             // Uses the same amount, start range and steepness as damage falloff, so both scale
@@ -449,11 +449,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             force = self.DFRR28_be31ac40b59c1675a13d4d623da5229bc06a590e(
                 RuntimeServices.UnboxSingle(force),
                 Vector3.Distance(gNozz.transform.position, hit.point),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffAmount),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffStartRange),
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                     wDamageFalloffSteepness));
             DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 =
                 (int)(69.25f - DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2);

@@ -66,14 +66,14 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 
 					if (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !(hit.collider.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
 					{
-						DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+						EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -4f;
 
 						// crit is boxed, so it is compared through the runtime equality operator.
 						// The counter is incremented only for player 0.
 						if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && (playerNum == (0)))
 						{
-							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1) );
+							SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1) );
 							DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 2.75f - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
 						}
 
@@ -82,23 +82,23 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 						// Both branches pass the same argument list.
 						if (hit.collider.transform.parent)
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.transform.parent.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
+							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.transform.parent.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
 							DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -61.25f;
 
 							// The stat update for the target and the damage numbers above happen
 							// only when playerNum is 0.
 							if (playerNum == (0))
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
 							self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 						else
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
+							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
 							DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = (int)(DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 + DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972);
 
 							if (playerNum == (0))
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
 							self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
@@ -117,35 +117,35 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 							return;
 						}
 
-						object targetPlayer = hit.collider.gameObject.GetComponent( typeof( DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ) );
+						object targetPlayer = hit.collider.gameObject.GetComponent( typeof( PlayerHandler ) );
 						DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 + DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee;
 
 						if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "isABandit" )) && (playerNum == (0)))
 						{
-							DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+							EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 							DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = (int)(fourthValue);
 						}
 
 						// This runs whenever the shooter is a bandit or the versus check passes.
 						// It does not depend on whether damage numbers were shown above.
-						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043( ( targetPlayer as DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ), pvpStatus, playerNum ))
+						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043( ( targetPlayer as PlayerHandler ), pvpStatus, playerNum ))
 						{
 							// Hits on players take half the falloff damage, or a quarter when the
 							// checked value equals 1. For example, 40 becomes 20 or 10.
 							float damageScale = 0.5f;
 
-							if ((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15)) == (1))
+							if ((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15)) == (1))
 								damageScale = 0.25f;
 
 							// This applies only when the target is player 0, the shooter is not
 							// player 0, and the stored time is not later than now. Inside, the
 							// time is reset to now and the scaled damage is added to the running
 							// total.
-							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ), 0) && (((playerNum != (0)) && (!(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup)))))
+							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ), 0) && (((playerNum != (0)) && (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup)))))
 							{
-								DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( Time.realtimeSinceStartup );
+								SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( Time.realtimeSinceStartup );
 								DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -15.5f;
-								DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)+ ((UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage)) * damageScale ) );
+								SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)+ ((UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage)) * damageScale ) );
 								DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 + DFRR28_e2271849dca73f04182e8efcc590250d7db33f47;
 							}
 
@@ -169,7 +169,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 						// An impact effect is spawned for every hit with neither tag, and the loop
 						// then carries on to farther hits. The same position, direction and range
 						// are passed for each one.
-						DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c( playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+						EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c( playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 134;
 					}
 				}

@@ -61,13 +61,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     // the main camera.
                     if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))))
                     {
-                        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                        EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 64;
                         // Only shooter 0 adds to the crit counter, and only when crit is exactly
                         // 1.
                         if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
                         {
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
                             DFRR28_91cc847746b64de3542f8323071e9dded1812286 = DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 - DFRR28_1cde6f03c23960b273840360a0a2760f02e3455f;
                         }
                         // When the collider has a parent, the damage component is looked up on the
@@ -82,20 +82,20 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         impact,
                         crit,
                         true,
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
                         source,
                         true,
                         false,
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
                         wUniqueAttributes
                             }, typeof(MonoBehaviour));
                             DFRR28_e412dd8937d03fcf4127be028888e267c36004e7 = (int)(DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 - DFRR28_0c43d431194307f5090308e8acb1e27cf27e060a);
                             // Only shooter 0 reports the target's value from the second component.
                             if (playerNum == 0)
                             {
-                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
+                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
                             self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
@@ -108,19 +108,19 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         impact,
                         crit,
                         true,
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
                         source,
                         true,
                         false,
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
                         wUniqueAttributes
                             }, typeof(MonoBehaviour));
                             DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = (int)(DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 + DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2);
                             if (playerNum == 0)
                             {
-                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
+                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
                             self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
@@ -136,12 +136,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         {
                             return;
                         }
-                        object target = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) }, typeof(MonoBehaviour));
+                        object target = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(PlayerHandler) }, typeof(MonoBehaviour));
                         DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = (int)markerB;
                         // Shooter 0 gets a floating number when the target is flagged isABandit.
                         if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(target, "isABandit")) && playerNum == 0)
                         {
-                            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                             DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 111.25f;
                         }
                         // The PvP rule is checked only when the static isABandit flag is false.
@@ -149,13 +149,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         if (!DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit)
                         {
                             object coercedTarget = target;
-                            if (!(target is DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8))
+                            if (!(target is PlayerHandler))
                             {
-                                coercedTarget = RuntimeServices.Coerce(coercedTarget, typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                                coercedTarget = RuntimeServices.Coerce(coercedTarget, typeof(PlayerHandler));
                             }
                             // When pvpStatus and the player numbers do not allow the hit, this
                             // player is skipped and the loop moves to the next hit.
-                            if (!NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)coercedTarget, pvpStatus, playerNum))
+                            if (!NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043((PlayerHandler)coercedTarget, pvpStatus, playerNum))
                             {
                                 continue;
                             }
@@ -163,7 +163,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // Player targets take a further cut: 0.5 normally, or 0.25 when the stored
                         // setting equals 1. A second hit of 100 base damage becomes 50 × 0.5 = 25.
                         float damageScale = 0.5f;
-                        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1)
+                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1)
                         {
                             damageScale = 0.25f;
                         }
@@ -171,13 +171,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // earlier than now. Storing the current time means later hits in the same
                         // frame fail the check, because realtimeSinceStartup does not advance
                         // within a frame. So the accumulated damage grows at most once per frame.
-                        if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerNum"), 0) && playerNum != 0 && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                        if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerNum"), 0) && playerNum != 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
                         {
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
                             DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = -39;
                             // Adds the scaled damage, not the raw hitDamage, so this total matches
                             // what the target receives below.
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(hitDamage) * damageScale);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(hitDamage) * damageScale);
                             DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 66;
                         }
                         // Only shooter 0 reports the target's playerNum.
@@ -198,7 +198,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // Any counted hit that is neither an enemy nor a player draws a trace from
                         // the muzzle over the full range. This happens once per such hit, so one
                         // shot can draw several traces.
-                        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                        EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                         DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b = DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75 + DFRR28_e412dd8937d03fcf4127be028888e267c36004e7;
                     }
                 }

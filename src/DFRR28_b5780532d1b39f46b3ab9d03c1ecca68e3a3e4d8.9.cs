@@ -148,7 +148,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 				}
 				// Until the flag equals exactly 1, the coroutine yields and is resumed in state 2,
 				// so the action below runs at most once for each enumerator.
-				if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 != 1) {
+				if (BarricadeStore.DFRR28_1422b537319e44c7d98d1132153c40473973e620 != 1) {
 					// Yields a default value, which Unity treats as waiting one frame before it
 					// resumes.
 					return this.YieldDefault (2);

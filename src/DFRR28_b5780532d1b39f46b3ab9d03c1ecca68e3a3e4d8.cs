@@ -16,7 +16,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	/// </summary>
 	public float aRad;
 	public float vRad;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
 	/// <summary>
@@ -30,9 +30,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	/// their constructor defaults.
 	/// </summary>
 	[System.NonSerialized]
-	public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0;
+	public PlayerHandler DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0;
 	[System.NonSerialized]
-	public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
+	public PlayerHandler DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
 	private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
 	private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
 	[System.NonSerialized]

@@ -201,7 +201,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                     cob = cnz + coa;
                     coc = SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) % cob;
                     if (coc >= coa) cnt = 1;
-                    w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) + 1L);
+                    w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) + 1L);
                 }
                 w.DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(w.currentSlot);
                 // The nozzle's yaw goes back to its parent's, clearing the last shot's spread.
@@ -287,7 +287,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             {
                 if (!w.gNozzAudioSource) return;
                 w.gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                w.gNozzAudioSource.volume = w.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(w.transform.position));
+                w.gNozzAudioSource.volume = w.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(w.transform.position));
                 w.gNozzAudioSource.Play();
             }
 
@@ -436,7 +436,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             // One blast of the alt fire at a point, with the weapon's element.
             void Blast(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 w, Vector3 at)
             {
-                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
+                EffectPools.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
             }
         }
     }

@@ -109,7 +109,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         // stops on a missing charger, its readable repeat (WeaponController.DoBlastFire) stops on a missing gNozz.
         DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d = gNozz;
         movementComponent = GetComponent<PlayerMovement>();
-        DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<PlayerHandler>();
         wDB = SecureValue.Encode(1f);
         wCDB = SecureValue.Encode(1f);
         wDxB = SecureValue.Encode(0f);
@@ -157,7 +157,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // Spends one round of the slot's clip (the clip counts are kept encoded).
     public virtual void DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(int slot)
     {
-        DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
+        DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = SecureValue.Encode(SecureValue.Decode(DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
     }
 
     // A shot that hit nothing: its tracer over the whole range from the weapon's charger (the readable part
@@ -192,7 +192,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     /// <summary>The weapon's saved values: decoded numbers (IntPrefs) and stored texts by key (StringPrefs).</summary>
     private static class ValueUtil
     {
-        public static int ToInt(int value) { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(value); }
+        public static int ToInt(int value) { return SecureValue.Decode(value); }
         public static string GetValue(string key) { return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
     }
 
@@ -202,7 +202,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // The rounds left in a slot's clip.
     public virtual int GetSlotAmount(int slot)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]);
+        return SecureValue.Decode(DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]);
     }
 
     // The first slot from `from` on that holds a weapon with rounds left; `from` itself when none does.

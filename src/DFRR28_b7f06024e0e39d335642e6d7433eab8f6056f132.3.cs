@@ -1,13 +1,13 @@
 public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngine.MonoBehaviour {
     private string activePlayerKey;
     private float OffsetForLevel(float value) {
-        int level = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        int level = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
         // Worked example: value 5 at level 3 gives (5 - 3 + 1) * 66 = 198; value equal to level
         // gives 66, and each step below that drops by 66.
         return (value - level + 1) * 66;
     }
     private int OffsetForLevel(int value) {
-        int level = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        int level = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
         return (value - level + 1) * 66;
     }
     public virtual void HandleTriggerEnter(UnityEngine.Collider other) {
@@ -20,7 +20,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         // Trigger colliders are ignored so only the player's solid body counts.
         if (!other.isTrigger) {
             if (isTarget && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
-                activePlayerKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
+                activePlayerKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
                 DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)marker;
                 DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
                 DFRR28_100a81f50c3bd2e081dadc62615c3ea818e5398b = 29.5f;
@@ -28,7 +28,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         }
     }
     public virtual void HandleTriggerExit(UnityEngine.Collider other) {
-        if (activePlayerKey == DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name)) activePlayerKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+        if (activePlayerKey == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name)) activePlayerKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
     }
     public static void Init() {
     }

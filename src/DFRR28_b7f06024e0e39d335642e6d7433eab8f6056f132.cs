@@ -14,7 +14,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject lookNozzle;
@@ -26,8 +26,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     public UnityEngine.GameObject snowScreamCurrent;
     private int attackState;
     private int attackCount;
-    private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 controller;
-    private DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 activeVomitBox;
+    private PlayerHandler controller;
+    private VomitBox activeVomitBox;
     private UnityEngine.ParticleEmitter activeVomitEmitter;
     private float vomitScale;
     /// <summary>
@@ -132,7 +132,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     private int updateCounter;
     private bool isDead;
     private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 healthComp;
-    private DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    private EnemyMovement movementComp;
     private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 animationComp;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 aiComp;
     private UnityEngine.Rigidbody body;

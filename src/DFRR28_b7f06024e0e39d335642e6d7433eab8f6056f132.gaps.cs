@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
 {
     public static float DFRR28_017f60283d0322c36d68583542bd2cc4ec065cfb;
-    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
+    public PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
     public static float DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944;
     public static float DFRR28_100a81f50c3bd2e081dadc62615c3ea818e5398b;
     public static float DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25;
@@ -94,7 +94,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
             internal Vector3 cbe;
             internal RaycastHit cbf;
             internal int cbg;
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 cbh;
+            internal PlayerHandler cbh;
             internal Rigidbody cbi;
             internal bool cbj;
             internal float cbk;
@@ -102,7 +102,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
             internal Vector3 cbm;
             internal RaycastHit cbn;
             internal int cbo;
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 cbp;
+            internal PlayerHandler cbp;
             internal Rigidbody cbq;
             internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 cbr;
         }

@@ -9,7 +9,7 @@ public class DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject body;

@@ -53,7 +53,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
             internal UnityEngine.Vector3 ccv = default(UnityEngine.Vector3);
             internal UnityEngine.RaycastHit ccw = default(UnityEngine.RaycastHit);
             internal int ccx = default(int);
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ccy;
+            internal PlayerHandler ccy;
             internal UnityEngine.Rigidbody ccz = default(UnityEngine.Rigidbody);
             internal bool cda = default(bool);
             internal float cdb = default(float);
@@ -61,7 +61,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
             internal UnityEngine.Vector3 cdd = default(UnityEngine.Vector3);
             internal UnityEngine.RaycastHit cde = default(UnityEngine.RaycastHit);
             internal int cdf = default(int);
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 cdg;
+            internal PlayerHandler cdg;
             internal UnityEngine.Rigidbody cdh = default(UnityEngine.Rigidbody);
             internal DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 cdi;
 

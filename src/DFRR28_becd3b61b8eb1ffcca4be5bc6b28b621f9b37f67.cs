@@ -11,7 +11,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
 
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
@@ -24,8 +24,8 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     public UnityEngine.GameObject snowScreamCurrent;
     private int intValue1;
     private int intValue2;
-    private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 screamCaster;
-    private DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 damageBox;
+    private PlayerHandler screamCaster;
+    private VomitBox damageBox;
     private UnityEngine.ParticleEmitter vomitEmitter;
     private float startIncrement = 1f;
     /// <summary>
@@ -150,7 +150,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     private int intValue8;
     private bool flag6;
     private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 helperA;
-    private DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    private EnemyMovement movementComp;
     private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 helperB;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 helperC;
     private UnityEngine.Rigidbody body;

@@ -62,7 +62,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     public float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
     public float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb;
 
     /// <summary>
@@ -87,7 +87,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     /// <summary>The encoded ghost copy of a value: (value - key + 1) * 66.</summary>
     public virtual float DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(float value)
     {
-        return (value - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66;
+        return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66;
     }
 
     // Back to a clean state for reuse, as its movement's reset (_4989da2d) does for the body: no

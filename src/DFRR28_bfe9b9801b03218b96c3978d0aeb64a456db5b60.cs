@@ -15,7 +15,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     /// </summary>
     public Single aRad = 1;
     public Single vRad = 1;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     /// <summary>
@@ -61,7 +61,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 secondComponent;
     private PlayerMovement thirdComponent;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
-    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 fifthComponent;
+    private RemotePlayerSync fifthComponent;
     private TPSController sixthComponent;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b seventhComponent;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a eighthComponent;

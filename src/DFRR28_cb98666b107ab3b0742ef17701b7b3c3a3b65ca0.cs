@@ -73,7 +73,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
         if (((AudioSource) GetComponent(typeof(AudioSource))))
         {
             ((AudioSource) GetComponent(typeof(AudioSource))).volume =
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(
+                BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(
                     transform.position);
             ((AudioSource) GetComponent(typeof(AudioSource))).pitch = 0.8f +
                                                                       DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
@@ -137,26 +137,26 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
                 (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as GameObject).activeSelf)
             {
                 var target =
-                    (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as
-                        GameObject).GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                    (PlayerHandler) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as
+                        GameObject).GetComponent(typeof(PlayerHandler));
                 // Only the entry with playerNum 0 takes damage. It is skipped while the stored
                 // timestamp is still at or after the current real time, which acts as a hit
                 // cooldown. Unscaled real time is used so pausing or time scaling does not shorten
                 // it.
-                if (target.playerNum == 0 && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
+                if (target.playerNum == 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
                     Time.realtimeSinceStartup))
                 {
                     // Stores the current real time, passed through the same conversion pair used
                     // to read it back at the check above.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 =
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 =
+                        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                             Time.realtimeSinceStartup);
                     // Adds the damage to the stored total through the same read/write conversions.
                     // With explosionDamage 30, a stored 50 becomes 80.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 =
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 =
+                        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
                             UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
                     DFRR28_c25266ef616b6d4e926c0a0622f8dc88ae482e60 = 93.25f;
                 }

@@ -65,8 +65,8 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         DFRR28_a24cadf4395241320fa931128eb5a01dd2cd785c =
             (int)(DFRR28_1d8054acf26fbd2dc28878041696c6be7ed14b26 + DFRR28_1d8054acf26fbd2dc28878041696c6be7ed14b26);
         DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 =
-            (DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345)transform.parent.gameObject.GetComponent(
-                typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345));
+            (EnemyMovement)transform.parent.gameObject.GetComponent(
+                typeof(EnemyMovement));
         DFRR28_5c5103de53bd63d6dd29738d23e60f3895ef5095 =
             DFRR28_46c8462de7ed8a95476d7914adbefe3f6205fd5a - DFRR28_25b827c90fa77f4a0baabce9f947c2b7e29da9ea;
     }

@@ -14,7 +14,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     public int DFRR28_601ae65512344668e473d02501f79513f0926442;
     public static float DFRR28_6a5658569fe476728133feb9ca8efd1dea7fc44f;
     public static int DFRR28_7032280be49c53b288268a83870db084845864a8;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099;
+    public EnemyMovement DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099;
     public static int DFRR28_8822d25e36a74d5736a4e210d76e1def5250c439;
     public static float DFRR28_9cd420a40b485c01cada11077ec756a0e1a59a16;
     public float DFRR28_a24cadf4395241320fa931128eb5a01dd2cd785c;
@@ -57,7 +57,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
         if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
         if (other.gameObject.activeSelf)
         {
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+            PlayerHandler player = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
             player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
         }
     }

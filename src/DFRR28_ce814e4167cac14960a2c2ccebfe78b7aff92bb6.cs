@@ -15,7 +15,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         // throws.
         DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)) as DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
         DFRR28_74eea179e9a8810bbe258f03f0c474c9d22f6cb3 = 119;
-        DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345)) as DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+        DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(EnemyMovement)) as EnemyMovement;
         DFRR28_02b76535a048cebe68f1ef3153ff36366061a8e4 = (int)(initialValue);
     }
     public void DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6()
@@ -93,17 +93,17 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
                     if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
                     if (other.gameObject && (other.gameObject as GameObject).activeSelf)
                     {
-                        DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (other.gameObject as GameObject).GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)) as DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+                        PlayerHandler player = (other.gameObject as GameObject).GetComponent(typeof(PlayerHandler)) as PlayerHandler;
                         // Only player number 0 adds to the running total, and only when the stored
                         // stamp is not at or beyond the current real time; the stamp and total are
                         // stored through the same conversion helpers, read back before comparing
                         // or adding.
-                        if (player.playerNum == 0 && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                        if (player.playerNum == 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
                         {
                             // The stamp is written before the total, so a second body touching in
                             // the same step sees it and skips the addition.
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_292cf08656007122e6144114b49b21561bfa7ac6);
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_292cf08656007122e6144114b49b21561bfa7ac6);
                             DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec = (int)((96.5F - DFRR28_c1d78b66a58501f2d57c9b1919404e92fd3aa3e7));
                         }
                         player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);

@@ -85,16 +85,16 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 yr = 0;
                 ys = 0;
                 yt = 0;
-                yu = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
-                yv = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_09602769b39c993c31f5077e389491165b06167e;
-                yw = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
-                yx = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
-                yy = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
-                yz = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
-                za = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
-                zb = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
-                zc = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
-                zd = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
+                yu = EventSettings.DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967;
+                yv = EventSettings.DFRR28_09602769b39c993c31f5077e389491165b06167e;
+                yw = EventSettings.DFRR28_02397cad4311103c96cbf753aff00c7fc30f0aa9;
+                yx = EventSettings.DFRR28_865b5288cf6e4d5ef427b519f4855efc5550817f;
+                yy = EventSettings.DFRR28_06c4e2098a8f68a93d8cd5c9cec01e2353b47dbc;
+                yz = EventSettings.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77;
+                za = EventSettings.DFRR28_cc50217176e156e5d9ed128f4e241ba2134b0bd9;
+                zb = EventSettings.DFRR28_118791e567db8adfb61224d3a249ca9d0a960782;
+                zc = EventSettings.DFRR28_def0798f7775d3b8acd8f197df57e73e94a8f55b;
+                zd = EventSettings.DFRR28_7e74b727bd34a782d9925a57710e71b9e8f1e448;
                 // The listed objects are only processed when the first entry has a value. The loop
                 // stops at the first empty entry, so entries after a gap are never placed.
                 if (!string.IsNullOrEmpty(yu[0]))

@@ -9,10 +9,10 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
         WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
         WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
-        DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0[] firstCorners = (DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0));
+        AreaMinCorner[] firstCorners = (AreaMinCorner[])UnityEngine.Object.FindObjectsOfType(typeof(AreaMinCorner));
         // If several markers exist, the last live one in the returned order wins. With none, the
         // defaults stay.
-        foreach (DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0 corner in firstCorners) {
+        foreach (AreaMinCorner corner in firstCorners) {
             if (corner) {
                 WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = corner.transform.position.x;
                 WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = corner.transform.position.z;

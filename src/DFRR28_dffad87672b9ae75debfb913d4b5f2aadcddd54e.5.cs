@@ -137,7 +137,7 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
             
             DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = -71;
             
-            if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
+            if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1)
             {
                 break;
             }
@@ -148,9 +148,9 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
         if (player) ((Rigidbody) (player.GetComponent(typeof(Rigidbody)))).isKinematic = false;
         
         // Runs only after the wait loop has exited, whether or not there was a player to release.
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
+        BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
         // The load state the weapons' equip wait and the distance checker's registration wait for (no file set it).
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 1;
+        BarricadeStore.DFRR28_1422b537319e44c7d98d1132153c40473973e620 = 1;
         
         DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = ((int) (value));
     }

@@ -146,7 +146,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             }
                             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
-                                DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+                                EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
                             }
                             // The flag is cleared before the build call that follows, so the
                             // minimap texture is made again for the new area.
@@ -168,7 +168,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // Off the world-map path, the value read through the key helper is
                             // parsed with parseInt and passed as the last argument of the section
                             // builder. The other branch passes 0 in that position instead.
-                            loadedValue = UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                            loadedValue = UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                             return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, loadedValue)));
                         }
                     case 5:
@@ -183,13 +183,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 Time.maximumDeltaTime = 0.33f;
                                 DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
+                                BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)(29.75f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+                                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = -63;
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
+                                BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = 79 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
-                                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+                                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8);
                                 owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c);

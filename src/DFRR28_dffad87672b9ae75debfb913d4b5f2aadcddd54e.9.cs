@@ -151,7 +151,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					}
 					// Random spawning runs only when nothing was placed by an exit or an entrance.
 					// It is triggered either by the shared flag or by the randomSpawn argument.
-					if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == num4 || Boo.Lang.Runtime.RuntimeServices.ToBool(randomSpawn))
+					if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == num4 || Boo.Lang.Runtime.RuntimeServices.ToBool(randomSpawn))
 					{
 						if (!placed)
 						{
@@ -202,7 +202,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 						// the fixed spot (22, 0.5, 28) with a z offset of (Rand(1,1000) - 500) *
 						// 0.006, about ±3 units. For example, 1000 gives +3.0. The flag is then
 						// cleared so this branch fires only once.
-						if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == num4)
+						if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == num4)
 						{
 							player.transform.position = new Vector3(22f, 0.5f, 28f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
 							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
@@ -210,7 +210,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 							// here rather than to where the vehicle stood before hiding.
 							savedPosition = player.transform.position;
 							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7;
-							DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+							BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)num7;
 						}
 						else

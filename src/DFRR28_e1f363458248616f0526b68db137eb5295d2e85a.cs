@@ -71,7 +71,7 @@ public void OnDisable()
 	// The first disable gets no effect; every later disable spawns it slightly above the visual.
 	if(isFirstDisable == false)
 	{
-		DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(seekerVisualTransform.position + new Vector3(0,0.5f,0), seekerVisualTransform.rotation, 0, true, 0.5f);
+		EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(seekerVisualTransform.position + new Vector3(0,0.5f,0), seekerVisualTransform.rotation, 0, true, 0.5f);
 	}
     if (isFirstDisable == true)
     {

@@ -10,25 +10,25 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
         var fault = 0;
         // Each check passes the live value through the same static call and then Encode, so it can
         // be compared with its hidden copy, which is expected to be stored already encoded.
-        if (self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
+        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
             fault = 1;
         // A later failing check overwrites the fault code, so the reported code shows only the
         // last mismatch in this order (1, 1, 2, 3).
-        if (self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) < explodeDamageGhost - 2 || !(self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) <= explodeDamageGhost + 2))
+        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) < explodeDamageGhost - 2 || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) <= explodeDamageGhost + 2))
             fault = 1;
         // Experience gets a wider ±20 encoded margin, about 0.3 of a raw unit.
-        if (self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) < expGhost - 20f || !(self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) <= expGhost + 20f))
+        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) < expGhost - 20f || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) <= expGhost + 20f))
             fault = 2;
         // This value gets the tightest margin, ±0.5 encoded, under 0.01 raw.
-        if (self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(self.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
+        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
             fault = 3;
         // Zero means every value was within its margin.
         if (fault > 0)
         {
             // The report text ends with the fault code, so the log tells which check failed.
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 " + fault, string.Empty);
+            IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 " + fault, string.Empty);
             DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 = DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 = DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b + DFRR28_09278f332d3d672e726b53fdaa173720c14049d1;
         }
     }
@@ -51,7 +51,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
             DFRR28_356f50043095ec4a29dc730a8b9731df426c6465 = ((int)(26.75f - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15));
             // The width is current / max * 100 / 1.6, so a full bar is 62.5 pixels. Example: 500
             // of 1000 gives 31.25 pixels.
-            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2) / DFRR28_492baf3c84c5c7819595db749685cadb5924d232 * 100 / 1.6f, 2), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
+            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2) / DFRR28_492baf3c84c5c7819595db749685cadb5924d232 * 100 / 1.6f, 2), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
             DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 = DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 - DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7;
         }
     }
@@ -69,7 +69,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
     /// </summary>
     float Encode(float value)
     {
-        var key = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        var key = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
         return (value - key + 1) * 66;
     }
     /// <summary>
@@ -86,7 +86,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
     /// </summary>
     int Encode(int value)
     {
-        var key = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        var key = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
         return (value - key + 1) * 66;
     }
     #region Generator

@@ -81,7 +81,7 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
         object direction;
         RaycastHit hit;
         int layerMask;
-        DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 targetUnit;
+        PlayerHandler targetUnit;
         float damageFactor;
         int effectType;
         float splashFactor;
@@ -146,7 +146,7 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
             {
                 targetUnit =
                     DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex]
-                        .GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+                        .GetComponent<PlayerHandler>();
                 DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 80.25f;
                 damageFactor = 0.5f;
                 // Bandit hits report an effect to the screen at the target's projected position,
@@ -166,7 +166,7 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
                         effectType = 1;
                         DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)padA;
                     }
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(
+                    EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(
                         playerNum,
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(
                             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex].transform.position
@@ -183,22 +183,22 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
                     targetUnit.playerNum == 0
                     && playerNum != 0
                     && !(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+                        SecureValue
                         .DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7
                         ) >= Time.realtimeSinceStartup
                     )
                 )
                 {
                     // The stored time is written before the total is updated; both go through the
                     // same encode/decode pair, so read them back only through it.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                         Time.realtimeSinceStartup
                     );
                     DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 = 20;
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046
                         ) + UnityBuiltins.parseFloat(DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f)
                     );
                     DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(
@@ -289,9 +289,9 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
                         // reset above can only happen on slot 0.
                         if (DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0)
                         {
-                            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
-                                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb
+                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                    SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb
                                 ) + 1
                             );
                             DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 129;
@@ -323,7 +323,7 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
                         if (playerNum == 0)
                         {
                             DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(
-                                nearbyTargets[targetIndex].GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>()
+                                nearbyTargets[targetIndex].GetComponent<EnemyMovement>()
                                     .DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b
                             );
                             DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd = (int)padC;

@@ -18,7 +18,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 entry = entries.Current;
                 // The match uses IndexOf, so the built text may sit anywhere inside the key, not
                 // only at its start.
-                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
+                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
                     filtered[(object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(entries, entry);
                 }
@@ -222,7 +222,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // skips the loop, so the reveal is then skipped for good until a reset clears the
                 // flag.
                 if (!DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d) {
-                    if (!DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f) {
+                    if (!EventSettings.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f) {
                         System.Collections.Generic.List<UnityEngine.GameObject> objects = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
                         UnityEngine.GameObject obj;
                         SearchableItemScript component;
@@ -283,7 +283,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8 = 67;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)finishValue3;
                         // The property is set by name through the Boo runtime. Renaming the member
                         // breaks this only at run time, not at compile time.

@@ -34,7 +34,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 {
                     // The death branch assigns the same value, so both exits leave this field in
                     // the same state.
-                    DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
                     return;
                 }
         // Only hits above 1 point on player 0 trigger this call; chip damage of 1 or less skips
@@ -96,11 +96,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // stats whatever the damage type; the type match only matters when the input itself was
         // zero or below.
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
         float damageRatio;
         // Both damages must be positive before dividing, so this never divides by zero. The ratio
         // is only written when it beats the stored value from below. Example: input 10 scaled to 5
@@ -108,13 +108,13 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0) && !(damage <= 0))
             {
                 damageRatio = damage / originalDamage;
-                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
+                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
                     {
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
+                        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
                         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)value6;
                     }
             }
-        DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerHandler;
+        PlayerHandler playerHandler;
         int previousHealth;
         int previousShield;
         bool shieldBroken;
@@ -133,20 +133,20 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 playerHandler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler;
                 // Health and shield are read before anything is written. They are used at the end
                 // to measure what this hit actually removed.
-                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                 // Rounding happens before the floor of 1. A scaled 0.4 rounds to 0 and is then
                 // raised to 1, so a hit that gets this far always costs at least 1 point.
                 damage = UnityEngine.Mathf.Round(damage);
                 DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = 72.5f + DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d;
                 if (!(damage >= 1f))
                     damage = 1f;
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_2bef095da17a423882661802270e232cfff5118c();
+                SecureValue.DFRR28_2bef095da17a423882661802270e232cfff5118c();
                 DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = (int)value7;
                 shieldBroken = false;
                 if (!ignoreShield)
                     {
-                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
+                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
                         // Below 4 damage, a partial percentage would truncate to almost nothing.
                         // Instead the absorb percent becomes all or nothing. With 30 percent and a
                         // 3-point hit, a roll of 1 to 30 sends all 3 to the shield; otherwise the
@@ -163,7 +163,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         if (absorbedDamage < 1)
                             absorbedDamage = 1;
                         float shield;
-                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                         // Absorption is capped at what the shield holds. A shield of 0 absorbs
                         // nothing and is not counted as broken. Only a non-empty shield drained by
                         // this hit sets shieldBroken, which gates the reduction perk.
@@ -177,7 +177,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         remainingShield = shield - absorbedDamage;
                         // This write goes through a runtime call by method name. Renaming that
                         // method does not fail to compile; it fails only when this line runs.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 23.25f;
                         // Only the part the shield did not take goes on toward health.
                         damage -= absorbedDamage;
@@ -186,21 +186,21 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)(DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8);
                 float damageMultiplier;
-                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                 int scaledDamage;
                 // The multiplier applies after shield absorption, so the shield always works in
                 // unscaled points. parseInt truncates: 7 × 1.5 gives 10.
                 scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(damage) * damageMultiplier);
                 int currentHealth;
-                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
                 int maxHealth;
-                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
                 int healthDamage;
                 healthDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
                 string reductionChanceKey;
-                reductionChanceKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+                reductionChanceKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
                 string reductionKey;
-                reductionKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+                reductionKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
                 float reductionChance;
                 // The reduction perk only runs on the hit that breaks the shield, and only while
                 // the handler object is alive.
@@ -209,17 +209,17 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         {
                             // When the perk has no chance entry, the chance defaults to 1, and
                             // every roll of 0 to 99 passes.
-                            reductionChance = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                            reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
                             if (playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionChanceKey))
-                                reductionChance = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
+                                reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
                             // Rand(0, 99) below chance × 100 succeeds; a chance of 0.3 passes on
                             // rolls 0 to 29.
-                            if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100))
+                            if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100))
                                 {
                                     // The stored value is the fraction removed. With 0.25, a
                                     // 20-point hit becomes 15. The cast truncates, so 0.25 of 3
                                     // gives 2.
-                                    healthDamage = (int)(healthDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
+                                    healthDamage = (int)(healthDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                                     DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 = (int)(91f + DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d);
                                 }
                         }
@@ -240,23 +240,23 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // This value is unboxed as an int; the called member must return a boxed int.
                 DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
                 DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 - DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
-                DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+                DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
                 DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value8;
                 int extraTime;
                 // Never changed in this method, so it adds nothing to the sum further down.
                 extraTime = 0;
                 string surviveKey;
-                surviveKey = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+                surviveKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
                 // The survive perk is only rolled on a lethal hit and only while the handler is
                 // alive. Success leaves 1 health. The damage report and attacker tally below still
                 // count the full hit.
                 if (newHealth <= 0 && (bool)(UnityEngine.Object)playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
                     {
                         float surviveChance;
-                        surviveChance = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
+                        surviveChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
                         // Same roll rule as the reduction perk: a chance of 0.1 survives on rolls
                         // 0 to 9.
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100)
                             {
                                 newHealth = 1;
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
@@ -280,11 +280,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         newHealth = 0;
                         // Health is clamped to 0 before it is written, so a negative value is
                         // never stored.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)(DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a + DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c);
                         // The attacker who landed the final hit is stored separately from the top
                         // damage dealer found below. The two can differ.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 + DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7;
                         int topAttacker;
                         // Stays -1 when the tally is empty, for example when no attacker with a
@@ -321,9 +321,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             }
                         // Written through the same call by name as health and shield, so the same
                         // rename rule applies.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 21.5f + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610;
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                         DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value10;
                         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
                         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)(DFRR28_296d83066a200ee34098d059a6a18e845ac63348 + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc);
@@ -368,7 +368,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             }
                         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                         DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = (int)(DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 - DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0);
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -87;
                         DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 55.75f;
@@ -381,9 +381,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                     {
                         // Alive path: the new health, possibly 1 from the survive perk, is written
                         // before the fractions and losses below are read.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 2.25f + DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0;
-                        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                         DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a = 69 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                         // A warning fires when this hit crosses 75, 50 or 25 percent going down.
                         // Going from 0.8 to 0.6 crosses 0.75. Going from 0.6 to 0.55 crosses
@@ -417,17 +417,17 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // now, divided by the multiplier, so it is back in unscaled points. From
                         // 100 to 90 with a multiplier of 2 it gives 5. A multiplier of 0 would
                         // give infinity here.
-                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                         float shieldLoss;
                         // The shield loss is taken from stored values, not from absorbedDamage, so
                         // it is 0 when the shield was ignored.
-                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
+                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
                         // The accumulated value only grows while this other stored value is
                         // non-zero. Each counted hit adds the health loss, the shield loss and a
                         // fixed 3.
-                        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
+                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
                             {
-                                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLossTime + shieldLoss + extraTime + 3f);
+                                SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLossTime + shieldLoss + extraTime + 3f);
                                 DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = 84 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                             }
                         DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();

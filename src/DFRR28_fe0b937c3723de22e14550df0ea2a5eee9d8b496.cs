@@ -14,7 +14,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
 
     public float aRad;
 
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
 
     public ParticleEmitter vEm;
 
@@ -28,7 +28,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// unless code clears them.
     /// </summary>
     // The step counter of the damage routine: the barricade store's, whose guard checks it after the hit.
-    public static int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
+    public static int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 { get { return BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
 
     [NonSerialized]
     public static int DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
@@ -71,14 +71,14 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
 
     // The in-play, countdown, death and logout flags this damage routine reads and sets are the barricade store's
     // (the two share one field block; the controls and the logout watch read the store's).
-    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
+    public static int DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f { get { return BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
 
     [NonSerialized]
     public static int DFRR28_6b085420a68d058c3210686e52cf6135a6764475;
 
-    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
+    public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
 
-    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = value; } }
+    public static int DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e { get { return BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e; } set { BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = value; } }
 
     [NonSerialized]
     public static int DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347;
@@ -107,7 +107,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static bool DFRR28_89e49c8a6f8760bd049284ee1b4fbbb5bb77e332;
 
-    public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
+    public static int DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f { get { return BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
 
     [NonSerialized]
     public static bool DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23;
@@ -126,7 +126,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
 
     // The run's score and the scoring switch are the barricade store's (the main loop clears the store's
     // score at the start of a run; the heartbeat's idle check clears the store's flag: an idle player scores nothing).
-    public static int DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = value; } }
+    public static int DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 { get { return BarricadeStore.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110; } set { BarricadeStore.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = value; } }
 
     [NonSerialized]
     public static int DFRR28_7d6ae41e88bfaea9d24b3ea3c52cab20bcadcfe0;
@@ -443,7 +443,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     [NonSerialized]
     public static int DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 = 1;
 
-    public static bool DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0; } set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = value; } }
+    public static bool DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 { get { return BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0; } set { BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = value; } }
 
     [NonSerialized]
     public static string DFRR28_846b2ef472b6348ab27b3fb11cf17c2861d09cab = string.Empty;
@@ -594,11 +594,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // the scaled value is whole, this passes only when the expected value is within 0.01 of
         // that integer. The second condition is negated, so a NaN expected value also counts as a
         // mismatch.
-        if (scaled < DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 - 0.01f || !(scaled <= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 + 0.01f))
+        if (scaled < SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 - 0.01f || !(scaled <= SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524 + 0.01f))
         {
             // The record is built only on mismatch, in the order scaled value, then underscore,
             // then expected value. Swapping the order would change what the record reads as.
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int)paddingB;
         }
         factor /= scaled + offset;

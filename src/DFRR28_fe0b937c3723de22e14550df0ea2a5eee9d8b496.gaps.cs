@@ -14,18 +14,18 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
     // The command record sent for an object switched off: BarricadeStore sends it.
     private static void DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(string record)
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(record);
+        BarricadeStore.DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(record);
     }
 
     // The saved-array check and the stage end's last routine: BarricadeStore's.
     private static void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c()
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
+        BarricadeStore.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
     }
 
     private static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
+        BarricadeStore.DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
     }
 
     // The player's position handed on each frame of a match: the map travel class's area-edge check, as

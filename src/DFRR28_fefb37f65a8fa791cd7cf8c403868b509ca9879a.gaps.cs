@@ -51,7 +51,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     public bool isFrostbiteSiren;
     public GameObject lookNozzle;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public GameObject targetPlayer;
     public float theVomitRadius;
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.
@@ -59,7 +59,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
     public Animation animationMesh;
     public GameObject snowScreamCurrent;
     public GameObject snowScreamStart;

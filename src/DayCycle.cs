@@ -594,13 +594,13 @@ public class DayCycle : MonoBehaviour
         }
         float sunSpeed = 0.002f;
         float fogSpeed = 0.002f;
-        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
         {
             // A speed of 25 is above 1, and Mathf.Lerp clamps t to 1, so the fog jumps to its
             // target in one call.
             fogSpeed = 25f;
         }
-        if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
+        if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
         {
             sunSpeed = 25f;
         }

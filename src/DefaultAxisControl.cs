@@ -1,4 +1,4 @@
-using FistControl = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+using FistControl = PlayerHandler;
 using Boo.Lang.Runtime;
 using UnityEngine;
 

@@ -22,7 +22,7 @@ public partial class DefaultAxisControl
     /// <summary>Whether a player may be hit under the versus rules: the network settings' rule.</summary>
     private static class CombatRules
     {
-        public static bool CanHitBasedOnPlayers(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target, int pvpStatus, int playerNum) { return NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum); }
+        public static bool CanHitBasedOnPlayers(PlayerHandler target, int pvpStatus, int playerNum) { return NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum); }
     }
 
     // The damage the zone deals, its hit type and the member that dealt it (set by the one who switches the zone on).
@@ -37,7 +37,7 @@ public partial class DefaultAxisControl
         for (int i = 0; i < playerTriggers.Count; i++)
         {
             if (!playerTriggers[i]) continue;
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = playerTriggers[i].GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            PlayerHandler target = playerTriggers[i].GetComponent<PlayerHandler>();
             if (target) target.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(triggerIsFist[i] ? damage * 0.5f : damage, hitType, false, memberID, playerNum, false);
         }
     }

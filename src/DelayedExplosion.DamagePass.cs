@@ -4,7 +4,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngine.MonoBehaviour
+public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 {
 	internal sealed partial class iw : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
@@ -30,14 +30,14 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 				case 1:
 					return false;
 				case 2:
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425 = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165;
+					DelayedExplosion.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425 = DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 - DelayedExplosion.DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165;
 					return Yield(3, new UnityEngine.WaitForSeconds(3f));
 				case 3:
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f = (int)(49.5f - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f);
+					DelayedExplosion.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f = (int)(49.5f - DelayedExplosion.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f);
 					bnx.doHitTimes = 0;
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d = -6.75f;
+					DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d = -6.75f;
 					UnityEngine.Object.Destroy(bnx.gameObject);
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_fb485fe3a968d3c098aae2341c1af8df2b18b9cd = (int)(11.25f - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3);
+					DelayedExplosion.DFRR28_fb485fe3a968d3c098aae2341c1af8df2b18b9cd = (int)(11.25f - DelayedExplosion.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3);
 					YieldDefault(1);
 					return false;
 				}
@@ -69,7 +69,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 					else
 					{
 						bne = 1f / bng;
-						DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd = (int)(30.5f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_138da61675fc6832ce16d395203f7fe498b4af93);
+						DelayedExplosion.DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd = (int)(30.5f + DelayedExplosion.DFRR28_138da61675fc6832ce16d395203f7fe498b4af93);
 					}
 				}
 				else if (bng == 1)
@@ -78,22 +78,22 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 					// three take 0.3 each. Four or more split evenly, so five targets get 0.2
 					// each.
 					bne = 0.7f;
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerA;
+					DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerA;
 				}
 				else if (bng == 2)
 				{
 					bne = 0.4f;
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerB;
+					DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerB;
 				}
 				else if (bng == 3)
 				{
 					bne = 0.3f;
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d = (int)(88.5f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d);
+					DelayedExplosion.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d = (int)(88.5f + DelayedExplosion.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d);
 				}
 				else
 				{
 					bne = 1f / bng;
-					DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)(89.5f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
+					DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)(89.5f + DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
 				}
 
 				// Hit count reported to the weapon is also capped at 5, the same cap used for the
@@ -137,26 +137,26 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 								// result.
 								bnn = 1f;
 								bno /= Mathf.Abs(bnn);
-								DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f = (int)fillerC;
+								DelayedExplosion.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f = (int)fillerC;
 							}
 							else
 							{
 								bno = 1f;
 								bnn /= Mathf.Abs(bno);
-								DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 = 42 + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
+								DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 = 42 + DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
 							}
 							bnl = new UnityEngine.Vector3(bnn, 0f, bno);
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530 = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425 - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425;
+							DelayedExplosion.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530 = DelayedExplosion.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425 - DelayedExplosion.DFRR28_4a19ccb0759465234e2cec186a4abd8480085425;
 							// Normal fire uses a quarter of the damage as knockback strength. Alt
 							// fire uses the stored direction scaled by gKnockbackMulti instead.
 							bnm = bnx.explosionDamage / 4f;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_5d0338d12fb4231dba3807777e1351aa4cc7876d = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3;
+							DelayedExplosion.DFRR28_5d0338d12fb4231dba3807777e1351aa4cc7876d = DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf - DelayedExplosion.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3;
 						}
 						else
 						{
 							bnl = bnx.explodeDirection;
 							bnm = bnx.explosionDamage * bnx.gKnockbackMulti;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb = (int)(DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530 + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf);
+							DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb = (int)(DelayedExplosion.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530 + DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf);
 						}
 						// Force is scaled by fixedDeltaTime relative to 0.2s, so the push stays
 						// the same if the physics step changes. At a 0.02s step the divisor is
@@ -172,7 +172,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 						bnr = false;
 						// This flag is true only when maxDamStamp lies strictly within 0.1 of the
 						// compared value.
-						if (!(bnx.maxDamStamp <= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 - 0.1f) && !(bnx.maxDamStamp >= DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 + 0.1f))
+						if (!(bnx.maxDamStamp <= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 - 0.1f) && !(bnx.maxDamStamp >= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1 + 0.1f))
 						{
 							bnr = true;
 						}
@@ -185,53 +185,53 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 						if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f())
 						{
 							bns.elementalEffectActive = true;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_fb485fe3a968d3c098aae2341c1af8df2b18b9cd = (int)(DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_2eba1a9b1a97610b1c5787eafbd8e9a3fa83c763);
+							DelayedExplosion.DFRR28_fb485fe3a968d3c098aae2341c1af8df2b18b9cd = (int)(DelayedExplosion.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d - DelayedExplosion.DFRR28_2eba1a9b1a97610b1c5787eafbd8e9a3fa83c763);
 							bns.elementalDurationTimer = bnx.wElementalDuration;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_2eba1a9b1a97610b1c5787eafbd8e9a3fa83c763 = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d;
+							DelayedExplosion.DFRR28_2eba1a9b1a97610b1c5787eafbd8e9a3fa83c763 = DelayedExplosion.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f + DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d;
 							bns.movementComp.cryoSpeedMulti = bnx.wElementalAmount;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_5d0338d12fb4231dba3807777e1351aa4cc7876d = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3;
+							DelayedExplosion.DFRR28_5d0338d12fb4231dba3807777e1351aa4cc7876d = DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 - DelayedExplosion.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3;
 						}
 						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf())
 						{
 							bns.elementalEffectActive = true;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb = (int)fillerD;
+							DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb = (int)fillerD;
 							bns.elementalDurationTimer = bnx.wElementalDuration;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(3.75f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d);
+							DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(3.75f + DelayedExplosion.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d);
 						}
 						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf())
 						{
 							bns.elementalEffectActive = true;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165 = (int)(DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8);
+							DelayedExplosion.DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165 = (int)(DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 - DelayedExplosion.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8);
 							bns.elementalDurationTimer = bnx.wElementalDuration;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = 11f - DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530;
+							DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = 11f - DelayedExplosion.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530;
 						}
 						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f())
 						{
 							bns.elementalEffectActive = true;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd = (int)fillerE;
+							DelayedExplosion.DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd = (int)fillerE;
 							bns.elementalDurationTimer = bnx.wElementalDuration;
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_56fc2baf77fd2778ab183ce9b13467e434117d25 = (int)fillerF;
+							DelayedExplosion.DFRR28_56fc2baf77fd2778ab183ce9b13467e434117d25 = (int)fillerF;
 						}
 						// Enemy damage is explosionDamage × 5 × share. For example, 10 damage
 						// split across two targets gives 10 × 5 × 0.4 = 20 each.
 						bnu = bnx.explosionDamage;
 						bnu *= 5;
 						bnu *= bne;
-						DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d0bcf07d656bb9fddec6149be1166c31554f1f7f = (int)(8.75f + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb);
+						DelayedExplosion.DFRR28_d0bcf07d656bb9fddec6149be1166c31554f1f7f = (int)(8.75f + DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb);
 						bns.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnu, bnp, (float)bnq, (object)0, (object)false, (object)1, (object)1f, (object)bnr, (object)false, (object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), (object)bnx.wElementalDuration, (object)bnx.wElementalAmount, (object)bnx.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), 0f);
-						DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)fillerG;
+						DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)fillerG;
 					}
 					else
 					{
-						bnv = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+						bnv = (PlayerHandler)bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].GetComponent(typeof(PlayerHandler));
 						// When player 0 is hit by another player, the two statics are updated at
 						// most once per the time stored in the first. The second accumulates
 						// explosionDamage / bne / 2, so a smaller share adds more.
-						if (bnv.playerNum == 0 && bnx.playerNum != 0 && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+						if (bnv.playerNum == 0 && bnx.playerNum != 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
 						{
-							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-							DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(bnx.explosionDamage / bne / 2f));
-							DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8 + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
+							SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+							SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(bnx.explosionDamage / bne / 2f));
+							DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = DelayedExplosion.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8 + DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
 						}
 						// Other players take half damage. Bandits get the same ×5 × share formula
 						// as enemies. Non-bandits take only explosionDamage / 5 × 0.5, independent
@@ -242,15 +242,15 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : UnityEngi
 							if (bnv.isABandit)
 							{
 								bnv.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnx.explosionDamage * 5 * bne * bnw, 0, false, bnx.memberID, bnx.playerNum, false);
-								DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
+								DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 + DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
 								// Shows the bandit damage number at the target's screen position.
-								DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bnx.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
-								DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerH;
+								EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bnx.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
+								DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerH;
 							}
 							else
 							{
 								bnv.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnx.explosionDamage / 5 * bnw, 0, false, bnx.memberID, bnx.playerNum, false);
-								DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d = 88 + DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d;
+								DelayedExplosion.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d = 88 + DelayedExplosion.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d;
 							}
 						}
 						// Only explosions owned by player 0 record the struck player's number.

@@ -1,6 +1,6 @@
-// DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// DelayedExplosion: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee
+public partial class DelayedExplosion
 {
     public static float DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2;
     public static float DFRR28_138da61675fc6832ce16d395203f7fe498b4af93;
@@ -30,9 +30,9 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee
 
     internal sealed partial class iw
     {
-        internal DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee owner;
+        internal DelayedExplosion owner;
 
-        public iw(DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee self_)
+        public iw(DelayedExplosion self_)
         {
             owner = self_;
         }
@@ -64,9 +64,9 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee
             public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 bns;
             public string bnt;
             public float bnu;
-            public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 bnv;
+            public PlayerHandler bnv;
             public float bnw;
-            public DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee bnx;
+            public DelayedExplosion bnx;
         }
     }
     public int doHitTimes;

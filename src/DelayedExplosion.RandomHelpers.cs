@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehaviour
+public partial class DelayedExplosion : MonoBehaviour
 {
     public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()
     {

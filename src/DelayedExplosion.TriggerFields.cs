@@ -1,7 +1,7 @@
-// DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee (an explosion; DelayedExplosion.cs is its part under another class
+// DelayedExplosion (an explosion; DelayedExplosion.cs is its part under another class
 // name: the delay, the collection of what its trigger touches, the countdown that starts its damage pass iw): the
 // fields that part uses and no file of the explosion holds, typed from their use.
-public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee
+public partial class DelayedExplosion
 {
     public UnityEngine.AudioSource audioComponent;
     public Detonator detonator;

@@ -2,11 +2,11 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehaviour
+public partial class DelayedExplosion : MonoBehaviour
 {
     public virtual void Explode(object temp, object source)
     {
-        DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee self = this;
+        DelayedExplosion self = this;
         self.StartCoroutine(self.ExplodeRoutine(temp, source));
     }
     System.Collections.IEnumerator ExplodeRoutine(object temp, object source)
@@ -28,7 +28,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
         detonator.Explode();
         if (((bool)audioComponent))
         {
-            audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioComponent.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             // Gives one of five pitches, 0.8 to 1.2, if Rand returns 0 to 4.
             audioComponent.pitch = (0.8f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)) * 0.1f);
             audioComponent.Play();
@@ -42,7 +42,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
     }
     public virtual void OnTriggerStay(Collider other)
     {
-        DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee self = this;
+        DelayedExplosion self = this;
         self.CollectTarget(other);
     }
     void CollectTarget(Collider other)
@@ -62,7 +62,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
         {
             if (((other.CompareTag(GameTags.CharacterTag()) && (!other.isTrigger))))
             {
-                DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 character = ((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)(other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8))));
+                PlayerHandler character = ((PlayerHandler)(other.gameObject.GetComponent(typeof(PlayerHandler))));
                 // Under bandit rules another Bandit is never added, whatever the PvP rules say.
                 if ((isABandit && (bool)character.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2))))
                 {
@@ -83,7 +83,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
     }
     public virtual void CountDownHitFrames()
     {
-        DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee self = this;
+        DelayedExplosion self = this;
         if ((doHitTimes > 0))
         {
             doHitTimes--;
@@ -98,7 +98,7 @@ public partial class DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBehav
     }
     System.Collections.IEnumerator ApplyHits()
     {
-        return new DFRR28_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.iw(this).GetEnumerator();
+        return new DelayedExplosion.iw(this).GetEnumerator();
     }
     public virtual void Awake()
     {

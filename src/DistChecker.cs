@@ -201,7 +201,7 @@ public class DistChecker : MonoBehaviour
 			{
 				yield return null;
 
-				if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_1422b537319e44c7d98d1132153c40473973e620 == 1)
+				if (BarricadeStore.DFRR28_1422b537319e44c7d98d1132153c40473973e620 == 1)
 				{
 				break;
 				}

@@ -1,6 +1,6 @@
-// DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 (the effect manifest): the names the readable siren copies (part 08)
+// EffectPools (the effect manifest): the names the readable siren copies (part 08)
 // give its area explosion _e03d6502.
-public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101
+public partial class EffectPools
 {
     public static void Apply(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler) { DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(position, delay, damage, range, damagesInfected, enemyHandler); }
     public static void Explode(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler) { DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(position, delay, damage, range, damagesInfected, enemyHandler); }

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehaviour
+public partial class EffectPools : MonoBehaviour
 {
 	[NonSerialized]
 	public static object DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb;
@@ -286,7 +286,7 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 		component.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
 		// The knockback multiplier is looked up by name through the runtime. Renaming that method
 		// breaks this only at run time.
-		component.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new object[]{knockbackSource}, typeof(MonoBehaviour)));
+		component.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new object[]{knockbackSource}, typeof(MonoBehaviour)));
 		object elementalTypeName = elementalType;
 		if (!(elementalType is string)) elementalTypeName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementalTypeName, typeof(string));
 		component.wElementalType = (string)elementalTypeName;
@@ -533,9 +533,9 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	{
 		// Damage numbers are shown only for player 0, only when both singletons exist, and only
 		// when the option is on. If the pool gives back null, the number is dropped.
-		if (playerNum == 0 && SettingsManager.instance != null && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && SettingsManager.instance.damageNumbersOn)
+		if (playerNum == 0 && SettingsManager.instance != null && ObjectPooling.instance != null && SettingsManager.instance.damageNumbersOn)
 		{
-			DamagePopup damageNumber = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_281447ea88fbddbba01a6f564e3eec2da86812a4();
+			DamagePopup damageNumber = ObjectPooling.instance.DFRR28_281447ea88fbddbba01a6f564e3eec2da86812a4();
 			if (damageNumber != null)
 			{
 				damageNumber.gameObject.SetActive(true);
@@ -556,9 +556,9 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
 	{
 		// Tracers follow the same rule: player 0 only, both singletons present, option on.
-		if (playerNum == 0 && DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && SettingsManager.instance != null && SettingsManager.instance.tracersOn)
+		if (playerNum == 0 && ObjectPooling.instance != null && SettingsManager.instance != null && SettingsManager.instance.tracersOn)
 		{
-			Assets.Scripts.BulletTracer tracer = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_c891d203b8542d6c67bd6d1ebf1fa5a970fd33cf();
+			Assets.Scripts.BulletTracer tracer = ObjectPooling.instance.DFRR28_c891d203b8542d6c67bd6d1ebf1fa5a970fd33cf();
 			if (tracer != null)
 			{
 				tracer.gameObject.SetActive(true);
@@ -570,16 +570,16 @@ public partial class DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101 : MonoBehav
 	public static void DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(object shotType, object hitCollider, object hitPoint, object direction, object weaponName)
 	{
 		// Only shotType 1 leaves a bolt, and only when the collider lacks the first excluded tag.
-		if (DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
+		if (ObjectPooling.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
 		{
-			GameObject bolt = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltPoolHolder);
+			GameObject bolt = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.crossbowBoltPool, ObjectPooling.instance.crossbowBoltPrefab, ObjectPooling.instance.crossbowBoltPoolHolder);
 			// An IndexOf result of 0 means weaponName begins with the flaming marker. In that case
 			// the bolt comes from the flaming pool.
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff3dab80c48d2b1169bd8016253b9c50fe74fdd4f(), 0}, typeof(MonoBehaviour)), 0))
 			{
 				// The plain bolt taken above is left active in its pool holder if it was not null.
 				// Each flaming shot takes one item from both pools.
-				bolt = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.crossbowBoltFlamingPoolHolder);
+				bolt = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.crossbowBoltFlamingPool, ObjectPooling.instance.crossbowBoltFlamingPrefab, ObjectPooling.instance.crossbowBoltFlamingPoolHolder);
 			}
 			if (bolt != null)
 			{

@@ -136,7 +136,7 @@ public partial class Enemy
         // Damage to a player that no swing shows: its handler's damage routine.
         public void offScreenDamage(GameObject player, float amount, int type)
         {
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler = player ? player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>() : null;
+            PlayerHandler handler = player ? player.GetComponent<PlayerHandler>() : null;
             if (handler) handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, 1, true, type, -1, false);
         }
 
@@ -169,12 +169,12 @@ public partial class Enemy
         }
 
         // The blood pool of a body that is removed at death: the effect manifest's blood spray where it lay.
-        public void deathPoolPlacement(int direction) => DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(enemy.transform.position, enemy.transform.rotation, 0, false);
+        public void deathPoolPlacement(int direction) => EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(enemy.transform.position, enemy.transform.rotation, 0, false);
 
         // A death cry of the enemy's sounds.
         public void playRandomSFXat(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 info)
         {
-            DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sounds = info && info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9() ? info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+            EnemySounds sounds = info && info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9() ? info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
             if (sounds) sounds.DFRR28_42e2f875cf483ba63af01d4ef4fe031f0512f6ce();
         }
     }
@@ -198,7 +198,7 @@ public partial class Enemy
     // A step that must have run did not: the integrity guard's report.
     private static class EnemyAnim
     {
-        public static void deactivateRagdolls() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public static void deactivateRagdolls() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 
     private static class UnUtil

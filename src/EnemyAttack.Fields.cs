@@ -62,7 +62,7 @@ public partial class EnemyAttack
     // its strike grabbed is let go).
     public virtual void OnAttackFinished()
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
     }
 

@@ -50,14 +50,14 @@ public partial class EnemyAttackBehaviour
     // Each frame's attack check: the melee attack's on its object.
     public virtual void UpdateEnemyAI()
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.AttackCheck();
     }
 
     // The end of the wake: the melee attack's timed loop starts.
     public virtual void FinishInitialization()
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 
@@ -85,6 +85,6 @@ public partial class EnemyAttackBehaviour
 
     private static class ActorDebug
     {
-        public static void ReportDeadlock() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public static void ReportDeadlock() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 }

@@ -73,26 +73,26 @@ public partial class EnemyAttackController
     private System.Collections.IEnumerator AttackChase()
     {
         attackCheckCounter++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.AttackRoutine());
     }
 
     private System.Collections.IEnumerator InitialSequenceForAttack()
     {
         initialAttackCounter++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.ScreamRoutine());
     }
 
     private System.Collections.IEnumerator ScreamSequence()
     {
         screamSelectionTimer++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.VomitRoutine());
     }
 
     // The timed loop counts itself twice before its first wait.
     private System.Collections.IEnumerator ResetAttackCo()
     {
         playerAttackChecker += 2;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.TimedLoop());
+        return EnemyMelee.RunOn(this, melee => melee.TimedLoop());
     }
 
     // The players' down and shielded flags.
@@ -105,7 +105,7 @@ public partial class EnemyAttackController
     // A step that must have run did not: the integrity guard's report.
     public sealed class GuardReport
     {
-        public void VomitStart() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public void VomitStart() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 
     // The two tags the forward ray passes through.
@@ -137,6 +137,6 @@ public partial class EnemyAttackController
     // The saved tutorial flag.
     private static class NetworkCommsHandler
     {
-        public static int ClientID => DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
+        public static int ClientID => BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
     }
 }

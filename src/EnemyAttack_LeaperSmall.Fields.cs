@@ -37,7 +37,7 @@ public partial class EnemyAttack_LeaperSmall
     // The grab let go: the melee attack's hook on its object.
     public virtual void ReleaseGrab()
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
     }
 
@@ -56,6 +56,6 @@ public partial class EnemyAttack_LeaperSmall
     // A step that must have run did not: the integrity guard's report.
     private static class AttackEvents
     {
-        public static void OnAttackEnded() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public static void OnAttackEnded() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 }

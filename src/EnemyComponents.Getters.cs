@@ -3,19 +3,19 @@
 public partial class EnemyComponents
 {
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 GetHealthStatus() => DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetM() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
+    public EnemySounds GetM() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 GetEnemyData() => DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3();
 
     // The names the readable siren and swing copies give its sounds getter _74e0ba4b.
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetAudio() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetSounds() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetEnemyAudio() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetBloodEffect() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetCreatureSounds() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetSound() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetMusicPlayer() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetAlert() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a GetAlertPanel() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetAudio() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetSounds() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetEnemyAudio() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetBloodEffect() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetCreatureSounds() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetSound() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetMusicPlayer() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetAlert() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
+    public EnemySounds GetAlertPanel() { return DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac(); }
 
     // SirenAI reaches the sounds' combat cue (_c53e7cc4) as GetHint().Hide(), where CombatFrostbiteSiren's Hide is the
     // scream: its hint is the hub itself while it has its sounds.
@@ -31,5 +31,5 @@ public partial class EnemyComponents
         foreach (UnityEngine.Behaviour part in parts)
             if (part) part.enabled = true;
     }
-    public DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a ReturnDebugHud() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
+    public EnemySounds ReturnDebugHud() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
 }

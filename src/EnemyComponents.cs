@@ -13,11 +13,11 @@ public partial class EnemyComponents : MonoBehaviour
     Rigidbody cachedBody;
     DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 firstComponent;
     DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 secondComponent;
-    DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 thirdComponent;
+    EnemyMovement thirdComponent;
     DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 fourthComponent;
     RiotShield_ZED_Base fifthComponent;
-    DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sixthComponent;
-    DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 boxComponent;
+    EnemySounds sixthComponent;
+    VomitBox boxComponent;
     Collider cachedCollider;
 
     /// <summary>
@@ -44,7 +44,7 @@ public partial class EnemyComponents : MonoBehaviour
         return secondComponent;
     }
 
-    public virtual DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 GetMovement()
+    public virtual EnemyMovement GetMovement()
     {
         return thirdComponent;
     }
@@ -59,12 +59,12 @@ public partial class EnemyComponents : MonoBehaviour
         return fifthComponent;
     }
 
-    public virtual DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
+    public virtual EnemySounds DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
     {
         return sixthComponent;
     }
 
-    public virtual DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_069ee2389cfaa10d679296ab112aa87347c836c5()
+    public virtual VomitBox DFRR28_069ee2389cfaa10d679296ab112aa87347c836c5()
     {
         return boxComponent;
     }
@@ -86,13 +86,13 @@ public partial class EnemyComponents : MonoBehaviour
 
         secondComponent = GetComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
 
-        thirdComponent = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        thirdComponent = GetComponent<EnemyMovement>();
 
         fourthComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
 
         fifthComponent = GetComponent<RiotShield_ZED_Base>();
 
-        sixthComponent = GetComponent<DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a>();
+        sixthComponent = GetComponent<EnemySounds>();
 
         cachedCollider = GetComponent<Collider>();
 

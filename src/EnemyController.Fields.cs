@@ -92,19 +92,19 @@ public partial class EnemyController
     private System.Collections.IEnumerator AttackRoutine()
     {
         attackCallCount++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.AttackRoutine());
     }
 
     private System.Collections.IEnumerator ScreamRoutine()
     {
         screamCallCount++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.ScreamRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.ScreamRoutine());
     }
 
     private System.Collections.IEnumerator VomitRoutine()
     {
         vomitCallCount++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.VomitRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.VomitRoutine());
     }
 
     // The protected values (the owner's key, the vomit damage, the tutorial flag) as the melee attack reads them.
@@ -119,7 +119,7 @@ public partial class EnemyController
     private static class GameConfig
     {
         public static int modeValue => GameSettings.onlineMode;
-        public static int tutorialKey => DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
+        public static int tutorialKey => BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06;
     }
 
     private static class TutorialState

@@ -85,7 +85,7 @@ public partial class EnemyControllerMusic
     private void walkSpriteChange()
     {
         layerOriginal += 3;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.AttackCheck();
     }
 
@@ -93,7 +93,7 @@ public partial class EnemyControllerMusic
     private void newAttackRate()
     {
         crippledFactor += 2;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 
@@ -104,7 +104,7 @@ public partial class EnemyControllerMusic
 
     private static class GameQuitHandler
     {
-        public static void GameQuitCheck() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public static void GameQuitCheck() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 
     private static class restoredShader

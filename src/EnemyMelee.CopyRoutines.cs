@@ -1,7 +1,7 @@
-// DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 (the melee attack): its attack, scream and vomit routines under the
+// EnemyMelee (the melee attack): its attack, scream and vomit routines under the
 // names its readable copies (EnemyController, TransientHeat, EnemyControllerMusic ...) start them by; a copy on the
 // same object runs the attack's own routine (the built class runs the job).
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+public partial class EnemyMelee
 {
     public System.Collections.IEnumerator AttackRoutine() => DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();
     public System.Collections.IEnumerator ScreamRoutine() => DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844();
@@ -12,12 +12,12 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public void VomitCheck() => DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();
 
     // The melee attack on a copy's object (null without one).
-    public static DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 On(UnityEngine.Component copy) => copy.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+    public static EnemyMelee On(UnityEngine.Component copy) => copy.GetComponent<EnemyMelee>();
 
     // The routine of the melee attack on the copy's object, stepped by the copy's coroutine (nothing without one).
-    public static System.Collections.IEnumerator RunOn(UnityEngine.Component copy, System.Func<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360, System.Collections.IEnumerator> routine)
+    public static System.Collections.IEnumerator RunOn(UnityEngine.Component copy, System.Func<EnemyMelee, System.Collections.IEnumerator> routine)
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = copy.GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        EnemyMelee melee = copy.GetComponent<EnemyMelee>();
         if (!melee) yield break;
         System.Collections.IEnumerator steps = routine(melee);
         while (steps.MoveNext()) yield return steps.Current;

@@ -1,7 +1,7 @@
-// DFRR28_54992ccd52d1f0b9da60076a087646c94e669360: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyMelee: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
 using UnityEngine;
 
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+public partial class EnemyMelee
 {
     public float attackFollowSpeed;
     public bool attackFollowsPlayer;
@@ -65,17 +65,17 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     public bool isFrostbiteSiren;
     public bool wDbg;
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.
-    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
+    public PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
     public ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
     public Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     public Animation animationMesh;
     public float fadeAlpha;
     public GameObject lookNozzle;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public int screamRatio;
     public GameObject targetPlayer;
     public float theVomitRadius;
@@ -91,13 +91,13 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 = 0;
         DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
         if (DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 < 3)
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+            IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         // The vomit cool-down runs down while the enemy has a vomit (EnemyController.Update).
-        if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
         // The timed loop stamps the real time on each pass; 10 s without one is a stall.
         if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 + 10) && !Application.isEditor)
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+            IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 
     // The refresh the readable copies hold (EnemyController/EnemyAttackBehaviour.RefreshState): target,
@@ -161,9 +161,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
     // and the burst count.
     internal sealed partial class gz
     {
-        internal DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 bbp;
+        internal EnemyMelee bbp;
 
-        public gz(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self_)
+        public gz(EnemyMelee self_)
         {
             bbp = self_;
         }
@@ -178,9 +178,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
             internal float bbq;
             internal float bbr;
             internal int bbs;
-            internal DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 bbt;
+            internal EnemyMelee bbt;
 
-            public ha(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self_)
+            public ha(EnemyMelee self_)
             {
                 bbt = self_;
             }
@@ -190,7 +190,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
 
 // The melee attack's timed loop as the readable check copies (AI_Follow_CringeState, NPCVomitAttack, Monster_FireKraken)
 // start it (its swing, scream and vomit they start as AttackRoutine, ScreamRoutine and VomitRoutine).
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+public partial class EnemyMelee
 {
     public System.Collections.IEnumerator LoopRoutine() { return DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717(); }
 }

@@ -3,7 +3,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityEngine;
 
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class EnemyMelee : MonoBehaviour
 {
     internal sealed partial class gz : GenericGenerator<WaitForSeconds>
     {
@@ -22,10 +22,10 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     case 1:
                         return false;
                     case 2:
-                        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)num;
+                        EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)num;
                         return Yield(3, new WaitForSeconds(2f));
                     case 3:
-                        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e = (float)(int)(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356);
+                        EnemyMelee.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e = (float)(int)(EnemyMelee.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa - EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356);
                         return BeginScream();
                     case 4:
                         // State 4 deals one burst, then RunBursts deals four more at bbs 0 to 3.
@@ -37,10 +37,10 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                         bbs++;
                         return RunBursts();
                     case 6:
-                        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53f - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
+                        EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53f - EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
                         return ScreamRush();
                     case 7:
-                        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (float)(int)(61.75f + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e);
+                        EnemyMelee.DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (float)(int)(61.75f + EnemyMelee.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e);
                         // Movement is restored only if the component still exists, because the
                         // siren may have lost it during the waits.
                         if ((bool)(UnityEngine.Object)bbt.movementComp)
@@ -50,7 +50,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                         // Clearing both flags allows the next scream to start.
                         bbt.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
                         bbt.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
-                        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = (float)(int)(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0);
+                        EnemyMelee.DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = (float)(int)(EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 - EnemyMelee.DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0);
                         return FinishScream();
                     default:
                         {
@@ -60,10 +60,10 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                             if ((bool)(UnityEngine.Object)bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
                             {
                                 bbq = bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
-                                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = -7.5f;
+                                EnemyMelee.DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = -7.5f;
                             }
                             bbt.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 84;
+                            EnemyMelee.DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 84;
                             // Ends without screaming if the scream clip is missing, the siren is
                             // already screaming, it is inactive or still fading in (alpha below
                             // 1). No flags are changed on this path, so a later call can try
@@ -73,21 +73,21 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                                 return FinishScream();
                             }
                             bbt.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0 = 130f;
+                            EnemyMelee.DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0 = 130f;
                             bbt.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = 47 + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
+                            EnemyMelee.DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = 47 + EnemyMelee.DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
                             // Both flags stay set for the whole scream and are cleared only in
                             // state 7. This blocks a second scream from starting while one runs.
                             bbt.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3);
+                            EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(EnemyMelee.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 + EnemyMelee.DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3);
                             bbt.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047);
+                            EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(EnemyMelee.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 - EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047);
                             if (!bbt.isFrostbiteSiren)
                             {
                                 return BeginScream();
                             }
                             bbt.snowScreamStart.SetActive(true);
-                            DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e;
+                            EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = EnemyMelee.DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 - EnemyMelee.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e;
                             // Frost sirens show the start effect, wait one frame (a null yield),
                             // then wait 2 more seconds in state 2 before the scream begins.
                             return YieldDefault(2);
@@ -108,7 +108,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
                 }
                 bbt.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = (float)(int)(8.75f + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7);
+                EnemyMelee.DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = (float)(int)(8.75f + EnemyMelee.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7);
                 if (!bbt.isFrostbiteSiren)
                 {
                     // Non-frost sirens deal no burst damage. They wait 70% of the clip and then go
@@ -116,9 +116,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     return Yield(6, new WaitForSeconds(bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
                 }
                 bbt.snowScreamStart.SetActive(false);
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5);
+                EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 - EnemyMelee.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5);
                 bbt.snowScreamCurrent.SetActive(true);
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
+                EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53 - EnemyMelee.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
                 // Spreads the bursts over the frost scream. For a 2 s clip this is 0.25 + 2 * 0.7
                 // / 4 = 0.6 s between bursts.
                 bbr = 0.25f + bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
@@ -129,9 +129,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             private void DamageBurst()
             {
                 // No explosion is spawned when the computed damage is zero or negative.
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                 {
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(bbt.transform.position, 0, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(bbt.transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 }
             }
 
@@ -157,17 +157,17 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
                 }
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 171.75f;
+                EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 171.75f;
                 DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa = 37.75f + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3;
+                EnemyMelee.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa = 37.75f + EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3;
                 // Frost effects are turned off here, before the final wait, so they do not outlast
                 // the scream.
                 if (bbt.isFrostbiteSiren)
                 {
                     bbt.snowScreamStart.SetActive(false);
-                    DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 = (float)(int)num3;
+                    EnemyMelee.DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 = (float)(int)num3;
                     bbt.snowScreamCurrent.SetActive(false);
-                    DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef + DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
+                    EnemyMelee.DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = EnemyMelee.DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef + EnemyMelee.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
                 }
                 // Waits the remaining 30% of the clip. Together with the 70% wait on the non-frost
                 // path, this covers the whole clip before movement is restored.
@@ -177,7 +177,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             private bool FinishScream()
             {
                 bbt.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
-                DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 - DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356;
+                EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 - EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356;
                 // Sets the state to 1 and returns false, which ends the coroutine now. Any later
                 // MoveNext also returns false.
                 YieldDefault(1);

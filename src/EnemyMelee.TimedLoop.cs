@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class EnemyMelee : MonoBehaviour
 {
     /// <summary>
     /// Returns true only when the value, as a string, parses as a double; the parsed number itself
@@ -29,9 +29,9 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
     [System.Serializable]
     internal sealed partial class gv : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 bah;
+        internal EnemyMelee bah;
 
-        public gv(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self_)
+        public gv(EnemyMelee self_)
         {
             bah = self_;
         }
@@ -42,7 +42,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
         /// </summary>
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.gv.gw(bah);
+            return new EnemyMelee.gv.gw(bah);
         }
 
         [System.Serializable]
@@ -65,7 +65,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             internal UnityEngine.Vector3 bas;
             internal UnityEngine.RaycastHit bat;
             internal int bau;
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 bav;
+            internal PlayerHandler bav;
             internal UnityEngine.Rigidbody baw;
             internal bool bax;
             internal float bay;
@@ -73,11 +73,11 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             internal UnityEngine.Vector3 bba;
             internal UnityEngine.RaycastHit bbb;
             internal int bbc;
-            internal DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 bbd;
+            internal PlayerHandler bbd;
             internal UnityEngine.Rigidbody bbe;
-            internal DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 bbf;
+            internal EnemyMelee bbf;
 
-            public gw(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self_)
+            public gw(EnemyMelee self_)
             {
                 bbf = self_;
             }

@@ -1,14 +1,14 @@
-// DFRR28_54992ccd52d1f0b9da60076a087646c94e669360: its wake (the wiring EnemyAttackBehaviour.Awake/InitializeComponents holds under readable names) and its vomit (as the sirens' vomit routines run it).
+// EnemyMelee: its wake (the wiring EnemyAttackBehaviour.Awake/InitializeComponents holds under readable names) and its vomit (as the sirens' vomit routines run it).
 using UnityEngine;
 
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
+public partial class EnemyMelee
 {
     // What the prefab sets on every attack of an enemy (its siblings declare the same): the callback
     // (scream) flag, the attack and vomit reach, the vomit box with its emitter, and the torso.
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     private Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
@@ -42,7 +42,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         }
         DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
-        movementComp = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
         DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
@@ -112,7 +112,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
         string clip = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
         if (animationMesh[clip]) animationMesh.CrossFade(clip);
-        DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+        EnemySounds sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
         if (sounds) sounds.DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;
@@ -132,7 +132,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360
                     obstacleDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
             if (obstacleDistance > playerDistance && playerDistance < theVomitRadius * 2.5f)
-                DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
         }
         yield return new WaitForSeconds(animationMesh[clip] ? animationMesh[clip].length - 0.35f : 1f);
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class EnemyMelee : MonoBehaviour
 {
     private void DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d()
     {
         bool expectedState = true;
         float presetValue = 114.25f;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self = this;
+        EnemyMelee self = this;
         DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3++;
         DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170 = 4;
         // The index is range-checked before it is used to index either array. The && short-circuit
@@ -16,7 +16,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
         // in bounds.
         if (this.targetPlayer != null && 0 <= this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10.Length && !((double)this.fadeAlpha < 1.0) && (this.fadeDirection == 0 && (this.targetPlayer.activeSelf && this.targetPlayer != null)) && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18]))
         {
-            if (this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.targetPlayer.name) && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))
+            if (this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.targetPlayer.name) && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))
             {
                 this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 = 0;
                 DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (int)presetValue;
@@ -29,7 +29,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 60.5f + DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
                 }
                 if (this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 < 1)
-                    DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                    IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
             }
             // The monster only turns toward the player while that flag is set and
             // attackFollowsPlayer is enabled. Otherwise it keeps its current facing.
@@ -80,7 +80,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
     private void DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d()
     {
         bool expectedState = true;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self = this;
+        EnemyMelee self = this;
         DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b++;
         DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = 4 - DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e;
         // The Rand check comes before the other condition in the ||, so it is evaluated on every
@@ -92,7 +92,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             this.StartCoroutine_Auto(self.DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844());
             DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e = -51;
             if (this.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd < 1)
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         }
         DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b++;
         DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 18.25f;
@@ -101,7 +101,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
     private void DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b()
     {
         bool expectedState = true;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self = this;
+        EnemyMelee self = this;
         DFRR28_e3f0020649397673e0c543240f1b263eb93f1247++;
         DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (int)((double)DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa + (double)DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3);
         if (this.targetPlayer != null)
@@ -112,7 +112,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
             {
                 // At index 0, when either condition holds, the method returns early. This skips
                 // the vomit attempt and the trailing counter step.
-                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247++;
                     DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 54 - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
@@ -121,7 +121,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                 // fadeAlpha must have reached 1 and fadeDirection must be 0. The two object
                 // references are compared through UnityEngine.Object, so destroyed objects also
                 // count as null here.
-                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
+                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
                 {
                     this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = 0;
                     DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = 96 - DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
@@ -130,7 +130,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.theVomitRadius))
                         this.StartCoroutine_Auto(self.DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d());
                     if (this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 < 1)
-                        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                        IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
             }
         }
@@ -156,7 +156,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
     {
         float firstPreset = 123f;
         float secondPreset = 115.5f;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 self = this;
+        EnemyMelee self = this;
         DFRR28_e1e5150b42c0820d08c46bd7abddaf5bc1333b97++;
         DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 = 106;
         this.DFRR28_03abfe53edca96a18bd6f7255e2614218e0d1508 = 0;
@@ -167,7 +167,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
         this.StartCoroutine_Auto(self.DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());
         DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = (int)secondPreset;
         if (this.DFRR28_03abfe53edca96a18bd6f7255e2614218e0d1508 < 2)
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+            IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         DFRR28_e1e5150b42c0820d08c46bd7abddaf5bc1333b97++;
         DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa = DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 - DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3;
     }
@@ -204,7 +204,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                 this.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
                 // This field is refreshed on every pass, before the attack check compares it with
                 // the value derived from the target's name.
-                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = 27f;
                 if (this.DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d)
                 {
@@ -215,17 +215,17 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                     this.DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d();
                     DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = 85f - DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
                     if (DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b < 2)
-                        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                        IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
                 // The same test guards the vomit method's own condition, so skipping the call here
                 // loses nothing.
-                if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0)
+                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0)
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     this.DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();
                     DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
                     if (DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 < 2)
-                        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                        IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
                 // This flag is recomputed on every pass. It is only true while the target is
                 // present, active and the index is in bounds with both array entries clear; every
@@ -262,7 +262,7 @@ public partial class DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehav
                 DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170 = (int)((double)DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 - (double)DFRR28_71af4f336a321406889880e4e9f0da996497c5e5);
             }
             if (branchCount < 1)
-                DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         }
     }
 }

@@ -1,7 +1,7 @@
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehaviour
+public partial class EnemyMovement : MonoBehaviour
 {
 	public virtual void DFRR28_9d3de9c25b5fc4038ab27eea9345d715e1effceb(object context, object temp) { SetAnimationState(context, temp); }
 

@@ -1,7 +1,7 @@
-// DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyMovement: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
 using UnityEngine;
 
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+public partial class EnemyMovement
 {
     public float DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d;
     public bool DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f;
@@ -246,9 +246,9 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
     // state the steps keep between resumes.
     internal sealed partial class dt
     {
-        internal DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 owner;
+        internal EnemyMovement owner;
 
-        public dt(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self_)
+        public dt(EnemyMovement self_)
         {
             owner = self_;
         }
@@ -267,9 +267,9 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
             internal object afy;
             internal object afz;
             internal float aga;
-            internal DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 agb;
+            internal EnemyMovement agb;
 
-            public du(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self_)
+            public du(EnemyMovement self_)
             {
                 agb = self_;
             }
@@ -336,7 +336,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
 // The names the readable siren and attack copies (part 08) give the movement's move on/off _eab10f11 and its player index
 // (NPCVomitAttack's movementState).
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+public partial class EnemyMovement
 {
     public void SetMovementEnabled(object canMove, object unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((bool)canMove, (int)unused); }
     public void SetCanMove(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }

@@ -1,4 +1,4 @@
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEngine.MonoBehaviour
+public partial class EnemyMovement : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Joins six pieces in order with no separator. For example, "a","b","c","d","e","f" gives
@@ -91,15 +91,15 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEngi
 	[System.Serializable]
 	internal sealed partial class dm : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 aew;
-		public dm(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self_)
+		internal EnemyMovement aew;
+		public dm(EnemyMovement self_)
 		{
 			aew = self_;
 		}
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
 			// Each enumeration starts a fresh state object bound to the same owner.
-			return new DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345.dm.dn(aew);
+			return new EnemyMovement.dm.dn(aew);
 		}
 		[System.Serializable]
 		internal sealed partial class dn : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
@@ -120,8 +120,8 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEngi
 			internal float afk;
 			internal UnityEngine.Collider afl;
 			internal int afm;
-			internal DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 afn;
-			public dn(DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self_)
+			internal EnemyMovement afn;
+			public dn(EnemyMovement self_)
 			{
 				afn = self_;
 			}

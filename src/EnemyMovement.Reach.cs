@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehaviour
+public partial class EnemyMovement : MonoBehaviour
 {
     public void LateUpdate()
     {

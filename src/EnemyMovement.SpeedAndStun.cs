@@ -1,9 +1,9 @@
-// DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 (EnemyMovement) under the names part 08's readable copies use: its
+// EnemyMovement (EnemyMovement) under the names part 08's readable copies use: its
 // unit type, its owner's id and the flag of a copy another client drives (as the hand-out sets them), the speed update
 // (the multipliers applied) and the stun hold (a stunned body is held in place, let go when the stun ends).
 using UnityEngine;
 
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+public partial class EnemyMovement
 {
     public int enemyType { get { return DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4; } set { DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = value; } }
     public int networkId { get { return DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b; } set { DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = value; } }

@@ -1,7 +1,7 @@
-// DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 (EnemyMovement): what starts it when it comes into play, and its target choice (the readable copy Enemy.DetermineTarget).
+// EnemyMovement (EnemyMovement): what starts it when it comes into play, and its target choice (the readable copy Enemy.DetermineTarget).
 using UnityEngine;
 
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+public partial class EnemyMovement
 {
     /// <summary>
     /// Each time the enemy comes into play (the pool hands it out switched off, and switching off ends

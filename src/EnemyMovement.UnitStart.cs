@@ -1,9 +1,9 @@
-// DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 (EnemyMovement) as the hand-out's readable copy (ZombieManager) drives
+// EnemyMovement (EnemyMovement) as the hand-out's readable copy (ZombieManager) drives
 // its controller: the start of a unit (the movement's reset, its network id and whether another client drives it, as
 // the hand-out sets them), its slot in that copy's table, its state and its type; and as the idle check's copy
 // (QTE_i1) reads it in its enemy pass: where it stood at the last pass (far off before the first), whether it is held
 // in place (it may not move), its speeds kept protected (always) and its protected speed factor.
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345
+public partial class EnemyMovement
 {
     public int slotIndex;
     public UnityEngine.Vector3 lastPosition = new UnityEngine.Vector3(-9999f, 0f, 0f);

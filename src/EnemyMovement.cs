@@ -5,7 +5,7 @@ using System;
 using UnityEngine.UI;
 
 [Serializable]
-public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehaviour {
+public partial class EnemyMovement : MonoBehaviour {
 	[ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 	public bool cCall;
 
@@ -13,7 +13,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	public float vRad;
 
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -427,7 +427,7 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	protected GameObject mainPlayer;
 
-	public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345() {
+	public EnemyMovement() {
 		// Both radii default to 1 world unit, and turnMulti to 1, so turning starts at its
 		// unscaled rate.
 		aRad = 1f;
@@ -508,10 +508,10 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 
 	public virtual void Refresh() {
 		float firstValue = 122.25f;
-		DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 self = this;
+		EnemyMovement self = this;
 		// The counter is zeroed before the call below so the check afterwards only sees a change
 		// made during this Refresh, not a value left over from an earlier one.
-		DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = 0;
+		SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = 0;
 		filler08 = (int) (filler40 - filler04);
 		// This must run between the reset and the check; if it leaves the counter at zero, the
 		// fallback call further down runs.
@@ -519,8 +519,8 @@ public partial class DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 : MonoBehav
 		filler34 = (int) firstValue;
 		// Zero here means the call above did not change the counter, so the fallback call runs
 		// with a second argument of 1.
-		if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 == 0) {
-			DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
+		if (SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 == 0) {
+			SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
 			filler36 = 54.25f + filler26;
 		}
 	}

@@ -14,9 +14,9 @@ public partial class EnemySiren
     public Rigidbody targetRigidbody;
     public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 dimmer;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 myCE;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 retreatPoint;
-    public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerGrabbed;
+    public PlayerHandler playerGrabbed;
 
     // The hook the swing calls on every path before it restores the masses (the melee attack's _a7691ee4): the player
     // its grab held is let go.

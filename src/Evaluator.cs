@@ -4,6 +4,6 @@ public class Evaluator
 {
     public static string Evoluate(string key)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.GetString(key);
+        return SecureValue.GetString(key);
     }
 }

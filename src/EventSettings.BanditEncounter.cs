@@ -1,8 +1,8 @@
-// EventSettings (DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65): the bandit encounter's values under the readable
+// EventSettings (EventSettings): the bandit encounter's values under the readable
 // names BanditUnit (BanditEncounter) reads them by: the player's damage, the bandits' total health and the group
 // participation (the three counters the loading object clears together), the group thresholds the loot checks
 // compare with (as the handler's loot roll does), and the four bandit id strings.
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65
+public partial class EventSettings
 {
     public static float playerDamage { get { return DFRR28_c83176ad933cf1ec9eb1a317d0c0b1fc783861b0; } set { DFRR28_c83176ad933cf1ec9eb1a317d0c0b1fc783861b0 = value; } }
     public static float totalBanditHP { get { return DFRR28_b08fe18590c36ebf00708582b93c96e043ff80cf; } set { DFRR28_b08fe18590c36ebf00708582b93c96e043ff80cf = value; } }

@@ -1,5 +1,5 @@
 // EventSettings: the members that callers use and no file of this class holds.
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65
+public partial class EventSettings
 {
     // Task completion: a listed task's count has just reached the event's target (the count pass), or a task has
     // been tagged with a quest step (the NPC's CompleteQuest). Counts and markers are what the save writes, and

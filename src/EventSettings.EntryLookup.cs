@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehaviour
+public partial class EventSettings : MonoBehaviour
 {
     /// <summary>
     /// Walks entries numbered 0, 1, 2, ... and returns the value of the first entry whose stored id

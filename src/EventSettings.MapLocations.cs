@@ -2,7 +2,7 @@
 // event's fixed locations (ids, types, variants, roadblock names and types, the surroundings event, whether the
 // placement starts at the first one and follows the last) and its pathways (keys and count), as the level-setup
 // loader's cell-props routine reads them.
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65
+public partial class EventSettings
 {
     public static string[] locationIds { get { return DFRR28_43b344a3f80e9d1dc5bb9b9cb7f247100f069967; } }
     public static string[] locationTypes { get { return DFRR28_09602769b39c993c31f5077e389491165b06167e; } }

@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehaviour
+public partial class EventSettings : MonoBehaviour
 {
     public static void DFRR28_bf1a5ce557b2c65e54e8a62ada95680e94ff336a(object trackName)
     {

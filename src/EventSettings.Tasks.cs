@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehaviour
+public partial class EventSettings : MonoBehaviour
 {
     /// <summary>
     /// Only rewrites static fields; none of the five arguments is read.
@@ -99,7 +99,7 @@ public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehav
     {
         bool expected = true;
         // Returns before any count changes when the looked-up value parses to 1.
-        if (UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
+        if (UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
         // A false force stops here while the flag field is true. A true force always gets past
         // this check.
         if (RuntimeServices.EqualityOperator(force, (object)false) && DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773==expected)return;
@@ -137,7 +137,7 @@ public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehav
                 // Completion needs the count to equal the target exactly, and the target must be
                 // above zero. A target of 0 never completes, and a count already past the target
                 // does not fire again.
-                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0() == DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897) && DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897)>0)
+                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0() == SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897) && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897)>0)
                 {
                     completed = true;
                 }

@@ -9,13 +9,13 @@ using UnityEngine.SceneManagement;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBehaviour
+public partial class EventSettings : MonoBehaviour
 {
     /// <summary>
     /// Every field is static, so creating an instance allocates no state of its own. All instances
     /// read and write the same values.
     /// </summary>
-    public DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65() { }
+    public EventSettings() { }
 
     /// <summary>
     /// These static fields are NonSerialized, so Unity never saves them with a scene or prefab.

@@ -4,6 +4,6 @@ public partial class Explosion
 {
     public static void spawn(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
     {
-        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(position, delay, damage, range, damagesInfected, enemyHandler);
+        EffectPools.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(position, delay, damage, range, damagesInfected, enemyHandler);
     }
 }

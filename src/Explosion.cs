@@ -43,7 +43,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     private System.Collections.IEnumerator EndExplosion() {
         float damageDivisor = 1f;
         for (int i = 0; i < hitTargets.length; i++) if ((hitTargets[i] as UnityEngine.GameObject) && (hitTargets[i] as UnityEngine.GameObject).activeSelf) {
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 health = (hitTargets[i] as UnityEngine.GameObject).GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            PlayerHandler health = (hitTargets[i] as UnityEngine.GameObject).GetComponent<PlayerHandler>();
             // Only player 0 counts, and only when the stored protection start is before now, so
             // overlapping blasts cannot stack within the same moment.
             if (health.playerNum == 0 && !(GameData.DecodeFloat(GameData.protectStartTime) >= UnityEngine.Time.realtimeSinceStartup)) {
@@ -81,7 +81,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     /// <summary>The blast's volume by the main player's distance: the barricade store's proximity weight.</summary>
     private static class SoundManager
     {
-        public static float GetVolume(UnityEngine.Vector3 position) { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float GetVolume(UnityEngine.Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
     }
 
     /// <summary>The seeded draws and the list search: SeededRandom's.</summary>

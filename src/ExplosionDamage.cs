@@ -22,7 +22,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
         }
         detonator.Explode();
         if (((bool) audioComponent)) {
-            audioComponent.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioComponent.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), so 2 gives 1.0.
             audioComponent.pitch = 0.8f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f);
             audioComponent.Play();
@@ -52,7 +52,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
                 hitObjects.Add(other.gameObject);
             }
         } else if (other.CompareTag(Tags.GetPlayerTag()) && !(other.isTrigger)) {
-            var a = ((DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8) (other.gameObject.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8))));
+            var a = ((PlayerHandler) (other.gameObject.GetComponent(typeof(PlayerHandler))));
             // A bandit explosion never hurts a player carrying DFRR28_919cbed360a0346efad261516f3776d5b9d747d2.
             if (isABandit && ((bool) ((DFRR28_919cbed360a0346efad261516f3776d5b9d747d2) (a.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2)))))) {
                 return;

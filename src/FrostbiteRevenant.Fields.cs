@@ -18,7 +18,7 @@ public partial class FrostbiteRevenant
     public int literalTargetRunSpeed3 = -1;
     public Animation animationMesh;
     public ParticleEmitter theVomitFX;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitEffect;
+    public VomitBox vomitEffect;
     public static float ambushMovementSpeed;
     public int attackHitCount;
     public bool attackWhileMoving;
@@ -39,7 +39,7 @@ public partial class FrostbiteRevenant
     public static float lungeOffset;
     public static float lungeSpeed;
     public int lungeStartCounter;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public static float savePlayerTime;
     public bool shortStunned;
     public bool spawnFinished;
@@ -58,5 +58,5 @@ public partial class FrostbiteRevenant
     public static float walkFly;
 
     // The ghost copy of a value, as the siren's _35af6858: (value - key + 1) * 66.
-    float CalculateInteract(float value) { return (value - DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+    float CalculateInteract(float value) { return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

@@ -91,8 +91,8 @@ public partial class GameGUI
     {
         public static bool escapeHeld
         {
-            get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad; }
-            set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = value; }
+            get { return BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad; }
+            set { BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = value; }
         }
     }
 

@@ -9,7 +9,7 @@ public partial class GameSettings
 
     public static bool queueRushes = true;
 
-    public static bool isGameOver { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 != 0; } }
+    public static bool isGameOver { get { return BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 != 0; } }
 
     public static bool IsPaused()
     {

@@ -3,5 +3,5 @@
 public class GameStatus
 {
     public static bool playingCutscene;
-    public static bool isRunning { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 0; } }
+    public static bool isRunning { get { return BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 0; } }
 }

@@ -1,12 +1,10 @@
 // The readable aliases of the obfuscated classes, moved here from DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.8.cs so every file sees them.
 global using Difficulty = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using IntPrefs = SecureValue;
 global using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-global using BarricadeStore = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
 global using Barricade = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 global using SearchBox = SearchableItemScript;
 global using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -18,8 +16,7 @@ global using PlayerManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameUIManager = HUDManager;
 global using Helper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using e_GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using VolumeBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using BarricadeSounds = DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b;
+global using VolumeBox = VomitBox;
 global using PlayerMotor = PlayerMovement;
 global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using ExitScript = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
@@ -61,15 +58,13 @@ global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
 global using DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52 = HUDManager;
 global using GameEnemy = EnemySpawnEntry;
 global using RandomUtil = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using SecureValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using SecureValues = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using ValueGuard = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using SafeFloat = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using StringCipher = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using SecureValues = SecureValue;
+global using ValueGuard = SecureValue;
+global using SafeFloat = SecureValue;
+global using StringCipher = SecureValue;
 global using SecurePrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
-global using IntegrityGuard = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
 global using GameState = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using GameData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using GameData = SecureValue;
 global using DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 = ParticlesAndLight;
 global using RandomHelper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f = LookAtAimPoint;
@@ -78,18 +73,18 @@ global using MyCpuAffinityScript = ProcessAffinity;
 global using MyCustomPostProcessingEffectsScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using MyMinimapAlphaScript = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 global using DFRR28_57cc3375b3793076523d248dc0149411252da9fd = AccountPrefs;
-global using VisibilityBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using EnvironmentVolume = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using VBoxComponent = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using VisibleStuff = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using sdf = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using VisibilityBox = VomitBox;
+global using EnvironmentVolume = VomitBox;
+global using VBoxComponent = VomitBox;
+global using VisibleStuff = VomitBox;
+global using sdf = VomitBox;
 global using HudManager = HUDManager;
 global using GameUI = HUDManager;
 global using NetworkManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GlobalCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using ProtectedValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using SecureStore = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using ProtectedValue = SecureValue;
+global using SecureStore = SecureValue;
 global using MinimapMarkerFollow = MinimapCameraScript;
 global using GridData = WorldFlags;
 global using PlacementManager = WorldFlags;
@@ -114,7 +109,7 @@ global using Utils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using EnemyManager = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using PlayerStore = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using SavedValues = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
-global using NameDecoder = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using NameDecoder = SecureValue;
 global using InheritancePurchaseTransferFindProfessional = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using CobwebScalesForgiveness = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
 global using GeneralSupremeLearningGround = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -139,16 +134,14 @@ global using PortalB = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
 global using PortalC = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
 global using PortalD = Fake3DBuildingImprover;
 global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
-global using NetSync = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
-global using Coords = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using NetSync = BarricadeStore;
+global using Coords = SecureValue;
 global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using ProjectileRenderer = DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f;
 global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using DetailSettings = GraphicsOptions;
 global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
-global using AreaMinCorner = DFRR28_4a9c17095740552aa81a5444750cbcfeb51d39e0;
 global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
 global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
@@ -157,10 +150,10 @@ global using SpinReward = Fake3DBuildingImprover;
 global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 // The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
 global using InSpace = WorldFlags;
-global using CustomMap = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
+global using CustomMap = EventSettings;
 // The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
 global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using SolidColor = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using SolidColor = PlayerHandler;
 // The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
 global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using QualityManager = GraphicsOptions;
@@ -175,14 +168,12 @@ global using DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd = CrosshairMenu;
 global using BanditAI = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using CharacterAnimation = PlayerAnimator;
 global using CharacterRig = PlayerAnimator;
-global using UnitStatus = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using UnitStatus = PlayerHandler;
 global using UnitMovement = PlayerMovement;
 global using UnitEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
-global using BanditEncounter = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
+global using BanditEncounter = EventSettings;
 global using DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7 = RetroWindowLightTransition;
-global using PlayerHandler = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 global using NpcController = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
-global using RemotePlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
 global using LocalInput = TPSController;
 global using PlayerControllerHandler = TPSController;
@@ -193,12 +184,11 @@ global using PlayerControllerHandler = TPSController;
 // StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
 global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using Projectile = StraightProjectile;
-global using ObjectPooling = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
 // The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
 global using rod_controller = PlayerMovement;
 global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
-global using PlayerScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using PlayerScript = PlayerHandler;
 global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 // Part 08 classes of their own name the enemy's components so: the cloaker's fade reads the target through the parts hub
 // (its animation and controller getters), the caged soldier's carrier is the enemy movement (flying, its target), the
@@ -206,37 +196,36 @@ global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 // explosion's enemy handler); MonsterAI's field block is the grab attack's, by position (controller, vomit box, handler,
 // movement, body, AI).
 global using EeAnime = EnemyComponents;
-global using EnemyFlyingInputStickScript = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using FlyingEnemyController_NEW = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using GoliathLeaperAIBehaviour = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using MonsterStateMachine = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using EnemyFlyingInputStickScript = EnemyMovement;
+global using FlyingEnemyController_NEW = EnemyMovement;
+global using GoliathLeaperAIBehaviour = EnemyMovement;
+global using MonsterStateMachine = EnemyMovement;
 global using GLExplode = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using DeathBehaviour = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using MonsterStats = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
-global using VomitBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using MonsterStats = PlayerHandler;
 global using ScreamTrigger = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using MonsterMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using MonsterMovement = EnemyMovement;
 global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // EnemyLootMarker: the corpse it marks (its ragdoll, _5421f40f) and the map manager whose circle prefab it copies (the
 // HUD manager, which the HUD hands its map prefabs).
-global using Ragdoll = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
+global using Ragdoll = RagdollController;
 global using MapManager = HUDManager;
 // The armour of a shielded enemy is RiotShield_ZED_Base itself (its callers name it so); the riot shield zombie's
 // scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
 global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using WeaponModifiers = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
+global using WeaponModifiers = BarricadeStore;
 // MividexV2_SendReceive is the barricade store's field block and reward check, its types by field: the visibility box,
 // the player movement, the searchable items (the store's item table), the exit, the weapon, the saved values (GetValue)
 // and the protected values (the last reward, Report).
-global using MividexV2_KillerDoubleBarrel = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using MividexV2_KillerDoubleBarrel = VomitBox;
 global using MividexV2_OnlinePlayerMovement = PlayerMovement;
 global using MividexV2_NetworkPlayer = SearchableItemScript;
 global using MividexV2_MatchData = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using MividexV2_PlayerState = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using MividexV2_PlayerPrefsStore = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
-global using MividexV2_ValueGuard = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using MividexV2_ValueGuard = SecureValue;
 // The state send's copies (PlayerNetSync, PlayerStateReporter, PingGUI) name the running copy's classes so: the arena
 // flag, the unit registry, the team pair, the player slots, the protected values, the scene cache, the saved values;
 // their weapon lookups the player's weapon, or its handler (PlayerHealth, as SlimeTrap and
@@ -248,40 +237,38 @@ global using TeamInfo = SquadInfo;
 global using TeamSettings = SquadInfo;
 global using PlayerList = PlayerRegistry;
 global using GameVersion = AppInfo;
-global using Obscured = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using Obscured = SecureValue;
 global using CachedRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using SavedSettings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
-global using PlayerHealth = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using PlayerHealth = PlayerHandler;
 global using PlayerWeapons = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PointsTracker = PendingMessage;
 global using LocalPlayer = SessionInfo;
-global using GameUtility = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using GameUtility = SecureValue;
 // Part 08's readable copies name the enemy's parts so: its movement (EnemyMovement, the base Enemy_Default of enemyNPC),
 // the parts hub, the protected values and the registry of units (Difficulty's per-unit values).
-global using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using Enemy_Default = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
-global using ObscuredValue = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using Enemy_Default = EnemyMovement;
+global using ObscuredValue = SecureValue;
 global using EnemyRegistry = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 // The distance check's copy (BaseEnemyAnimations) names the unit registry, its value keys and the value protector so.
 global using NetworkOps = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using NetworkConstants = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-global using EnemyHealthOps = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using EnemyHealthOps = SecureValue;
 // The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
 // flags, the attack clip names and the integrity guard so.
 global using EnemyDamage = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using PlayerStatus = NetworkSettings;
 global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using statusTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using statusTracker = IntegrityGuard;
 // Part 06/07 readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
 // (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
-global using PlayerState = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using PlayerState = PlayerHandler;
 global using LootInfo = BanditUnit;
 // The readable tesla chain (classWeaponTeslaCoil) names the weapon effect pools and the tesla tracer line so.
-global using Scores = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3;
-global using classScriptWeaponEffectTeslaCoil = DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6;
+global using Scores = ObjectPooling;
 // The readable weapon copy (PlayerWeapon) names the kept-value codec and the melee hit box so.
-global using Secure = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using Secure = SecureValue;
 global using MeleeHitBox = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // The readable copy of the weapon's wake (PlayerShooter) names the appearance, whose name it sets, and the blast
 // objects' melee hit boxes so.
@@ -291,20 +278,19 @@ global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // melee attack's wake finds them: the root (its fade), the movement, the body (its animation), the targeting part, and
 // the Halloween mother's handler the siren _b13742e9 keeps.
 global using ScriptTriggerInfo = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using ActorMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using ActorMovement = EnemyMovement;
 global using ActorAI = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ActorProperties = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using bleedOutHandler = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using simpleMothPasser = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using simpleMothPasser = EnemyMovement;
 global using sizeCheckMaster = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-global using enemyHalloweenHandler = DFRR28_64e5b64d9f01e72ec0954afbc96b67fe08f5baab;
 // The siren's field block copy (DreadfulFrostbiteSiren1) names its parts so, by position in the siren _b13742e9's block:
 // the vomit box, the player handler it holds, the root, the movement, the body and the targeting part.
-global using VirtualRingSimulation = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
-global using MonkTension = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using VirtualRingSimulation = VomitBox;
+global using MonkTension = PlayerHandler;
 global using SnowPlayerMovementComp = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using SectorBFlowController = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using SectorBFlowController = EnemyMovement;
 global using IceItemModifierController = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // The readable copy of the handler's wake (Player.cs) names the player's components so, each the handler's field of the
@@ -323,7 +309,7 @@ global using udpServer = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 global using SFSTransportClient = BanditUnit;
 global using teleportGhostObject = PlayerMovement;
 global using UDPTransportClient = TPSController;
-global using rightHipScript = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
+global using rightHipScript = RemotePlayerSync;
 global using characterMovementScript = PlayerAnimator;
 global using footEmitterScript = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 // The handler's wake copy in PlayerCharacter names the player's components so: the animator, the aim cursor (its input),
@@ -333,7 +319,7 @@ global using PlayerInput = TPSController;
 global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerInventory = BanditUnit;
 global using PlayerEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
-global using PlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
+global using PlayerSync = RemotePlayerSync;
 // The readable siren copies (part 08) name the enemy manager (its clips, rush and alert) settings, enemyController,
 // enemyManager and InfectedDirector, the effect manifest (its area explosion) AreaDamage, ExplosionHelper and
 // ExplosionDamage, the game settings (the rush lock) RushSettings, spawnSettings and GameModeSettings, and the value
@@ -343,62 +329,62 @@ global using PlayerSync = DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6;
 global using settings = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using enemyController = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using enemyManager = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using damageScaler = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using damageScaler = SecureValue;
 global using spawnSettings = GameSettings;
 global using GameModeSettings = GameSettings;
 global using InfectedDirector = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using ExplosionDamage = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
-global using DecoratorValfloat = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using ExplosionDamage = EffectPools;
+global using DecoratorValfloat = SecureValue;
 global using revenantAttacks = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using movementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 global using longStunState = GameSettings;
-global using tentacleLungeParticleParent = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
-global using ValueConvert = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using ParticleUtil = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-global using AreaDamage = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
-global using ExplosionHelper = DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+global using tentacleLungeParticleParent = EffectPools;
+global using ValueConvert = SecureValue;
+global using ParticleUtil = SecureValue;
+global using AreaDamage = EffectPools;
+global using ExplosionHelper = EffectPools;
 global using RushSettings = GameSettings;
 // The readable swing copies (part 08) name the player's handler PlayerObjectScript, the error reporter's guard
 // AttackTracker, IntegrityCheck and AttackMonitor, the enemy manager (its swing clips) attackAnims, and the value
 // protector SecureData.
-global using PlayerObjectScript = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
-global using AttackTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using PlayerObjectScript = PlayerHandler;
+global using AttackTracker = IntegrityGuard;
 global using attackAnims = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using IntegrityCheck = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
-global using AttackMonitor = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
-global using SecureData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using IntegrityCheck = IntegrityGuard;
+global using AttackMonitor = IntegrityGuard;
+global using SecureData = SecureValue;
 // AI_SProta names the enemy's root CryovolcanicBolt, its movement SpherotavrController, its body EnemyAnimator, its AI
 // helper EnemyAudio (NPCVomitAttack names them NPCFade, NPCMovement, NPCAnimation and NPCStatus), the enemy manager (its
 // five attack clips, as the melee attack's wake sets them) SProtaClips, the player flags (NetworkSettings' downed and
 // hidden arrays) PlayerStates and the error reporter's stall guard EnemyTracker.
 global using CryovolcanicBolt = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using SpherotavrController = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using SpherotavrController = EnemyMovement;
 global using EnemyAnimator = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using EnemyAudio = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using NPCFade = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
-global using NPCMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+global using NPCMovement = EnemyMovement;
 global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using SProtaClips = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 global using PlayerStates = NetworkSettings;
-global using EnemyTracker = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using EnemyTracker = IntegrityGuard;
 // AI_Follow_CringeState names the player flags playerStatus, the value protector (decode and encode) gameData, the game
 // session (its vomit switch) gameSettings and the error reporter's guard actionNotifier.
 global using playerStatus = NetworkSettings;
-global using gameData = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+global using gameData = SecureValue;
 global using gameSettings = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
-global using actionNotifier = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using actionNotifier = IntegrityGuard;
 // Monster_FireKraken names the enemy's root MonsterAttributes, its body FireKraken, its AI helper MonsterStatus, the
 // scene cache PlayerLevelDetection and the error reporter's guard waitHandler.
 global using MonsterAttributes = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 global using FireKraken = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using PlayerLevelDetection = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using waitHandler = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f;
+global using waitHandler = IntegrityGuard;
 // The death routine copy CharacterStats.Death names the attacker's weapon so.
 global using PlayerWeaponHandling = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 // The death routine copy DeadPlayer names the corpse and the bandit record (its loot share) so.
-global using PlayerDataManager = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
+global using PlayerDataManager = RagdollController;
 global using KillShotData = BanditUnit;
 // The part dressing copy CH_GlobalPlayerManifest names its part library, the player manifest, so.
 global using CH_AvatarParts = GlobalPlayerManifest;
@@ -407,21 +393,19 @@ global using CH_AvatarParts = GlobalPlayerManifest;
 // on its object (movement, siren part, root, parts hub) the enemy manifest its gore pieces come from, the siren part
 // and the root.
 global using LimbHitbox = DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f;
-global using CustomGhost = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+global using CustomGhost = VomitBox;
 global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 global using EnemyAI = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 // The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.
-global using PlayerGrab = DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+global using PlayerGrab = PlayerHandler;
 global using State = System.String;
 // The enemy's death copy (Enemy.die) names the corpse, the stat tracker and the scene cache so.
-global using RagdollController = DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6;
 global using StatsTracker = StatTracker;
 global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // BanditUnit's aim visuals: its accuracy cone is the enemy aim cone (EnemyAimConeVisualizer: the same colours, width
 // and line from the object forward), its grenade ring the circle _6277ef9b (radii, colours, followed object, owner).
 global using AccuracyCone = EnemyAimConeVisualizer;
-global using CircleLineRenderer = DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755;
 // The event box spawner (EventBoxSpawner) reaches the scene cache as AssetManager.
 global using AssetManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The corpse's halt component (a searchable body adds it to itself and its first bone and hands it its bones) is Animal,

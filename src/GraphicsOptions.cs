@@ -198,7 +198,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	public static void DFRR28_63efcdc164f49ad712c9c9afa54930ea38b9e0b3 (){
 		// Skips the adjustment when either external condition holds. The samples and the countdown
 		// are then left unchanged, so the next frame calls this again straight away.
-		if ( DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
+		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
 			// Average frame rate over the sample window: summed per-frame values divided by the
 			// number of samples. For example, 300 samples summing to 9000 give 30. If no samples
 			// were taken since the last reset the divisor is zero, and float division then yields

@@ -37,8 +37,8 @@ public partial class Hazards
     // pair the main loop's play gate tests the same way, both at 1).
     private static class PlayerAnimState
     {
-        public static int currAnimIndex { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } }
-        public static int nextAnimIndex { get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475; } }
+        public static int currAnimIndex { get { return BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } }
+        public static int nextAnimIndex { get { return BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475; } }
     }
 
     // Whether a logo screen is up: no file holds one or sets it, so it stays false.
@@ -64,24 +64,24 @@ internal static class HazardsMembers
 
     // The player's movement, its input (TPSController, whose axes the hazard's push reads and clears) and its
     // animator, which takes the walk and run speeds as the slowing attacks hand them over.
-    public static PlayerMotor getPlayerMotor(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler)
+    public static PlayerMotor getPlayerMotor(this PlayerHandler handler)
     {
         return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
     }
 
-    public static TPSController getPlayerController(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler)
+    public static TPSController getPlayerController(this PlayerHandler handler)
     {
         return handler.GetComponent<TPSController>();
     }
 
-    public static PlayerAnimator getPlayerLevels(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler)
+    public static PlayerAnimator getPlayerLevels(this PlayerHandler handler)
     {
         return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951();
     }
 
     // The damage to the player (the handler's public entry of the damage routine, with the slime trap's and the
     // siren's argument shape: amount, kind, flag, id, player -1, last flag).
-    public static void lowerGradientDealer(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler, float amount, int index, bool enabled, int id, int pn, bool local)
+    public static void lowerGradientDealer(this PlayerHandler handler, float amount, int index, bool enabled, int id, int pn, bool local)
     {
         handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(amount, index, enabled, id, pn, local);
     }

@@ -8,7 +8,7 @@ public partial class Hitbox : MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized] public int playerNum;
@@ -37,7 +37,7 @@ public partial class Hitbox : MonoBehaviour {
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 scriptRef2;
     private PlayerMovement scriptRef3;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
-    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 scriptRef5;
+    private RemotePlayerSync scriptRef5;
     private TPSController scriptRef6;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b scriptRef7;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a scriptRef8;

@@ -3,7 +3,7 @@
 // obfuscated routines call the parameterless reporters when a step counter shows a skipped step.
 using UnityEngine;
 
-public partial class DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f : MonoBehaviour
+public partial class IntegrityGuard : MonoBehaviour
 {
 	/// <summary>How many failures have been reported since the last reset (54d81f11).</summary>
 	public static int reportCount;

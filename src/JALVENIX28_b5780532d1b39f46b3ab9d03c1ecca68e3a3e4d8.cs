@@ -41,7 +41,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             {
                 continue;
             }
-            GameObject hitEffect = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
+            GameObject hitEffect = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
             DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = 89 + DFRR28_767d0393dbf8f57efbb523a52fb20faa131efaec;
             hitEffect.transform.position = rayHit.point;
             DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 -= DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41;
@@ -85,7 +85,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9 = (int)scratchA;
         // Without piercing, the limit is exactly one target. Otherwise the limit comes from
         // weaponHitAmount.
-        int maxTargets = (int)((!Boo.Lang.Runtime.RuntimeServices.ToBool(piercing)) ? 1 : DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.weaponHitAmount));
+        int maxTargets = (int)((!Boo.Lang.Runtime.RuntimeServices.ToBool(piercing)) ? 1 : SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.weaponHitAmount));
         DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = (int)scratchB;
         List<GameObject> hitRoots = new List<GameObject>();
         List<RaycastHit> targetHits = new List<RaycastHit>();
@@ -144,7 +144,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 hitDamage *= Mathf.Pow(pvpFalloff, (float)blockers);
                 DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = (int)scratchC;
             }
-            GameObject impactEffect = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserHitPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserHitPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
+            GameObject impactEffect = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
             DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int)scratchD;
             impactEffect.transform.position = targetHit.point;
             UnityScript.Lang.UnityRuntimeServices.Update(targetEnumerator, targetHit);
@@ -165,9 +165,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // with true also runs only in this case.
         if (targetHits.Count == 0)
         {
-            GameObject tracer = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
+            GameObject tracer = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
             DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)scratchE;
-            DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 tracerComponent = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)tracer.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+            classScriptWeaponEffectTeslaCoil tracerComponent = (classScriptWeaponEffectTeslaCoil)tracer.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
             tracer.transform.position = origin;
             tracerComponent.ShowLine(origin, (Vector3)direction, (float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
             DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
@@ -176,9 +176,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         }
         else
         {
-            GameObject tracerObject = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.laserTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
+            GameObject tracerObject = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
             DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad - DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c;
-            DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 tracerLine = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)tracerObject.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
+            classScriptWeaponEffectTeslaCoil tracerLine = (classScriptWeaponEffectTeslaCoil)tracerObject.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
             tracerObject.transform.position = origin;
             // This branch only runs when targetHits is not empty, so the tracer always ends at the
             // point of the last, farthest accepted target. The full-range arm is never taken here.

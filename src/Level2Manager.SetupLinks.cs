@@ -90,7 +90,7 @@ public partial class Level2Manager
 
     private static class CheckpointEffects
     {
-        public static DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd warpAnimation => DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+        public static AssemblyScanner warpAnimation => AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
     }
 
     private static class GameRandom
@@ -127,10 +127,10 @@ public partial class Level2Manager
 // and for the warp effect's stop and play.
 internal static class Level2ManagerMembers
 {
-    public static DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b bodyCollider(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
-    public static PlayerMovement spinnerCollider(this DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
+    public static DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b bodyCollider(this PlayerHandler handler) { return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
+    public static PlayerMovement spinnerCollider(this PlayerHandler handler) { return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
     public static void SetYRotation(this DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animator, int angle) { animator.MoveByAngle(angle); }
     public static void SetYRotation(this PlayerMovement movement, int angle) { movement.SetDirection(angle); }
-    public static void Stop(this DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd effect) { effect.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f(); }
-    public static void Play(this DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd effect) { effect.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7(); }
+    public static void Stop(this AssemblyScanner effect) { effect.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f(); }
+    public static void Play(this AssemblyScanner effect) { effect.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7(); }
 }

@@ -4,7 +4,7 @@ public class MenuDisplayScript
 {
     public static bool keyPressDoubler
     {
-        get { return DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad; }
-        set { DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = value; }
+        get { return BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad; }
+        set { BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = value; }
     }
 }

@@ -11,10 +11,10 @@ public partial class Monster_FireKraken
     public bool cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 _attackBox;
+    public VomitBox _attackBox;
     public ParticleEmitter _breathEmitter;
     public Transform _torsoAnimation;
     public bool _closeCall;
@@ -27,7 +27,7 @@ public partial class Monster_FireKraken
     public GameObject playerForAvoidAttack;
     public Animation animationMesh;
     public MonsterAttributes monsterAttributes;
-    public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    public EnemyMovement movementComp;
     public FireKraken monster;
     public MonsterStatus monsterStatus;
     public KrakenAnimations _aniManager = new KrakenAnimations();
@@ -44,7 +44,7 @@ public partial class Monster_FireKraken
 
     // The melee attack on the enemy it sits on, whose refresh and timed loop its wake and reset run (no file holds them
     // under these names); the loop's start counts two steps, as the melee attack's loop start does.
-    DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 attack { get { return GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>(); } }
+    EnemyMelee attack { get { return GetComponent<EnemyMelee>(); } }
 
     void setWeaponTrue()
     {
@@ -54,7 +54,7 @@ public partial class Monster_FireKraken
     void lastLongest_CoolDown()
     {
         _switchSeq++;
-        StartCoroutine(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.LoopRoutine()));
+        StartCoroutine(EnemyMelee.RunOn(this, melee => melee.LoopRoutine()));
         _switchSeq++;
     }
     public static float _attackcheck;

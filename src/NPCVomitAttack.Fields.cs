@@ -12,10 +12,10 @@ public partial class NPCVomitAttack
     public bool cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vomitBox;
+    public VomitBox vomitBox;
     public ParticleEmitter vomitEmitter;
     public Transform torsoAnimation;
     public bool callTarget;
@@ -68,13 +68,13 @@ public partial class NPCVomitAttack
 
     // The melee attack on the enemy it sits on, whose swing and timed loop its checks start (no file holds them under
     // these names).
-    DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 attack { get { return GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>(); } }
+    EnemyMelee attack { get { return GetComponent<EnemyMelee>(); } }
 
     // The end of its wake, as the melee attack's wake ends: the timed loop starts (its start counts two steps).
     void FinishSetup()
     {
         setupCheckCounter++;
-        StartCoroutine(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.LoopRoutine()));
+        StartCoroutine(EnemyMelee.RunOn(this, melee => melee.LoopRoutine()));
         setupCheckCounter++;
     }
 
@@ -84,7 +84,7 @@ public partial class NPCVomitAttack
     {
         updateCheckCounter++;
         if (attacksEnabled && targetPlayer && targetPlayer.activeSelf && !(fadeAlpha < 1f) && fadeDirection == 0 && attack && !attack.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(attackRadius))
-            StartCoroutine(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine()));
+            StartCoroutine(EnemyMelee.RunOn(this, melee => melee.AttackRoutine()));
         updateCheckCounter++;
         updateCheckCounter++;
     }

@@ -38,8 +38,8 @@ public partial class NetworkPickup : MonoBehaviour
 	{
 		// True when the decoded value lies outside check ± 0.1, e.g. with check 5, 5.05 passes and
 		// 5.2 fails. The negated <= also flags NaN, which fails every comparison.
-		return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) < check - 0.1f
-			|| !(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) <= check + 0.1f);
+		return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) < check - 0.1f
+			|| !(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) <= check + 0.1f);
 	}
 
 	private void CheckSecureFields()
@@ -56,13 +56,13 @@ public partial class NetworkPickup : MonoBehaviour
 		if (IsValueTampered(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3, DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb))
 			failedField = 4;
 		if (failedField > 0) {
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 " + failedField, string.Empty);
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 " + failedField, string.Empty);
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 
 	// The player this object holds, if any; a flag set while this object is held.
-	public DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
+	public PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
 	public bool isGrabbed;
 
 	// Protected values and the copies they are checked against.

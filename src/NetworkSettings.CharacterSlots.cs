@@ -62,7 +62,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
     [Boo.Lang.DuckTyped]
     private static object ScaleValue(object value)
     {
-        int factor = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+        int factor = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
         DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 = 93 - DFRR28_61cd786c04a1f0204d79f060edd5d7e7e10793b8;
         // Multiplication happens first, then +5 is added. If the order is swapped, the result
         // becomes factor*(value+5), which is larger by 5*(factor-1).
@@ -315,10 +315,10 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
         UnityEngine.Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum]
             .GetComponent<UnityEngine.Rigidbody>();
         DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] =
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
+            SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
                 .x);
         DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum] =
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
+            SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
                 .z);
         DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 = 89.25f;
         // Writes straight into the array element through a ref. The Vector3 struct is replaced in

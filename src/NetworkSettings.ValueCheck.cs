@@ -14,7 +14,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		float resetValue = 41f;
 		if ( slot == 0 )
 		{
-			DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_37f5d7ae8753f974ddcf83be5e9830994b6c7ed9();
+			BarricadeStore.DFRR28_37f5d7ae8753f974ddcf83be5e9830994b6c7ed9();
 			DFRR28_0337e8404767ed8d86535dc55b88dad35cdb2d1c = (int) resetValue;
 		}
 		// The else below binds to the inner `if`, so it runs only when the object exists but is
@@ -259,9 +259,9 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		{
 			// The message ends with the numeric code, which identifies both the group and the
 			// index.
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err( ( RuntimeServices.op_Addition( "SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_2761e409935fc13f0018946b25faac5dacffce36 ", (object) errorCode ) ), System.String.Empty );
+			IntegrityGuard.Err( ( RuntimeServices.op_Addition( "SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_2761e409935fc13f0018946b25faac5dacffce36 ", (object) errorCode ) ), System.String.Empty );
 			DFRR28_e49ca56689a13de31352c81abdf6b58c4af1eaf2 = (int) ( 71 + DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 );
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
 			DFRR28_303099bdbc7d8c2fdceb081c1dcc38b861fd1331 = 37;
 		}
 	}

@@ -16,7 +16,7 @@ public partial class NetworkSettings : MonoBehaviour
 
     public float vRad;
 
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
 
     public ParticleEmitter vEm;
 
@@ -127,13 +127,13 @@ public partial class NetworkSettings : MonoBehaviour
     public static GameObject[] DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c = new GameObject[99];
 
     [NonSerialized]
-    public static DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6[] DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85 = new DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6[99];
+    public static RemotePlayerSync[] DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85 = new RemotePlayerSync[99];
 
     [NonSerialized]
     public static DFRR28_919cbed360a0346efad261516f3776d5b9d747d2[] DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd = new DFRR28_919cbed360a0346efad261516f3776d5b9d747d2[99];
 
     [NonSerialized]
-    public static DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8[] DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a = new DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8[99];
+    public static PlayerHandler[] DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a = new PlayerHandler[99];
 
     /// <summary>
     /// Player lookup keyed by an int, kept alongside the fixed array of the same element type. A
@@ -141,7 +141,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// happen.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<int, DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8> DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b = new Dictionary<int, DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+    public static Dictionary<int, PlayerHandler> DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b = new Dictionary<int, PlayerHandler>();
 
     [NonSerialized]
     public static GameObject[] DFRR28_838dbe6e5c4b2ae478b5d2a6967c173817a086ce = new GameObject[99];
@@ -221,7 +221,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// Decides whether the target may be attacked. It returns true at once when the target's own
     /// check passes or the target is a bandit, and the PvP test is then skipped.
     /// </summary>
-    public static bool DFRR28_4964b4c7ad03deba48739c736f377074595d2043(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 target, int otherPvpStatus, int otherPlayerNum)
+    public static bool DFRR28_4964b4c7ad03deba48739c736f377074595d2043(PlayerHandler target, int otherPvpStatus, int otherPlayerNum)
     {
         // The table is indexed by target.playerNum, so playerNum must lie in 0..98. That index is
         // only read when the first check fails and both statuses are at least 2, because &&

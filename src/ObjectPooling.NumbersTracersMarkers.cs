@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3: the pools that the effect pools (EffectPools' damage numbers
+// ObjectPooling: the pools that the effect pools (EffectPools' damage numbers
 // and shot tracers) take from, which no file of this class holds.
-public partial class DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3
+public partial class ObjectPooling
 {
     public List<GameObject> damageNumberPool = new List<GameObject>();
     public GameObject damageNumberPrefab;

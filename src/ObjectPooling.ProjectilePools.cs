@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3 (the weapon effect pools) under the name the weapon's projectile shot
+// ObjectPooling (the weapon effect pools) under the name the weapon's projectile shot
 // (Weapon_Ranged.cs) gives it, ObjectPooling: the same shared instance, a pool, prefab and third value per kind, and
 // the hand-out taking those three. The projectile pools, which no file of this class holds, and the hand-out under
 // that name.
-public partial class DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3
+public partial class ObjectPooling
 {
     public List<GameObject> flameProjectilePool = new List<GameObject>();
     public GameObject flameProjectilePrefab;

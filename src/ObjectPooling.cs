@@ -4,9 +4,9 @@ using UnityEngine;
 // The weapon effect pools, a class no file holds, written from its callers (the weapon's shots): one shared
 // instance holding, per effect (crossbow bolts, flaming bolts, laser and lightning tracers and hits, cryostorm
 // tracers), a pool of objects, the prefab they are made from and the object they are kept under.
-public partial class DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3 : MonoBehaviour
+public partial class ObjectPooling : MonoBehaviour
 {
-    public static DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3 instance;
+    public static ObjectPooling instance;
 
     public List<GameObject> crossbowBoltPool = new List<GameObject>();
     public GameObject crossbowBoltPrefab;

@@ -11,7 +11,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 
 	public float vRad = 1f;
 
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 
     public UnityEngine.ParticleEmitter vEm;
 
@@ -86,7 +86,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 
 	private PlayerMovement soundPlayer;
 
-	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 character;
+	private PlayerHandler character;
 
 	private UnityEngine.Transform aimTransform;
 
@@ -149,7 +149,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         animationTorso = animationTorsoMale;
         targetRotation = UnityEngine.Quaternion.identity;
         soundPlayer = gameObject.GetComponent<PlayerMovement>();
-        character = gameObject.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        character = gameObject.GetComponent<PlayerHandler>();
         // This replaces the component found just above with the one the character returns, and
         // requires the character component to exist on this object.
         soundPlayer = character.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();

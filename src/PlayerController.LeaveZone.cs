@@ -30,7 +30,7 @@ public partial class PlayerController
 {
     public UnityEngine.Rigidbody GetRigidbody() { return GetComponent<UnityEngine.Rigidbody>(); }
     public PlayerMovement GetStatus() { return GetComponent<PlayerMovement>(); }
-    public PlayerAnimator GetHud() { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().GetPlayerHealth(); }
-    public int damageCheck { get { return GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount; } set { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().struggleCount = value; } }
-    public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().SetGrabbed(amount, index, enabled, id, pn, local); }
+    public PlayerAnimator GetHud() { return GetComponent<PlayerHandler>().GetPlayerHealth(); }
+    public int damageCheck { get { return GetComponent<PlayerHandler>().struggleCount; } set { GetComponent<PlayerHandler>().struggleCount = value; } }
+    public void TakeDamage(float amount, int index, bool enabled, int id, int pn, bool local) { GetComponent<PlayerHandler>().SetGrabbed(amount, index, enabled, id, pn, local); }
 }

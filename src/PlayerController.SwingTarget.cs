@@ -3,7 +3,7 @@
 // swing reads them on the handler.
 public partial class PlayerController
 {
-    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 Handler => GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+    PlayerHandler Handler => GetComponent<PlayerHandler>();
     public UnityEngine.Rigidbody GetBody() => Handler.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
     public int hitCheck { get { return Handler.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { Handler.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
 }
@@ -27,7 +27,7 @@ public partial class PlayerAnimator
 // The player handler under the names the grab's readable copy EnemyAttack_LeaperSmall reads it by (PlayerGrab), in the
 // melee attack's swing order: its rigidbody, movement and animator, and its damage routine (its hit counter is its
 // struggleCount).
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+public partial class PlayerHandler
 {
     public UnityEngine.Rigidbody ReturnPlayerRbody() => DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
     public PlayerMovement ReturnPlayerScript() => DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();

@@ -72,7 +72,7 @@ public partial class PlayerDataSync
     // The local player (slot 0's handler, as the spawn caches it).
     static class PlayerSpawner
     {
-        public static DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 activePlayer { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler : null; } }
+        public static PlayerHandler activePlayer { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler : null; } }
     }
 
     // The player's progress on the HUD: the character panel redraws its level line (the stored experience with

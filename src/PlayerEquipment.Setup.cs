@@ -9,7 +9,7 @@ public partial class PlayerEquipment
     {
         playerNum = temp;
         globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
-        gender = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().gender;
+        gender = GetComponent<PlayerHandler>().gender;
         string prefix = ObjectCacheMethods.SlotKeyPrefix(temp);
         foreach (string key in new[] { GlobalPlayerManifestSerialized.HAT_KEY, GlobalPlayerManifestSerialized.MASK_KEY, GlobalPlayerManifestSerialized.COAT_KEY,
             GlobalPlayerManifestSerialized.SHIRT_KEY, GlobalPlayerManifestSerialized.PANTS_KEY, GlobalPlayerManifestSerialized.ARMOUR_KEY, GlobalPlayerManifestSerialized.PRIMARY_HAND_KEY })

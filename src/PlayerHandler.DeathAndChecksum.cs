@@ -6,7 +6,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehaviour {
+public partial class PlayerHandler : MonoBehaviour {
 private static void DFRR28_1ae2023bccb6718f07323297ded8b4aa4325307f (System.Object unusedFirst, System.Object unusedSecond, object unusedThird, object unusedFourth, object unusedFifth) {
 const float firstFiller = 100.25f;
 const float secondFiller = 103f;
@@ -34,7 +34,7 @@ DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = 73.75f - DFRR28_f80727172bac51
 }
 public virtual void DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4(object pass) {
 const float filler = -92.5f;
-DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
+PlayerHandler self = this;
 StartCoroutine_Auto(self.DFRR28_860736cd40a3fb74ad6f5a17903bf909f9c0fa1b(pass));
 DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b =  (int) filler;
 }
@@ -80,7 +80,7 @@ DFRR28_93d75230329d23f850a74d786903bc6e483ec305 =  (int) firstFiller;
 audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 98.5f + DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b;
 // Volume is derived from this character's position, so a distant death sounds quieter.
-audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669 =  (int) secondFiller;
 audioSource.Play();
 DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 =  (int) thirdFiller;
@@ -99,7 +99,7 @@ object spawned = UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefabObje
 if (!(spawned is Transform)) spawned = RuntimeServices.Coerce(spawned, typeof(Transform));
 UnityEngine.Transform dead = ((UnityEngine.Transform)(spawned));
 // The corpse component may be absent. Every later use checks it first.
-DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 corpse = dead.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+RagdollController corpse = dead.GetComponent<RagdollController>();
 // Loot and the corpse's own death sound depend on the damage tracker being present. Without a
 // tracker, the corpse gets no sound here.
 if (((bool)(UnityEngine.Object)DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb()))
@@ -107,7 +107,7 @@ if (((bool)(UnityEngine.Object)DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb()
 DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 damageTracker = DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb();
 // Loot is rolled when the killer's share of the damage reaches the individual threshold, or when
 // the other pair of values does not fall below its limit. Either condition alone is enough.
-if (((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damageTracker.killParticipationPercentage) >= damageTracker.individualLootEligibityThreshold) || !((DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))))
+if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damageTracker.killParticipationPercentage) >= damageTracker.individualLootEligibityThreshold) || !((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))))
 {
 // The roll must succeed and a corpse must exist, otherwise no loot is attached.
 if ((DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, damageTracker) && ((bool)(UnityEngine.Object)corpse)))
@@ -128,7 +128,7 @@ corpseSource.clip = ((AudioClip)(corpseClipObject));
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) (DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a);
 audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b =  (int) fifthFiller;
-audioSource.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 141f;
 audioSource.Play();
 DFRR28_296371a154c132165e40d4dfc25a6222e4a340f2 = 10;
@@ -153,7 +153,7 @@ DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 attackerWeapon = lastHitByPlayer
 // of at least 50, and a non-null slot array whose current slot is not the excluded value. All
 // conditions must hold, and they are checked in this order so the array index runs only after the
 // null test.
-if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
+if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
 {
 // Local +Z of the nozzle, meaning the direction the barrel points, in world space.
 UnityEngine.Vector3 shotDirection = attackerWeapon.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
@@ -208,7 +208,7 @@ yield return new UnityEngine.WaitForSeconds(1.5f);
 DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 =  (int) (DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e - DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db);
 // The counter is reset to zero only after both waits, so it stays at its old value during the
 // delay.
-DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
 DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 85.75f;
 } else {
 // Only remote slots from 1 to 19 are reported to the server. Numbers 20 and above, and negative
@@ -233,7 +233,7 @@ DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = 66 - DFRR28_bf63c4658b7abff633
 private void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c () {
 const float firstFiller = 127.5f;
 const float secondFiller = -54.5f;
-DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
+PlayerHandler self = this;
 int         mismatch = 0;
 // The recompute must use exactly the same parse and formula as the store step, or every comparison
 // would mismatch.
@@ -241,9 +241,9 @@ if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.Equalit
 mismatch = 1;
 }
 if ((mismatch > 0)) {
-DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object)mismatch), string.Empty);
+IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object)mismatch), string.Empty);
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) firstFiller;
-DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) secondFiller;
 }
 }
@@ -275,7 +275,7 @@ DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 40f;
 /// </summary>
 [Boo.Lang.DuckTyped]
 private System.Object DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 (System.Object value) {
-int multiplier = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+int multiplier = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
 return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", ((int)(multiplier)), value), ((int)(5)));
 }
 }

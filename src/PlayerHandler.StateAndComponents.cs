@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// Gaps of DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8: members its parts use and no file holds, typed from their use.
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngine.MonoBehaviour
+// Gaps of PlayerHandler: members its parts use and no file holds, typed from their use.
+public partial class PlayerHandler : UnityEngine.MonoBehaviour
 {
 
     // Values the files use and no file declares, typed from their use.
@@ -67,7 +67,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
-    public DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
+    public RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public Collider playerCollider;
@@ -93,7 +93,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
         DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<PlayerMovement>();
         DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<TPSController>();
-        DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6>();
+        DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<RemotePlayerSync>();
         DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
         DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
         DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = GetComponent<Rigidbody>();
@@ -106,7 +106,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
     public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public virtual DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
-    public virtual DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
+    public virtual RemotePlayerSync DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     // The health indicator component and the debug-view test, as the player class (_9e65a1bb) hands
     // them out; the PvP status and the two markers (_8dc2fe58's sL, mL) a remote copy drops.
@@ -202,7 +202,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEngi
 
 // The names the readable swing copies (part 08: EnemySiren, BehemothAttack, AI_Blaster2) give the handler's rigidbody
 // (_767b4866), movement (_32119c0b), animator (_44ae8443), struggle count (_913d4614) and hit (_3f461b00).
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+public partial class PlayerHandler
 {
     public Rigidbody GetRigidbody() { return DFRR28_767b48667e7fc84dc23189859f66872940ed5a41(); }
     public PlayerMovement GetVarHolder() { return DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using System;
 
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehaviour
+public partial class PlayerHandler : MonoBehaviour
 {
 	/// <summary>
 	/// Keeps the object inside the map on x and z, records the main player's position when it
@@ -15,7 +15,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         bool globalSFXVol = true;
         float regenPerSec = 81.5f;
         float foodNeedsPerSec = -39.75f;
-        DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
+        PlayerHandler self = this;
         // The edge correction runs only when wDbg is false and one of the two static conditions
         // holds. With wDbg set, the object may leave the 10..192 box.
         if (!wDbg) if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == globalSFXVol)
@@ -74,22 +74,22 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         if (playerNum == 0)
         {
             // This is set on every call for player 0, whether or not the position changed.
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
+            BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
             // Only x and z are compared. A change in height alone never triggers the update below.
-            if (DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) !=
+            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) !=
             gameObject.transform.position.x ||
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) !=
+            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) !=
             gameObject.transform.position.z)
             {
                 // Both the plain fields and the converted stored values are refreshed together.
                 // The comparison above reads the converted ones back, so updating only one side
                 // would make this branch fire on every call.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c = RuntimeServices.UnboxSingle(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.x));
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = RuntimeServices.UnboxSingle(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.z));
+                BarricadeStore.DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.x));
+                BarricadeStore.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.z));
                 DFRR28_1c561ad546770702b95f03b739fef513a6660ffb = 44;
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.x);
+                BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.x);
                 DFRR28_b48f15497fd9ca9d1d8057bdf9490c1578075922 = (int)(6.75f - DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0);
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.z);
+                BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.z);
                 DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = (int)foodNeedsPerSec;
                 // The property name is resolved late-bound at run time. A renamed or missing
                 // "mainPlayerX" or "mainPlayerZ" only fails when this line executes.
@@ -147,20 +147,20 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         {
             // Only player 0 stores the converted 999999f. Other players just fall through with the
             // counter set to 4.
-            if (playerNum == 0) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+                SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
             }
             else
             {
                 // Reset before damage is passed on. The test below then sees whatever the damage
                 // call leaves in this counter.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
+                BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                 DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb = (int)a;
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_82a0568cf335c298575ca0814ea44f1b2f05f54f = (int)b;
@@ -168,7 +168,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                 {
                     // The effect is placed 1.5 units above the object's origin with the object's
                     // rotation. It is skipped when wDbg is set.
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac((this.gameObject.transform.position + new Vector3(0, 1.5f, 0)), gameObject.transform.rotation, soundID, playerOnly);
+                    EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac((this.gameObject.transform.position + new Vector3(0, 1.5f, 0)), gameObject.transform.rotation, soundID, playerOnly);
                     DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf = -3.5f;
                 }
                 // The pain sound needs both the flag and an assigned AudioSource. Without either,
@@ -196,7 +196,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                     DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47 = -59;
                     // Volume is recomputed from the current position on every hit, not kept from
                     // the last one.
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)d;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                     DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = DFRR28_13161209881d8d05d1f481ce5b23159bb71c67cd - DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db;
@@ -204,11 +204,11 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669 = (int)(DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269 - DFRR28_aceab1ed077aa3bbfaa96251e96c3d16dc022b12);
                 // This overload always passes false where the other passes replaceMobileEnemy.
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(damage, false, enemySenseToPlayer, playerNum, gameObject.name);
+                BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(damage, false, enemySenseToPlayer, playerNum, gameObject.name);
                 DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f = DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 + DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269;
                 // The follow-up call runs only while the counter that was reset above is still
                 // below 8.
-                if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 < 8) DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                if (BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 < 8) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 = DFRR28_437c731f75aefc5f20e3ca0d252545011a725b2d + DFRR28_8ea55fa66b682fe2171077f28909570e32afce47;
             }
@@ -255,24 +255,24 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
         DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)(25.5f + DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb);
         if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
-                DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+                SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
             }
             else
             {
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
+                BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                 DFRR28_13161209881d8d05d1f481ce5b23159bb71c67cd = (int)(43 - DFRR28_68b9c148d8f8eb3b7409f6b59ab708716daa2610);
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_f80727172bac514178454ba6b49ab4c32fd48ec1 = (int)a;
                 if (!wDbg)
                 {
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac((this.gameObject.transform.position + new Vector3(0, 1.5f, 0)), gameObject.transform.rotation, soundID, playerOnly);
+                    EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac((this.gameObject.transform.position + new Vector3(0, 1.5f, 0)), gameObject.transform.rotation, soundID, playerOnly);
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 + DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02;
                 }
                 if (DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 && DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 != null)
@@ -289,7 +289,7 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)b;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = 81 - DFRR28_dd9fa779dc4a120a099b76c7a2f830e56217b0ed;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
                     DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 26.25f - DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                     DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db = 52.75f;
@@ -310,12 +310,12 @@ public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehav
                         lastHitByPlayerGO = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[sourceID];
                         DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e = 24.25f - DFRR28_6ed171e639baca421eef2673dd369fe19e11391d;
                     } catch (Exception) { }
-                    DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replaceMobileEnemy, enemySenseToPlayer, playerNum, gameObject.name);
+                    BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replaceMobileEnemy, enemySenseToPlayer, playerNum, gameObject.name);
                     DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = (int)c;
                 }
                 // Same guard as in the other handler. The counter was reset to 0 at the start of
                 // this branch.
-                if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 < 8) DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                if (BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 < 8) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_b48f15497fd9ca9d1d8057bdf9490c1578075922 = (int)d;
             }

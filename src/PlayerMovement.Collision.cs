@@ -42,7 +42,7 @@ public partial class PlayerMovement : MonoBehaviour
 	/// </summary>
 	private float ApplyFactor(float value)
 	{
-		int factor = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+		int factor = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
 		return (float)factor * value + 5f;
 	}
 
@@ -76,7 +76,7 @@ public partial class PlayerMovement : MonoBehaviour
 	/// </summary>
 	private int ApplyFactor(int value)
 	{
-		int factor = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
+		int factor = SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
 		return factor * value + 5;
 	}
 

@@ -44,7 +44,7 @@ public partial class PlayerMovement : MonoBehaviour
 		self=this;
 		// A transformed zero is kept so comparisons against zero can be made in the same
 		// transformed form as the protected fields.
-		protectedZero=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+		protectedZero=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
 		// The check copies are computed from the plain values first; the plain fields are
 		// overwritten just below, so moving these lines after that would derive the checks from
 		// already-transformed values.
@@ -55,12 +55,12 @@ public partial class PlayerMovement : MonoBehaviour
 		// From here on the speed and protected fields hold transformed values, not raw numbers;
 		// code reading them must go through the matching conversion rather than using them
 		// directly.
-		hidden_walkSpeed=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_walkSpeed);
-		hidden_runSpeed=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_runSpeed);
-		protectedValueA=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueA);
-		protectedValueB=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueB);
-		protectedValueC=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueC);
-		protectedValueD=DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueD);
+		hidden_walkSpeed=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_walkSpeed);
+		hidden_runSpeed=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_runSpeed);
+		protectedValueA=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueA);
+		protectedValueB=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueB);
+		protectedValueC=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueC);
+		protectedValueD=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueD);
 		moveVelocity=new UnityEngine.Vector3(0, 0, 0);
 		self.DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa();
 		// Components and child objects are looked up once here; a missing child makes Find return
@@ -76,7 +76,7 @@ public partial class PlayerMovement : MonoBehaviour
 		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
 		playerRigidBody=GetComponent<Rigidbody>();
 		playerCollider=GetComponent<Collider>();
-		linkedComponent=GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+		linkedComponent=GetComponent<PlayerHandler>();
 		// Depends on the linked component sitting on the same object; without it this line throws.
 		linkedData=linkedComponent.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6();
 	}
@@ -94,7 +94,7 @@ public partial class PlayerMovement : MonoBehaviour
 
 	public float vRad;
 
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -109,7 +109,7 @@ public partial class PlayerMovement : MonoBehaviour
 	{
 		// Volume is the caller's value multiplied by a factor computed from this player's world
 		// position, so the same call gets quieter or louder depending on where the player stands.
-		primaryAudio.volume=volume*DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+		primaryAudio.volume=volume*BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 		// Rand(0, 4) scaled by 0.1 gives a pitch of 0.8 plus up to 0.4 in steps of 0.1, so
 		// repeated steps do not sound identical.
 		primaryAudio.pitch=0.8f+DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)*0.1f;
@@ -183,7 +183,7 @@ public partial class PlayerMovement : MonoBehaviour
 	[NonSerialized]
 	public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animationComponent;
 
-	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 linkedComponent;
+	private PlayerHandler linkedComponent;
 
 	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 linkedData;
 

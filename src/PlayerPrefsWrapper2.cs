@@ -10,12 +10,12 @@ public class PlayerPrefsWrapper2
     // player's current health from the same session store they save the stats to).
     public static string GetValue(string key)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+        return SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
     }
 
     public static void SetValue(string key, float value)
     {
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
+        SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
     }
 
     public static void NotesFunc(string key, float value)
@@ -25,12 +25,12 @@ public class PlayerPrefsWrapper2
 
     public static float NormalizeValue(float value)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(value);
+        return SecureValue.Encode(value);
     }
 
     public static float GetMultiplier(float value)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(value);
+        return SecureValue.Decode(value);
     }
 
     // Clears the session values before they are set again.
@@ -41,6 +41,6 @@ public class PlayerPrefsWrapper2
 
     public static void Save()
     {
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
+        SecureValue.CommitAll();
     }
 }

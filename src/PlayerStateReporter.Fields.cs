@@ -38,7 +38,7 @@ public partial class PlayerStateReporter
 }
 
 // The arena aim lock the handler's weapon holds.
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+public partial class PlayerHandler
 {
     public int wArenaAimLock { get { return DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939.wArenaAimLock; } }
 }

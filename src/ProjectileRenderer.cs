@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [System.Serializable]
-public class DFRR28_3c05acc84fe5840d3784235f4b9f687eabdf815f : MonoBehaviour
+public class ProjectileRenderer : MonoBehaviour
 {
     private DFRR28_9ba9830b8083fa85e73d2e82b8204803973b34ef parentController;
     public Renderer[] projectileRenderers;

@@ -485,12 +485,12 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 		// The shared flag acts as a latch. Holding Escape or F1 fires the close only once, until
 		// the key is released and the flag is cleared in the else branch. Nothing fires while
 		// Window_progress is not 0.
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad == false && Window_progress == 0) {
+		if (BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad == false && Window_progress == 0) {
 					DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
 					Column_height = (int)temp737;
 					// The latch is set before any further action, so later frames with the key
 					// still held skip this block.
-					DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+					BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 					Total_name_unit = 109.5f;
 					// This mirrors the button. The options panel is closed only if it was open.
 					if(stunter_optionz_enabled == true){
@@ -503,7 +503,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
 				}
 			} else {
 				// When neither key is held, the latch is released, allowing the next press to act.
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 				Overall_currency = 39 + (name_line);
 			}				
 

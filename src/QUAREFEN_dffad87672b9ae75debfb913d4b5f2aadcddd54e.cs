@@ -89,7 +89,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		// Reversing the order would leave the physics body at the old spot.
 		player.transform.position = position;
 		DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 - DFRR28_339d980c84c33e232ce1b85787584172b88f2d73;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+		BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
 		// The angle is converted to an int, so any fraction of the yaw is dropped before it
 		// reaches either component. For example, 271.8 is passed as a whole number.
 		player.GetComponent<PlayerMovement>().SetDirection(UnityBuiltins.parseInt(angle));

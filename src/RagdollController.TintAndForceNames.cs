@@ -1,8 +1,8 @@
-// DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 (the corpse): its look and push under the names the readable copies
+// RagdollController (the corpse): its look and push under the names the readable copies
 // of the handler's death routine (CharacterStats.Death, HumanCharacter, DeadPlayer) and of the enemy's death (Enemy) call them by.
 using UnityEngine;
 
-public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6
+public partial class RagdollController
 {
     public virtual void setTint(object stunner) { SetStunnedBy(stunner); }
     public virtual void DropLoot(object stunner) { SetStunnedBy(stunner); }

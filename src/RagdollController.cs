@@ -4,13 +4,13 @@ using System.Reflection;
 using UnityEngine;
 
 [System.Serializable()]
-public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngine.MonoBehaviour
+public partial class RagdollController : UnityEngine.MonoBehaviour
   {
     [Obfuscation(Feature = "encryptconstants", Exclude = true, ApplyToMembers = true)]
     public bool cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public Renderer[] additionalObjectsToFade;
@@ -102,12 +102,12 @@ public partial class DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 : UnityEngi
                 true , gameObject , stunnedBy );
             searchScript.exemptFromChecks = true;
             material.color = new Color( 1f , 0.84f , 0f , 1f );
-            if( DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance != null ){
-                enemyLootMarker = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_729f7d46275611312f31fb61952c7a91901f7b87();
+            if( ObjectPooling.instance != null ){
+                enemyLootMarker = ObjectPooling.instance.DFRR28_729f7d46275611312f31fb61952c7a91901f7b87();
                 UnityScript.Lang.UnityRuntimeServices.Invoke( UnityScript.Lang.UnityRuntimeServices.GetProperty( enemyLootMarker , "gameObject" ) , "SetActive" , new object[]{ true } , typeof(MonoBehaviour) );
                 // Assumes at least three bones: bones[2] is passed as the marker's anchor, so a
                 // shorter list throws here.
-                UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "DFRR28_151b15b10c4db0f41235dff413acc14769822de7" , new object[]{ bones[ 2 ].transform , gameObject.GetComponent( "DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6" ) } , typeof(MonoBehaviour) );
+                UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "DFRR28_151b15b10c4db0f41235dff413acc14769822de7" , new object[]{ bones[ 2 ].transform , gameObject.GetComponent( "RagdollController" ) } , typeof(MonoBehaviour) );
             }
             if( haltComponent != null ){
                 haltComponent.rigidbodiesToHalt = bones;

@@ -6,6 +6,6 @@ public class RequirementView
 
     public static void Refresh()
     {
-        ownedCount = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Read(RequirementCheck.ownedCount);
+        ownedCount = SecureValue.Read(RequirementCheck.ownedCount);
     }
 }

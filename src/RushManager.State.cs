@@ -68,7 +68,7 @@ public partial class RushManager
 // StartScreen: the numbered level the rush reads is EventSettings' event level (0: none).
 public static class StartScreen
 {
-    public static int selectedLevel { get { return DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_b0e12499895cccd1d088a7b0dc5560997debf5a0; } }
+    public static int selectedLevel { get { return EventSettings.DFRR28_b0e12499895cccd1d088a7b0dc5560997debf5a0; } }
 }
 
 // UserProfile: the player's login name, as the server connection saves it.

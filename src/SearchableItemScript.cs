@@ -49,7 +49,7 @@ public partial class SearchableItemScript : MonoBehaviour
 
     public GameObject ragdollBody;
 
-    public DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6 ragdollBodyRagdollComp;
+    public RagdollController ragdollBodyRagdollComp;
 
     public bool exemptFromChecks = false;
 
@@ -330,7 +330,7 @@ public partial class SearchableItemScript : MonoBehaviour
         if (body)
         {
             ragdollBody = body;
-            ragdollBodyRagdollComp = ragdollBody.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+            ragdollBodyRagdollComp = ragdollBody.GetComponent<RagdollController>();
         }
         SearchableItemScript that = this;
         // The key is the prefix followed by the x, y and z of the position, separated by spaces.

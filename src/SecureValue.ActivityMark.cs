@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+public partial class SecureValue
 {
 	/// <summary>
 	/// Marks the player active now: the idle check (23b502f8...) measures from this moment and from
@@ -18,7 +18,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 			DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6 = mainPlayer.transform.position.x;
 			DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609 = mainPlayer.transform.position.z;
 		}
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
+		BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
 	}
 
 	// The readable name that needs the files still out.

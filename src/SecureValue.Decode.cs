@@ -3,7 +3,7 @@ using System.Text;
 using UnityEngine;
 
 [System.Reflection.Obfuscation(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : UnityEngine.MonoBehaviour
+public partial class SecureValue : UnityEngine.MonoBehaviour
 {
     public static long DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(long value)
     {
@@ -80,7 +80,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : UnityEngi
     static void CheckPlayerActivity()
     {
         // Either switch forces a reset instead of tracking movement.
-        if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773)
+        if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || EventSettings.DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773)
             DFRR28_7b099ed8a131cc023d30f3be70f98f2491da1018();
         else
         {
@@ -101,11 +101,11 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : UnityEngi
                     DFRR28_e7c268e53d069999e4b811f9431b5d5d562fb85b = -0.75f;
                 }
             // Active is set on every call and cleared below once the idle time passes.
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
+            BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
             DFRR28_6e6600176af0a4ffe53f3701c3e12361b2751727 = DFRR28_ef4bfef0081185ff5ecca7b000c41431f9cf547d + DFRR28_63d2e68d98ef232166b5dfe6d8008ba31cfce4f2;
             // 180 seconds is three minutes. A timestamp of 0 never marks the player idle.
             if ((Time.realtimeSinceStartup - DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 > 180) && (DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 > 0))
-                DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = false;
+                BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = false;
         }
     }
     public static void DFRR28_7b099ed8a131cc023d30f3be70f98f2491da1018()
@@ -117,7 +117,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : UnityEngi
         // A zero timestamp suspends the idle check until the next real move.
         DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 = 0;
         DFRR28_63d2e68d98ef232166b5dfe6d8008ba31cfce4f2 = 170;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
+        BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
         DFRR28_8a531e4ece59b33c7e3616af013d69848f5099d2 = -8.5f;
     }
 }

@@ -1,6 +1,6 @@
 // IntPrefs under the name that the loading object's move-to copy (PlayerWarp) gives it (Coords): a position secured
 // as the handler's position record secures it.
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+public partial class SecureValue
 {
     public static float Quantize(float value)
     {

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+public partial class SecureValue
 {
 	// Boss fight state read by the minimap camera (GameData is this class): it clamps its view to the
 	// minimap area unless a boss fight is on and the boss is not yet defeated.
@@ -56,8 +56,8 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	{
 		if (DFRR28_ff339487b034baa99524152da49ba949e9c0c252 != string.Empty && CommittedChecksum() != DFRR28_ff339487b034baa99524152da49ba949e9c0c252)
 		{
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 
@@ -93,8 +93,8 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	{
 		if (DFRR28_6d2b6f893411eb59d6d564d2940e6613470cf976[which] != ProtectorParameter(which))
 		{
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), which.ToString());
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), which.ToString());
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 	static int ProtectorParameter(int which)
@@ -218,7 +218,7 @@ public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 
 // The names a readable siren copy (BugBook_ForestGiant_Half) gives the decode of a protected damage and the key of
 // the ghost copies (_97c301fd).
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+public partial class SecureValue
 {
     public static float Scale(float value) => Decode(value);
     public static float GetValue(float value) => Decode(value);

@@ -2,7 +2,7 @@ using System;
 
 using UnityEngine;
 
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : MonoBehaviour
+public partial class SecureValue : MonoBehaviour
 {
   /// <summary>
   /// Filler routine: the five parameters are never read, and it only reassigns internal counters.

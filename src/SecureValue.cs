@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 [Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4 : MonoBehaviour
+public partial class SecureValue : MonoBehaviour
 {
     /// <summary>
     /// Three counters start at 1. The one used as the scale factor below treats 1 as "not yet

@@ -101,7 +101,7 @@ public class ServerConnectionData : object
 		// It is also the account whose values the game keeps (AccountPrefs: the barricade log, the searched
 		// boxes, the task counters): its barricade log is read back (BarricadeManager's reload at start).
 		AccountPrefs.SetAccount(userId.ToString());
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e();
+		BarricadeStore.DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e();
 	}
 
 	public static void SendPassword(object newPassword)

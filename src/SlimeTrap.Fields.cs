@@ -16,9 +16,9 @@ public partial class SlimeTrap
     /// <summary>The protected hurt stamp and regeneration delay the trap extends: IntPrefs' hit stamp and damage total.</summary>
     private static class GameManager
     {
-        public static float Decode(float value) { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(value); }
-        public static float Encode(float value) { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(value); }
-        public static float tempPlayerHit { get { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
-        public static float regenStopTimer { get { return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
+        public static float Decode(float value) { return SecureValue.Decode(value); }
+        public static float Encode(float value) { return SecureValue.Encode(value); }
+        public static float tempPlayerHit { get { return SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
+        public static float regenStopTimer { get { return SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
     }
 }

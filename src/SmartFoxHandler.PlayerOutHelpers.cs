@@ -41,8 +41,8 @@ public partial class SmartFoxHandler
 
     private sealed class Page
     {
-        private readonly DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler;
-        public Page(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 handler) { this.handler = handler; }
+        private readonly PlayerHandler handler;
+        public Page(PlayerHandler handler) { this.handler = handler; }
         public string expectedPlayer { get { return handler.DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689; } }
         public string expectedCharacter { get { return handler.DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8; } }
         public static implicit operator bool(Page page) { return page != null; }

@@ -66,7 +66,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		Dictionary<int, int> entries = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_78c629e2059fca9785d30d61a4440e2afbe8d330;
 		// Entries are dropped entirely when either of these conditions holds. The entry section is
 		// then skipped, and the message carries only values, the leave marker and the counter.
-		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 0)
+		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 0)
 			entries.Clear();
 		UnityScript.Lang.Array entryValues;
 		int row;
@@ -144,7 +144,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		DFRR28_425e706e832721b0773b487459869f04edcc57ab = -45;
 		// The checksum covers everything built so far. Any field appended after this line would
 		// not be protected by it.
-		string checksum = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875(message);
+		string checksum = SecureValue.DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875(message);
 
 		// The checksum is always the last "$"-separated field, so a receiver can split it off from
 		// the end.
@@ -261,22 +261,22 @@ public partial class SmartFoxHandler : MonoBehaviour
 				// Values count as matching when they lie within 0.1 of the saved copy. For a saved
 				// value of 5.0, any value from 4.9 to 5.1 passes. The negated ">=" also treats a
 				// NaN result as a mismatch.
-				if (UnityBuiltins.parseFloat(handler.Encode((float)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) > UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) >= UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) > UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) >= UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) - 0.1f))
 					mismatch = 1;
 				// Each later check overwrites the code, so when several arrays disagree, the
 				// reported code is that of the last failing check in the last failing slot.
-				if (UnityBuiltins.parseFloat(handler.Encode((float)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) > UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) >= UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) > UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) >= UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) - 0.1f))
 					mismatch = 2;
-				if (UnityBuiltins.parseFloat(handler.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) > UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) >= UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(handler.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) > UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) >= UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) - 0.1f))
 					mismatch = 3;
 			}
 		// The mismatch is reported once after the loop, with a code from 1 to 3 that names which
 		// array failed.
 		if (mismatch > 0)
 		{
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 SmartFoxHandler ", mismatch), string.Empty);
+			IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 SmartFoxHandler ", mismatch), string.Empty);
 			DFRR28_a894befed8390ad474858abde39265570dce1d19 = 120.5f;
-			DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 			DFRR28_3542a3e245da1e88f87398cf69cd1380dc911c1c = (int)penalty;
 		}
 	}

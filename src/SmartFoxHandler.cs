@@ -9,7 +9,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[ObfuscationAttribute(Exclude=true, ApplyToMembers=true,Feature="encryptconstants")]
 	public bool cCall=false;
 	public float aRad=1, vRad=1;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	/// <summary>

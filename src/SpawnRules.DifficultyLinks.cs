@@ -75,7 +75,7 @@ public partial class SpawnRules
 
     public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636()
     {
-        var movement = GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        var movement = GetComponent<EnemyMovement>();
         if ((bool)movement)
             targetPlayer = movement.targetPlayer;
     }

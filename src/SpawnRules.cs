@@ -106,12 +106,12 @@ public partial class SpawnRules : MonoBehaviour {
     public static bool TryUse(int zNum) => RollUse(zNum);
     public static bool TryUse(int zNum, DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 options) => DFRR28_38ffb23072ae7fa735fc792dec8fd817da70125a(zNum, options);
     static bool RollUse(int zNum) {
-        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
+        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
         // Entry 999 is not blocked outright by the climate flag. It is blocked only when the flag
         // is 1 and the first compared value is below the second. Every other entry is refused
         // whenever the flag is 1.
         if (zNum == 999) {
-            if (climateFlag == 1 && !(DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c >= DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_dd311fdb02f09f83c5cf7cc2b8e8eb4edc524182)) {
+            if (climateFlag == 1 && !(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c >= EventSettings.DFRR28_dd311fdb02f09f83c5cf7cc2b8e8eb4edc524182)) {
                 return false;
             }
         } else if (climateFlag == 1) {

@@ -58,14 +58,14 @@ public partial class SpellCaster
     private void CheckPlayerAgro()
     {
         DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b += 2;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.ScreamCheck();
     }
 
     private void RecalculateSpellPriorities()
     {
         DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 += 2;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.VomitCheck();
     }
 
@@ -83,7 +83,7 @@ public partial class SpellCaster
 
     private static class CastMonitor
     {
-        public static void Signal() => DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+        public static void Signal() => IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
     }
 
     // The players' flags, in the order the melee attack's loop reads them.

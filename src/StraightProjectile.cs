@@ -371,7 +371,7 @@ public class StraightProjectile : MonoBehaviour
         {
             DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyReference = null;
             EnemyHealth enemyHealth = null;
-            DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 enemyInfo = null;
+            EnemyMovement enemyInfo = null;
             // A hit on an enemy sub-collider is redirected to the enemy's main collider, so the
             // recorded name is the main one and duplicates are caught.
             if (other.gameObject.name == GameStrings.EnemySubColliderName() && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
@@ -409,8 +409,8 @@ public class StraightProjectile : MonoBehaviour
             {
                 return;
             }
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 targetPlayer = other.gameObject.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-            DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ownerPlayer = this.sourceWeapon.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0;
+            PlayerHandler targetPlayer = other.gameObject.GetComponent<PlayerHandler>();
+            PlayerHandler ownerPlayer = this.sourceWeapon.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0;
             if (!(bool) targetPlayer || !(bool) ownerPlayer)
             {
                 return;
@@ -455,7 +455,7 @@ public class StraightProjectile : MonoBehaviour
                         {
                             critValue = 1;
                         }
-                        DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
+                        EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
                     }
                     DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayer.playerNum);
                     sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);

@@ -10,7 +10,7 @@ public partial class TPSController : MonoBehaviour  {
 	public float vRad = 1f;
 	public ParticleEmitter vEm;
 	string statsPrefix = "MainPlayerStats_";
-	private DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerCore;
+	private PlayerHandler playerCore;
 	PlayerMovement movementComponent;
 	bool weaponOneWasHeld;
 	bool weaponTwoWasHeld;
@@ -18,7 +18,7 @@ public partial class TPSController : MonoBehaviour  {
 	int lastWeaponAxis;
 	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapons;
 	bool altActionWasHeld;
-	DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 characterCore;
+	PlayerHandler characterCore;
 	bool hudKeyWasHeld;
 	bool infoKeyWasHeld;
 	bool fullscreenKeyWasHeld;
@@ -45,7 +45,7 @@ public partial class TPSController : MonoBehaviour  {
 	float weaponAxis;
 	bool altActionHeld;
 	GameObject player;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public Transform animationTorso;
 	float weaponSlot = 1f;
 
@@ -66,8 +66,8 @@ public partial class TPSController : MonoBehaviour  {
 
 	public virtual void Awake()
 	{
-		characterCore = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
-		playerCore = GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+		characterCore = GetComponent<PlayerHandler>();
+		playerCore = GetComponent<PlayerHandler>();
 		movementComponent = playerCore.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
 		weapons = playerCore.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6();
 		player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -87,7 +87,7 @@ public partial class TPSController : MonoBehaviour  {
 		for (;;)
 		{
 			yield return new WaitForSeconds(10f);
-			if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe==1 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f==1)
+			if (BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe==1 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==0 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f==1)
 			{
 				DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
 				DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
@@ -178,12 +178,12 @@ public partial class TPSController : MonoBehaviour  {
 
 	public virtual void HandleMenuToggle()
 	{
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0)
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0)
 		{
 			// The three buttons only act on the press frame, and only while the shared latch is
 			// clear. The latch is set after toggling, so a held button does not toggle the menu
 			// again each frame.
-			if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
+			if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
 			{
 				if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 				{
@@ -193,13 +193,13 @@ public partial class TPSController : MonoBehaviour  {
 				{
 					DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
 				}
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
+				BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
 				return;
 			}
 			// The latch is released only once all three buttons are up.
 			if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())&&!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())&&!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf()))
 			{
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = false;
+				BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = false;
 			}
 		}
 	}
@@ -208,11 +208,11 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Forfeit requires the forfeit button and either Shift key. It also requires that no
 		// countdown or menu is active.
-		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			StartForfeitCountdown();
 		}
-		if (resetKeyHeld && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (resetKeyHeld && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			// A false result here returns from HandleActions, which skips every check after it for
 			// this frame, including the HUD and info toggles.
@@ -221,22 +221,22 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		// The player's x and z position is reported every frame while no countdown is running and
 		// the match flag is 1.
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f==1)
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f==1)
 		{
-			DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(transform.position.x,transform.position.z);
+			BarricadeStore.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(transform.position.x,transform.position.z);
 		}
 		// The same button that starts the exit countdown interrupts whichever countdown is
 		// running. The shared latch makes one press only interrupt, so it does not also start a
 		// new countdown.
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
-		if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 		{
 			countdownInterrupted = true;
-			DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 		}
 		else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
 		{
-			DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 		}
 		if (inputEnabled && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
@@ -283,19 +283,19 @@ public partial class TPSController : MonoBehaviour  {
 				infoKeyWasHeld = false;
 			}
 		}
-		if (inputEnabled && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (inputEnabled && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			// Exit is latched through the same shared flag as the interrupt above. While the
 			// button is held after an interrupt, no new exit countdown starts.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 			{
 				if (!CanStartCountdown()) return;
 				StartExitCountdown();
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
+				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 			}
 			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
 			{
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 			}
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()) && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 			{
@@ -304,25 +304,25 @@ public partial class TPSController : MonoBehaviour  {
 			}
 			// Switching starts a countdown only when the second flag is false. When that flag is
 			// true, the same button shows a message for 4.35 instead.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
 				if (!CanStartCountdown()) return;
 				StartSwitchCountdown();
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
+				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
 			}
 			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
+				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
 			}
 			// The latch was set when the countdown started, so this branch only runs on a fresh
 			// press while the second flag is set.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
 			}
 			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
+				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
 			}
 		}
 	}
@@ -345,14 +345,14 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		bool yes = true;
 		// The held state is published every frame, including the false value forced by ClearInput.
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a = altActionHeld;
+		BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a = altActionHeld;
 		// The first weapon call fires only on press and the second only on release. This relies on
 		// altActionWasHeld being updated at the end of this method.
 		if (altActionHeld==yes && altActionHeld!=altActionWasHeld)
 		{
 			weapons.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 		}
-		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
+		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
 		{
 			DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(true);
 		}
@@ -444,10 +444,10 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		var yes = true;
 		bool blocked;
-		blocked = (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1);
+		blocked = (BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1);
 		if (!(blocked))
 		{
-			blocked = (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1);
+			blocked = (BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1);
 		}
 		if (!(blocked))
 		{
@@ -459,15 +459,15 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0);
+			blocked = (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0);
 		}
 		if (!(blocked))
 		{
-			blocked = (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0);
+			blocked = (BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0);
 		}
 		if (!(blocked))
 		{
-			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
+			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
 		}
 		if (!(blocked))
 		{
@@ -525,7 +525,7 @@ public partial class TPSController : MonoBehaviour  {
 		if (!(my >= 0))my = 0;
 		// Aiming is turned off for this frame while either counter is positive or the player is
 		// stunned. LateUpdate then skips the aim update.
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 > 0 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0 || movementComponent.isPlayerStunned)
+		if (BarricadeStore.DFRR28_cc0ced998bb010d8d626b506d35d2d77c9a45666 > 0 || BarricadeStore.DFRR28_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0 || movementComponent.isPlayerStunned)
 		{
 			aimEnabled = false;
 		}
@@ -577,9 +577,9 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Movement is skipped while either match flag is 1. xAxis and zAxis keep their last values
 		// until Update changes them.
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1) return;
+		if (BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1) return;
 		if (!(bool) cachedCamera) cachedCamera = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_889763b43af9ed2d66c904eab0e90fa20d43778b();
+		BarricadeStore.DFRR28_889763b43af9ed2d66c904eab0e90fa20d43778b();
 		movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(xAxis, 0, zAxis), 0f);
 	}
 	
@@ -622,8 +622,8 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ForfeitCountdown()
 	{
 		var yes = true;
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
@@ -640,9 +640,9 @@ public partial class TPSController : MonoBehaviour  {
 				if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
 				{
 					DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
-					DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+					SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
 				}
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
@@ -654,7 +654,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		// The guard flag stays at 1 after a completed forfeit. Because every countdown's entry
 		// check tests it, no further countdown can start after a forfeit.
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		// The forfeit result is written to element 0. The value read through the key is parsed as
 		// an int, passed through the conversion call and unboxed to a 64-bit integer.
 		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
@@ -663,14 +663,14 @@ public partial class TPSController : MonoBehaviour  {
 		NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
-		DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
 		player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
-		DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
+		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
 		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
 	
@@ -682,8 +682,8 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ExitCountdown()
 	{
 		var yes = true;
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
@@ -692,7 +692,7 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
 				countdownInterrupted = false;
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
@@ -701,7 +701,7 @@ public partial class TPSController : MonoBehaviour  {
 			yield return new WaitForSeconds(1f);
 		}
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		// The action runs only after all five steps pass without a cancel. The guard flag is
 		// released first.
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
@@ -719,8 +719,8 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator SwitchCountdown()
 	{
 		var yes = true;
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
@@ -728,7 +728,7 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
 				countdownInterrupted = false;
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f89325d3c5d04e3600ee97890084ece90040f827f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
@@ -737,7 +737,7 @@ public partial class TPSController : MonoBehaviour  {
 			yield return new WaitForSeconds(1f);
 		}
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5f7a77e3004a72b3c639a2913cdb5a741428e47c();
 	}
 	
@@ -749,8 +749,8 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ResetCountdown()
 	{
 		var yes = true;
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
@@ -758,7 +758,7 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
 				countdownInterrupted = false;
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
@@ -767,8 +767,8 @@ public partial class TPSController : MonoBehaviour  {
 			yield return new WaitForSeconds(1f);
 		}
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_08ad5d3e869f907edc561639272d21ce40ad36e4();
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+		BarricadeStore.DFRR28_08ad5d3e869f907edc561639272d21ce40ad36e4();
 	}
 	
 	public virtual void StartReturnCountdown()
@@ -783,8 +783,8 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ReturnCountdown()
 	{
 		var yes = true;
-		if (DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i >0; i--)
 		{
@@ -792,7 +792,7 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
 				countdownInterrupted = false;
-				DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
@@ -801,7 +801,7 @@ public partial class TPSController : MonoBehaviour  {
 			yield return new WaitForSeconds(1f);
 		}
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
-		DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e = false;
 		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c();
 	}

@@ -47,7 +47,7 @@ public partial class TransientHeat
     // The state setup after the wake: the melee attack's timed loop (refresh, scream and vomit checks, engagement).
     public virtual void SetupState()
     {
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = GetComponent<DFRR28_54992ccd52d1f0b9da60076a087646c94e669360>();
+        EnemyMelee melee = GetComponent<EnemyMelee>();
         if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
     }
 
@@ -55,6 +55,6 @@ public partial class TransientHeat
     private System.Collections.IEnumerator AttackRoutine()
     {
         attackCount++;
-        return DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.RunOn(this, melee => melee.AttackRoutine());
+        return EnemyMelee.RunOn(this, melee => melee.AttackRoutine());
     }
 }

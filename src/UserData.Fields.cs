@@ -32,7 +32,7 @@ public partial class PassCode
     public static string getCode() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(getCode));
 }
 
-public partial class DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+public partial class SecureValue
 {
     public static string convertGunType(string value) => Decode(value);
     public static int encodeValue(int value) => Encode(value);

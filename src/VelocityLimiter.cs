@@ -14,7 +14,7 @@ public class VelocityLimiter : MonoBehaviour
 
     public float aRad = 1.0f;
     public float vRad = 1.0f;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

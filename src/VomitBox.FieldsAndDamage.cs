@@ -1,7 +1,7 @@
 // The vomit box (type of the vBx field): members that its code and its callers use and no file of it holds, typed from their use.
 using UnityEngine;
 
-public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
+public partial class VomitBox
 {
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
@@ -78,7 +78,7 @@ public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
 }
 
 // The names the readable siren copies (part 08) give the vomit box's damage start _95a17c58 and stop _cc79857c.
-public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
+public partial class VomitBox
 {
     public void StartDamage(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
     public void StopDamage(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }

@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-	public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 : MonoBehaviour
+	public partial class VomitBox : MonoBehaviour
 	{
 		public virtual void  FixedUpdate ()
 		{

@@ -2,7 +2,7 @@
 // own attack script, whose vomit check reads its flag).
 using UnityEngine;
 
-public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
+public partial class VomitBox
 {
     /// <summary>
     /// The attack this box hangs under; its "player in the box" flag is set on contact and cleared each step. It is
@@ -13,7 +13,7 @@ public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
 
     static readonly System.Type[] attackScripts =
     {
-        typeof(DFRR28_54992ccd52d1f0b9da60076a087646c94e669360), typeof(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1),
+        typeof(EnemyMelee), typeof(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1),
         typeof(DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941), typeof(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67),
         typeof(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a),
     };
@@ -47,7 +47,7 @@ public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
                 if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
                 if (body.activeSelf)
                 {
-                    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8)body.GetComponent(typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                    PlayerHandler player = (PlayerHandler)body.GetComponent(typeof(PlayerHandler));
                     player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
                 }
             }

@@ -1,4 +1,4 @@
-public partial class DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 : UnityEngine.MonoBehaviour
+public partial class VomitBox : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// The word must be non-null and at least one character long, since Substring(0, 1) throws on

@@ -14,7 +14,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // When isCrypt is true the round is always networked, even if the frost upgrade is
         // present.
         if(isCrypt) {
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
             DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = -59f;
         } else {
             // Only the SUB_003_01 choice of UPGRADE_003 swaps the networked round for a local
@@ -25,12 +25,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 if(sub == wUpgrades.SUB_003_01()) {
                     // The tracer comes from the shared F pool, at the heavy tracer scale, and is
                     // placed at the charger before it is initialised.
-                    GameObject tracer = DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.cryostormTracerPool, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.cryostormTracerPrefab, DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.DFRR28_338284616adfc5517f3661a9b97e8d750c563ab7);
+                    GameObject tracer = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.cryostormTracerPool, ObjectPooling.instance.cryostormTracerPrefab, ObjectPooling.instance.DFRR28_338284616adfc5517f3661a9b97e8d750c563ab7);
                     DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = 4 + DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404;
                     tracer.transform.position = origin;
                     DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 39 + DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9;
-                    DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 tComponent = (DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6)tracer.GetComponent(typeof(DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6));
-                    // If the pooled object has no DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 component, the tracer is
+                    classScriptWeaponEffectTeslaCoil tComponent = (classScriptWeaponEffectTeslaCoil)tracer.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
+                    // If the pooled object has no classScriptWeaponEffectTeslaCoil component, the tracer is
                     // placed but never initialised, and no networked round is sent in its place.
                     if(tComponent != null) {
                         // The charger transform is passed as well as the origin point, so the
@@ -39,11 +39,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = 24;
                     }
                 } else {
-                    DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972 = (int)(DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 - DFRR28_3b841151bdf268f787aa39068924d879a69dbf6d);
                 }
             } else {
-                DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                 DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = -22.5f;
             }
         }

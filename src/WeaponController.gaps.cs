@@ -8,7 +8,7 @@ using UnityEngine;
 
 public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
-    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 owner { get { return DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
+    PlayerHandler owner { get { return DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
     GameObject muzzle { get { return gNozz; } }
 
     [System.NonSerialized]

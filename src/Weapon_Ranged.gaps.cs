@@ -54,7 +54,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     bool has_alt_fire { get { return altFireActive; } }
     string altProjectileType { get { return altFireMode; } }
     // The player that holds the weapon: its handler.
-    DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 thisPlayer { get { return DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
+    PlayerHandler thisPlayer { get { return DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
 
     /// <summary>The weapon's kept values read back (the decode of its encoded stats).</summary>
     private static class TypeUtil

@@ -22,8 +22,8 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 		{
 			return false;
 		}
-		int posX = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-		int posY = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+		int posX = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+		int posY = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
 		// Both loops use this one prefix. Each deny or allow entry is told apart by its index i
 		// and the field suffix joined after it.
 		string keyPrefix = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bccce7925139b0a3be7bd380613ea720ffde3005f(), DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f()), "_");
@@ -102,7 +102,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 		// This is the raw server value plus the seconds elapsed since the stored startup mark. It
 		// gets neither the -1 fallback nor the 1300000000 shift, so schedule times are compared in
 		// the raw units.
-		long currentTime = (long)(System.Convert.ToInt64(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af())) + (UnityEngine.Time.realtimeSinceStartup - DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65.DFRR28_ac3fe52901e2913df3c913942e923e95f222aa2b));
+		long currentTime = (long)(System.Convert.ToInt64(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af())) + (UnityEngine.Time.realtimeSinceStartup - EventSettings.DFRR28_ac3fe52901e2913df3c913942e923e95f222aa2b));
 		long latestStart = 0L;
 		int index, startTime, endTime;
 		if (scheduleCount > 0)

@@ -11,12 +11,12 @@ public partial class ZombieManager
     static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 enemyManifest;
     static GameObject[] zombies = new GameObject[100];
     static bool[] zombieDead = new bool[100];
-    static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[] zombieControllers = new DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345[100];
+    static EnemyMovement[] zombieControllers = new EnemyMovement[100];
     static EnemyComponents[] zombieAnimators = new EnemyComponents[100];
     static Dictionary<int, EnemyComponents> animatorsByInstanceId = new Dictionary<int, EnemyComponents>();
     static int zombieCount;
     static GameObject createdZombie;
-    static DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 createdController;
+    static EnemyMovement createdController;
     static EnemyComponents createdAnimator;
 
     // A unit of the type from the manifest's prefab, with its movement and parts hub; fails without either.
@@ -26,7 +26,7 @@ public partial class ZombieManager
         if (index < 0 || index >= enemyManifest.zombiePrefab.Length || !enemyManifest.zombiePrefab[index])
             return false;
         GameObject zombie = (GameObject)Object.Instantiate(enemyManifest.zombiePrefab[index]);
-        createdController = zombie.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        createdController = zombie.GetComponent<EnemyMovement>();
         createdAnimator = zombie.GetComponent<EnemyComponents>();
         if (!createdController || !createdAnimator)
         {

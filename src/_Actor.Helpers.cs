@@ -104,6 +104,6 @@ public partial class _Actor
     /// <summary>The hit effect at a place (the effects class's).</summary>
     private static class EffectBase
     {
-        public static void Create(Vector3 position, Quaternion rotation, int kind, bool flag) { DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(position, rotation, kind, flag); }
+        public static void Create(Vector3 position, Quaternion rotation, int kind, bool flag) { EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(position, rotation, kind, flag); }
     }
 }

@@ -47,14 +47,14 @@ public partial class attack_lightning_ticked
     private void DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d()
     {
         DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b += 2;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.ScreamCheck();
     }
 
     private void DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b()
     {
         DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 += 2;
-        DFRR28_54992ccd52d1f0b9da60076a087646c94e669360 melee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360.On(this);
+        EnemyMelee melee = EnemyMelee.On(this);
         if (melee) melee.VomitCheck();
     }
 }

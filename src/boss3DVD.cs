@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class boss3DVD : MonoBehaviour
 {
-    [System.NonSerialized] public DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    [System.NonSerialized] public EnemyMovement movementComp;
     Color skins;
     Material mats;
     [System.NonSerialized] public bool elementalEffectActive;

@@ -1,8 +1,8 @@
-// DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 (the tesla tracer line): its draw under the name the readable tesla
+// classScriptWeaponEffectTeslaCoil (the tesla tracer line): its draw under the name the readable tesla
 // chain (classWeaponTeslaCoil) calls it by.
 using UnityEngine;
 
-public partial class DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6
+public partial class classScriptWeaponEffectTeslaCoil
 {
     public virtual void activate(Vector3 origin, Vector3 direction, float range)
     {

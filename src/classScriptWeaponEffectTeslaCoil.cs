@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 [Serializable]
-public partial class DFRR28_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 : MonoBehaviour
+public partial class classScriptWeaponEffectTeslaCoil : MonoBehaviour
 {
     public LineRenderer lineRenderer;
 

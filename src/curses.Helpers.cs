@@ -48,7 +48,7 @@ public partial class curses
     {
         public static void cloudCastSwarmTendrilParticlesForTarget(int player, Vector3 screenPoint, float amount, Vector3 direction, int kind)
         {
-            DFRR28_3aa87e2fdb7f817d665ee78176e569dfaa909101.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(player, screenPoint, amount, direction, kind);
+            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(player, screenPoint, amount, direction, kind);
         }
     }
 
@@ -96,7 +96,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
 }
 
 // The player handler's hit entry under the name the curse cast calls it by.
-public partial class DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8
+public partial class PlayerHandler
 {
     public virtual void addSpecialTowerModifier(float amount, int index, bool enabled, int id, int pn, bool local)
     {

@@ -3,7 +3,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class DFRR28_64e5b64d9f01e72ec0954afbc96b67fe08f5baab : MonoBehaviour
+public partial class enemyHalloweenHandler : MonoBehaviour
 {
     /// <summary>The mother has screamed. No file holds what follows; it does nothing more.</summary>
     public virtual void DFRR28_6d1aa4fa75897124c0e6908e5781cb1467a98825()

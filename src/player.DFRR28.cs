@@ -4,7 +4,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     /// <summary>
@@ -45,7 +45,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 helperB;
     private PlayerMovement helperC;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 helperD;
-    private DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6 helperE;
+    private RemotePlayerSync helperE;
     private TPSController helperF;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b helperG;
     private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a helperH;

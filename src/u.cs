@@ -8,7 +8,7 @@ public partial class u : MonoBehaviour
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public Shader emissionShader;

@@ -77,7 +77,7 @@ public static partial class Program
         }
         // The peer's game is in play: its level's spawn routine has built its enemy pool (Difficulty's pool-built flag,
         // which gates the handler's player updates both ways).
-        peer.game.GetType(nameof(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f)).GetField(nameof(DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2)).SetValue(null, 1);
+        peer.game.GetType(nameof(BarricadeStore)).GetField(nameof(BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2)).SetValue(null, 1);
         peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
         SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         while (peer.client.smartFox != null)
@@ -154,8 +154,8 @@ public static partial class Program
                 System.Console.WriteLine("[host] peer " + peer.name + ": no slot, " + (peer.client.isInRoom ? "in room " + peer.client.roomObj.GetName() + " with " + (peer.client.UsersInInstance.Count - 1) + " other player(s)" : "not in a room"));
                 continue;
             }
-            float x = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionX[slot]);
-            float z = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(local.positionZ[slot]);
+            float x = SecureValue.Decode(local.positionX[slot]);
+            float z = SecureValue.Decode(local.positionZ[slot]);
             GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
                 + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
@@ -171,7 +171,7 @@ public static partial class Program
     /// <summary>A protected value of the peer's game, read with that game's own key.</summary>
     private static float PeerDecode(Peer peer, float value)
     {
-        return (float)peer.game.GetType(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4)).GetMethod(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode), new[] { typeof(float) }).Invoke(null, new object[] { value });
+        return (float)peer.game.GetType(nameof(SecureValue)).GetMethod(nameof(SecureValue.Decode), new[] { typeof(float) }).Invoke(null, new object[] { value });
     }
 
     /// <summary>--type: the text goes into the focused input field of the scene's UI, else the focused (or first) GUI text field.</summary>

@@ -101,7 +101,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         "ErrorLogger",
         // JOBS.md 2.4, 2.5: the assembly scanner (a level load's scan runs on it) and the stat tracker (an enemy's
         // death counts its kill on it), which the game finds by their instances.
-        "DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd",
+        "AssemblyScanner",
         "StatTracker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
         // JOBS.md 1.9, 3.6: the loop's throttle manager (the hazards tick through it), the desktop window's restore
@@ -493,7 +493,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", text \"" + label.text + "\"";
         var enemy = go.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         if (enemy != null)
-            text += ", health " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
+            text += ", health " + Number(SecureValue.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
         // An enemy's armour: its health left (private to it) and whether it is broken.
         var armour = go.GetComponent<RiotShield_ZED_Base>();
         if (armour != null)
@@ -502,13 +502,13 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         // player movement's walk and run speeds, facing and grab, an outlaw's target and state, the local player's health,
         // run score (the experience its kills earned), the last hit's experience and its camera shake.
         Renderer renderer = go.GetComponent<Renderer>();
-        var corpse = go.GetComponent<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+        var corpse = go.GetComponent<RagdollController>();
         GameObject model = enemy != null ? enemy.renderBody : corpse != null ? corpse.body : null;
         if (renderer == null && model != null)
             renderer = model.GetComponent<Renderer>();
         if (renderer != null)
             text += ", alpha " + Number(renderer.material.color.a);
-        var mover = go.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        var mover = go.GetComponent<EnemyMovement>();
         if (mover != null)
             text += ", speed factor " + Number(mover.speedFactor) + ", target " + (mover.target ? mover.target.name : "none") + ", state " + mover.state;
         var legs = go.GetComponent<PlayerMovement>();
@@ -540,17 +540,17 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var stats = go.GetComponent<StatTracker>();
         if (stats != null)
             text += ", kills " + stats.getStreak();
-        var scanner = go.GetComponent<DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd>();
+        var scanner = go.GetComponent<AssemblyScanner>();
         if (scanner != null)
             text += ", found \"" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f())) + "\"";
         // The multiplayer object's room and the private keyword it plays under.
         var multiplayer = go.GetComponent<SFSMultiplayer>();
         if (multiplayer != null)
             text += ", room " + (multiplayer.roomObj == null ? "none" : multiplayer.roomObj.GetName()) + ", keyword \"" + multiplayer.privateInstanceKeyword + "\"";
-        var handler = go.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        var handler = go.GetComponent<PlayerHandler>();
         if (handler != null && handler.playerNum == 0)
-            text += ", health " + DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
-                + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.lastExperienceReward)
+            text += ", health " + SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
+                + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(SecureValue.lastExperienceReward)
                 + ", camera shake " + Number(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
         Console.WriteLine(text);
     }

@@ -10,11 +10,7 @@ using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 using EnemyParts = EnemyComponents;
 using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
-using EnemyMelee = DFRR28_54992ccd52d1f0b9da60076a087646c94e669360;
-using EnemySounds = DFRR28_6868927dd7d76b88f3effb742a524c7e3125945a;
-using VomitBox = DFRR28_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 
 public static partial class Program
 {
@@ -236,7 +232,7 @@ public static partial class Program
     {
         GameObject root = new GameObject("ragdoll");
         GameObject.all.Remove(root);
-        var corpse = (DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6)root.Attach(typeof(DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6), false);
+        var corpse = (RagdollController)root.Attach(typeof(RagdollController), false);
         corpse.body = EnemyPart("body", root, new Vector3(0, 1, 0));
         corpse.body.Attach(typeof(MeshRenderer), false);
         corpse.body.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
@@ -251,7 +247,7 @@ public static partial class Program
 
     private static float Protect(float value)
     {
-        return DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        return SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
     }
 
     /// <summary>
@@ -281,7 +277,7 @@ public static partial class Program
         var blast = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false);
         FillAssets(blast);
         // Its ring on the ground (the circle _6277ef9b, owned by the blast), which the blast sizes to its range.
-        var ring = (DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755)EnemyPart("bloodExplodeCircle", prefab, Vector3.zero).Attach(typeof(DFRR28_6277ef9bd67fe9a125274aa5e90d5a1c99431755), false);
+        var ring = (CircleLineRenderer)EnemyPart("bloodExplodeCircle", prefab, Vector3.zero).Attach(typeof(CircleLineRenderer), false);
         ring.owner = prefab;
         blast.circleLineRendererBloodExplode = ring;
     }

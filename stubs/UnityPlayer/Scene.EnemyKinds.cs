@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
-using EnemyMovement = DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 
 public static partial class Program
 {

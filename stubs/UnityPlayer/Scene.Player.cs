@@ -13,10 +13,10 @@ public static partial class Program
     private static readonly Type[] PlayerComponents =
     {
         typeof(Rigidbody), typeof(CapsuleCollider), typeof(AudioSource),
-        typeof(DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8), typeof(PlayerMovement),
+        typeof(PlayerHandler), typeof(PlayerMovement),
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
         typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
-        typeof(DFRR28_53614eac8653e436c10c1534ec1c90b5162097b6), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
+        typeof(RemotePlayerSync), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
         typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
         typeof(PlayerController),
     };
@@ -107,7 +107,7 @@ public static partial class Program
         WeaponParts(weapon);
         PlayerPrefabParts(root, weapon);
 
-        var handler = root.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        var handler = root.GetComponent<PlayerHandler>();
         handler.sL = PrefabPart("spotLight", root);
         handler.sL.Attach(typeof(Light), false);
         handler.mFL = PrefabPart("maleTorch", animator.animationTorsoMale.gameObject);
@@ -168,7 +168,7 @@ public static partial class Program
     private static Transform RagdollPrefab(string name)
     {
         GameObject root = PrefabPart(name, null);
-        var corpse = (DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6)root.Attach(typeof(DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6), false);
+        var corpse = (RagdollController)root.Attach(typeof(RagdollController), false);
         FillAssets(corpse);
         corpse.body = PrefabPart("body", root);
         corpse.bodyRenderer = (Renderer)corpse.body.Attach(typeof(MeshRenderer), false);

@@ -17,9 +17,9 @@ public static partial class Program
             WeaponParts(weapon);
         // The scene's weapon effect pools, where the shots' damage numbers and tracers come from (a scene with
         // players or weapons holds them).
-        if (Object.FindObjectsOfType<DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3>().Length == 0 && (weapons.Length > 0 || Object.FindObjectsOfType<GlobalPlayerManifest>().Length > 0))
+        if (Object.FindObjectsOfType<ObjectPooling>().Length == 0 && (weapons.Length > 0 || Object.FindObjectsOfType<GlobalPlayerManifest>().Length > 0))
         {
-            var pools = (DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3)new GameObject("WeaponEffects").Attach(typeof(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3), false);
+            var pools = (ObjectPooling)new GameObject("WeaponEffects").Attach(typeof(ObjectPooling), false);
             FillAssets(pools);
             pools.damageNumberPrefab.Attach(typeof(DamagePopup), false);
             pools.damageNumberPrefab.SetActive(false);

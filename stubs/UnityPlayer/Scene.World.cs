@@ -47,10 +47,10 @@ public static partial class Program
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
         // An account with no saved area starts in the start area, as a new account is handed it.
-        if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
+        if (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
         {
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         }
         // Prefabs the world's routines clone, as the scene's inspector fields hold them: the big
         // map's tile quad (a renderer) and pointers (their aim), and the enemy manifest's gore
@@ -160,7 +160,7 @@ public static partial class Program
         exit.AddComponent<AudioSource>();
         var barricade = exit.AddComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
         barricade.exitNum = 1;
-        barricade.barricadeSoundComp = exit.AddComponent<DFRR28_3ea2cd197c4562ccd2404558927a27075a02fe6b>();
+        barricade.barricadeSoundComp = exit.AddComponent<BarricadeSounds>();
         barricade.barricadeObject = new GameObject("Boards");
         barricade.barricadeObject.transform.parent = exit.transform;
         barricade.barricadeObject.SetActive(false);

@@ -279,7 +279,7 @@ public class Part01Tests
     public void PageMessagesReachServerModeAndLogoutLeavesForTheSite()
     {
         ServerConnectionData.mpServersReceived = false;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+        BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
         RunHost("--frames", "5", "--data", NewDataFolder(), "--send", Bridge + ".SendMPServers=mp1.test,mp2.test", "--send", Bridge + ".PauseRender",
             "--at", "3", "--send", Bridge + ".DFRR28_11b50681f33ce70435cbba036857f7ebc188877e", "--", "4711 a1b2c3d4e5f6g7");
         Assert.Equal(new[] { "mp1.test", "mp2.test" }, SceneCache.instance.cached_sfsMultiplayer.serverIPs);

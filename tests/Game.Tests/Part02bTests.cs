@@ -8,12 +8,12 @@ using Xunit;
 public class Part02bTests
 {
     static T Field<T>(string name) =>
-        (T)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        (T)typeof(SecureValue).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
     static void Reset()
     {
         PlayerLoop.Reset();
-        DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+        IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
     }
 
     // Job 2.2: a value set through IntPrefs is committed scaled, never as itself, and its
@@ -22,16 +22,16 @@ public class Part02bTests
     public void SavedValueIsCommittedScaledAndProtectedNumbersRoundTrip()
     {
         Reset();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.kills", 41);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.kills", 41);
         int factor = Field<int>("DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db");
         var committed = Field<Dictionary<string, string>>("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192");
         Assert.Equal(((41 + 1) * factor).ToString(), committed["p02b.kills"]);
         Assert.InRange(factor, 2, 999);
 
-        float stamp = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(12.5f);
+        float stamp = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(12.5f);
         Assert.NotEqual(12.5f, stamp);
-        Assert.Equal(12.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(stamp));
-        Assert.Equal(0, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
+        Assert.Equal(12.5f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(stamp));
+        Assert.Equal(0, IntegrityGuard.reportCount);
     }
 
     // Job 2.4: a committed value changed outside the store is reported at the next commit.
@@ -39,10 +39,10 @@ public class Part02bTests
     public void CommittedValueChangedOutsideTheStoreIsReported()
     {
         Reset();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.gold", 10);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.gold", 10);
         Field<Dictionary<string, string>>("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192")["p02b.gold"] = "999999";
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.other", 1);
-        Assert.Equal(1, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.other", 1);
+        Assert.Equal(1, IntegrityGuard.reportCount);
     }
 
     // Job 2.4: the protector parameters are recorded by the security checker's refresh and a
@@ -51,17 +51,17 @@ public class Part02bTests
     public void ChangedProtectorParameterIsReported()
     {
         Reset();
-        for (int i = 1; i <= 4; i++) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(i);
-        for (int i = 1; i <= 4; i++) DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(i);
-        Assert.Equal(0, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
+        for (int i = 1; i <= 4; i++) SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(i);
+        for (int i = 1; i <= 4; i++) SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(i);
+        Assert.Equal(0, IntegrityGuard.reportCount);
 
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_483bd03abe32d9148c4a62376182f2656267122a += 1;
+        SecureValue.DFRR28_483bd03abe32d9148c4a62376182f2656267122a += 1;
         try
         {
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
-            Assert.Equal(1, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
+            SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
+            Assert.Equal(1, IntegrityGuard.reportCount);
         }
-        finally { DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_483bd03abe32d9148c4a62376182f2656267122a -= 1; }
+        finally { SecureValue.DFRR28_483bd03abe32d9148c4a62376182f2656267122a -= 1; }
     }
 
     // Job 2.2: an account value kept in PlayerPrefs and edited there outside AccountPrefs fails the
@@ -88,9 +88,9 @@ public class Part02bTests
         Reset();
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "119", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--", "4711 a1b2c3d4e5f6g7" });
         System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("P02bInjected"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
@@ -100,14 +100,14 @@ public class Part02bTests
         PlayerLoop.RunFrames(181);
         Random.InitState(16);
         PlayerLoop.RunFrames(19);
-        Assert.Equal("1001", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-        var scanner = DFRR28_532d144673031f91b5aef15edfdc8982eb51abcd.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+        Assert.Equal("1001", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        var scanner = AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
         string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f()));
         Assert.Contains("P02bInjected", report);
 
         scanner.DFRR28_eacd5b6064493d8d54e80fadfed5a5ff35665e10();
         Assert.Equal(string.Empty, scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f());
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 
     // Job 2.4: protected event data keeps its values hidden; the visible fields can be changed
@@ -144,7 +144,7 @@ public class Part02bTests
         for (int i = 0; i < 20; i++) Assert.Equal(first[i], DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.
-        DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(7);
+        DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(7);
         Assert.Equal(7, DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.GetIntValue("p02b.rate"));
         Assert.Equal(-1, DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.GetIntValue("p02b.none"));
     }
@@ -175,7 +175,7 @@ public class Part02bTests
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest = manifest;
         var boss = new GameObject("King").AddComponent<EnemyInfo>();
         boss.enemyId = 1; boss.isBoss = true; boss.Awake();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(ReportStrings.KeyName(), 3);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(ReportStrings.KeyName(), 3);
 
         var tracker = new GameObject("Stats").AddComponent<StatTracker>();
         Assert.Same(tracker, StatTracker.instance);
@@ -184,11 +184,11 @@ public class Part02bTests
         tracker.RecordItem("Potion(Clone) "); tracker.RecordItem("Potion"); tracker.RecordItem("");
         string report = tracker.BuildReport();
         Assert.Equal(ReportStrings.BossTag() + "king:2^" + ReportStrings.EnemyTag() + "grunt:1^" + ReportStrings.EventTag() + "jump:1^" + ReportStrings.ItemTag() + "Potion:2",
-            DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Scramble(report, 3));
+            SecureValue.Scramble(report, 3));
 
         tracker.ConfirmReportSent();
         tracker.RecordEvent("jump");
-        Assert.Equal(ReportStrings.EventTag() + "jump:1", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Scramble(tracker.BuildReport(), 3));
+        Assert.Equal(ReportStrings.EventTag() + "jump:1", SecureValue.Scramble(tracker.BuildReport(), 3));
     }
 
     // Job 2.6: the arrow shooter's trigger keeps the hidden name of its target player while the
@@ -209,7 +209,7 @@ public class Part02bTests
         Assert.Null(state.GetValue(null));
         shooter.DFRR28_ca649960e1e7de16ae2214f0a40cbe1567314fe2(body);
         Assert.Same(player, shooter.targetPlayer);
-        string hidden = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989("Hero");
+        string hidden = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989("Hero");
         Assert.Equal(hidden, state.GetValue(null));
         shooter.DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(other);
         Assert.Equal(hidden, state.GetValue(null));

@@ -60,11 +60,11 @@ public class Part03Tests
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
         int slot = System.Array.IndexOf(local.slotUserNames, "bob");
         OverheadChat.SetBubbleText(slot, "left over");
-        local.effectTimers[slot] = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.FromFloat(3f);
+        local.effectTimers[slot] = SecureValue.FromFloat(3f);
         NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
         PlayerLoop.RunFrame();
         Assert.DoesNotContain("left over", GUIHost.lastFrameText);
-        Assert.Equal(0f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ToFloat(local.effectTimers[slot]));
+        Assert.Equal(0f, SecureValue.ToFloat(local.effectTimers[slot]));
         Assert.True(Markers.mapMarkers[slot]);
     }
 
@@ -201,7 +201,7 @@ public class Part03Tests
     {
         int slot = System.Array.IndexOf((string[])handler.slotUserNames, name);
         Assert.True(slot > 0, name + " has no slot");
-        var decode = ((object)handler).GetType().Assembly.GetType(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4)).GetMethod(nameof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode), new[] { typeof(float) });
+        var decode = ((object)handler).GetType().Assembly.GetType(nameof(SecureValue)).GetMethod(nameof(SecureValue.Decode), new[] { typeof(float) });
         return new Vector2((float)decode.Invoke(null, new object[] { handler.positionX[slot] }), (float)decode.Invoke(null, new object[] { handler.positionZ[slot] }));
     }
 

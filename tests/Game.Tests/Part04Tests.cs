@@ -220,9 +220,9 @@ public class Part04Tests
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
         Program.Run(new[] { "--frames", "30", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitAll();
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
+        SecureValue.CommitAll();
         PlayerLoop.RunFrames(60);
         Assert.Contains("Texture \"uiBarTexture\" (49, 26, 81.75, 4)", GUIHost.lastFrameText);
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
@@ -334,7 +334,7 @@ public class Part04Tests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
         try
@@ -365,10 +365,10 @@ public class Part04Tests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         string folder = FolderWithAccountValue(nameof(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f), "20");
-        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f());
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), 30L);
+        SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), 30L);
         try
         {
             Program.Run(new[] { "--frames", "7300", "--data", folder,
@@ -503,8 +503,8 @@ public class Part04Tests
     // console line each frame.
     private static void NoCountdownRunning()
     {
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = 0;
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 = 0;
     }
 
     // The first scene with the launcher's token, for the given frames, saving into the given folder.
@@ -536,19 +536,19 @@ public class Part04Tests
     {
         string data = System.IO.Directory.CreateTempSubdirectory().FullName;
         string title = Keys.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef();
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+        BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
         StartGame(data, 2);
         Assert.Contains(title, GUIHost.lastFrameText);
-        Assert.Equal(0, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
+        Assert.Equal(0, BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
         GUIHost.Click(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
         PlayerLoop.RunFrames(2);
         Assert.DoesNotContain(title, GUIHost.lastFrameText);
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
+        Assert.Equal(1, BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
         Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+        BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
         StartGame(data, 2);
         Assert.DoesNotContain(title, GUIHost.lastFrameText);
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
+        Assert.Equal(1, BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
     }
 
     // The first start's main menu: instructions closed, the placed player's exit button held through

@@ -41,16 +41,16 @@ public class Part05aTests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var output = new System.IO.StringWriter();
         System.IO.TextWriter console = System.Console.Out;
         System.Console.SetOut(output);
         Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal("999", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        Assert.Equal("999", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
         Assert.NotNull(block);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), block.tag);
@@ -61,7 +61,7 @@ public class Part05aTests
         Assert.Contains("Building.BuildingEntrances.entranceBarricades = [null, null]", output.ToString());
         Assert.Contains("Entrance1.Fake3DBuildingImprover.buildingID = 40175", output.ToString());
         // The saved area would outlive this world (later starts would play in the exterior cell).
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Job 5.3: the town grid labels every cell of a block from its arm of the cross and the block's
@@ -73,8 +73,8 @@ public class Part05aTests
         WorldFlags.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
         WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
         WorldFlags.BuildTownGrid();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
         var panel = new GameObject("Panel").AddComponent<DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b>();
         string blockName = WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
@@ -90,11 +90,11 @@ public class Part05aTests
     {
         PlayerLoop.Reset();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.searchedObjects.Clear();
+        BarricadeStore.searchedObjects.Clear();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
         loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
@@ -127,9 +127,9 @@ public class Part05aTests
         Assert.Equal(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f(), root.name);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), root.tag);
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
+        BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
         loader.SpawnAt(3, 4, false, false, false);
         PlayerLoop.RunFrames(30);
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe);
+        Assert.Equal(1, BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe);
     }
 }

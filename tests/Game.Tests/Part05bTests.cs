@@ -31,14 +31,14 @@ public class Part05bTests
         PlayerLoop.Reset();
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         // The first start's instructions window holds the player until its close button is clicked.
         Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
-        string area = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
+        string area = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
         Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
@@ -47,12 +47,12 @@ public class Part05bTests
         // is the travel's reset, which leaves the map (the stored area 0) and ends the stage.
         Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), -1f);
         PlayerLoop.RunFrames(500);
-        Assert.Equal("1000", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal("1000", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         PlayerLoop.RunFrames(500);
-        Assert.Equal("0", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-        Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
+        Assert.Equal("0", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal(1, BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+        BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
     }
 
     // Job 5.4 (stairs): the player's ground contact entering a step claims its number; leaving it
@@ -328,13 +328,13 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+        BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
         string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
         Program.Run(new[] { "--frames", "450", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
@@ -348,7 +348,7 @@ public class Part05bTests
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
         DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Job 5.5 (seeded tiles): a tile's model and turn come from its plot's open sides and a draw seeded by the plot

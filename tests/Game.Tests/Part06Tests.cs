@@ -1,4 +1,4 @@
-using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using IntPrefs = SecureValue;
 using UnityEngine;
 using Xunit;
 
@@ -112,7 +112,7 @@ public class Part06Tests
         Assert.True(new Vector3(192, 0, 10) == main.transform.position);
         Assert.Equal(192f, mainControl.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.mainPlayerX);
         // Each clamp ends with the player table's capture of the kept position (NetworkSettings', protected).
-        Assert.Equal(192f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(NetworkSettings.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
+        Assert.Equal(192f, SecureValue.Decode(NetworkSettings.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
     }
 
     // Job 6.9: small motions: an animal that left the map is put back on its edge, a rotator
@@ -570,13 +570,13 @@ public class Part06Tests
             // The handler's next frame refresh switches its lights.
             PlayerLoop.RunFrame();
             Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-            Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
+            Assert.Equal(1, BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
             Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
             Assert.False(body.gameObject.activeSelf);
-            Assert.False(player.GetComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>().sL.activeSelf);
-            Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>(), c => c.name.StartsWith("male_Ragdoll")).transform;
+            Assert.False(player.GetComponent<PlayerHandler>().sL.activeSelf);
+            Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<RagdollController>(), c => c.name.StartsWith("male_Ragdoll")).transform;
             Assert.True(body.position == ragdoll.position);
-            Assert.Equal(1, DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            Assert.Equal(1, BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
             // The respawn: the page's logout watch (job 1.6's message, sent once the death has raised the flag it polls)
             // sees the flag drop after the respawn wait and sends the player to the site, which starts the game again.
             DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.DFRR28_11b50681f33ce70435cbba036857f7ebc188877e();
@@ -587,8 +587,8 @@ public class Part06Tests
         } finally {
             // The game's statics outlive the run: the next tests start alive.
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
-            DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
             NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
             saved.Clear();
             foreach (var entry in before) saved[entry.Key] = entry.Value;

@@ -151,8 +151,8 @@ public class Part07Tests
     {
         var body = Part07bTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Encode(100f);
+        body.gameObject.AddComponent<EnemyMovement>().enabled = false;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Encode(100f);
         return body;
     }
 
@@ -206,7 +206,7 @@ public class Part07Tests
         // closes in, each hit 25 with its number; the kill's experience goes to the run's score (each hit's share of
         // the type's 50, 12, at the account's band: 7), and its corpse, marked as the player's kill, shows its loot marker.
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 1000);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 1000);
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
         GameObject zombie = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
@@ -220,13 +220,13 @@ public class Part07Tests
         Assert.False(zombie.activeSelf);
         // Job 2.5: its death counts the kill on the first scene's stat tracker.
         Assert.Equal(1, StatTracker.instance.getStreak());
-        Assert.All(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.damageNumberPool, number => Assert.Equal(25f, number.GetComponent<DamagePopup>().damageValue));
+        Assert.All(ObjectPooling.instance.damageNumberPool, number => Assert.Equal(25f, number.GetComponent<DamagePopup>().damageValue));
         Assert.Equal(score + 28, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
-        var corpse = Assert.Single(Object.FindObjectsOfType<DFRR28_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+        var corpse = Assert.Single(Object.FindObjectsOfType<RagdollController>());
         for (int frame = 0; frame < 300 && Object.FindObjectsOfType<EnemyLootMarker>().Length == 0; frame++)
             PlayerLoop.RunFrame();
         Assert.Same(corpse, Assert.Single(Object.FindObjectsOfType<EnemyLootMarker>()).enemyRagdoll);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
     }
 
     // Jobs 7.2, 8.4: the pistol's hit scan runs with the weapon's layer mask (GetLayerMask), its shot's hit multiplier
@@ -245,7 +245,7 @@ public class Part07Tests
         for (int frame = 0; frame < 10 && weapon.GetSlotAmount(1) == 3; frame++) PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(2);
-        Assert.Equal(87.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(87.5f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
 
     // Job 7.4 from the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
@@ -263,7 +263,7 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         // The lone target takes 0.7 of the blast: 25 x 5 x 0.7 = 87.5 off its 100.
-        Assert.Equal(12.5f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(12.5f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.Equal(2, weapon.GetSlotAmount(3));
     }
 
@@ -281,13 +281,13 @@ public class Part07Tests
         PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
         var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         Assert.NotNull(GameObject.Find("grenadeExplosion(Clone)"));
-        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
     // Job 7.3 from the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
@@ -310,24 +310,24 @@ public class Part07Tests
         // A zombie of the enemy pool handed out 4 ahead, held still.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
         var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
         Input.SetButton(Fire, false);
         Assert.Equal(2, weapon.GetSlotAmount(1));
-        GameObject projectile = Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.flameProjectilePool);
+        GameObject projectile = Assert.Single(ObjectPooling.instance.flameProjectilePool);
         Assert.True(projectile.activeSelf);
-        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         PlayerLoop.RunFrames(60);
         Assert.False(projectile.activeSelf);
-        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.True(body.elementalEffectActive);
         Assert.InRange(body.elementalDurationTimer, 2f, 3f);
-        Assert.Equal(0.5f, body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().speedFactor);
+        Assert.Equal(0.5f, body.GetComponent<EnemyMovement>().speedFactor);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(30);
         Input.SetButton(Fire, false);
-        Assert.Same(projectile, Assert.Single(DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.flameProjectilePool));
+        Assert.Same(projectile, Assert.Single(ObjectPooling.instance.flameProjectilePool));
         Assert.True(projectile.activeSelf);
         // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
         Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
@@ -368,19 +368,19 @@ public class Part07Tests
         // A zombie of the enemy pool handed out 1.5 ahead, held still.
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
         var body = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = false;
+        body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(5);
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(70);
-        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         Assert.False(weapon.sMB.activeSelf);
         // Let go, the zombie comes to arm's length and swings: the player's parts are no obstacle to its forward ray (the
         // ground contact's solid box was: it refused each swing, its guard reporting every frame).
-        int reports = DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount;
-        body.GetComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>().enabled = true;
+        int reports = IntegrityGuard.reportCount;
+        body.GetComponent<EnemyMovement>().enabled = true;
         PlayerLoop.RunFrames(200);
-        Assert.Equal(reports, DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount);
+        Assert.Equal(reports, IntegrityGuard.reportCount);
     }
     // Job 7.5 from the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player
@@ -394,7 +394,7 @@ public class Part07Tests
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         var motor = player.GetComponent<PlayerMovement>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        float Health() => float.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        float Health() => float.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         float start = Health();
         PlayerLoop.RunFrames(20);
         Assert.Equal(start, Health());
@@ -421,14 +421,14 @@ public class Part07Tests
     {
         PlayerLoop.Reset();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0] = 0;
         try {
             Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
                 "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
-            float Health() => float.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+            float Health() => float.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
             Assert.Equal(20f, Health());
             for (int frame = 0; frame < 600 && Health() >= 10; frame++)
             {
@@ -467,7 +467,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(30);
         Assert.Equal(3, weapon.GetSlotAmount(2));
         // Three hits of a third of the shot's 25 each.
-        Assert.Equal(75f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
+        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
     // Job 7.6 from the start: the heat glow on the placed player's weapon model warms up while the weapon fires
     // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second); its barrel spins while it fires and stops

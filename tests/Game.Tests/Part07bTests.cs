@@ -33,7 +33,7 @@ public class Part07bTests
         // An enemy beside the blast, full health 100.
         var body = Enemy(new Vector3(1f, 0f, 0f));
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
         // The explosion: a trigger sphere on a kinematic body with its detonator.
         var blast = new GameObject("Explosion");
         blast.AddComponent<SphereCollider>().isTrigger = true;
@@ -48,7 +48,7 @@ public class Part07bTests
         PlayerLoop.RunFrames(30);
         Assert.True(detonator.lastExplodeTime >= 0f);
         // One target takes 0.7 of the blast: 10 x 5 x 0.7 = 35 off its health.
-        float health = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+        float health = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
         Assert.Equal(65f, health, 3);
         Assert.Equal(0, explosion.doHitTimes);
     }
@@ -58,7 +58,7 @@ public class Part07bTests
         PlayerLoop.Reset();
         // An enemy with its movement (held still: no target to walk to).
         var body = Enemy(new Vector3(0.5f, 0f, 0f));
-        var movement = body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        var movement = body.gameObject.AddComponent<EnemyMovement>();
         movement.enabled = false;
         body.movementComp = movement;
         // The zone a weapon leaves: 2 s of life, a 3 s slow of 0.4, radius 1.
@@ -95,8 +95,8 @@ public class Part07bTests
         // Damage numbers on (the saved setting the settings load at their start).
         PlayerPrefs.SetInt(SettingsKeys.DamageNumbers(), 1);
         new GameObject("Settings").AddComponent<SettingsManager>();
-        var pools = new GameObject("Pools").AddComponent<DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3>();
-        DFRR28_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance = pools;
+        var pools = new GameObject("Pools").AddComponent<ObjectPooling>();
+        ObjectPooling.instance = pools;
         pools.damageNumberPrefab = new GameObject("Number");
         pools.damageNumberPrefab.AddComponent<DamagePopup>();
         pools.damageNumberPrefab.SetActive(false);
@@ -105,14 +105,14 @@ public class Part07bTests
         var enemy = body.gameObject;
         var attack = enemy.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
         attack.enabled = false;
-        var mover = enemy.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        var mover = enemy.AddComponent<EnemyMovement>();
         mover.enabled = false;
         body.movementComp = mover;
         enemy.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var root = enemy.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[enemy.GetInstanceID()] = root;
         // The shooter's weapon (held, not running) keeps the hit counts; slot 2 is in hand.
@@ -125,7 +125,7 @@ public class Part07bTests
         Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 10f));
         DFRR28_7c91cf23055a4e5e987ccf19424aa95610fdfdbb.DFRR28_9834f49fc950eade9bdbfb147c70a9f192f1346c(hit, 0, 30f, 1, Vector3.forward, Vector3.forward, 1f, 1, 1f, weapon, new Dictionary<string, string>());
         PlayerLoop.RunFrame();
-        Assert.Equal(70f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(70f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         var number = Assert.Single(pools.damageNumberPool).GetComponent<DamagePopup>();
         Assert.Equal(30f, number.damageValue);
         Assert.Equal(1, weapon.currentWeaponHitCount);
@@ -144,7 +144,7 @@ public class Part07bTests
         var player = new GameObject("Player");
         player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         player.AddComponent<BoxCollider>();
-        cache.cached_player0Handler = player.AddComponent<DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+        cache.cached_player0Handler = player.AddComponent<PlayerHandler>();
         // Player 0 in its slot and inside the map, as the spawn enters it (each physics step the handler removes a copy
         // its slot does not hold and moves the player back inside 10..192).
         NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
@@ -153,9 +153,9 @@ public class Part07bTests
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
         // The slime and its trap: a trigger box on a kinematic body, over the player.
         var slime = new GameObject("Slime");
         slime.AddComponent<SlimeController>();
@@ -168,7 +168,7 @@ public class Part07bTests
         var trap = trapObject.AddComponent<SlimeTrap>();
         trap.StartHit(20f, 0);
         PlayerLoop.RunFrames(5);
-        Assert.Equal("80", DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        Assert.Equal("80", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
     }
     // Job 7.5, a hit zone (_3c741c2c, its wake, lifetime step and contacts from osirisShot): set off under its player,
     // it collects the enemy it overlaps and, after its three physics steps, hits it once and goes out.
@@ -182,7 +182,7 @@ public class Part07bTests
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         var body = Enemy(new Vector3(0f, 0f, 2f));
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        var mover = body.gameObject.AddComponent<DFRR28_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+        var mover = body.gameObject.AddComponent<EnemyMovement>();
         mover.enabled = false;
         body.movementComp = mover;
         var attack = body.gameObject.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
@@ -191,7 +191,7 @@ public class Part07bTests
         var root = body.gameObject.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
         // The zone under its player's weapon: a trigger box on a kinematic body, hidden by its wake.
@@ -214,12 +214,12 @@ public class Part07bTests
         zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 0, false, 0, -1, null, 1f);
         Assert.True(zoneObject.activeSelf);
         PlayerLoop.RunFrames(2);
-        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         PlayerLoop.RunFrames(3);
         Assert.False(zoneObject.activeSelf);
-        Assert.Equal(80f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(80f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         PlayerLoop.RunFrames(10);
-        Assert.Equal(80f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(80f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
     // The same zone set off for a chainsaw-style weapon with no length attribute takes the fixed 1.65 by 1.65 footprint
     // on its first use (the flag is read by the resize, so it must be in place before it).

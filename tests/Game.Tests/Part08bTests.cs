@@ -19,7 +19,7 @@ public class Part08bTests
     // after these do not expect them.
     private static void RestoreHealth()
     {
-        DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
+        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
     }
@@ -90,7 +90,7 @@ public class Part08bTests
         var siren = Object.FindObjectsOfType<DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941>()[0];
         ParticleEmitter spray = siren.vEm;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         int before = playerHealth();
         bool sprayed = false;
         for (int frame = 0; frame < 400 && playerHealth() == before; frame++)
@@ -135,7 +135,7 @@ public class Part08bTests
         StartGame("--enemy", "frostSiren,50,145");
         var siren = Object.FindObjectsOfType<DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a>()[0];
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        System.Func<int> playerHealth = () => int.Parse(DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         int frame = 0;
         for (; frame < 300 && !siren.snowScreamStart.activeSelf; frame++)
             PlayerLoop.RunFrame();
@@ -167,8 +167,8 @@ public class Part08bTests
         PlayerLoop.RunFrames(2);
         RiotShield_ZED_Base armour = (RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base));
         var body = armour.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        Assert.Equal(60f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(armour.maxArmourHealth), 3);
-        Assert.Equal(50f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(armour.armourInstaBreak), 3);
+        Assert.Equal(60f, SecureValue.Decode(armour.maxArmourHealth), 3);
+        Assert.Equal(50f, SecureValue.Decode(armour.armourInstaBreak), 3);
         Assert.True(armour.riotShieldGO.activeInHierarchy);
         var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         System.Action<float> shoot = damage =>
@@ -184,7 +184,7 @@ public class Part08bTests
         Assert.True(armour.armourBroken);
         PlayerLoop.RunFrame();
         Assert.False(armour.riotShieldGO.activeSelf);
-        Assert.Equal(100f, DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, new Vector3(52f, 0f, 150f), Quaternion.identity, "", 0, false, 0);
         body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(100f, Vector3.zero, 0f, null, null, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
         PlayerLoop.RunFrames(30);

@@ -2,11 +2,9 @@ using UnityEngine;
 using Xunit;
 using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using Difficulty = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-using BarricadeStore = DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f;
-using IntPrefs = DFRR28_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using IntPrefs = SecureValue;
 using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-using EventSettings = DFRR28_3cc188184f6c5ef3a1ab9615761d610185985a65;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 
 // Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
@@ -47,11 +45,11 @@ public class Part09Tests
             PlayerLoop.RunFrames(610);
             Assert.Equal(1, PlayerData.teleportAdjusted);
             Assert.Equal(100.6f, SceneCache.instance.cached_player0.transform.position.x, 1);
-            DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+            IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
             var committed = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             committed["p09.tampered"] = "1";
             PlayerLoop.RunFrames(340);
-            Assert.True(DFRR28_44d3aa64dd947468aa9865498be2e36d6b5df12f.reportCount > 0);
+            Assert.True(IntegrityGuard.reportCount > 0);
             committed.Remove("p09.tampered");
         } finally {
             DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 0;

@@ -1,5 +1,5 @@
 // AI_Blaster2: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
-// attack _54992ccd's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
+// attack EnemyMelee's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
 // (enemyAttributes, _a111f9d1), the movement, its own rigidbody (heldBody, _12c2233a), the AI helper (recoveryEffect,
 // _eb0b9493), the grabbed player (grabbedPlayer, _082385de), the attack rate (animSpeed, _62162e22) and the reach
 // (attackRange, _27b495c4).

@@ -1,4 +1,4 @@
-// BaseEnemyAnimations (a readable copy of the movement _4989da2d's once-a-second distance check dt, which the movement
+// BaseEnemyAnimations (a readable copy of the movement EnemyMovement's once-a-second distance check dt, which the movement
 // runs): the movement's fields its code uses under the same names, and its head turn, which no file holds.
 using UnityEngine;
 

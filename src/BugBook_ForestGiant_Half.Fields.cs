@@ -2,7 +2,7 @@
 // of the siren _59650806's vomit and scream (its fields by the same steps): the root (gameManager, the siren's
 // _94d1acf7), the movement, the body (enemyStatus, _a111f9d1), the vomit box (vomitDamage, _cc03c9d4) and its
 // emitter, the vomit cool-down and its preset (lastScale, defaultScale), the enemy manager's clips, rush and alert
-// (enemyManager, Difficulty) and the protected values' decode and key (damageScaler, _52bb3c81).
+// (enemyManager, Difficulty) and the protected values' decode and key (damageScaler, SecureValue).
 using UnityEngine;
 
 public partial class BugBook_ForestGiant_Half

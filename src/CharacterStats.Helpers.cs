@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // CharacterStats: the members its parts use and no file holds, typed from their use. Its second part
-// (CharacterStats.Death.cs) is the readable copy of the handler _48bd2420's death routine: its fields are the handler's
+// (CharacterStats.Death.cs) is the readable copy of the handler PlayerHandler's death routine: its fields are the handler's
 // (the body and its voice, the manifest, the rigidbody and collider, the dead flag and death stamp), its parts the
 // handler's (the animator's bodies, the bandit record's loot share, the four parts told of the death), its helpers the
 // calls the routine makes in their place.

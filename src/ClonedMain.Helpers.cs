@@ -1,4 +1,4 @@
-// ClonedMain: a readable copy of the welcome and shop page routines that the barricade store _4839cf49 holds
+// ClonedMain: a readable copy of the welcome and shop page routines that the barricade store BarricadeStore holds
 // (its .3 part: the first-use mark, the external page's open and close, the refresh). Built as its own class;
 // nothing calls it, the game runs the store's. The names it uses stand for the store's and its partners':
 // its flags are the store's (first-use mark, page allowed, page closed), its saved values the protected

@@ -72,8 +72,8 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
 
     internal sealed partial class ng
     {
-        // The damage pass after the hit window is the explosion coroutine of DFRR28_6f12b8b8 (its enumerator has
-        // the same twenty fields in the same order): a DFRR28_6f12b8b8 on this explosion's object, given this
+        // The damage pass after the hit window is the explosion coroutine of DelayedExplosion (its enumerator has
+        // the same twenty fields in the same order): a DelayedExplosion on this explosion's object, given this
         // explosion's values, runs it as written; its closing reset of the hit count is this explosion's.
         internal sealed partial class nh
         {

@@ -39,7 +39,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785
     internal sealed partial class gm
     {
         // The damage pass after the hit window: this class's own routine (DFRR28_46baf8b5, the same pass as the
-        // explosion coroutine of DFRR28_6f12b8b8), stepped through: damage, a frame, three seconds, then the end.
+        // explosion coroutine of DelayedExplosion), stepped through: damage, a frame, three seconds, then the end.
         internal sealed partial class gn
         {
             private System.Collections.IEnumerator pass;

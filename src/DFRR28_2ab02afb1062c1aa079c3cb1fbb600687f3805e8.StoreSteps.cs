@@ -1,6 +1,6 @@
 // The map travel class (A): the members its code uses and no file of this class holds: the scratch values its
 // routines write and read back and the protected values its integrity check compares, typed from their use (as its
-// look-alikes, the barricade store _4839cf49 and _fe0b937c, declare theirs), and the routines no file holds.
+// look-alikes, the barricade store BarricadeStore and _fe0b937c, declare theirs), and the routines no file holds.
 using System.Collections;
 using UnityEngine;
 

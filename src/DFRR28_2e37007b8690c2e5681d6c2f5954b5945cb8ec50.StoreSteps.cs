@@ -1,5 +1,5 @@
 // The area controller (B): the members its code uses and no file of this class holds. Its look-alikes (the
-// barricade store _4839cf49 and _fe0b937c) hold routines of the same names; these follow them.
+// barricade store BarricadeStore and _fe0b937c) hold routines of the same names; these follow them.
 using System.Collections;
 
 public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50

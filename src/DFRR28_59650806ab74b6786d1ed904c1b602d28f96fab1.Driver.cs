@@ -1,4 +1,4 @@
-// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 (a siren attack): its driver, which no file of it holds, as the melee attack _54992ccd runs its
+// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 (a siren attack): its driver, which no file of it holds, as the melee attack EnemyMelee runs its
 // own (EnemyController.Update and CheckAttack; the timed loop _adf3a204 with its scream and vomit checks, which
 // AI_Follow_CringeState and attack_lightning_ticked copy): each frame the refresh and the attack check (its swing hd when
 // the chosen player stands ahead in reach with nothing solid between) and the vomit's cool-down; from its coming into

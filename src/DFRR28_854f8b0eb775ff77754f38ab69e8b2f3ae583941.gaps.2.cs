@@ -1,5 +1,5 @@
 // DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 (a siren attack with no swing): its wake and driver, which no file of it holds, as the
-// siren _59650806's wake and the melee attack _54992ccd's driver run (EnemyAttackBehaviour.Awake, EnemyController.Update;
+// siren _59650806's wake and the melee attack EnemyMelee's driver run (EnemyAttackBehaviour.Awake, EnemyController.Update;
 // the timed loop _adf3a204 with its scream and vomit checks, which AI_Follow_CringeState copies): the refresh each
 // frame and the vomit's cool-down; from its coming into play a loop every 0.35 s renews the chosen player's key, runs
 // the scream check (ScreamAttack, when its prefab calls for screams) and the vomit check (VomitAttack), and its

@@ -13,7 +13,7 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngi
     public GlobalPlayerManifest DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
     public bool DFRR28_b99a807c65de49d05d51ce5430889519591261bc;
 
-    // A remote player's death and return (its sync, _53614eac): the body takes its other (dead)
+    // A remote player's death and return (its sync, RemotePlayerSync): the body takes its other (dead)
     // texture, and its own again.
     public virtual void DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6(object temp, object unused)
     {

@@ -61,7 +61,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
         DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
     }
 
-    // The death stamp's integrity check, as the player death class (_48bd2420) does it: a stamp that
+    // The death stamp's integrity check, as the player death class (PlayerHandler) does it: a stamp that
     // no longer matches the stored time is reported.
     public virtual void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c()
     {

@@ -10,12 +10,12 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2
     public string[] itemIds;
 
     // The status level (0..4) and its on flag the score board reads for an NPC slot, as for a remote
-    // player's sync (_53614eac).
+    // player's sync (RemotePlayerSync).
     public int DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
     public bool DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
 
     // The switch-off with the shared password (the dead player's handler tells its components), as the
-    // remote sync (_53614eac) and the aim cursor (_66d0f442) take it.
+    // remote sync (RemotePlayerSync) and the aim cursor (_66d0f442) take it.
     public bool disabled;
 
     public virtual void DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)

@@ -245,7 +245,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     }
 
     // The damage a readable siren copy (AD_DrifterFrostiger_allied) hands its vomit box and area blasts: the protected
-    // value decoded, as its twin, the siren _59650806, hands them DFRR28_52bb3c81's decode _14a1e647.
+    // value decoded, as its twin, the siren _59650806, hands them SecureValue's decode _14a1e647.
     public static float ScaleDamage(float damage)
     {
         return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);

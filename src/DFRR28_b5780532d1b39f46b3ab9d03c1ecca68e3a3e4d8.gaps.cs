@@ -236,7 +236,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         FireProjectile(shotData, shotIndex);
     }
 
-    // What a remote player's sync (_53614eac) does with its weapon: select the slot its update names,
+    // What a remote player's sync (RemotePlayerSync) does with its weapon: select the slot its update names,
     // and start or stop firing with its action state (the same key test as StartFire).
     public virtual void DFRR28_430b7e125476a5894326d20d8c76804fec900f6c(int slot, object temp)
     {
@@ -255,7 +255,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // The switch-off with the shared password (the dead player's handler tells its components), as the
-    // remote sync (_53614eac) and the aim cursor (_66d0f442) take it.
+    // remote sync (RemotePlayerSync) and the aim cursor (_66d0f442) take it.
     public bool disabled;
 
     public virtual void DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)

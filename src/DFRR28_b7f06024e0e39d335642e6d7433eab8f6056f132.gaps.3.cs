@@ -1,5 +1,5 @@
 // DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 (the grab attack): its driver, which no file of it holds, as the melee
-// attack _54992ccd runs its own (EnemyController.Update and CheckAttack; the timed loop _adf3a204 that
+// attack EnemyMelee runs its own (EnemyController.Update and CheckAttack; the timed loop _adf3a204 that
 // AI_Follow_CringeState and attack_lightning_ticked copy): each frame the refresh and the attack check, a swing
 // (_37a1a0d6, which grabs the player for a frost kind and lets it go at its end) when the chosen player stands ahead in
 // reach with nothing solid between; from its coming into play a loop every 0.35 s (faster at a higher attack rate)

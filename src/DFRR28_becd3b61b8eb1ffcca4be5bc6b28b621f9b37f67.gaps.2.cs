@@ -1,5 +1,5 @@
 // DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 (a siren attack): its wake and driver, which no file of it holds, as the siren _59650806's
-// wake and the melee attack _54992ccd's driver run (EnemyAttackBehaviour.Awake, EnemyController.Update; the timed loop
+// wake and the melee attack EnemyMelee's driver run (EnemyAttackBehaviour.Awake, EnemyController.Update; the timed loop
 // _adf3a204 with its scream and vomit checks, which AI_Follow_CringeState copies): each frame the refresh and the attack
 // check (its swing le when the chosen player stands ahead in reach with nothing solid between) and the vomit's
 // cool-down; from its coming into play a loop every 0.35 s renews the chosen player's key, runs the scream check

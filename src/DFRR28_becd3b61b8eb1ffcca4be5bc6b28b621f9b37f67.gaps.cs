@@ -90,7 +90,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         return (value - SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66;
     }
 
-    // Back to a clean state for reuse, as its movement's reset (_4989da2d) does for the body: no
+    // Back to a clean state for reuse, as its movement's reset (EnemyMovement) does for the body: no
     // attack running, vomit box and emitter off (as the stun interrupt switches them), and the
     // movement reset with it.
     public virtual void DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9()

@@ -66,7 +66,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
 
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
 
-    // The refresh the melee attack _54992ccd has: target, player index and look point from the
+    // The refresh the melee attack EnemyMelee has: target, player index and look point from the
     // movement, fade from the root; defaults when either is missing.
     public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636()
     {

@@ -1,5 +1,5 @@
 // DreadfulFrostbiteSiren1 (a readable copy of the siren _b13742e9's field block, whose vomit the melee attack
-// _54992ccd runs): the identifier its block starts from, which no file of it holds (the siren's hidden player key).
+// EnemyMelee runs): the identifier its block starts from, which no file of it holds (the siren's hidden player key).
 public partial class DreadfulFrostbiteSiren1
 {
     private static class SnowPrototype

@@ -1,4 +1,4 @@
-// EnemyAttack (a readable copy of the melee attack _54992ccd's swing, which the melee attack runs): fields its code uses
+// EnemyAttack (a readable copy of the melee attack EnemyMelee's swing, which the melee attack runs): fields its code uses
 // and no file of it holds, typed from their use, in the swing's order (the swing's own names are in its comments), and
 // the attack clip names.
 using UnityEngine;

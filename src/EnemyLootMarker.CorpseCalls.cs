@@ -1,4 +1,4 @@
-// EnemyLootMarker: the members its caller uses under the names the corpse (_5421f40f) calls them by, which it calls
+// EnemyLootMarker: the members its caller uses under the names the corpse (RagdollController) calls them by, which it calls
 // on the marker script of the pool's loot marker (the weapon effects pool's _729f7d46).
 public partial class EnemyLootMarker
 {

@@ -327,7 +327,7 @@ public partial class EnemyMovement
         }
     }
 
-    // Whether the enemy is on its way (the footsteps of its sounds, _6868927d): it has a target it has not reached.
+    // Whether the enemy is on its way (the footsteps of its sounds, EnemySounds): it has a target it has not reached.
     public virtual bool DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92()
     {
         return target && !IsWithinReach();

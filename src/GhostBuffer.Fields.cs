@@ -1,4 +1,4 @@
-// GhostBuffer: the readable copy of the handler _48bd2420's wake and its name and slot setup (as Player.cs is, under
+// GhostBuffer: the readable copy of the handler PlayerHandler's wake and its name and slot setup (as Player.cs is, under
 // other names): its fields typed from their use, its components the handler's (GlobalUsings: the weapon, the NPC
 // controller, the bandit record, the movement, the aim cursor, the remote sync, the animator and the appearance, by
 // their place in the wake), the scratch values its steps write and read back, and its helpers: the saved values, the

@@ -207,7 +207,7 @@ global using ScreamTrigger = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 global using MonsterMovement = EnemyMovement;
 global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-// EnemyLootMarker: the corpse it marks (its ragdoll, _5421f40f) and the map manager whose circle prefab it copies (the
+// EnemyLootMarker: the corpse it marks (its ragdoll, RagdollController) and the map manager whose circle prefab it copies (the
 // HUD manager, which the HUD hands its map prefabs).
 global using Ragdoll = RagdollController;
 global using MapManager = HUDManager;
@@ -404,7 +404,7 @@ global using State = System.String;
 global using StatsTracker = StatTracker;
 global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // BanditUnit's aim visuals: its accuracy cone is the enemy aim cone (EnemyAimConeVisualizer: the same colours, width
-// and line from the object forward), its grenade ring the circle _6277ef9b (radii, colours, followed object, owner).
+// and line from the object forward), its grenade ring the circle CircleLineRenderer (radii, colours, followed object, owner).
 global using AccuracyCone = EnemyAimConeVisualizer;
 // The event box spawner (EventBoxSpawner) reaches the scene cache as AssetManager.
 global using AssetManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;

@@ -1,4 +1,4 @@
-// HumanCharacter: the readable copy of the handler _48bd2420's death routine (its generator nl: the death sound, the
+// HumanCharacter: the readable copy of the handler PlayerHandler's death routine (its generator nl: the death sound, the
 // corpse, the loot roll, the push, the parts told, the dead flags and the local player's death screen). Its fields are
 // the handler's (the voice, the manifest, the rigidbody and collider, the dead flag and death time), its parts the
 // handler's (the animator's bodies, the bandit record's loot share, the four parts told of the death); the scratch

@@ -1,5 +1,5 @@
 // MonsterSync: a readable copy of a networked monster's fixed step (its state, stalk point and position shared
-// through the unit registry, as the enemy movement _4989da2d and Difficulty's registry keep them); nothing puts it
+// through the unit registry, as the enemy movement EnemyMovement and Difficulty's registry keep them); nothing puts it
 // on an object. Its own fields, typed from their use; the services it names read the game's: agents Difficulty's
 // registry of unit values, networkObjectService NetworkSettings' player slots and the handler's names, lobby the
 // handler, localAccount the multiplayer client, currentLevel the loaded level.

@@ -1,5 +1,5 @@
 // Monster_FireKraken: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
-// melee attack _54992ccd's wake (Awake, FireKrakenAwake) and of the attacks' reset for reuse (InitializeFromUnityScript,
+// melee attack EnemyMelee's wake (Awake, FireKrakenAwake) and of the attacks' reset for reuse (InitializeFromUnityScript,
 // the steps SirenFrostbiteAgent.ResetState holds), its fields by the same steps: the prefab's emitter, vomit box, torso,
 // callback flag and reaches, the protected values and their check copies (RandomUtil.Range, getRandomPositionRange),
 // the root (monsterAttributes, _94d1acf7), the movement, the body (monster, _a111f9d1), the AI helper (monsterStatus,

@@ -1,5 +1,5 @@
 // NPCVomitAttack: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
-// melee attack _54992ccd's wake, refresh and Update (as AI_SProta's InitializeBoss), its fields by the same steps: the
+// melee attack EnemyMelee's wake, refresh and Update (as AI_SProta's InitializeBoss), its fields by the same steps: the
 // prefab's emitter, vomit box, torso, callback flag and reaches (vEm, vBx, animationTorso, cCall, aRad, vRad), the
 // protected swing and vomit damages with their check copies (attackCooldown/attackDelay, vomitCooldown/vomitDelay),
 // the vomit cool-down (attackWarmup), the root (fadeComp, _94d1acf7), the movement, the body (animationComp,

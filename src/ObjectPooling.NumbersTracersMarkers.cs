@@ -26,7 +26,7 @@ public partial class ObjectPooling
         return DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(tracerPool, tracerPrefab, tracerPoolHolder).GetComponent<Assets.Scripts.BulletTracer>();
     }
 
-    // The loot markers a searchable body (the corpse, _5421f40f) shows: the marker script of a free one of
+    // The loot markers a searchable body (the corpse, RagdollController) shows: the marker script of a free one of
     // its pool or of a new copy, which the corpse places and later removes; none without a prefab.
     public List<GameObject> lootMarkerPool = new List<GameObject>();
     public GameObject lootMarkerPrefab;

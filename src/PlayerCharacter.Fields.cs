@@ -1,5 +1,5 @@
 // PlayerCharacter: two readable copies in one class (PlayerCharacter.cs: the stats routine CharacterPropertySetter holds and
-// the spawn runs; PlayerCharacter.Wake.cs: the handler _48bd2420's wake and its name and slot setup). Its fields are typed
+// the spawn runs; PlayerCharacter.Wake.cs: the handler PlayerHandler's wake and its name and slot setup). Its fields are typed
 // from their use; its components are the player's (GlobalUsings: the animator, the aim cursor, the weapon, the bandit
 // record, the appearance and the remote sync, as the handler's wake has them); its helpers are the ones the running
 // routine calls in their place: the saved profile (ProfileStore) and the run's store (SessionStats, the

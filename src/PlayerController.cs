@@ -317,7 +317,7 @@ public partial class PlayerController : MonoBehaviour {
         public string GetName() { return name; }
     }
 
-    // Reports moves to the player table (NetworkSettings). The step is the enemy movement's (_4989da2d.3, same
+    // Reports moves to the player table (NetworkSettings). The step is the enemy movement's (EnemyMovement.Step, same
     // stuck check, probe and half step), which wraps its move in its registry's position check and capture
     // (_b4179851, _3de25b00): here NetworkSettings' for the player slot, with player 0's travelled distance
     // (_ae65d325, which nothing else calls) between move and capture. The capture (ConstrainCharacterToMap) stores
@@ -349,7 +349,7 @@ public partial class PlayerController : MonoBehaviour {
     }
 
     // The items of the map by their keys. UpdateRunFade is IntPrefs' _06c2f67e, which the enemy step
-    // (_4989da2d.3) calls at the same places, twice after each MovePosition.
+    // (EnemyMovement.Step) calls at the same places, twice after each MovePosition.
     [Serializable]
     public class MoveTracker {
         public System.Collections.Generic.Dictionary<string, object> items = new System.Collections.Generic.Dictionary<string, object>();

@@ -60,7 +60,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
             }
         }
         // The motor's wall probe 0.7 above the target (radius 0.25), as its readable copy (PlayerController.MovePlayer)
-        // and the enemy step (_4989da2d.3) take it: a blocked step is tried at half length, and if that is blocked too
+        // and the enemy step (EnemyMovement.Step) take it: a blocked step is tried at half length, and if that is blocked too
         // the player stays.
         Vector3 target = transform.position + dir * speed * time;
         bool blocked = IsSpaceBlocked(target + new Vector3(0, 0.7f, 0), 0.25f);

@@ -13,7 +13,7 @@ public partial class ReactorText
     // The money readout's key is the account's money (the status display's cash text reads it).
     public static string reactorGetGoalControl() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f1d840904f4d563f2201fa4d78f38f390fced132f();
     // The food gauge's maximum grows with the account's stat that the experience reward's band limit grows with, by
-    // the same 50 + 1.5 per point (_4839cf49's reward scaling); its value is the food counter the main loop's countdown
+    // the same 50 + 1.5 per point (BarricadeStore's reward scaling); its value is the food counter the main loop's countdown
     // lowers every 120 s (_23b203ba's CountdownGenerator).
     public static string reactorGetSideKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f();
     // The third gauge is the armour (the status bars' armour bar has its bands and its hidden state): its value is the

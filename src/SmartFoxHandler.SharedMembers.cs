@@ -359,7 +359,7 @@ public partial class SmartFoxHandler
 	private float activateOffset;
 	private float activateBase;
 
-	// Protected per-slot values that the position sync (DFRR28_53614eac) and the HUD read back through
+	// Protected per-slot values that the position sync (RemotePlayerSync) and the HUD read back through
 	// IntPrefs' decoder; the update of a slot writes them.
 	// The position a slot's update sent (x, z: the update's own, UpdatePlayerData's) and when it came.
 	public float[] DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c { get { return positionZ; } }

@@ -70,7 +70,7 @@ public partial class SpawnRules
     public static int DFRR28_f0fa93846bb8dca65ac5bc539b4ed17dabc01b0f;
     public static float DFRR28_f892e424fcc086636e300cf4a7ffcbabe37ed7cc;
     // The player the trigger part watches for, and the refresh that takes it from the enemy's movement (as
-    // the melee attack _54992ccd's refresh of the same name does).
+    // the melee attack EnemyMelee's refresh of the same name does).
     public UnityEngine.GameObject targetPlayer;
 
     public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636()

@@ -1,4 +1,4 @@
-// SpellCaster (a readable copy of the melee attack _54992ccd's timed loop _adf3a204, which the melee attack runs):
+// SpellCaster (a readable copy of the melee attack EnemyMelee's timed loop _adf3a204, which the melee attack runs):
 // the melee attack's fields its code uses under the same names, and its refresh and checks under its own names: the
 // refresh as the melee attack's, the scream check (CheckPlayerAgro) and vomit check (RecalculateSpellPriorities) the
 // melee attack's on its object, counted twice as theirs count themselves; the values it reads under other names

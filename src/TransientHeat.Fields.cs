@@ -1,4 +1,4 @@
-// TransientHeat (a readable copy of the melee attack _54992ccd's wake and check, which the melee attack runs): fields
+// TransientHeat (a readable copy of the melee attack EnemyMelee's wake and check, which the melee attack runs): fields
 // and steps its code uses and no file of it holds, typed from their use. Its attack and its state setup are the melee
 // attack's on its object.
 using UnityEngine;

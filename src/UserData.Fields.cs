@@ -1,4 +1,4 @@
-// UserData: a readable copy of parts of the player handler _48bd2420 (its PvP status and gender setters, the
+// UserData: a readable copy of parts of the player handler PlayerHandler (its PvP status and gender setters, the
 // camera script it drops when destroyed) with a weapon's gun type and code and a pass check; nothing in the game
 // puts it on an object. Its own fields, typed from their use; GameUtility is the protected values (IntPrefs), the
 // pass code a hidden text (DESIGN.md, "Hidden strings").

@@ -1,4 +1,4 @@
-// The vomit box: the members that need the attack it hangs under (the melee attack DFRR28_54992ccd... or a siren kind's
+// The vomit box: the members that need the attack it hangs under (the melee attack EnemyMelee or a siren kind's
 // own attack script, whose vomit check reads its flag).
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// _Actor: the readable copy of the handler _48bd2420's frame routine (the map bounds, the main player's position record,
+// _Actor: the readable copy of the handler PlayerHandler's frame routine (the map bounds, the main player's position record,
 // stray copies removed) and its two hit entries. Its fields are typed from their use; its helpers are the ones the
 // handler's routines call in their place: the tutorial flags (WorldFlags' play-mode flags), the slot table and its
 // reposition wrap (NetworkSettings'), the main player's record and the hit steps (the barricade store's), the protected

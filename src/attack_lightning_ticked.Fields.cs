@@ -1,4 +1,4 @@
-// attack_lightning_ticked (a readable copy of the melee attack _54992ccd's timed loop _adf3a204, which the melee attack
+// attack_lightning_ticked (a readable copy of the melee attack EnemyMelee's timed loop _adf3a204, which the melee attack
 // runs): the melee attack's fields its code uses under the same names, and its refresh and checks: the refresh as the
 // melee attack's (target and index from the movement, fade from the root), the scream and vomit checks the melee
 // attack's on its object, counted twice as theirs count themselves.

@@ -1,4 +1,4 @@
-// enemyNPC (a variant of the movement _4989da2d, its base Enemy_Default): fields and steps its code uses and neither it
+// enemyNPC (a variant of the movement EnemyMovement, its base Enemy_Default): fields and steps its code uses and neither it
 // nor its base holds, typed from their use.
 using UnityEngine;
 

@@ -276,7 +276,7 @@ public static partial class Program
         FillAssets(prefab.Attach(typeof(Detonator), false));
         var blast = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)prefab.Attach(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a), false);
         FillAssets(blast);
-        // Its ring on the ground (the circle _6277ef9b, owned by the blast), which the blast sizes to its range.
+        // Its ring on the ground (the circle CircleLineRenderer, owned by the blast), which the blast sizes to its range.
         var ring = (CircleLineRenderer)EnemyPart("bloodExplodeCircle", prefab, Vector3.zero).Attach(typeof(CircleLineRenderer), false);
         ring.owner = prefab;
         blast.circleLineRendererBloodExplode = ring;

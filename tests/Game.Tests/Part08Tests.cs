@@ -260,7 +260,7 @@ public class Part08Tests
         var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
         Assert.Equal(4, blasts.Length);
         Assert.All(blasts, b => Assert.Equal(50f, b.explosionDamage));
-        // Job 7.6: each blast's ring (the circle _6277ef9b) is drawn at its range, its fill hidden with nothing to follow.
+        // Job 7.6: each blast's ring (the circle CircleLineRenderer) is drawn at its range, its fill hidden with nothing to follow.
         Assert.All(blasts, b => Assert.Equal(b.explosionRange, b.circleLineRendererBloodExplode.xRadius));
         Assert.All(blasts, b => Assert.Single(System.Linq.Enumerable.Cast<Transform>(b.circleLineRendererBloodExplode.transform), fill => !fill.gameObject.activeSelf));
         Assert.True(int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);

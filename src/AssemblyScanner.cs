@@ -10,9 +10,9 @@ using Array = System.Array;
 [Serializable]
 public class AssemblyScanner : MonoBehaviour {
 	[NonSerialized]
-	public static AssemblyScanner DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+	public static AssemblyScanner instance;
 	[NonSerialized]
-	public static bool DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09;
+	public static bool isReady;
 	string[] trustedAssemblyHashes;
 	Dictionary<string, bool> knownAssemblies;
 	Dictionary<string, string> methodBodyHashes;
@@ -31,10 +31,10 @@ public class AssemblyScanner : MonoBehaviour {
 	public virtual void Awake() {
 		// Keeps a single instance; a later copy destroys its whole GameObject, not only this
 		// component.
-		if ( DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 == null ) {
-			DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 = this;
+		if ( instance == null ) {
+			instance = this;
 		}
-		else if ( DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != this ) {
+		else if ( instance != this ) {
 			UnityEngine.Object.Destroy (this.gameObject);
 		}
 	}
@@ -45,17 +45,17 @@ public class AssemblyScanner : MonoBehaviour {
 		DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed ();
 		thisScript.RegisterLoadedAssemblies ();
 		thisScript.RegisterTrustedMethods ();
-		DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = true;
+		isReady = true;
 	}
 	public virtual void Update() {
 	}
 	public virtual void DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed () {
 		trustedAssemblyHashes = (new string [] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257a117e967c66ed788d2a31442011e083166396f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f ()});
 	}
-	public virtual Dictionary<string, int> DFRR28_8f99f79efce7268413f1dfbde323684b497766bf () {
+	public virtual Dictionary<string, int> GetDetectedAssemblies () {
 		return detectedAssemblies;
 	}
-	public virtual string DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f () {
+	public virtual string BuildReport () {
 		AssemblyScanner thisScript = this;
 		StringBuilder report = new StringBuilder (64);
 		KeyValuePair<string, int> kvp;
@@ -86,7 +86,7 @@ public class AssemblyScanner : MonoBehaviour {
 	/// Marks every detected assembly as acknowledged so the next report leaves it out. Keys are
 	/// copied first because writing to the dictionary while enumerating its keys would throw.
 	/// </summary>
-	public virtual void DFRR28_eacd5b6064493d8d54e80fadfed5a5ff35665e10 () {
+	public virtual void AcknowledgeDetected () {
 		string[] keys = new string[detectedAssemblies.Count];
 		detectedAssemblies.Keys.CopyTo (keys, 0);
 		for (int i = 0; i < keys.Length; i++) {
@@ -264,7 +264,7 @@ public class AssemblyScanner : MonoBehaviour {
 		AssemblyScanner thisScript = this;
 		// Does nothing until Start has built the snapshot, so an early call cannot report every
 		// method as new.
-		if ( !DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 )
+		if ( !isReady )
 			return;
 		Dictionary<string, MethodInfo> currentMethods = new Dictionary<string, MethodInfo> ();
 		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
@@ -355,7 +355,7 @@ public class AssemblyScanner : MonoBehaviour {
 	/// before Start has finished.
 	/// </summary>
 	public virtual void DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7 () {
-		if ( !DFRR28_8c25e40633c79f1b1d470a9ef0c04790c20fee09 )
+		if ( !isReady )
 			return;
 		Assembly[] assemblies = System.AppDomain.CurrentDomain.GetAssemblies ();
 		for (int i = 0; i < assemblies.Length; i++) {

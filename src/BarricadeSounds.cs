@@ -20,7 +20,7 @@ position.y = groundHeight;
 		transform.position = position;
 	}
 
-	public virtual void DFRR28_71b422ab2a7f13f6ea56098173c273f433ec4610 ()
+	public virtual void PlayBreakSound ()
 	{
 // One AudioSource serves every sound, so playing this cuts off whatever was playing before.
 audioComponent.clip = sound_barricadeBreak;
@@ -28,21 +28,21 @@ audioComponent.loop = false;
 audioComponent.Play();
 	}
 
-	public virtual void DFRR28_621bba7c3a84878edcdf9bad3deb1ef4d6c75eb8 ()
+	public virtual void PlayHitSound ()
 	{
 audioComponent.clip = sound_barricadeHit;
 audioComponent.loop = false;
 audioComponent.Play();
 	}
 
-	public virtual void DFRR28_796826a0d65fb99f1d96416e0f0035d824e021db ()
+	public virtual void PlayFinishSound ()
 	{
 audioComponent.clip = sound_barricadeFinish;
 audioComponent.loop = false;
 audioComponent.Play();
 	}
 
-	public virtual void DFRR28_74236ed8b2df898dcd8f3cad2b024b729f9d2193 ()
+	public virtual void PlayBuildSound ()
 	{
 // Loops until another clip replaces it on this one source or the stop method runs.
 audioComponent.clip = sound_barricadeBuild;
@@ -50,7 +50,7 @@ audioComponent.loop = true;
 audioComponent.Play();
 	}
 
-	public virtual void DFRR28_8c1f4155ec4efebe8fe134eefdfa06be7bf11d20 ()
+	public virtual void StopBuildSound ()
 	{
 		// Stops only while the build clip is the current one and playing, so a hit, finish or
 		// break sound already started on this shared source is left alone.

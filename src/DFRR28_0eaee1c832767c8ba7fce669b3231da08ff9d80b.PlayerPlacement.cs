@@ -116,16 +116,16 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 // Resumes in states 3 and 4 skip them, so they run at most once per pass.
                 if ( _state != 3 && _state != 4 )
                 {
-                    if ( (UnityEngine.Object) AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42
+                    if ( (UnityEngine.Object) AssemblyScanner.instance
                              != (UnityEngine.Object) null
                       && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                              1, 7
                          )
                           == 1 )
                     {
-                        AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
+                        AssemblyScanner.instance.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = 20.5f;
-                        AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+                        AssemblyScanner.instance.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c = 70f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675;
                     }
                     WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;

@@ -37,9 +37,9 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     // then rain or snow falls around the player while the weather applied last is rain or snow.
     public virtual void StartAmbientEffects(object first, object second)
     {
-        EffectPools.DFRR28_c8b8de6bb4f5858efc971eed196ad9aefda65df2();
-        EffectPools.DFRR28_eb5ab76e6440634bc6861759b0e89be39a260bce();
-        EffectPools.DFRR28_9fb2c3b84076d12f1de20c0a4b4c55c23e16cf92();
+        EffectPools.SetupBloodPools();
+        EffectPools.SetupRainPools();
+        EffectPools.SetupSnowPool();
         StartCoroutine(AmbientEffectsRoutine());
     }
 
@@ -49,9 +49,9 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         {
             string weather = DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
             if (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
-                EffectPools.DFRR28_a070ed5047a5db9269cd9511a2d291b30d80f64a();
+                EffectPools.SpawnRainDrop();
             else if (weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
-                EffectPools.DFRR28_9f26939c598f77a57d778a446c4f5182e5428b08();
+                EffectPools.SpawnSnowFlake();
             yield return null;
         }
     }

@@ -155,7 +155,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = 176;
         DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5e19f3080bfabc849241501ad28b36435449cb83();
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = 56;
-        SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+        SecureValue.MarkActive();
         DFRR28_a6d8f723f15493591b5bfc28c7540517eca20d3f = 87;
         // The multiplayer reference is taken from the shared instance's cache, so that instance
         // must exist before Start runs.

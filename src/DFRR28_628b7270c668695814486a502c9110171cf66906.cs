@@ -36,7 +36,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
                 // exist. Boo's equality operator is used for the smartFox null test.
                 if (multiplayer != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplayer.smartFox, null)) multiplayer.DisconnectFromMP();
                 IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
-                IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+                IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             }
 
             // This runs on every web-player start, whether or not the host was approved, because
@@ -44,7 +44,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             UnityEngine.Application.ExternalEval(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_254dd6eec2d0566c6a9c828a7b57a743a7f21a3cf());
         }
 
-        IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+        IntegrityGuard.ResetReports();
         DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_6639cc97f769bcd9a72530f39a8ac457c7680697();
         // This is late-bound through the UnityScript runtime, while line 48 calls a method of the
         // same name directly on another type with an extra argument.

@@ -221,7 +221,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 					{
 						IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4b0f9469fa265889445c1b25d90f3e496961e740f(), string.Empty);
 						DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 = (int)(79f + DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295);
-						IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+						IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 						DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 26.25f + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab;
 						result = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>>(null, null);
 					}

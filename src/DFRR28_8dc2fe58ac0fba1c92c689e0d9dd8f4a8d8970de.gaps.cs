@@ -68,7 +68,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
         if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))))
         {
             IntegrityGuard.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de ", (object)1), string.Empty);
-            IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
         }
     }
 

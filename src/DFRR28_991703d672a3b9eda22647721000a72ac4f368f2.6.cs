@@ -198,11 +198,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             private bool PrepareScene()
             {
                 float sceneCode = 86.75f;
-                if ((UnityEngine.Object) AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+                if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
                 {
-                    AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
+                    AssemblyScanner.instance.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = (1.13e2f) * ((5.0e-1f));
-                    AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
+                    AssemblyScanner.instance.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
                     DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 36 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 }
 

@@ -98,7 +98,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 		if (ChecksumMismatch() != 0) {
             checkCounter = ((System.Int32)(checkCounter + 3));
 			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		} else {
             checkCounter = ((System.Int32)(checkCounter + 3));
 		}
@@ -161,7 +161,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
 		// reported.
 		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
 			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
     }
 

@@ -92,7 +92,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                                 if (!ctf.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(css, csq, crv, RuntimeServices.InvokeBinaryOperator("op_Multiply", csy, cry), csz, cta, crw, ctc, ctd, cte)) {
                                     continue;
                                 }
-                                cse = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                                cse = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                                 // Hit effects are placed at a fixed height of 1.5 over the target,
                                 // not at the impact point.
                                 cse.transform.position = new Vector3(css.collider.transform.position.x, 1.5f, css.collider.transform.position.z);
@@ -100,7 +100,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                                 // chosen again in this shot.
                                 ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csm[cso].transform.root.gameObject);
                                 EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
-                                csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                                csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                                 csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                                 csb.ShowLine(csh, csq, Vector3.Distance(csh, css.point));
                                 // The next jump starts from this impact point, which links the
@@ -141,9 +141,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.x, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "x"), ctb))),
                             1.5f,
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.z, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "z"), ctb))));
-                        csc = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                        csc = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                         csc.transform.position = csd;
-                        csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                        csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                         csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                         csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csd), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                         return false;
@@ -156,18 +156,18 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     if (ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
                         return false;
                     }
-                    csa = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
+                    csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                     csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                     csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csv.cmu.collider.transform.position), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                     // A refused first hit still shows an effect, but it does not start a chain.
                     if (!ctf.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(csv.cmu, csw, crv, csy, csz, cta, ctb, ctc, ctd, cte)) {
                         cse = null;
-                        cse = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                        cse = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                         cse.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                         return false;
                     }
                     csf = null;
-                    csf = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130);
+                    csf = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                     csf.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                     // The first target is recorded so that no jump returns to it.
                     ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csv.cmu.collider.transform.root.gameObject);

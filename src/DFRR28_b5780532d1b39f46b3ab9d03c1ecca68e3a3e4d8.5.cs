@@ -285,11 +285,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     // The pooled tracer is fetched from a pool on the shared singleton instance,
                     // so that instance must exist before a shot is shown.
                     var gameObject = ObjectPooling.instance
-                        .DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(
+                        .TakeFromPool(
                             ObjectPooling.instance.cryostormTracerPool,
                             ObjectPooling.instance.cryostormTracerPrefab,
                             ObjectPooling.instance
-                                .DFRR28_338284616adfc5517f3661a9b97e8d750c563ab7);
+                                .cryostormTracerPoolHolder);
                     DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f = DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f +
                                                                       DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399;
                     // The pooled tracer is placed at the transform below, not at the helper

@@ -148,6 +148,6 @@ public partial class DeadPlayer
     private static class DebugLog
     {
         public static void Err(object message, string detail) { IntegrityGuard.Err(message.ToString(), detail); }
-        public static void PlaySfx(string notice) { IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(notice); }
+        public static void PlaySfx(string notice) { IntegrityGuard.LogNotice(notice); }
     }
 }

@@ -8,19 +8,19 @@ using UnityScript.Lang;
 public partial class EffectPools : MonoBehaviour
 {
 	[NonSerialized]
-	public static object DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb;
+	public static object effectManifest;
 
 	[NonSerialized]
-	public static GameObject[] DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5;
+	public static GameObject[] bloodEmitter;
 
 	[NonSerialized]
-	public static ParticleSoundEffect[] DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8;
+	public static ParticleSoundEffect[] bloodEmitterEffect;
 
 	[NonSerialized]
 	public static GameObject[] bloodDecal;
 
 	[NonSerialized]
-	public static QuadTimeout[] DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6;
+	public static QuadTimeout[] bloodDecalTimeout;
 
 	[NonSerialized]
 	public static int DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93;
@@ -35,25 +35,25 @@ public partial class EffectPools : MonoBehaviour
 	public static GameObject[] rainDrop;
 
 	[NonSerialized]
-	public static dl[] DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15;
+	public static dl[] rainDropScript;
 
 	[NonSerialized]
-	public static int DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267;
+	public static int rainDropIndex;
 
 	[NonSerialized]
 	public static GameObject[] toxicRainDrop;
 
 	[NonSerialized]
-	public static dl[] DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901;
+	public static dl[] toxicRainDropScript;
 
 	[NonSerialized]
-	public static GameObject[] DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a;
+	public static GameObject[] snowFlake;
 
 	[NonSerialized]
-	public static DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[] DFRR28_099ed894d5a729f055cea923d659459912c73748;
+	public static DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[] snowFlakeScript;
 
 	[NonSerialized]
-	public static int DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5;
+	public static int snowFlakeIndex;
 
 	[NonSerialized]
 	public static GameObject[] DFRR28_1623c8e7f05f12e4d36edbb6a3920211cf2af6ef;
@@ -67,33 +67,33 @@ public partial class EffectPools : MonoBehaviour
 	[NonSerialized]
 	public static int DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = 1;
 
-	public static void DFRR28_c8b8de6bb4f5858efc971eed196ad9aefda65df2()
+	public static void SetupBloodPools()
 	{
 		// The effect manifest is fetched only when not already set. Every pool builder and spawner
 		// below reads prefabs from it by name, so this method has to run before any of them.
-		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb)) DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEffectManifest;
-		DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5 = new GameObject[30];
+		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(effectManifest)) effectManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEffectManifest;
+		bloodEmitter = new GameObject[30];
 		bloodDecal = new GameObject[50];
-		DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8 = new ParticleSoundEffect[30];
-		DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6 = new QuadTimeout[50];
-		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5); i++)
+		bloodEmitterEffect = new ParticleSoundEffect[30];
+		bloodDecalTimeout = new QuadTimeout[50];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(bloodEmitter); i++)
 		{
 			// Pooled objects are created far below the level (y -100000) and deactivated. Any
 			// frame in which they are briefly active happens out of view.
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodEffectEmitter"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
-			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[i] = DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<ParticleSoundEffect>();
+			bloodEmitter[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodEffectEmitter"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			bloodEmitterEffect[i] = bloodEmitter[i].GetComponent<ParticleSoundEffect>();
 			// Emission is turned off before deactivating, so a reactivated spray stays silent
 			// until its own Emit coroutine starts it.
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<ParticleEmitter>().emit = false;
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].GetComponent<ParticleEmitter>().enabled = false;
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[i].SetActive(false);
+			bloodEmitter[i].GetComponent<ParticleEmitter>().emit = false;
+			bloodEmitter[i].GetComponent<ParticleEmitter>().enabled = false;
+			bloodEmitter[i].SetActive(false);
 		}
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(bloodDecal); i++)
 		{
 			// Each decal slot takes one bloodDecal variant, picked at random once at creation. The
 			// mix of variants is fixed for the life of the pool.
-			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
-			DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[i] = bloodDecal[i].GetComponent<QuadTimeout>();
+			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			bloodDecalTimeout[i] = bloodDecal[i].GetComponent<QuadTimeout>();
 			bloodDecal[i].SetActive(false);
 		}
 	}
@@ -102,22 +102,22 @@ public partial class EffectPools : MonoBehaviour
 	/// Must run after the manifest is cached by the blood pool setup, because it reads prefabs from
 	/// it.
 	/// </summary>
-	public static void DFRR28_eb5ab76e6440634bc6861759b0e89be39a260bce()
+	public static void SetupRainPools()
 	{
 		rainDrop = new GameObject[100];
-		DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15 = new dl[100];
+		rainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(rainDrop); i++)
 		{
-			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "rainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
-			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[i] = rainDrop[i].GetComponent<dl>();
+			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "rainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			rainDropScript[i] = rainDrop[i].GetComponent<dl>();
 			rainDrop[i].SetActive(false);
 		}
 		toxicRainDrop = new GameObject[100];
-		DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901 = new dl[100];
+		toxicRainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(toxicRainDrop); i++)
 		{
-			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "toxicRainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
-			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[i] = toxicRainDrop[i].GetComponent<dl>();
+			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "toxicRainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			toxicRainDropScript[i] = toxicRainDrop[i].GetComponent<dl>();
 			toxicRainDrop[i].SetActive(false);
 		}
 	}
@@ -126,19 +126,19 @@ public partial class EffectPools : MonoBehaviour
 	/// Snow pool of 200, filled from the manifest's snowWeather prefab. The manifest must already
 	/// be cached.
 	/// </summary>
-	public static void DFRR28_9fb2c3b84076d12f1de20c0a4b4c55c23e16cf92()
+	public static void SetupSnowPool()
 	{
-		DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a = new GameObject[200];
-		DFRR28_099ed894d5a729f055cea923d659459912c73748 = new DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[200];
-		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a); i++)
+		snowFlake = new GameObject[200];
+		snowFlakeScript = new DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[200];
+		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(snowFlake); i++)
 		{
-			DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "snowWeather"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
-			DFRR28_099ed894d5a729f055cea923d659459912c73748[i] = (DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb)DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i].GetComponent(typeof(DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb));
-			DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[i].SetActive(false);
+			snowFlake[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			snowFlakeScript[i] = (DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb)snowFlake[i].GetComponent(typeof(DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb));
+			snowFlake[i].SetActive(false);
 		}
 	}
 
-	public static void DFRR28_a070ed5047a5db9269cd9511a2d291b30d80f64a()
+	public static void SpawnRainDrop()
 	{
 		// Stops when either weather switch is off. The player is looked up lazily and cached; with
 		// no player yet, nothing spawns this call.
@@ -155,23 +155,23 @@ public partial class EffectPools : MonoBehaviour
 		// array.
 		if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
 		{
-			toxicRainDrop[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].transform.position = dropPosition;
-			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].SetActive(true);
-			DFRR28_354b258d197e3a8c43ed91c66687ae6a9ade6901[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].Rain();
-			DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267++;
-			if (DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 == UnityScript.Lang.Extensions.get_length(toxicRainDrop)) DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 = 0;
+			toxicRainDrop[rainDropIndex].transform.position = dropPosition;
+			toxicRainDropScript[rainDropIndex].SetActive(true);
+			toxicRainDropScript[rainDropIndex].Rain();
+			rainDropIndex++;
+			if (rainDropIndex == UnityScript.Lang.Extensions.get_length(toxicRainDrop)) rainDropIndex = 0;
 		}
 		else
 		{
-			rainDrop[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].transform.position = dropPosition;
-			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].SetActive(true);
-			DFRR28_ecfd2d91e3c4ea47bcec990065aa2a50d8ba0f15[DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267].Rain();
-			DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267++;
-			if (DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 == UnityScript.Lang.Extensions.get_length(rainDrop)) DFRR28_e98391dbca24a1bd69d09600cc789841e5b6b267 = 0;
+			rainDrop[rainDropIndex].transform.position = dropPosition;
+			rainDropScript[rainDropIndex].SetActive(true);
+			rainDropScript[rainDropIndex].Rain();
+			rainDropIndex++;
+			if (rainDropIndex == UnityScript.Lang.Extensions.get_length(rainDrop)) rainDropIndex = 0;
 		}
 	}
 
-	public static void DFRR28_9f26939c598f77a57d778a446c4f5182e5428b08()
+	public static void SpawnSnowFlake()
 	{
 		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !GraphicsOptions.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
 		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -182,10 +182,10 @@ public partial class EffectPools : MonoBehaviour
 		Vector3 flakePosition = new Vector3(flakeX, flakeHeight, mainPlayer.transform.position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9));
 		// The snow ring has its own index and wraps at 200. The oldest flake is reused even if it
 		// is still falling.
-		DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a[DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5].transform.position = flakePosition;
-		DFRR28_099ed894d5a729f055cea923d659459912c73748[DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5].SetActive(true);
-		DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5++;
-		if (DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5 == UnityScript.Lang.Extensions.get_length(DFRR28_8a6b6ae5eac10fe841e24db63e9fc21082bb938a)) DFRR28_ebdd4cdf05917f22ba0e5595a8b54f4941df15a5 = 0;
+		snowFlake[snowFlakeIndex].transform.position = flakePosition;
+		snowFlakeScript[snowFlakeIndex].SetActive(true);
+		snowFlakeIndex++;
+		if (snowFlakeIndex == UnityScript.Lang.Extensions.get_length(snowFlake)) snowFlakeIndex = 0;
 	}
 
 	public static void DFRR28_eab07acdbd4200ddf8a1fdf33ab75e131d1f7aa9()
@@ -201,28 +201,28 @@ public partial class EffectPools : MonoBehaviour
 
 	public static void DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(Vector3 position)
 	{
-		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticCryoExplosion"), position, Quaternion.identity), typeof(GameObject));
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryoExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
 	public static void DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(Vector3 position)
 	{
-		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticEasterExplosion"), position, Quaternion.identity), typeof(GameObject));
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticEasterExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
 	public static void DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(Vector3 position)
 	{
-		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticSandExplosion"), position, Quaternion.identity), typeof(GameObject));
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticSandExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
 	public static void DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(Vector3 position)
 	{
-		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticHalloweenExplosion"), position, Quaternion.identity), typeof(GameObject));
+		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticHalloweenExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
@@ -231,7 +231,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// The cryostorm burst lies flat (90 degrees on x, 180 on z) with a random spin about y.
 		// Nothing else is set up on it.
-		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cosmeticCryostormExplosion"), position, Quaternion.Euler((float)90, UnityEngine.Random.Range((float)0, 360f), (float)180)), typeof(GameObject));
+		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryostormExplosion"), position, Quaternion.Euler((float)90, UnityEngine.Random.Range((float)0, 360f), (float)180)), typeof(GameObject));
 	}
 
 	public static void DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
@@ -239,25 +239,25 @@ public partial class EffectPools : MonoBehaviour
 		// Prefab choice is layered: base or heavy first, then the elemental type, then unique
 		// attributes. Each later match overrides the earlier ones, so a unique-attribute match
 		// beats elemental type and heavy.
-		object grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "grenadeExplosion");
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool(isHeavy)) grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "heavyGrenadeExplosion");
+		object grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "grenadeExplosion");
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(isHeavy)) grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "heavyGrenadeExplosion");
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()))
 		{
-			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cryoGrenadeExplosion");
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cryoGrenadeExplosion");
 		}
 		else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c67bfee289dd9713ddedf9171b0b517d9600724f()))
 		{
-			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "grenadeSmallExplosion");
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "grenadeSmallExplosion");
 		}
 		// Needs the ContainsKey check first so the key lookup is never made on a dictionary
 		// without that key.
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3183894eb9cb7984e7fcf162d1ec03b6b9d61089f()))
 		{
-			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "cryoGrenadeExplosion");
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cryoGrenadeExplosion");
 		}
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f47fca89241f3b54889f3f80ad2c5a6c8d6182ef()))
 		{
-			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "dynamiteGrenadeExplosion");
+			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "dynamiteGrenadeExplosion");
 		}
 		GameObject grenade = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)grenadeExplosion, (Vector3)position, Quaternion.identity), typeof(GameObject));
 		// Smoke follows the global setting at spawn time. Changing the setting later does not
@@ -305,7 +305,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
-		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
 		bloodExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)bloodExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -320,7 +320,7 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
-		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
 		winterExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)winterExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -334,7 +334,7 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
-		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
 		screamExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a mainComponent = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)screamExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		mainComponent.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -374,15 +374,15 @@ public partial class EffectPools : MonoBehaviour
 			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread);
 			// Spray emitters are a ring buffer. The oldest one is reused without checking whether
 			// it is still emitting.
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
-			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
+			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
 			// Only the first spray passes true to Emit. It is also the only spray that places a
 			// ground decal.
-			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
+			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
 			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
-			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(bloodEmitter)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
 			if (spray == 1)
 			{
 				// rotation is a by-value copy, so flattening it here also changes the rotation
@@ -399,12 +399,12 @@ public partial class EffectPools : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
+				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
 				// The decal goes on the ground plane at y 0 under the first spray, whatever the
 				// spray's height.
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
-				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
+				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
 				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
 				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
 			}
@@ -429,13 +429,13 @@ public partial class EffectPools : MonoBehaviour
 			// 7*spread with spread = range/5. For range 1 and Rand in 1 to 15, that is -1.2 to
 			// +1.6 per axis.
 			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread);
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
-			DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
-			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
-			DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(DFRR28_3e22ada0cf47ff1b232ba52498fb0fca08005af8[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
+			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
+			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
+			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
 			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
-			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(DFRR28_0a50b5518462a903cf6b94cc4d352a6ee500f8c5)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(bloodEmitter)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
 			if (spray == 1)
 			{
 				// rotation is a by-value copy, so flattening it here also changes the rotation
@@ -451,10 +451,10 @@ public partial class EffectPools : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
+				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
-				DFRR28_541983d290d0b4d17130cbee9b5462d628d77bb6[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
+				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
 				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
 				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
 			}
@@ -463,7 +463,7 @@ public partial class EffectPools : MonoBehaviour
 
 	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_c7af82d8eebd25a022119d9a76002114f5c02917(GameObject obj, float width, float length)
 	{
-		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "shotFlash");
+		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "shotFlash");
 		// Spawned at the origin with the owner's rotation. It is scaled first, then moved onto the
 		// owner and parented. The world pose is fixed before parenting, so the local offset ends
 		// up at zero.
@@ -485,7 +485,7 @@ public partial class EffectPools : MonoBehaviour
 
 	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_e13c23e923a768605dd602d30b8790e5ce031a31(GameObject obj, float width, float length)
 	{
-		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "shotFlashFrost");
+		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "shotFlashFrost");
 		// Frost variant of the muzzle flash, with the same scale and parenting rules.
 		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3((float)0, (float)0, (float)0), obj.transform.rotation), typeof(GameObject));
 		Vector3 scale = flash.transform.localScale;
@@ -506,7 +506,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// The position is set again after instantiating, even though it matches origin. The smoke
 		// is not parented, so it stays where the shot was.
-		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "smokeSystemPrefab"), origin.position, Quaternion.identity), typeof(GameObject));
+		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "smokeSystemPrefab"), origin.position, Quaternion.identity), typeof(GameObject));
 		Transform smokeTransform = smoke.transform;
 		smokeTransform.position = origin.position;
 		return smoke.GetComponent<DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274>();
@@ -514,7 +514,7 @@ public partial class EffectPools : MonoBehaviour
 
 	public static GameObject DFRR28_4ec7bc601e27bcd6502acd22847d85cbd4b44188(Transform origin)
 	{
-		GameObject bloodSmoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "bloodSmokePrefab"), origin.position, Quaternion.identity), typeof(GameObject));
+		GameObject bloodSmoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodSmokePrefab"), origin.position, Quaternion.identity), typeof(GameObject));
 		Transform smokeTransform = bloodSmoke.transform;
 		smokeTransform.position = origin.position;
 		return bloodSmoke;
@@ -524,7 +524,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Uses the source's rotation and only its position at this moment. It does not follow the
 		// source afterwards.
-		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(DFRR28_45c385f4efedab7ad6de4d39ba0fe310d51aaccb, "smokeSystemPrefab"), new Vector3((float)0, (float)0, (float)0), source.transform.rotation), typeof(GameObject));
+		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "smokeSystemPrefab"), new Vector3((float)0, (float)0, (float)0), source.transform.rotation), typeof(GameObject));
 		smoke.transform.position = new Vector3(source.transform.position.x, source.transform.position.y, source.transform.position.z);
 		return smoke;
 	}
@@ -535,7 +535,7 @@ public partial class EffectPools : MonoBehaviour
 		// when the option is on. If the pool gives back null, the number is dropped.
 		if (playerNum == 0 && SettingsManager.instance != null && ObjectPooling.instance != null && SettingsManager.instance.damageNumbersOn)
 		{
-			DamagePopup damageNumber = ObjectPooling.instance.DFRR28_281447ea88fbddbba01a6f564e3eec2da86812a4();
+			DamagePopup damageNumber = ObjectPooling.instance.TakeDamageNumber();
 			if (damageNumber != null)
 			{
 				damageNumber.gameObject.SetActive(true);
@@ -558,7 +558,7 @@ public partial class EffectPools : MonoBehaviour
 		// Tracers follow the same rule: player 0 only, both singletons present, option on.
 		if (playerNum == 0 && ObjectPooling.instance != null && SettingsManager.instance != null && SettingsManager.instance.tracersOn)
 		{
-			Assets.Scripts.BulletTracer tracer = ObjectPooling.instance.DFRR28_c891d203b8542d6c67bd6d1ebf1fa5a970fd33cf();
+			Assets.Scripts.BulletTracer tracer = ObjectPooling.instance.TakeTracer();
 			if (tracer != null)
 			{
 				tracer.gameObject.SetActive(true);
@@ -572,14 +572,14 @@ public partial class EffectPools : MonoBehaviour
 		// Only shotType 1 leaves a bolt, and only when the collider lacks the first excluded tag.
 		if (ObjectPooling.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
 		{
-			GameObject bolt = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.crossbowBoltPool, ObjectPooling.instance.crossbowBoltPrefab, ObjectPooling.instance.crossbowBoltPoolHolder);
+			GameObject bolt = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.crossbowBoltPool, ObjectPooling.instance.crossbowBoltPrefab, ObjectPooling.instance.crossbowBoltPoolHolder);
 			// An IndexOf result of 0 means weaponName begins with the flaming marker. In that case
 			// the bolt comes from the flaming pool.
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff3dab80c48d2b1169bd8016253b9c50fe74fdd4f(), 0}, typeof(MonoBehaviour)), 0))
 			{
 				// The plain bolt taken above is left active in its pool holder if it was not null.
 				// Each flaming shot takes one item from both pools.
-				bolt = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.crossbowBoltFlamingPool, ObjectPooling.instance.crossbowBoltFlamingPrefab, ObjectPooling.instance.crossbowBoltFlamingPoolHolder);
+				bolt = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.crossbowBoltFlamingPool, ObjectPooling.instance.crossbowBoltFlamingPrefab, ObjectPooling.instance.crossbowBoltFlamingPoolHolder);
 			}
 			if (bolt != null)
 			{

@@ -1,5 +1,5 @@
 // EnemyLootMarker: the members its caller uses under the names the corpse (RagdollController) calls them by, which it calls
-// on the marker script of the pool's loot marker (the weapon effects pool's _729f7d46).
+// on the marker script of the pool's loot marker (the weapon effects pool's TakeLootMarker).
 public partial class EnemyLootMarker
 {
     /// <summary>The corpse turned searchable shows its marker at its anchor bone (ShowMarker).</summary>

@@ -85,7 +85,7 @@ public partial class EnemyMovement : MonoBehaviour
                             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
                             EnemyMovement.DFRR28_b40a4da34d97511f970e45dbc251af92ba3e707d = (int)(EnemyMovement.DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 - EnemyMovement.DFRR28_c4a35633379a9a334703d7217f14020ddf7eb67b);
                             // The component reset runs after the respawn call above.
-                            agb.enemyComponents.DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_728678cf11845b0ad626b36f783cd54c24899330();
+                            agb.enemyComponents.DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().StopSounds();
                             EnemyMovement.DFRR28_edf3acb6ce34aebc7959abe4470b380da7d963a0 = EnemyMovement.DFRR28_adb3efedaedb116d67015f1dfa15ba5ec0ac44b6 - EnemyMovement.DFRR28_548913e562bde90b58ca3fbd1a108a38313d3e15;
                             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(agb.enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3());
                             EnemyMovement.DFRR28_0eb6587cccadee37d4e461cd75566335481303e1 = (int)num;

@@ -2,7 +2,7 @@
 // name BaseEnemyAnimations, the distance check's copy, calls it.
 public partial class EnemySounds
 {
-    public virtual void ResetLastSeen() => DFRR28_728678cf11845b0ad626b36f783cd54c24899330();
+    public virtual void ResetLastSeen() => StopSounds();
 
     // The names the readable siren and swing copies (part 08) give its vomit sound _0aa367c2, scream _9c418596 and
     // combat cue _c53e7cc4.

@@ -64,7 +64,7 @@ public partial class EnemySounds : MonoBehaviour
 		voiceSource = voiceSoundGO.GetComponent<AudioSource>();
 	}
 
-	public virtual void DFRR28_728678cf11845b0ad626b36f783cd54c24899330()
+	public virtual void StopSounds()
 	{
 		voiceSource.Stop();
 		footstepSource.Stop();
@@ -131,7 +131,7 @@ public partial class EnemySounds : MonoBehaviour
 		voiceSource.Play();
 	}
 
-	public virtual void DFRR28_46a624efcba1827f0198e762d174ea5b5a7f08d9(float volume)
+	public virtual void PlayFootstep(float volume)
 	{
 		// Only a share of footstep calls make a sound, those where Rand(1, 4) returns 1; every
 		// other call returns before touching the source.
@@ -158,7 +158,7 @@ public partial class EnemySounds : MonoBehaviour
 		footstepSource.Play();
 	}
 
-	public virtual void DFRR28_c2d185806e887c5c1cfa2065141f61a786de8945()
+	public virtual void PlayIdleVoice()
 	{
 		// The idle voice never cuts off a voice line that is still playing.
 		if (!voiceSource.isPlaying)
@@ -247,7 +247,7 @@ public partial class EnemySounds : MonoBehaviour
 		{
 			if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 30) == 1)
 			{
-				DFRR28_c2d185806e887c5c1cfa2065141f61a786de8945();
+				PlayIdleVoice();
 			}
 			voiceTimer = 1f;
 		}
@@ -263,7 +263,7 @@ public partial class EnemySounds : MonoBehaviour
 			if (!(footstepTimer < footstepTime))
 			{
 				footstepTimer = 0f;
-				DFRR28_46a624efcba1827f0198e762d174ea5b5a7f08d9(footstepVolume);
+				PlayFootstep(footstepVolume);
 			}
 		}
 		else

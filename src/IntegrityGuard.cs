@@ -5,11 +5,11 @@ using UnityEngine;
 
 public partial class IntegrityGuard : MonoBehaviour
 {
-	/// <summary>How many failures have been reported since the last reset (54d81f11).</summary>
+	/// <summary>How many failures have been reported since the last reset (ResetReports).</summary>
 	public static int reportCount;
 
 	/// <summary>Resets the reporter; the security checker calls it once when it initialises.</summary>
-	public static void DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc()
+	public static void ResetReports()
 	{
 		reportCount = 0;
 	}
@@ -22,7 +22,7 @@ public partial class IntegrityGuard : MonoBehaviour
 	}
 
 	/// <summary>The notice that follows a report, written to the log.</summary>
-	public static void DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(string notice)
+	public static void LogNotice(string notice)
 	{
 		Debug.Log(notice);
 	}

@@ -41,7 +41,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             {
                 continue;
             }
-            GameObject hitEffect = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
+            GameObject hitEffect = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.laserHitPoolHolder);
             DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = 89 + DFRR28_767d0393dbf8f57efbb523a52fb20faa131efaec;
             hitEffect.transform.position = rayHit.point;
             DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 -= DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41;
@@ -144,7 +144,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 hitDamage *= Mathf.Pow(pvpFalloff, (float)blockers);
                 DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = (int)scratchC;
             }
-            GameObject impactEffect = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.DFRR28_f49f7fb2c1a4840d25bfd3b27d7ba81e4ae6b241);
+            GameObject impactEffect = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.laserHitPool, ObjectPooling.instance.laserHitPrefab, ObjectPooling.instance.laserHitPoolHolder);
             DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int)scratchD;
             impactEffect.transform.position = targetHit.point;
             UnityScript.Lang.UnityRuntimeServices.Update(targetEnumerator, targetHit);
@@ -165,7 +165,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // with true also runs only in this case.
         if (targetHits.Count == 0)
         {
-            GameObject tracer = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
+            GameObject tracer = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.laserTracerPoolHolder);
             DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)scratchE;
             classScriptWeaponEffectTeslaCoil tracerComponent = (classScriptWeaponEffectTeslaCoil)tracer.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
             tracer.transform.position = origin;
@@ -176,7 +176,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         }
         else
         {
-            GameObject tracerObject = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.DFRR28_b7a62230a98ec404733b6ac12b286d23422ce22e);
+            GameObject tracerObject = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.laserTracerPool, ObjectPooling.instance.laserTracerPrefab, ObjectPooling.instance.laserTracerPoolHolder);
             DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad - DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c;
             classScriptWeaponEffectTeslaCoil tracerLine = (classScriptWeaponEffectTeslaCoil)tracerObject.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
             tracerObject.transform.position = origin;

@@ -90,7 +90,7 @@ public partial class Level2Manager
 
     private static class CheckpointEffects
     {
-        public static AssemblyScanner warpAnimation => AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
+        public static AssemblyScanner warpAnimation => AssemblyScanner.instance;
     }
 
     private static class GameRandom

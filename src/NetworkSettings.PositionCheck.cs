@@ -59,7 +59,7 @@ public partial class NetworkSettings : MonoBehaviour
 							SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
 						);
 						DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c = 67.5f;
-						IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+						IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 						DFRR28_1f4ab9b5d61f19e09ed8fac18391baa2c40880ea = 42.75f;
 					}
 				}

@@ -261,7 +261,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 			// index.
 			IntegrityGuard.Err( ( RuntimeServices.op_Addition( "SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_2761e409935fc13f0018946b25faac5dacffce36 ", (object) errorCode ) ), System.String.Empty );
 			DFRR28_e49ca56689a13de31352c81abdf6b58c4af1eaf2 = (int) ( 71 + DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 );
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
+			IntegrityGuard.LogNotice( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
 			DFRR28_303099bdbc7d8c2fdceb081c1dcc38b861fd1331 = 37;
 		}
 	}

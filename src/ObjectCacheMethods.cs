@@ -280,7 +280,7 @@ public partial class ObjectCacheMethods : UnityEngine.MonoBehaviour {
 				// Sync is started only when the prefab has the component, but the slot entry is
 				// written either way and may be null.
 				if (remoteSync) {
-					remoteSync.DFRR28_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0);
+					remoteSync.SetPlayerNum(playerIndex, 0);
 					remoteSync.DFRR28_c320a1aa0cf7a33da1c5f0166c6161babab9444c();
 					scratchZ = scratchH + scratchZ;
 				}

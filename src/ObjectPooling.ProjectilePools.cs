@@ -27,13 +27,13 @@ public partial class ObjectPooling
     public Transform SeekerProj2_CurrentPoolingValue;
 
     /// <summary>
-    /// A projectile handed out: a free one of its pool or a new copy (the hand-out _3807b4a4), switched on, so its
+    /// A projectile handed out: a free one of its pool or a new copy (the hand-out TakeFromPool), switched on, so its
     /// OnEnable runs before the shot sets it up (the projectile's setup counts on that order). It goes back to
     /// the pool when it switches itself off.
     /// </summary>
     public virtual GameObject GetPooledObject(List<GameObject> pool, GameObject prefab, Transform holder)
     {
-        GameObject pooled = DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(pool, prefab, holder);
+        GameObject pooled = TakeFromPool(pool, prefab, holder);
         pooled.SetActive(true);
         return pooled;
     }
@@ -41,9 +41,9 @@ public partial class ObjectPooling
     // The readable tesla chain (classWeaponTeslaCoil) names the hand-out and the lightning pools' holders so.
     public virtual GameObject getPooledObject(List<GameObject> pool, GameObject prefab, Transform holder)
     {
-        return DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(pool, prefab, holder);
+        return TakeFromPool(pool, prefab, holder);
     }
 
-    public Transform lightningHitPoolParent { get { return DFRR28_8f854b58ee526219e6c1a6d44d46253c7ac75130; } }
-    public Transform lightningTracerPoolParent { get { return DFRR28_f74d6bac403dc2efc7f4c2c87737bb411d5631d9; } }
+    public Transform lightningHitPoolParent { get { return lightningHitPoolHolder; } }
+    public Transform lightningTracerPoolParent { get { return lightningTracerPoolHolder; } }
 }

@@ -243,7 +243,7 @@ mismatch = 1;
 if ((mismatch > 0)) {
 IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object)mismatch), string.Empty);
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) firstFiller;
-IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) secondFiller;
 }
 }

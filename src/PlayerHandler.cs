@@ -153,7 +153,7 @@ public partial class PlayerHandler : MonoBehaviour
         else
             if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
-                SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+                SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
             }
             else
@@ -261,7 +261,7 @@ public partial class PlayerHandler : MonoBehaviour
         else
             if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
-                SecureValue.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+                SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
             }
             else

@@ -30,14 +30,14 @@ public class ProjectileRenderer : MonoBehaviour
     /// </summary>
     public virtual void OnEnable()
     {
-        DFRR28_02179e1fab4dc0e32e00f1e75380d15f7a20c2e0(true);
+        SetLightEnabled(true);
     }
 
     /// <summary>
     /// Only writes when the state differs, so calling this repeatedly with the same value leaves
     /// the light untouched. Does nothing when no Light sits on this object.
     /// </summary>
-    public virtual void DFRR28_02179e1fab4dc0e32e00f1e75380d15f7a20c2e0(bool enable)
+    public virtual void SetLightEnabled(bool enable)
     {
         if (projectileLight && projectileLight.enabled != enable)
             projectileLight.enabled = enable;

@@ -103,7 +103,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
             searchScript.exemptFromChecks = true;
             material.color = new Color( 1f , 0.84f , 0f , 1f );
             if( ObjectPooling.instance != null ){
-                enemyLootMarker = ObjectPooling.instance.DFRR28_729f7d46275611312f31fb61952c7a91901f7b87();
+                enemyLootMarker = ObjectPooling.instance.TakeLootMarker();
                 UnityScript.Lang.UnityRuntimeServices.Invoke( UnityScript.Lang.UnityRuntimeServices.GetProperty( enemyLootMarker , "gameObject" ) , "SetActive" , new object[]{ true } , typeof(MonoBehaviour) );
                 // Assumes at least three bones: bones[2] is passed as the marker's anchor, so a
                 // shorter list throws here.

@@ -17,7 +17,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	[NonSerialized]
 	public SmartFoxHandler MPScript;
 	[NonSerialized]
-	public PlayerHandler DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d;
+	public PlayerHandler playerHandler;
 	[NonSerialized]
 	public PlayerMovement movementComponent;
 	[NonSerialized]
@@ -76,16 +76,16 @@ public partial class RemotePlayerSync : MonoBehaviour
 		movementComponent = GetComponent<PlayerMovement>();
 		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
 		DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
-		DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d = GetComponent<PlayerHandler>();
+		playerHandler = GetComponent<PlayerHandler>();
 		MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
-		UnityEngine.Object.Destroy(DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d.sL);
-		UnityEngine.Object.Destroy(DFRR28_20c25761d30b8d17ef8ad0e70f7e77b68ad58e7d.mL);
+		UnityEngine.Object.Destroy(playerHandler.sL);
+		UnityEngine.Object.Destroy(playerHandler.mL);
 		// Layer 12 is used when the mode value is 3, and 15 otherwise.
 		int layer= 12;
 		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) !=
 			3)
 			layer = 15;
-		DFRR28_98ce81258c22bcc8a1bc1e816123ce0e11be3e29(gameObject, layer);
+		SetLayerRecursively(gameObject, layer);
 	}
 	
 	
@@ -94,10 +94,10 @@ public partial class RemotePlayerSync : MonoBehaviour
 	/// matches one of the three listed names keep their own layer, but their children are still
 	/// visited.
 	/// </summary>
-	public virtual void DFRR28_98ce81258c22bcc8a1bc1e816123ce0e11be3e29(GameObject obj, int DFRR28_3527d8df612e3610e0547cf31fb149871781e132)
+	public virtual void SetLayerRecursively(GameObject obj, int layer)
 	{
 		if (obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_118807d022eeed650b153b19942cf1b86d7f26aff() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97853fcaecefc43ec62086426745a99b99491e1af() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())
-			obj.layer = DFRR28_3527d8df612e3610e0547cf31fb149871781e132;
+			obj.layer = layer;
 		Transform child;
 		IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(obj.transform);
 		while (enumerator.MoveNext())
@@ -106,15 +106,15 @@ public partial class RemotePlayerSync : MonoBehaviour
 			if (!(current is Transform))
 				current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(Transform));
 			child = ((Transform)(current));
-			DFRR28_98ce81258c22bcc8a1bc1e816123ce0e11be3e29(
+			SetLayerRecursively(
 				child.gameObject,
-				DFRR28_3527d8df612e3610e0547cf31fb149871781e132);
+				layer);
 			UnityScript.Lang.UnityRuntimeServices.Update(enumerator, child);
 		}
 	}
 	
 	
-	public virtual void DFRR28_a2d548f58d92de81d19501cef3ae5e91a6b6306c(object temp, object DFRR28_f15a48acff7c7b52cdfcdf21d1ae55ddd55e83f2)
+	public virtual void SetPlayerNum(object temp, object DFRR28_f15a48acff7c7b52cdfcdf21d1ae55ddd55e83f2)
 	{
 		// playerNum indexes every per-player server array read in FixedUpdate and LateUpdate, so
 		// it must be set before those run.

@@ -9,18 +9,18 @@ public partial class SecureValue
 	/// Marks the player active now: the idle check (23b502f8...) measures from this moment and from
 	/// the player's position here.
 	/// </summary>
-	public static void DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab()
+	public static void MarkActive()
 	{
-		DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 = Time.realtimeSinceStartup;
+		lastActiveTime = Time.realtimeSinceStartup;
 		if (!mainPlayer && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		if (mainPlayer)
 		{
-			DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6 = mainPlayer.transform.position.x;
-			DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609 = mainPlayer.transform.position.z;
+			lastActiveX = mainPlayer.transform.position.x;
+			lastActiveZ = mainPlayer.transform.position.z;
 		}
 		BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
 	}
 
 	// The readable name that needs the files still out.
-	public static void Reset() => DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
+	public static void Reset() => MarkActive();
 }

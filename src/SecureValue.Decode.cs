@@ -91,31 +91,31 @@ public partial class SecureValue : UnityEngine.MonoBehaviour
             // Only x and z count. A move of more than 5 units from the last anchor counts as real
             // movement.
             if (mainPlayer && mainPlayer.activeSelf)
-                if ((Mathf.Abs(mainPlayer.transform.position.x - DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6) > 5)
-                    || (Mathf.Abs(mainPlayer.transform.position.z - DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609) > 5))
+                if ((Mathf.Abs(mainPlayer.transform.position.x - lastActiveX) > 5)
+                    || (Mathf.Abs(mainPlayer.transform.position.z - lastActiveZ) > 5))
                 {
-                    DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6 = mainPlayer.transform.position.x;
-                    DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609 = mainPlayer.transform.position.z;
+                    lastActiveX = mainPlayer.transform.position.x;
+                    lastActiveZ = mainPlayer.transform.position.z;
                     DFRR28_065cd9f2be36ddca9aa61d9867dc2cd3ea6b21bc = 16.25f + DFRR28_cd6cfe2a0de352f921d4dc2680ba08141938600d;
-                    DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 = Time.realtimeSinceStartup;
+                    lastActiveTime = Time.realtimeSinceStartup;
                     DFRR28_e7c268e53d069999e4b811f9431b5d5d562fb85b = -0.75f;
                 }
             // Active is set on every call and cleared below once the idle time passes.
             BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
             DFRR28_6e6600176af0a4ffe53f3701c3e12361b2751727 = DFRR28_ef4bfef0081185ff5ecca7b000c41431f9cf547d + DFRR28_63d2e68d98ef232166b5dfe6d8008ba31cfce4f2;
             // 180 seconds is three minutes. A timestamp of 0 never marks the player idle.
-            if ((Time.realtimeSinceStartup - DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 > 180) && (DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 > 0))
+            if ((Time.realtimeSinceStartup - lastActiveTime > 180) && (lastActiveTime > 0))
                 BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = false;
         }
     }
     public static void DFRR28_7b099ed8a131cc023d30f3be70f98f2491da1018()
     {
-        DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6 = 0;
+        lastActiveX = 0;
         DFRR28_411203e25feaecd5dc332e10e4b1d7b76846c05d = (int)(DFRR28_73c393c509a710d3acbba72be845ec28a6b2e922 + DFRR28_ef4bfef0081185ff5ecca7b000c41431f9cf547d);
-        DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609 = 0;
+        lastActiveZ = 0;
         DFRR28_00d17039169e278fafe88ce41b8cdef3f1a6eb9b = DFRR28_29ddd77241a2ff357ba9a1795091b7fc15c8f522 - DFRR28_298b96facc1aa6e76732126fd4c36ee2286bd052;
         // A zero timestamp suspends the idle check until the next real move.
-        DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 = 0;
+        lastActiveTime = 0;
         DFRR28_63d2e68d98ef232166b5dfe6d8008ba31cfce4f2 = 170;
         BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
         DFRR28_8a531e4ece59b33c7e3616af013d69848f5099d2 = -8.5f;

@@ -57,7 +57,7 @@ public partial class SecureValue
 		if (DFRR28_ff339487b034baa99524152da49ba949e9c0c252 != string.Empty && CommittedChecksum() != DFRR28_ff339487b034baa99524152da49ba949e9c0c252)
 		{
 			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 
@@ -94,7 +94,7 @@ public partial class SecureValue
 		if (DFRR28_6d2b6f893411eb59d6d564d2940e6613470cf976[which] != ProtectorParameter(which))
 		{
 			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), which.ToString());
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 	static int ProtectorParameter(int which)

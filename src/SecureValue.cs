@@ -38,9 +38,9 @@ public partial class SecureValue : MonoBehaviour
     public static float DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046;
     public static float DFRR28_1f80b6ac4fc16496cb4aa626e211f3babcf51e6c;
     public static float DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7;
-    static float DFRR28_fc8b0dc7e76dfeeb6b7ac53832e6af067e50cfc6 = 92.5f;
-    static float DFRR28_229e03cdb95c28b50298bf6c53f5d2c053743609 = 41.5f;
-    static float DFRR28_c6dd812aaf1178c20bef4d02105e212061c561c4 = 80f;
+    static float lastActiveX = 92.5f;
+    static float lastActiveZ = 41.5f;
+    static float lastActiveTime = 80f;
     public static int DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82;
     public static int DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf;
     public static int DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9;

@@ -29,7 +29,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		// player's ids instead of being removed.
 		if (tempObject && !destroyObject) {
 			tempObject.name = MyPlayerData.GetMyPlayerIds();
-			tempObject.GetComponent<RemotePlayerSync>().DFRR28_a2d548f58d92de81d19501cef3ae5e91a6b6306c(0,0);
+			tempObject.GetComponent<RemotePlayerSync>().SetPlayerNum(0,0);
 		}
 		if (destroyObject) GameObject.Destroy (tempObject);
 		if (pNum < 20) {

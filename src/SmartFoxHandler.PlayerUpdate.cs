@@ -276,7 +276,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		{
 			IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 SmartFoxHandler ", mismatch), string.Empty);
 			DFRR28_a894befed8390ad474858abde39265570dce1d19 = 120.5f;
-			IntegrityGuard.DFRR28_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 			DFRR28_3542a3e245da1e88f87398cf69cd1380dc911c1c = (int)penalty;
 		}
 	}

@@ -122,7 +122,7 @@ public class StraightProjectile : MonoBehaviour
             // Emission stops once 0.25 s have elapsed since the shot started.
             if (!(selfDestructTimer > this.projectileSelfDestructTime - 0.25f) && (bool) this.projectileRendererComponent)
             {
-                this.projectileRendererComponent.DFRR28_02179e1fab4dc0e32e00f1e75380d15f7a20c2e0(false);
+                this.projectileRendererComponent.SetLightEnabled(false);
             }
             // After 0.5 s the projectile leaves its parent, so it stops following the weapon's
             // movement.

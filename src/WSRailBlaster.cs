@@ -25,7 +25,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 if(sub == wUpgrades.SUB_003_01()) {
                     // The tracer comes from the shared F pool, at the heavy tracer scale, and is
                     // placed at the charger before it is initialised.
-                    GameObject tracer = ObjectPooling.instance.DFRR28_3807b4a45b92af0297039aadf12a791ecad4bccb(ObjectPooling.instance.cryostormTracerPool, ObjectPooling.instance.cryostormTracerPrefab, ObjectPooling.instance.DFRR28_338284616adfc5517f3661a9b97e8d750c563ab7);
+                    GameObject tracer = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.cryostormTracerPool, ObjectPooling.instance.cryostormTracerPrefab, ObjectPooling.instance.cryostormTracerPoolHolder);
                     DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = 4 + DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404;
                     tracer.transform.position = origin;
                     DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 39 + DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9;

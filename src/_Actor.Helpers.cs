@@ -98,7 +98,7 @@ public partial class _Actor
         public static float Encode(float value) { return IntPrefs.Encode(value); }
         public static float Decode(float value) { return IntPrefs.Decode(value); }
         public static string Get(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void ConsumeBlock() { IntPrefs.DFRR28_0c431cdf6574ce2584d2df554b7d06f9be6ccfab(); }
+        public static void ConsumeBlock() { IntPrefs.MarkActive(); }
     }
 
     /// <summary>The hit effect at a place (the effects class's).</summary>

@@ -542,7 +542,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", kills " + stats.getStreak();
         var scanner = go.GetComponent<AssemblyScanner>();
         if (scanner != null)
-            text += ", found \"" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f())) + "\"";
+            text += ", found \"" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(scanner.BuildReport())) + "\"";
         // The multiplayer object's room and the private keyword it plays under.
         var multiplayer = go.GetComponent<SFSMultiplayer>();
         if (multiplayer != null)

@@ -13,7 +13,7 @@ public class Part02bTests
     static void Reset()
     {
         PlayerLoop.Reset();
-        IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+        IntegrityGuard.ResetReports();
     }
 
     // Job 2.2: a value set through IntPrefs is committed scaled, never as itself, and its
@@ -101,12 +101,12 @@ public class Part02bTests
         Random.InitState(16);
         PlayerLoop.RunFrames(19);
         Assert.Equal("1001", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-        var scanner = AssemblyScanner.DFRR28_2314671666ebd1b63e7fb0ecdbe15aea7987fe42;
-        string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f()));
+        var scanner = AssemblyScanner.instance;
+        string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.BuildReport()));
         Assert.Contains("P02bInjected", report);
 
-        scanner.DFRR28_eacd5b6064493d8d54e80fadfed5a5ff35665e10();
-        Assert.Equal(string.Empty, scanner.DFRR28_01a24e3cddd4b8ca68d9e55f2660df257e7be41f());
+        scanner.AcknowledgeDetected();
+        Assert.Equal(string.Empty, scanner.BuildReport());
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 

@@ -45,7 +45,7 @@ public class Part09Tests
             PlayerLoop.RunFrames(610);
             Assert.Equal(1, PlayerData.teleportAdjusted);
             Assert.Equal(100.6f, SceneCache.instance.cached_player0.transform.position.x, 1);
-            IntegrityGuard.DFRR28_54d81f11abb375dd9be251e2f62b24a7310932fc();
+            IntegrityGuard.ResetReports();
             var committed = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             committed["p09.tampered"] = "1";
             PlayerLoop.RunFrames(340);

@@ -22,7 +22,7 @@ public partial class AD_DrifterFrostiger_allied
     public int rushGroup = -1;
     public Animation animationMesh;
     public ParticleEmitter vomitEmitter;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 unitHandle;
+    public EnemyRoot unitHandle;
     public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyBrain;
     public VomitBox vomitDamageZone;

@@ -32,7 +32,7 @@ public class AIBehavior : ScriptableObject
 	/// Sends the call to one step based on the controller's attack behaviour state. A state that
 	/// matches none of the three does nothing.
 	/// </summary>
-	public virtual void Execute(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller)
+	public virtual void Execute(EnemyRoot controller)
 	{
 		var state = UnityRuntimeServices.GetProperty(controller, "attackBehaviorState");
 
@@ -41,9 +41,9 @@ public class AIBehavior : ScriptableObject
 		else if (RuntimeServices.EqualityOperator(state, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f2957161d8a3e07f317e78b153385ceb85b7a98f())) EndBehavior(controller);
 	}
 
-	public virtual void BeginBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller) {}
+	public virtual void BeginBehavior(EnemyRoot controller) {}
 
-	public virtual void UpdateBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller) {}
+	public virtual void UpdateBehavior(EnemyRoot controller) {}
 
-	public virtual void EndBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller) {}
+	public virtual void EndBehavior(EnemyRoot controller) {}
 }

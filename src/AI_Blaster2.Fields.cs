@@ -29,7 +29,7 @@ public partial class AI_Blaster2
     public GameObject targetPlayer;
     public Animation animationMesh;
     public Rigidbody heldBody;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameController;
+    public EnemyRoot gameController;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyAttributes;
     public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 recoveryEffect;

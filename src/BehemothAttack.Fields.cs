@@ -20,7 +20,7 @@ public partial class BehemothAttack
     public float frostAmount;
     public float frostDuration;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStats;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameController;
+    public EnemyRoot gameController;
     public PlayerCharacter grabbedPlayer;
     public int integritySteps;
     public int interruptCount;

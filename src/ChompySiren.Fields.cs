@@ -23,7 +23,7 @@ public partial class ChompySiren
     public int alertMask = -1;
     public Animation animationMesh;
     public ParticleEmitter theVomit;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fade;
+    public EnemyRoot fade;
     public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 statusComp;
     public VomitBox vomitDamager;

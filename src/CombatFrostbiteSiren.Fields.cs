@@ -26,7 +26,7 @@ public partial class CombatFrostbiteSiren
     public int screamAlertType = -1;
     public Animation animationMesh;
     public ParticleEmitter screamParticles;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 fadeEffect;
+    public EnemyRoot fadeEffect;
     public EnemyMovement movementComp;
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 details;
     public VomitBox newVomitCone;

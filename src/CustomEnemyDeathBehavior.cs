@@ -5,7 +5,7 @@ using UnityEngine;
 
 public class CustomEnemyDeathBehavior : MonoBehaviour
 {
-    public virtual void onDeath(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyInfo)
+    public virtual void onDeath(EnemyRoot enemyInfo)
     {
     }
 }

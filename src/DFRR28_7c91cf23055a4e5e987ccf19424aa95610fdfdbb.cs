@@ -96,7 +96,7 @@ using System;
          // A hit on a child collider is resolved to its parent object, because targets are looked
          // up by the parent's instance ID; a collider with no parent uses its own object.
          GameObject objectAsGameObject = !hit.collider.transform.parent ? hit.collider.gameObject : hit.collider.transform.parent.gameObject;
-         DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 hitTarget = null;
+         EnemyRoot hitTarget = null;
          // An object not registered in the lookup table is ignored: no hit number, counters,
          // damage or weapon update happens for it.
          if (!DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;

@@ -26,7 +26,7 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngi
     }
 
     // The fades of the body (fadeAlpha, which the part dressing in .3 reads as the parts' alpha), as the enemy
-    // look-alike (_5ea4b47e) starts its own: in from invisible, or shown at once at full; out when the
+    // look-alike (EnemyRoot) starts its own: in from invisible, or shown at once at full; out when the
     // character leaves (_919cbed3's quest end) or the component is switched off.
     public virtual void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938(int temp, int unused)
     {

@@ -81,7 +81,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
     public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501(); }
     public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { Bank_display_7_segment.After(); }
 
-    // The screen's fade, under the names the enemy body (_5ea4b47e) and the look (_89fbceb5) fade
+    // The screen's fade, under the names the enemy body (EnemyRoot) and the look (_89fbceb5) fade
     // themselves by: in once a level has loaded (from black, at 2 a second), out on a death or an area
     // change (to black); the HUD draws its black texture at this alpha (HUDManager.DrawFadeOverlay).
     public static float screenFadeStart = -1f;

@@ -46,7 +46,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
 
     // Blood ring drawn at the explosion's radius.
     public CircleLineRenderer circleLineRendererBloodExplode;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 explosionEnemyHandlerComponent;
+    public EnemyRoot explosionEnemyHandlerComponent;
     // Set by the effect pools when they place a blood explosion: whether it also hurts the infected.
     public bool explosionDamagesInfected;
 

@@ -45,7 +45,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
         for (int prefabIndex = 0; prefabIndex < DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.zombiePrefab.Length; prefabIndex++)
         {
             GameObject[] objects = new GameObject[20];
-            DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[] mainComponents = new DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[20];
+            EnemyRoot[] mainComponents = new EnemyRoot[20];
             EnemyMovement[] secondComponents = new EnemyMovement[20];
             DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[] thirdComponents = new DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[20];
             for (var slot = 0; slot < UnityScript.Lang.Extensions.get_length(objects); slot++)
@@ -57,7 +57,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
                 DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = ((int)(DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05 + DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e));
                 // Components are looked up once here and cached in arrays parallel to the objects.
                 // As a result, [prefabIndex][slot] names the same zombie in every table.
-                mainComponents[slot] = (DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9) objects[slot].GetComponent(typeof(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9));
+                mainComponents[slot] = (EnemyRoot) objects[slot].GetComponent(typeof(EnemyRoot));
                 DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb = DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8;
                 secondComponents[slot] = (EnemyMovement) objects[slot].GetComponent(typeof(EnemyMovement));
                 DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = 39.0F - DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
@@ -259,7 +259,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     /// <summary>
     /// Public entry point for returning a zombie to the pool.
     /// </summary>
-    public static void DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 zombie)
+    public static void DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(EnemyRoot zombie)
     {
         DFRR28_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(zombie);
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = (float)DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d + DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99;
@@ -283,7 +283,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     /// active index assigned when it was handed out. Stale or wrong values deactivate or clear
     /// another zombie's entry instead.
     /// </summary>
-    static void DFRR28_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 zombie)
+    static void DFRR28_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(EnemyRoot zombie)
     {
         var constantA = 154.25F;
         var slot = zombie.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd;

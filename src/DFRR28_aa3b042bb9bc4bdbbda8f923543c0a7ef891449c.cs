@@ -48,7 +48,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
 	[NonSerialized]
 	public static GameObject DFRR28_72ad12c4d18b641fac133a4134e61c9327aaf709;
 	[NonSerialized]
-	public static DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_43223bdc9e104b861358ab57dc7150819c349368;
+	public static EnemyRoot DFRR28_43223bdc9e104b861358ab57dc7150819c349368;
 	[NonSerialized]
 	public static EnemyMovement DFRR28_53b77402257d7be33d1853875c047507dbb7e4bc;
 	[NonSerialized]
@@ -228,14 +228,14 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     public static EnemyMovement[] DFRR28_e1da673acef6500833df8c9c6892a3440278db98 = new EnemyMovement[100];
 
     [NonSerialized]
-    public static DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[] DFRR28_abba7f0b99f28b94f98b6041e4791d52ced30aa1 = new DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[100];
+    public static EnemyRoot[] DFRR28_abba7f0b99f28b94f98b6041e4791d52ced30aa1 = new EnemyRoot[100];
 
     /// <summary>
     /// A key must be added before it is read; the indexer throws KeyNotFoundException for a missing
     /// key, and TryGetValue avoids that.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9> DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d = new Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+    public static Dictionary<int, EnemyRoot> DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d = new Dictionary<int, EnemyRoot>();
 
     [NonSerialized]
     public static int DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
@@ -429,7 +429,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehav
     public static Dictionary<int, GameObject[]> DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a = new Dictionary<int, GameObject[]>( 150 );
 
     [NonSerialized]
-    public static Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[]> DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0 = new Dictionary<int, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9[]>( 150 );
+    public static Dictionary<int, EnemyRoot[]> DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0 = new Dictionary<int, EnemyRoot[]>( 150 );
 
 	[NonSerialized]
 	public static Dictionary<int, EnemyMovement[]> DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6 = new Dictionary<int, EnemyMovement[]>( 150 );

@@ -21,7 +21,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
     public static void networkEnemyPosition(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved, float amount, bool isRemote, bool persistent, int hp)
         => DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, amount, isRemote, persistent, hp);
     public static int enemyUpdateCounter { get { return DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } set { DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = value; } }
-    public static void releaseEnemy(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 zombie) => DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(zombie);
+    public static void releaseEnemy(EnemyRoot zombie) => DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(zombie);
 
     // The attack clip names under the names the melee attack's readable copies read them by, in the order its wake
     // sets them up (double attack and vomit at the attack rate, the side attacks at 0.7, the scream at the rate).

@@ -22,7 +22,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
         if (slot < 0 || activeIndex < 0)
             return;
         GameObject zombie = objects[slot];
-        DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
+        EnemyRoot root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
         EnemyMovement movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
         DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
         root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;

@@ -131,7 +131,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     private bool isInitialized;
     private int updateCounter;
     private bool isDead;
-    private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 healthComp;
+    private EnemyRoot healthComp;
     private EnemyMovement movementComp;
     private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 animationComp;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 aiComp;

@@ -11,7 +11,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     {
         DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
         theVomitRadius = vRad;
-        DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<EnemyRoot>();
         movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();

@@ -149,7 +149,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     private bool flag5;
     private int intValue8;
     private bool flag6;
-    private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 helperA;
+    private EnemyRoot helperA;
     private EnemyMovement movementComp;
     private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 helperB;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 helperC;

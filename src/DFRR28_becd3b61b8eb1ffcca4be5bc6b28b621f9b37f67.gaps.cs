@@ -27,7 +27,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     public static float DFRR28_849d3e10ab7c3e1008012edfa7470038c39c2f73;
     public static float DFRR28_8889496e65d54f7ea7e6216821cc384f6ed4788c;
     public static float DFRR28_88eac24714337f935b87ed3c6f1c72d7da6cdc34;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
+    public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
     public static float DFRR28_9b3525e714280c8a3585693bb8aa609917a4fed9;
     public bool DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;

@@ -41,7 +41,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
     public static float DFRR28_828c70aff768bf061d54b8b17db820e1dc6c10c8;
     public static float DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a;
     public Material DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
+    public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public static float DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c;
     public float DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad;
     public float DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7;
@@ -225,7 +225,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
             var ragdoll = corpse.GetComponent<RagdollController>();
             if (ragdoll && !string.IsNullOrEmpty(killer)) ragdoll.stunnedBy = killer;
         }
-        var root = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        var root = GetComponent<EnemyRoot>();
         if (root && root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 > -1)
         {
             DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);

@@ -301,7 +301,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 	}
 
-	public static void DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	public static void DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
@@ -317,7 +317,7 @@ public partial class EffectPools : MonoBehaviour
 		component.TriggerExplosion(0, 0);
 	}
 
-	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
 		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
@@ -331,7 +331,7 @@ public partial class EffectPools : MonoBehaviour
 		component.TriggerExplosion(0, 0);
 	}
 
-	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
 		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));

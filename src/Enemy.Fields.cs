@@ -78,7 +78,7 @@ public partial class Enemy
     public EnemyComponents enemyComponents;
     // The body's death values: the movement, the root (its type), the ragdoll prefab, the skin and its blood.
     public EnemyMovement movementComp;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyInfo;
+    public EnemyRoot enemyInfo;
     public Transform ragdollBody;
     public GameObject renderBody;
     public Texture2D bloodTexture;
@@ -172,7 +172,7 @@ public partial class Enemy
         public void deathPoolPlacement(int direction) => EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(enemy.transform.position, enemy.transform.rotation, 0, false);
 
         // A death cry of the enemy's sounds.
-        public void playRandomSFXat(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 info)
+        public void playRandomSFXat(EnemyRoot info)
         {
             EnemySounds sounds = info && info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9() ? info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
             if (sounds) sounds.DFRR28_42e2f875cf483ba63af01d4ef4fe031f0512f6ce();

@@ -50,7 +50,7 @@ public partial class EnemyAttack
     public bool wDbg;
     // The body (its stunned flag, attributes and arm damage), the root (its fade, mass and parts), the movement.
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 owner;
+    public EnemyRoot owner;
     public EnemyMovement movementComp;
     public Animation animationMesh;
     public GameObject lookNozzle;

@@ -26,7 +26,7 @@ public partial class EnemyAttack_LeaperSmall
     public EnemyMovement movementComp;
     public Rigidbody ownRigidbody;
     public float slowAmount;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 status;
+    public EnemyRoot status;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 stunComponent;
     public GameObject targetPlayer;
     public bool wDbg;

@@ -11,7 +11,7 @@ public partial class EnemyComponents : MonoBehaviour
     public Animation enemyAnimationMesh;
 
     Rigidbody cachedBody;
-    DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 firstComponent;
+    EnemyRoot firstComponent;
     DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 secondComponent;
     EnemyMovement thirdComponent;
     DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 fourthComponent;
@@ -34,7 +34,7 @@ public partial class EnemyComponents : MonoBehaviour
         return cachedBody;
     }
 
-    public virtual DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3()
+    public virtual EnemyRoot DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3()
     {
         return firstComponent;
     }
@@ -82,7 +82,7 @@ public partial class EnemyComponents : MonoBehaviour
     {
         cachedBody = GetComponent<Rigidbody>();
 
-        firstComponent = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        firstComponent = GetComponent<EnemyRoot>();
 
         secondComponent = GetComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
 

@@ -2,7 +2,7 @@
 // blood explosion at a position, with its delay, damage, range, whether it hurts the infected, and the enemy it is of.
 public partial class Explosion
 {
-    public static void spawn(object position, object delay, object damage, object range, object damagesInfected, DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyHandler)
+    public static void spawn(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
     {
         EffectPools.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(position, delay, damage, range, damagesInfected, enemyHandler);
     }

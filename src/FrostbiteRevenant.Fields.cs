@@ -22,7 +22,7 @@ public partial class FrostbiteRevenant
     public static float ambushMovementSpeed;
     public int attackHitCount;
     public bool attackWhileMoving;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 baseStats;
+    public EnemyRoot baseStats;
     public bool canVomit;
     public static float chaseSpeedBeforeStun;
     public static float chaseSpeedFloat;

@@ -201,9 +201,9 @@ global using FlyingEnemyController_NEW = EnemyMovement;
 global using GoliathLeaperAIBehaviour = EnemyMovement;
 global using MonsterStateMachine = EnemyMovement;
 global using GLExplode = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using DeathBehaviour = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using DeathBehaviour = EnemyRoot;
 global using MonsterStats = PlayerHandler;
-global using ScreamTrigger = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using ScreamTrigger = EnemyRoot;
 global using MonsterMovement = EnemyMovement;
 global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
@@ -256,7 +256,7 @@ global using NetworkConstants = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 global using EnemyHealthOps = SecureValue;
 // The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
 // flags, the attack clip names and the integrity guard so.
-global using EnemyDamage = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using EnemyDamage = EnemyRoot;
 global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using PlayerStatus = NetworkSettings;
 global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
@@ -277,11 +277,11 @@ global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // The melee attack's copies EnemyAttackBehaviour and EnemyControllerMusic name the enemy's parts so, in the order the
 // melee attack's wake finds them: the root (its fade), the movement, the body (its animation), the targeting part, and
 // the Halloween mother's handler the siren _b13742e9 keeps.
-global using ScriptTriggerInfo = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using ScriptTriggerInfo = EnemyRoot;
 global using ActorMovement = EnemyMovement;
 global using ActorAI = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using ActorProperties = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-global using bleedOutHandler = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using bleedOutHandler = EnemyRoot;
 global using simpleMothPasser = EnemyMovement;
 global using sizeCheckMaster = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
@@ -289,7 +289,7 @@ global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185
 // the vomit box, the player handler it holds, the root, the movement, the body and the targeting part.
 global using VirtualRingSimulation = VomitBox;
 global using MonkTension = PlayerHandler;
-global using SnowPlayerMovementComp = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using SnowPlayerMovementComp = EnemyRoot;
 global using SectorBFlowController = EnemyMovement;
 global using IceItemModifierController = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
@@ -357,11 +357,11 @@ global using SecureData = SecureValue;
 // helper EnemyAudio (NPCVomitAttack names them NPCFade, NPCMovement, NPCAnimation and NPCStatus), the enemy manager (its
 // five attack clips, as the melee attack's wake sets them) SProtaClips, the player flags (NetworkSettings' downed and
 // hidden arrays) PlayerStates and the error reporter's stall guard EnemyTracker.
-global using CryovolcanicBolt = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using CryovolcanicBolt = EnemyRoot;
 global using SpherotavrController = EnemyMovement;
 global using EnemyAnimator = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using EnemyAudio = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-global using NPCFade = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using NPCFade = EnemyRoot;
 global using NPCMovement = EnemyMovement;
 global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
@@ -376,7 +376,7 @@ global using gameSettings = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 global using actionNotifier = IntegrityGuard;
 // Monster_FireKraken names the enemy's root MonsterAttributes, its body FireKraken, its AI helper MonsterStatus, the
 // scene cache PlayerLevelDetection and the error reporter's guard waitHandler.
-global using MonsterAttributes = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using MonsterAttributes = EnemyRoot;
 global using FireKraken = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using MonsterStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using PlayerLevelDetection = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -396,7 +396,7 @@ global using LimbHitbox = DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f;
 global using CustomGhost = VomitBox;
 global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
-global using EnemyAI = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+global using EnemyAI = EnemyRoot;
 // The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.
 global using PlayerGrab = PlayerHandler;
 global using State = System.String;

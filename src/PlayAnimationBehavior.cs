@@ -13,7 +13,7 @@ using UnityRuntimeServices = UnityScript.Lang.UnityRuntimeServices;
 [Serializable]
 public class PlayAnimationBehavior : AIBehavior
 {
-	public override void BeginBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller)
+	public override void BeginBehavior(EnemyRoot controller)
 	{
 		// The movement component is optional, so movement is stopped only when one exists.
 		if (controller.movementComponent) controller.movementComponent.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
@@ -37,7 +37,7 @@ public class PlayAnimationBehavior : AIBehavior
 		RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f47c7b0c6e9667d36316484d005c63f8121807fcf());
 	}
 
-	public override void UpdateBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller)
+	public override void UpdateBehavior(EnemyRoot controller)
 	{
 		// Wait time is the clip length divided by the speed factor, plus the extra time. For
 		// example, a 2 s clip at factor 2 with 0.5 s extra waits 1.5 s.
@@ -57,7 +57,7 @@ public class PlayAnimationBehavior : AIBehavior
 		Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8b902e105ff50cc51cb6bb0cfd03af10fa093a45f());
 	}
 
-	public override void EndBehavior(DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 controller)
+	public override void EndBehavior(EnemyRoot controller)
 	{
 		// Gives movement back only when a movement component exists, mirroring BeginBehavior.
 		if (controller.movementComponent) controller.movementComponent.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

@@ -18,7 +18,7 @@ public partial class SirenFrostbiteAgent : DFRR28_becd3b61b8eb1ffcca4be5bc6b28b6
     public int hitCount;
     public bool justAttacked;
     public float lastResetTime;
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 linkedAgent;
+    public EnemyRoot linkedAgent;
     public float maxHealthEncoded;
     public float maxHealthChecksum;
     public bool physicalAttackHit;

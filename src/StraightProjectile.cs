@@ -369,7 +369,7 @@ public class StraightProjectile : MonoBehaviour
         float damage;
         if (other.CompareTag(GameStrings.EnemyTag()))
         {
-            DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 enemyReference = null;
+            EnemyRoot enemyReference = null;
             EnemyHealth enemyHealth = null;
             EnemyMovement enemyInfo = null;
             // A hit on an enemy sub-collider is redirected to the enemy's main collider, so the

@@ -28,7 +28,7 @@ public partial class WallBoss_Traps : MonoBehaviour
 
 	private Vector3 pumpkinBombScale;
 
-	private DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 owner;
+	private EnemyRoot owner;
 
 	public WallBoss_Traps()
 	{
@@ -41,7 +41,7 @@ public partial class WallBoss_Traps : MonoBehaviour
 
 	private void Awake()
 	{
-		owner = GetComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+		owner = GetComponent<EnemyRoot>();
 	}
 
 	public virtual void Start()

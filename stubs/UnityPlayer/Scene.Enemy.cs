@@ -7,7 +7,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
-using EnemyRoot = DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 using EnemyParts = EnemyComponents;
 using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;

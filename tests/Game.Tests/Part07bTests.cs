@@ -109,7 +109,7 @@ public class Part07bTests
         mover.enabled = false;
         body.movementComp = mover;
         enemy.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
-        var root = enemy.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        var root = enemy.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
@@ -188,7 +188,7 @@ public class Part07bTests
         var attack = body.gameObject.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
         attack.enabled = false;
         body.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
-        var root = body.gameObject.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        var root = body.gameObject.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);

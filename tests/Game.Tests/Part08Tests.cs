@@ -111,7 +111,7 @@ public class Part08Tests
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
     // holds its movement and sends the body back to the pool (inactive); a pooled body takes no
-    // hits; reused, its root (_5ea4b47e) fades it back in.
+    // hits; reused, its root (EnemyRoot) fades it back in.
     [Fact]
     public void EnemyBodyLosesHealthAndGoesBackToThePoolAtZero()
     {
@@ -128,7 +128,7 @@ public class Part08Tests
         material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var attack = enemy.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
         attack.enabled = false;
-        var root = enemy.AddComponent<DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
+        var root = enemy.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         var mover = enemy.AddComponent<EnemyMovement>();
         mover.enabled = false;
@@ -285,7 +285,7 @@ public class Part08Tests
             Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
                 "--set", "@DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
                 "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
-                "npc=Rigidbody+CapsuleCollider+DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
+                "npc=Rigidbody+CapsuleCollider+EnemyRoot+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
                 "--", "4711 a1b2c3d4e5f6g7" });
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             var npc = GameObject.Find("npc").GetComponent<enemyNPC>();

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [System.Serializable]
-public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehaviour
+public partial class EnemyRoot : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall;
@@ -64,7 +64,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9 : MonoBehav
     [System.NonSerialized]
     public Renderer mainBody;
 
-    public DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9()
+    public EnemyRoot()
     {
         // Defaults: both radii are 1, gender is "male", two index fields start at -1, and the
         // stored scaled mass starts at a large value until stats are applied.

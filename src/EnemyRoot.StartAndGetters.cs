@@ -1,7 +1,7 @@
-// DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyRoot: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
 using UnityEngine;
 
-public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
+public partial class EnemyRoot
 {
     /// <summary>
     /// Before its first frame the root finds its attack, movement and body as the stats step
@@ -31,7 +31,7 @@ public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
 }
 
 // The names the readable siren and swing copies (part 08) give the root's parts hub getter _6e681a01 and its mass.
-public partial class DFRR28_5ea4b47e379c7634189e43801723c7117fe1e2a9
+public partial class EnemyRoot
 {
     public EnemyComponents GetUnit() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public EnemyComponents GetManager() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }

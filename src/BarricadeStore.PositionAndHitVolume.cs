@@ -1,4 +1,4 @@
-// BarricadeStore: the members that callers use and no file of this class holds.
+// BarricadeStore: the value boxing, the player's position each frame and a hit sound's volume, as callers use them.
 public partial class BarricadeStore
 {
     // A value handed on unchanged (the value boxing the callers wrap around numbers, as NetworkSettings'

@@ -1,4 +1,4 @@
-// BarricadeStore: members that its files and callers use and no file of this class holds. Several routines this
+// BarricadeStore: the stage end, the player-damage entries, the score and the log, as its files and callers use them. Several routines this
 // class's wrappers call are held by the classes that share its field block (NetworkSettings, the area object
 // _2ab02afb, the loot store _fe0b937c): the wrappers lead there.
 public partial class BarricadeStore

@@ -1,4 +1,4 @@
-// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 (a siren attack): its driver, which no file of it holds, as the melee attack EnemyMelee runs its
+// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 (a siren attack): its driver, as the melee attack EnemyMelee runs its
 // own (EnemyController.Update and CheckAttack; the timed loop _adf3a204 with its scream and vomit checks, which
 // AI_Follow_CringeState and attack_lightning_ticked copy): each frame the refresh and the attack check (its swing hd when
 // the chosen player stands ahead in reach with nothing solid between) and the vomit's cool-down; from its coming into
@@ -107,7 +107,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         }
     }
 
-    // The swing its generator runs (no file of this class holds its steps), as the melee attack's swing _37a1a0d6 and
+    // The swing its generator runs, as the melee attack's swing _37a1a0d6 and
     // its readable copies EnemySiren, SirenAI and AI_Blaster2 run it: the clip drawn among the three swing clips (an arm
     // with damage left out) or the next of its combo, movement held, the hit half the clip later on the chosen player
     // standing ahead in reach with nothing solid between (a frost kind grabs it first and strikes it three times more),

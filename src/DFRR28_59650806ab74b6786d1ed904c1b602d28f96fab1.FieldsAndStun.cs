@@ -1,4 +1,4 @@
-// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1: the fields its code uses (scratch values, flags and references) and its stun interrupt.
 using UnityEngine;
 
 public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1

@@ -1,5 +1,5 @@
-// the world loader (LoadLevelRoutine, interiors, minimap): fields that the code of this class uses and no file of it holds (counters and scratch values
-// the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
+// the world loader (LoadLevelRoutine, interiors, minimap): the fields its code uses (counters and scratch values
+// the code only writes and reads back, and the state fields of its coroutine enumerators).
 public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
 {
     public static float DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037;

@@ -1,5 +1,5 @@
-// Placement manager reset by WorldFlags' world teardown: a class that no file holds, written from its
-// callers (they reach the one instance through instance and call its reset).
+// Placement manager reset by WorldFlags' world teardown, as its
+// callers use it (they reach the one instance through instance and call its reset).
 public partial class DFRR28_5c8555a960cd79ec0f823b203051a79b58591ada : UnityEngine.MonoBehaviour
 {
     /// <summary>The live instance, set when it wakes.</summary>

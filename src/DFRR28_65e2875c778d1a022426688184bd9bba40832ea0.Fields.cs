@@ -1,5 +1,5 @@
-// DFRR28_65e2875c778d1a022426688184bd9bba40832ea0: fields that the code of this class uses and no file of it holds (settings, counters and scratch
-// values the code writes and reads back), typed from their use.
+// DFRR28_65e2875c778d1a022426688184bd9bba40832ea0: the fields its code uses (settings, counters and scratch
+// values the code writes and reads back).
 public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0
 {
     public int DFRR28_0e0b85f95dff331e485ed464963b3a858e12f11c;

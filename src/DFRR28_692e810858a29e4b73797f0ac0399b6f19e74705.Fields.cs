@@ -1,4 +1,4 @@
-// DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705: the fields its code uses (scratch values, flags and references).
 using UnityEngine;
 
 public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705

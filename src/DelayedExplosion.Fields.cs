@@ -1,5 +1,5 @@
-// DelayedExplosion: fields that the code of this class uses and no file of it holds (settings, counters and scratch
-// values the code writes and reads back), typed from their use.
+// DelayedExplosion: the fields its code uses (settings, counters and scratch
+// values the code writes and reads back).
 public partial class DelayedExplosion
 {
     public static float DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2;

@@ -1,6 +1,5 @@
-// DelayedExplosion (an explosion; DelayedExplosion.cs is its part under another class
-// name: the delay, the collection of what its trigger touches, the countdown that starts its damage pass iw): the
-// fields that part uses and no file of the explosion holds, typed from their use.
+// DelayedExplosion: the fields its delay, the collection of what its trigger touches and the countdown that starts its
+// damage pass iw (DelayedExplosion.cs) use.
 public partial class DelayedExplosion
 {
     public UnityEngine.AudioSource audioComponent;

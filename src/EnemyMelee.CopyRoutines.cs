@@ -1,6 +1,6 @@
 // EnemyMelee (the melee attack): its attack, scream and vomit routines under the
 // names its readable copies (EnemyController, TransientHeat, EnemyControllerMusic ...) start them by; a copy on the
-// same object runs the attack's own routine (the built class runs the job).
+// same object runs the attack's own routine.
 public partial class EnemyMelee
 {
     public System.Collections.IEnumerator AttackRoutine() => DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();

@@ -1,4 +1,4 @@
-// EnemyMelee: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyMelee: the fields its code uses (scratch values, flags and references) and its frame update.
 using UnityEngine;
 
 public partial class EnemyMelee

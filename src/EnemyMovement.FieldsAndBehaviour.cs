@@ -1,4 +1,4 @@
-// EnemyMovement: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyMovement: the fields its code uses (scratch values, flags and references), its wake, speed and behaviour choice.
 using UnityEngine;
 
 public partial class EnemyMovement
@@ -334,7 +334,7 @@ public partial class EnemyMovement
     }
 }
 
-// The names the readable siren and attack copies (part 08) give the movement's move on/off _eab10f11 and its player index
+// The names the readable siren and attack copies give the movement's move on/off _eab10f11 and its player index
 // (NPCVomitAttack's movementState).
 public partial class EnemyMovement
 {

@@ -1,4 +1,4 @@
-// EnemyMovement (EnemyMovement) under the names part 08's readable copies use: its
+// EnemyMovement under the names the readable siren and attack copies use: its
 // unit type, its owner's id and the flag of a copy another client drives (as the hand-out sets them), the speed update
 // (the multipliers applied) and the stun hold (a stunned body is held in place, let go when the stun ends).
 using UnityEngine;

@@ -1,4 +1,4 @@
-// EnemyMovement (EnemyMovement) as the hand-out's readable copy (ZombieManager) drives
+// EnemyMovement as the hand-out's readable copy (ZombieManager) drives
 // its controller: the start of a unit (the movement's reset, its network id and whether another client drives it, as
 // the hand-out sets them), its slot in that copy's table, its state and its type; and as the idle check's copy
 // (QTE_i1) reads it in its enemy pass: where it stood at the last pass (far off before the first), whether it is held

@@ -1,4 +1,4 @@
-// EnemyRoot: fields its code uses and no file of it holds (scratch values, flags and references), typed from their use.
+// EnemyRoot: the fields its code uses (scratch values, flags and references), its start and its getters.
 using UnityEngine;
 
 public partial class EnemyRoot
@@ -30,7 +30,7 @@ public partial class EnemyRoot
     }
 }
 
-// The names the readable siren and swing copies (part 08) give the root's parts hub getter _6e681a01 and its mass.
+// The names the readable siren and swing copies give the root's parts hub getter _6e681a01 and its mass.
 public partial class EnemyRoot
 {
     public EnemyComponents GetUnit() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }

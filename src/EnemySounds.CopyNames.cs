@@ -4,7 +4,7 @@ public partial class EnemySounds
 {
     public virtual void ResetLastSeen() => StopSounds();
 
-    // The names the readable siren and swing copies (part 08) give its vomit sound _0aa367c2, scream _9c418596 and
+    // The names the readable siren and swing copies give its vomit sound _0aa367c2, scream _9c418596 and
     // combat cue _c53e7cc4.
     public void PlayVomit() { DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1(); }
     public void PlayScream() { DFRR28_9c418596b99090d457d861dfaed19987effbef64(); }

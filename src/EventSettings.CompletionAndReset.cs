@@ -1,4 +1,4 @@
-// EventSettings: the members that callers use and no file of this class holds.
+// EventSettings: the task completion, the empty steps, the event boxes' reset and a setting's value, as callers use them.
 public partial class EventSettings
 {
     // Task completion: a listed task's count has just reached the event's target (the count pass), or a task has

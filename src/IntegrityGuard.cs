@@ -1,4 +1,4 @@
-// The error reporter (IntegrityGuard): a class that no file holds, written from its callers. Callers
+// The error reporter, as its callers use it. Callers
 // report a failed check with Err(message, detail) and then a notice; the control-flow guards of the
 // obfuscated routines call the parameterless reporters when a step counter shows a skipped step.
 using UnityEngine;

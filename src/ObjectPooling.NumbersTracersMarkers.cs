@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // ObjectPooling: the pools that the effect pools (EffectPools' damage numbers
-// and shot tracers) take from, which no file of this class holds.
+// and shot tracers) take from.
 public partial class ObjectPooling
 {
     public List<GameObject> damageNumberPool = new List<GameObject>();

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// ObjectPooling (the weapon effect pools) under the name the weapon's projectile shot
-// (Weapon_Ranged.cs) gives it, ObjectPooling: the same shared instance, a pool, prefab and third value per kind, and
-// the hand-out taking those three. The projectile pools, which no file of this class holds, and the hand-out under
+// ObjectPooling (the weapon effect pools) as the weapon's projectile shot
+// (Weapon_Ranged.cs) uses it: the same shared instance, a pool, prefab and third value per kind, and
+// the hand-out taking those three. The projectile pools, and the hand-out under
 // that name.
 public partial class ObjectPooling
 {

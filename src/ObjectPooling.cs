@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The weapon effect pools, a class no file holds, written from its callers (the weapon's shots): one shared
+// The weapon effect pools, as their callers (the weapon's shots) use them: one shared
 // instance holding, per effect (crossbow bolts, flaming bolts, laser and lightning tracers and hits, cryostorm
 // tracers), a pool of objects, the prefab they are made from and the object they are kept under.
 public partial class ObjectPooling : MonoBehaviour

@@ -1,10 +1,10 @@
 using UnityEngine;
 
-// Gaps of PlayerHandler: members its parts use and no file holds, typed from their use.
+// PlayerHandler: the state and components its parts use, its wake and frame updates.
 public partial class PlayerHandler : UnityEngine.MonoBehaviour
 {
 
-    // Values the files use and no file declares, typed from their use.
+    // Values the files use.
     public static float DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669;
     public static float DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886;
     public static int DFRR28_13161209881d8d05d1f481ce5b23159bb71c67cd;
@@ -200,7 +200,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     }
 }
 
-// The names the readable swing copies (part 08: EnemySiren, BehemothAttack, AI_Blaster2) give the handler's rigidbody
+// The names the readable swing copies (EnemySiren, BehemothAttack, AI_Blaster2) give the handler's rigidbody
 // (_767b4866), movement (_32119c0b), animator (_44ae8443), struggle count (_913d4614) and hit (_3f461b00).
 public partial class PlayerHandler
 {

@@ -1,4 +1,4 @@
-// The projectile mover DFRR28_9ba9830b, which no file holds, is StraightProjectile, its readable copy (projectileMoveDirection).
+// The projectile mover DFRR28_9ba9830b is StraightProjectile, its readable copy (projectileMoveDirection).
 using DFRR28_9ba9830b8083fa85e73d2e82b8204803973b34ef = StraightProjectile;
 using System.Collections.Generic;
 using UnityEngine;

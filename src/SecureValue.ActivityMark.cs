@@ -1,4 +1,4 @@
-// IntPrefs: the members that callers use and no file of this class holds, that need the files still out (built with them).
+// SecureValue: the player's activity mark, as callers use it.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -21,6 +21,6 @@ public partial class SecureValue
 		BarricadeStore.DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
 	}
 
-	// The readable name that needs the files still out.
+	// The activity mark under its readable name.
 	public static void Reset() => MarkActive();
 }

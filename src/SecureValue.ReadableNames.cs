@@ -1,4 +1,4 @@
-// IntPrefs: the members that callers use and no file of this class holds.
+// SecureValue: its members under the readable names callers use.
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// The vomit box (type of the vBx field): members that its code and its callers use and no file of it holds, typed from their use.
+// The vomit box (type of the vBx field): the fields its code and its callers use, and its damage start and stop.
 using UnityEngine;
 
 public partial class VomitBox
@@ -77,7 +77,7 @@ public partial class VomitBox
     }
 }
 
-// The names the readable siren copies (part 08) give the vomit box's damage start _95a17c58 and stop _cc79857c.
+// The names the readable siren copies give the vomit box's damage start _95a17c58 and stop _cc79857c.
 public partial class VomitBox
 {
     public void StartDamage(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }

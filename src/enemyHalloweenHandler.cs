@@ -1,4 +1,4 @@
-// The Halloween mother's helper (a class that no file holds), written from its caller: the siren
+// The Halloween mother's helper, as its caller uses it: the siren
 // _b13742e9 calls it after a scream when it is the Halloween variant.
 using UnityEngine;
 

@@ -36,14 +36,14 @@ public partial class BarricadeManager
     // Difficulty's rush and spawn slots.
     sealed class SpawnState
     {
-        public int rushSize { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
-        public int rushCount { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = value; } }
-        public GameObject[] spawners { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880; } }
-        public bool[] spawnerLocked { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183; } }
-        public int[] spawnerCounts { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8; } }
-        public bool[] spawnerActive { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606; } }
-        public int remainingEnemies { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } }
-        public void SetIdle(bool idle) { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(idle); }
+        public int rushSize { get { return Difficulty.rushSize; } set { Difficulty.rushSize = value; } }
+        public int rushCount { get { return Difficulty.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85; } set { Difficulty.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = value; } }
+        public GameObject[] spawners { get { return Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880; } }
+        public bool[] spawnerLocked { get { return Difficulty.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183; } }
+        public int[] spawnerCounts { get { return Difficulty.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8; } }
+        public bool[] spawnerActive { get { return Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606; } }
+        public int remainingEnemies { get { return Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } }
+        public void SetIdle(bool idle) { Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(idle); }
     }
 
     // GameSession's window state, hidden boxes, timed notices and level finish.

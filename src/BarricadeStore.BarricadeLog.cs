@@ -231,7 +231,7 @@ public partial class BarricadeStore : MonoBehaviour
         // Setting DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 to 1 at the end of the stage
         // makes every later call take this branch.
         if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 != 0 ||
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 ||
+            GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 ||
             DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 ||
             WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected ||
             WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -254,12 +254,12 @@ public partial class BarricadeStore : MonoBehaviour
                     // One active position whose barricade test does not return 1 ends the check at
                     // once. The flags below are cleared so nothing partial is left marked done. The
                     // flag is read as a number as the barricade work reads it (true is 1).
-                    if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
+                    if (StringPrefs
                             .ToInt((
-                                (DFRR28_935cd2840b857320c2a573d726f20432c322b884)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575
+                                (Barricade)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575
 
                                     [index]
-                                        .GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884)))
+                                        .GetComponent(typeof(Barricade)))
                             .isBarricaded) != 1)
                     {
                         DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
@@ -283,9 +283,9 @@ public partial class BarricadeStore : MonoBehaviour
             }
             else
             {
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                Difficulty.rushSize = 0;
                 DFRR28_aec5325b2a33821c17532e401aa69bb72717ce2d = 145.25f;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
+                Difficulty.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
                 DFRR28_ebb1fb2b36ffb37d914b7ba2628e2d0b87bd4e43 = 62;
                 // Runs at most once until the flag is cleared by one of the reset paths above. It
                 // hides only slots that pass all three slot tests, and clears the third test's
@@ -293,20 +293,20 @@ public partial class BarricadeStore : MonoBehaviour
                 if (!DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883)
                 {
                     for (int slot = 0;
-                        slot < DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880
+                        slot < Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880
                             .Length;
                         slot++)
-                        if (!DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[slot]
+                        if (!Difficulty.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[slot]
                             &&
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[slot] ==
+                            Difficulty.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[slot] ==
                             0 &&
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] == expected)
+                            Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] == expected)
                         {
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot]
+                            Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot]
                                 .SetActive(false);
                             DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b = DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca +
                                                                               DFRR28_979302242f4c331991e5569057ae697a9fb6b434;
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] =
+                            Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] =
                                 false;
                             DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a =
                                 (int)(DFRR28_5032aca58946798bf3715c31aafe96de2187abb9 - DFRR28_6b29e3d1fe7e9992ec78bfcbd5a35beb228f1044);
@@ -320,7 +320,7 @@ public partial class BarricadeStore : MonoBehaviour
                 {
                     if (!EventSettings.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f)
                     {
-                        var objects = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
+                        var objects = GameSession.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
                         var iterator = UnityRuntimeServices.GetEnumerator(objects);
                         while (iterator.MoveNext())
                         {
@@ -364,11 +364,11 @@ public partial class BarricadeStore : MonoBehaviour
                 }
                 // The stage can end only when the first count is zero or less and all three other
                 // counters are exactly zero.
-                if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 &&
+                if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 &&
                     DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 &&
                     DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0)
                 {
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(
+                    GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(),
                         1.35f);
                     DFRR28_34c2133b37b30c984567a13ef0b4711929c973c2 = -76.25f;
@@ -378,12 +378,12 @@ public partial class BarricadeStore : MonoBehaviour
                     if (DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6)
                     {
                         DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                        GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                         DFRR28_979302242f4c331991e5569057ae697a9fb6b434 =
                             (int)(DFRR28_4773669d722e11ea1609c82054a302731aea5c03 - DFRR28_e048b8ba221f5618c0540dc34111456ac89bad1b);
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                        Difficulty.rushSize = 0;
                         DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a = (int)(48.5f + DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff);
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+                        Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
                         DFRR28_e705cc609f5277d29443e0ffe9d4b77f467d7b0d = 53.75f;
                         DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
                         DFRR28_a019903b505a84cc83af05dcd87371569f54bc09 = 66 - DFRR28_ce626448199d3783df6985677380ee6e52ae3917;

@@ -28,8 +28,8 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
             return;
         }
         UnityEngine.Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstPoints = EntryRegistry.GetSecondaryEntries();
-        DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 firstPoint;
+        System.Collections.Generic.List<StairCheckerScript> firstPoints = EntryRegistry.GetSecondaryEntries();
+        StairCheckerScript firstPoint;
         UnityEngine.Vector3 pointPosition;
         float distance;
         System.Collections.IEnumerator firstEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)firstPoints);
@@ -38,8 +38,8 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
             object firstItem = firstEnumerator.Current;
             // Items not already of the point type are coerced, so a list holding a different type
             // fails here rather than when the position is read.
-            if (!(firstItem is DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2)) firstItem = Boo.Lang.Runtime.RuntimeServices.Coerce(firstItem, typeof(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2));
-            firstPoint = (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2)firstItem;
+            if (!(firstItem is StairCheckerScript)) firstItem = Boo.Lang.Runtime.RuntimeServices.Coerce(firstItem, typeof(StairCheckerScript));
+            firstPoint = (StairCheckerScript)firstItem;
             pointPosition = ((UnityEngine.Component)firstPoint).transform.position;
             // Update writes the item back through the enumerator; it comes right after the
             // transform is read in each pass.
@@ -66,14 +66,14 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
         }
         // The second point list is compared against the best distance left by the first, so the
         // result is the nearest point across both lists, not the nearest in each.
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondPoints = EntryRegistry.FetchSecondaryEntries();
-        DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 secondPoint;
+        System.Collections.Generic.List<StairCheckerScript> secondPoints = EntryRegistry.FetchSecondaryEntries();
+        StairCheckerScript secondPoint;
         System.Collections.IEnumerator secondEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)secondPoints);
         while (secondEnumerator.MoveNext())
         {
             object secondItem = secondEnumerator.Current;
-            if (!(secondItem is DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2)) secondItem = Boo.Lang.Runtime.RuntimeServices.Coerce(secondItem, typeof(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2));
-            secondPoint = (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2)secondItem;
+            if (!(secondItem is StairCheckerScript)) secondItem = Boo.Lang.Runtime.RuntimeServices.Coerce(secondItem, typeof(StairCheckerScript));
+            secondPoint = (StairCheckerScript)secondItem;
             pointPosition = ((UnityEngine.Component)secondPoint).transform.position;
             UnityScript.Lang.UnityRuntimeServices.Update(secondEnumerator, (object)secondPoint);
             distance = UnityEngine.Mathf.Abs(pointPosition.x - playerPosition.x) + UnityEngine.Mathf.Abs(pointPosition.z - playerPosition.z);
@@ -92,17 +92,17 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
         }
         // Doors enter the same running minimum, so a door beats a spawn point only when it is
         // strictly closer.
-        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> doors = EntryRegistry.GetPrimaryEntries();
-        DFRR28_935cd2840b857320c2a573d726f20432c322b884 door;
+        System.Collections.Generic.List<Barricade> doors = EntryRegistry.GetPrimaryEntries();
+        Barricade door;
         System.Collections.IEnumerator doorEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)doors);
         while (doorEnumerator.MoveNext())
         {
             object doorItem = doorEnumerator.Current;
-            if (!(doorItem is DFRR28_935cd2840b857320c2a573d726f20432c322b884)) doorItem = Boo.Lang.Runtime.RuntimeServices.Coerce(doorItem, typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
-            door = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)doorItem;
+            if (!(doorItem is Barricade)) doorItem = Boo.Lang.Runtime.RuntimeServices.Coerce(doorItem, typeof(Barricade));
+            door = (Barricade)doorItem;
             // Only doors whose barricade state does not convert to 1 are considered; a barricaded
             // door is never chosen as the nearest point.
-            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(door.isBarricaded) != 1)
+            if (StringPrefs.ToInt(door.isBarricaded) != 1)
             {
                 pointPosition = ((UnityEngine.Component)door).transform.position;
                 UnityScript.Lang.UnityRuntimeServices.Update(doorEnumerator, (object)door);
@@ -182,7 +182,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
     {
         for (int index = 0; index < ((System.Array)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575).Length; index++) if ((bool)(UnityEngine.Object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index])
             {
-                DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
+                Barricade exit = (Barricade)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(Barricade));
                 if ((bool)(UnityEngine.Object)exit)
                 {
                     // The log key joins three map location parts and the exit number with

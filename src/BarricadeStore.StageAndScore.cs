@@ -52,12 +52,12 @@ public partial class BarricadeStore
     // slots are cleared and every pooled enemy in play goes back to the pool.
     internal static void DFRR28_ca999dfe332043a18d067917c7dc7570500e81af()
     {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4();
-        for (int slot = 0; slot < DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880.Length; slot++)
-            if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot])
+        Difficulty.DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4();
+        for (int slot = 0; slot < Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880.Length; slot++)
+            if (Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot])
             {
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot].SetActive(false);
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] = false;
+                Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot].SetActive(false);
+                Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] = false;
             }
     }
 

@@ -6,7 +6,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
 	private static void LoadStairOfFirstKind (int stairNum) {
 		// FindObjectsOfType scans every active object on each call, so each stair load costs a
 		// full scene search. Inactive stairs are never matched.
-		DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2[] stairs = UnityEngine.Object.FindObjectsOfType<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>();
+		StairCheckerScript[] stairs = UnityEngine.Object.FindObjectsOfType<StairCheckerScript>();
 		// Only the first stair with a matching number is used. If none matches, nothing is loaded
 		// and the camera is left as it was.
 		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
@@ -27,7 +27,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
 	/// Keep the two in step when changing either.
 	/// </summary>
 	private static void LoadStairOfSecondKind (int stairNum) {
-		DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63[] stairs = UnityEngine.Object.FindObjectsOfType<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63>();
+		AltStairCheckerScript[] stairs = UnityEngine.Object.FindObjectsOfType<AltStairCheckerScript>();
 		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
 			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraComponent.stairs();

@@ -34,9 +34,9 @@ public partial class BarricadeStore : MonoBehaviour
         object playerNum,
         object fifth)
     {
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+        GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
         DFRR28_e705cc609f5277d29443e0ffe9d4b77f467d7b0d = 77.75f - DFRR28_adefbb3535153659156942fe0a1be45b100f811f;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+        GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
         DFRR28_34c2133b37b30c984567a13ef0b4711929c973c2 = 87;
         DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
         // The cast truncates toward zero, so a fractional result loses its fraction.
@@ -105,7 +105,7 @@ public partial class BarricadeStore : MonoBehaviour
         // GetButton is true on every frame the button is held. This method only sets the flag to
         // true and never clears it.
         if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1fece3a35d3771c69fc7a9d45ea4e65300cd63eaf())
-            && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+            && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
             DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
     }
 

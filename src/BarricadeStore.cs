@@ -284,7 +284,7 @@ public partial class BarricadeStore : MonoBehaviour
 	[System.NonSerialized]
 	public static int DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262;
 	[System.NonSerialized]
-	public static DFRR28_935cd2840b857320c2a573d726f20432c322b884 DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
+	public static Barricade DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
 	[System.NonSerialized]
 	public static int DFRR28_c5c88f3d01420c0f2059a6501046749bf84eef0c;
 	[System.NonSerialized]
@@ -401,11 +401,11 @@ public partial class BarricadeStore : MonoBehaviour
 			return;
 		// The player's current progress is read as text and parsed to an integer before it is
 		// compared against the band limits below.
-		int current = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+		int current = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
 		float multiplier;
 		// The band limit grows with the second stored value: 50 plus that value times 1.5, rounded
 		// down. For example, a stored value of 20 gives 50 + 30 = 80.
-		float threshold = 50 + Mathf.Floor(UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())) * 1.5f);
+		float threshold = 50 + Mathf.Floor(UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())) * 1.5f);
 		// The bands are tested in rising order and the first match wins, so each band is bounded
 		// above by its own test. With a limit of 80, progress below 20 gives 0.6, below 40 gives
 		// 0.9, below 60 gives 1.2, and 60 or more gives 1.5. Reordering these tests would change

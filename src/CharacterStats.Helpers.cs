@@ -70,7 +70,7 @@ public partial class CharacterStats : MonoBehaviour
     // switched off with the shared password.
     PlayerPart getRebelsTransform() { var part = GetComponent<TPSController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart getRebelsTransform2() { var part = GetComponent<RemotePlayerSync>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
-    PlayerPart getRebelsTransform3() { var part = GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart getRebelsTransform3() { var part = GetComponent<NpcController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart getRebelsTransform4() { var part = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
 
     sealed class PlayerPart

@@ -137,10 +137,10 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
             CrosshairMenu.instance.SaveSettings();
             CrosshairMenu.instance.LoadSettings();
             crosshairMenuOpen = false;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
+            GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
         }
 
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+        GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
     }
 
     private void DrawPreview() {

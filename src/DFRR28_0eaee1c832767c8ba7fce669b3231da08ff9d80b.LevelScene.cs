@@ -23,10 +23,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
             result = 0;
         else
         {
-            string storedValue = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+            string storedValue = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
             // parseInt turns the stored text into the target count. If the target is at or below
             // the running total, nothing happens.
-            int targetCount = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+            int targetCount = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
             int activated = 0;
             if (string.IsNullOrEmpty(storedValue) || storedValue == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 result = 0;
@@ -262,7 +262,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
             EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Clearing this flag makes the minimap texture get built again for the new level.
         madeMinimapTexture = false;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
         DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_ede433c19da8223dbd26293f0b306432c00875ce - DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596;
         // The world rebuild runs to completion before the next step.
         yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
@@ -288,7 +288,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         {
             // With the gate flag on, the largest frame step is 0.33 s. Otherwise it is 0.1 s.
             Time.maximumDeltaTime = 0.33f;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+            GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
             DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 69f;
             BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(

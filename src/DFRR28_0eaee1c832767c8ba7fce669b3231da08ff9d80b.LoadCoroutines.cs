@@ -186,7 +186,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// The flag is reset before the building coroutine starts, so that run
 						// begins with no minimap texture marked as made.
 						self.madeMinimapTexture = false;
-						DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+						GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_ede433c19da8223dbd26293f0b306432c00875ce - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596;
 						return Yield(4, self.StartCoroutine_Auto(self.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05((object)(true))));
 					}
@@ -217,7 +217,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 							// against 0.1 s on the other branch. It bounds how far physics and
 							// timed logic can jump after a slow frame.
 							UnityEngine.Time.maximumDeltaTime = 0.33f;
-							DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+							GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 69f;
 							BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = -27.25f;
@@ -308,7 +308,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 				{
 					default:
 					{
-						exteriorKey = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+						exteriorKey = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 						// The placed counter is reset here and counts up once per object placed in
 						// state 3.
 						self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
@@ -352,7 +352,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						{
 							return false;
 						}
-						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 						spawned = new List<UnityEngine.GameObject>();
 						prefab = null;
 						if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))

@@ -70,17 +70,17 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             {
                                 // rushSize is reduced only when neither of the two flags is set.
                                 // The clamp below still runs in either case.
-                                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize -= 30;
+                                Difficulty.rushSize -= 30;
                                 DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c74264fac29a8cd733b296202fdf90d265bb73f0 = 55.75f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd;
                             }
                             // Clamp after the subtraction so rushSize never stays negative. For
                             // example, 20 - 30 = -10 becomes 0, while 45 - 30 = 15 is kept.
-                            if ( DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 0 )
+                            if ( Difficulty.rushSize < 0 )
                             {
-                                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                                Difficulty.rushSize = 0;
                                 DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd = (int) clampedValue;
                             }
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(
+                            Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(
                                 (object) true
                             );
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = 69 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5;
@@ -106,7 +106,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         // into state 2 and waits for the flag checked in case 2.
                         if ( Boo.Lang.Runtime.RuntimeServices.ToBool( aqd ) )
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                            GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 4.5f + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
                             return YieldDefault( 2 );
                         }
@@ -135,9 +135,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 135.5f;
                     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) resetOffset;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = 144.75f;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
+                    GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_79c7c3cb0016d52ece4f15ccd0c13a47e3b8989b =
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d;
                     // Yield one frame so the reset calls above take effect before the player is

@@ -14,9 +14,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 	/// </summary>
 	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject target)
 	{
-		DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+		Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		yield return new WaitForSeconds(1.5f);
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
+		GameSession.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
 		while (true)
 		{
 			yield return (object)null;

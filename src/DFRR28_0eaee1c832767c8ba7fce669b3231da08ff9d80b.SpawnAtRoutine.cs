@@ -91,11 +91,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
         [System.Serializable]
         internal sealed class fr : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            private readonly DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt steps;
+            private readonly LevelSetup.js.jt steps;
 
             public fr(int x, int y, object optionA, object optionB, object optionC, DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b self_)
             {
-                steps = new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt(x, y, optionA, optionB, optionC, self_);
+                steps = new LevelSetup.js.jt(x, y, optionA, optionB, optionC, self_);
             }
 
             public override bool MoveNext()

@@ -35,7 +35,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d = (67 - DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d);
     }
     
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, GameObject player, float range)
     {
         // The roll minus 500 is centred on zero, and range/1000 scales it, so the offset stays
         // within about half of range on either side. For example, with range 10 a roll of 750
@@ -65,7 +65,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// This is the same placement as the overload above, for a different track object type. It
     /// draws its own random roll, so each call gets a fresh sideways offset.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, GameObject player, float range)
     {
         // The roll minus 500 keeps the sideways offset between about -range/2 and +range/2. For
         // example, with range 20 a roll of 500 gives 0 and a roll of 1000 gives 10.
@@ -89,7 +89,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// This overload places a third object type. Its offset, height and yaw rules are the same as
     /// in the overloads above.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, GameObject player, float range)
     {
         // The offset is the roll minus 500, times range/1000, so it is spread around zero within
         // about half the range.
@@ -152,7 +152,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// This overload places a fifth object type. After the shared placement call it also sets a
     /// field.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, GameObject player, float range)
     {
         // The sideways offset spans about -range/2 to +range/2. For example, with range 8 a roll
         // of 250 gives -2.

@@ -187,7 +187,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                             // the stored value never goes negative from this path.
                             SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), remaining);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_8ba80d0746e036f0b6b7bc10df4545ad1eac7316);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501();
+                            GameSession.DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = (int)b;
                             // The panel owner may not exist yet, for example before the UI loads.
                             // The status-bar refresh is skipped, but the counter has already been
@@ -239,7 +239,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054);
                             }
 
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
+                            GameSession.DFRR28_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_95ec08324040477145f66f1a4cc1693f8ae656b7 = -78;
                         }
                         break;
@@ -274,7 +274,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // countdown gates.
                         if (BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4();
+                            GameSession.DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289 = (int)(30.75f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_67a90c81b4705f627495b1e79fd4c6bd94e42a86);
                             if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                             {

@@ -137,7 +137,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289 = (int)or;
         // Registers a value under a key, using a member of the settings type. The session below
         // reads from the same type.
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf(), DFRR28_18faf82df1c12e36fc49d02940531e06d4933160.DFRR28_148f0f90c02c514761b7931657ac093185330011);
+        StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf(), DFRR28_18faf82df1c12e36fc49d02940531e06d4933160.DFRR28_148f0f90c02c514761b7931657ac093185330011);
         DFRR28_e3c128e14642f10967b0ab4342eb9e8502803665 = -77.5f;
         // This default is set before the launch arguments are parsed, so a matching marker token
         // can replace it later.
@@ -153,7 +153,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 43;
         DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_3b2bbcdbfbd7791e4010c94464a7feb51c071a79();
         DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = 176;
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5e19f3080bfabc849241501ad28b36435449cb83();
+        Difficulty.DFRR28_5e19f3080bfabc849241501ad28b36435449cb83();
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = 56;
         SecureValue.MarkActive();
         DFRR28_a6d8f723f15493591b5bfc28c7540517eca20d3f = 87;
@@ -161,7 +161,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         // must exist before Start runs.
         MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = -0.5f;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977();
+        GameSession.DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977();
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 32;
         // Read here but not used again within Start.
         string login = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_022ea73242ee59feec2ceb20e670d3bc377d8511f();

@@ -35,7 +35,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 22;
         // A zero in either of the two checked fields, or a true flag on the checked object, ends
         // the call here, so no cell is read and nothing is stored.
-        if (DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
+        if (DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
         {
             return;
         }
@@ -71,13 +71,13 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a + DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e;
             DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 = 0;
             DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 + DFRR28_026099af742c8fa1da0c8e6156c179aa03036229;
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+            Difficulty.rushSize = 0;
             DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)(30.5f + DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+            Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
             DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = 94 - DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f;
             DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
             DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 + DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+            GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
             DFRR28_af15155f1b1f0b8889bbee379755addf29020f95 = DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 - DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
             DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31 - DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e;

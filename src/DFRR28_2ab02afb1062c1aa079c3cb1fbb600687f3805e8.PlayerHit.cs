@@ -32,7 +32,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
         // Uses the raw, unscaled damage, so hits of 1 or less never trigger this call.
         if (hurtDamage > 1 && playerNum == 0) {
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
+            GameSession.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 - DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a);
         }
 
@@ -63,8 +63,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
         // The stored modifier applies to player 0 only, and only when it differs from its default
         // string. It is parsed as a float and multiplies the damage, so 15 at 0.8 becomes 12.
-        if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0) {
-            float val = UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0) {
+            float val = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
             hurtDamage *= UnityScript.Lang.UnityBuiltins.parseFloat(val);
         }
 
@@ -281,9 +281,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 132;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                Difficulty.rushSize = 0;
                 DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 85.75f;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
+                Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
                 DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = 119.75f;
                 DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
                 DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 111.5f;
@@ -306,9 +306,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea = (int)(fillerF);
                 NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                 DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 54 - DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)(fillerG);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(fillerH);
 
                 if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
@@ -317,7 +317,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(57.25f + DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024);
                 }
 
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
+                GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                 DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f - DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f;
                 SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
                 DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 153.75f;
@@ -379,9 +379,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 31 + DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
                 }
 
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7 = (int)(8.25f + DFRR28_026099af742c8fa1da0c8e6156c179aa03036229);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = 25 + DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
 
                 if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {

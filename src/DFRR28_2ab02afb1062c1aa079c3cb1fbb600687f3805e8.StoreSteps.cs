@@ -79,7 +79,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static int DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe { get { return BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe; } set { BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = value; } }
     public static int DFRR28_c5c88f3d01420c0f2059a6501046749bf84eef0c;
     public static float DFRR28_cf4b250e85a6354519f001874805c586949343bc;
-    public static DFRR28_935cd2840b857320c2a573d726f20432c322b884 DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
+    public static Barricade DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
     public static int DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122;
     public static int DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 { get { return BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964; } set { BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = value; } }
     public static bool DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d;

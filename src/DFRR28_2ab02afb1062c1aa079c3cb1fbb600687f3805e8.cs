@@ -10,7 +10,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
     /// written as given, with no check against its current value.
     /// </summary>
     private static void StoreFlag(bool flag) {
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_01f77285566fa124b9a217965018536bfd77c7c1(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), flag);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_01f77285566fa124b9a217965018536bfd77c7c1(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), flag);
         DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570 = -71f;
     }
 
@@ -31,7 +31,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
         
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || 
             WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || 
-            !(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < UnityEngine.Time.realtimeSinceStartup))
+            !(GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < UnityEngine.Time.realtimeSinceStartup))
             return;
 
         // Edges are checked in the fixed order x > 189, x < 13, z > 189, z < 13, so a corner
@@ -67,8 +67,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
             // At the z < 13 edge, when the checked setting is on and the parsed stored value is
             // under 75, a warning is shown with a 1.35 argument instead of a transition, and the
             // player stays in this area.
-            if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
+            if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+                GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
                 DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(58.25f - DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
             } else {
                 // Same lane snapping and jitter as the other edges, applied to x because this edge

@@ -24,7 +24,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         if (!NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
             return;
         Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in EntryRegistry.GetSecondaryEntries()) {
+        foreach (StairCheckerScript candidate in EntryRegistry.GetSecondaryEntries()) {
             Vector3 candidatePosition = candidate.transform.position;
             // Distance is measured on the ground plane as |dx| + |dz|, so height is ignored and
             // diagonal offsets count for more than straight ones. A point 3 along x and 4 along z
@@ -47,7 +47,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         }
         // closestDistance carries over from the first loop. A point here replaces the current
         // target only if it is strictly closer than everything already seen.
-        foreach (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 candidate in EntryRegistry.FetchSecondaryEntries()) {
+        foreach (StairCheckerScript candidate in EntryRegistry.FetchSecondaryEntries()) {
             Vector3 candidatePosition = candidate.transform.position;
             float distance = Mathf.Abs(candidatePosition.x - playerPosition.x) + Mathf.Abs(candidatePosition.z - playerPosition.z);
             DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = (int)offsetB;
@@ -61,10 +61,10 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
                 DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(48 - DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038);
             }
         }
-        foreach (DFRR28_935cd2840b857320c2a573d726f20432c322b884 candidate in EntryRegistry.GetPrimaryEntries()) {
+        foreach (Barricade candidate in EntryRegistry.GetPrimaryEntries()) {
             // Doorways whose isBarricaded value, passed through this call, gives 1 are left out of
             // the search. Every other doorway is measured like the points above.
-            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(candidate.isBarricaded) != 1) {
+            if (StringPrefs.ToInt(candidate.isBarricaded) != 1) {
                 Vector3 candidatePosition = candidate.transform.position;
                 float distance = Mathf.Abs(candidatePosition.x - playerPosition.x) + Mathf.Abs(candidatePosition.z - playerPosition.z);
                 DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 = DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 - DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2;
@@ -150,7 +150,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         var fallback = -86f;
         for (var i = 0; i < DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575.Length; i++) {
             if (DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i]) {
-                var exit = DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i].GetComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+                var exit = DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i].GetComponent<Barricade>();
                 if (exit) {
                     // The lookup key is built from three location values and the exit number, with
                     // "_" between each part. This gives each exit at a location its own record.

@@ -40,7 +40,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6;
         // Nothing moves when either of the two fields is 0 or when the flag on that object equals
         // g, which is always true here.
-        if ( DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0 ) return;
+        if ( DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0 ) return;
         int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = ( int ) ( 31f - DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf );
         int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
@@ -71,13 +71,13 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = 99 + DFRR28_9e53c943c5d421ff79944c8490470a096d499a96;
             DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 = 0;
             DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = ( int ) ( DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8 + DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 );
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+            Difficulty.rushSize = 0;
             DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = ( int ) ( 31 + DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe );
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+            Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
             DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b = -68.5f;
             DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
             DFRR28_4fd70ec94ca0b460cd659818224d77c9f00e0584 = DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 + DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+            GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
             DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f = ( int ) r;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
             DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 28f;

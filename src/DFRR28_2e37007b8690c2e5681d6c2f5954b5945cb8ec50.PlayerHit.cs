@@ -40,7 +40,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // Hits of 1 or less skip this call, so chip damage does not trigger it.
         if (!(damage <= 1) && playerNum == 0)
         {
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
+            GameSession.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
             DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe = 28.75f - DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904;
         }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -85,10 +85,10 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // the setting differs from the value it is compared against. The string is parsed twice;
         // the first result is kept in multiplier but only the second parse is applied to damage. A
         // value of 1.5 turns 10 damage into 15.
-        if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
+        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
         {
-            multiplier = UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
-            damage *= UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+            multiplier = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+            damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
         }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = (int)filler2;
@@ -317,9 +317,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 = 19.5f;
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = 177.75f;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                Difficulty.rushSize = 0;
                 DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 = DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f - DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
+                Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
                 DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = 3 + DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f;
                 DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
                 DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2 + DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9;
@@ -341,9 +341,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_0cb8cd7cae6111a1260dbbbd5f388c767fe0ab47 = (int)filler8;
                 NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                 DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)(DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 = -57.5f;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)filler9;
                 if ((bool)(UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance)
                 {
@@ -351,7 +351,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                     DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                     DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 = (int)(DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b + DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99);
                 }
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
+                GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                 DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9 = DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 + DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe;
                 // The same 999999 value as the early exit is written here once the player has
                 // died.
@@ -413,9 +413,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                     SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLostRatio + shieldLost + bonus + 3f);
                     DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = (int)(30 + DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe);
                 }
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                 DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = (int)(DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 + DFRR28_bc9633aa48d37416858eebde0009e311113e6c80);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 - DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;
                 if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object)null)
                 {

@@ -46,14 +46,14 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         /// </summary>
         private static void DFRR28_9070b0c5c0d7f593e02a46eccafffb3400a43964(int stairNumber)
         {
-            DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2[] a = (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2[])(UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2)));
+            StairCheckerScript[] a = (StairCheckerScript[])(UnityEngine.Object.FindObjectsOfType(typeof(StairCheckerScript)));
             int b = 0;
-            DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2[] c = a;
+            StairCheckerScript[] c = a;
             for (int e = ((System.Array)c).Length; b < e; b++) if (c[b].stairNum == stairNumber)
 			{
 				// Loading is started before the camera is reset, and both happen only for the
 				// matched stair.
-				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2);
+				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as StairCheckerScript);
 				DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)(13.5f - DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca);
 				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraComponent.stairs();
 				DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = (int)(8.75f - DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf);
@@ -99,12 +99,12 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         /// </summary>
         private static void DFRR28_f6ba76bfaf7a5a19eb4c49ea8de5969e5de1da1d(int stairNumber)
         {
-            DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63[] a = (DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63[])(UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63)));
+            AltStairCheckerScript[] a = (AltStairCheckerScript[])(UnityEngine.Object.FindObjectsOfType(typeof(AltStairCheckerScript)));
             int b = 0;
-            DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63[] c = a;
+            AltStairCheckerScript[] c = a;
             for (int e = ((System.Array)c).Length; b < e; b++) if (c[b].stairNum == stairNumber)
 			{
-				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63);
+				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as AltStairCheckerScript);
 				DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 87.25f;
 				DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraComponent.stairs();
 				DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = 120;

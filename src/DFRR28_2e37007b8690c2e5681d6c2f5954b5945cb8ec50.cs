@@ -114,7 +114,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     [NonSerialized]
     public static int DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262;
     [NonSerialized]
-    public static DFRR28_935cd2840b857320c2a573d726f20432c322b884 DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
+    public static Barricade DFRR28_d0ccc89895798c8670b92fe2453649929c75f739;
     [NonSerialized]
     public static int DFRR28_c5c88f3d01420c0f2059a6501046749bf84eef0c;
     [NonSerialized]
@@ -390,7 +390,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         if (!DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0) return;
         // The tier is read as a whole number from the text returned by these calls. It then picks
         // one of four multipliers.
-        int level = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+        int level = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
         float factor;
         factor = default(float);
         // The tiers are half-open. Below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74 gives 1.2, and

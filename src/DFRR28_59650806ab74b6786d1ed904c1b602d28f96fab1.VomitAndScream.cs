@@ -71,8 +71,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             // branch. That keeps a second attack from starting while this one runs.
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22 = ((int)animValue);
-            if ((UnityEngine.TrackedReference)(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]))
-                animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+            if ((UnityEngine.TrackedReference)(animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]))
+                animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             // The chained lookup is done again inside the test rather than cached. Its result may
             // be a destroyed Unity object, so it is checked before the call.
             if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
@@ -129,10 +129,10 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             // length. With a clip, the wait is the clip length minus 0.35 s, so a 1.2 s clip waits
             // 0.85 s after the 0.9 s windup. A clip shorter than 0.35 s gives a negative wait,
             // which ends at once.
-            if (!((bool)(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])))
+            if (!((bool)(animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])))
                 yield return new WaitForSeconds(1f);
             else
-                yield return new WaitForSeconds((animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+                yield return new WaitForSeconds((animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
             DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_30b4130ce7e60514aebfaf790491e7fc4762ad1b = ((int)resetValue);
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
@@ -203,7 +203,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
         // The scream needs its clip to exist, and it checks the same busy flag as the vomit
         // attack, so the two never overlap. Unlike the vomit attack, it does not look at the
         // second required flag.
-        if (((bool)(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e])) && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == requiredFlag && gameObject.activeSelf && fade >= 1f)
+        if (((bool)(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e])) && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == requiredFlag && gameObject.activeSelf && fade >= 1f)
         {
             DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 = DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef = ((int)startValue);
@@ -225,7 +225,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             }
             if ((UnityEngine.Object)(movementComp))
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-            animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+            animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
             if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
@@ -239,7 +239,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_aa45dd35e4fb780f4ccb591de324e8e3b76be800 = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22 + DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_e469b5e182ae2c1d75b38679d47bc025ba6b28d9);
                 // The interval is 0.25 s plus a quarter of 70% of the clip. For a 2 s clip that is
                 // 0.25 + 0.35 = 0.6 s.
-                float pulseInterval = (0.25f + ((animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f) / 4f));
+                float pulseInterval = (0.25f + ((animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f) / 4f));
                 yield return new WaitForSeconds(0.15f);
                 // There is one burst before the loop and then four pulses, so five area hits in
                 // all. Each hit has radius 4 and happens only when the scaled damage is above
@@ -257,18 +257,18 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             {
                 // Sirens that are not frost wait for the same 70% of the clip that the frost
                 // pulses roughly cover. The remaining 30% is waited after the reinforcement step.
-                yield return new WaitForSeconds((animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
+                yield return new WaitForSeconds((animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
                 DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_aa45dd35e4fb780f4ccb591de324e8e3b76be800 = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_3e62b2e9bda1775ade034c14c9811a090af817df - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_12b491003d01b169610b87c53478d62ad0e82f2c);
             }
             // Extra enemies are requested only while the rush size is below 15 and the guard flag
             // is false, three at a time.
-            if (!(WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065) && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+            if (!(WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065) && Difficulty.rushSize < 15)
+                Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
             // This call is made twice with the same arguments. Changing the count changes how many
             // times the call runs.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_12b491003d01b169610b87c53478d62ad0e82f2c = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_3e62b2e9bda1775ade034c14c9811a090af817df);
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7d0020676593b69794af5eabd5fde3294bb8290e = (39.25f - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_e469b5e182ae2c1d75b38679d47bc025ba6b28d9);
             // The frost effects are turned off before the final 30% wait, so they never outlast
             // the shout.
@@ -281,7 +281,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             }
             // This waits out the rest of the clip. Together with the earlier 70%, it covers the
             // full clip length for sirens that are not frost.
-            yield return new WaitForSeconds((animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
+            yield return new WaitForSeconds((animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_9a23d12593a20ee9289c4c2a4b942d727d32ea94 = 141;
             if ((UnityEngine.Object)(movementComp))
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

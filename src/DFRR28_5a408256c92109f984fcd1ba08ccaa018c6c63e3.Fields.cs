@@ -56,11 +56,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
         [System.Serializable]
         internal sealed class ht : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            private readonly DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt steps;
+            private readonly LevelSetup.js.jt steps;
 
             public ht(int x, int y, object optionA, object optionB, object optionC, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
             {
-                steps = new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt(x, y, optionA, optionB, optionC, self_);
+                steps = new LevelSetup.js.jt(x, y, optionA, optionB, optionC, self_);
             }
 
             public override bool MoveNext()

@@ -11,11 +11,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     [System.Serializable]
     internal sealed class ia : Boo.Lang.GenericGenerator<Coroutine>
     {
-        internal DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 target;
+        internal StairCheckerScript target;
 
         internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-        public ia(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+        public ia(StairCheckerScript obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
         {
             target = obj;
             owner = self_;
@@ -35,11 +35,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         {
             internal GameObject player;
 
-            internal DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 target;
+            internal StairCheckerScript target;
 
             internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-            public Enumerator(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+            public Enumerator(StairCheckerScript obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
             {
                 target = obj;
                 owner = self_;
@@ -100,11 +100,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     [System.Serializable]
     internal sealed class ic : Boo.Lang.GenericGenerator<Coroutine>
     {
-        internal DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 target;
+        internal AltStairCheckerScript target;
 
         internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-        public ic(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+        public ic(AltStairCheckerScript obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
         {
             target = obj;
             owner = self_;
@@ -120,11 +120,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         {
             internal GameObject player;
 
-            internal DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 target;
+            internal AltStairCheckerScript target;
 
             internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-            public Enumerator(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+            public Enumerator(AltStairCheckerScript obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
             {
                 target = obj;
                 owner = self_;
@@ -171,11 +171,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     [System.Serializable]
     internal sealed class ig : Boo.Lang.GenericGenerator<Coroutine>
     {
-        internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 target;
+        internal Barricade target;
 
         internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-        public ig(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+        public ig(Barricade obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
         {
             target = obj;
             owner = self_;
@@ -191,11 +191,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         {
             internal GameObject player;
 
-            internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 target;
+            internal Barricade target;
 
             internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-            public Enumerator(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+            public Enumerator(Barricade obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
             {
                 target = obj;
                 owner = self_;
@@ -310,11 +310,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     [System.Serializable]
     internal sealed class ik : Boo.Lang.GenericGenerator<Coroutine>
     {
-        internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 target;
+        internal PlayerSpawnPoint target;
 
         internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-        public ik(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+        public ik(PlayerSpawnPoint obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
         {
             target = obj;
             owner = self_;
@@ -330,11 +330,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         {
             internal GameObject player;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 target;
+            internal PlayerSpawnPoint target;
 
             internal DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 owner;
 
-            public Enumerator(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
+            public Enumerator(PlayerSpawnPoint obj, DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self_)
             {
                 target = obj;
                 owner = self_;

@@ -135,7 +135,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         // Clearing this flag makes the minimap texture get built again for the new layout before
         // the map is reset.
         madeMinimapTexture = false;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
         DFRR28_15703581986ef5915ddb78d387eb93c7e667022f =
             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
         // Setup must wait for this coroutine to finish. In quarter mode it passes 0 as the last
@@ -179,7 +179,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             // The quarter mode allows a larger frame step cap, 0.33 s, than the other mode's 0.1
             // s. This limits how far a single slow frame can advance the simulation.
             Time.maximumDeltaTime = 0.33f;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+            GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
             DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = -5;
             // The two values read with defaults of 1 and 0.1 are stored here before the final
             // setup call uses them.
@@ -276,13 +276,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             r = 0;
         else
         {
-            string savedFlag = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+            string savedFlag = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f()
             );
             // parseInt turns the saved text into the target count. A missing or non-numeric value
             // never produces a count above the running total, so that case switches nothing on.
             int targetCount = UnityBuiltins.parseInt(
-                DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()
                 )
             );

@@ -184,7 +184,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 // Cleared before the rebuild call so the minimap texture is made again for the new
                 // map.
                 owner.madeMinimapTexture = false;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
                 // State 4 runs only after this owner coroutine has completed.
                 return Yield(4, owner.StartCoroutine_Auto(owner.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true)));
@@ -197,7 +197,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             private bool FinishLoading() {
                 if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
                     UnityEngine.Time.maximumDeltaTime = 0.33f;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+                    GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = -5;
                     BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = -87.25f;
@@ -271,7 +271,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     case 0:
                         // The key is read once at the start, and the same key is used by every
                         // later state of this run.
-                        exteriorKey = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                        exteriorKey = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
                         // Props from an earlier run are destroyed, skipping entries that are
                         // already destroyed, and the list is then emptied.
@@ -296,7 +296,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         // parseInt sets how many props will be activated. A value of zero or less
                         // activates none.
-                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
                         prefab = null;
                         // A key missing from the manifest ends the coroutine before anything is

@@ -37,7 +37,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 4.75f - DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, UnityEngine.GameObject player, float range )
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( Barricade obj, UnityEngine.GameObject player, float range )
 	{
 		// Picks a sideways offset of (Rand(1, 1000) - 500) * range / 1000, which puts the spot
 		// within about half of range on either side of the object. For example, a draw of 750 with
@@ -57,7 +57,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// Same placement as the overload above, for another object type. Keep these bodies in step
 	/// when changing one.
 	/// </summary>
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, UnityEngine.GameObject player, float range )
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( AltStairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -65,7 +65,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, UnityEngine.GameObject player, float range )
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( StairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -81,7 +81,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, UnityEngine.GameObject player, float range )
+	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( PlayerSpawnPoint obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);

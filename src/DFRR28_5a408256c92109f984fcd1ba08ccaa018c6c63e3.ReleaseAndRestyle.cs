@@ -11,7 +11,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// Waits for the placement coroutine on the target's transform to finish before the player is
 	/// touched, so positioning uses the settled transform.
 	/// </summary>
-	private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj)
+	private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(PlayerSpawnPoint obj)
 	{
 		const double num = 28.5;
 		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(obj.transform));
@@ -53,11 +53,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// </summary>
 	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
 	{
-		DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+		Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267;
 		yield return new WaitForSeconds(1.5f);
 		DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)(73.75 - DFRR28_70c596355aa9456033d0b2090f356d74ae270abe);
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
+		GameSession.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
 		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = 20 - DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b;
 		// There is no timeout. If the flag never becomes 1, the player stays kinematic and this
 		// loop runs for as long as the object is alive.

@@ -37,9 +37,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
             internal float spread;
 
-            internal System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits;
+            internal System.Collections.Generic.List<Barricade> exits;
 
-            internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit;
+            internal Barricade exit;
 
             internal System.Collections.IEnumerator exitEnumerator;
 
@@ -47,13 +47,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
             internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527 entrance;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] spawnPoints;
+            internal PlayerSpawnPoint[] spawnPoints;
 
             internal float randomIndex;
 
             internal int spawnIndex;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 spawnPoint;
+            internal PlayerSpawnPoint spawnPoint;
 
             internal int entranceIndex;
 
@@ -63,7 +63,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
             internal int spawnLoopIndex;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] spawnList;
+            internal PlayerSpawnPoint[] spawnList;
 
             internal int spawnCount;
 
@@ -125,14 +125,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 object temp = this.exitEnumerator.Current;
                                 // Items that are not already of the exit type are coerced to it
                                 // before use. If the coercion fails, the cast below throws.
-                                if (!(temp is DFRR28_935cd2840b857320c2a573d726f20432c322b884))
+                                if (!(temp is Barricade))
                                 {
                                     temp = Boo.Lang.Runtime.RuntimeServices.Coerce(
                                         temp,
-                                        typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
+                                        typeof(Barricade));
                                 }
 
-                                self.exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)temp;
+                                self.exit = (Barricade)temp;
                                 // Spread 1 keeps the vehicle close to the exit it used.
                                 if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
                                 {
@@ -199,9 +199,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             if (!this.placed)
                             {
                                 this.spawnPoints =
-                                    (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[])
+                                    (PlayerSpawnPoint[])
                                         Object.FindObjectsOfType(typeof(
-                                            DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
+                                            PlayerSpawnPoint));
                                 // The upper bound is the last valid index. With no spawn points it
                                 // is -1, and nothing in the loop below can match.
                                 this.randomIndex =

@@ -52,8 +52,8 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public virtual void OnMessage(string message) {
 	}
 	public virtual string GetIdentity() {
-		string first = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df.ToString();
-		string second = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString();
+		string first = GameSession.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df.ToString();
+		string second = GameSession.DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString();
 		return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7262e30804a8f4f2f8b95e4d05ee4f584f909079f() + first + "^" + second;
 	}
 	

@@ -54,8 +54,8 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             1
         }, typeof (UnityEngine.MonoBehaviour));
         SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
+        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
     }
 
     /// <summary>
@@ -89,7 +89,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(3);
             SecureValue.DFRR28_b03117a7977db9d241988cbe3177fc41b22a3adc(4);
             SecureValue.DFRR28_923538d26ae34a49b96e458566445494b6aae1ab();
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+            StringPrefs.DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
         }
     }
 }

@@ -135,7 +135,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			{
 				handler.serverIndex = 0;
 				DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 - DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b;
-				if (!DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn && multiplayer.smartFox != null)
+				if (!GameSession.singlePlayerOn && multiplayer.smartFox != null)
 				{
 					multiplayer.DisconnectFromMP();
 					DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(41 - DFRR28_3d34c0632c798c97e68387ff05b299bff2956017);
@@ -314,11 +314,11 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)firstValue;
 		fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7de7497aef50eedd62be4f5ed02c431fbfbcc66ff());
 		DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = -8f;
-		fieldValues.Add(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()).ToString());
+		fieldValues.Add(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()).ToString());
 		DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)secondValue;
 		fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_363d0218e9f7dea191e9be0c42c715a95a1c6fbef());
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 152;
-		fieldValues.Add(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()).ToString());
+		fieldValues.Add(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()).ToString());
 		DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 = (int)(44 - DFRR28_c0710464f47232fe87d64e30399e4936825571d4);
 		if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer != null && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.MPFullGameName != null)
 		{

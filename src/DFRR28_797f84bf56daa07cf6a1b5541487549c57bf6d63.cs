@@ -1,7 +1,7 @@
 // Stair marker, second kind: a class that no file holds, written from its callers. Its stair number, height bonus, the
 // claim of the player's ground contact and its place in EntryRegistry's tertiary list (from its wake until destroyed) are
 // StairTrigger's (its readable copy).
-public partial class DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 : StairTrigger
+public partial class AltStairCheckerScript : StairTrigger
 {
     // The stair's use, as the first kind's: the alt action takes the player to the first-kind stair of the same number.
     public virtual void Update()

@@ -103,7 +103,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // value must be above 5 for any retry to be allowed.
         float timeout = 9999f;
         if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failureMode, (object) 0)))
-            timeout = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
+            timeout = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_61fe1d55db59b7f5a9c51bb07c48f967a9249056++;
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_411017addf6088d2b55231aab02cb41c11ee4059.Enqueue(requestId);
 
@@ -170,7 +170,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                         BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                     }
                     if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()))
                     {
@@ -204,9 +204,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         int primaryIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
         // These rewrites run only when the key is present and its value differs from the target. A
         // request that is already normalized keeps its other fields.
-        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
+        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
             object zeroedKeys = keys;
             if (!(zeroedKeys is string[]))
                 zeroedKeys = RuntimeServices.Coerce(zeroedKeys, typeof(string[]));
@@ -232,7 +232,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         int storedIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
         if (storedIndex > -1)
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
         }
 
         // The same check is used three times. When the url already has a '?', one separator form
@@ -424,8 +424,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 {
                     BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                     BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+                    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                 }
 
                 if (action == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
@@ -458,9 +458,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         {
             // When the key matches and its value differs, the value is set and every matching
             // secondary key in the list is reset, not just the first one.
-            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
+            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
             {
-                values[i] = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
+                values[i] = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
                 int j = 0;
                 while (j < keys.Count)
                 {
@@ -473,7 +473,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             }
 
             if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f())
-                values[i] = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
+                values[i] = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
             i++;
         }
 
@@ -542,9 +542,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void InventoryPopupResult(string blocked)
     {
         if (blocked == "1")
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_775514236ff5fc9d1fc4b88fd03651b40bce92f3();
+            GameSession.DFRR28_775514236ff5fc9d1fc4b88fd03651b40bce92f3();
         else
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e52f100927eb2aeb8145933df357a561039b7c4d();
+            GameSession.DFRR28_e52f100927eb2aeb8145933df357a561039b7c4d();
     }
 
     /// <summary>
@@ -612,7 +612,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void UnpauseRender(string temp)
     {
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.rect = new Rect(0, 0, 1, 1);
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
+        GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
     }
 
     /// <summary>
@@ -622,7 +622,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void PauseRender(string temp)
     {
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.pixelRect = new Rect(0, 0, 1, 1);
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = true;
+        GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = true;
     }
 
     public virtual void StartGame(string temp)

@@ -99,7 +99,7 @@ using System;
          EnemyRoot hitTarget = null;
          // An object not registered in the lookup table is ignored: no hit number, counters,
          // damage or weapon update happens for it.
-         if (!DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
+         if (!Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
          // The hit number is placed at the hit point projected to screen space through the cached
          // main camera, so it appears where the shot landed.
          EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));

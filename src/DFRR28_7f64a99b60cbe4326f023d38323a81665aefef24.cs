@@ -1,5 +1,5 @@
 // Spawn point marker (the level setup finds them with FindObjectsOfType and lifts each by yHeightBonus): a class that no file holds, written from its callers.
-public partial class DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 : UnityEngine.MonoBehaviour
+public partial class PlayerSpawnPoint : UnityEngine.MonoBehaviour
 {
     /// <summary>Height added above the marker when something is placed on it.</summary>
     public float yHeightBonus;

@@ -60,9 +60,9 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_8d3a55f51c2112006c4c65042f0ccc986e2dc9e8 = (int)(40.75f - DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_8d3a55f51c2112006c4c65042f0ccc986e2dc9e8);
 				// The animation indexer returns null for a clip the mesh does not have, so
 				// CrossFade is skipped rather than given a missing name.
-				if (owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+				if (owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
 				{
-					owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+					owner.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
 				}
 				if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 				{
@@ -122,9 +122,9 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				// Waits for the rest of the clip minus 0.35 seconds so movement resumes slightly
 				// before the animation ends; 1 second is used when the clip is missing. A clip
 				// shorter than 0.35 seconds gives a non-positive wait.
-				if (owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+				if (owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
 				{
-					yield return new UnityEngine.WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+					yield return new UnityEngine.WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
 				}
 				else
 				{
@@ -189,7 +189,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 			DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_78f325e00b7de20721f226da7533a683e9197c2e = 92.5f;
 			// Unlike the spray, this guard also requires the scream clip, because its length sets
 			// every wait below. It does not check the second required flag.
-			if (owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] && !owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == required && owner.gameObject.activeSelf && alpha >= 1f)
+			if (owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] && !owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == required && owner.gameObject.activeSelf && alpha >= 1f)
 			{
 				owner.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_dc16036eb643ab4a097838c1a5357510d3e03f5a = (int)(DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_4b262e31892f14ac335afe4495f3f1230496a7f4 - DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_eed83831e4d913ec3e6432eca48fab394db3f57b);
@@ -214,7 +214,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				{
 					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 				}
-				owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+				owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
 				if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 				{
 					owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
@@ -231,7 +231,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// Spacing between the four looped blasts. With a 2 second clip this is 0.25 +
 					// 2 * 0.7 / 4 = 0.6 seconds, so the loop takes about 2.4 seconds instead of
 					// the 1.4 seconds the plain branch waits.
-					float burstInterval = 0.25f + owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+					float burstInterval = 0.25f + owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
 					yield return new UnityEngine.WaitForSeconds(0.15f);
 					// One blast fires straight away, then the loop adds four more, giving five.
 					// Each blast is skipped when the computed damage is zero or less, but the wait
@@ -253,21 +253,21 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				{
 					// The plain variant waits 70% of the clip before calling reinforcements; the
 					// remaining 30% is waited after them, so the whole clip plays.
-					yield return new UnityEngine.WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+					yield return new UnityEngine.WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
 					DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_391b7019774b4edf599485e112541f8e0cf956c9 = 73.25f;
 				}
 				// The size grows by 3 only while rushSize is below 15 and the static flag is
 				// false. Starting from 14 it can reach 17, since the check happens before the
 				// increment.
-				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
 				{
-					DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+					Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
 				}
 				// Called twice in a row with the same target, radius 30 and value, so each scream
 				// makes two calls.
-				DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_15e33c70150330705c685d73b441d24680625d4f = 82f + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_12d459f49ccd27edba7497c0f268bb65a2f35225;
-				DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_5a1c4da71c9170a2852886c2e927c9c3adeb2ad3 = -83;
 				// Both effect objects are turned off before the final wait, so the visuals end
 				// ahead of the animation.
@@ -278,7 +278,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					owner.snowScreamCurrent.SetActive(false);
 					DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_71140d9c2804b25c4c5a0e3639455597d66e4d88 = 92 - DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_12d459f49ccd27edba7497c0f268bb65a2f35225;
 				}
-				yield return new UnityEngine.WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+				yield return new UnityEngine.WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_4985d739883e2e9fdd0c094bbcc9c7946385fa45 = 67 + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_ef7d4d28eeb78a41c9a9fb9712538b6641dfc954;
 				if (owner.movementComp)
 				{

@@ -165,7 +165,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // Loot is eligible if the killer's participation reaches the individual
                     // threshold, or if the other value is not below its limit. It then also needs
                     // the call with 999 to return true and a ragdoll component to be present.
-                    if(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                    if(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                     // A new AudioSource is added on the spawned ragdoll and plays the same death
                     // clip with the same volume rule. Its lifetime follows the ragdoll, not the
                     // original source.
@@ -187,7 +187,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 }
                 // This runs while spawnPoint is still active, because the spawn point is disabled
                 // right after.
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(spawnPoint,spawned);
+                Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(spawnPoint,spawned);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler5);
                 ((UnityEngine.Component)(spawnPoint)).gameObject.SetActive(false);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 67.25f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
@@ -225,14 +225,14 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 if((bool)(owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()))owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
                 // The fetched string goes through UnityScript parseInt before conversion. The
                 // result is stored as Int32 here, while the same value is stored as Int64 below.
-                owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 84.5f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 // playerNum indexes the shared arrays directly, so it must be within their length.
                 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
-                NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = (float)(124.75f);
                 // Any nonzero playerNum ends here with no waits. Only playerNum 0 goes on to the
                 // timed steps.
@@ -250,9 +250,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             {
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = 78.75f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
                 // These two calls run back to back after the first wait, in this order.
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 = 24;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 50 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552;
                 // Wait a further 1.5 s, so the final step runs about 4.5 s after the death
                 // started.

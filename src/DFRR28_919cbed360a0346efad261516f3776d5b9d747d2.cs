@@ -8,7 +8,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 
 [System.Serializable]
-public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehaviour
+public partial class NpcController : MonoBehaviour
 {
     [ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool cCall;
@@ -314,7 +314,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                         lookAngle = sweepMin;
                         sweepSpeed *= -1;
                     }
-                    if ((!(nearPlayer) || !(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] > 0)))
+                    if ((!(nearPlayer) || !(GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] > 0)))
                     {
                         movementComponent.DFRR28_7ff4c1624134f1f7414663cecd7fd8438f58a8a7(lookAngle, (float) 0);
                     }
@@ -348,7 +348,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         SetAttackMode(attackMode);
             if ((nearPlayer == true))
             {
-                if ((!(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= 0)))
+                if ((!(GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= 0)))
                 {
                     movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(mainPlayer.transform.position, (float) 0);
                 }
@@ -363,9 +363,9 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                                 // A line is only delivered after the character has been idle for
                                 // 0.35 s. dialogueIndex moves forward only when a line is actually
                                 // sent.
-                                if ((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
+                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
-                                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, dialogueLines[dialogueIndex]);
+                                    GameSession.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;
                                         // The quest completes once, after the last line is
                                         // delivered, and only when questId is positive.
@@ -383,7 +383,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                         {
                             if ((!(spoke == true)))
                             {
-                                if ((DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 1F))
+                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 1F))
                                 {
                                     // The range scales with the step rate so the odds per second
                                     // stay roughly the same. With a 0.02 s step the roll is
@@ -392,7 +392,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
                                     {
                                         // The upper bound is Length-1. With a single line, the
                                         // index is always 0.
-                                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, idleChatter[((int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (idleChatter.Length - 1))))]);
+                                        GameSession.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, idleChatter[((int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (idleChatter.Length - 1))))]);
                                     }
                                 }
                             }
@@ -743,7 +743,7 @@ public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehav
         retargetTimer = 0.5F;
         float range = 10F;
         int best = -1;
-        GameObject[] candidates = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] candidates = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode)))
             {
                 candidates = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;

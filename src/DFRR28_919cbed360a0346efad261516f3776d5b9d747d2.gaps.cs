@@ -1,6 +1,6 @@
-// Gaps of DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 (the NPC controller): members its callers use
+// Gaps of NpcController (the NPC controller): members its callers use
 // and no file holds, typed from their use.
-public partial class DFRR28_919cbed360a0346efad261516f3776d5b9d747d2
+public partial class NpcController
 {
     // What the spawn (ObjectCacheMethods) gives an NPC: the event id it hands on (a waiting or event NPC's NPCEventID),
     // which is the quest (EventSettings' task id) the NPC completes once it has said its last line, its team (bandits

@@ -1,5 +1,5 @@
 // Barricade: a class that no file holds, written from its callers.
-public partial class DFRR28_935cd2840b857320c2a573d726f20432c322b884 : UnityEngine.MonoBehaviour
+public partial class Barricade : UnityEngine.MonoBehaviour
 {
 
     // Values the files use and no file declares, typed from their use.

@@ -8,7 +8,7 @@ using Boo;
 using Boo.Lang.Runtime;
 using UnityEngine.UI;
 
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
 	internal sealed partial class jw : GenericGenerator<WaitForSeconds>
 	{

@@ -6,16 +6,16 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
 	[Serializable]
 	internal sealed class ActivateRoutineA : GenericGenerator<Coroutine>
 	{
-		internal DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 target;
+		internal StairCheckerScript target;
 
-		internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+		internal LevelSetup owner;
 
-		public ActivateRoutineA(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+		public ActivateRoutineA(StairCheckerScript obj, LevelSetup self_)
 		{
 			target = obj;
 			this.owner = self_;
@@ -31,11 +31,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		{
 			internal GameObject player;
 
-			internal DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 target;
+			internal StairCheckerScript target;
 
-			internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+			internal LevelSetup owner;
 
-			public ActivateRoutineAEnumerator(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+			public ActivateRoutineAEnumerator(StairCheckerScript obj, LevelSetup self_)
 			{
 				target = obj;
 				this.owner = self_;
@@ -53,7 +53,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 						// The body below runs on the second MoveNext, after the routine on the
 						// target's transform finishes. State 1 only ends the generator, so it runs
 						// once. num is -56.25f; the cast truncates toward zero, giving -56.
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)num;
+						LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)num;
 						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 						// Unity's bool conversion treats a destroyed GameObject as false, so the
 						// effect and the following write are skipped when the cached player is
@@ -63,12 +63,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
 							// num2 is -53.75f; the cast truncates toward zero, giving -53. This is
 							// written only when the player check passes.
-							DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)num2;
+							LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)num2;
 						}
 						// The follow-up routine is started even when the player check failed, so
 						// it can receive null or a destroyed object.
 						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 162f;
+						LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 162f;
 						// YieldDefault(1) sets the state to 1 and returning false ends the
 						// generator, so this routine never resumes.
 						YieldDefault(1);
@@ -86,11 +86,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 	[Serializable]
 	internal sealed class ActivateRoutineB : GenericGenerator<Coroutine>
 	{
-		internal DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 target;
+		internal AltStairCheckerScript target;
 
-		internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+		internal LevelSetup owner;
 
-		public ActivateRoutineB(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+		public ActivateRoutineB(AltStairCheckerScript obj, LevelSetup self_)
 		{
 			target = obj;
 			this.owner = self_;
@@ -106,11 +106,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		{
 			internal GameObject player;
 
-			internal DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 target;
+			internal AltStairCheckerScript target;
 
-			internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+			internal LevelSetup owner;
 
-			public ActivateRoutineBEnumerator(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+			public ActivateRoutineBEnumerator(AltStairCheckerScript obj, LevelSetup self_)
 			{
 				target = obj;
 				this.owner = self_;
@@ -127,16 +127,16 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 						// The result depends on the value at this moment; routine A, E and D also
 						// write fields used here, so the order in which the routines finish
 						// changes it.
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
+						LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
 						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
 							// num is 54f, so the cast stores exactly 54.
-							DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)num;
+							LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)num;
 						}
 						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = -13;
+						LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = -13;
 						YieldDefault(1);
 						return false;
 					default:
@@ -149,11 +149,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 	[Serializable]
 	internal sealed class ActivateRoutineC : GenericGenerator<Coroutine>
 	{
-		internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 target;
+		internal Barricade target;
 
-		internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+		internal LevelSetup owner;
 
-		public ActivateRoutineC(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+		public ActivateRoutineC(Barricade obj, LevelSetup self_)
 		{
 			target = obj;
 			this.owner = self_;
@@ -169,11 +169,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		{
 			internal GameObject player;
 
-			internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 target;
+			internal Barricade target;
 
-			internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+			internal LevelSetup owner;
 
-			public ActivateRoutineCEnumerator(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+			public ActivateRoutineCEnumerator(Barricade obj, LevelSetup self_)
 			{
 				target = obj;
 				this.owner = self_;
@@ -186,7 +186,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 					case 1:
 						return false;
 					case 2:
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = 158;
+						LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = 158;
 						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 						if ((bool)player)
 						{
@@ -194,12 +194,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 							// The float sum is truncated toward zero. For example, 10.5 + 2.75 =
 							// 13.25 stores 13. Line 182 then overwrites this field even when this
 							// branch ran.
-							DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3);
+							LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b + LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3);
 						}
 						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
 						// Truncation toward zero: if the added field holds 5.5, 43 + 5.5 = 48.5
 						// stores 48.
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(43 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
+						LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(43 + LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
 						YieldDefault(1);
 						return false;
 					default:
@@ -214,9 +214,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 	{
 		internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527 target;
 
-		internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+		internal LevelSetup owner;
 
-		public ActivateRoutineD(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+		public ActivateRoutineD(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, LevelSetup self_)
 		{
 			target = obj;
 			this.owner = self_;
@@ -234,9 +234,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
 			internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527 target;
 
-			internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+			internal LevelSetup owner;
 
-			public ActivateRoutineDEnumerator(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+			public ActivateRoutineDEnumerator(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, LevelSetup self_)
 			{
 				target = obj;
 				this.owner = self_;
@@ -249,15 +249,15 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 					case 1:
 						return false;
 					case 2:
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 153.5f;
+						LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 153.5f;
 						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
-							DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = -22;
+							LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = -22;
 						}
 						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 48.75f;
+						LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 48.75f;
 						YieldDefault(1);
 						return false;
 					default:
@@ -270,11 +270,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 	[Serializable]
 	internal sealed class ActivateRoutineE : GenericGenerator<Coroutine>
 	{
-		internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 target;
+		internal PlayerSpawnPoint target;
 
-		internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+		internal LevelSetup owner;
 
-		public ActivateRoutineE(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+		public ActivateRoutineE(PlayerSpawnPoint obj, LevelSetup self_)
 		{
 			target = obj;
 			this.owner = self_;
@@ -290,11 +290,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		{
 			internal GameObject player;
 
-			internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 target;
+			internal PlayerSpawnPoint target;
 
-			internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+			internal LevelSetup owner;
 
-			public ActivateRoutineEEnumerator(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+			public ActivateRoutineEEnumerator(PlayerSpawnPoint obj, LevelSetup self_)
 			{
 				target = obj;
 				this.owner = self_;
@@ -309,19 +309,19 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 					case 2:
 						// This reads the value routine C sets (158) only if C has already run.
 						// After that write, 22 - 158 = -136.
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 22f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706;
+						LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 22f - LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706;
 						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
 							// The subtraction happens only when the player exists, and it reads
 							// the value routine A may have set. For example, 7.25 - (-53) = 60.25.
-							DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 7.25f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
+							LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 7.25f - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
 						}
 						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
 						// If routine D has set the subtracted field to -22, this gives 73.75 + 22
 						// = 95.75. Routine C reads this field in its last step.
-						DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 73.75f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
+						LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 73.75f - LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
 						YieldDefault(1);
 						return false;
 					default:

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
     private static void InitializeCounters(object first, object second, object third, object fourth, object fifth)
     {
@@ -17,8 +17,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     }
     public virtual void DFRR28_7395c916470236a820136b8e1b0aca2bf2eaac35(object x, object y, object label, object extra)
     {
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 runner = this;
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 routineOwner = this;
+        LevelSetup runner = this;
+        LevelSetup routineOwner = this;
         // UnboxInt32 accepts boxed numbers of other types as well as int; both values are
         // converted before the routine starts.
         int xValue = RuntimeServices.UnboxInt32(x);

@@ -1,4 +1,4 @@
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+public partial class LevelSetup
     : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
     static void ShuffleStateA(
@@ -33,7 +33,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     public override void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(
         )
     {
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self =
+        LevelSetup self =
             this;
         self.
             UpdateBuildingInteriors();
@@ -349,9 +349,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
         object interiorName,
         object extra)
     {
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 host =
+        LevelSetup host =
             this;
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 source =
+        LevelSetup source =
             this;
         object posX = x;
         object posY = y;

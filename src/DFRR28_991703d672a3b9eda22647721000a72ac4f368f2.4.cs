@@ -5,7 +5,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
 	IEnumerator LoadGeneratorLevel(object x, object y, string sceneName, object rotation) {
 		float baseOffset;
 		float loadStep;
@@ -108,7 +108,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 		// Load map square level scene -- this is the bulk of the level
 		madeMinimapTexture = false;
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+		GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
 		DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = 76 + DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c; //76
 		// The coroutine is awaited so the square scene is fully in place before the build below
 		// starts.
@@ -132,7 +132,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 			// A cap of 0.33 s lets one frame after a long decoration stall advance time by at most
 			// a third of a second, instead of running many catch-up steps.
 			Time.maximumDeltaTime = 0.33f; // Remove the catching up with lag feature, that usually happens while decorating levels
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true; // pre-defined generator, we'll need to revert certain things
+			GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true; // pre-defined generator, we'll need to revert certain things
 			DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = (int)decorStep;
 			// The same values are read back with 1 and 0.1 as arguments, presumably as defaults,
 			// and stored on the predefined path only.
@@ -201,10 +201,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 			string eventName;
 			int targetCount;
 			int activated;
-			eventName = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+			eventName = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 			// parseInt yields the target total; a bad or missing value makes the count check below
 			// fail, so no boxes are enabled.
-			targetCount = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+			targetCount = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 			activated = 0;
 			if (string.IsNullOrEmpty(eventName) || eventName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
 				result = 0;

@@ -1,6 +1,6 @@
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, UnityEngine.GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, UnityEngine.GameObject player, float range)
     {
         // Rand(1, 1000) minus 500 gives -499..500, scaled by range/1000, so the offset stays
         // within about half the range either way; e.g. range 20 and a roll of 750 gives 250 * 0.02
@@ -17,14 +17,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     /// Same placement as the other overloads; only the source type differs, so a change to the
     /// offset or height rule has to be made in every overload to keep them alike.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, UnityEngine.GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, UnityEngine.GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
@@ -38,7 +38,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, UnityEngine.GameObject player, float range)
+    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
@@ -53,23 +53,23 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     /// usually through StartCoroutine.
     /// </summary>
     public override System.Collections.IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(object target)
-    => new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.ju(target, this).GetEnumerator();
+    => new LevelSetup.ju(target, this).GetEnumerator();
 
     /// <summary>
     /// Cell x, y and the cars and misc sets are handed to jw; the last argument is not passed on.
     /// </summary>
     public override System.Collections.IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object extra, object extraState, object ignored)
-    => new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jw(x, y, cars, misc, extra, extraState, this).GetEnumerator();
+    => new LevelSetup.jw(x, y, cars, misc, extra, extraState, this).GetEnumerator();
 
     /// <summary>
     /// The no-argument routine the level setup starts: this loader's event boxes (jq).
     /// </summary>
     public override System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
-    => new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jq(this).GetEnumerator();
+    => new LevelSetup.jq(this).GetEnumerator();
 
     public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
     {
-        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self = this;
+        LevelSetup self = this;
         // This call comes before the field below is set.
         self.DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d();
         DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 + DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;

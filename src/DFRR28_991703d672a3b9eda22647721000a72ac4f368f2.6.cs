@@ -1,4 +1,4 @@
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
     private void SwapSharedMaterials(object renderers, UnityEngine.Material[] mats, object chance)
     {
@@ -64,8 +64,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
         internal object z;
         internal object angle;
         internal object flag;
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
-        public jk(object fade, object x, object z, object angle, object flag, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+        internal LevelSetup owner;
+        public jk(object fade, object x, object z, object angle, object flag, LevelSetup self_)
         {
             this.fade = fade;
             this.x = x;
@@ -77,7 +77,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
         {
-            return new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jk.Enumerator(fade, x, z, angle, flag, owner);
+            return new LevelSetup.jk.Enumerator(fade, x, z, angle, flag, owner);
         }
 
         [System.Serializable]
@@ -96,8 +96,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             internal object z;
             internal object angle;
             internal object flag;
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
-            public Enumerator(object fade, object x, object z, object angle, object flag, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+            internal LevelSetup owner;
+            public Enumerator(object fade, object x, object z, object angle, object flag, LevelSetup self_)
             {
                 this.fade = fade;
                 this.x = x;
@@ -118,7 +118,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         return false;
 
                     case 2:
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = -23.25f;
+                        LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = -23.25f;
                         // Polls once per frame. The routine stays in state 2 and goes no further
                         // until this value equals 1, so if it never becomes 1 the restart never
                         // reaches PrepareScene.
@@ -134,15 +134,15 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         return PlacePlayer();
 
                     case 4:
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
+                        LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a - LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
                         return WaitForFlagsCleared();
                 }
 
                 float rushResetCode = 153.75f;
                 BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
+                LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = (int) (LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
                 EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
+                LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 = LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
                 hasStoredValue = false;
                 // A non-empty stored string sets hasStoredValue. That blocks the saved-coordinate
                 // branch in PlacePlayer, so the spot passed in as x and z is used instead.
@@ -156,18 +156,18 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     {
                         // Both flags must be false for rushSize to drop. A drop of 30 can go
                         // negative, e.g. 20 becomes -10, and the check below then clamps it to 0.
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize -= 30;
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 += DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
+                        Difficulty.rushSize -= 30;
+                        LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 += LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
                     }
 
-                    if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 0)
+                    if (Difficulty.rushSize < 0)
                     {
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int) rushResetCode;
+                        Difficulty.rushSize = 0;
+                        LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int) rushResetCode;
                     }
 
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object) true);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = 116;
+                    Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object) true);
+                    LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = 116;
                 }
 
                 // The owner's bool skips the penalty for one restart only. It is cleared here
@@ -176,7 +176,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // Records this restart's time. The next restart measures its 15-second window from
                 // here, so back-to-back restarts within 15 s never take the penalty.
                 owner.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 = UnityEngine.Time.realtimeSinceStartup;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) (((1.6e1f)) + ((2.6e1f)) - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
+                LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) (((1.6e1f)) + ((2.6e1f)) - LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
                 player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                 // The player must carry a Rigidbody. Without one, the cast yields null and setting
                 // isKinematic throws. Making it kinematic keeps physics from moving the player
@@ -189,8 +189,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     return PrepareScene();
                 }
 
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
+                GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 + LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                 // Yields one frame before the first state 2 check.
                 return YieldDefault(2);
             }
@@ -201,21 +201,21 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
                 {
                     AssemblyScanner.instance.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = (1.13e2f) * ((5.0e-1f));
+                    LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = (1.13e2f) * ((5.0e-1f));
                     AssemblyScanner.instance.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7();
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 36 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
+                    LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 36 - LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 }
 
                 WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = false;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 35.25f;
+                LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 35.25f;
                 BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
+                LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
                 NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 31;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int) sceneCode;
+                LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
+                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 31;
+                GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
+                LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int) sceneCode;
                 // Resumes in PlacePlayer on the next frame, so the scene reset runs a frame before
                 // placement.
                 return YieldDefault(3);
@@ -228,7 +228,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 float placementCode = 55.25f;
                 float cachedCode = 30.25f;
                 float levelCode = 11.25f;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 86.75f;
+                LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 86.75f;
                 // Runs only when flag is true by the Boo runtime's truth test.
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(flag)) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object) false);
                 // Both coordinates start at 0 so the zero test below sees only the value chosen by
@@ -236,7 +236,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 spawnX = 0;
                 spawnZ = 0;
                 DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138);
+                LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int) (LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df - LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138);
                 // Saved coordinates are used only when x and z were both passed as 0, both pairs
                 // of stored values match, and hasStoredValue is false. In every other case the
                 // passed x and z are used as given.
@@ -244,30 +244,30 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 {
                     spawnX = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
                     spawnZ = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) ((((4.125e1f)) + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25));
+                    LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) ((((4.125e1f)) + LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25));
                 }
                 else
                 {
                     spawnX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = -57;
+                    LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = -57;
                     spawnZ = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) offsetCode;
+                    LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) offsetCode;
                 }
 
                 BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) spawnCode;
+                LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) spawnCode;
                 // This is an either-or test, not both. A spot of (12.5, 0) sets the flag just as
                 // (0, 0) does.
                 if (spawnX == 0 || spawnZ == 0)
                 {
                     BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 0.25f;
+                    LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 0.25f;
                 }
 
                 WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int) placementCode;
+                LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int) placementCode;
                 BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
+                LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) (LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
                 // With a cached player the position and angle are applied directly. Without one,
                 // the coordinates and angle go to the call on the else line instead.
                 if ((bool) (UnityEngine.Object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
@@ -277,39 +277,39 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // rigidbody would leave the transform at the old spot until the next physics
                     // step.
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
+                    LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 - LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = 40;
+                    LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = 40;
                     // angle is unboxed as Int32, so it must hold a value the Boo runtime can
                     // convert to an int. The same value goes to both handlers below.
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().MoveByAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
+                    LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetDirection(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
+                    LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 - LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                     // The player is left kinematic. This routine never clears it.
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) cachedCode;
+                    LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) cachedCode;
                     NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
+                    LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 + LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                 }
                 else
                     NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) spawnX, (object) spawnZ, angle);
                 // x is overwritten with the stored value, parsed as an int. From here on,
                 // StartFollowUp receives the stored coordinates, not the ones passed in.
                 x = (object) UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = (1.015e2f);
+                LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = (1.015e2f);
                 storedZ = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                 // When both stored values parse to 0, the start level is loaded. Returning false
                 // ends the coroutine for Unity without starting the follow-up routine.
                 if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && storedZ == 0)
                 {
                     UnityEngine.Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) levelCode;
+                    LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) levelCode;
                     return false;
                 }
 
                 NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int) ((((6.775e1f)) + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce));
+                LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int) ((((6.775e1f)) + LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce));
                 // When neither value is 1, the follow-up starts at once. Otherwise two flags are
                 // raised and the routine waits in state 4 until other code lowers both.
                 if (BarricadeStore.DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 != 1 && BarricadeStore.DFRR28_921750c86c28262be9f1bd3798f1d1f41f053d21 != 1)
@@ -319,9 +319,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
                 BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
                 BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 84.25f + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
+                LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 84.25f + LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                 DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -23;
+                LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -23;
                 return WaitForFlagsCleared();
             }
 
@@ -342,7 +342,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // alive and enabled. x unboxes cleanly here because it was reassigned from
                 // parseInt.
                 owner.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), storedZ));
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = 21 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
+                LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = 21 - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                 // State 1 makes any later MoveNext return false at once. Returning false ends this
                 // run now.
                 YieldDefault(1);
@@ -362,8 +362,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
         internal int y;
         internal string text;
         internal object argument;
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
-        public jm(int x, int y, string text, object argument, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+        internal LevelSetup owner;
+        public jm(int x, int y, string text, object argument, LevelSetup self_)
         {
             this.x = x;
             this.y = y;
@@ -374,7 +374,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.Coroutine> GetEnumerator()
         {
-            return new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jm.jn(x, y, text, argument, owner);
+            return new LevelSetup.jm.jn(x, y, text, argument, owner);
         }
     }
 }

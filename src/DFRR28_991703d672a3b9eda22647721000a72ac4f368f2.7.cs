@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
     [Serializable]
     internal sealed class jo : GenericGenerator<Coroutine>
@@ -18,14 +18,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         internal object rotation;
 
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+        internal LevelSetup owner;
 
         public jo(
             object x,
             object y,
             string levelName,
             object angle,
-            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+            LevelSetup self_)
         {
             areaX = x;
             areaY = y;
@@ -36,7 +36,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         public override IEnumerator<Coroutine> GetEnumerator()
         {
-            return new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jo.LoadAreaEnumerator(areaX, areaY, sceneName, rotation, owner);
+            return new LevelSetup.jo.LoadAreaEnumerator(areaX, areaY, sceneName, rotation, owner);
         }
 
         [Serializable]
@@ -62,14 +62,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
             internal object rotation;
 
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+            internal LevelSetup owner;
 
             public LoadAreaEnumerator(
                 object x,
                 object y,
                 string levelName,
                 object angle,
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+                LevelSetup self_)
             {
                 areaX = x;
                 areaY = y;
@@ -90,12 +90,12 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     case 0:
                     {
                         owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 21.75F;
+                        LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 21.75F;
                         // LoadLevelAdditive keeps the objects already loaded, so the area scene is
                         // added beside them. Its objects only exist after a later frame, which is
                         // why every GameObject.Find comes after a yield.
                         Application.LoadLevelAdditive(sceneName);
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b =
+                        LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b =
                             7;
                         // Only when the flag is set and the scene is the one that string names are
                         // four more scenes loaded additively. Only that path goes through state 2
@@ -106,22 +106,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         {
                             Application.LoadLevelAdditive(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
+                            LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                                 147.25F;
                             Application.LoadLevelAdditive(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
+                            LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
                                 (int) (fillerB);
                             Application.LoadLevelAdditive(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 =
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c -
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
+                            LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 =
+                                LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c -
+                                LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
                             Application.LoadLevelAdditive(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a =
+                            LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a =
                                 7.75F +
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
+                                LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
                             // Resumes in state 2 on a later frame, after the four extra scenes
                             // have had a chance to load.
                             return YieldDefault(2);
@@ -133,7 +133,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
                     case 2:
                     {
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
+                        LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
                             148.75F;
                         // If a load is still running, the blocks are skipped, not retried. State 3
                         // waits for loading but does not come back here, so in that case the
@@ -151,10 +151,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                 // 139 on x and 61 to 135 on z. Their layout centre is near the
                                 // pivot that state 3 uses for rotation.
                                 firstBlock.transform.position = new Vector3(67.4F, 0.03F, 135.4F);
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
-                                    (int) (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
+                                    (int) (LevelSetup
                                              .DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 +
-                                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                    LevelSetup
                                         .DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5);
                             }
                             secondBlock =
@@ -162,7 +162,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             if (secondBlock)
                             {
                                 secondBlock.transform.position = new Vector3(139.4F, 0.03F, 135.7F);
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
+                                LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
                                     65.5F;
                             }
                             thirdBlock =
@@ -170,9 +170,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             if (thirdBlock)
                             {
                                 thirdBlock.transform.position = new Vector3(67.4F, 0.03F, 63.7F);
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 =
+                                LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 =
                                     22.0F -
-                                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                    LevelSetup
                                         .DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                             }
                             fourthBlock =
@@ -180,9 +180,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             if (fourthBlock)
                             {
                                 fourthBlock.transform.position = new Vector3(136.4F, 0.03F, 61.0F);
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 =
+                                LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 =
                                     91.5F -
-                                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                    LevelSetup
                                         .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
                             }
                         }
@@ -195,7 +195,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
                     case 3:
                     {
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
+                        LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
                             (int)
                             (fillerC);
                         // Yields back into state 3 every frame until Unity reports that no level
@@ -207,7 +207,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         }
                         sceneRoot =
                             GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
+                        LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                             64;
                         // The rename and retag happen only when the root was found. A root that is
                         // found and renamed here will not match the next Find by its old name, so
@@ -216,11 +216,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         {
                             sceneRoot.name =
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 =
+                            LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 =
                                 (int) (fillerE);
                             sceneRoot.tag =
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
+                            LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                                 58.25F;
                         }
                         // rotation is a boxed object, so the comparison with 0 goes through the
@@ -243,10 +243,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // Clearing this flag makes the minimap texture get built again for the
                         // newly loaded and possibly rotated area.
                         owner.madeMinimapTexture = false;
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
+                        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                        LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                             76 +
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                            LevelSetup
                                 .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
                         // The owner runs a nested coroutine with true, and this one resumes in
                         // state 4 only after that coroutine has finished.
@@ -257,7 +257,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
                     case 4:
                     {
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
+                        LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
                             144.25F;
                         // With the flag set, the area is rebuilt with seed 0 and the option
                         // pattern false, true, true, false. Without it, the seed is read from a
@@ -293,42 +293,42 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             // 0.33 lets a heavy frame advance up to a third of a second, while the
                             // other branch uses 0.1.
                             Time.maximumDeltaTime = 0.33F;
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e =
+                            GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e =
                                 true;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b =
+                            LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b =
                                 (int)
                                 (fillerG);
                             BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 =
                                 RuntimeServices.UnboxInt32(
                                     BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
                                         1));
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
+                            LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
                                 (int)
-                                (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                (LevelSetup
                                      .DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 +
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                LevelSetup
                                     .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
                             BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
                                 SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                                     1);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
+                            LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
                                 7 -
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                LevelSetup
                                     .DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
                             BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc =
                                 RuntimeServices.UnboxSingle(
                                     BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(
                                         0.1F));
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
+                            LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 169.25F;
                             BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
                                 SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                                     0.1F);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
+                            LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 159.75F;
                             owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(areaX, areaY, (object)false, (object)false,
                                 (object)true);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 =
+                            LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 =
                                 110;
                         }
                         else
@@ -336,7 +336,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             Time.maximumDeltaTime = 0.1F;
                             owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(areaX, areaY, (object)true, (object)true,
                                 (object)true);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
+                            LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
                                 (int)
                                 (fillerH);
                         }
@@ -357,16 +357,16 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     [Serializable]
     internal sealed class jq : GenericGenerator<object>
     {
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+        internal LevelSetup owner;
 
-        public jq(DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+        public jq(LevelSetup self_)
         {
             owner = self_;
         }
 
         public override IEnumerator<object> GetEnumerator()
         {
-            return new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.jq.SpawnEventBoxesEnumerator(owner);
+            return new LevelSetup.jq.SpawnEventBoxesEnumerator(owner);
         }
 
         [Serializable]
@@ -396,9 +396,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
             internal int destroyIndex;
 
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+            internal LevelSetup owner;
 
-            public SpawnEventBoxesEnumerator(DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_)
+            public SpawnEventBoxesEnumerator(LevelSetup self_)
             {
                 owner = self_;
             }
@@ -418,7 +418,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     case 0:
                     {
                         prefabKey =
-                            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                            StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
                             0;
@@ -441,17 +441,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         // Clearing the list after the destroys means the list is empty whether or
                         // not any entries were still alive.
                         owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
+                        LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                             66.25F;
                         return YieldDefault(2);
                     }
 
                     case 2:
                     {
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a =
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                        LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a =
+                            LevelSetup
                                 .DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f +
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6;
+                            LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6;
                         // An empty key, or one equal to that string, means there are no event
                         // boxes to place. The coroutine ends, and the counter set to 0 in state 0
                         // stays at 0.
@@ -467,7 +467,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         }
                         spawnCount =
                             UnityBuiltins.parseInt(
-                                DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned =
                             new System.Collections.Generic.List<GameObject>();
@@ -484,7 +484,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                         prefab =
                             DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[
                                 prefabKey];
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
+                        LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
                             39;
                         // createIndex runs 1 through 700 inclusive, so the pool always gets 700
                         // instances. This is the most a single run can place.
@@ -515,17 +515,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                 continue;
                             }
                             candidates.Add(spawned[filterIndex]);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 =
+                            LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 =
                                 (int)
-                                (65 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970);
+                                (65 + LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970);
                             // Every candidate starts out inactive. Only the ones picked below are
                             // turned on again.
                             spawned[filterIndex].SetActive(false);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
+                            LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
                                 (int)
-                                (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                (LevelSetup
                                      .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c -
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3);
+                                LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3);
                             // The check is <= 40, so up to 41 inactive candidates are kept in the
                             // owner's list, counting from an empty list. Kept candidates are not
                             // destroyed at the end of this state.
@@ -552,10 +552,10 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                 DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,
                                     360), 0);
                             candidates[pickIndex].SetActive(true);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 =
+                            LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 =
                                 (int)
                                 (37.25F +
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                LevelSetup
                                     .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
                             // This assumes every instance of the prefab has the component on it or
                             // on a child. If one does not, box is null and the next line throws.
@@ -566,23 +566,23 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                                 true;
                             box.exemptFromChecks =
                                 true;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
+                            LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af =
                                 79 +
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                LevelSetup
                                     .DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce;
                             box.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
+                            LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                                 (int)
                                 (fillerB);
                             // A placed box goes into the owner's second list. It is also taken out
                             // of the kept list, so the final cleanup treats it as a placed box and
                             // not as a spare.
                             owner.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pickIndex]);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
+                            LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
                                 (int)
-                                (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                (LevelSetup
                                      .DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 -
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a);
+                                LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a);
                             if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[pickIndex]))
                             {
                                 owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(candidates[pickIndex]);
@@ -590,18 +590,18 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                             // Removing the pick means it cannot be chosen twice. Each pass shrinks
                             // the pool by one, so the loop always ends.
                             candidates.RemoveAt(pickIndex);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
+                            LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
                                 (int)
-                                (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+                                (LevelSetup
                                      .DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce -
-                                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138);
+                                LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138);
                             // This counter, reset in state 0, ends up equal to the number of boxes
                             // actually placed. That can be fewer than spawnCount when the pool
                             // runs out.
                             owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
                                 owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef +
                                 1;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
+                            LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                                 (int)
                                 (fillerC);
                             placedCount++;
@@ -622,14 +622,14 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
                     case 4:
                     {
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 -
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
+                        LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
+                            LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 -
+                            LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                         // This flag is set only when the coroutine gets through placement. The
                         // early returns in state 2 leave it unchanged.
                         WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 =
                             true;
-                        DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 =
+                        LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 =
                             (int)
                             (fillerE);
                         // The yield value is discarded and false is returned, so this is the final
@@ -678,7 +678,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
 
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.js.jt(areaX, areaY, firstOption, secondOption, thirdOption,
+            return new LevelSetup.js.jt(areaX, areaY, firstOption, secondOption, thirdOption,
                 owner);
         }
     }

@@ -1,9 +1,9 @@
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
     [System.Serializable]
     internal sealed class ju : Boo.Lang.GenericGenerator<object> {
         internal object forceRandom;
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
-        public ju(object forceRandom_, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_) {
+        internal LevelSetup owner;
+        public ju(object forceRandom_, LevelSetup self_) {
             forceRandom = forceRandom_;
             owner = self_;
         }
@@ -14,22 +14,22 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             internal UnityEngine.Rigidbody playerBody;
             internal bool placed;
             internal float delay;
-            internal System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits;
-            internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit;
+            internal System.Collections.Generic.List<Barricade> exits;
+            internal Barricade exit;
             internal System.Collections.IEnumerator exitEnumerator;
             internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527[] entrances;
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] spawnPoints;
+            internal PlayerSpawnPoint[] spawnPoints;
             internal float randomIndex;
             internal int spawnIndex;
             internal int entranceIndex;
             internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527[] entranceArray;
             internal int entranceCount;
             internal int spawnLoopIndex;
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] spawnArray;
+            internal PlayerSpawnPoint[] spawnArray;
             internal int spawnCount;
             internal object forceRandom;
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
-            public PlacementEnumerator(object forceRandom_, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_) {
+            internal LevelSetup owner;
+            public PlacementEnumerator(object forceRandom_, LevelSetup self_) {
                 forceRandom = forceRandom_;
                 owner = self_;
             }
@@ -43,11 +43,11 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // State 1 is the finished state; any later MoveNext call reports the end at once.
                 if (_state == 1) return false;
                 if (_state == 2) {
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 68 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
+                    LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 68 - LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
                     return YieldDefault(3);
                 }
                 if (_state == 3) {
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 39.5f;
+                    LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 39.5f;
                     return YieldDefault(4);
                 }
                 // The first call, and every state except 4, hides the player and yields; states 2
@@ -55,7 +55,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                 // three frames after the first.
                 if (_state != 4) {
                     NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 81.5f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25;
+                    LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 81.5f - LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25;
                     player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                     lastPosition = player.transform.position;
                     // The saved height is kept at 0.2 or more, so restoring it never sets the
@@ -64,18 +64,18 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // The player is parked far above the scene while it settles, so nothing in the
                     // new level touches them before placement.
                     player.transform.position = new UnityEngine.Vector3((float)50, (float)999, (float)50);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 5 - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
+                    LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 5 - LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
                     playerBody = (UnityEngine.Rigidbody)(object)player.GetComponent(typeof(UnityEngine.Rigidbody));
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)valueA;
+                    LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)valueA;
                     // The rigidbody is moved together with the transform, so physics starts from
                     // the parked spot and not the old one.
                     playerBody.position = player.transform.position;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 79.5f;
+                    LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 79.5f;
                     NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(45 + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5);
+                    LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(45 + LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5);
                     return YieldDefault(2);
                 }
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b;
+                LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f - LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b;
                 placed = false;
                 delay = 0;
                 // A positive exit number takes priority over a building entrance; the entrance
@@ -89,17 +89,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     while (exitEnumerator.MoveNext()) {
                         PlacementEnumerator target = this;
                         object item = exitEnumerator.Current;
-                        if (!(item is DFRR28_935cd2840b857320c2a573d726f20432c322b884)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
-                        target.exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)item;
+                        if (!(item is Barricade)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(Barricade));
+                        target.exit = (Barricade)item;
                         if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
                             delay = 1f;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, delay);
                             // Writes the current exit back through the enumerator, as UnityScript
                             // loops do after their loop variable is used.
                             UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, (object)exit);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(68f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
+                            LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(68f - LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
                             placed = true;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 70.5f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce;
+                            LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 70.5f - LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce;
                         }
                     }
                 }
@@ -113,15 +113,15 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
                             delay = 1f;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, delay);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)valueB;
+                            LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)valueB;
                             placed = true;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 70f;
+                            LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 70f;
                     }
                 }
                 // A random spawn is tried when the flag is set or forceRandom is true, and only if
                 // no exit or entrance placed the player.
                 if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == enabled || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom)) if (!placed) {
-                    spawnPoints = (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
+                    spawnPoints = (PlayerSpawnPoint[])(object)UnityEngine.Object.FindObjectsOfType(typeof(PlayerSpawnPoint));
                     // With no spawn points the upper bound becomes -1, so no loop pass runs and
                     // placed stays false, leaving the default spot or the saved position.
                     randomIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, UnityScript.Lang.Extensions.get_length((System.Array)spawnPoints) - 1);
@@ -132,20 +132,20 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // randomIndex is a float compared against the int spawnIndex, so a point is
                     // chosen only when Rand returns a whole number in range; spawnIndex and
                     // spawnLoopIndex advance together, so they always hold the same value.
-                    for (; spawnLoopIndex < spawnCount; spawnIndex++, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = 15, spawnLoopIndex++) if (randomIndex == spawnIndex) {
+                    for (; spawnLoopIndex < spawnCount; spawnIndex++, LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = 15, spawnLoopIndex++) if (randomIndex == spawnIndex) {
                             // A random spawn waits 6 seconds before placement, or 0.5 seconds when
                             // the other flag is set; exits and entrances use 1 second.
                             delay = 6f;
                             if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) delay = 0.5f;
                             placed = true;
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = -82;
+                            LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = -82;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(spawnArray[spawnLoopIndex], player, delay);
-                            DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_5a2b112a043dc576b05866496837f09170168016 = 29;
+                            LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 = 29;
                             break;
                     }
                 }
                 NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
+                LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f - LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                 // The default spot is used only when nothing placed the player and the flag is
                 // still set. When forceRandom alone brought us here and no spawn point matched,
                 // the saved position is restored instead.
@@ -154,26 +154,26 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
                     // -499 to 500, and times 0.006 that gives about -2.99 to +3.0, so z falls
                     // between about 25.0 and 31.0.
                     player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = -4f;
+                    LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = -4f;
                     // Updates the saved position, though this branch never reads it again.
                     lastPosition = player.transform.position;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)valueC;
+                    LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)valueC;
                     // Clearing the flag means the random spawn and the default spot are tried only
                     // once, not on later loads.
                     BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(87f - DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5);
+                    LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(87f - LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5);
                 }
                 else {
                     // This also runs when placement succeeded. The placement call received a
                     // delay, so the later move can then replace this restored position.
                     player.transform.position = lastPosition;
-                    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)valueD;
+                    LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)valueD;
                 }
                 // The rigidbody is synced again so physics matches the final transform position.
                 playerBody.position = player.transform.position;
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)valueE;
+                LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)valueE;
                 NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
-                DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce + DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
+                LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce + LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
                 // The value is set for state 1 but not handed out; returning false ends the
                 // routine right here.
                 YieldDefault(1);
@@ -196,8 +196,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
         internal object bvz;
         internal object bwa;
         internal object bwb;
-        internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 bwc;
-        public jw(int x, int y, object cars, object misc, object option1, object option2, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_) {
+        internal LevelSetup bwc;
+        public jw(int x, int y, object cars, object misc, object option1, object option2, LevelSetup self_) {
             bvw = x;
             bvx = y;
             bvy = cars;
@@ -261,8 +261,8 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
             internal object bxv;
             internal object bxw;
             internal object bxx;
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 bxy;
-            public jx(int x, int y, object cars, object misc, object option1, object option2, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 self_) {
+            internal LevelSetup bxy;
+            public jx(int x, int y, object cars, object misc, object option1, object option2, LevelSetup self_) {
                 bxs = x;
                 bxt = y;
                 bxu = cars;

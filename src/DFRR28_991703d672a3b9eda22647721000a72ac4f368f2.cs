@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 {
   public float aRad = 1f;
   public float vRad = 1f;
@@ -113,7 +113,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     object toggleOverlay)
   {
     float num = 34.5f;
-    DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner = this;
+    LevelSetup owner = this;
     owner.StartCoroutine((IEnumerator) owner.TeleportPlayerRoutine(fade, x, z, angle, toggleOverlay));
     scratchInt9 = (int) num;
   }
@@ -189,17 +189,17 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     {
       if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
       {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize -= 30;
+        Difficulty.rushSize -= 30;
         scratchFloat8 += scratchFloat5;
       }
       // Clamps rushSize at zero after the subtraction of 30, so a value of 10 becomes 0 rather
       // than -20.
-      if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 0)
+      if (Difficulty.rushSize < 0)
       {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+        Difficulty.rushSize = 0;
         scratchInt1 = (int) num1;
       }
-      DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object) true);
+      Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object) true);
       scratchInt3 = 116;
     }
     // firstTeleport is cleared only after the interval check above, so the very first call never
@@ -219,7 +219,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     // triggers the fade and the wait.
     if (RuntimeServices.ToBool(fade))
     {
-      DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+      GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
       scratchFloat5 = scratchInt8 + scratchInt4;
       // Waits at least one frame, then keeps waiting until the fade flag reads 1. If it never
       // becomes 1, the routine never gets past this point.
@@ -243,9 +243,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 : DFRR28_df
     scratchFloat8 = 81.75f + scratchFloat1;
     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
     scratchInt8 = -11;
-    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
     scratchFloat3 = 31f;
-    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
+    GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
     scratchInt2 = (int) num2;
     // One frame is yielded after the resets so they take effect before the position is chosen.
     yield return (object) null;

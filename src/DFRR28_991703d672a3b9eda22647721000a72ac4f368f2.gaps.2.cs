@@ -1,6 +1,6 @@
 // The level setup (the first scene's loading object) under the names the weather presets (DayCycle) look its
 // ambient clips up by: morning, afternoon and evening are the day's clip (dayAmbient), which no preset reads.
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+public partial class LevelSetup
 {
     public UnityEngine.AudioClip morningAmbient { get { return dayAmbient; } }
     public UnityEngine.AudioClip afternoonAmbient { get { return dayAmbient; } }

@@ -1,6 +1,6 @@
 // the level setup: fields that the code of this class uses and no file of it holds (counters and scratch values
 // the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
-public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
+public partial class LevelSetup
 {
     // the travel step's first-travel flag and last travel time are the readable copy's (TeleportPlayerRoutine)
     public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e { get { return firstTeleport; } set { firstTeleport = value; } }
@@ -27,7 +27,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
     public static float DFRR28_5a2b112a043dc576b05866496837f09170168016;
     internal sealed partial class js {
         internal sealed partial class jt {
-            public DFRR28_935cd2840b857320c2a573d726f20432c322b884 btf;
+            public Barricade btf;
             public SearchableItemScript btu;
             public SearchableItemScript bud;
             public SearchableItemScript[] btq;
@@ -70,7 +70,7 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
             public string buc;
             // The barricades found for the reset, the boxes being copied, the three option
             // switches (passed boxed) and the level setup object that runs this routine.
-            public System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> btd;
+            public System.Collections.Generic.List<Barricade> btd;
             public SearchableItemScript[] buq;
             public object buu;
             public object buv;
@@ -106,9 +106,9 @@ public partial class DFRR28_991703d672a3b9eda22647721000a72ac4f368f2
             internal int y;
             internal string text;
             internal object argument;
-            internal DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner;
+            internal LevelSetup owner;
 
-            public jn(int x, int y, string text, object argument, DFRR28_991703d672a3b9eda22647721000a72ac4f368f2 owner)
+            public jn(int x, int y, string text, object argument, LevelSetup owner)
             {
                 this.x = x;
                 this.y = y;

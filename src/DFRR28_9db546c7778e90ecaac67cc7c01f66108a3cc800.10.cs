@@ -1,5 +1,5 @@
 using System;
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour
+public partial class GameSession : UnityEngine.MonoBehaviour
 {
     private static void DFRR28_d7de4f29d04a3dc39392420ae064df06a9e8767e(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
     {

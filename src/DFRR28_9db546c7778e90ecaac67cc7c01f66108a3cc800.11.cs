@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
 
     static void DFRR28_3811aaa3f463abb7270fa7e03050bc2375740834(object first

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
     private static void DFRR28_1c486a87bf30ebb9d94b82eecbd39920901b9857(object arg0, object arg1, object arg2, object arg3, object arg4)
     {

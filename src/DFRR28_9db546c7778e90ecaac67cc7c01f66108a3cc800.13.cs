@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
 	private static void ShuffleStateA(object first, object second, object third, object fourth, object fifth)
 	{

@@ -1,4 +1,4 @@
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour {
+public partial class GameSession : UnityEngine.MonoBehaviour {
     public static void DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41() {
         float scratch1 = 152.75f;
         float scratch2 = 36f;

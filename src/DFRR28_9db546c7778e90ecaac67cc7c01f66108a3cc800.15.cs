@@ -1,4 +1,4 @@
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour {
+public partial class GameSession : UnityEngine.MonoBehaviour {
     private static void DFRR28_be17cc93895840010cfec6bc09761768c70f47b5(object first, object second, object third, object fourth, object fifth) {
         DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)(DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 - DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee);
         DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)(35f + DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1);

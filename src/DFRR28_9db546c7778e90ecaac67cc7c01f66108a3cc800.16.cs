@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
 	// Draws the full-size map window with its controls, markers and legend.
 	public static void DFRR28_ca730e8eec7d4b62e5b66a93a512fc2eef8a869b()

@@ -9,7 +9,7 @@ using UnityEngine.SceneManagement;
 
 using Random = System.Random;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
  public static void DFRR28_f16493ca04eeb2c18949a9acd365b5239d18cd39()
  {

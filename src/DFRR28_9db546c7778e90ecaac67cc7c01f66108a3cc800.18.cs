@@ -1,5 +1,5 @@
 using System;
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour
+public partial class GameSession : UnityEngine.MonoBehaviour
 {
     private static void DFRR28_05b310593863540e1c26d2d13d4b48c2f138aff9(
         object unusedFirst,

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour {
+public partial class GameSession : MonoBehaviour {
     /// <summary>
     /// Opens the follow dialog. The flag checked below makes repeat calls do nothing while a dialog
     /// is already open, so it is safe to call every frame.
@@ -112,7 +112,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             // Case-insensitive match, so "Bob" and "bob" count as the same name. On a match, the
             // confirm button below is drawn disabled.
             if (DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6.ToLower() ==
-                DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()
                 ).ToLower())
             {
@@ -135,7 +135,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     MPScript.privateInstanceName = DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.JoinInstance(
-                        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
                         NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f

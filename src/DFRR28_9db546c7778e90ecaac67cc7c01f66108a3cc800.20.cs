@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
     static void MixStateA(object first, object second, object third, object fourth, object fifth)
     {

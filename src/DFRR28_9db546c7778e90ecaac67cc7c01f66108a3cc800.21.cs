@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour
+public partial class GameSession : UnityEngine.MonoBehaviour
 {
     private static void DFRR28_4b11bb41c90d52739fc1739d9151b05b4eb146a3(object first, object second, object third, object fourth, object fifth)
     {

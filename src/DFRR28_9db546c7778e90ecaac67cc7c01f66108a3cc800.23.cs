@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 // 地图缩略图
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
 #pragma warning disable
     internal sealed partial class FrameGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForEndOfFrame>
@@ -36,11 +36,11 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     if ((bool)(UnityEngine.Object)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler)
                         target = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
                     source = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = 16;
+                    GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = 16;
                     found = true;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
+                    GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
                         (int) (70.25f +
-                               (float) DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
+                               (float) GameSession.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
                     // Hides this object so it does not show in the top-down shot. Its prior active
                     // state is kept in found so the restore step puts back what was there, rather
                     // than forcing it on. found defaults to true when there is no object.
@@ -52,7 +52,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     // The render texture is created only once and reused on later captures, so its
                     // size follows the quality index read on the first capture only. A later
                     // quality change does not resize it.
-                    if (!(bool)(UnityEngine.Object)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                    if (!(bool)(UnityEngine.Object)GameSession
                             .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331)
                     {
                         index = GraphicsOptions
@@ -62,69 +62,69 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                         // 24-bit depth buffer so the scene depth-sorts correctly.
                         if (index == 4)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(1024, 1024, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =
+                            GameSession.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =
                                 137;
                         }
                         else if (index == 3)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(1024, 1024, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a =
-                                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 +
-                                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e;
+                                GameSession.DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 +
+                                GameSession.DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e;
                         }
                         else if (index == 2)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(512, 512, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 =
+                            GameSession.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 =
                                 103f;
                         }
                         else if (index == 1)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(512, 512, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a =
+                            GameSession.DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a =
                                 (int) valueA;
                         }
                         else if (index == 0)
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(256, 256, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b =
-                                (int) (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c +
-                                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
+                            GameSession.DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b =
+                                (int) (GameSession.DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c +
+                                GameSession.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
                         }
                         else
                         {
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+                            GameSession
                                 .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
                                 new RenderTexture(512, 512, 24);
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee =
+                            GameSession.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee =
                                 105;
                         }
                     }
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331
+                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331
                         .isPowerOfTwo = true;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
+                    GameSession.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
                         -60f;
                     // The camera is created disabled and only enabled just before the explicit
                     // Render call, so it never renders on its own with a half-built setup.
                     cameraObject = new GameObject();
                     cameraObject.AddComponent<Camera>();
                     camera = cameraObject.GetComponent<Camera>();
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
+                    GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
                         (int) valueB;
                     camera.enabled = false;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
+                    GameSession.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
                         84.5f;
                     tempIndex1 = 101;
                     tempVector1 = cameraObject.transform.position;
@@ -133,20 +133,20 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     // struct copy and must be written back whole.
                     tempVector1.x = tempIndex1;
                     cameraObject.transform.position = tempVector1;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 +
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
+                    GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
+                        GameSession.DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 +
+                        GameSession.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
                     tempIndex2 = 100;
                     tempVector2 = cameraObject.transform.position;
                     tempVector2.y = tempIndex2;
                     cameraObject.transform.position = tempVector2;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee =
-                        (int) (67.25f + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
+                    GameSession.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee =
+                        (int) (67.25f + GameSession.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
                     tempIndex3 = 100;
                     tempVector3 = cameraObject.transform.position;
                     tempVector3.z = tempIndex3;
                     cameraObject.transform.position = tempVector3;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
+                    GameSession.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
                         116f;
                     tempIndex4 = 90;
                     tempRotation1 = cameraObject.transform.rotation;
@@ -156,36 +156,36 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     tempVector4.x = tempIndex4;
                     tempRotation1.eulerAngles = tempVector4;
                     cameraObject.transform.rotation = tempRotation1;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 =
+                    GameSession.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 =
                         149.5f;
                     camera.orthographic = true;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
+                    GameSession.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
                         11f;
                     // Orthographic, so there is no perspective skew on the map. A size of 100 is
                     // half the view height, so the square target covers 200 x 200 world units
                     // around the camera's x/z.
                     camera.orthographicSize = 100f;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
-                        (int) (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec +
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
+                    GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
+                        (int) (GameSession.DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec +
+                        GameSession.DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
                     // Renders into the shared texture instead of the screen. The solid black clear
                     // means areas with no geometry come out black rather than showing a skybox.
                     camera.targetTexture =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 =
+                        GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+                    GameSession.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 =
                         -49.25f;
                     camera.backgroundColor =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_black;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 =
+                        GameSession.Colour_black;
+                    GameSession.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 =
                         8.75f;
                     camera.clearFlags = CameraClearFlags.SolidColor;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
-                        94.5f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
+                    GameSession.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
+                        94.5f - GameSession.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
                     lightObject = new GameObject();
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 =
+                    GameSession.DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 =
                         (int) valueC;
                     lightObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f();
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 =
+                    GameSession.DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 =
                         6.25f;
                     // A temporary directional light at the same spot, pitched 75 and turned 45,
                     // gives the map a fixed, view-independent shading with soft shadows. Its
@@ -199,21 +199,21 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     tempVector6 = lightObject.transform.position;
                     tempVector6.y = tempIndex6;
                     lightObject.transform.position = tempVector6;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 =
-                        (int) (63.25f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86);
+                    GameSession.DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 =
+                        (int) (63.25f - GameSession.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86);
                     tempIndex7 = 100;
                     tempVector7 = lightObject.transform.position;
                     tempVector7.z = tempIndex7;
                     lightObject.transform.position = tempVector7;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
-                        92f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
+                    GameSession.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
+                        92f - GameSession.DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
                     tempIndex8 = 75;
                     tempRotation2 = lightObject.transform.rotation;
                     tempVector8 = tempRotation2.eulerAngles;
                     tempVector8.x = tempIndex8;
                     tempRotation2.eulerAngles = tempVector8;
                     lightObject.transform.rotation = tempRotation2;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec =
+                    GameSession.DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec =
                         30f;
                     tempIndex9 = 45;
                     tempRotation3 = lightObject.transform.rotation;
@@ -221,15 +221,15 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     tempVector9.y = tempIndex9;
                     tempRotation3.eulerAngles = tempVector9;
                     lightObject.transform.rotation = tempRotation3;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
-                        5 - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
+                    GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf =
+                        5 - GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
                     light.shadows = LightShadows.Soft;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 =
-                        41.75f + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_95150ec799ea996387c42d783669bde414d42026;
+                    GameSession.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 =
+                        41.75f + GameSession.DFRR28_95150ec799ea996387c42d783669bde414d42026;
                     // Bias offsets the shadow lookup to limit self-shadowing acne on surfaces seen
                     // from above.
                     light.shadowBias = 0.065f;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 =
+                    GameSession.DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 =
                         31.75f;
                     // When the check passes and the scene sun is active, the sun is turned off so
                     // it does not double-light the capture. Its culling mask is copied so the
@@ -247,106 +247,106 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     // after the wait below.
                     size = UnityEngine.QualitySettings.GetQualityLevel();
                     UnityEngine.QualitySettings.SetQualityLevel(4);
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b =
+                    GameSession.DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b =
                         (int) valueD;
                     light.type = LightType.Directional;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c =
-                        73 - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
+                    GameSession.DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c =
+                        73 - GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
                     // ForcePixel keeps this light from being demoted to vertex lighting by the
                     // quality level's pixel-light limit.
                     light.renderMode = LightRenderMode.ForcePixel;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
+                    GameSession.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed =
                         94.75f;
                     light.intensity = 1f;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b =
-                        60 + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a;
+                    GameSession.DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b =
+                        60 + GameSession.DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a;
                     // Enabled only after every property is in place, right before the single
                     // manual Render.
                     camera.enabled = true;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 -
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
+                    GameSession.DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e =
+                        GameSession.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 -
+                        GameSession.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
                     camera.Render();
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c =
+                    GameSession.DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c =
                         (int) valueE;
                     // Waits for the end of the frame before reading pixels and before tearing
                     // down, so the rendered image has completed. The next MoveNext call enters the
                     // state 2 branch.
                     return Yield(2, new WaitForEndOfFrame());
                 }
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 =
-                    20f + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
+                GameSession.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 =
+                    20f + GameSession.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
                 // Destroy is deferred by Unity until later in the frame. The light is disabled
                 // explicitly so it stops affecting anything rendered before it is actually
                 // removed.
                 Destroy(cameraObject);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 49.75f +
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
+                GameSession.DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 49.75f +
+                    GameSession.DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
                 light.enabled = false;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a =
+                GameSession.DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a =
                     174f;
                 Destroy(lightObject);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 15.75f + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2;
+                GameSession.DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 15.75f + GameSession.DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2;
                 // Puts back the quality level saved before the forced level 4.
                 UnityEngine.QualitySettings.SetQualityLevel(size);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c =
-                    (int) (39.25f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626);
+                GameSession.DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c =
+                    (int) (39.25f - GameSession.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626);
                 // The CPU-side copy is created once at the render texture's size, ARGB32 without
                 // mipmaps. Because the render texture is also created only once, the two sizes
                 // stay equal.
-                if (!(bool)(UnityEngine.Object)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height, TextureFormat.ARGB32, false);
+                if (!(bool)(UnityEngine.Object)GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
+                    GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height, TextureFormat.ARGB32, false);
                 // ReadPixels reads from whatever RenderTexture is active. The previous active
                 // target is saved here and restored right after the copy so other rendering is not
                 // redirected.
                 renderTexture = RenderTexture.active;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 =
-                    (int) (80.75f + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
-                RenderTexture.active = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
-                    (int) (3f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
+                GameSession.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 =
+                    (int) (80.75f + GameSession.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
+                RenderTexture.active = GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+                GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
+                    (int) (3f - GameSession.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
                 // Copies the full width x height from the origin; for a 512 target that is the
                 // rect (0, 0, 512, 512) placed at (0, 0) in the texture.
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect(0f, 0f,
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width,
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height), 0, 0);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 =
+                GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect(0f, 0f,
+                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width,
+                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height), 0, 0);
+                GameSession.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 =
                     42;
                 // ReadPixels only fills the CPU copy. Apply uploads it to the GPU so materials
                 // using it show the new image.
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
+                GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
+                GameSession.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
                     43;
                 RenderTexture.active = renderTexture;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 =
+                GameSession.DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 =
                     (int) valueF;
                 // The minimap display is optional; without its instance the capture still goes to
                 // the preview surface.
                 if ((UnityEngine.Object) DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object) null)
                 {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object) DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
-                        (int) (11 - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
+                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+                    GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
+                        (int) (11 - GameSession.DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
                     // The render texture itself is also handed to the minimap display. It stays
                     // alive and is reused by later captures.
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331);
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
-                        78.5f - DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
+                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331);
+                    GameSession.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
+                        78.5f - GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
                 }
                 // The preview surface is optional. Accessing material gives this renderer its own
                 // material instance, so the tint and texture change affect only this object.
-                if ((bool)(UnityEngine.Object)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5)
+                if ((bool)(UnityEngine.Object)GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5)
                 {
                     material = ((UnityEngine.Renderer)
-                        (object)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(UnityEngine.Renderer))).material;
+                        (object)GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(UnityEngine.Renderer))).material;
                     // A white tint shows the captured texture with its colours unchanged.
                     material.color = new Color(1f, 1f, 1f, 1f);
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee -
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
+                    GameSession.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =
+                        GameSession.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee -
+                        GameSession.DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
                     material.mainTexture =
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
+                        GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+                    GameSession.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
                         116.25f;
                 }
                 // Restores the hidden object to the state saved before the capture. If the quality
@@ -357,8 +357,8 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                     if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
                     {
                         target.SetActive(false);
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 + DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a91893e7b29499b4b848c035414f549da695d92c;
+                        GameSession.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
+                            GameSession.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 + GameSession.DFRR28_a91893e7b29499b4b848c035414f549da695d92c;
                     }
                 }
                 // The sun is reactivated only when the same check passes and it is currently off.

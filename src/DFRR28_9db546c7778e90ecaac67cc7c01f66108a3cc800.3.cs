@@ -1,6 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour
+public partial class GameSession : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Draws the popup-blocked dialog while its flag is 1 and must be called from OnGUI like any

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour {
+public partial class GameSession : MonoBehaviour {
 	
 
 	    public static void DFRR28_b939ad4ca6c3cdfe4cdc91f7342c5ff268af96a8()

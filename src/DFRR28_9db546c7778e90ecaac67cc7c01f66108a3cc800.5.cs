@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
     public static void DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd()
     {

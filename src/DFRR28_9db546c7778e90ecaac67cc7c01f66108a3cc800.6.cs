@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour  {
+public partial class GameSession : MonoBehaviour  {
     public static void DFRR28_386a3f044fbf2b72fd5e3c772aa20ba76e618990()
     {
         float valueA = 2.75F;

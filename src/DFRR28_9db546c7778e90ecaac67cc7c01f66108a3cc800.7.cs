@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
     /// <summary>
     /// Draws the status row left to right: health at x 5, hunger at 178, the optional extra stat at
@@ -289,13 +289,13 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
         Color previousColor = GUI.color;
         // Nothing is drawn while rushSize is 0 or less, and GUI.color is never changed in that
         // case.
-        if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > 0)
+        if (Difficulty.rushSize > 0)
         {
             // Fill percentage. With rushSize 30 and a maximum of 40 the result is 75, which stays
             // red. parseFloat gives floats, so a maximum of 0 produces +Infinity instead of an
             // exception, and that also shows red.
-            DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c = UnityBuiltins.parseFloat(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize) /
-                                                              UnityBuiltins.parseFloat(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd) * 100f;
+            DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c = UnityBuiltins.parseFloat(Difficulty.rushSize) /
+                                                              UnityBuiltins.parseFloat(Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd) * 100f;
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)fullOffset;
             GUI.color = Colour_status_red;
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 31.5f;
@@ -345,7 +345,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
             {
                 HUDLoader.Draw((Vector3) new Vector2(Screen.width - margin, margin), new Texture2D(0, 0),
                     new Vector2((float)1, (float)1), GUI.color, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize, DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
+                    Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
                     DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
                 DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1 - DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c;
             }
@@ -357,7 +357,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehav
                         Screen.height / 2 - (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2 + 65)),
                     new Texture2D(0, 0), new Vector2((float)1, (float)1), GUI.color,
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize, DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
+                    Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
                     DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)enlargedOffset;
             }

@@ -1,4 +1,4 @@
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEngine.MonoBehaviour
+public partial class GameSession : UnityEngine.MonoBehaviour
 {
 	public static void DFRR28_612fbbdec303c856f845c010f48d9dde780db5f7()
 	{

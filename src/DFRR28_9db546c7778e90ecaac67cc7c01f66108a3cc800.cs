@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class GameSession : MonoBehaviour
 {
     /// <summary>
     /// Every field in this part is static. It is shared by all instances of the component and keeps

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // GameSession: members that callers use and no file of this class holds, which use the class's own
 // members that stand in files not built yet; built with those files.
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+public partial class GameSession
 {
     // Adds a line to the chat log that DFRR28_386a3f04 draws: the sender's name before the message,
     // in the given colour (white draws untinted), stamped now (a line shows for 30 seconds unless the

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // GameSession: members that its files and callers use and no file holds, over its own fields.
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+public partial class GameSession
 {
     // The food bar's current and maximum values (the bar draws them with their texts).
     public static int DFRR28_048f809931b1ec22dbfc1f272933ab7395a8dcb5;

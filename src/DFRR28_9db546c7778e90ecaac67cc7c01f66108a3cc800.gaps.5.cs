@@ -7,7 +7,7 @@ using UnityEngine;
 // window reset, captioned as the windows' close buttons) and to those windows, each captioned with its
 // window's title and opened as the game opens it (the options and the instructions by their openers
 // _ae192caa and _7bf55669 after the reset, the instructions marked as opened from the menu).
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+public partial class GameSession
 {
     // The locks the options window (GameGUI) honours: offline play, a fixed instance, a restricted
     // account. Nothing in the files sets them.
@@ -17,7 +17,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
 
     // The per-slot texts (the lines said over the players and the two name tables beside them) start
     // empty: the drawing and the speakers read their lengths.
-    static DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800()
+    static GameSession()
     {
         foreach (string[] texts in new[] { DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c, DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19, DFRR28_50c1851d55cd54810037ab175884d11d7d775618 })
             for (int slot = 0; slot < texts.Length; slot++)

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // GameSession: the members that callers use and no file of this class holds.
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+public partial class GameSession
 {
     // Static fields the windows, gauges and menus read and write, typed from their use (literals,
     // assignments, calls); the layout and scratch numbers among them are the game's own.
@@ -216,7 +216,7 @@ public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
 
 // The name a readable attack copy (AI_Follow_CringeState, gameSettings) gives the switch that stops the first
 // player's enemies from vomiting.
-public partial class DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800
+public partial class GameSession
 {
     public static bool vomitDisabled { get { return DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; } }
 }

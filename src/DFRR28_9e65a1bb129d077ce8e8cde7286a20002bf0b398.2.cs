@@ -28,7 +28,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         int mismatch = 0;
         // The recompute must go through the same parseInt and conversion chain the death sequence
         // used, or equal inputs would compare unequal.
-        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
+        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
             mismatch = 1;
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)
@@ -160,7 +160,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 // threshold, or else when the second, separate value is not below its limit;
                 // either branch is enough.
                 if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))
-                    if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) && (bool)(UnityEngine.Object) ragdoll)
+                    if (Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) && (bool)(UnityEngine.Object) ragdoll)
                         ragdoll.SetStunnedBy((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                 // A second AudioSource on the ragdoll replays the same death clip at the same
                 // volume from the spawned body; this only happens when the kill info exists.
@@ -186,7 +186,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             }
             // Called while mainBody is still active, before it is disabled on the next lines, with
             // both the live body and the ragdoll passed in.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainBody, dead);
+            Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainBody, dead);
             DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348 = 27.75f - DFRR28_3496018036011e371b9086842c6be8272d9b908c;
             mainBody.gameObject.SetActive(false);
             DFRR28_b23f12b4726facdae1505cc54ebf50672dbf5c3b = (int)(3 - DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb);
@@ -225,7 +225,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             // Stored alongside the flag set two lines down. The check method compares against this
             // value, so the two must be computed the same way.
-            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_dcc78c748b9a2e76a1ff0f3ae552f5b415838c50 = (int)factor7;
             DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 139;
@@ -235,7 +235,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 97.75f - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
             // The kill time is unboxed as Int64 here, unlike the Int32 value above, so the record
             // array must hold long values.
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_cc9c6515818ade66311829df48c768798b08450f = (int)factor8;
             // Player 0 is the local player: it waits 3 s, makes two reset calls, then waits
             // another 1.5 s before clearing the counter, 4.5 s in all.
@@ -243,9 +243,9 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             {
                 yield return new WaitForSeconds((float) 3);
                 DFRR28_738c731468d9347c8b0a71d0849dbc0eb25aca80 = -17.5f;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                 DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 87 - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 DFRR28_c11a63d15f353805dc51af25834ca65ed9c15c16 = 60.5f;
                 yield return new WaitForSeconds(1.5f);
                 DFRR28_cde4d7a13439079680d1b294bf91a67165ca3958 = (int)factor9;

@@ -53,7 +53,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public static float DFRR28_d5db6b1f275d7a304af88215d523b43008a1bd85;
     public static float DFRR28_dcc78c748b9a2e76a1ff0f3ae552f5b415838c50;
     public static float DFRR28_de53416431a60758b686a0d69ae2e952108770a1;
-    public DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
+    public NpcController DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public static float DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c;
     public static float DFRR28_e78dba95ce1f145dab22716a9a07eee2a661be11;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class DFRR28_DestroyParticlesOverTimeOrDeactivate : MonoBehaviour {
+public class DestroyParticlesOverTimeOrDeactivate : MonoBehaviour {
 
 	public float timeToWaitUntilDeactivation = 1;
 	public bool deleteGOAtTime = false;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;
 
 [System.Serializable]
-public class DFRR28_PlaySoundOnCollisionEnterAndExit : MonoBehaviour {
+public class PlaySoundOnCollisionEnterAndExit : MonoBehaviour {
 
 	[Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 	private bool isActive;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants",ApplyToMembers=true, Exclude=false)]
-public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngine.MonoBehaviour {
-    public DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f() {
+public partial class StringPrefs : UnityEngine.MonoBehaviour {
+    public StringPrefs() {
 	}
 
     [System.NonSerialized]
@@ -178,7 +178,7 @@ public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f : UnityEngi
         DFRR28_2bef095da17a423882661802270e232cfff5118c();
         // The invoke is dynamic, so the overload is chosen by the runtime type of value: int,
         // float, string, or the object fallback.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {key, value, 0}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StringPrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {key, value, 0}, typeof(UnityEngine.MonoBehaviour));
         DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
     }
 

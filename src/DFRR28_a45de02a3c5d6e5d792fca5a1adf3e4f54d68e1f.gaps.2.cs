@@ -3,7 +3,7 @@
 // using in GlobalUsings.cs).
 using System;
 
-public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
+public partial class StringPrefs
 {
 	/// <summary>Stages a value without a context (ints, floats and text as the 3-argument setters do).</summary>
 	public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, object value) { SetValue(key, value, 0); }

@@ -1,6 +1,6 @@
 // StringPrefs: the members the barricade work (PlayerInteraction) calls under its readable name SaveData: a
 // flag as the number the saved values hold, and a value stored and committed.
-public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
+public partial class StringPrefs
 {
     public static int ToInt(bool value)
     {

@@ -1,7 +1,7 @@
 // Stair marker, first kind: a class that no file holds, written from its callers. Its stair number, height bonus, the
 // claim of the player's ground contact and its place in EntryRegistry's secondary list (from its wake until destroyed) are
 // StairTrigger's (its readable copy).
-public partial class DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : StairTrigger
+public partial class StairCheckerScript : StairTrigger
 {
     // The stair's use: while the player's ground contact holds this stair and the player holds the alt action
     // (TPSController publishes it in BarricadeStore), the barricade store's stair load (called nowhere else) takes the

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
     private static void DFRR28_f7a1f916713ebe0db96b2086b6fe96d331301680(
         object first,

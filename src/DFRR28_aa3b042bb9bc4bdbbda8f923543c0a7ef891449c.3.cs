@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using System.Collections;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
 	private static float GetFloatInternal(int mpnum, string key)
 	{

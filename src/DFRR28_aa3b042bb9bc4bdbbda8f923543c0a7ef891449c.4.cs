@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
     /// <summary>
     /// Builds every pool once, up front. It creates the placeholder objects, 20 instances per

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
     /// <summary>
     /// This overload spawns with hp fixed at 0.

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
     private static void DFRR28_e94f01ca9622495028c0d1d767a1416099720965(int startIndex, int endIndex)
     {

@@ -6,7 +6,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine.UI;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
+public partial class Difficulty : MonoBehaviour
 {
     public static void DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4()
     {

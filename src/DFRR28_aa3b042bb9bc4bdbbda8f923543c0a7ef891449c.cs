@@ -7,7 +7,7 @@ using UnityEngine.AI;
 using UnityEngine.UI;
 
 [Serializable]
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour {
+public partial class Difficulty : MonoBehaviour {
 	[NonSerialized] [ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
 	/// <summary>

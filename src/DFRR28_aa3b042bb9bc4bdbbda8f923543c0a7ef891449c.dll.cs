@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using Boo.Lang;
 using UnityScript.Lang;
 using UnityEngine;
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEngine.MonoBehaviour{
+public partial class Difficulty : UnityEngine.MonoBehaviour{
     private static void UpdateCounters(object first,object second,object third,object fourth,object fifth){
         float a = -3.75f;
         float b = 69.5f;

@@ -1,5 +1,5 @@
 // Difficulty: the methods that callers use and no file of this class holds (built with the class's other files).
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+public partial class Difficulty
 {
     // The slot registry: a slot number (mpnum) maps to an index of the 200-entry tables.
     // A number not registered gives -1; with create set, a free index is taken for it.

@@ -1,5 +1,5 @@
 // Difficulty: the unregistering of a slot under the name the state send (PlayerStateSender) prunes units by.
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+public partial class Difficulty
 {
     public static void RemoveUnit(object unit)
     {

@@ -1,7 +1,7 @@
-// DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c (Difficulty): the hand-out of a pooled enemy, where the game registers the enemies in play.
+// Difficulty (Difficulty): the hand-out of a pooled enemy, where the game registers the enemies in play.
 using UnityEngine;
 
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+public partial class Difficulty
 {
     /// <summary>
     /// A unit of the registry that comes into play (the registry's pass hands over the units that come

@@ -1,5 +1,5 @@
 // Difficulty: the members that callers use and no file of this class holds.
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+public partial class Difficulty
 {
 
     // Values the files use and no file declares, typed from their use.
@@ -42,7 +42,7 @@ public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
 
 // The names the readable siren and swing copies (part 08) give the enemy manager's clips, its rush
 // (_bd51e61a) and its alert of the enemies near a player (_4e0cd2de).
-public partial class DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+public partial class Difficulty
 {
     public static string vomitAnimation { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
     public static string screamAnimation { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }

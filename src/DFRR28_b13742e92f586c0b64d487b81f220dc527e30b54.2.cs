@@ -43,7 +43,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6 = 40.25f;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
             DFRR28_f8372ada08802ef0dfe00296f1d6738a2db608ba = 98 - DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6;
-            if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+            if (animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
             DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = ((int) (DFRR28_43e9e4749b7fa5bb41194f889da6784684df5a36 + DFRR28_701f68c80ae83a253a9255ccf1f0dbf91c53215c));
@@ -104,7 +104,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 = 123;
             // Waits out the rest of the clip, ending 0.35 s before its length. Example: a 1.2 s
             // clip waits 0.85 s. Without the clip it waits 1 s.
-            if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) yield return new UnityEngine.WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+            if (animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) yield return new UnityEngine.WaitForSeconds(animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
             else yield return new UnityEngine.WaitForSeconds(1);
             // The third stun check catches stuns that happen during the final wait.
             DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
@@ -161,7 +161,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
         }
         DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
         DFRR28_f747043a11f0be791e9e13555559e7e60395740d = ((int) motherSeed);
-        if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expected && (gameObject.activeSelf && !(currentFade < 1f)))
+        if (animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expected && (gameObject.activeSelf && !(currentFade < 1f)))
         {
             DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
             DFRR28_cb5229da3b0030a599d8d703b2c904509408640d = DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935 + DFRR28_cb5229da3b0030a599d8d703b2c904509408640d;
@@ -184,7 +184,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             // Movement stops only after the frost wind-up, so the siren can still move while the
             // start effect plays.
             if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-            animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+            animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
             DFRR28_bf9c69fd033294a14e6e115e8184380502ab3352 = ((int) countSeed);
@@ -196,7 +196,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = ((int) screamSeed);
                 // The delay between pulses spreads 70% of the clip over 4 pulses, plus 0.25 s.
                 // Example: a 2 s clip gives 0.25 + 1.4 / 4 = 0.6 s.
-                var pulseDelay = 0.25f + animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / ((float) 4);
+                var pulseDelay = 0.25f + animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / ((float) 4);
                 yield return new UnityEngine.WaitForSeconds(0.15f);
                 // An opening blast fires before the loop, so the frost siren hits 5 times in
                 // total. Each blast fires only when the resolved damage is positive.
@@ -211,16 +211,16 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             {
                 // The plain scream waits 70% of the clip before calling the rush. The frost branch
                 // spends its time on the pulses instead.
-                yield return new UnityEngine.WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+                yield return new UnityEngine.WaitForSeconds(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
                 DFRR28_6e3289907335cfd5b9477e0cf4e316496b1e9dd7 = DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6 - DFRR28_43e9e4749b7fa5bb41194f889da6784684df5a36;
             }
             // The rush grows by 3 only while it is below 15, so repeated screams stop enlarging
             // it. Example: 14 becomes 17, and then later screams add nothing.
-            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
             // The call is made twice with the same arguments.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 = DFRR28_58fb755e1aada50bf120f8134402684702bf27a3 - DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_8975a0ca016855fe46051f2e4719f94cac6ad182 = 18 + DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246;
             if (isFrostbiteSiren)
             {
@@ -232,7 +232,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             }
             // The remaining 30% of the clip plays before movement resumes, so the plain scream
             // waits 70% + 30% of the clip overall.
-            yield return new UnityEngine.WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+            yield return new UnityEngine.WaitForSeconds(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
             DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = ((int) endSeed);
             if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

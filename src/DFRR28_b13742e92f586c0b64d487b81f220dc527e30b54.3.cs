@@ -103,12 +103,12 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
 
                         self.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
                         DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 = 123;
-                        if ((bool)self.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                        if ((bool)self.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
                         {
                             // The wait is 0.35s shorter than the clip, so movement resumes just
                             // before the animation ends. With no clip, a fixed 1s wait is used
                             // instead.
-                            return Yield(3, new WaitForSeconds(self.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+                            return Yield(3, new WaitForSeconds(self.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
                         }
                         return Yield(4, new WaitForSeconds(1f));
                     case 3:
@@ -178,9 +178,9 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             // meantime.
                             self.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                             DFRR28_f8372ada08802ef0dfe00296f1d6738a2db608ba = 98 - DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6;
-                            if ((bool)self.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                            if ((bool)self.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
                             {
-                                self.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                                self.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
                             }
 
                             // The chained getter is called twice, once to test the result and once

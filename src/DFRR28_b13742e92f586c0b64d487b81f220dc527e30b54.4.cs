@@ -59,7 +59,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 // Abort if the attack clip is missing, a scream is already running, the visibility
                 // flag differs from true, the object is inactive, or it has not fully faded in
                 // (alpha below 1).
-                if (!ajx.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || ajx.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || ajx.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != c || !ajx.gameObject.activeSelf || aju < 1f)
+                if (!ajx.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || ajx.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || ajx.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != c || !ajx.gameObject.activeSelf || aju < 1f)
                 {
                     return Finish();
                 }
@@ -98,7 +98,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         0
                     );
                 ajx.animationMesh.CrossFade(
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+                    Difficulty
                         .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                 );
                 if (
@@ -120,7 +120,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         6,
                         new WaitForSeconds(
                             ajx.animationMesh[
-                                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+                                Difficulty
                                     .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                             ].length * 0.7f
                         )
@@ -136,7 +136,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 // clip that is 0.25 + 1.4 / 4 = 0.6 s.
                 ajv = 0.25f
                       + ajx.animationMesh[
-                          DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+                          Difficulty
                               .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                       ].length
                       * 0.7f
@@ -189,18 +189,18 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 if (
                     !WorldFlags
                         .DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
-                    && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15
+                    && Difficulty.rushSize < 15
                 )
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
                 // The target alert is sent twice with the same arguments.
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
                     ajx.targetPlayer,
                     30f,
                     ajx.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
                 );
                 DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 =
                     DFRR28_58fb755e1aada50bf120f8134402684702bf27a3 - DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
                     ajx.targetPlayer,
                     30f,
                     ajx.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
@@ -226,7 +226,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                     7,
                     new WaitForSeconds(
                         ajx.animationMesh[
-                            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c
+                            Difficulty
                                 .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                         ].length * 0.3f
                     )

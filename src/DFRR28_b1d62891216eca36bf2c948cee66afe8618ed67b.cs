@@ -67,7 +67,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     }
     private void Start()
     {
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( minimapTransparencyValue ) );
+        GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( minimapTransparencyValue ) );
         minimapOrthagraphicSize = 32f;
         minimapSize = 200f;
         // Smaller screens get a smaller map: below 1281 px the size is 180, and below 850 px it is
@@ -85,8 +85,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     }
     private void Update()
     {
-        bool isAfk = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
-        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 )
+        bool isAfk = GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 )
         {
             // The AFK enlarged map ignores the map button here. It is closed by Escape or the map
             // button through the cancel check at the end of Update, which clears
@@ -131,7 +131,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 mapButtonPressTimer = 0;
             }
         }
-        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
+        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
         {
             DFRR28_15113efd7148627ae5ff46565c707075b7fd7bc8();
         }
@@ -156,12 +156,12 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 minimapSize = 0;
             }
         }
-        if ( mapSnippetToggled && ! enlargeMinimapAFKVersion && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 )
+        if ( mapSnippetToggled && ! enlargeMinimapAFKVersion && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 )
         {
             // The snippet camera is moved back to its base point every frame and then offset by
             // the player position. The offset is added to this base, so skipping the reset would
             // make the position drift frame by frame.
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if ( (bool)player )
             {
@@ -178,15 +178,15 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 }
                 // Each world unit moves the snippet by 0.36/78 units relative to the point (101,
                 // 100). For example, X=179 moves it 0.36 on x.
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
             }
             // In Update the second object sits 15 above the snippet camera. When the snippet is
             // turned on it is placed at 10 instead, so the height changes after the first frame.
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)15 , 0.025f );
+            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)15 , 0.025f );
         }
         // Escape or the map button cancels a running AFK countdown. It also clears the AFK view
         // flag, so a later plain toggle shrinks the map normally.
-        if ( DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 )
+        if ( GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 )
         {
             if ( Input.GetKeyDown( KeyCode.Escape ) || Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) )
             {
@@ -199,12 +199,12 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     {
         // The party list and the footer are drawn only while the map is enlarged and the HUD is
         // not hidden.
-        if ( enlargedMinimap && ! DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud )
+        if ( enlargedMinimap && ! GameSession.hideHud )
         {
             DrawPartyList();
             if ( ! enlargeMinimapAFKVersion )
             {
-                GUI.skin = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudSkin;
+                GUI.skin = GameSession.hudSkin;
                 GUI.color = Color.red;
                 // The label alignment and GUI.color are global IMGUI state. They are restored
                 // after the red footer so later GUI drawing is not affected.
@@ -215,8 +215,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             }
             else
             {
-                GUI.skin = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.mainSkin;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                GUI.skin = GameSession.mainSkin;
+                GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
             }
         }
     }
@@ -226,7 +226,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual void DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011()
     {
-        if ( DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
+        if ( GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
         {
             return;
         }
@@ -253,7 +253,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                 if ( (bool)player )
                 player.GetComponent<Rigidbody>().mass = 99999;
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+                GameSession.DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
                 SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
             }
         }
@@ -293,7 +293,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // second to take effect.
             if ( afkCountdownCancelled )
             {
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
+                GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
                 afkCountdownCancelled = false;
                 yield break;
             }
@@ -303,16 +303,16 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             {
                 message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef() );
             }
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( message , (object)3 );
+            GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( message , (object)3 );
             yield return new WaitForSeconds(1);
             i--;
         }
         // Clears the countdown message before enlarging. The enlarge runs while
         // enlargeMinimapAFKVersion is still true, so the AFK-specific setup in the toggle method
         // applies.
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( string.Empty , (object)3 );
+        GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( string.Empty , (object)3 );
         DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+        GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
         afkCountdownCancelled = false;
     }
     /// <summary>
@@ -321,7 +321,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual void DFRR28_15113efd7148627ae5ff46565c707075b7fd7bc8()
     {
-        if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
+        if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
         {
             return;
         }
@@ -335,9 +335,9 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // The current size is saved so that turning the snippet off restores it exactly.
             previousMinimapSize = minimapSize;
             minimapSize = 0;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( true );
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            GameSession.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( true );
+            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
+            GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if ( (bool)player )
             {
@@ -349,22 +349,22 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
                     playerZ = UnityBuiltins.parseFloat( mapCell ) % 1000f;
                 }
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
             }
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)10 , 0.025f );
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
+            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)10 , 0.025f );
+            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
         }
         else if ( ! mapSnippetToggled )
         {
             minimapSize = previousMinimapSize;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( false );
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
-            if ( (bool)DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 )
+            GameSession.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( false );
+            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
+            if ( (bool)GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 )
             {
                 // A zero pixelRect stops the snippet camera from drawing into any screen area
                 // while it is hidden.
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect( (float)0 , (float)0 , (float)0 , (float)0 );
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = (float)5;
+                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect( (float)0 , (float)0 , (float)0 , (float)0 );
+                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = (float)5;
             }
         }
     }
@@ -388,14 +388,14 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual void DFRR28_e8310855d32511b851a2f045726e3438eb4540d9( float transparency )
     {
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( transparency ) );
+        GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( transparency ) );
         PlayerPrefs.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), transparency );
     }
     private void DrawPartyList()
     {
-        if ( ! DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn )
+        if ( ! GameSession.singlePlayerOn )
         {
-            GUI.skin = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.mainSkin;
+            GUI.skin = GameSession.mainSkin;
             int offsetY = 0;
             // Slot 0 is skipped, so slots 1 to 19 are listed. A slot is shown only when its entry
             // exists and has a non-empty name.
@@ -411,11 +411,11 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 {
                     // The skull is drawn twice, black and then white with a slightly different y
                     // offset, which gives it a shadow.
-                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.572f + offsetY ) , (float)10 , (float)13 ) , DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudSkull );
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_white100;
-                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.574f + offsetY ) , (float)10 , (float)13 ) , DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudSkull );
+                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.572f + offsetY ) , (float)10 , (float)13 ) , GameSession.hudSkull );
+                    GUI.color = GameSession.Colour_white100;
+                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.574f + offsetY ) , (float)10 , (float)13 ) , GameSession.hudSkull );
                 }
-                GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_green;
+                GUI.color = GameSession.Colour_status_green;
                 int statusLevel = 0;
                 bool statusActive = false;
                 // The status values come from the first array when that entry exists, and from the
@@ -435,15 +435,15 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 if ( statusActive )
                 {
                     if ( statusLevel == 0 )
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_green;
+                    GUI.color = GameSession.Colour_status_green;
                     if ( statusLevel == 1 )
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_brightorange;
+                    GUI.color = GameSession.Colour_status_brightorange;
                     if ( statusLevel == 2 )
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_orange;
+                    GUI.color = GameSession.Colour_status_orange;
                     if ( statusLevel == 3 )
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_red;
+                    GUI.color = GameSession.Colour_status_red;
                     if ( statusLevel == 4 )
-                    GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_gold;
+                    GUI.color = GameSession.Colour_status_gold;
                 }
                 string playerName = NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
@@ -455,13 +455,13 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 if ( ! string.IsNullOrEmpty( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
                 {
                     offsetY += 15;
-                    if ( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
+                    if ( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == GameSession.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
                     {
-                        GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_cyan;
+                        GUI.color = GameSession.Colour_status_cyan;
                     }
                     else
                     {
-                        GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_blue;
+                        GUI.color = GameSession.Colour_status_blue;
                     }
                     Vector2 clanSize = GUI.skin.label.CalcSize( new GUIContent( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString() ) );
                     OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , clanSize.x , 40f ) , NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 , Color.black , Color.white , 2.2f );
@@ -476,7 +476,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                     Color previousColor = GUI.color;
                     if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) <= 100 )
                     {
-                        GUI.color = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_red;
+                        GUI.color = GameSession.Colour_status_red;
                         GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY - 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
                     }
                     if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) <= 100 )
@@ -497,14 +497,14 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual Color DFRR28_3b42bf26344bb699f602592716d37290803a9112( object ping )
     {
-        Color pingColor = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_green;
+        Color pingColor = GameSession.Colour_status_green;
         if ( RuntimeServices.ToBool( RuntimeServices.InvokeBinaryOperator( "op_GreaterThanOrEqual" , ping , (object)80 ) ) )
         {
-            pingColor = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_yellow;
+            pingColor = GameSession.Colour_status_yellow;
         }
         if ( RuntimeServices.ToBool( RuntimeServices.InvokeBinaryOperator( "op_GreaterThanOrEqual" , ping , (object)150 ) ) )
         {
-            pingColor = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_red;
+            pingColor = GameSession.Colour_status_red;
         }
         return pingColor;
     }

@@ -153,10 +153,10 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 	/// </summary>
 	private bool DFRR28_a117a8b1e4733fc88675ae8b352df7b1c4489f1f(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone)
 	{
-		DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 ownMarker = base.gameObject.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+		NpcController ownMarker = base.gameObject.GetComponent<NpcController>();
 		bool result;
 		// If both the attacker and the target carry the marker component, the hit is ignored.
-		if ((Object)ownMarker && (Object)hit.collider.gameObject.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>())
+		if ((Object)ownMarker && (Object)hit.collider.gameObject.GetComponent<NpcController>())
 		{
 			result = false;
 		}

@@ -107,12 +107,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 					{
 						// ownMarker is looked up on the shooter's own object. It is used only to
 						// decide whether a matching target ends the shot.
-						DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 ownMarker = this.gameObject.GetComponent ( typeof( DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 ) ) as DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+						NpcController ownMarker = this.gameObject.GetComponent ( typeof( NpcController ) ) as NpcController;
 						DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 = (int)(thirdValue);
 
 						// Shooter and target both carry this component, so return ends the whole
 						// shot. Any farther hits in sortedHits get no damage and no impact effect.
-						if (ownMarker && hit.collider.gameObject.GetComponent( typeof( DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 ) ))
+						if (ownMarker && hit.collider.gameObject.GetComponent( typeof( NpcController ) ))
 						{
 							return;
 						}

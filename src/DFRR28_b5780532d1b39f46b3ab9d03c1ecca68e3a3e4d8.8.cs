@@ -128,11 +128,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() }, typeof(MonoBehaviour))))
                     {
                         // Component on this shooter, used for the same-side check just below.
-                        DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 ownMarker = (DFRR28_919cbed360a0346efad261516f3776d5b9d747d2)gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2));
+                        NpcController ownMarker = (NpcController)gameObject.GetComponent(typeof(NpcController));
                         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int)(DFRR28_91cc847746b64de3542f8323071e9dded1812286 - DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c);
                         // When both the shooter and the hit object carry this component, the whole
                         // shot ends here. Any farther hits on the ray are not processed.
-                        if ((bool)ownMarker && RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2) }, typeof(MonoBehaviour))))
+                        if ((bool)ownMarker && RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(NpcController) }, typeof(MonoBehaviour))))
                         {
                             return;
                         }

@@ -193,7 +193,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     private static class ValueUtil
     {
         public static int ToInt(int value) { return SecureValue.Decode(value); }
-        public static string GetValue(string key) { return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetValue(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
     }
 
     // The weapon id in each slot under its readable name (empty: no weapon there), as the weapon panel reads it.

@@ -69,21 +69,21 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
 		DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311 = (int)(DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e + DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275);
 		string anim = string.Empty;
-		if (!wDbg) if ((bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] || (bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead] || (bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) {
+		if (!wDbg) if ((bool)(TrackedReference)animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] || (bool)(TrackedReference)animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead] || (bool)(TrackedReference)animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) {
 			// One hundred rounds of independent 1-in-3 rolls, where the last roll that succeeds
 			// wins. An arm clip is only eligible while that arm's damage is zero. If every roll
 			// fails, anim stays empty.
 			for (int i = 1; i <= 100; i++) {
-				if ((bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) {
-					anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+				if ((bool)(TrackedReference)animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) {
+					anim = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
 				}
-				if ((bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160] &&
+				if ((bool)(TrackedReference)animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160] &&
 					DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) {
-					anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+					anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 				}
-				if ((bool)(TrackedReference)animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead] &&
+				if ((bool)(TrackedReference)animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead] &&
 					DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) {
-					anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+					anim = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
 				}
 			}
 		}
@@ -96,16 +96,16 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = -10f;
 			int comboStep = DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
 			if (comboStep == 1) {
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 				DFRR28_5c35bd308372671f72025d7969ac6be40489c344 = (int)(84 + DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff);
 			} else if (comboStep == 2) {
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+				anim = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
 				DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945 = 18.25f;
 			} else if (comboStep == 3) {
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+				anim = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
 				DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = (int)(DFRR28_278f41419410b72e7903f008aadf3e6610789066 - DFRR28_63519a6821a8d34066ea2dc351b1067ab3a20211);
 			} else {
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 				DFRR28_700de59efa16b43bb21ced919d63329806bf076e = 77.25f;
 			}
 			// The reset happens after the animation for this step has been chosen, so the final

@@ -109,13 +109,13 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					}
 					owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_c70996dcb45fc67a6f855051c0439910e9ca5616 = 42 - DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_a62034e7ed04c18ec0b55a45b739d54f167fc424;
-					if (!(bool)owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+					if (!(bool)owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
 					{
 						return Yield(4, new WaitForSeconds(1f));
 					}
 					// Resumes 0.35 s before the clip ends. With a 2 s clip, the attack ends after
 					// 0.9 + 1.65 = 2.55 s.
-					return Yield(3, new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+					return Yield(3, new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
 				case 3:
 				// Both waits end here; state 4 means the clip was missing and a fixed 1 s wait was
 				// used. Cleanup stops emitting, restores movement and clears both attack flags.
@@ -187,9 +187,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					// clear it again, as the cleanup steps do.
 					owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_abef019f2a04c50c79f8118adb6b7fa50dcbe5a1 = 10.75f + DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_afd29a9c813e1372aaf39f48f4d2d898cef8ba1a;
-					if ((bool)owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+					if ((bool)owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
 					{
-						owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+						owner.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
 					}
 					if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 					{
@@ -295,7 +295,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					}
 					owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_a8d3bbad279c58a757fa5764fc31f2f4c9c7aeb8 = 9 - DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_d3bb42d85d1cbd1b04133cc4e40e6426db518c5d;
-					if (!(bool)owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || !((Component)owner).gameObject.activeSelf || alpha < 1f)
+					if (!(bool)owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || !((Component)owner).gameObject.activeSelf || alpha < 1f)
 					{
 						return Finish();
 					}
@@ -325,7 +325,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				{
 					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 				}
-				owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+				owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
 				if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 				{
 					owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
@@ -337,7 +337,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					// Without frost there are no damage pulses. This wait is 0.7 of the clip and
 					// EndScream waits the remaining 0.3, so the whole scream spans one clip
 					// length.
-					return Yield(6, new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
+					return Yield(6, new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
 				}
 				owner.snowScreamStart.SetActive(false);
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_dac1eeb88ab13ad25f8ba3aca7ecd6faefe87040 = (int)(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_28af461ef98b9d4c40bd64983244347fc0ea9e16 - DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_afd29a9c813e1372aaf39f48f4d2d898cef8ba1a);
@@ -345,7 +345,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_6f5b28c2ca002c54ccb160cc408d7f93e15df62c = (int)(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_c70996dcb45fc67a6f855051c0439910e9ca5616 + DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_c70996dcb45fc67a6f855051c0439910e9ca5616);
 				// Spreads four pulse gaps over 0.7 of the clip, plus 0.25 s for each gap. For a 2
 				// s clip that is 0.25 + 1.4 / 4 = 0.6 s per gap, or 2.4 s for all four.
-				burstDelay = 0.25f + owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+				burstDelay = 0.25f + owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
 				return Yield(4, new WaitForSeconds(0.15f));
 			}
 
@@ -371,13 +371,13 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				// WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
 				// is false and rushSize is under 15. Repeated screams stop making this call once
 				// rushSize reaches 15.
-				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
 				{
-					DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+					Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
 				}
-				DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_9b3525e714280c8a3585693bb8aa609917a4fed9 = 65.5f;
-				DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_fd5d9b3ea7d258a3da666f574ea5319fce2e6cc0 = (int)endMarker;
 				// Hides both snow effects, so neither stays visible after the scream, whichever
 				// one is still showing.
@@ -388,7 +388,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					owner.snowScreamCurrent.SetActive(false);
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_c867865ac9d3491c2a306f77ebe93b75fa9e702e = 90 - DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_bf6392138217183f5f9eafd82d20a19ba3102e70;
 				}
-				return Yield(7, new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
+				return Yield(7, new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
 			}
 
 			/// <summary>

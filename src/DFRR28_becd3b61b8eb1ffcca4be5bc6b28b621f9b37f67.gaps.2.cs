@@ -152,7 +152,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
             if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
-                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new VomitAttackGenerator(this).GetEnumerator());
@@ -188,7 +188,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         if (!wDbg && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
             DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
-        string centre = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, left = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, right = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+        string centre = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, left = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, right = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
         string anim = string.Empty;
         if (!wDbg && (animationMesh[centre] || animationMesh[left] || animationMesh[right]))
             for (int i = 1; i <= 100; i++)

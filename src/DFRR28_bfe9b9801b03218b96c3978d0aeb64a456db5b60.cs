@@ -58,7 +58,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     public GameObject fFL;
     private AudioSource audioSource;
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 firstComponent;
-    private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 secondComponent;
+    private NpcController secondComponent;
     private PlayerMovement thirdComponent;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
     private RemotePlayerSync fifthComponent;

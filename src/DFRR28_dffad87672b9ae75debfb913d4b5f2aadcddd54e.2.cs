@@ -216,7 +216,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         // Cleared before generation so that the minimap texture is built again for the newly
         // loaded level.
         madeMinimapTexture = false;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
         DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)secondValue;
         // Generation waits for this coroutine to finish first.
         yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
@@ -232,7 +232,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
             // Edit mode allows a longer maximum frame step, 0.33 seconds, than normal play, 0.1
             // seconds. This limits how far one slow frame can advance game time.
             UnityEngine.Time.maximumDeltaTime = 0.33f;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+            GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
             DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
             // The pairs of values set here are derived from 1 and 0.1 through the same helpers.
             BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));

@@ -61,19 +61,19 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
     /// Every overload hands its object to the same coroutine. It runs over later frames and is
     /// stopped if this component's object is disabled or destroyed.
     /// </summary>
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj) {
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(Barricade obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj) {
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(StairCheckerScript obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj) {
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(AltStairCheckerScript obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
     public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj) {
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(PlayerSpawnPoint obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
 }

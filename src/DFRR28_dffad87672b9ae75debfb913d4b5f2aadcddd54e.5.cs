@@ -60,7 +60,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
     /// Same sequence as the overload above, for the other object type: await the inner step, act on
     /// the cached player if present, then start the release coroutine without waiting.
     /// </summary>
-    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj)
+    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(PlayerSpawnPoint obj)
     {
         float value = 34.25f;
 
@@ -112,7 +112,7 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
     {
         float value = -38.5f;
 
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+        Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 
         DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 4 - DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
 
@@ -122,7 +122,7 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
         
         DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = ((float) (153.5f));
         
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
+        GameSession.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
 
         DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = ((float) (DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee - DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb));
         

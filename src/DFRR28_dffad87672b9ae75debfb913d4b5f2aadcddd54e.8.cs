@@ -151,7 +151,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // The flag is cleared before the build call that follows, so the
                             // minimap texture is made again for the new area.
                             owner.madeMinimapTexture = false;
-                            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                            GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)c;
                             // This step waits for the started coroutine (with true) to finish
                             // before moving to state 4. Yielding a Coroutine makes Unity resume
@@ -181,7 +181,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 // three boolean arguments to the same owner method also differ
                                 // between the two paths.
                                 Time.maximumDeltaTime = 0.33f;
-                                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
+                                GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
                                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)(29.75f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
@@ -307,7 +307,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // This is the number of boxes to activate. If it is larger than the
                             // number of live instances, the while loop below stops once the
                             // candidates run out.
-                            activeCount = UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                            activeCount = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                             spawned = new List<GameObject>();
                             prefab = null;
                             if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(prefabKey))
@@ -413,7 +413,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             // The pool counter is reset to 0 before the rebuild, and it counts up
                             // once for each box that gets activated in state 3.
-                            prefabKey = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                            prefabKey = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                             owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
                             if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
                             {

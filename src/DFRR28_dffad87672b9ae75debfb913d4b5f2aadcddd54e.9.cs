@@ -37,9 +37,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 			internal float force;
 
-			internal List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits;
+			internal List<Barricade> exits;
 
-			internal DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit;
+			internal Barricade exit;
 
 			internal System.Collections.IEnumerator exitEnumerator;
 
@@ -47,13 +47,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 			internal DFRR28_b2e42236afd185923f1808d7646adcc73a721527 entrance;
 
-			internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] spawnPoints;
+			internal PlayerSpawnPoint[] spawnPoints;
 
 			internal float randomIndex;
 
 			internal int spawnIndex;
 
-			internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 spawnPoint;
+			internal PlayerSpawnPoint spawnPoint;
 
 			internal int entranceIndex;
 
@@ -63,7 +63,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 			internal int pointIndex;
 
-			internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] pointArray;
+			internal PlayerSpawnPoint[] pointArray;
 
 			internal int pointCount;
 
@@ -110,11 +110,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 						while (exitEnumerator.MoveNext())
 						{
 							object current = exitEnumerator.Current;
-							if (!(current is DFRR28_935cd2840b857320c2a573d726f20432c322b884))
+							if (!(current is Barricade))
 							{
-								current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
+								current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(Barricade));
 							}
-							exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)current;
+							exit = (Barricade)current;
 							// The loop does not stop at a match. If several exits share the
 							// number, each one places the vehicle and the last match wins.
 							if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
@@ -155,7 +155,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					{
 						if (!placed)
 						{
-							spawnPoints = (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
+							spawnPoints = (PlayerSpawnPoint[])UnityEngine.Object.FindObjectsOfType(typeof(PlayerSpawnPoint));
 							// Rand is given the last valid index as its upper bound. With 4 spawn
 							// points the call is Rand(0, 3). If no spawn points exist the bound is
 							// -1, the loop below never runs and placed stays false.

@@ -223,7 +223,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     // The move-to overloads for the other marker types, as the two in the .5 part: await the
     // step at the target, move the cached player to it, then start the release wait.
-    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj)
+    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(Barricade obj)
     {
         yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -231,7 +231,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
     }
 
-    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj)
+    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(StairCheckerScript obj)
     {
         yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
@@ -239,7 +239,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
     }
 
-    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj)
+    private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(AltStairCheckerScript obj)
     {
         yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour {
-	IEnumerator DFRR28_7d4fe01db58a72c3b387e2a204777c3012ceca18 (DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 target)
+	IEnumerator DFRR28_7d4fe01db58a72c3b387e2a204777c3012ceca18 (StairCheckerScript target)
 	{
 		// Yielding on the nested coroutine suspends this routine until the preparation step has
 		// fully finished. Only after that is the object linked to the player.
@@ -25,7 +25,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		yield return null;
 	}
 
-	IEnumerator DFRR28_eb91c6f3d112aa6b3192600b59650b4c1c0dc952 (DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 target)
+	IEnumerator DFRR28_eb91c6f3d112aa6b3192600b59650b4c1c0dc952 (AltStairCheckerScript target)
 	{
 		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
 		DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728);
@@ -39,7 +39,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		yield return null;
 	}
 
-	IEnumerator DFRR28_4c1daa0073d8462437a4eec5535bc9d5f51cc98f (DFRR28_935cd2840b857320c2a573d726f20432c322b884 target)
+	IEnumerator DFRR28_4c1daa0073d8462437a4eec5535bc9d5f51cc98f (Barricade target)
 	{
 		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
 		// This reads a field that the first routine sets to 0x40 (64). The result depends on
@@ -72,7 +72,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		yield return null;
 	}
 
-	IEnumerator DFRR28_1b3b6ec65f484553a3ad30dce6ed3bdee188bc38 (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 target)
+	IEnumerator DFRR28_1b3b6ec65f484553a3ad30dce6ed3bdee188bc38 (PlayerSpawnPoint target)
 	{
 		float value = 34.25f;
 		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));

@@ -36,7 +36,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
     {
         // Writing "not below 1000" also lets NaN through, but it guarantees the divisor on the bar
         // width is never zero.
-        if (!DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud && !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) && SettingsManager.instance.bossHealthBarsOn)
+        if (!GameSession.hideHud && !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) && SettingsManager.instance.bossHealthBarsOn)
         {
             // The anchor point is 3 world units above the boss's pivot.
             Vector2 screenPoint = (UnityEngine.Vector2)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3f, 0));

@@ -228,8 +228,8 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         var root = GetComponent<EnemyRoot>();
         if (root && root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 > -1)
         {
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
+            Difficulty.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);
+            Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
         }
         else
             gameObject.SetActive(false);

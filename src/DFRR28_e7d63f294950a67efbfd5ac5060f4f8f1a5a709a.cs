@@ -183,11 +183,11 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : MonoBehav
 
         // The rush rule runs only once a player is cached, the flag equals 1, rushSize is above 12
         // and the other counter is below 20; a value of exactly 12 or 20 leaves it unchanged.
-        if (cached_player0 != null && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > 12 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 < 20)
+        if (cached_player0 != null && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && Difficulty.rushSize > 12 && Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 < 20)
         {
             // Called with -1 on every frame the condition holds, so it repeats until one of the
             // checked values moves out of range.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
         }
     }
 

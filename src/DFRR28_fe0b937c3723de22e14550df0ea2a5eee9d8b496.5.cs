@@ -24,8 +24,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // player position to measure from.
         if(!(bool)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])return;
         Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> firstSpawns = EntryRegistry.GetSecondaryEntries();
-        foreach(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 spawn in firstSpawns)
+        System.Collections.Generic.List<StairCheckerScript> firstSpawns = EntryRegistry.GetSecondaryEntries();
+        foreach(StairCheckerScript spawn in firstSpawns)
         {
             Vector3 position = spawn.transform.position;
             Vector3 rotation = spawn.transform.eulerAngles;
@@ -45,8 +45,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             nearestDistance = distance;
             DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0=(int)(DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4-DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7);
         }
-        System.Collections.Generic.List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondSpawns = EntryRegistry.FetchSecondaryEntries();
-        foreach(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 spawn in secondSpawns)
+        System.Collections.Generic.List<StairCheckerScript> secondSpawns = EntryRegistry.FetchSecondaryEntries();
+        foreach(StairCheckerScript spawn in secondSpawns)
         {
             Vector3 position = spawn.transform.position;
             Vector3 rotation = spawn.transform.eulerAngles;
@@ -63,12 +63,12 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             nearestDistance = distance;
             DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d=52-DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
         }
-        System.Collections.Generic.List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> exits = EntryRegistry.GetPrimaryEntries();
-        foreach(DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit in exits)
+        System.Collections.Generic.List<Barricade> exits = EntryRegistry.GetPrimaryEntries();
+        foreach(Barricade exit in exits)
         {
             // Exits are skipped when the helper maps isBarricaded to 1; spawns get no such check.
             // This keeps a blocked exit from being chosen even when it is the nearest point.
-            if(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(exit.isBarricaded)==1)continue;
+            if(StringPrefs.ToInt(exit.isBarricaded)==1)continue;
             Vector3 position = exit.transform.position;
             Vector3 rotation = exit.transform.eulerAngles;
             float distance = Mathf.Abs(position.x-playerPosition.x)+Mathf.Abs(position.z-playerPosition.z);
@@ -157,7 +157,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     {
         // Destroyed or missing slots test false under Unity's bool conversion and are skipped.
         for(int i=0;i<DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575.Length;i++) if((bool)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i]){
-            DFRR28_935cd2840b857320c2a573d726f20432c322b884 exit = (DFRR28_935cd2840b857320c2a573d726f20432c322b884)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i].GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884));
+            Barricade exit = (Barricade)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i].GetComponent(typeof(Barricade));
             // Objects without the exit component are skipped rather than cast to null and
             // dereferenced.
             if(!exit)continue;

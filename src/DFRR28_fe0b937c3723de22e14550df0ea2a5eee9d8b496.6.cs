@@ -165,7 +165,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         float idleValue = 57.75f;
         // If any of these blocking conditions holds, the guard flags are cleared and the check is
         // skipped. The one-time steps then run again on the next completion.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
             DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d = false;
             DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;
             DFRR28_737496de773e1675b8725d9e04d349bef2125e6b = (int)resetValue;
@@ -179,7 +179,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 activeCount++;
                 // The first live window that is not barricaded ends the check at once and clears
                 // the flags, so nothing later in this method runs.
-                if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ToInt(((DFRR28_935cd2840b857320c2a573d726f20432c322b884)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(DFRR28_935cd2840b857320c2a573d726f20432c322b884))).isBarricaded) != 1) {
+                if (StringPrefs.ToInt(((Barricade)(object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(Barricade))).isBarricaded) != 1) {
                     DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                     DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)denyValue;
                     DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;
@@ -200,19 +200,19 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
             } else {
                 // Each time the check passes, both rush values are put back to zero, not only the
                 // first time.
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                Difficulty.rushSize = 0;
                 DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 = 90.75f - DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
+                Difficulty.DFRR28_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
                 DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656 = 19;
                 // This flag makes the slot pass run only once per completion. It is cleared again
                 // whenever the check fails.
                 if (!DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883) {
                     // A slot is switched off only when all three slot conditions hold. Its third
                     // flag is then set false, so the slot will not match this test again.
-                    for (int slot = 0; slot < ((System.Array)DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880).Length; slot++) if (!DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[slot] && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[slot] == 0 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] == expected) {
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot].SetActive(false);
+                    for (int slot = 0; slot < ((System.Array)Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880).Length; slot++) if (!Difficulty.DFRR28_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[slot] && Difficulty.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[slot] == 0 && Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] == expected) {
+                        Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[slot].SetActive(false);
                         DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 = 61 + DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574;
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] = false;
+                        Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[slot] = false;
                         DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 = 57.5f;
                     }
                     DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = true;
@@ -223,7 +223,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // flag.
                 if (!DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d) {
                     if (!EventSettings.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f) {
-                        System.Collections.Generic.List<UnityEngine.GameObject> objects = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
+                        System.Collections.Generic.List<UnityEngine.GameObject> objects = GameSession.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2;
                         UnityEngine.GameObject obj;
                         SearchableItemScript component;
                         System.Collections.IEnumerator items = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)objects);
@@ -261,19 +261,19 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // The stage finishes only when the first value is at most zero and the other three
                 // counters are exactly zero. Otherwise it falls through and waits for a later
                 // call.
-                if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 && DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 && DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0) {
-                    DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
+                if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 && DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 && DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0) {
+                    GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
                     DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = 40 - DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7;
                     // This flag gates the finish sequence. It is cleared before the return, so the
                     // sequence runs at most once per time the flag is set.
                     if (DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6) {
                         DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                        GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                         DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a = (int)(DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4 - DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369);
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                        Difficulty.rushSize = 0;
                         DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d + DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369;
                         // Reaching this call also puts rushSize back to zero, just before it.
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
+                        Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
                         DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = 6 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
                         DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
                         DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int)finishValue1;

@@ -41,7 +41,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // it.
         if (!(damage <= 1) && playerNum == 0)
             {
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
+                GameSession.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac();
                 DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)value1;
             }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -86,9 +86,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // A setting other than its default scales player 0's damage by the stored number; a stored
         // "0.5" halves a 10-point hit to 5. This runs after the tier multiplier, so the two
         // multiply together.
-        if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
+        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
             {
-                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
             }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)value5;
@@ -330,9 +330,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 - DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
                         // Reset before the call below, which receives true.
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+                        Difficulty.rushSize = 0;
                         DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int)value11;
-                        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
+                        Difficulty.DFRR28_b9554916219c8dcf1a715c9bdc49355cf93f309f((object)true);
                         DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d = -18.25f;
                         DFRR28_ca999dfe332043a18d067917c7dc7570500e81af();
                         DFRR28_737496de773e1675b8725d9e04d349bef2125e6b = (int)(DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610);
@@ -354,9 +354,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 = 33.25f;
                         NetworkSettings.DFRR28_b6ae675e36e34215dafff15610126862230491d7(0);
                         DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0 = 86f + DFRR28_737496de773e1675b8725d9e04d349bef2125e6b;
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                        GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = -21.75f;
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                        GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 33.75f - DFRR28_cc279bac998cb4a988d140afdd045bc95e2d8d15;
                         // The status bars are only refreshed when that instance exists. On death
                         // nothing else here depends on them.
@@ -366,7 +366,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                                 DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                                 DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7 = 173.25f;
                             }
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
+                        GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                         DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = (int)(DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 - DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0);
                         SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -87;
@@ -430,9 +430,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                                 SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLossTime + shieldLoss + extraTime + 3f);
                                 DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = 84 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                             }
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
+                        GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();
                         DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = 85 - DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c;
-                        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
+                        GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                         DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = 95;
                         if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object)null)
                             {

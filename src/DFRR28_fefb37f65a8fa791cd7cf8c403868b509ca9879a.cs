@@ -51,9 +51,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133 = DFRR28_346f09616b94c5b3e5aab0b8668b3c2bfdb0d866 - DFRR28_5c73f70eef683721277f82da182585137fe2280c;
             // CrossFade is called only when the clip exists in the Animation component, because a
             // missing clip name indexes to null.
-            if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9] != null)
+            if (animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9] != null)
             {
-                animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             }
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
@@ -114,12 +114,12 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
             DFRR28_993d3b4544a551384733306a65d089abe1f9e801 = DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c - DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;
-            if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9] != null)
+            if (animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9] != null)
             {
                 // Waits for the clip length less 0.35 s, so recovery begins just before the clip
                 // ends. With no clip, a fixed 1 s is used. A clip shorter than 0.35 s gives a
                 // negative wait, which finishes on the next frame.
-                yield return new WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+                yield return new WaitForSeconds(animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
             }
             else
             {
@@ -192,7 +192,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
         }
         DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
         DFRR28_5c2f96c2b58248f74c005b9012de9593edbb8cef = DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c + DFRR28_346f09616b94c5b3e5aab0b8668b3c2bfdb0d866;
-        if (animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] != null && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expected && base.gameObject.activeSelf && !(fadeAlpha < 1f))
+        if (animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] != null && !DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expected && base.gameObject.activeSelf && !(fadeAlpha < 1f))
         {
             DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
             DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659 = 130.25f;
@@ -219,7 +219,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             // This CrossFade has no clip check inside the block, because the entry condition
             // already required the clip.
-            animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+            animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
@@ -234,7 +234,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = 73f - DFRR28_5c73f70eef683721277f82da182585137fe2280c;
                 // The gap between bursts spreads 70% of the clip over four bursts, plus 0.25 s.
                 // For example, a 2 s clip gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-                float burstInterval = 0.25f + animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                float burstInterval = 0.25f + animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
                 // One hit after 0.15 s, then four more in the loop, so five area hits in total,
                 // each with radius 4. Hits are skipped whenever the computed damage is 0 or below.
@@ -256,19 +256,19 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             else
             {
                 // The non-frost scream waits the same 70% of the clip before calling the horde.
-                yield return new WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
                 DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = -28;
             }
             // The rush size is raised by 3 only while it is under 15 and the external flag is off.
             // Each scream can therefore push it up to 17 at most.
-            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
             {
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
             }
             // The horde call is issued twice with the same player and range of 30.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = DFRR28_346de67997d8ef1a9627de18402161d41252015f - DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_5a6316e27d13ff5e8b964e81aee80877da1c9402 = 16f;
             // Both frost effects are turned off here. The first one was already deactivated
             // earlier, so turning it off again changes nothing.
@@ -281,7 +281,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             // The remaining 30% of the clip is waited out, so the full scream takes about one clip
             // length plus any frost extras before movement resumes.
-            yield return new WaitForSeconds(animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
             DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf = (int)(83.75f - DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf);
             if (movementComp != null)
             {

@@ -58,7 +58,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = 30 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133;
                 owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133 = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_346f09616b94c5b3e5aab0b8668b3c2bfdb0d866 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_5c73f70eef683721277f82da182585137fe2280c;
-                if (owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                if (owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) owner.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
                 if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 // The emitter stays on for the whole attack and is switched off only in the
                 // cleanup, after the animation wait.
@@ -116,9 +116,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_993d3b4544a551384733306a65d089abe1f9e801 = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;
                 // With the clip present, the wait stops 0.35 s short of its length. Without the
                 // clip, a fixed second is used.
-                if (owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                if (owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9])
                 {
-                    yield return new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+                    yield return new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
                 }
                 else
                 {
@@ -175,7 +175,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // clip rely on this check. As in the vomit guard, the flag raised for the length of
             // either attack blocks a second start, and a fade below 1 holds the scream off until
             // fully faded in.
-            if (!(!owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expected || !owner.gameObject.activeSelf || fade < 1f))
+            if (!(!owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expected || !owner.gameObject.activeSelf || fade < 1f))
             {
                 owner.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 = owner.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659 = 130.25f;
@@ -201,7 +201,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // Movement is stopped only here, so during a frost siren's two-second wind-up it
                 // can still move.
                 if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                owner.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+                owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
                 if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
                 owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659 = 1 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;
@@ -216,7 +216,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     // This is the spacing between frost blasts. With a 2 s scream clip it is 0.25
                     // + 2 × 0.7 / 4 = 0.6 s, so the frost phase lasts 0.15 + 4 × 0.6 = 2.55 s,
                     // where the plain scream waits 1.4 s.
-                    float blastInterval = 0.25f + owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                    float blastInterval = 0.25f + owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
 
                     // One blast fires before the loop and four more inside it, five in all, each
@@ -233,15 +233,15 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 {
                     // Without frost, the scream waits 70% of its clip here and the remaining 30%
                     // further down, so the whole wait matches one clip length.
-                    yield return new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+                    yield return new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
 
                     DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = -28;
                 }
                 // Extra spawns are requested only while rushSize is below 15.
-                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_346de67997d8ef1a9627de18402161d41252015f - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_5a6316e27d13ff5e8b964e81aee80877da1c9402 = 16f;
                 if (owner.isFrostbiteSiren)
                 {
@@ -250,7 +250,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     owner.snowScreamCurrent.SetActive(false);
                     DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_5c2f96c2b58248f74c005b9012de9593edbb8cef = (int)(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_7b49bcf715be8e8f39ddeef2371734d6337ce171 + DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_bf4db3a80271222c39cac49fc44b698f28a7aa6d);
                 }
-                yield return new WaitForSeconds(owner.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+                yield return new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
 
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf = (int)(83.75f - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf);
                 if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

@@ -194,7 +194,7 @@ public class DayCycle : MonoBehaviour
         DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
         // The HUD's icons are picked from the recorded time of day, so after it is recorded (before, they showed the
         // previous apply's time: none after the first).
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_009f0e83a5d76a7360ca53b89d0e140f186530e0();
+        GameSession.DFRR28_009f0e83a5d76a7360ca53b89d0e140f186530e0();
         // The method is called by name at runtime. Renaming it on the target component breaks this
         // call without a compile error.
         UnityRuntimeServices.Invoke(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2, "DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(MonoBehaviour));
@@ -234,7 +234,7 @@ public class DayCycle : MonoBehaviour
         {
             text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
         }
-        if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
+        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
         {
             text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
         }
@@ -250,15 +250,15 @@ public class DayCycle : MonoBehaviour
         }
         // The ambient value is capped at 1.8 and used as an equal grey on all three channels, with
         // alpha 1.
-        if (!(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f <= 1.8f))
+        if (!(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f <= 1.8f))
         {
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = 1.8f;
+            GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = 1.8f;
         }
         if (!(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 >= 0f))
         {
             DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0f;
         }
-        RenderSettings.ambientLight = new Color(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
+        RenderSettings.ambientLight = new Color(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
         if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
         {
             // The eased ambient tint is added on top only when the setting is 0. Adding it to a
@@ -322,7 +322,7 @@ public class DayCycle : MonoBehaviour
             // Daytime sun intensity drops from 0.9 to 0.6 when the stored setting equals the
             // compared value and the indoor flag is off. The clamp at 0 cannot trigger from 0.9
             // but keeps the value non-negative if the base changes.
-            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -356,7 +356,7 @@ public class DayCycle : MonoBehaviour
             DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 1f, 0.7f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -392,7 +392,7 @@ public class DayCycle : MonoBehaviour
             DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.37f, 0f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -712,7 +712,7 @@ public class DayCycle : MonoBehaviour
 
     public static void DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103()
     {
-        string text = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        string text = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7771da35b2267893917283179a8ab8332eb752f8f())
         {
             return;

@@ -64,7 +64,7 @@ public partial class DelayedExplosion : MonoBehaviour
             {
                 PlayerHandler character = ((PlayerHandler)(other.gameObject.GetComponent(typeof(PlayerHandler))));
                 // Under bandit rules another Bandit is never added, whatever the PvP rules say.
-                if ((isABandit && (bool)character.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2))))
+                if ((isABandit && (bool)character.gameObject.GetComponent(typeof(NpcController))))
                 {
                     return;
                 }

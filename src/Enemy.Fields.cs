@@ -123,10 +123,10 @@ public partial class Enemy
         readonly Enemy enemy;
         public EnemyCore(Enemy enemy) { this.enemy = enemy; }
 
-        public int enemiesRemaining { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = value; } }
-        public int rushSize { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
-        public bool rushActive => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushQueued;
-        public void generateRush(int amount) => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.AddRush(amount);
+        public int enemiesRemaining { get { return Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9; } set { Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = value; } }
+        public int rushSize { get { return Difficulty.rushSize; } set { Difficulty.rushSize = value; } }
+        public bool rushActive => Difficulty.rushQueued;
+        public void generateRush(int amount) => Difficulty.AddRush(amount);
         public GameObject mainPlayer => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
 
         // The kill's hit direction. Empty: the blood steps below take the direction from die itself, and no file reads
@@ -212,7 +212,7 @@ public partial class Enemy
             if (emitter) emitter.emit = count > 0;
         }
         // A saved text by its key.
-        public static string getUIString(string key) => DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+        public static string getUIString(string key) => StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
     }
 
     private static class RNGcontroller

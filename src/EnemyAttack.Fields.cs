@@ -68,8 +68,8 @@ public partial class EnemyAttack
 
     private static class AttackAnims
     {
-        public static string Attack => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-        public static string AttackLeft => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-        public static string AttackRight => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+        public static string Attack => Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+        public static string AttackLeft => Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+        public static string AttackRight => Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
     }
 }

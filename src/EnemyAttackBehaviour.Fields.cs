@@ -64,11 +64,11 @@ public partial class EnemyAttackBehaviour
     // The attack clips in the order the melee attack's wake sets them up.
     private static class AnimationNames
     {
-        public static string Attack01 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackA;
-        public static string Attack02 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactA;
-        public static string Attack03 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactB;
-        public static string Attack04 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackB;
-        public static string TauntBasic => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackC;
+        public static string Attack01 => Difficulty.attackA;
+        public static string Attack02 => Difficulty.reactA;
+        public static string Attack03 => Difficulty.reactB;
+        public static string Attack04 => Difficulty.attackB;
+        public static string TauntBasic => Difficulty.attackC;
     }
 
     // Guarded timers kept protected, as the melee attack keeps its values.

@@ -118,7 +118,7 @@ public partial class EnemyAttackController
     // The tutorial running, when the local player is spared the vomit.
     public sealed class TutorialFlag
     {
-        public bool LowHealthScramble => DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        public bool LowHealthScramble => GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
     }
 
     public sealed class Draws

@@ -128,10 +128,10 @@ public partial class EnemyControllerMusic
     // The attack clips in the order the melee attack's wake sets them up.
     private static class pigAccess
     {
-        public static string right90 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackA;
-        public static string left90 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactA;
-        public static string stop1 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.reactB;
-        public static string right45 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackB;
-        public static string left45 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.attackC;
+        public static string right90 => Difficulty.attackA;
+        public static string left90 => Difficulty.reactA;
+        public static string stop1 => Difficulty.reactB;
+        public static string right45 => Difficulty.attackB;
+        public static string left45 => Difficulty.attackC;
     }
 }

@@ -68,7 +68,7 @@ public partial class EnemyMelee : MonoBehaviour
                             // already screaming, it is inactive or still fading in (alpha below
                             // 1). No flags are changed on this path, so a later call can try
                             // again.
-                            if (!(bool)(UnityEngine.TrackedReference)bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || bbt.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || bbt.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != flag || !bbt.gameObject.activeSelf || bbq < 1f)
+                            if (!(bool)(UnityEngine.TrackedReference)bbt.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || bbt.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || bbt.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != flag || !bbt.gameObject.activeSelf || bbq < 1f)
                             {
                                 return FinishScream();
                             }
@@ -102,7 +102,7 @@ public partial class EnemyMelee : MonoBehaviour
                 {
                     bbt.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                 }
-                bbt.animationMesh.CrossFade(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+                bbt.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
                 if ((bool)(UnityEngine.Object)bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                 {
                     bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
@@ -113,7 +113,7 @@ public partial class EnemyMelee : MonoBehaviour
                 {
                     // Non-frost sirens deal no burst damage. They wait 70% of the clip and then go
                     // straight to the rush.
-                    return Yield(6, new WaitForSeconds(bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
+                    return Yield(6, new WaitForSeconds(bbt.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
                 }
                 bbt.snowScreamStart.SetActive(false);
                 EnemyMelee.DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (float)(int)(EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 - EnemyMelee.DFRR28_71af4f336a321406889880e4e9f0da996497c5e5);
@@ -121,7 +121,7 @@ public partial class EnemyMelee : MonoBehaviour
                 EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53 - EnemyMelee.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
                 // Spreads the bursts over the frost scream. For a 2 s clip this is 0.25 + 2 * 0.7
                 // / 4 = 0.6 s between bursts.
-                bbr = 0.25f + bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                bbr = 0.25f + bbt.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
                 // The first burst lands 0.15 s after the scream starts.
                 return Yield(4, new WaitForSeconds(0.15f));
             }
@@ -152,13 +152,13 @@ public partial class EnemyMelee : MonoBehaviour
                 float num3 = 22.25f;
                 // The horde size is raised only while rushSize is below 15 and the static flag is
                 // false, which keeps repeated screams from raising it without limit.
-                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
+                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
                 {
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
                 }
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 171.75f;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 EnemyMelee.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa = 37.75f + EnemyMelee.DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3;
                 // Frost effects are turned off here, before the final wait, so they do not outlast
                 // the scream.
@@ -171,7 +171,7 @@ public partial class EnemyMelee : MonoBehaviour
                 }
                 // Waits the remaining 30% of the clip. Together with the 70% wait on the non-frost
                 // path, this covers the whole clip before movement is restored.
-                return Yield(7, new WaitForSeconds(bbt.animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
+                return Yield(7, new WaitForSeconds(bbt.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
             }
 
             private bool FinishScream()

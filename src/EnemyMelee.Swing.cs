@@ -79,21 +79,21 @@ public partial class EnemyMelee : MonoBehaviour {
 		DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0 = 143;
 		string anim = string.Empty;
 		if ((wDbg != true)) {
-			if (((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) || ((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) || ((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160])) {
+			if (((bool) animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) || ((bool) animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) || ((bool) animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160])) {
 				System.Int32 i = 1;
 				// Makes 100 rounds of 1-in-3 rolls. A later match in a round overrides an earlier
 				// one, so the last clip drawn wins. The arm clips can only be drawn while that
 				// arm's damage is 0. If none of the clips exist, or wDbg is true, anim stays
 				// empty.
 				while (i <= 100) {
-					if ((((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
-						anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+					if ((((bool) animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+						anim = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
 					}
-					if ((((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
-						anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+					if ((((bool) animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+						anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 					}
-					if ((((bool) animationMesh[DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
-						anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+					if ((((bool) animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+						anim = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
 					}
 					i++;
 				}
@@ -109,25 +109,25 @@ public partial class EnemyMelee : MonoBehaviour {
 			switch (switchValue) {
 			case 1:
 			{
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 				DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = 13F - DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa;
 			    break;
 			}
 			case 2:
 			{
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+				anim = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
 				DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = -72.75F;
 			    break;
 			}
 			case 3:
 			{
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+				anim = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
 				DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7 = (System.Int32) aim;
 			    break;
 			}
 			default:
 			{
-				anim = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 				DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (System.Int32) (DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 + DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0);
 			    break;
 			}

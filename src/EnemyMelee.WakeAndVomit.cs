@@ -50,11 +50,11 @@ public partial class EnemyMelee
             animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
         if (animationMesh)
         {
-            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
-            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, 0.7f);
-            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead, 0.7f);
-            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
-            SetAttackClip(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+            SetAttackClip(Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+            SetAttackClip(Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, 0.7f);
+            SetAttackClip(Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead, 0.7f);
+            SetAttackClip(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
+            SetAttackClip(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e, DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c);
         }
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
     }
@@ -110,7 +110,7 @@ public partial class EnemyMelee
         }
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
-        string clip = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
+        string clip = Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
         if (animationMesh[clip]) animationMesh.CrossFade(clip);
         EnemySounds sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
         if (sounds) sounds.DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();

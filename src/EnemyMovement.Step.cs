@@ -177,7 +177,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 float offsetZ = pos.z - rbPos.z;
                 DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                 DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2 = 39.5f;
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
+                Difficulty.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
                 DFRR28_231b0e1c3a8ad4a21fa9d2d3f7339426fdf8d9c6 = 59.5f;
                 // Only x and z are compared. A target within 0.15 on both axes counts as reached,
                 // no move is made, and execution falls through to the lines after this block.
@@ -269,7 +269,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                             DFRR28_b20394ee6106513a650d9eb3df3b9d4990cb03b3 = (int)(DFRR28_f0e7b39a8f7bf4a3a2fb71d4f00f288b508ea469 - DFRR28_bd246f300ac456c6f2bfaee271976fe1aa0a79ec);
                         }
                     }
-                    DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
+                    Difficulty.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
                     DFRR28_0f9025b5dc2fd0aeef513e09a95eca6bd0bfd6d4 = 17.25f;
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_7916406fdcb83b3c49a66d7a2e123cca04e39710 = (int)(DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 + DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7);

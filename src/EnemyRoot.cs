@@ -136,7 +136,7 @@ public partial class EnemyRoot : MonoBehaviour
 
     string GetEnemyStat(string typeKey, string statName)
     {
-        return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
+        return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
     }
 
     void ApplyEnemyStats(string enemyType, object data)
@@ -172,14 +172,14 @@ public partial class EnemyRoot : MonoBehaviour
         // leaves the previous pair in place.
         if (firstIndex > -1 && secondIndex > -1)
         {
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = firstIndex;
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_6ec19d655a1509af89dffacf9685035fbfd2d818 = secondIndex;
+            Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = firstIndex;
+            Difficulty.DFRR28_6ec19d655a1509af89dffacf9685035fbfd2d818 = secondIndex;
         }
 
         string damageKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
-        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
-        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey));
-        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey));
+        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
         damageComponent.explodeDamage = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         // Attributes are cleared before parsing, so values from an earlier enemy type never carry

@@ -10,50 +10,50 @@ public class EntryRegistry
     /// never written out with an instance. They start empty, not null.
     /// </summary>
     [NonSerialized]
-    private static List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> primaryEntries = new List<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+    private static List<Barricade> primaryEntries = new List<Barricade>();
     [NonSerialized]
-    private static List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> secondaryEntries = new List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>();
+    private static List<StairCheckerScript> secondaryEntries = new List<StairCheckerScript>();
     [NonSerialized]
-    private static List<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63> tertiaryEntries = new List<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63>();
+    private static List<AltStairCheckerScript> tertiaryEntries = new List<AltStairCheckerScript>();
 
     /// <summary>
     /// Returns the live list, not a copy, so changes made through it show up for every caller.
     /// FetchSecondaryEntries returns the same list.
     /// </summary>
-    public static List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> GetSecondaryEntries() => secondaryEntries;
+    public static List<StairCheckerScript> GetSecondaryEntries() => secondaryEntries;
 
-    public static List<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> FetchSecondaryEntries() => secondaryEntries;
+    public static List<StairCheckerScript> FetchSecondaryEntries() => secondaryEntries;
 
-    public static List<DFRR28_935cd2840b857320c2a573d726f20432c322b884> GetPrimaryEntries() => primaryEntries;
+    public static List<Barricade> GetPrimaryEntries() => primaryEntries;
 
-    public static void AddPrimary(DFRR28_935cd2840b857320c2a573d726f20432c322b884 entry)
+    public static void AddPrimary(Barricade entry)
     {
         // Duplicates are kept; adding the same entry twice stores it twice.
         primaryEntries.Add(entry);
     }
 
-    public static void AddSecondary(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 entry)
+    public static void AddSecondary(StairCheckerScript entry)
     {
         secondaryEntries.Add(entry);
     }
 
-    public static void AddTertiary(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 entry)
+    public static void AddTertiary(AltStairCheckerScript entry)
     {
         tertiaryEntries.Add(entry);
     }
 
-    public static void RemovePrimary(DFRR28_935cd2840b857320c2a573d726f20432c322b884 entry)
+    public static void RemovePrimary(Barricade entry)
     {
         // Removes only the first match; if the entry is absent nothing happens.
         primaryEntries.Remove(entry);
     }
 
-    public static void RemoveSecondary(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 entry)
+    public static void RemoveSecondary(StairCheckerScript entry)
     {
         secondaryEntries.Remove(entry);
     }
 
-    public static void RemoveTertiary(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 entry)
+    public static void RemoveTertiary(AltStairCheckerScript entry)
     {
         tertiaryEntries.Remove(entry);
     }

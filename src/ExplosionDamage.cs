@@ -53,8 +53,8 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
             }
         } else if (other.CompareTag(Tags.GetPlayerTag()) && !(other.isTrigger)) {
             var a = ((PlayerHandler) (other.gameObject.GetComponent(typeof(PlayerHandler))));
-            // A bandit explosion never hurts a player carrying DFRR28_919cbed360a0346efad261516f3776d5b9d747d2.
-            if (isABandit && ((bool) ((DFRR28_919cbed360a0346efad261516f3776d5b9d747d2) (a.gameObject.GetComponent(typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2)))))) {
+            // A bandit explosion never hurts a player carrying NpcController.
+            if (isABandit && ((bool) ((NpcController) (a.gameObject.GetComponent(typeof(NpcController)))))) {
                 return;
             }
             if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(a, pvpStatus, playerNum)) {

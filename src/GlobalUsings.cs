@@ -1,12 +1,8 @@
-// The readable aliases of the obfuscated classes, moved here from DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.8.cs so every file sees them.
-global using Difficulty = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+// The readable aliases of the obfuscated classes, kept here so every file sees them.
 global using IntPrefs = SecureValue;
-global using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-global using Barricade = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
 global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using SearchBox = SearchableItemScript;
-global using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using ServerMode = DFRR28_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68;
 global using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
@@ -18,17 +14,16 @@ global using Helper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using e_GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using VolumeBox = VomitBox;
 global using PlayerMotor = PlayerMovement;
-global using GateScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using ExitScript = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using GateScript = StairCheckerScript;
+global using ExitScript = Barricade;
 global using EntranceScript = Fake3DBuildingImprover;
 global using Interactable = SearchableItemScript;
 global using EventEntity = SearchableItemScript;
 global using ExteriorProp = SearchableItemScript;
 global using PlayerBody = PlayerMovement;
 global using PlayerView = PlayerAnimator;
-global using DaggerfallBlockExit = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using DaggerfallBlockExit = Barricade;
 global using DaggerfallBlockEntranceTo = Fake3DBuildingImprover;
-global using PlayerSpawnPoint = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
 global using DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d = NPC_eventhandler;
 global using ScreenSerializee = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
@@ -38,7 +33,7 @@ global using AudioFader = TimeAudio;
 global using Utility = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using GameController = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using Settings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using Settings = StringPrefs;
 global using DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb = snow;
 global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;
 global using GameUtils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
@@ -52,7 +47,7 @@ global using EZObjectPools = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using Main_IG_DataManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using HudSettings = HUDManager;
 // The main skin ColorPicker draws with is GameSession's (the windows' and the HUD's; HUD hands the scene's over).
-global using SkinManager = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+global using SkinManager = GameSession;
 global using PreGame_StartCamera = HUDManager;
 global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
 global using DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52 = HUDManager;
@@ -62,7 +57,7 @@ global using SecureValues = SecureValue;
 global using ValueGuard = SecureValue;
 global using SafeFloat = SecureValue;
 global using StringCipher = SecureValue;
-global using SecurePrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using SecurePrefs = StringPrefs;
 global using GameState = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using GameData = SecureValue;
 global using DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 = ParticlesAndLight;
@@ -103,18 +98,16 @@ global using DFRR28_7972823c1e0b5368f3b3ed32de50ed04d0a57ba8 = InaccessibleBuild
 global using ColourManager = HUDManager;
 global using cacheManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using CameraManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using SaveData = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using SaveData = StringPrefs;
 global using MapMarkerTL = MinimapCameraScript;
 global using Utils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using EnemyManager = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using PlayerStore = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
-global using SavedValues = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using EnemyManager = Difficulty;
+global using PlayerStore = StringPrefs;
+global using SavedValues = StringPrefs;
 global using NameDecoder = SecureValue;
-global using InheritancePurchaseTransferFindProfessional = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using CobwebScalesForgiveness = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using InheritancePurchaseTransferFindProfessional = StairCheckerScript;
+global using CobwebScalesForgiveness = AltStairCheckerScript;
 global using GeneralSupremeLearningGround = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using StairCheckerScript = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using AltStairCheckerScript = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
 global using MainCameraScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 global using CharacterScript = SearchableItemScript;
 global using randomizer = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
@@ -129,11 +122,11 @@ global using GameOptions = SettingsManager;
 global using GraphicsQuality = GraphicsOptions;
 global using CpuAffinity = ProcessAffinity;
 global using MenuController = HUDManager;
-global using PortalA = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using PortalB = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using PortalC = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using PortalA = Barricade;
+global using PortalB = StairCheckerScript;
+global using PortalC = AltStairCheckerScript;
 global using PortalD = Fake3DBuildingImprover;
-global using PortalE = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+global using PortalE = PlayerSpawnPoint;
 global using NetSync = BarricadeStore;
 global using Coords = SecureValue;
 global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
@@ -143,11 +136,11 @@ global using DetailSettings = GraphicsOptions;
 global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 // The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
 global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
-global using CoinReward = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
-global using GemReward = DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2;
-global using LifeReward = DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63;
+global using CoinReward = Barricade;
+global using GemReward = StairCheckerScript;
+global using LifeReward = AltStairCheckerScript;
 global using SpinReward = Fake3DBuildingImprover;
-global using MultiplierReward = DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24;
+global using MultiplierReward = PlayerSpawnPoint;
 // The random map copy (RandomMapBuilder) reads the placement as InSpace and the event's fixed locations as CustomMap.
 global using InSpace = WorldFlags;
 global using CustomMap = EventSettings;
@@ -165,7 +158,7 @@ global using SeasonalMaterialEdits = Importer;
 global using DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b = PlayerAnimator;
 global using DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 = BanditUnit;
 global using DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd = CrosshairMenu;
-global using BanditAI = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+global using BanditAI = NpcController;
 global using CharacterAnimation = PlayerAnimator;
 global using CharacterRig = PlayerAnimator;
 global using UnitStatus = PlayerHandler;
@@ -173,7 +166,6 @@ global using UnitMovement = PlayerMovement;
 global using UnitEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using BanditEncounter = EventSettings;
 global using DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7 = RetroWindowLightTransition;
-global using NpcController = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
 global using LocalInput = TPSController;
 global using PlayerControllerHandler = TPSController;
@@ -222,9 +214,9 @@ global using WeaponModifiers = BarricadeStore;
 global using MividexV2_KillerDoubleBarrel = VomitBox;
 global using MividexV2_OnlinePlayerMovement = PlayerMovement;
 global using MividexV2_NetworkPlayer = SearchableItemScript;
-global using MividexV2_MatchData = DFRR28_935cd2840b857320c2a573d726f20432c322b884;
+global using MividexV2_MatchData = Barricade;
 global using MividexV2_PlayerState = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using MividexV2_PlayerPrefsStore = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using MividexV2_PlayerPrefsStore = StringPrefs;
 global using MividexV2_ValueGuard = SecureValue;
 // The state send's copies (PlayerNetSync, PlayerStateReporter, PingGUI) name the running copy's classes so: the arena
 // flag, the unit registry, the team pair, the player slots, the protected values, the scene cache, the saved values;
@@ -239,7 +231,7 @@ global using PlayerList = PlayerRegistry;
 global using GameVersion = AppInfo;
 global using Obscured = SecureValue;
 global using CachedRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using SavedSettings = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
+global using SavedSettings = StringPrefs;
 global using PlayerHealth = PlayerHandler;
 global using PlayerWeapons = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PointsTracker = PendingMessage;
@@ -249,9 +241,9 @@ global using GameUtility = SecureValue;
 // the parts hub, the protected values and the registry of units (Difficulty's per-unit values).
 global using Enemy_Default = EnemyMovement;
 global using ObscuredValue = SecureValue;
-global using EnemyRegistry = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using EnemyRegistry = Difficulty;
 // The distance check's copy (BaseEnemyAnimations) names the unit registry, its value keys and the value protector so.
-global using NetworkOps = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using NetworkOps = Difficulty;
 global using NetworkConstants = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 global using EnemyHealthOps = SecureValue;
 // The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
@@ -259,7 +251,7 @@ global using EnemyHealthOps = SecureValue;
 global using EnemyDamage = EnemyRoot;
 global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using PlayerStatus = NetworkSettings;
-global using animationNames = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using animationNames = Difficulty;
 global using statusTracker = IntegrityGuard;
 // Part 06/07 readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
 // (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
@@ -297,7 +289,7 @@ global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a65699
 // same hashed name: the weapon, the NPC controller, the bandit record, the movement, the aim cursor, the animator and
 // the appearance.
 global using HealthInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using PlayerPointsLogic = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+global using PlayerPointsLogic = NpcController;
 global using HazardousHit = BanditUnit;
 global using HurtNSick = PlayerMovement;
 global using SinkOrSwim = TPSController;
@@ -305,7 +297,7 @@ global using StatusHandler = PlayerAnimator;
 global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 // The handler's wake copy GhostBuffer names the same components so, by their place in the wake.
 global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using udpServer = DFRR28_919cbed360a0346efad261516f3776d5b9d747d2;
+global using udpServer = NpcController;
 global using SFSTransportClient = BanditUnit;
 global using teleportGhostObject = PlayerMovement;
 global using UDPTransportClient = TPSController;
@@ -326,16 +318,16 @@ global using PlayerSync = RemotePlayerSync;
 // protector (its decode and key) damageScaler and DecoratorValfloat; FrostbiteRevenant names the manager revenantAttacks,
 // the hidden texts movementState, the rush lock longStunState, the area explosion tentacleLungeParticleParent and the
 // decode ValueConvert; Unity_MouthVomit names the decode ParticleUtil.
-global using settings = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using enemyController = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
-global using enemyManager = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using settings = Difficulty;
+global using enemyController = Difficulty;
+global using enemyManager = Difficulty;
 global using damageScaler = SecureValue;
 global using spawnSettings = GameSettings;
 global using GameModeSettings = GameSettings;
-global using InfectedDirector = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using InfectedDirector = Difficulty;
 global using ExplosionDamage = EffectPools;
 global using DecoratorValfloat = SecureValue;
-global using revenantAttacks = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using revenantAttacks = Difficulty;
 global using movementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 global using longStunState = GameSettings;
 global using tentacleLungeParticleParent = EffectPools;
@@ -349,7 +341,7 @@ global using RushSettings = GameSettings;
 // protector SecureData.
 global using PlayerObjectScript = PlayerHandler;
 global using AttackTracker = IntegrityGuard;
-global using attackAnims = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using attackAnims = Difficulty;
 global using IntegrityCheck = IntegrityGuard;
 global using AttackMonitor = IntegrityGuard;
 global using SecureData = SecureValue;
@@ -365,14 +357,14 @@ global using NPCFade = EnemyRoot;
 global using NPCMovement = EnemyMovement;
 global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
 global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-global using SProtaClips = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+global using SProtaClips = Difficulty;
 global using PlayerStates = NetworkSettings;
 global using EnemyTracker = IntegrityGuard;
 // AI_Follow_CringeState names the player flags playerStatus, the value protector (decode and encode) gameData, the game
 // session (its vomit switch) gameSettings and the error reporter's guard actionNotifier.
 global using playerStatus = NetworkSettings;
 global using gameData = SecureValue;
-global using gameSettings = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+global using gameSettings = GameSession;
 global using actionNotifier = IntegrityGuard;
 // Monster_FireKraken names the enemy's root MonsterAttributes, its body FireKraken, its AI helper MonsterStatus, the
 // scene cache PlayerLevelDetection and the error reporter's guard waitHandler.

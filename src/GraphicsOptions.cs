@@ -189,7 +189,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
 			DayCycle.DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54,DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
 		} else {
-			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,1F);
+			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,1F);
 			// Only level 0 adds the extra ambient term, which makes up for lights switched off at
 			// this level.
 			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
@@ -198,7 +198,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	public static void DFRR28_63efcdc164f49ad712c9c9afa54930ea38b9e0b3 (){
 		// Skips the adjustment when either external condition holds. The samples and the countdown
 		// are then left unchanged, so the next frame calls this again straight away.
-		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
+		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
 			// Average frame rate over the sample window: summed per-frame values divided by the
 			// number of samples. For example, 300 samples summing to 9000 give 30. If no samples
 			// were taken since the last reset the divisor is zero, and float division then yields
@@ -212,7 +212,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			// Written as !(x > 20) so that a NaN average also counts as slow. The two flags
 			// cleared here are also cleared again in the level setter while this flag stays set
 			// below level 4.
-			if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 > 20F) && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4 ) {
+			if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 > 20F) && Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4 ) {
 				DFRR28_122361dcadbf7552909cf081456457a8511e77d0 = true;
 				DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
 				DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;

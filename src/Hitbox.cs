@@ -34,7 +34,7 @@ public partial class Hitbox : MonoBehaviour {
     public GameObject fFL;
     private AudioSource audioSource;
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 scriptRef1;
-    private DFRR28_919cbed360a0346efad261516f3776d5b9d747d2 scriptRef2;
+    private NpcController scriptRef2;
     private PlayerMovement scriptRef3;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
     private RemotePlayerSync scriptRef5;

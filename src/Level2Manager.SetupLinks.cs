@@ -2,7 +2,6 @@
 // move to a spot (DFRR28_991703d6.6, the loader's travel routine jk, whose steps it follows one for one): each name is
 // pointed at the member that step uses there; its entry MovePlayerToCheckpointHere starts the setup's interior load
 // (DFRR28_991703d6's DFRR28_2359a7f5).
-using LevelSetup = DFRR28_991703d672a3b9eda22647721000a72ac4f368f2;
 
 public partial class Level2Manager
 {

@@ -111,14 +111,14 @@ public static class LevelManager
     {
         spawnPosition = new UnityEngine.Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(y), System.Convert.ToSingle(z));
         spawnAngle = System.Convert.ToSingle(angle);
-        var point = (DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24)UnityEngine.Object.FindObjectOfType(typeof(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24));
+        var point = (PlayerSpawnPoint)UnityEngine.Object.FindObjectOfType(typeof(PlayerSpawnPoint));
         if (point != null)
             spawnPosition = point.transform.position;
         if (SceneCache.instance.cached_player0 == null)
             NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(System.Convert.ToInt32(slot), spawnPosition.x, spawnPosition.z, (int)spawnAngle);
-        var loader = SceneCache.instance.cached_loadingObject as DFRR28_991703d672a3b9eda22647721000a72ac4f368f2;
+        var loader = SceneCache.instance.cached_loadingObject as LevelSetup;
         if (point != null && loader != null)
-            loader.StartCoroutine(new DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.ActivateRoutineE(point, loader).GetEnumerator());
+            loader.StartCoroutine(new LevelSetup.ActivateRoutineE(point, loader).GetEnumerator());
         UnityEngine.Debug.Log("Player placed at " + spawnPosition + ", facing " + spawnAngle);
     }
 }

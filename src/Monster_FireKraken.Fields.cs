@@ -126,11 +126,11 @@ public partial class Monster_FireKraken
 // SirenFrostbiteAgent's reset names them) and the emitter's fallback shader.
 public class KrakenAnimations
 {
-    public static string FIRE_KRAKEN_ATTACK_WALK { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
-    public static string FIRE_KRAKEN_ATTACK_RUN { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
-    public static string FIRE_KRAKEN_DEVICELEAVE { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
-    public static string FIRE_KRAKEN_ATTACK_NORMAL { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
-    public static string FIRE_KRAKEN_ATTACK_ROAR { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+    public static string FIRE_KRAKEN_ATTACK_WALK { get { return Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string FIRE_KRAKEN_ATTACK_RUN { get { return Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string FIRE_KRAKEN_DEVICELEAVE { get { return Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string FIRE_KRAKEN_ATTACK_NORMAL { get { return Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+    public static string FIRE_KRAKEN_ATTACK_ROAR { get { return Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
     public int getWalkRangeMax() { return SirenConstants.InitialValue(); }
     public string getStringFIRE_KRAKEN_WALK() { return SirenConstants.FirstClipName(); }
     public string getStringFIRE_KRAKEN_DOWN_LOOP_AND_BREATH() { return SirenConstants.SecondClipName(); }

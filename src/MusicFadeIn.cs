@@ -11,7 +11,7 @@ public class MusicFadeIn : MonoBehaviour
 		audioSource = (AudioSource) this.GetComponent(typeof(AudioSource));
 		// Without an AudioSource the fade does nothing.
 		if(!((UnityEngine.Object) audioSource)) { return; }
-		if(!(audioSource.volume <= DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
+		if(!(audioSource.volume <= GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
 		{
 			audioSource.volume = (float) 0;
 		}
@@ -21,7 +21,7 @@ public class MusicFadeIn : MonoBehaviour
 		if(!((UnityEngine.Object) audioSource)) { return; }
 		// Rises by elapsed seconds, so a full 0-to-1 fade takes one second; the last step can
 		// overshoot the target by up to one frame's deltaTime.
-		if(!(audioSource.volume >= DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
+		if(!(audioSource.volume >= GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
 		{
 			audioSource.volume = audioSource.volume + Time.deltaTime;
 		}

@@ -130,7 +130,7 @@ public partial class NetworkSettings : MonoBehaviour
     public static RemotePlayerSync[] DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85 = new RemotePlayerSync[99];
 
     [NonSerialized]
-    public static DFRR28_919cbed360a0346efad261516f3776d5b9d747d2[] DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd = new DFRR28_919cbed360a0346efad261516f3776d5b9d747d2[99];
+    public static NpcController[] DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd = new NpcController[99];
 
     [NonSerialized]
     public static PlayerHandler[] DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a = new PlayerHandler[99];

@@ -110,7 +110,7 @@ DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 damageTracker = DFRR28_9d5036070
 if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damageTracker.killParticipationPercentage) >= damageTracker.individualLootEligibityThreshold) || !((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))))
 {
 // The roll must succeed and a corpse must exist, otherwise no loot is attached.
-if ((DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, damageTracker) && ((bool)(UnityEngine.Object)corpse)))
+if ((Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, damageTracker) && ((bool)(UnityEngine.Object)corpse)))
 {
 corpse.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
 }
@@ -135,7 +135,7 @@ DFRR28_296371a154c132165e40d4dfc25a6222e4a340f2 = 10;
 }
 // Passes both the live model and the corpse before the live model is deactivated, so anything
 // copied from it is still readable.
-DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(liveModel, dead);
+Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(liveModel, dead);
 DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f =  (int) sixthFiller;
 // The live model is only deactivated, not destroyed. The two components below are the ones
 // actually removed.
@@ -184,7 +184,7 @@ DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b0
 }
 // Stores the checksum of the current score, parsed as an int. The check method later recomputes it
 // and compares the two.
-DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
 // Arms that check. Before this flag is set, no comparison is made.
 DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
@@ -192,7 +192,7 @@ DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
 // Marks this player slot as dead, then stores its own checksum copy as an Int64.
 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
 DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 =  (int) (DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa);
-NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) (DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644);
 // Player 0 is the local player, who gets the respawn sequence. All other numbers are remote.
 if ((playerNum == 0)) {
@@ -200,9 +200,9 @@ if ((playerNum == 0)) {
 // 1.5 s separates the two respawn steps from the reset of the counter below.
 yield return new UnityEngine.WaitForSeconds(((float)(3)));
 DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 =  (int) eighthFiller;
-DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
 DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db =  (int) (45.5f + DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec);
-DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
 DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 111.25f;
 yield return new UnityEngine.WaitForSeconds(1.5f);
 DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 =  (int) (DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e - DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db);
@@ -237,7 +237,7 @@ PlayerHandler self = this;
 int         mismatch = 0;
 // The recompute must use exactly the same parse and formula as the store step, or every comparison
 // would mismatch.
-if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
+if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
 mismatch = 1;
 }
 if ((mismatch > 0)) {

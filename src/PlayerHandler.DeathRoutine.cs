@@ -105,7 +105,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // Loot is given when the killer's share of the kill meets the individual
                 // threshold, or when the compared global value is not below its limit. In both
                 // cases the check with 999 must also pass and the corpse must carry its script.
-                if((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3)) && DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, lootInfo) && (bool) corpseScript) {
+                if((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3)) && Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, lootInfo) && (bool) corpseScript) {
                     corpseScript.SetStunnedBy((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                 }
                 // The corpse gets a new AudioSource of its own, and the death sound is set up
@@ -126,7 +126,7 @@ public partial class PlayerHandler : MonoBehaviour {
             }
             // This runs before the body model is hidden, so the model is still active while the
             // corpse is matched to it.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(bodyModel, corpse);
+            Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(bodyModel, corpse);
             PlayerHandler.DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f = ((int) 65.75f);
             ((UnityEngine.Component) bodyModel).gameObject.SetActive(false);
             PlayerHandler.DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47 = PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 + PlayerHandler.DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669;
@@ -173,7 +173,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // The stored text is read as an integer and passed through the owner's method, and the
             // result is kept as an Int32. The same read feeds the per-player table below as an
             // Int64.
-            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
             this.owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             PlayerHandler.DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
@@ -181,7 +181,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // the table's bounds.
             NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.owner.playerNum] = true;
             PlayerHandler.DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 = ((int) (PlayerHandler.DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + PlayerHandler.DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa));
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 = ((int) (PlayerHandler.DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + PlayerHandler.DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644));
             if(this.owner.playerNum != 0) {
                 // Only player numbers 1 to 19 are reported to the handler; negative numbers or
@@ -194,9 +194,9 @@ public partial class PlayerHandler : MonoBehaviour {
                 // so the death screen steps run about 4.5 seconds after the corpse appears.
                 yield return new UnityEngine.WaitForSeconds((float) 3);
                 PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = ((int) -97.25f);
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
                 PlayerHandler.DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db = ((int) (45.5f + PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec));
-                DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
+                GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 PlayerHandler.DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 111.25f;
                 yield return new UnityEngine.WaitForSeconds(1.5f);
                 PlayerHandler.DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 = ((int) (PlayerHandler.DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e - PlayerHandler.DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db));

@@ -69,10 +69,10 @@ public partial class QTE_i1
             get
             {
                 var inPlay = new Dictionary<int, Enemy>();
-                GameObject[] objects = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+                GameObject[] objects = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
                 for (int i = 0; objects != null && i < objects.Length; i++)
                     if (objects[i])
-                        inPlay[objects[i].GetInstanceID()] = new Enemy(objects[i], DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i]);
+                        inPlay[objects[i].GetInstanceID()] = new Enemy(objects[i], Difficulty.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i]);
                 return inPlay;
             }
         }

@@ -156,7 +156,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// point's yaw. The overloads for the other spawn types repeat the same formula, so a change
 	/// here has to be copied to each of them.
 	/// </summary>
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_935cd2840b857320c2a573d726f20432c322b884 obj, GameObject player, float range)
+	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, GameObject player, float range)
 	{
 		// The sideways offset is (Rand(1, 1000) - 500) * range / 1000, so it spans roughly half of
 		// range to either side of the spawn point. For example, with range 8 and a roll of 750 the
@@ -196,7 +196,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 16.25f;
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj, GameObject player, float range)
+	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
@@ -224,7 +224,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 + DFRR28_72702d285455e870502de25c41a714f6b8f5273a;
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj, GameObject player, float range)
+	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
@@ -282,7 +282,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		}
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 obj, GameObject player, float range)
+	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, GameObject player, float range)
 	{
 		// This overload also writes a fixed value to a field after placing the player, which the
 		// other spawn overloads do not do.

@@ -92,7 +92,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
         // destroyed.
         if( stunnedBy.Length > 0 ){
             GameObject searchBox = (GameObject)Instantiate(
-                (UnityEngine.Object)DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.enemySearchBox , new Vector3( bones[ 0 ].transform.position.x , 0 , bones[ 0 ].transform.position.z ) , Quaternion.identity );
+                (UnityEngine.Object)Difficulty.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.enemySearchBox , new Vector3( bones[ 0 ].transform.position.x , 0 , bones[ 0 ].transform.position.z ) , Quaternion.identity );
             SearchableItemScript searchScript = (SearchableItemScript)searchBox.GetComponent(typeof(SearchableItemScript));
             searchBox.transform.localScale = new Vector3( 2f , 1f , 4f );
             searchBox.transform.parent = transform;
@@ -160,9 +160,9 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
             // The per-stunner count is decremented only when its entry is truthy, and is clamped
             // at zero, so a reward is never taken below zero; rewardOnce makes repeat calls do
             // nothing.
-            if( Boo.Lang.Runtime.RuntimeServices.ToBool( DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) ){
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] = System.Convert.ToInt32( DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) - 1;
-                if( System.Convert.ToInt32( DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) < 0 ) DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] = 0;
+            if( Boo.Lang.Runtime.RuntimeServices.ToBool( Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) ){
+                Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] = System.Convert.ToInt32( Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) - 1;
+                if( System.Convert.ToInt32( Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] ) < 0 ) Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[ stunnedBy ] = 0;
             }
         }
     }

@@ -191,7 +191,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 				isDead = true;
 				NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = true;
 				NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
-					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6((object)(0), (object)(0));
 			}
 			else if ((int)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(MPScript.DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[playerNum]) == 0 &&
@@ -242,19 +242,19 @@ public partial class RemotePlayerSync : MonoBehaviour
 						}
 						else if (objectTargetIndex > -1 &&
 							SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon) == 1)
-							if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+							if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 							{
 								targetX =
-									DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
+									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
 								targetZ =
-									DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
+									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
 							}
-							else if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+							else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 							{
 								targetX =
-									DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
+									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
 								targetZ =
-									DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
+									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
 							}
 					}
 					// Applied before the snap check, so it also takes effect on steps that snap
@@ -369,17 +369,17 @@ public partial class RemotePlayerSync : MonoBehaviour
 			}
 		}
 		else if (objectTargetIndex > -1)
-			if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(
+			if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(
 				objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = true;
 			}
-			else if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(
+			else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(
 				objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = true;
 			}

@@ -23,17 +23,17 @@ public partial class RushManager
 
     public static int rushSize
     {
-        get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; }
-        set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; }
+        get { return Difficulty.rushSize; }
+        set { Difficulty.rushSize = value; }
     }
 
     static GameObject mainPlayer
     {
-        get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.mainPlayer; }
-        set { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.mainPlayer = value; }
+        get { return Difficulty.mainPlayer; }
+        set { Difficulty.mainPlayer = value; }
     }
 
-    static int currentStateIndex { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; } }
+    static int currentStateIndex { get { return Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; } }
 
     // A new game starts with no queued units and no rush cooling down (Difficulty's reset at the start).
     public static void Reset()
@@ -56,12 +56,12 @@ public partial class RushManager
 
     static void SpawnRealHumanUnit(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, float amount, bool isRemote, bool persistent)
     {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, amount, isRemote, persistent);
+        Difficulty.DFRR28_ad16be44881d3a19708091bc93999114b4235bc6(unitType, position, rotation, state, ownerId, reserved, amount, isRemote, persistent);
     }
 
     static void SpawnPlayer(object player, object radius, object pnum)
     {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52((GameObject)player, System.Convert.ToSingle(radius), System.Convert.ToInt32(pnum));
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52((GameObject)player, System.Convert.ToSingle(radius), System.Convert.ToInt32(pnum));
     }
 }
 
@@ -74,5 +74,5 @@ public static class StartScreen
 // UserProfile: the player's login name, as the server connection saves it.
 public static class UserProfile
 {
-    public static string username { get { return DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.PlayerName()); } }
+    public static string username { get { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.PlayerName()); } }
 }

@@ -81,9 +81,9 @@ public partial class SirenAI
 // cannot take these names (its Main is the UnityScript entry).
 public static class AttackAnims
 {
-    public static string main { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
-    public static string right { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
-    public static string left { get { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
+    public static string main { get { return Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1; } }
+    public static string right { get { return Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
+    public static string left { get { return Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160; } }
     public static string Main { get { return main; } }
     public static string Right { get { return right; } }
     public static string Left { get { return left; } }

@@ -57,7 +57,7 @@ public static class SirenConstants
 {
     public static string FallbackKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff();
     public static int InitialValue() => 0;
-    public static string FirstClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-    public static string SecondClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
-    public static string ThirdClipName() => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+    public static string FirstClipName() => Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+    public static string SecondClipName() => Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
+    public static string ThirdClipName() => Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 }

@@ -63,7 +63,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0940c80ca31f24d90a8126e3cf048ad3d084bfebf(), joined);
 			DFRR28_425e706e832721b0773b487459869f04edcc57ab = 120f;
 		}
-		Dictionary<int, int> entries = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_78c629e2059fca9785d30d61a4440e2afbe8d330;
+		Dictionary<int, int> entries = Difficulty.DFRR28_78c629e2059fca9785d30d61a4440e2afbe8d330;
 		// Entries are dropped entirely when either of these conditions holds. The entry section is
 		// then skipped, and the message carries only values, the leave marker and the counter.
 		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 0)
@@ -82,13 +82,13 @@ public partial class SmartFoxHandler : MonoBehaviour
                                 entryId = RuntimeServices.UnboxInt32(keys.Current);
 				// Only entries whose lookup on this field returns something above -1 contribute
 				// fields. Every other entry leaves its block of slots empty.
-				if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) > -1)
+				if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) > -1)
 				{
 					// A value below 2 is written back as 0 before the fields are read, so the
 					// fields below see the adjusted value.
-					if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 2)
+					if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 2)
 					{
-						DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 0);
+						Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 0);
 						UnityRuntimeServices.Update(keys, entryId);
 					}
 					index = 0;
@@ -100,19 +100,19 @@ public partial class SmartFoxHandler : MonoBehaviour
 						// written only when it is not -1.
 						if (DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_920212b51e171fc260ab4de91b09fedcd78bf154f() || DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97a0d6045a019c797664418740313c20e01055f2f())
 						{
-							if (!string.IsNullOrEmpty(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_f9c827b1670422d49f9e5bd44564cc2c74dfc512(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index])))
+							if (!string.IsNullOrEmpty(Difficulty.DFRR28_f9c827b1670422d49f9e5bd44564cc2c74dfc512(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index])))
 							{
 								// The slot is computed as row * fieldCount + index, so each entry
 								// takes a fixed-width block of fields. With 4 fields, the entry on
 								// row 2 fills slots 8 to 11. A field that gets no value leaves a
 								// gap that the "$" join still counts.
-								entryValues[ row * DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b.Count + index] = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_f9c827b1670422d49f9e5bd44564cc2c74dfc512(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]).ToString();
+								entryValues[ row * DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b.Count + index] = Difficulty.DFRR28_f9c827b1670422d49f9e5bd44564cc2c74dfc512(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]).ToString();
 								UnityRuntimeServices.Update(keys, entryId);
 							}
 						}
-						else if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]) != -1)
+						else if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]) != -1)
 						{
-							entryValues[row * DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b.Count + index] = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]).ToString();
+							entryValues[row * DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b.Count + index] = Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index]).ToString();
 							UnityRuntimeServices.Update(keys, entryId);
 						}
 					}
@@ -131,7 +131,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			DFRR28_1f2135164a35418e858dda546b7573e3279f6d93 = 21 - DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
                         // The counter wraps to 0 once it reaches the length of that array, so it
                         // stays a valid position within it.
-                        if (nextAgentRow >= UnityScript.Lang.Extensions.get_length(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_23ac5ef117f04a8bc4120a5eef3771ad06e60fad))
+                        if (nextAgentRow >= UnityScript.Lang.Extensions.get_length(Difficulty.DFRR28_23ac5ef117f04a8bc4120a5eef3771ad06e60fad))
                             nextAgentRow = 0;
 		}
 		// The leave marker is added after both data sections and before the counter, so it is

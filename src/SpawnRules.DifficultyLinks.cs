@@ -10,11 +10,11 @@ public partial class SpawnRules
     public static int DFRR28_18818f48f3e77780b7c175397b8d45ae0c8f451e;
     public static float DFRR28_1dada0ad86221bbddc8391dcbbf87f12b458f280;
     public static float DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
-    public static int[] DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa;
+    public static int[] DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa => Difficulty.DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa;
     public static float DFRR28_2506e888c5a51d32cf9b597e4b181dd48c657153;
     public static float DFRR28_2531f0b1c58ce49e59e3b3503d8167d058d571c3;
     public static int DFRR28_295cc46d6333fa2b471f607b562202dabaf16edd;
-    public static bool[] DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606;
+    public static bool[] DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606 => Difficulty.DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606;
     public static float DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4;
     public static float DFRR28_31fd2f1ef73f2ac20699c1c7ee296ee20cbac92b;
     public static float DFRR28_391b7019774b4edf599485e112541f8e0cf956c9;
@@ -35,29 +35,29 @@ public partial class SpawnRules
     public static float DFRR28_6b64e6a56e2a47a7bc552abfc29ec83000f529a7;
     public static float DFRR28_71140d9c2804b25c4c5a0e3639455597d66e4d88;
     public static float DFRR28_78f325e00b7de20721f226da7533a683e9197c2e;
-    public static int DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c { get => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; set => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = value; }
+    public static int DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c { get => Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c; set => Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = value; }
     public static float DFRR28_85c33e6249652d04d39a5b9ff320ab1a260f3070;
-    public static int DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 { get => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099; set => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = value; }
+    public static int DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 { get => Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099; set => Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = value; }
     public static int DFRR28_8fa2d8f23e131c4ab38f00922ea35f3b6b58a273;
-    public static bool[] DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23;
+    public static bool[] DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23 => Difficulty.DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23;
     public static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
     public static int DFRR28_92fcc7ccd904719451e0c98045d0548f24daabfb;
-    public static int[] DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8;
+    public static int[] DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8 => Difficulty.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8;
     public static float DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a;
     public static float DFRR28_97c009ad33982e2c6da6ec7f7789e5b09573a4e2;
     public static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
     public static int DFRR28_a940ee3511f3ea13a1c653f7e3412850424670d6;
-    public static int[] DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37;
+    public static int[] DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37 => Difficulty.DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37;
     public static float DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e;
     public static float DFRR28_b590a462f1559063cfa20cf2bbbdb8954be7a504;
-    public static int[] DFRR28_b6aeaadc1f7849d009ac4a6754199d2071027e12 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_b6aeaadc1f7849d009ac4a6754199d2071027e12;
+    public static int[] DFRR28_b6aeaadc1f7849d009ac4a6754199d2071027e12 => Difficulty.DFRR28_b6aeaadc1f7849d009ac4a6754199d2071027e12;
     public static float DFRR28_b75a60aab6a3918b278c0b612db607378b8a98bc;
     public static float DFRR28_bf003f902786e62d2f5e0f4babc44103c14232d4;
     public static float DFRR28_c6b1185067418b4df148f11d9e9976856670a318;
     public static int DFRR28_c7cb3430f13325ef8a7e143e477651a1175d9f31;
     public static float DFRR28_cb0033f59beacbd034d6b6cd08475fe480b7ec39;
     public static float DFRR28_cc054a8cc7288fb2c24e98040e8f45ea0076fb13;
-    public static bool[] DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470;
+    public static bool[] DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470 => Difficulty.DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470;
     public int DFRR28_d4832e688bb078aee060fbc226d2f5c23b14f4c0;
     public static float DFRR28_d9bc56cf948d47e4007a15f29f38ef78f329555f;
     public static int DFRR28_dc16036eb643ab4a097838c1a5357510d3e03f5a;
@@ -81,9 +81,9 @@ public partial class SpawnRules
     }
 
     // The tables below are Difficulty's: these rules read and fill the same slot and drop tables.
-    public static int[] DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2 => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2;
-    public static int[] DFRR28_e47b0630151517d4307873dccd5e8703b533efaf => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e47b0630151517d4307873dccd5e8703b533efaf;
-    public static System.Collections.Hashtable DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f;
+    public static int[] DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2 => Difficulty.DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2;
+    public static int[] DFRR28_e47b0630151517d4307873dccd5e8703b533efaf => Difficulty.DFRR28_e47b0630151517d4307873dccd5e8703b533efaf;
+    public static System.Collections.Hashtable DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f => Difficulty.DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f;
 
     // Scratch values of the mixing statements.
     public static float DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8;
@@ -103,29 +103,29 @@ public partial class SpawnRules
     // Difficulty's routines under the names these rules call.
     static bool DFRR28_38ffb23072ae7fa735fc792dec8fd817da70125a(int zNum, DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 options)
     {
-        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(zNum, options);
+        return Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(zNum, options);
     }
 
     static int DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(int mpnum, string key)
     {
-        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(mpnum, key);
+        return Difficulty.DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(mpnum, key);
     }
 
     static int DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(int mpnum, string key)
     {
-        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(mpnum, key);
+        return Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(mpnum, key);
     }
 
     static bool DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(int id)
     {
-        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(id, false);
+        return Difficulty.DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(id, false);
     }
 
     // Spawns one copy of a drop-table entry: the entry's slot is filled (amount, zone, id, flags).
     static void DFRR28_d70752200494e7db0fdbcdf615f270ce06f3ab15(int amount, string state, int zNum, int id, bool enabled, bool visible)
     {
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5beb679df68ee7369423afaeef66c9edec039f11(zNum, id, amount, 0, enabled, visible, 0);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5bbce6ce308c59d448f27c6fb71a398369ebac86(id, state, zNum);
+        Difficulty.DFRR28_5beb679df68ee7369423afaeef66c9edec039f11(zNum, id, amount, 0, enabled, visible, 0);
+        Difficulty.DFRR28_5bbce6ce308c59d448f27c6fb71a398369ebac86(id, state, zNum);
     }
 
     internal sealed partial class ja

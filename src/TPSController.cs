@@ -185,13 +185,13 @@ public partial class TPSController : MonoBehaviour  {
 			// again each frame.
 			if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
 			{
-				if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+				if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 				{
-					DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_d87fd7b13a03c2b68293d3ebb3bac55654ec391b();
+					GameSession.DFRR28_d87fd7b13a03c2b68293d3ebb3bac55654ec391b();
 				}
 				else
 				{
-					DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+					GameSession.DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
 				}
 				BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
 				return;
@@ -208,11 +208,11 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Forfeit requires the forfeit button and either Shift key. It also requires that no
 		// countdown or menu is active.
-		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			StartForfeitCountdown();
 		}
-		if (resetKeyHeld && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (resetKeyHeld && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			// A false result here returns from HandleActions, which skips every check after it for
 			// this frame, including the HUD and info toggles.
@@ -228,7 +228,7 @@ public partial class TPSController : MonoBehaviour  {
 		// The same button that starts the exit countdown interrupts whichever countdown is
 		// running. The shared latch makes one press only interrupt, so it does not also start a
 		// new countdown.
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 		{
 			countdownInterrupted = true;
@@ -238,12 +238,12 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 		}
-		if (inputEnabled && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (inputEnabled && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			// The value passed is the inverse of the current hidden state, so each press flips the
 			// HUD.
 			var showPanel = true;
-			if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud)
+			if (GameSession.hideHud)
 			{
 				showPanel = false;
 			}
@@ -251,7 +251,7 @@ public partial class TPSController : MonoBehaviour  {
 			// released.
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()) && !hudKeyWasHeld)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_4c53faaaddf50a52cd81de35f38d091d2b0a77b0(showPanel);
+				GameSession.DFRR28_4c53faaaddf50a52cd81de35f38d091d2b0a77b0(showPanel);
 			}
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()))
 			{
@@ -264,13 +264,13 @@ public partial class TPSController : MonoBehaviour  {
 			// showPanel is reused for the info panel. It is recomputed from that panel's own
 			// hidden flag.
 			showPanel = true;
-			if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e)
+			if (GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e)
 			{
 				showPanel = false;
 			}
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()) && !infoKeyWasHeld)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(showPanel);
+				GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(showPanel);
 				// The second UI gets the same value, but only when its singleton instance exists.
 				if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance) DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_4e2a44ac293440c65cc89fb59088e63efbf27fae(showPanel);
 			}
@@ -283,7 +283,7 @@ public partial class TPSController : MonoBehaviour  {
 				infoKeyWasHeld = false;
 			}
 		}
-		if (inputEnabled && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (inputEnabled && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 		{
 			// Exit is latched through the same shared flag as the interrupt above. While the
 			// button is held after an interrupt, no new exit countdown starts.
@@ -318,7 +318,7 @@ public partial class TPSController : MonoBehaviour  {
 			// press while the second flag is set.
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
 			}
 			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
@@ -428,7 +428,7 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Reload is ignored while the menu state is 1. It is still allowed while other blocks are
 		// active, because Update calls it in both branches.
-		if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==1) return;
+		if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==1) return;
 		if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f()))
 		{
 			weapons.DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498();
@@ -451,11 +451,11 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == yes);
+			blocked = (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == yes);
 		}
 		if (!(blocked))
 		{
-			blocked = (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1);
+			blocked = (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1);
 		}
 		if (!(blocked))
 		{
@@ -550,7 +550,7 @@ public partial class TPSController : MonoBehaviour  {
 				float offsetX=0.15f;
 				// When the cursor is left of that screen x value, the x offset is mirrored and a
 				// different z offset is used.
-				if (Input.mousePosition.x <= DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_c3464114817144eeef75ed88f4790798e5144cb4)
+				if (Input.mousePosition.x <= GameSession.DFRR28_c3464114817144eeef75ed88f4790798e5144cb4)
 				{
 					offsetZ = -0.3f;
 					offsetX*=-1;
@@ -589,9 +589,9 @@ public partial class TPSController : MonoBehaviour  {
 	/// </summary>
 	bool CanStartCountdown()
 	{
-		if (DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
+		if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
 		{
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
 			return false;
 		}
 		return true;
@@ -633,13 +633,13 @@ public partial class TPSController : MonoBehaviour  {
 			// can start.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
 				countdownInterrupted = false;
 				// This undoes the forfeit marker written at the end of an earlier completed
 				// forfeit: the UI flag and the stored value are both set back to 0.
-				if (DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
+				if (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
 				{
-					DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
+					GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
 					SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
 				}
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
@@ -649,7 +649,7 @@ public partial class TPSController : MonoBehaviour  {
 			// The last step (i == 1) uses a different message suffix from steps 5 to 2. For
 			// example, steps 5, 4, 3 and 2 share one suffix and step 1 gets the other.
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
 		// The guard flag stays at 1 after a completed forfeit. Because every countdown's entry
@@ -657,19 +657,19 @@ public partial class TPSController : MonoBehaviour  {
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		// The forfeit result is written to element 0. The value read through the key is parsed as
 		// an int, passed through the conversion call and unboxed to a 64-bit integer.
-		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 		// Setting this element makes IsInputBlocked return true from now on, so movement, firing
 		// and actions stop after the forfeit.
 		NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
 		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+		GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
 		player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
+		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
 		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
 		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
@@ -690,21 +690,21 @@ public partial class TPSController : MonoBehaviour  {
 			// Same cancel path as the forfeit countdown, but it does not reset the forfeit marker.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		// The action runs only after all five steps pass without a cancel. The guard flag is
 		// released first.
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+		GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
 	}
 	
 	public virtual void StartSwitchCountdown()
@@ -726,19 +726,19 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f89325d3c5d04e3600ee97890084ece90040f827f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_20280daa659feed585c96f141b2b351378b30b8af()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5f7a77e3004a72b3c639a2913cdb5a741428e47c();
+		GameSession.DFRR28_5f7a77e3004a72b3c639a2913cdb5a741428e47c();
 	}
 	
 	public virtual void StartResetCountdown()
@@ -756,17 +756,17 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		BarricadeStore.DFRR28_08ad5d3e869f907edc561639272d21ce40ad36e4();
 	}
@@ -790,19 +790,19 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
+				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e = false;
-		DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c();
+		GameSession.DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e = false;
+		GameSession.DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c();
 	}
 }

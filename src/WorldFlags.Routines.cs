@@ -141,13 +141,13 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour {
 
             internal UnityEngine.GameObject qa;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] qb;
+            internal PlayerSpawnPoint[] qb;
 
             internal float qc;
 
             internal int qd;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24 qe;
+            internal PlayerSpawnPoint qe;
 
             internal float qf;
 
@@ -159,7 +159,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour {
 
             internal int qj;
 
-            internal DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24[] qk;
+            internal PlayerSpawnPoint[] qk;
 
             internal int ql;
 

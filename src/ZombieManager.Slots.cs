@@ -46,18 +46,18 @@ public partial class ZombieManager
     {
         if (value is GameObject)
         {
-            int index = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_af5b6e8c781c68ce4b5153b6a380603005adf0c7(id, true);
+            int index = Difficulty.DFRR28_af5b6e8c781c68ce4b5153b6a380603005adf0c7(id, true);
             if (index > -1)
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_1d5af73690390106407ccc2677fb75844d2541e7[index] = (GameObject)value;
+                Difficulty.DFRR28_1d5af73690390106407ccc2677fb75844d2541e7[index] = (GameObject)value;
             return;
         }
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_da6616e0a43761309f5ab09d7a1eb3c8a34ddc37(id, key, value);
+        Difficulty.DFRR28_da6616e0a43761309f5ab09d7a1eb3c8a34ddc37(id, key, value);
     }
 
     static void SetRemoteValue(int id, string key, object value) { SetLocalValue(id, key, value); }
     static void SetSharedValue(int id, string key, object value) { SetLocalValue(id, key, value); }
-    static object BoxValue(int value) { return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
-    static void RegisterZombieId(object id) { DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_af5b6e8c781c68ce4b5153b6a380603005adf0c7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id), true); }
+    static object BoxValue(int value) { return Difficulty.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
+    static void RegisterZombieId(object id) { Difficulty.DFRR28_af5b6e8c781c68ce4b5153b6a380603005adf0c7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id), true); }
     // The registry keeps each value as it is written, so there is nothing left to send in one go.
     static void FlushChanges() { }
     static bool IsEliteType(int type) { return System.Array.IndexOf(enemyManifest.eliteEnemies, type) > -1; }

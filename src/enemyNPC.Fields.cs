@@ -72,7 +72,7 @@ public partial class enemyNPC
     // An amount's damage at the difficulty level (Difficulty's scaling).
     public virtual float CalculateDamage(float amount)
     {
-        return DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ScaleDamage(amount);
+        return Difficulty.ScaleDamage(amount);
     }
 
     // Its speed rule: an amount is the animation speed at level 1 (the level scales it), and the speed bonus is the

@@ -81,7 +81,7 @@ public partial class gameControl2 : MonoBehaviour
     }
 }
 
-public partial class DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
+public partial class StringPrefs
 {
     public static void Put(string key, object value) => DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
     public static void Set(string key, string value, object context) => DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value, context);

@@ -87,7 +87,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f=SmartFoxHandler",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf=DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f=DFRR28_628b7270c668695814486a502c9110171cf66906",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=DFRR28_991703d672a3b9eda22647721000a72ac4f368f2",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=LevelSetup",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef=HUD",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f=MusicAI+AudioListener",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff=Light",
@@ -320,8 +320,8 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         foreach (string pair in saved)
         {
             int eq = pair.IndexOf('=');
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Text(pair.Substring(0, eq)), Text(pair.Substring(eq + 1)), null);
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+            StringPrefs.SetString(Text(pair.Substring(0, eq)), Text(pair.Substring(eq + 1)), null);
+            StringPrefs.Save();
         }
 
         var clock = System.Diagnostics.Stopwatch.StartNew();
@@ -518,7 +518,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         var gun = go.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         if (gun != null && gun.magDisplayGOs != null)
             text += ", magazine display " + string.Join(" ", gun.magDisplayGOs.Select(item => item.name));
-        var outlaw = go.GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
+        var outlaw = go.GetComponent<NpcController>();
         if (outlaw != null)
             text += ", target " + (outlaw.target ? outlaw.target.name : "none") + ", state " + outlaw.banditState;
         // A line's points (a ring, a cone: its count, first and last point) and its widths.

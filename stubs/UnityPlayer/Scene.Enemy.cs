@@ -27,8 +27,8 @@ public static partial class Program
         Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f, Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f,
         Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f, Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f,
         Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f, Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f,
-        () => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1,
-        () => DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9,
+        () => Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1,
+        () => Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9,
     };
 
     /// <summary>
@@ -143,7 +143,7 @@ public static partial class Program
             animation.AddClip(BlankClip(), clip());
         // A siren screams (its attack's scream plays this clip, and ends at once without it).
         if (siren)
-            animation.AddClip(BlankClip(), DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+            animation.AddClip(BlankClip(), Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
         Transform torso = EnemyPart("torso", model, new Vector3(0, 0.3f, 0)).transform;
         body.renderBody = model;
         // Its skins and tints (serialized arrays are never null): none besides the model's own.
@@ -287,7 +287,7 @@ public static partial class Program
         int count;
         if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out count))
             throw new ArgumentException("--rush needs N: " + value);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(count);
+        Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(count);
     }
 
     /// <summary>

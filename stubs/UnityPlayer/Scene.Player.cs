@@ -16,7 +16,7 @@ public static partial class Program
         typeof(PlayerHandler), typeof(PlayerMovement),
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
         typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
-        typeof(RemotePlayerSync), typeof(DFRR28_919cbed360a0346efad261516f3776d5b9d747d2),
+        typeof(RemotePlayerSync), typeof(NpcController),
         typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
         typeof(PlayerController),
     };
@@ -149,8 +149,8 @@ public static partial class Program
         volume.size = new Vector3(20f, 30f, 20f);
         StairTrigger[] stairs =
         {
-            new GameObject("stairUp").AddComponent<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>(),
-            new GameObject("stairDown").AddComponent<DFRR28_797f84bf56daa07cf6a1b5541487549c57bf6d63>(),
+            new GameObject("stairUp").AddComponent<StairCheckerScript>(),
+            new GameObject("stairDown").AddComponent<AltStairCheckerScript>(),
         };
         stairs[0].transform.position = new Vector3(53f, 0f, 50f);
         stairs[1].transform.position = new Vector3(120f, 3f, 140f);

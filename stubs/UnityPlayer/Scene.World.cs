@@ -68,7 +68,7 @@ public static partial class Program
         seasonal.winterTextures = new[] { new Texture2D(1, 1) { name = "GroundWinter" } };
         seasonal.summerDesertTextures = seasonal.scorchingSandsTextures = seasonal.halloweenTextures = new Texture2D[1];
         cache.cached_seasonalMaterialEdits = seasonal;
-        ((DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)cache.cached_loadingObject).seasonalMaterialEdits = seasonal;
+        ((LevelSetup)cache.cached_loadingObject).seasonalMaterialEdits = seasonal;
         // The town grid's tile (a quad: its renderer); the exterior manifest's prop lists hold one blank prop each
         // (missing art), with its placement check on a child trigger.
         var exterior = (GlobalExteriorManifest)Object.FindObjectOfType(typeof(GlobalExteriorManifest));
@@ -158,7 +158,7 @@ public static partial class Program
         doorway.isTrigger = true;
         doorway.size = new Vector3(6f, 2f, 6f);
         exit.AddComponent<AudioSource>();
-        var barricade = exit.AddComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+        var barricade = exit.AddComponent<Barricade>();
         barricade.exitNum = 1;
         barricade.barricadeSoundComp = exit.AddComponent<BarricadeSounds>();
         barricade.barricadeObject = new GameObject("Boards");
@@ -173,7 +173,7 @@ public static partial class Program
         leaveTrigger.isTrigger = true;
         leaveTrigger.size = new Vector3(6f, 2f, 6f);
         leave.AddComponent<OutpostLeaveZone>();
-        var spawn = new GameObject("SpawnPoint").AddComponent<DFRR28_7f64a99b60cbe4326f023d38323a81665aefef24>();
+        var spawn = new GameObject("SpawnPoint").AddComponent<PlayerSpawnPoint>();
         spawn.transform.position = new Vector3(30f, 0f, 145f);
         spawn.transform.parent = root.transform;
         StreetStairs(root);

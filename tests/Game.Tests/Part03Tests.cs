@@ -311,7 +311,7 @@ public class Part03Tests
             GUIHost.Click(Strings.CloseLabel());
             PlayerLoop.RunFrames(435);
             SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
-            Assert.True(DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn);
+            Assert.True(GameSession.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);
             Assert.False(multiplayer.isInRoom);
             Assert.DoesNotContain("bob", SceneCache.instance.cached_sfsHandler.slotUserNames);
@@ -321,8 +321,8 @@ public class Part03Tests
         finally
         {
             // The game's own statics, which outlive a world: single-player off, the main menu closed (the window reset).
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn = false;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            GameSession.singlePlayerOn = false;
+            GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         }
     }
 
@@ -342,8 +342,8 @@ public class Part03Tests
         finally
         {
             // The game's own statics, which outlive a world: single-player off, the main menu closed (the window reset).
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn = false;
-            DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            GameSession.singlePlayerOn = false;
+            GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
         }
     }
 }

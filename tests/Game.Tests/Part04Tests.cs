@@ -1,4 +1,3 @@
-using GameSession = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
@@ -77,9 +76,9 @@ public class Part04Tests
     {
         StartGame(System.IO.Directory.CreateTempSubdirectory().FullName, 3);
         GUIHost.Click(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf());
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Keys.DFRR28_bc3ce25261cc89beb53c914060ccabd22301d028f(), "1.2", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef(), "1", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(Keys.DFRR28_bc3ce25261cc89beb53c914060ccabd22301d028f(), "1.2", null);
+        StringPrefs.SetString(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef(), "1", null);
+        StringPrefs.Save();
         PlayerLoop.RunFrames(660);
         BoostWindow panel = HUDManager.instance.playerBoostsUI;
         Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);

@@ -49,7 +49,7 @@ public class Part05aTests
         var output = new System.IO.StringWriter();
         System.IO.TextWriter console = System.Console.Out;
         System.Console.SetOut(output);
-        Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "DFRR28_991703d672a3b9eda22647721000a72ac4f368f2.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "LevelSetup.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal("999", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
         Assert.NotNull(block);
@@ -89,7 +89,7 @@ public class Part05aTests
     public void AreaLoadsItsStreetLevelAndTheSetupKeepsBoxesApart()
     {
         PlayerLoop.Reset();
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
+        Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] = null;
         BarricadeStore.searchedObjects.Clear();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
@@ -102,7 +102,7 @@ public class Part05aTests
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));
-        Assert.True(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0]);
+        Assert.True(Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0]);
         Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("has no receiver"));
     }
 

@@ -306,17 +306,17 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
-        string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(key);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(key, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        string season = StringPrefs.Get(key);
+        StringPrefs.SetString(key, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        StringPrefs.Save();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         Assert.NotNull(GameObject.Find("WinterFog"));
         Assert.Null(GameObject.Find("SummerFog"));
         Assert.Equal("SignWinter", GameObject.Find("Sign").GetComponent<Renderer>().material.mainTexture.name);
         // Winter would outlive this world: later starts would snow.
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(key, season, null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(key, season, null);
+        StringPrefs.Save();
     }
 
     // Job 5.5 (random maps): in the started game, with winter the saved season, the player walks north into the
@@ -330,9 +330,9 @@ public class Part05bTests
         PlayStatics.Reset();
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
-        string season = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        string season = StringPrefs.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        StringPrefs.Save();
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
@@ -345,8 +345,8 @@ public class Part05bTests
         Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
         // The saved season, the seeded draws' place (the tile's seed moved it) and the saved area would outlive
         // this world: later starts would play in winter, with other draws, in the exterior cell.
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
+        StringPrefs.Save();
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
@@ -374,8 +374,8 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(TextKeys.SeedKey(), "4711", null);
+        StringPrefs.Save();
         int[,] plot = WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
         System.Array.Clear(plot, 0, plot.Length);
         // Plot (5,20) open only to the east: the dead-end model "1" at 90 degrees, whatever the seed.
@@ -386,8 +386,8 @@ public class Part05bTests
         string first = LoadTileOnce(1009, 1010);
         Assert.StartsWith(TextKeys.TilePrefix() + "4@", first);
         PlayerLoop.Reset();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(TextKeys.SeedKey(), "4711", null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(TextKeys.SeedKey(), "4711", null);
+        StringPrefs.Save();
         Assert.Equal(first, LoadTileOnce(1009, 1010));
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
     }

@@ -72,8 +72,8 @@ public class Part06Tests
     public void MapPointersTurnLevelTowardTheirAims()
     {
         PlayerLoop.Reset();
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
+        GameSession.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
+        GameSession.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
         Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
         LookAtAimPoint[] pointers = System.Array.FindAll(Object.FindObjectsOfType<LookAtAimPoint>(), pointer => pointer.aimX != 0f);
         Assert.NotEmpty(pointers);
@@ -318,7 +318,7 @@ public class Part06Tests
     public void PortalCutsceneHoldsThePlayerAndTurnsItToThePortal()
     {
         PlayerLoop.Reset();
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.singlePlayerOn = false;
+        GameSession.singlePlayerOn = false;
         PauseState.isPaused = true;
         GameObject holder = new GameObject("Cache");
         holder.SetActive(false);
@@ -490,7 +490,7 @@ public class Part06Tests
             "--button", keys + "DFRR28_2572182093f637eb274a5888e203dec2e57236baf", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         // The street stair stands in EntryRegistry's marker list, which the barricade store's nearest-point scan reads.
-        Assert.Contains(GameObject.Find("stairUp").GetComponent<DFRR28_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2>(), EntryRegistry.GetSecondaryEntries());
+        Assert.Contains(GameObject.Find("stairUp").GetComponent<StairCheckerScript>(), EntryRegistry.GetSecondaryEntries());
         Assert.Equal(120f, player.transform.position.x, 0);
         Assert.Equal(3.1f, player.transform.position.y, 3);
         Assert.Equal(140f, player.transform.position.z, 3);
@@ -542,8 +542,8 @@ public class Part06Tests
             Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
             // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
             // loop's spawn routine hands out around the player, a zombie (the type pick's forced type).
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+            Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
+            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
             PlayerLoop.RunFrames(130);
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             Transform body = player.GetComponent<PlayerAnimator>().mainMale;
@@ -551,10 +551,10 @@ public class Part06Tests
             Assert.Equal("20", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
             var seen = new System.Collections.Generic.List<string>();
             var frames = new System.Collections.Generic.List<int>();
-            GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+            GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
-                DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+                Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
+            Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
             for (int frame = 0; frame < 1800 && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
             {
                 PlayerLoop.RunFrame();
@@ -586,7 +586,7 @@ public class Part06Tests
             Assert.True(PlayerLoop.quitRequested);
         } finally {
             // The game's statics outlive the run: the next tests start alive.
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
+            Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
             BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
             NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;

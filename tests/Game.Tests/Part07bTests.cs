@@ -113,8 +113,8 @@ public class Part07bTests
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[enemy.GetInstanceID()] = root;
+        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
+        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[enemy.GetInstanceID()] = root;
         // The shooter's weapon (held, not running) keeps the hit counts; slot 2 is in hand.
         var held = new GameObject("Weapon");
         held.SetActive(false);
@@ -192,8 +192,8 @@ public class Part07bTests
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
+        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
+        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
         // The zone under its player's weapon: a trigger box on a kinematic body, hidden by its wake.
         var player = new GameObject("Player");
         var mount = new GameObject("Weapon");

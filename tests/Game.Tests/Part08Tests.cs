@@ -60,19 +60,19 @@ public class Part08Tests
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         // The rush's unit is a zombie whatever the type pick draws: its forced type (a type's enemy-table row sets it).
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
+        Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed (a player in a window is not attacked); an
         // enemy comes with a rush (Difficulty's, as a scream begins one) of one unit.
         Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--rush", "1", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         for (int frame = 0; frame < 200 && System.Array.FindIndex(inPlay, o => o) < 0; frame++)
             PlayerLoop.RunFrame();
         int index = System.Array.FindIndex(inPlay, o => o);
         GameObject zombie = inPlay[index];
-        var mover = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[index];
+        var mover = Difficulty.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[index];
         Assert.True(zombie.activeSelf);
         Assert.Same(zombie, mover.gameObject);
         Assert.Null(mover.targetPlayer);
@@ -107,7 +107,7 @@ public class Part08Tests
         Assert.Same(corpse, marker.enemyRagdoll);
         Assert.True(marker.enemyLootMarker.activeSelf);
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
+        Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
     // holds its movement and sends the body back to the pool (inactive); a pooled body takes no
@@ -175,8 +175,8 @@ public class Part08Tests
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = task;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "villager,48,145", "--", "4711 a1b2c3d4e5f6g7" });
-        var npc = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<DFRR28_919cbed360a0346efad261516f3776d5b9d747d2>();
-        string[] said = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
+        var npc = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<NpcController>();
+        string[] said = GameSession.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
         Assert.Equal(2, npc.dialogueLines.Length);
         for (int frame = 0; frame < 200 && said[20] != npc.dialogueLines[0]; frame++)
             PlayerLoop.RunFrame();
@@ -278,12 +278,12 @@ public class Part08Tests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         try
         {
             Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
-                "--set", "@DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
+                "--set", "@Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
                 "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
                 "npc=Rigidbody+CapsuleCollider+EnemyRoot+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
                 "--", "4711 a1b2c3d4e5f6g7" });
@@ -294,7 +294,7 @@ public class Part08Tests
         }
         finally
         {
-            DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = inPlay;
+            Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = inPlay;
         }
     }
     // Jobs 8.2/8.3 from the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
@@ -316,7 +316,7 @@ public class Part08Tests
             "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "400", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=0",
             "--at", "450", "--player", "46,145", "--at", "460", "--enemy", "vomitSiren,52,145", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        GameObject[] inPlay = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         System.Func<int> count = () => System.Array.FindAll(inPlay, o => o).Length;
         var siren = Assert.Single(inPlay, o => o).GetComponent<EnemyMelee>();
         for (int frame = 0; frame < 300 && siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0; frame++)
@@ -343,10 +343,10 @@ public class Part08Tests
         var legs = player.GetComponent<PlayerMovement>();
         float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
         Assert.True(walk > 2f);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        GameObject siren = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o && o.GetComponent<EnemyMelee>().vBx);
+        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        GameObject siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o && o.GetComponent<EnemyMelee>().vBx);
         Assert.NotNull(siren);
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         System.Func<float> gap = () => Vector3.Distance(siren.transform.position, player.transform.position);
         for (int frame = 0; frame < 300 && (gap() > 2f || playerHealth() == 100); frame++)
@@ -372,9 +372,9 @@ public class Part08Tests
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         int type = System.Array.FindIndex(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
-        DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
         bool sprayed = false;
         for (int frame = 0; frame < 400 && playerHealth() == 100; frame++)

@@ -1,9 +1,7 @@
 using UnityEngine;
 using Xunit;
 using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-using Difficulty = DFRR28_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 using IntPrefs = SecureValue;
-using StringPrefs = DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 
@@ -176,7 +174,7 @@ public class Part09Tests
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        var exit = GameObject.Find("Exit1").GetComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+        var exit = GameObject.Find("Exit1").GetComponent<Barricade>();
         GameObject player = SceneCache.instance.cached_player0;
         player.transform.position = exit.transform.position;
         PlayerLoop.RunFrames(3);
@@ -226,7 +224,7 @@ public class Part09Tests
             StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
             StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
             StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-            var exit = GameObject.Find("Exit1").GetComponent<DFRR28_935cd2840b857320c2a573d726f20432c322b884>();
+            var exit = GameObject.Find("Exit1").GetComponent<Barricade>();
             Assert.Same(exit.gameObject, BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[0]);
             GameObject player = SceneCache.instance.cached_player0;
             player.transform.position = exit.transform.position;
@@ -341,7 +339,7 @@ public class Part09Tests
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), SeasonalKeys.Christmas2025(), null);
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        var loader = (DFRR28_991703d672a3b9eda22647721000a72ac4f368f2)SceneCache.instance.cached_loadingObject;
+        var loader = (LevelSetup)SceneCache.instance.cached_loadingObject;
         Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
         Assert.Equal(3, loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Count);
         var eventGroup = (System.Collections.Generic.List<SearchableItemScript>)typeof(DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a).GetField("firstBoxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);

@@ -118,8 +118,8 @@ public class Part10Tests
     {
         PlayerLoop.Reset();
         string season = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(season, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(season, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        StringPrefs.Save();
         try
         {
             Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
@@ -136,8 +136,8 @@ public class Part10Tests
         }
         finally
         {
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(season, string.Empty, null);
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+            StringPrefs.SetString(season, string.Empty, null);
+            StringPrefs.Save();
         }
     }
 
@@ -149,8 +149,8 @@ public class Part10Tests
     {
         PlayerLoop.Reset();
         string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
+        StringPrefs.Save();
         try
         {
             Program.Run(new[] { "--frames", "150", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
@@ -160,8 +160,8 @@ public class Part10Tests
         }
         finally
         {
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+            StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.Save();
         }
     }
 
@@ -177,8 +177,8 @@ public class Part10Tests
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), null);
-        DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+        StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), null);
+        StringPrefs.Save();
         try
         {
             Program.Run(new[] { "--frames", "100", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "90", "--axis", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
@@ -195,8 +195,8 @@ public class Part10Tests
         {
             // The next start's first street reads the weather it finds: not this run's wind.
             DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
-            DFRR28_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.Save();
+            StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.Save();
         }
     }
 
@@ -215,12 +215,12 @@ public class Part10Tests
             "--set", "Emitter.transform.position=5,1,5", "--set", "Flame.transform.parent=Emitter", "--set", "Flame.flameParticleRenderer=Flame",
             "--set", "Flame.flameParticleMinMaxMoveSpeed=1.5,1.5", "--set", "Flame.flameParticleMinRandomMovement=1,0,2", "--set", "Flame.flameParticleMaxRandomMovement=1,0,2",
             "--set", "Flame.MeshRenderer.enabled=false", "--set", "Puff.transform.localScale=2,2,2", "--set", "Puff.particleSystemToScale=Puff",
-            "pulselight", "ScaleInLerp", "DeactivateOnEnable", "DFRR28_DestroyParticlesOverTimeOrDeactivate", "Puff=ParticleSystemParticlesFromLerpingObjects+ParticleSystem",
+            "pulselight", "ScaleInLerp", "DeactivateOnEnable", "DestroyParticlesOverTimeOrDeactivate", "Puff=ParticleSystemParticlesFromLerpingObjects+ParticleSystem",
             "NoiseColor", "FadeIn+MeshRenderer", "Emitter=", "Flame=FlameParticle+MeshRenderer", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(0.667f, GameObject.Find("pulselight").GetComponent<Light>().intensity, 3);
         Assert.Equal(Vector3.one, GameObject.Find("ScaleInLerp").transform.localScale);
         Assert.Null(GameObject.Find("DeactivateOnEnable"));
-        Assert.Null(GameObject.Find("DFRR28_DestroyParticlesOverTimeOrDeactivate"));
+        Assert.Null(GameObject.Find("DestroyParticlesOverTimeOrDeactivate"));
         Assert.Equal(Mathf.Sqrt(12f), GameObject.Find("Puff").GetComponent<ParticleSystem>().startSize, 4);
         Transform flame = GameObject.Find("Flame").transform;
         Assert.True(Vector3.Distance(new Vector3(5f, 1f, 5f) + new Vector3(1f, 0f, 2f) * 1.5f * 70f / 60f, flame.position) < 0.001f);
@@ -247,16 +247,16 @@ public class Part10Tests
         Assert.Same(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.sirenClip, music.clip);
         Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.eventMusicIsPlaying);
         PlayerLoop.Reset();
-        float volume = DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
-        Program.Run(new[] { "--frames", "25", "--set", "@DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",
+        float volume = GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
+        Program.Run(new[] { "--frames", "25", "--set", "@GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",
             "--set", "Pad.BoxCollider.isTrigger=true", "--set", "Pad.AudioSource.clip=step", "--set", "Pad.AudioSource.clip.length=2", "--set", "Walker.transform.position=0,1.5,0",
-            "MusicFadeIn+AudioSource", "Pad=DFRR28_PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
+            "MusicFadeIn+AudioSource", "Pad=PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
             "Walker#@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
         AudioSource fade = Object.FindObjectsOfType<MusicFadeIn>()[0].GetComponent<AudioSource>();
         float rising = fade.volume;
         bool stepSounds = GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying;
         PlayerLoop.RunFrames(10);
-        DFRR28_9db546c7778e90ecaac67cc7c01f66108a3cc800.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = volume;
+        GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = volume;
         Assert.Equal(25f / 60f, rising, 3);
         Assert.True(stepSounds);
         Assert.InRange(fade.volume, 0.5f, 0.52f);

@@ -373,7 +373,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         return box.searchRefused;
     }
 
-    // The no-argument routine the level setup starts (_991703d6 runs its event boxes jq there): on the base
+    // The no-argument routine the level setup starts (LevelSetup runs its event boxes jq there): on the base
     // loader it is its own routine of that shape, the prop pool rebuild (RebuildPropPool).
     public virtual System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
     {

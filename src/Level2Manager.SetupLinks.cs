@@ -1,12 +1,12 @@
 // Level2Manager: the names its code uses and no file of this class holds. It is a readable copy of the level setup's
-// move to a spot (DFRR28_991703d6.6, the loader's travel routine jk, whose steps it follows one for one): each name is
+// move to a spot (LevelSetup.Travel, the loader's travel routine jk, whose steps it follows one for one): each name is
 // pointed at the member that step uses there; its entry MovePlayerToCheckpointHere starts the setup's interior load
-// (DFRR28_991703d6's DFRR28_2359a7f5).
+// (LevelSetup's DFRR28_2359a7f5).
 
 public partial class Level2Manager
 {
     // The time of the last move and the flag that spares the first one the rush penalty: the setup's own, which its
-    // travel step reads under these names (lastTeleportTime and firstTeleport, true at the start: _991703d6.cs:28-32).
+    // travel step reads under these names (lastTeleportTime and firstTeleport, true at the start: LevelSetup.cs:28-32).
     public float DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 { get { return Setup.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1; } set { Setup.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 = value; } }
     public bool DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e { get { return Setup.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e; } set { Setup.DFRR28_83f1816bdbc5b12df9e562d59344da7fcb52332e = value; } }
     private static LevelSetup Setup => (LevelSetup)SceneCache.instance.cached_loadingObject;

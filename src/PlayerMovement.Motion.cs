@@ -126,7 +126,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
             DFRR28_3b8340c2f7cd35a04903aedf7879d6fe0cdde088 = SafeFloat.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(StringCipher.Decode(StringTable.Concat(StringTable.SettingPrefix(), index.ToString(), StringTable.SettingSuffix()))));
     }
 
-    // The look turn an NPC's sweep (_919cbed3) gives each frame: the smooth turn of RotateTorso over this frame.
+    // The look turn an NPC's sweep (NpcController) gives each frame: the smooth turn of RotateTorso over this frame.
     public virtual void DFRR28_7ff4c1624134f1f7414663cecd7fd8438f58a8a7(float angle, float temp)
     {
         RotateTorso(angle, temp, 0f);

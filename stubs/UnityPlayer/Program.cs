@@ -315,7 +315,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         LoadScene(specs);
         if (first)
             LoadWorldScene();
-        // What an earlier session left in the game's saved values (StringPrefs _a45de02a, a store in memory that no
+        // What an earlier session left in the game's saved values (StringPrefs, a store in memory that no
         // file writes to disk), committed once the first scene's objects are awake, before their first frame.
         foreach (string pair in saved)
         {

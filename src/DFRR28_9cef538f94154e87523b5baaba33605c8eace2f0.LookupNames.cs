@@ -9,7 +9,7 @@ public partial class DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0
     /// <summary>The refresh each lookup runs; the tables are static and need no reload.</summary>
     static void DFRR28_25e52dae5447545816c8e63d13e05f8afcf7b02c() { }
 
-    // The hashed names callers use for the lookups of DFRR28_9cef538f....2.cs (-1 when absent).
+    // The hashed names callers use for the lookups of DataTables.Lookups.cs (-1 when absent).
     public static int DFRR28_359e7746d56c5b4330b7360346a9ca056c733fc8(string name) => LookupFirst(name);
     public static int DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(string name) => LookupSecond(name);
     public static int DFRR28_7b925419df108cef62891ebaa7928af60585c89f(string name) => LookupThird(name);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// GameSession: members that callers use and no file of this class holds, which use the class's own
-// members that stand in files not built yet; built with those files.
+// GameSession: members that callers use and no file of this class holds, over the class's own members in
+// its other files.
 public partial class GameSession
 {
     // Adds a line to the chat log that DFRR28_386a3f04 draws: the sender's name before the message,

@@ -1,4 +1,4 @@
-// Gaps of DFRR28_9f11254b736f20f251553ae849fed730891923df: members its parts use and no file holds, typed from their use.
+// DFRR28_9f11254b736f20f251553ae849fed730891923df: members its parts use and no file holds, typed from their use.
 public partial class DFRR28_9f11254b736f20f251553ae849fed730891923df : UnityEngine.MonoBehaviour
 {
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Gaps of DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de: members its parts use and no file holds, typed from their use.
+// DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de: members its parts use and no file holds, typed from their use.
 public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngine.MonoBehaviour
 {
 

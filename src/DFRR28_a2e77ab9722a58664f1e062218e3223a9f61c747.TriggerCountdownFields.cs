@@ -1,6 +1,6 @@
-// DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 (an explosion; ExplosionDamage.cs is its part under another class
-// name: the delay, the collection of what its trigger touches, the countdown that starts its damage pass ks):
-// the fields that part uses and no file of the explosion holds, typed from their use.
+// DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 (an explosion): the fields its part .TriggerCountdown.cs uses (the
+// delay, the collection of what its trigger touches, the countdown that starts its damage pass ks) and no file of the
+// explosion holds, typed from their use.
 public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747
 {
     public UnityEngine.AudioSource audioComponent;

@@ -1,5 +1,5 @@
-// StringPrefs: the members that callers use and no file of this class holds, that need the files
-// still out (built with them). SecurePrefs is the readable name its readable callers use (global
+// StringPrefs: the members that callers use and no file of this class holds, under the names those
+// callers use. SecurePrefs is the readable name its readable callers use (global
 // using in GlobalUsings.cs).
 using System;
 

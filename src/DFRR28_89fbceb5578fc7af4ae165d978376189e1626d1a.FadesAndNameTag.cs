@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Gaps of DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a: members its parts use and no file holds, typed from their use.
+// DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a: members its parts use and no file holds, typed from their use.
 public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngine.MonoBehaviour
 {
 
@@ -25,9 +25,9 @@ public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngi
         SetAlternateTexture(false);
     }
 
-    // The fades of the body (fadeAlpha, which the part dressing in .3 reads as the parts' alpha), as the enemy
+    // The fades of the body (fadeAlpha, which the part dressing, .PartDressing.cs, reads as the parts' alpha), as the enemy
     // look-alike (EnemyRoot) starts its own: in from invisible, or shown at once at full; out when the
-    // character leaves (_919cbed3's quest end) or the component is switched off.
+    // character leaves (NpcController's quest end) or the component is switched off.
     public virtual void DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938(int temp, int unused)
     {
         fadeDirection = 1;

@@ -1,4 +1,4 @@
-// Difficulty: the methods that callers use and no file of this class holds (built with the class's other files).
+// Difficulty: the methods that callers use and no file of this class holds.
 public partial class Difficulty
 {
     // The slot registry: a slot number (mpnum) maps to an index of the 200-entry tables.

@@ -103,7 +103,7 @@ public partial class GameSession
         return screenFadeDirection > 0 ? done : 1f - done;
     }
 
-    // The boosts' display, redrawn once its values are set (.9), under the name the main loop redraws
+    // The boosts' display, redrawn once its values are set (GameSession.Boosts.cs), under the name the main loop redraws
     // the HUD's boost panel by.
     public static void DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c()
     {

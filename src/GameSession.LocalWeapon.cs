@@ -1,5 +1,5 @@
-// GameSession: members that callers use and no file of this class holds, typed with classes not built yet
-// (the weapon DFRR28_b5780532); built with them.
+// GameSession: members that callers use and no file of this class holds, typed with the weapon
+// (DFRR28_b5780532).
 public partial class GameSession
 {
     // The local player's weapon, as the other classes that read its ammunition and fire modes hold it.

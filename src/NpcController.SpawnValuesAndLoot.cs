@@ -1,4 +1,4 @@
-// Gaps of NpcController (the NPC controller): members its callers use
+// NpcController (the NPC controller): members its callers use
 // and no file holds, typed from their use.
 public partial class NpcController
 {

@@ -108,7 +108,7 @@ public partial class GameSession
     public static float Window_x;
     public static float name_line;
     // The stats window's 27 status lines show while their stat differs from no boost (line 19 while its
-    // stat is not 0): the stats the boost load (.9) reads from the saved values, in its order.
+    // stat is not 0): the stats the boost load (GameSession.Boosts.cs) reads from the saved values, in its order.
     public static float Message_unit { get { return (float)DFRR28_e15c9d0c18176845a729012f785eb8427d9c0c24; } }
     public static float Total_gui { get { return (float)DFRR28_7f7440438029715342d7e558af4fbd128a53ed14; } }
     public static float Unit_course { get { return (float)DFRR28_9b2e4c398d4afa55cc77b97cfdbf7f5f5f1c1ca5; } }
@@ -207,8 +207,8 @@ public partial class GameSession
     // The local player's aim cursor (found on the player); its screen point is drawn as the crosshair.
     public static TPSController DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5;
 
-    // Scratch steps the progress bars (.20) call around their drawing; no file holds their bodies
-    // and no caller reads anything from them: like the first commit's own empty steps (the weapon's _d406834e) and the
+    // Scratch steps the progress bars (GameSession.ProgressBars.cs) call around their drawing; no file holds their bodies
+    // and no caller reads anything from them: like the weapon's own empty steps (_d406834e) and the
     // scratch routines beside the bars (MixStateA..E), they are the obfuscation's filler, so they stay empty.
     static void DFRR28_ed1ab51aa41f1824d3497b284342e586fee85d21() { }
     static void DFRR28_66a373e51296a7259ddb3e67a86ed30967a6a4d9() { }

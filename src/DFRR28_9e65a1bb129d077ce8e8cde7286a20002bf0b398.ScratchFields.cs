@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Gaps of DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398: members its parts use and no file holds, typed from their use.
+// DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398: members its parts use and no file holds, typed from their use.
 public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngine.MonoBehaviour
 {
 

@@ -341,7 +341,7 @@ public partial class LevelSetup
     /// disabled or destroyed. A name passed as a non-string is converted to a string through the
     /// Boo runtime before the coroutine is created.
     /// Apart from the loading object's entry (new): callers through the scene cache reach the base's, whose level
-    /// load names, tags and turns the level and runs its setup; this one starts this class's own load (gaps.cs).
+    /// load names, tags and turns the level and runs its setup; this one starts this class's own load (LevelSetup.RoutineState.cs).
     /// </summary>
     public new virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(
         object x,

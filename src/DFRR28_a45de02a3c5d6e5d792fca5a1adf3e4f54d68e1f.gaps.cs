@@ -1,4 +1,0 @@
-// StringPrefs: the members that callers use and no file of this class holds.
-public partial class StringPrefs
-{
-}

@@ -368,7 +368,7 @@ public partial class BarricadeStore : MonoBehaviour
                     DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 &&
                     DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0)
                 {
-                    GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(
+                    GameSession.ShowNotice(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(),
                         1.35f);
                     DFRR28_34c2133b37b30c984567a13ef0b4711929c973c2 = -76.25f;

@@ -54,7 +54,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         // Clearing this flag blocks OpenExternalPage until it is set true again.
         DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
         DFRR28_55780ddd9d34316c3ce010a5dcd6f0a0b1192fc0 = true;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(0, 0, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()), true, true);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(0, 0, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()), true, true);
     }
     public static void DFRR28_954046da7cf3b3c227416b1d1b4c61e76377148b() {
         DFRR28_20c9f0b0c359f29ba9072eee8ea1a29f25d9c570();

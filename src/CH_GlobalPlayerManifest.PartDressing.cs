@@ -1,4 +1,4 @@
-// CH_GlobalPlayerManifest: the readable copy of the appearance _89fbceb5's part dressing (the player's parts shown and
+// CH_GlobalPlayerManifest: the readable copy of the appearance PlayerEffects' part dressing (the player's parts shown and
 // hidden by gender, their renderers kept as the visible ones, the materials made transparent for the fade in). Its
 // fields are typed from their use; the scratch values its steps write and read back too. Its part library is the
 // player manifest (CH_AvatarParts: a part object by name), the slots it reads are NetworkSettings' (their objects and

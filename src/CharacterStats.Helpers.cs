@@ -100,7 +100,7 @@ public partial class CharacterStats : MonoBehaviour
     private static class RagdollUtil
     {
         public static bool isLootable(int roll, LootInfo loot) { return Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(roll, loot); }
-        public static void copyPose(Transform body, Transform ragdoll) { Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(body, ragdoll); }
+        public static void copyPose(Transform body, Transform ragdoll) { Difficulty.CopyTransformsRecursively(body, ragdoll); }
     }
 
     /// <summary>The volume at a place and the sounds waiting to play (the barricade store's).</summary>
@@ -138,7 +138,7 @@ public partial class CharacterStats : MonoBehaviour
     /// <summary>GameSession's death steps for the local player.</summary>
     private static class DeathHandler
     {
-        public static void onLocalPlayerDied() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+        public static void onLocalPlayerDied() { GameSession.ResetWindows(); }
         public static void showDeathScreen() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
     }
 }

@@ -49,7 +49,7 @@ public partial class ClonedMain
     {
         public static void Announcement(object action, object context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context); }
         public static int pendingMode { get { return DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5; } set { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5 = value; } }
-        public static void OpenPanel(int first, int second, string text, bool flagA, bool flagB) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(first, second, text, flagA, flagB); }
+        public static void OpenPanel(int first, int second, string text, bool flagA, bool flagB) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(first, second, text, flagA, flagB); }
     }
 
     // The scratch statics of the copy's noise routines (the game's own; typed from their use).

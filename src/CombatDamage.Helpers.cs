@@ -129,7 +129,7 @@ public partial class CombatDamage
     /// <summary>The hurt effect and a timed action (the effect class's).</summary>
     private static class HitEffects
     {
-        public static void PlayHurt(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(reload); }
+        public static void PlayHurt(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(reload); }
         public static void Play(string action, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context); }
     }
 

@@ -140,7 +140,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
             GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
         }
 
-        GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+        GameSession.DrawStatusLine();
     }
 
     private void DrawPreview() {

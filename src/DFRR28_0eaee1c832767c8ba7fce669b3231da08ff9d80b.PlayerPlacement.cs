@@ -135,7 +135,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 135.5f;
                     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) resetOffset;
-                    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    GameSession.ResetWindows();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = 144.75f;
                     GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_79c7c3cb0016d52ece4f15ccd0c13a47e3b8989b =
@@ -152,7 +152,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 =
                         (int)(DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c74264fac29a8cd733b296202fdf90d265bb73f0 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41);
                     if ( Boo.Lang.Runtime.RuntimeServices.ToBool( aqh ) )
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0( (object) false );
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData( (object) false );
                     aqa = 0;
                     aqb = 0;
                     DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();

@@ -62,7 +62,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                 // While the item is not finished, yield null to resume next frame in state 2.
                 // State 2 skips the dequeue and re-tests the same item, so only one item is ever
                 // in flight.
-                if (!queuedItem.DFRR28_3f00e6ba8c98f00513a87b5fce27bd2bb107472d()) return YieldDefault(2);
+                if (!queuedItem.IsFinished()) return YieldDefault(2);
                 // Once the item is finished, pause 0.05 s before taking the next one. That caps
                 // the rate at about 20 items per second.
                 return Yield(3, new WaitForSeconds(0.05f));

@@ -153,7 +153,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 43;
         DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_3b2bbcdbfbd7791e4010c94464a7feb51c071a79();
         DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = 176;
-        Difficulty.DFRR28_5e19f3080bfabc849241501ad28b36435449cb83();
+        Difficulty.ResetForNewGame();
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = 56;
         SecureValue.MarkActive();
         DFRR28_a6d8f723f15493591b5bfc28c7540517eca20d3f = 87;
@@ -161,7 +161,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         // must exist before Start runs.
         MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = -0.5f;
-        GameSession.DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977();
+        GameSession.StartSession();
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 32;
         // Read here but not used again within Start.
         string login = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_022ea73242ee59feec2ceb20e670d3bc377d8511f();

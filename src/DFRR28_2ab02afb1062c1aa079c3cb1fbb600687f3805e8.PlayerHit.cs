@@ -276,7 +276,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_026099af742c8fa1da0c8e6156c179aa03036229 = DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 + DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
                 SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                 DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = -3.75f;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)(DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 - DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7);
 
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -339,7 +339,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // The call fires once on the hit that crosses 75, 50 or 25 percent downward. A hit
                 // crossing several thresholds still fires it once.
                 if (!(healthRatioBefore < 0.75f) && healthRatioAfter < 0.75f || !(healthRatioBefore < 0.5f) && healthRatioAfter < 0.5f || !(healthRatioBefore < 0.25f) && healthRatioAfter < 0.25f) {
-                    DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                    DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                 }
 
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -395,7 +395,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = 93f + DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
 
                 if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != null) {
-                    DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
+                    DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.SetShown(false);
                     DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 34;
                 }
             }

@@ -313,7 +313,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 = 43.25f;
                 SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                 DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 27f;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                 DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 = 19.5f;
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = 177.75f;
@@ -375,7 +375,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // percent.
                 if (!(healthRatioBefore < 0.75f) && healthRatioAfter < 0.75f || (!(healthRatioBefore < 0.5f) && healthRatioAfter < 0.5f || !(healthRatioBefore < 0.25f) && !(healthRatioAfter >= 0.25f)))
                 {
-                    DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                    DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                 }
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f = 38;
@@ -430,7 +430,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // before the call.
                 if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
                 {
-                    DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
+                    DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.SetShown(false);
                     DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 118.75f;
                 }
             }

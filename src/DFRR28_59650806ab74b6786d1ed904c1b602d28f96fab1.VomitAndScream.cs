@@ -263,7 +263,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             // Extra enemies are requested only while the rush size is below 15 and the guard flag
             // is false, three at a time.
             if (!(WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065) && Difficulty.rushSize < 15)
-                Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                Difficulty.BeginRush(3);
             // This call is made twice with the same arguments. Changing the count changes how many
             // times the call runs.
             Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 public class DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495
 {
     // The address posted to.
-    public string DFRR28_cab1c0e59617ac0ae29e52c676b10f57894ca204;
+    public string url;
 
     private int sequence;
     private string action;
@@ -22,7 +22,7 @@ public class DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495
     public DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(int sequence, string url, string action, int retryCount, int failureMode, List<string> keys, List<string> values, object context)
     {
         this.sequence = sequence;
-        DFRR28_cab1c0e59617ac0ae29e52c676b10f57894ca204 = url;
+        this.url = url;
         this.action = action;
         this.retryCount = retryCount;
         this.failureMode = failureMode;
@@ -31,25 +31,25 @@ public class DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495
         this.context = context;
     }
 
-    public int DFRR28_1491869c664ad4ce30e8612b6ecb289b157a5066() { return sequence; }
+    public int GetSequence() { return sequence; }
 
-    public string DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() { return action; }
+    public string GetAction() { return action; }
 
-    public int DFRR28_5661403a6e15a466c2c299b58c77174de0c425cb() { return retryCount; }
+    public int GetRetryCount() { return retryCount; }
 
-    public int DFRR28_e31b64726fe6ad3099d4b1abf9af07242b0d7c4f() { return failureMode; }
+    public int GetFailureMode() { return failureMode; }
 
-    public List<string> DFRR28_2d16164ca6d5344cc9542764d86478f205a86fd7() { return keys; }
+    public List<string> GetKeys() { return keys; }
 
-    public List<string> DFRR28_ca8b1122dcaf435e610665165ade21f8434889c6() { return values; }
+    public List<string> GetValues() { return values; }
 
-    public object DFRR28_ca8651eb6819295d0f11e99e5cd3d036869dd22e() { return context; }
+    public object GetContext() { return context; }
 
-    public int DFRR28_841e7ba56f1454f45ad3f1559d32c756ea94c585() { return status; }
+    public int GetStatus() { return status; }
 
-    public void DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(int value) { status = value; }
+    public void SetStatus(int value) { status = value; }
 
-    public bool DFRR28_3f00e6ba8c98f00513a87b5fce27bd2bb107472d() { return finished; }
+    public bool IsFinished() { return finished; }
 
-    public void DFRR28_b75c35ef5892e0c8a52356b369995c8ec1e242f9(bool value) { finished = value; }
+    public void SetFinished(bool value) { finished = value; }
 }

@@ -155,27 +155,27 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 
     // Asks for the player's data; the context says whether the reply reloads the player (the
     // player-data reply's handler takes it so).
-    public static void DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(object reload)
+    public static void RequestPlayerData(object reload)
     {
         DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), reload);
     }
 
     // Sends a saved value to the server (the request of this entry's own action).
-    public static void DFRR28_01f77285566fa124b9a217965018536bfd77c7c1(string value, object context)
+    public static void SendSavedValue(string value, object context)
     {
         System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
-        keys.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_01f77285566fa124b9a217965018536bfd77c7c1)));
+        keys.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendSavedValue)));
         values.Add(value);
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_01f77285566fa124b9a217965018536bfd77c7c1)), context, keys, values);
+        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendSavedValue)), context, keys, values);
     }
 
     // Sends a result (two numbers, a saved text and two flags) to the server.
-    public static void DFRR28_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(int first, int second, string text, bool flagA, bool flagB)
+    public static void SendResult(int first, int second, string text, bool flagA, bool flagB)
     {
         System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
-        string name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0));
+        string name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendResult));
         keys.Add(name); values.Add(string.Concat(first, "|", second, "|", text, "|", flagA ? 1 : 0, "|", flagB ? 1 : 0));
         DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(name, 0, keys, values);
     }

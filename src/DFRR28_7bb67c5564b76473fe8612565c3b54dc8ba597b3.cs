@@ -170,7 +170,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                         BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-                        GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        GameSession.ResetWindows();
                     }
                     if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()))
                     {
@@ -355,31 +355,31 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     {
         int failures = 0;
         int attempts = 0;
-        int retryCount = request.DFRR28_5661403a6e15a466c2c299b58c77174de0c425cb();
-        int failureMode = request.DFRR28_e31b64726fe6ad3099d4b1abf9af07242b0d7c4f();
+        int retryCount = request.GetRetryCount();
+        int failureMode = request.GetFailureMode();
         float startTime = Time.realtimeSinceStartup;
         // Each attempt gets 40 seconds. Unlike the queued path, startTime is reset before every
         // retry.
         int timeout = 40;
-        object context = request.DFRR28_ca8651eb6819295d0f11e99e5cd3d036869dd22e();
-        string action = request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286();
+        object context = request.GetContext();
+        string action = request.GetAction();
         // For these actions the keys and values are passed to a helper once, before the first
         // attempt, and not again on retries.
-        if (request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf() || request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f() || request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f() || request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.DFRR28_2d16164ca6d5344cc9542764d86478f205a86fd7(), request.DFRR28_ca8b1122dcaf435e610665165ade21f8434889c6());
+        if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.GetKeys(), request.GetValues());
         while (true)
         {
             // This is checked before every send, so a request made stale by a newer sequence ends
             // as a success without going to the network.
-            if (request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.DFRR28_1491869c664ad4ce30e8612b6ecb289b157a5066() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.DFRR28_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
+            if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
             {
-                request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
-                request.DFRR28_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
+                request.SetStatus(1);
+                request.SetFinished(true);
                 yield break;
             }
 
             yield return StartCoroutine(SendRequest(request, startTime, timeout));
-            int status = request.DFRR28_841e7ba56f1454f45ad3f1559d32c756ea94c585();
+            int status = request.GetStatus();
             if (status == 1)
             {
                 failures = 0;
@@ -398,8 +398,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 // In practice only failureMode 0 reaches this fatal branch.
                 if (failureMode == 0 || failures > 5)
                 {
-                    request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(-2);
-                    request.DFRR28_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
+                    request.SetStatus(-2);
+                    request.SetFinished(true);
                     Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
                     Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
                     yield break;
@@ -424,7 +424,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 {
                     BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                     BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-                    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    GameSession.ResetWindows();
                     GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                 }
 
@@ -442,7 +442,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
         // Completion is flagged on every exit that uses break. The fatal and stale-sequence exits
         // flag it themselves before returning.
-        request.DFRR28_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
+        request.SetFinished(true);
     }
 
     /// <summary>
@@ -451,8 +451,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     /// </summary>
     private IEnumerator SendRequest(DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495 request, float startTime, float timeout)
     {
-        List<String> keys = request.DFRR28_2d16164ca6d5344cc9542764d86478f205a86fd7();
-        List<String> values = request.DFRR28_ca8b1122dcaf435e610665165ade21f8434889c6();
+        List<String> keys = request.GetKeys();
+        List<String> values = request.GetValues();
         int i = 0;
         while (i < keys.Count)
         {
@@ -477,7 +477,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             i++;
         }
 
-        string requestUrl = request.DFRR28_cab1c0e59617ac0ae29e52c676b10f57894ca204;
+        string requestUrl = request.url;
         if (requestUrl.IndexOf("?", 0) > -1)
             requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         else
@@ -501,7 +501,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d2bf44cc317df730d40fc1aed236063fa5a96aff());
                 if (www != null)
                     www.Dispose();
-                request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(-2);
+                request.SetStatus(-2);
                 yield break;
             }
 
@@ -519,19 +519,19 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             www.Dispose();
         if (RuntimeServices.EqualityOperator((object) response.Key, (object) null) && RuntimeServices.EqualityOperator((object) response.Value, (object) null))
         {
-            request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(-2);
+            request.SetStatus(-2);
             yield break;
         }
 
-        if (request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.DFRR28_1491869c664ad4ce30e8612b6ecb289b157a5066() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.DFRR28_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
+        if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
         {
-            request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
-            request.DFRR28_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
+            request.SetStatus(1);
+            request.SetFinished(true);
             yield break;
         }
 
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(request.DFRR28_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286(), response, request.DFRR28_ca8651eb6819295d0f11e99e5cd3d036869dd22e());
-        request.DFRR28_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(request.GetAction(), response, request.GetContext());
+        request.SetStatus(1);
         yield break;
     }
 
@@ -542,7 +542,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void InventoryPopupResult(string blocked)
     {
         if (blocked == "1")
-            GameSession.DFRR28_775514236ff5fc9d1fc4b88fd03651b40bce92f3();
+            GameSession.OnRoundLost();
         else
             GameSession.DFRR28_e52f100927eb2aeb8145933df357a561039b7c4d();
     }

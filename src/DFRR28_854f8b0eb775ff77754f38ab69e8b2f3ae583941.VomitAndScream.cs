@@ -261,7 +261,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				// increment.
 				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
 				{
-					Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+					Difficulty.BeginRush(3);
 				}
 				// Called twice in a row with the same target, radius 30 and value, so each scream
 				// makes two calls.

@@ -187,7 +187,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 }
                 // This runs while spawnPoint is still active, because the spawn point is disabled
                 // right after.
-                Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(spawnPoint,spawned);
+                Difficulty.CopyTransformsRecursively(spawnPoint,spawned);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler5);
                 ((UnityEngine.Component)(spawnPoint)).gameObject.SetActive(false);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 67.25f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
@@ -250,7 +250,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             {
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = 78.75f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
                 // These two calls run back to back after the first wait, in this order.
-                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.ResetWindows();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 = 24;
                 GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 50 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552;

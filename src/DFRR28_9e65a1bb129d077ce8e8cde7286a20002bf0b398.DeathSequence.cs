@@ -8,12 +8,12 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
     /// Starts the death sequence for this player; pass is handed on unchanged to the coroutine,
     /// which does nothing unless it matches the expected value.
     /// </summary>
-    public virtual void DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4(object pass)
+    public virtual void StartDeathSequence(object pass)
     {
         DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 playerManager = this;
         // StartCoroutine_Auto runs the coroutine straight away up to its first yield, so
         // everything before the 3 second wait in the local-player branch happens within this call.
-        StartCoroutine_Auto(playerManager.DFRR28_860736cd40a3fb74ad6f5a17903bf909f9c0fa1b(pass));
+        StartCoroutine_Auto(playerManager.DeathRoutine(pass));
         DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a = (int)(84.25f + DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543);
     }
 
@@ -89,7 +89,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
     /// Death sequence: sound, ragdoll swap, optional loot, ragdoll push, kill bookkeeping, then a
     /// delayed local reset or a network notice for remote players.
     /// </summary>
-    private System.Collections.IEnumerator DFRR28_860736cd40a3fb74ad6f5a17903bf909f9c0fa1b(object pass)
+    private System.Collections.IEnumerator DeathRoutine(object pass)
     {
         float factor1 = 63.25f;
         float factor2 = -19.75f;
@@ -186,7 +186,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             }
             // Called while mainBody is still active, before it is disabled on the next lines, with
             // both the live body and the ragdoll passed in.
-            Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainBody, dead);
+            Difficulty.CopyTransformsRecursively(mainBody, dead);
             DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348 = 27.75f - DFRR28_3496018036011e371b9086842c6be8272d9b908c;
             mainBody.gameObject.SetActive(false);
             DFRR28_b23f12b4726facdae1505cc54ebf50672dbf5c3b = (int)(3 - DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb);
@@ -243,7 +243,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             {
                 yield return new WaitForSeconds((float) 3);
                 DFRR28_738c731468d9347c8b0a71d0849dbc0eb25aca80 = -17.5f;
-                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.ResetWindows();
                 DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 87 - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
                 GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 DFRR28_c11a63d15f353805dc51af25834ca65ed9c15c16 = 60.5f;

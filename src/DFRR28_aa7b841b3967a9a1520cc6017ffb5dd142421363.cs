@@ -15,13 +15,13 @@ public partial class DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363 : MonoBehav
     }
 
     // Whether it shows.
-    public virtual bool DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33()
+    public virtual bool IsShown()
     {
         return shown;
     }
 
     // Shows or hides it.
-    public virtual void DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(bool show)
+    public virtual void SetShown(bool show)
     {
         shown = show;
     }
@@ -29,6 +29,6 @@ public partial class DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363 : MonoBehav
     // The switch under the name the readable damage routine (CombatDamage) gives it.
     public virtual void Trigger(bool show)
     {
-        DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(show);
+        SetShown(show);
     }
 }

@@ -216,7 +216,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             }
             // The rush grows by 3 only while it is below 15, so repeated screams stop enlarging
             // it. Example: 14 becomes 17, and then later screams add nothing.
-            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+            if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.BeginRush(3);
             // The call is made twice with the same arguments.
             Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
             DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 = DFRR28_58fb755e1aada50bf120f8134402684702bf27a3 - DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;

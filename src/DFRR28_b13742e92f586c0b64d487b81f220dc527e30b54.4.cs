@@ -191,7 +191,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         .DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065
                     && Difficulty.rushSize < 15
                 )
-                    Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    Difficulty.BeginRush(3);
                 // The target alert is sent twice with the same arguments.
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
                     ajx.targetPlayer,

@@ -216,7 +216,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             else
             {
                 GUI.skin = GameSession.mainSkin;
-                GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                GameSession.DrawStatusLine();
             }
         }
     }
@@ -253,7 +253,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                 if ( (bool)player )
                 player.GetComponent<Rigidbody>().mass = 99999;
-                GameSession.DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+                GameSession.UnlockCursor();
                 SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
             }
         }
@@ -293,7 +293,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             // second to take effect.
             if ( afkCountdownCancelled )
             {
-                GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
+                GameSession.ShowNotice( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
                 afkCountdownCancelled = false;
                 yield break;
             }
@@ -303,14 +303,14 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             {
                 message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef() );
             }
-            GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( message , (object)3 );
+            GameSession.ShowNotice( message , (object)3 );
             yield return new WaitForSeconds(1);
             i--;
         }
         // Clears the countdown message before enlarging. The enlarge runs while
         // enlargeMinimapAFKVersion is still true, so the AFK-specific setup in the toggle method
         // applies.
-        GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8( string.Empty , (object)3 );
+        GameSession.ShowNotice( string.Empty , (object)3 );
         DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
         GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
         afkCountdownCancelled = false;
@@ -526,8 +526,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
         {
             areaCoordinateText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaX.ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e1a3b536806e1a4f2f1511f7024ecf0fff407941f() , areaY.ToString() );
             areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04c4e2fb81e44f71bdce9d08a0e8d5785b9e5c9bf();
-            if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-            DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
+            if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+            RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             // Each check below overrides the general lookup. They run in order, so the last match
             // wins. The check on the last flag replaces everything before it with the key-based
             // name.
@@ -535,82 +535,82 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
             if ( areaX == 1000 && areaY == 1000 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
             }
             if ( areaX == 1005 && areaY == 985 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
             }
             if ( areaX == 1012 && areaY == 1019 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
             }
             if ( areaX == 1029 && areaY == 1003 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
             }
             if ( areaX == 1054 && areaY == 987 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
             }
             if ( areaY == 2000 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
             }
             if ( areaY == 2001 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
             }
             if ( areaY == 2002 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
             }
             if ( areaY == 2003 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b52193bb479240ba485b82ae4c1a42d946148f65f();
                 // In this branch and the next, the rich presence text uses a different string from
                 // the one stored in areaTypeText.
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70e41f38dac7108e69792bda5f6536c8b5475330f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70e41f38dac7108e69792bda5f6536c8b5475330f();
             }
             if ( areaY == 2004 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9df937572e520abde38d4c2fb4bf528e763f3f93f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43a76a7db1efb49d1db0badf9412164869d55b09f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43a76a7db1efb49d1db0badf9412164869d55b09f();
             }
             if ( areaY == 2005 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
             }
             if ( areaY == 2006 )
             {
                 areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
             }
             if ( WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
             {
                 areaTypeText = ResolveAreaTypeText( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
-                if ( DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != (UnityEngine.Object)null && DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled )
-                DFRR28_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
+                if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
+                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             }
         }
     }

@@ -7,6 +7,6 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b
 
     public static void ShowMessage(string text, float seconds)
     {
-        GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds);
+        GameSession.ShowNotice(text, seconds);
     }
 }

@@ -373,7 +373,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				// rushSize reaches 15.
 				if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
 				{
-					Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+					Difficulty.BeginRush(3);
 				}
 				Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_9b3525e714280c8a3585693bb8aa609917a4fed9 = 65.5f;

@@ -187,7 +187,7 @@ public partial class DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : MonoBehav
         {
             // Called with -1 on every frame the condition holds, so it repeats until one of the
             // checked values moves out of range.
-            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+            Difficulty.BeginRush(-1);
         }
     }
 

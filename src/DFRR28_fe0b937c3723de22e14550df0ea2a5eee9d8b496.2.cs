@@ -162,7 +162,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// </summary>
     private static void DFRR28_b1433740faf7ef5bf833bd70b369937a4da77acf(bool state)
     {
-        global::DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_01f77285566fa124b9a217965018536bfd77c7c1(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), state);
+        global::DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), state);
         DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4 = 37f;
     }
 

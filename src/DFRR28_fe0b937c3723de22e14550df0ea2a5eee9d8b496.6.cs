@@ -262,7 +262,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // counters are exactly zero. Otherwise it falls through and waits for a later
                 // call.
                 if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 && DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 && DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0) {
-                    GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
+                    GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
                     DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = 40 - DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7;
                     // This flag gates the finish sequence. It is cleared before the return, so the
                     // sequence runs at most once per time the flag is set.

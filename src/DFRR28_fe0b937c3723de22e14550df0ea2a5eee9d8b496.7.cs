@@ -325,7 +325,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 21.5f + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610;
                         SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
                         DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value10;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)(DFRR28_296d83066a200ee34098d059a6a18e845ac63348 + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc);
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 - DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
@@ -389,7 +389,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // Going from 0.8 to 0.6 crosses 0.75. Going from 0.6 to 0.55 crosses
                         // nothing, so there is no warning.
                         if (!(healthFraction < 0.75f) && newHealthFraction < 0.75f || !(healthFraction < 0.5f) && newHealthFraction < 0.5f || !(healthFraction < 0.25f) && !(newHealthFraction >= 0.25f))
-                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object)true);
+                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = 29;
                         // Fires only on the hit that crosses below 25 percent, not on every hit
@@ -447,7 +447,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // flag and on the instance existing.
                         if (playerNum == 0 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null)
                             {
-                                DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(false);
+                                DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.SetShown(false);
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 69;
                             }
                     }

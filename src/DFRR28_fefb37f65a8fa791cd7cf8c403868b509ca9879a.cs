@@ -263,7 +263,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // Each scream can therefore push it up to 17 at most.
             if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
             {
-                Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                Difficulty.BeginRush(3);
             }
             // The horde call is issued twice with the same player and range of 30.
             Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(targetPlayer, 30f, DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);

@@ -238,7 +238,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = -28;
                 }
                 // Extra spawns are requested only while rushSize is below 15.
-                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15) Difficulty.BeginRush(3);
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_346de67997d8ef1a9627de18402161d41252015f - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);

@@ -194,7 +194,7 @@ public class DayCycle : MonoBehaviour
         DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
         // The HUD's icons are picked from the recorded time of day, so after it is recorded (before, they showed the
         // previous apply's time: none after the first).
-        GameSession.DFRR28_009f0e83a5d76a7360ca53b89d0e140f186530e0();
+        GameSession.PickTimeAndWeatherIcons();
         // The method is called by name at runtime. Renaming it on the target component breaks this
         // call without a compile error.
         UnityRuntimeServices.Invoke(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2, "DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(MonoBehaviour));

@@ -102,7 +102,7 @@ public partial class DeadPlayer
     private static class GameRules
     {
         public static bool PlayerModifierPowerup(int roll, KillShotData loot) { return Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(roll, loot); }
-        public static void DisableDeathParticles(Transform body, Transform corpse) { Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(body, corpse); }
+        public static void DisableDeathParticles(Transform body, Transform corpse) { Difficulty.CopyTransformsRecursively(body, corpse); }
     }
 
     /// <summary>The volume at a place and the sounds waiting to play (the barricade store's; other files name the game's
@@ -135,7 +135,7 @@ public partial class DeadPlayer
     /// <summary>GameSession's death steps for the local player.</summary>
     private static class RespawnHelper
     {
-        public static void ClearCameraFollow() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+        public static void ClearCameraFollow() { GameSession.ResetWindows(); }
         public static void EnableJoystick() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
     }
 

@@ -129,7 +129,7 @@ public partial class Difficulty : MonoBehaviour
     /// Recursively copies world position, rotation, active flag and material from src onto dst,
     /// matching children by name.
     /// </summary>
-    public static void DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(Transform src, Transform dst)
+    public static void CopyTransformsRecursively(Transform src, Transform dst)
     {
         // World-space values are written rather than local ones, so dst lands where src is even
         // when their parents differ.
@@ -162,7 +162,7 @@ public partial class Difficulty : MonoBehaviour
             Transform sc = src.Find(ds.name);
             if ((bool)sc)
             {
-                DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(sc, ds);
+                CopyTransformsRecursively(sc, ds);
             }
         }
     }
@@ -204,7 +204,7 @@ public partial class Difficulty : MonoBehaviour
     /// <summary>
     /// Deactivates the objects registered under mpnum.
     /// </summary>
-    public static void DFRR28_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(object mpnum)
+    public static void DeactivateRegistered(object mpnum)
     {
         float gravity = 118f;
         DisableMatching(mpnum);

@@ -158,7 +158,7 @@ public partial class Difficulty : MonoBehaviour
                         < 1
                     )
                     {
-                        DFRR28_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(
+                        DeactivateRegistered(
                             DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]
                         );
                         DFRR28_49c5d37042fece8ffe0a8b302ee486808f8f54c1();

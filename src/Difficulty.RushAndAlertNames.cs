@@ -41,7 +41,7 @@ public partial class Difficulty
 }
 
 // The names the readable siren and swing copies (part 08) give the enemy manager's clips, its rush
-// (_bd51e61a) and its alert of the enemies near a player (_4e0cd2de).
+// (BeginRush) and its alert of the enemies near a player (_4e0cd2de).
 public partial class Difficulty
 {
     public static string vomitAnimation { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
@@ -58,13 +58,13 @@ public partial class Difficulty
     public static string aniClip3 { get { return DFRR28_e54b082350495918979b03b57cc0891a169a9ead; } }
     public static string aniClip4 { get { return DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
     public static string aniClip5 { get { return DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
-    public static void IncreaseRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void IncreaseRush(int amount) { BeginRush(amount); }
     public static void SendRush(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
-    public static void AddRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
-    public static void AddToRush(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void AddRush(int amount) { BeginRush(amount); }
+    public static void AddToRush(int amount) { BeginRush(amount); }
     public static void CallNearby(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
     public static void AlertInRadius(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
-    public static void BeginLongStunSustain(int amount) { DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(amount); }
+    public static void BeginLongStunSustain(int amount) { BeginRush(amount); }
     public static void Reactive(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
     public static void AlertNearby(UnityEngine.GameObject player, float radius, int pnum) { DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, radius, pnum); }
 }

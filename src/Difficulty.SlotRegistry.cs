@@ -179,7 +179,7 @@ public partial class Difficulty
     }
 
     // Resets the registry, the drop table and the rush (pending and queued units) when a game starts.
-    public static void DFRR28_5e19f3080bfabc849241501ad28b36435449cb83()
+    public static void ResetForNewGame()
     {
         RemoveAll();
         DFRR28_2f967942d38f8da8fc51539b482132c9ee09a1e4();
@@ -195,7 +195,7 @@ public partial class Difficulty
 
     // Begins a rush of the given size (0: sized by the difficulty, -1: the pending units again): its
     // readable copy RushManager.BeginRush holds the steps.
-    public static void DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(int amount)
+    public static void BeginRush(int amount)
     {
         RushManager.BeginRush(amount);
     }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// EachFrame, the readable copy of the appearance _89fbceb5's fades (each frame's step, fade out and in, hide, show):
+// EachFrame, the readable copy of the appearance PlayerEffects' fades (each frame's step, fade out and in, hide, show):
 // its own fields, as the appearance holds them, and the detail pass it took.
 public partial class EachFrame
 {

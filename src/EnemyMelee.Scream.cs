@@ -154,7 +154,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // false, which keeps repeated screams from raising it without limit.
                 if (!WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && Difficulty.rushSize < 15)
                 {
-                    Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    Difficulty.BeginRush(3);
                 }
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(bbt.targetPlayer, 30f, bbt.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 171.75f;

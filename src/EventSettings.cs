@@ -316,7 +316,7 @@ public partial class EventSettings : MonoBehaviour
             // For example, a current value of 20 and a count of 3 give (20 + 10) * 3 / 6 = 15. The
             // result is rounded to the nearest int before it is applied.
             int a = Mathf.RoundToInt((Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c + 10) * (UnityBuiltins.parseFloat(DFRR28_b0e12499895cccd1d088a7b0dc5560997debf5a0) * 1.0F / 6.0F));
-            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(a);
+            Difficulty.BeginRush(a);
             DFRR28_d9ad351193dd8e114111675c6ce64b7a47fb2889 = (int)b;
             // rushSize is cleared only after the rescaled amount has been passed on, so a later
             // call with the same count does not apply the amount again.

@@ -47,10 +47,10 @@ public partial class GameGUI
     public static float singlePlayerOffTime;
 
     // The controls, GameSession's: button, caption button, text field, slider and labelled toggle.
-    public static bool DrawButton(Vector3 size, string caption) { return GameSession.DFRR28_8a4ba413f6fb7035fe3dfb60167060a35e24fcd1(size, caption); }
-    public static bool DrawValueButton(Vector3 size, string label, string caption) { return GameSession.DFRR28_aa8809b36969727844a224123bfd0d49e23553c2(size, label, caption); }
-    public static string DrawTextField(Vector3 size, string label, string text, int maxLength) { return GameSession.DFRR28_07a45be2f4364a0a8547289b63fd951c482e6d7e(size, label, text, maxLength); }
-    public static float DrawSlider(Vector3 size, string label, float value, float minValue, float maxValue) { return GameSession.DFRR28_d0d58a3a2f605087202dd5eb5194957229c8fe80(size, label, value, minValue, maxValue); }
+    public static bool DrawButton(Vector3 size, string caption) { return GameSession.CenteredButton(size, caption); }
+    public static bool DrawValueButton(Vector3 size, string label, string caption) { return GameSession.LabeledButton(size, label, caption); }
+    public static string DrawTextField(Vector3 size, string label, string text, int maxLength) { return GameSession.LabeledTextField(size, label, text, maxLength); }
+    public static float DrawSlider(Vector3 size, string label, float value, float minValue, float maxValue) { return GameSession.LabeledSlider(size, label, value, minValue, maxValue); }
     public static bool DrawToggle(Vector3 size, string label, bool value) { return GameSession.LabeledToggle(size, label, value); }
 
     // The savers: GameSession's (sync, frame cap, volume) and the HUD's (backpack, HUD).
@@ -63,10 +63,10 @@ public partial class GameGUI
     public static void SetMultiplayerOption(bool on) { PrefsStore.SaveSetting(Strings.MultiplayerOptionKey(), on); }
 
     // The close pair: the window reset (back to the game), or the reset and the main menu again.
-    public static void ResumeGame() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+    public static void ResumeGame() { GameSession.ResetWindows(); }
     public static void ShowTitleScreen()
     {
-        GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        GameSession.ResetWindows();
         GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
     }
 
@@ -77,7 +77,7 @@ public partial class GameGUI
     public static void DrawTitleOptions() { MenuScript.menuStatus = 1; }
 
     // The session's bottom status line, drawn over the windows (as GameSession's windows end).
-    public static void DrawOverlay() { GameSession.DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f(); }
+    public static void DrawOverlay() { GameSession.DrawStatusLine(); }
 
     // The saved values of the session (AccountPrefs, where GameSession's options save theirs).
     private static class PrefsStore

@@ -38,7 +38,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Opens the chat. It marks the box open, freezes the player, shows the cursor and empties the
     /// stored text. The text is cleared only here, so after closing it stays until the next open.
     /// </summary>
-    public static void DFRR28_d87fd7b13a03c2b68293d3ebb3bac55654ec391b()
+    public static void OpenChat()
     {
         float firstValue = (float)111.25;
         // The box is drawn only while this is 1.
@@ -49,7 +49,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // The very large mass makes the player hard to push while typing. Closing sets it back to
         // 20. Nothing happens when there is no player or no Rigidbody.
         if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
-        DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+        UnlockCursor();
         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 25;
         DFRR28_92551b508eb0ab2874b538570a6d28851d531eec = string.Empty;
         DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf + DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110;
@@ -90,7 +90,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Closes the chat. The draw flag is cleared first, so the box stops drawing even when the
     /// player is not restored.
     /// </summary>
-    public static void DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b()
+    public static void CloseChat()
     {
         DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c = 0;
         DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)((float)98.5 - DFRR28_d563f1285abaae13e60662eeab606201981373fa);
@@ -99,7 +99,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             // This resets the mass to a fixed 20, not to whatever it was before opening.
             if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)20;
-            DFRR28_f31cee211d91eba1c2a151456879bbfed1efe561();
+            LockCursor();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 - DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f;
         }
     }
@@ -138,7 +138,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// <summary>
     /// Hides the cursor and marks it locked, but only once the player's component has been found.
     /// </summary>
-    public static void DFRR28_f31cee211d91eba1c2a151456879bbfed1efe561()
+    public static void LockCursor()
     {
         // The component is looked up once and kept. The found-flag becomes true only on success,
         // so until then the cursor stays visible.
@@ -185,7 +185,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// <summary>
     /// Shows the cursor and clears the locked flag that the method above sets.
     /// </summary>
-    public static void DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841()
+    public static void UnlockCursor()
     {
         float firstValue = (float)116.25;
         UnityEngine.Screen.showCursor = true;
@@ -221,7 +221,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// close reads 1. IMGUI can call this several times per frame, so the key checks below use
     /// latches to act once per press.
     /// </summary>
-    public static void DFRR28_778640c386bd6a0d47d586d38650c37126380404()
+    public static void DrawChatBox()
     {
         float firstValue = (float)84.5;
         float secondValue = (float)-28.25;
@@ -269,7 +269,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // missing or its playerChatUI is off. The box closes in either case.
             if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Return)) {
                 if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance || !DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
-                DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+                CloseChat();
                 DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 8.5f + DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
             }
             UnityEngine.GUI.enabled = true;
@@ -282,7 +282,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // are released.
             if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape) || UnityEngine.Input.GetKey(UnityEngine.KeyCode.F1)) {
                 if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1) {
-                    DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+                    CloseChat();
                     DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = 15;
                     BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
                     DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)((float)57.25 - DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843);
@@ -298,7 +298,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
                 UnityEngine.Input.GetKey(UnityEngine.KeyCode.BackQuote) ||
                 UnityEngine.Input.GetKey(UnityEngine.KeyCode.Return)) {
                 if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c) {
-                    DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+                    CloseChat();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 10 + DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8;
                     BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 63;
@@ -310,7 +310,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // A mouse press outside the box rectangle closes the box and sends any stored text.
             // Closing does not clear the text, so the send still uses it.
             if (UnityEngine.Event.current.type == UnityEngine.EventType.MouseDown) if (!new UnityEngine.Rect(UnityEngine.Screen.width - 260, UnityEngine.Screen.height - 38, 260, 30).Contains(UnityEngine.Event.current.mousePosition)) {
-                    DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+                    CloseChat();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3;
                     if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance || !DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
                 }

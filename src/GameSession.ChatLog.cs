@@ -275,7 +275,7 @@ public partial class GameSession : MonoBehaviour  {
         // This condition is checked last and so takes priority over every quality level. The null
         // check on the instance comes before the method call, so a missing instance skips the
         // check instead of throwing.
-        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && ((Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (Object)null) && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33())
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && ((Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (Object)null) && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.IsShown())
         {
             statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
             DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)valueD;

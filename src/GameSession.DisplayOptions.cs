@@ -222,7 +222,7 @@ public partial class GameSession : MonoBehaviour
     /// This opens the panel. The flag set at the end makes repeat calls no-ops until something else
     /// clears it.
     /// </summary>
-    public static void DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d()
+    public static void OpenInstructions()
     {
         float value = -42.75f;
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
@@ -232,7 +232,7 @@ public partial class GameSession : MonoBehaviour
             // The mass is raised here and is not restored in this method.
             if ((null != player) && (null != player.GetComponent<Rigidbody>()))
                 player.GetComponent<Rigidbody>().mass = (float)99999;
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)value;
             // The counter call with 1 happens only when this flag is false.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -280,7 +280,7 @@ public partial class GameSession : MonoBehaviour
     /// This draws the instructions panel while the state field is 1. GUI.Box, DrawTexture and
     /// Button are only valid during OnGUI, so this must be called from there.
     /// </summary>
-    public static void DFRR28_e3dddb5063a519bf00fe362a12b49b62da79b3f6()
+    public static void DrawInstructions()
     {
         float value = 125.75f;
         if (DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 1)
@@ -305,7 +305,7 @@ public partial class GameSession : MonoBehaviour
                     // method runs.
                     if (DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3)
                     {
-                        DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        ResetWindows();
                         DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                         DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = -14.75f;
                     }
@@ -314,7 +314,7 @@ public partial class GameSession : MonoBehaviour
                         BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
-                        DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        ResetWindows();
                         DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0;
                     }
                 }
@@ -330,7 +330,7 @@ public partial class GameSession : MonoBehaviour
                     {
                         if (DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3)
                         {
-                            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                            ResetWindows();
                             DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 27f;
                             DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                             DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)(59f - DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c);
@@ -340,7 +340,7 @@ public partial class GameSession : MonoBehaviour
                             BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = 65;
-                            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                            ResetWindows();
                             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = 111;
                         }
                         BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
@@ -359,7 +359,7 @@ public partial class GameSession : MonoBehaviour
             // While the panel is up and this flag is false, this runs on every GUI pass, not once
             // per frame.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                DrawStatusLine();
         }
     }
 }

@@ -143,7 +143,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // skipped but the level is still recorded as finished.
             if ((((bool) (player))) && (((bool) (player.GetComponent<UnityEngine.Rigidbody>()))))
                 player.GetComponent<UnityEngine.Rigidbody>().mass = ((float) (99999));
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 86 + DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
             // The outcome is signalled only when this static flag on the other class is false. The
             // local done flag is still set either way, so a skipped signal is not retried by a
@@ -193,7 +193,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
             if ((((bool) (player))) && (((bool) (player.GetComponent<UnityEngine.Rigidbody>()))))
                 player.GetComponent<UnityEngine.Rigidbody>().mass = ((float) (99999));
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 86.25f + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));

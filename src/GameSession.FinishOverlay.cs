@@ -28,7 +28,7 @@ public partial class GameSession : MonoBehaviour
             // Unity's null check also skips a destroyed player. A missing player or Rigidbody
             // skips only the pinning, and the rest still runs.
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 19.5f;
             // Shows the overlay only when that flag is false, so a second one is not stacked.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);

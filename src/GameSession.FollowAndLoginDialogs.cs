@@ -5,7 +5,7 @@ public partial class GameSession : MonoBehaviour {
     /// Opens the follow dialog. The flag checked below makes repeat calls do nothing while a dialog
     /// is already open, so it is safe to call every frame.
     /// </summary>
-    public static void DFRR28_5f7a77e3004a72b3c639a2913cdb5a741428e47c() {
+    public static void OpenFollowDialog() {
         float offset = 173f;
 
         // Only the first call does anything. The flag is set further down, after the player is
@@ -20,7 +20,7 @@ public partial class GameSession : MonoBehaviour {
 
             // Runs before the dialog state is set, so anything it resets cannot wipe out the
             // values assigned below.
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)(0 + offset);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
@@ -70,7 +70,7 @@ public partial class GameSession : MonoBehaviour {
     /// Draws the follow dialog on every GUI pass while its state is 1. IMGUI keeps no widgets
     /// between passes, so every control is rebuilt each call.
     /// </summary>
-    public static void DFRR28_9b95c6975a235edf4fe6ca2df903254d368417ae() {
+    public static void DrawFollowDialog() {
         float def = 0.5f;
         float pos = 84.25f;
         float constVal = 41.5f;
@@ -147,7 +147,7 @@ public partial class GameSession : MonoBehaviour {
                 // then closed.
                 MPScript.SetInstanceFollow(DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6);
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)def;
-                DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                ResetWindows();
                 DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)pos;
             }
 
@@ -162,7 +162,7 @@ public partial class GameSession : MonoBehaviour {
                 if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad
                     && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
                 {
-                    DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    ResetWindows();
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 64.25f;
                     BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
                     DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 87 - DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a;
@@ -176,7 +176,7 @@ public partial class GameSession : MonoBehaviour {
             // F2 uses its own latch with the same rule: it acts once per press and re-arms only
             // when F2 is let go.
             if (Input.GetKey(KeyCode.F2) && !BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d) {
-                DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                ResetWindows();
                 DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)constVal;
                 BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
                 DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(48.25f + DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);
@@ -189,7 +189,7 @@ public partial class GameSession : MonoBehaviour {
             // The status line is drawn only when this flag is off. It is drawn last, so it sits on
             // top of the dialog.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                DrawStatusLine();
         }
     }
 
@@ -213,7 +213,7 @@ public partial class GameSession : MonoBehaviour {
     /// Draws the bottom status line. It changes the shared GUI.color and the label alignment of the
     /// global skin, so both must be put back before the method returns.
     /// </summary>
-    public static void DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f() {
+    public static void DrawStatusLine() {
         float val1 = 65.25f;
         float val2 = 13f;
         float val3 = 55.25f;
@@ -276,13 +276,13 @@ public partial class GameSession : MonoBehaviour {
     /// Opens the login dialog. It uses the same one-shot guard and player freeze as the other
     /// dialogs.
     /// </summary>
-    public static void DFRR28_c49c4f3b2ef9fe3ccecf2b89f80d94c22dbbd16f() {
+    public static void OpenLoginDialog() {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
             GameObject player0 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if (player0 && player0.GetComponent<Rigidbody>())
                 player0.GetComponent<Rigidbody>().mass = 99999f;
 
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 31f;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -334,7 +334,7 @@ public partial class GameSession : MonoBehaviour {
     /// Draws the login window, 300x240 and centred. On a 1920x1080 screen it starts at (810, 420).
     /// The integer half of the screen size is taken before the float half-size is subtracted.
     /// </summary>
-    public static void DFRR28_b1da7e9bb7bd8cf86ef50c63a2f4deb09e20945f() {
+    public static void DrawLoginWindow() {
         float newPos = -17.75f;
         float wWidth = 300;
         float wHeight = 240;
@@ -448,7 +448,7 @@ public partial class GameSession : MonoBehaviour {
     /// Opens the message popup. The one-shot guard means a message that arrives while any dialog is
     /// open is dropped, not queued.
     /// </summary>
-    public static void DFRR28_86d385b5bf3806c30361ff18006ea49c82b0b6f9(object message) {
+    public static void OpenMessagePopup(object message) {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
             GameObject player0 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 111.25f;
@@ -458,7 +458,7 @@ public partial class GameSession : MonoBehaviour {
             if (player0 && player0.GetComponent<Rigidbody>())
                 player0.GetComponent<Rigidbody>().mass = 99999f;
 
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 17f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)

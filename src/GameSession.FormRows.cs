@@ -50,7 +50,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Draws one row holding a single button between flexible spaces and returns whether it was
     /// clicked this event. Unlike the other row helpers it leaves label alignment unchanged.
     /// </summary>
-    public static bool DFRR28_8a4ba413f6fb7035fe3dfb60167060a35e24fcd1(UnityEngine.Vector3 size, string caption)
+    public static bool CenteredButton(UnityEngine.Vector3 size, string caption)
     {
         UnityEngine.GUILayout.BeginHorizontal(new UnityEngine.GUILayoutOption[] {UnityEngine.GUILayout.Height(size.y), UnityEngine.GUILayout.MaxHeight(size.y), UnityEngine.GUILayout.MaxWidth(size.x)});
         DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)(62.25f - DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39);
@@ -98,7 +98,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Draws one row with a left-aligned label in the left two thirds and a button in the right
     /// third, and returns whether the button was clicked this event.
     /// </summary>
-    public static bool DFRR28_aa8809b36969727844a224123bfd0d49e23553c2(UnityEngine.Vector3 size, string label, string caption)
+    public static bool LabeledButton(UnityEngine.Vector3 size, string label, string caption)
     {
         // This sets the shared skin's label alignment and never restores it, so every later
         // GUI.skin.label draw in the same skin is left-aligned too.
@@ -177,7 +177,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// field's text after this event's edits. The caller must store the result and pass it back as
     /// text next frame, or typing is lost.
     /// </summary>
-    public static string DFRR28_07a45be2f4364a0a8547289b63fd951c482e6d7e(UnityEngine.Vector3 size, string label, string text, int maxLength)
+    public static string LabeledTextField(UnityEngine.Vector3 size, string label, string text, int maxLength)
     {
         float seedE = 12.75f;
         float seedG = 73f;
@@ -243,7 +243,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// value after this event. The caller must feed the result back as value next frame for the
     /// slider to move.
     /// </summary>
-    public static float DFRR28_d0d58a3a2f605087202dd5eb5194957229c8fe80(UnityEngine.Vector3 size, string label, float value, float minValue, float maxValue)
+    public static float LabeledSlider(UnityEngine.Vector3 size, string label, float value, float minValue, float maxValue)
     {
         float seedE = 92.25f;
         float seedG = -8.25f;

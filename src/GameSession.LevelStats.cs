@@ -43,7 +43,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	/// whose state holds the special marker, it also checks collected amounts against a required
 	/// value.
 	/// </summary>
-	public static void DFRR28_a3b3512450619fe3a85c232339b3fb8b14967970()
+	public static void CountEmptySlots()
 	{
 		float valueA = 70.75f;
 		float valueB = 2.75f;
@@ -319,11 +319,11 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	/// Handles a lost round. It pins the cached player body in place, then raises the state flags
 	/// at the end.
 	/// </summary>
-	public static void DFRR28_775514236ff5fc9d1fc4b88fd03651b40bce92f3()
+	public static void OnRoundLost()
 	{
 		float valueA = 101.75f;
 		float valueB = -23.25f;
-		DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+		ResetWindows();
 		DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(valueA);
 		UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(valueB);
@@ -337,7 +337,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			player.GetComponent<UnityEngine.Rigidbody>().mass = (float)(99999);
 		}
 
-		DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+		UnlockCursor();
 		DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)((DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351) - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
 		// The call with the key and the value 1 runs only while that flag is false.
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));

@@ -6,7 +6,7 @@ using UnityEngine;
 // through the HUD's OpenPauseMenu). Written from those callers: its buttons lead back to the game (the
 // window reset, captioned as the windows' close buttons) and to those windows, each captioned with its
 // window's title and opened as the game opens it (the options and the instructions by their openers
-// _ae192caa and _7bf55669 after the reset, the instructions marked as opened from the menu).
+// _ae192caa and OpenInstructions after the reset, the instructions marked as opened from the menu).
 public partial class GameSession
 {
     // The locks the options window (GameGUI) honours: offline play, a fixed instance, a restricted
@@ -34,11 +34,11 @@ public partial class GameSession
         DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42();
         GameGUI.DrawOptionsMenu();
         MenuScript.OnGUI();
-        DFRR28_c81a790191a76be9e3fefadc4634ba099fc034db();
+        DrawPopupBlockedDialog();
         DFRR28_a2ebb7f54b4dc6ad8656de5ead2adb9396e3d628();
-        DFRR28_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2();
-        DFRR28_b1da7e9bb7bd8cf86ef50c63a2f4deb09e20945f();
-        DFRR28_9b95c6975a235edf4fe6ca2df903254d368417ae();
+        DrawMessageBox();
+        DrawLoginWindow();
+        DrawFollowDialog();
     }
 
     public static void DrawMainMenu()
@@ -50,18 +50,18 @@ public partial class GameSession
         GUI.Box(new Rect(x - 10, y - 10, 220, 210), string.Empty);
         if (GUI.Button(new Rect(x, y, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
         {
-            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            ResetWindows();
             return;
         }
         if (GUI.Button(new Rect(x, y + 50, 200, 40), Strings.OptionsTitle()))
         {
-            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            ResetWindows();
             DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94();
         }
         if (GUI.Button(new Rect(x, y + 100, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
         {
-            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
-            DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
+            ResetWindows();
+            OpenInstructions();
             DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
         }
         if (GUI.Button(new Rect(x, y + 150, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))

@@ -14,7 +14,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             // A very large mass keeps the player's rigidbody from being pushed while the map is
             // open. Both null checks are needed: the player may be absent, or have no Rigidbody.
             if ((bool)(UnityEngine.Object)player && (bool)(UnityEngine.Object)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 24 + DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
             // Marks the map as open. It is set before any marker placement, so the placement steps

@@ -22,7 +22,7 @@ public partial class GameSession : MonoBehaviour
 	/// readable texture and passes it to the minimap and the preview surface. Scene state it
 	/// changes (player object, sun, quality level) is put back after the single yield.
 	/// </summary>
-	public static IEnumerator DFRR28_527a6ae59c324dc46e9eb30c2c3a48542fb34131()
+	public static IEnumerator RenderCourseMap()
 	{
 		float scratchA = 71.5f;
 		float scratchB = (float) 47.75f;

@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class GameSession : MonoBehaviour
 {
 	// Draws the full-size map window with its controls, markers and legend.
-	public static void DFRR28_ca730e8eec7d4b62e5b66a93a512fc2eef8a869b()
+	public static void DrawMapWindow()
 	{
 		if (DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1)
 		{
@@ -62,12 +62,12 @@ public partial class GameSession : MonoBehaviour
 				}
 				if (DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e == true)
 				{
-					DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					ResetWindows();
 					DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
 				}
 				else
 				{
-					DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					ResetWindows();
 				}
 			}
 
@@ -285,7 +285,7 @@ public partial class GameSession : MonoBehaviour
 			// again on every frame. It is cleared only once both keys are released.
 			if (closeKeyHeld && !BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
 			{
-				DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				ResetWindows();
 				DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
 				if (!DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled)
 				{
@@ -304,7 +304,7 @@ public partial class GameSession : MonoBehaviour
 			}
 
 			if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-				DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+				DrawStatusLine();
 		}
 		else if (DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741)
 		{

@@ -8,7 +8,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// is 35 px in from the left edge, and Cancel starts at offset 165 so its 100 px width also
     /// leaves 35 px on the right.
     /// </summary>
-    public static void DFRR28_c81a790191a76be9e3fefadc4634ba099fc034db()
+    public static void DrawPopupBlockedDialog()
     {
         float firstValue = new float();
         float secondValue = new float();
@@ -31,7 +31,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
-                    DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    ResetWindows();
                     BarricadeStore.DFRR28_2107db85e3b6f77636519bd8f6af9095bce61d43();
                     DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = ((int)secondValue);
                 }
@@ -53,7 +53,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = ((int)(8f - DFRR28_3887b02182cc111acb73ea4d20c95695a997e626));
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                DrawStatusLine();
             }
         }
     }
@@ -64,7 +64,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // next method appear.
         if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
         {
-            DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            ResetWindows();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)120;
             gameObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = ((int)(54.75f - DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8));
@@ -76,7 +76,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
                 // place while the inventory window opens.
                 gameObject.GetComponent<UnityEngine.Rigidbody>().mass = 99999;
             }
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = (DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
@@ -119,7 +119,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (float)146;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                DrawStatusLine();
             }
         }
     }
@@ -135,7 +135,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             {
                 gameObject.GetComponent<UnityEngine.Rigidbody>().mass = 99999;
             }
-            DFRR28_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            UnlockCursor();
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
@@ -152,7 +152,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Shows the 300x100 loading notice for as long as its flag is 1. It has no buttons, so it
     /// closes only when that flag is changed.
     /// </summary>
-    public static void DFRR28_bb8604b19c87ccf53f4fd4421adf979ec8bfe81d()
+    public static void DrawLoadingNotice()
     {
         if (DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d == 1)
         {
@@ -161,7 +161,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 56;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                DrawStatusLine();
             }
         }
     }

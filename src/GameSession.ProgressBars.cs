@@ -217,7 +217,7 @@ public partial class GameSession : MonoBehaviour
     /// Draws the message box only while the flag equals exactly 1. Any other value, including 0,
     /// draws nothing.
     /// </summary>
-    public static void DFRR28_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2()
+    public static void DrawMessageBox()
     {
         float scratch = -4.25f;
         // The box is 300 x 200 px and centred. On a 1920 x 1080 screen it starts at (810, 440).

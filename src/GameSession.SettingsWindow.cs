@@ -454,7 +454,7 @@ public partial class GameSession : MonoBehaviour {
 				// A press has effect only while Block_disable is 0. Otherwise the click is
 				// consumed and nothing happens.
 				if (Block_disable == 0){
-					DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					ResetWindows();
 					Line_row = (int)(83.75f + (Option_option_amount));
 
 					// The options panel is closed only if it was open. The closing call runs once,
@@ -486,7 +486,7 @@ public partial class GameSession : MonoBehaviour {
 		// the key is released and the flag is cleared in the else branch. Nothing fires while
 		// Window_progress is not 0.
 		if (BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad == false && Window_progress == 0) {
-					DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					ResetWindows();
 					Column_height = (int)temp737;
 					// The latch is set before any further action, so later frames with the key
 					// still held skip this block.
@@ -511,7 +511,7 @@ public partial class GameSession : MonoBehaviour {
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
 			// This runs on every call while the flag it tests is false, whether or not the window
 			// is shown.
-			DFRR28_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+			DrawStatusLine();
 		}
    	}
 	}

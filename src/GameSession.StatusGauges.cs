@@ -9,7 +9,7 @@ public partial class GameSession : MonoBehaviour
     /// overlap its neighbour. Every band test uses a strict "&lt;", so a value of exactly 75 stays
     /// green.
     /// </summary>
-    public static void DFRR28_c88b82ab3bf5d039b5b830f7ea3f925c7e0cc70a()
+    public static void DrawStatusRow()
     {
         float initialOffset = 144.25f;
         float criticalOffset = 148f;
@@ -281,7 +281,7 @@ public partial class GameSession : MonoBehaviour
     /// Draws the rush gauge beside the minimap. Its colours run opposite to the status gauges: a
     /// full rush is red and a low one is green.
     /// </summary>
-    public static void DFRR28_5d0052aebbc514e473b4b56f296fc8a7ddc94d12()
+    public static void DrawRushGauge()
     {
         float fullOffset = 60f;
         float lowOffset = -91.5f;

@@ -12,7 +12,7 @@ public partial class GameSession
 
     // A timed notice: the console line at the bottom of the screen, shown for twice the given seconds and
     // fading over the last two, whose readable copy (the same two object arguments) is MonsterAtkBasic's.
-    public static void DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(object text, object seconds)
+    public static void ShowNotice(object text, object seconds)
     {
         MonsterAtkBasic.ShowMessage(text, seconds);
     }
@@ -20,7 +20,7 @@ public partial class GameSession
     // A line a character in the given slot says: shown over it (the overhead texts OnGUI draws) while
     // its timer is above zero. The speaker waits until the timer is two seconds past zero to say the
     // next line.
-    public static void DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(int playerNum, string line)
+    public static void SayLine(int playerNum, string line)
     {
         DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[playerNum] = line;
         DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] = 4f;
@@ -30,7 +30,7 @@ public partial class GameSession
     // their own state): each opener's state back to 0, the open-window mark off (as the forfeit
     // countdown's cancel clears it, also in the saved value), the player free to move again (mass 20,
     // as the chat's close sets it) and the cursor hidden again.
-    public static void DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578()
+    public static void ResetWindows()
     {
         DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
         DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
@@ -49,7 +49,7 @@ public partial class GameSession
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
         GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
-        DFRR28_f31cee211d91eba1c2a151456879bbfed1efe561();
+        LockCursor();
     }
 
     // The session's start (the main loop's Start, once it has the multiplayer client): no window open,
@@ -57,14 +57,14 @@ public partial class GameSession
     // saved HUD choices), and the instructions: shown until they are closed once (their close
     // saves 1 under their key and sets the started flag the frame-rate check and the main loop wait
     // for), so a start after that reads the saved 1 back into the flag instead.
-    public static void DFRR28_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977()
+    public static void StartSession()
     {
-        DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        ResetWindows();
         HUDManager.SetupHUD();
         bool seen = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1;
         BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = seen ? 1 : 0;
         if (!seen)
-            DFRR28_7bf5566917a2c80f2b45acea950f409abfecb70d();
+            OpenInstructions();
     }
 
     // The level setup's second reset before placing the player, after the window reset: the black screen's start
@@ -81,7 +81,7 @@ public partial class GameSession
     public static void DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501(); }
     public static void DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620() { Bank_display_7_segment.After(); }
 
-    // The screen's fade, under the names the enemy body (EnemyRoot) and the look (_89fbceb5) fade
+    // The screen's fade, under the names the enemy body (EnemyRoot) and the look (PlayerEffects) fade
     // themselves by: in once a level has loaded (from black, at 2 a second), out on a death or an area
     // change (to black); the HUD draws its black texture at this alpha (HUDManager.DrawFadeOverlay).
     public static float screenFadeStart = -1f;
@@ -144,7 +144,7 @@ public partial class GameSession
     }
 
     // The HUD key (TPSController): hides the HUD, or shows it again (the HUD's drawing stops while hideHud is set).
-    public static void DFRR28_4c53faaaddf50a52cd81de35f38d091d2b0a77b0(bool hide)
+    public static void ToggleHud(bool hide)
     {
         hideHud = hide;
     }

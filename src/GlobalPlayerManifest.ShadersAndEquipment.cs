@@ -124,7 +124,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     public static Shader DFRR28_2300cf3c9245c6260dddcf3c14d6719b4c608e0c;
     public static Shader DFRR28_cb42137d5142fcc754a960b01e65ab9fcbe815c8;
 
-    // A part object and a material by name (the avatar's dressing, _89fbceb5), as GetObject and GetMaterial.
+    // A part object and a material by name (the avatar's dressing, PlayerEffects), as GetObject and GetMaterial.
     public GameObject DFRR28_02453937a24f5667348a51d3c76587383ccccc10(string name)
     {
         return GetObject(name) as GameObject;

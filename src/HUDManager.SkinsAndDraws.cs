@@ -142,7 +142,7 @@ public partial class HUDManager : MonoBehaviour
         if (showBigMap) mapCamera.pixelRect = new Rect(0f, 0f, Screen.width, Screen.height);
         GameSession.DFRR28_b939ad4ca6c3cdfe4cdc91f7342c5ff268af96a8();
         GameSession.DFRR28_f16493ca04eeb2c18949a9acd365b5239d18cd39();
-        GameSession.DFRR28_ca730e8eec7d4b62e5b66a93a512fc2eef8a869b();
+        GameSession.DrawMapWindow();
     }
 
     // The crosshair: GameSession's, in the crosshair editor's colour and size at the aim point.
@@ -155,8 +155,8 @@ public partial class HUDManager : MonoBehaviour
 
     // The status gauges (health, hunger, the extra stat and the inventory) are GameSession's row; the
     // food bar is its rush gauge beside the minimap.
-    public static void DrawHealthBar() { GameSession.DFRR28_c88b82ab3bf5d039b5b830f7ea3f925c7e0cc70a(); }
-    public static void DrawFoodBar() { GameSession.DFRR28_5d0052aebbc514e473b4b56f296fc8a7ddc94d12(); }
+    public static void DrawHealthBar() { GameSession.DrawStatusRow(); }
+    public static void DrawFoodBar() { GameSession.DrawRushGauge(); }
     public static void DrawBackpack() { if (!hideBackpack) DrawIcon(hudBackpack, Screen.width - 74f, Screen.height - 74f); }
     public static void DrawInventory() { DrawIcon(inventoryOpen == 1 ? hudBagHighlighted : hudBag, Screen.width - 42f, Screen.height - 74f); }
 
@@ -177,14 +177,14 @@ public partial class HUDManager : MonoBehaviour
 
     public static void DrawFogOverlay() { if (fogScreenOverlay && mapOpen == 0) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fogScreenOverlay); }
     // The instructions window (GameSession's; its opener marks it open).
-    public static void DrawInstructions() { GameSession.DFRR28_e3dddb5063a519bf00fe362a12b49b62da79b3f6(); }
+    public static void DrawInstructions() { GameSession.DrawInstructions(); }
     public static void DrawDeathScreen(Texture black) { if (black && hudSkull && dialogState == 2) { GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black); DrawIcon(hudSkull, screenCenterX - hudSkull.width / 2, screenCenterY - hudSkull.height / 2); } }
     // The loading notice and GameSession's dialogs (popup blocked, the single-button dialog, the
     // message box, login, follow): each draws only while its opener has marked it open.
     public static void DrawLoadingScreen(Texture black)
     {
         if (black && menuState == 2) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), black);
-        GameSession.DFRR28_bb8604b19c87ccf53f4fd4421adf979ec8bfe81d();
+        GameSession.DrawLoadingNotice();
     }
     // GameSession's screen fade: the black texture over the game at the fade's alpha.
     public static void DrawFadeOverlay(Texture black)
@@ -246,7 +246,7 @@ public partial class HUDManager : MonoBehaviour
     public static void DrawNotifications() { GameSession.DFRR28_fd6c7ba3b35fa34338ad227bb4e8561929973f33(); }
     public static void DrawKillFeed() { GameSession.DFRR28_386a3f044fbf2b72fd5e3c772aa20ba76e618990(); }
     public static void DrawScore() { GameSession.DFRR28_d5d593e5edc69a62b49619ac88bd807d17464a91(); }
-    public static void DrawChat() { GameSession.DFRR28_778640c386bd6a0d47d586d38650c37126380404(); }
+    public static void DrawChat() { GameSession.DrawChatBox(); }
     // A second after a hit (GameSession's hit mark) the blood overlay has faded out.
     public static void DrawBloodOverlay(Texture blood)
     {

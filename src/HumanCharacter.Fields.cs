@@ -99,7 +99,7 @@ public partial class HumanCharacter
     private static class LootHelper
     {
         public static bool RollLoot(int roll, LootInfo loot) { return Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(roll, loot); }
-        public static void CopyPose(Transform body, Transform ragdoll) { Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(body, ragdoll); }
+        public static void CopyPose(Transform body, Transform ragdoll) { Difficulty.CopyTransformsRecursively(body, ragdoll); }
     }
 
     /// <summary>The volume at a place and the sounds waiting to play (the barricade store's).</summary>
@@ -126,7 +126,7 @@ public partial class HumanCharacter
     /// <summary>GameSession's death steps for the local player.</summary>
     private static class GameHud
     {
-        public static void ShowDeathScreen() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+        public static void ShowDeathScreen() { GameSession.ResetWindows(); }
         public static void HideControls() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
     }
 }

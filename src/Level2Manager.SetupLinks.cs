@@ -83,7 +83,7 @@ public partial class Level2Manager
     private static class BlackScreen
     {
         public static void FadeOut() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
-        public static void reset() { GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+        public static void reset() { GameSession.ResetWindows(); }
         public static void init() { GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9(); }
     }
 
@@ -109,7 +109,7 @@ public partial class Level2Manager
     // The web API bridge's player-data reload and its request for the level's chest.
     private static class CheckpointManager
     {
-        public static void SetControlsEnabled(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(reload); }
+        public static void SetControlsEnabled(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(reload); }
         public static void SetLayerRespawn(string level, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(level, context); }
     }
 

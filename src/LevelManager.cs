@@ -81,7 +81,7 @@ public static class LevelManager
             }
             while (SceneCache.instance.cached_player0 == null);
         }
-        while (!request.DFRR28_3f00e6ba8c98f00513a87b5fce27bd2bb107472d())
+        while (!request.IsFinished())
             yield return null;
         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e loader = SceneCache.instance.cached_loadingObject;
         yield return loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y));

@@ -455,7 +455,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // Starts building the overview map only after boxes are final.
                         // madeMinimapTexture is set right away, while that coroutine may still be
                         // running.
-                        bux.StartCoroutine_Auto(GameSession.DFRR28_527a6ae59c324dc46e9eb30c2c3a48542fb34131());
+                        bux.StartCoroutine_Auto(GameSession.RenderCourseMap());
                         DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int)(DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
                         bux.madeMinimapTexture = true;
                         DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 100;
@@ -572,7 +572,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // Stage 0 sets btc false on the listed map positions.
                         if (Boo.Lang.Runtime.RuntimeServices.ToBool(buv) && Difficulty.rushSize > 0 && btc == nk)
                         {
-                            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+                            Difficulty.BeginRush(-1);
                         }
                         if (GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
                         {
@@ -739,7 +739,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(id);
                                 StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f(), (object)(3));
                                 DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(@if);
-                                Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(0);
+                                Difficulty.BeginRush(0);
                                 DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = -72;
                                 bth = true;
                                 DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 12.25F;

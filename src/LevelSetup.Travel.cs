@@ -212,7 +212,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
                 NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
                 LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
-                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.ResetWindows();
                 LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 31;
                 GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
                 LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int) sceneCode;
@@ -230,7 +230,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 float levelCode = 11.25f;
                 LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 86.75f;
                 // Runs only when flag is true by the Boo runtime's truth test.
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(flag)) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object) false);
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(flag)) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object) false);
                 // Both coordinates start at 0 so the zero test below sees only the value chosen by
                 // the branch that follows.
                 spawnX = 0;

@@ -243,7 +243,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     scratchFloat8 = 81.75f + scratchFloat1;
     NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
     scratchInt8 = -11;
-    GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+    GameSession.ResetWindows();
     scratchFloat3 = 31f;
     GameSession.DFRR28_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
     scratchInt2 = (int) num2;
@@ -251,7 +251,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     yield return (object) null;
     scratchFloat6 = 86.75f;
     if (RuntimeServices.ToBool(toggleOverlay))
-      DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0((object) false);
+      DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object) false);
     float tx = 0;
     float tz = 0;
     DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();

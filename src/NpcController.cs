@@ -365,7 +365,7 @@ public partial class NpcController : MonoBehaviour
                                 // sent.
                                 if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
-                                    GameSession.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, dialogueLines[dialogueIndex]);
+                                    GameSession.SayLine(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;
                                         // The quest completes once, after the last line is
                                         // delivered, and only when questId is positive.
@@ -392,7 +392,7 @@ public partial class NpcController : MonoBehaviour
                                     {
                                         // The upper bound is Length-1. With a single line, the
                                         // index is always 0.
-                                        GameSession.DFRR28_a6daa73e47855aa1d7f70837b51438949e1583a4(playerNum, idleChatter[((int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (idleChatter.Length - 1))))]);
+                                        GameSession.SayLine(playerNum, idleChatter[((int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (idleChatter.Length - 1))))]);
                                     }
                                 }
                             }

@@ -28,7 +28,7 @@ public partial class OutpostLeaveZone
     // GameSession's timed notice (the console line) and the screen's fade, which the stage end runs in this place.
     static class HudMessage
     {
-        public static void Show(string text, float seconds) { GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds); }
+        public static void Show(string text, float seconds) { GameSession.ShowNotice(text, seconds); }
         public static void Clear() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }
     }
 

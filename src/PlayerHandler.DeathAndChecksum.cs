@@ -32,10 +32,10 @@ DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 78.75f;
 }
 DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = 73.75f - DFRR28_f80727172bac514178454ba6b49ab4c32fd48ec1;
 }
-public virtual void DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4(object pass) {
+public virtual void StartDeathSequence(object pass) {
 const float filler = -92.5f;
 PlayerHandler self = this;
-StartCoroutine_Auto(self.DFRR28_860736cd40a3fb74ad6f5a17903bf909f9c0fa1b(pass));
+StartCoroutine_Auto(self.DeathRoutine(pass));
 DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b =  (int) filler;
 }
 private static void DFRR28_ae3575b6e3b70c16f704d8f1bdfac2f8fec1cd76 (System.Object unusedFirst, object unusedSecond, object unusedThird, object unusedFourth, object unusedFifth) {
@@ -49,7 +49,7 @@ DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b =  (int) secondFiller;
 /// Runs the whole death sequence as a coroutine so that the local player's respawn steps can wait
 /// between stages without blocking the frame.
 /// </summary>
-private System.Collections.IEnumerator DFRR28_860736cd40a3fb74ad6f5a17903bf909f9c0fa1b(object pass) {
+private System.Collections.IEnumerator DeathRoutine(object pass) {
 const float firstFiller = -81f;
 const float secondFiller = 44.75f;
 const float thirdFiller = 74.75f;
@@ -135,7 +135,7 @@ DFRR28_296371a154c132165e40d4dfc25a6222e4a340f2 = 10;
 }
 // Passes both the live model and the corpse before the live model is deactivated, so anything
 // copied from it is still readable.
-Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(liveModel, dead);
+Difficulty.CopyTransformsRecursively(liveModel, dead);
 DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f =  (int) sixthFiller;
 // The live model is only deactivated, not destroyed. The two components below are the ones
 // actually removed.
@@ -200,7 +200,7 @@ if ((playerNum == 0)) {
 // 1.5 s separates the two respawn steps from the reset of the counter below.
 yield return new UnityEngine.WaitForSeconds(((float)(3)));
 DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 =  (int) eighthFiller;
-GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+GameSession.ResetWindows();
 DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db =  (int) (45.5f + DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec);
 GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
 DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 111.25f;

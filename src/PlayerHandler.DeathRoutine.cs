@@ -126,7 +126,7 @@ public partial class PlayerHandler : MonoBehaviour {
             }
             // This runs before the body model is hidden, so the model is still active while the
             // corpse is matched to it.
-            Difficulty.DFRR28_35031a17f540bfefb4aaeb06846dadfab28a15c2(bodyModel, corpse);
+            Difficulty.CopyTransformsRecursively(bodyModel, corpse);
             PlayerHandler.DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f = ((int) 65.75f);
             ((UnityEngine.Component) bodyModel).gameObject.SetActive(false);
             PlayerHandler.DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47 = PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 + PlayerHandler.DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669;
@@ -194,7 +194,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // so the death screen steps run about 4.5 seconds after the corpse appears.
                 yield return new UnityEngine.WaitForSeconds((float) 3);
                 PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = ((int) -97.25f);
-                GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                GameSession.ResetWindows();
                 PlayerHandler.DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db = ((int) (45.5f + PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec));
                 GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
                 PlayerHandler.DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 111.25f;

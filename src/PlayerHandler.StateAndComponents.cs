@@ -179,7 +179,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         DFRR28_f72bce71992a475dfdfbb46cb9a93f868f22d43a();
     }
 
-    // The frame's refresh (the look _89fbceb5 also asks for it after its update): the lights, as the look-alike
+    // The frame's refresh (the look PlayerEffects also asks for it after its update): the lights, as the look-alike
     // player core _8dc2fe58 (Update = UpdateLights) switches them: spot, male and female torches on at night or
     // indoors while alive, off otherwise; the spot and male torch stay off with lights disabled or at low quality.
     public GameObject mFL;

@@ -79,7 +79,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         } else ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
         // This runs after the state switch, so when the static flag is set and the instance
         // reports true, its red text replaces whatever the state produced.
-        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_f6e58af517df4f15b5381eb5996c5889540c1d33()) {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.IsShown()) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
             ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
         }

@@ -34,7 +34,7 @@ public partial class QTE_i1 : MonoBehaviour
                 spareInt4 = (int)(24 + spareInt5);
             }
             if (GameState.statsEnabled == 1 && GameState.inGame == 1) {
-                System.Collections.Generic.List<SearchBox> trackedObjects = DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_adffad1b70c317e32aeeac7876b0d829ec9f74ab();
+                System.Collections.Generic.List<SearchBox> trackedObjects = BoxGroups.GetAllBoxes();
                 int count = 0;
                 foreach (SearchBox tracked in trackedObjects) {
                     // Null entries and objects exempt from checks are left out of the object

@@ -1,4 +1,4 @@
-// RushManager: the readable copy of Difficulty's rush (BeginRush is Difficulty's _bd51e61a, which the screams,
+// RushManager: the readable copy of Difficulty's rush (Difficulty's BeginRush, which the screams,
 // the level setup, the scene cache's rush rule and the main loop's spawn routine call; CheckForRush the rush
 // roll the main loop's spawn routine makes). Its pending size, player and difficulty level are Difficulty's, its
 // numbered level EventSettings' event level (a queued rush is handed out one by one by the main loop's spawn

@@ -189,7 +189,7 @@ public partial class SearchableItemScript : MonoBehaviour
         myBoxCollider = GetComponent<BoxCollider>();
         // The box registry (BoxGroups): every live box in the group its getter hands out, event boxes and placed
         // boxes (the group its limiter walks) in the other two.
-        DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_8a6394daab44d401960911f7c58b37e828e2bf92(this);
+        BoxGroups.AddBox(this);
     }
 
     public virtual void Init()
@@ -358,8 +358,8 @@ public partial class SearchableItemScript : MonoBehaviour
             // object again.
             if (RuntimeServices.EqualityOperator(isReload, false))
             {
-                if (isEvent) DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_7be9d236f93eba2724f1cc4fea716f8ce80a1a9b(this);
-                if (placed) DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_200084fde49a8ea17dc3567966ab3cb338491a27(this);
+                if (isEvent) BoxGroups.AddEventBox(this);
+                if (placed) BoxGroups.AddPlacedBox(this);
             }
             GameManager.searchableObjects.Add(gameObject);
             GameManager.searchables.Add(this);
@@ -467,7 +467,7 @@ public partial class SearchableItemScript : MonoBehaviour
         if (PlayerController.activeSearchable == this) PlayerController.activeSearchable = null;
         // Destruction greys the parent even when FinishSearch never ran.
         SetColor((transform.parent), new Color(0.588f, 0.588f, 0.588f));
-        DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_8c9db9caf248eaad466b6b44b707d251c44942ce(this);
+        BoxGroups.RemoveBox(this);
     }
 
     public virtual void FinishSearch()

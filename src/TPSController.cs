@@ -187,11 +187,11 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 				{
-					GameSession.DFRR28_d87fd7b13a03c2b68293d3ebb3bac55654ec391b();
+					GameSession.OpenChat();
 				}
 				else
 				{
-					GameSession.DFRR28_6772ed68dad42d34d406e193af5b36a867190c0b();
+					GameSession.CloseChat();
 				}
 				BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = true;
 				return;
@@ -251,7 +251,7 @@ public partial class TPSController : MonoBehaviour  {
 			// released.
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()) && !hudKeyWasHeld)
 			{
-				GameSession.DFRR28_4c53faaaddf50a52cd81de35f38d091d2b0a77b0(showPanel);
+				GameSession.ToggleHud(showPanel);
 			}
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()))
 			{
@@ -318,7 +318,7 @@ public partial class TPSController : MonoBehaviour  {
 			// press while the second flag is set.
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
 			}
 			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
@@ -354,7 +354,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
 		{
-			DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.DFRR28_a41989c39a7f92e5da9bc677ce685381f34eadf8(true);
+			DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.SetShown(true);
 		}
 		if (!altActionHeld && altActionHeld != altActionWasHeld)
 		{
@@ -591,7 +591,7 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
 		{
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
+			GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
 			return false;
 		}
 		return true;
@@ -633,7 +633,7 @@ public partial class TPSController : MonoBehaviour  {
 			// can start.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
 				countdownInterrupted = false;
 				// This undoes the forfeit marker written at the end of an earlier completed
 				// forfeit: the UI flag and the stored value are both set back to 0.
@@ -649,7 +649,7 @@ public partial class TPSController : MonoBehaviour  {
 			// The last step (i == 1) uses a different message suffix from steps 5 to 2. For
 			// example, steps 5, 4, 3 and 2 share one suffix and step 1 gets the other.
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
 		// The guard flag stays at 1 after a completed forfeit. Because every countdown's entry
@@ -669,7 +669,7 @@ public partial class TPSController : MonoBehaviour  {
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
-		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
+		GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
 		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
 		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
@@ -690,17 +690,17 @@ public partial class TPSController : MonoBehaviour  {
 			// Same cancel path as the forfeit countdown, but it does not reset the forfeit marker.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.ShowNotice(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		// The action runs only after all five steps pass without a cancel. The guard flag is
 		// released first.
@@ -726,19 +726,19 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f89325d3c5d04e3600ee97890084ece90040f827f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_20280daa659feed585c96f141b2b351378b30b8af()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.ShowNotice(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-		GameSession.DFRR28_5f7a77e3004a72b3c639a2913cdb5a741428e47c();
+		GameSession.OpenFollowDialog();
 	}
 	
 	public virtual void StartResetCountdown()
@@ -756,17 +756,17 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.ShowNotice(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		BarricadeStore.DFRR28_08ad5d3e869f907edc561639272d21ce40ad36e4();
 	}
@@ -790,17 +790,17 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
+				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
 			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
-			GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
-		GameSession.DFRR28_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+		GameSession.ShowNotice(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		GameSession.DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e = false;
 		GameSession.DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c();

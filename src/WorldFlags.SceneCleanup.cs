@@ -86,7 +86,7 @@ public partial class WorldFlags : MonoBehaviour
 		
         DFRR28_5c8555a960cd79ec0f823b203051a79b58591ada.instance.DFRR28_3ee12df18e1362ec7896b48a1cb1ecc77f481c85();
         DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = ((int)(28f + DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084));
-        DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a.DFRR28_f793304b0979da4345441bea82bf7e347863ea79();
+        BoxGroups.ClearAll();
         DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = ((int)(DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4 - DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299));
         // Unloading is skipped in the Windows and macOS editors, so editor runs leave the loaded
         // assets in memory.

@@ -287,7 +287,7 @@ public static partial class Program
         int count;
         if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out count))
             throw new ArgumentException("--rush needs N: " + value);
-        Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(count);
+        Difficulty.BeginRush(count);
     }
 
     /// <summary>

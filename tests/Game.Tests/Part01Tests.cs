@@ -307,7 +307,7 @@ public class Part01Tests
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
         SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
         SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(false);
         for (int frame = 0; frame < 2000 && !long.TryParse(SecurePrefs.GetValue(stamp), out _); frame++)
         {
             PlayerLoop.RunFrame();
@@ -357,7 +357,7 @@ public class Part01Tests
         });
         var request = new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(1, "http://127.0.0.1:" + port + "/api", Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 3, 2, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), false);
         DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(request);
-        for (int frame = 0; frame < 2000 && request.DFRR28_841e7ba56f1454f45ad3f1559d32c756ea94c585() != 1; frame++)
+        for (int frame = 0; frame < 2000 && request.GetStatus() != 1; frame++)
         {
             PlayerLoop.RunFrame();
             System.Threading.Thread.Sleep(1);

@@ -322,7 +322,7 @@ public class Part03Tests
         {
             // The game's own statics, which outlive a world: single-player off, the main menu closed (the window reset).
             GameSession.singlePlayerOn = false;
-            GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            GameSession.ResetWindows();
         }
     }
 
@@ -343,7 +343,7 @@ public class Part03Tests
         {
             // The game's own statics, which outlive a world: single-player off, the main menu closed (the window reset).
             GameSession.singlePlayerOn = false;
-            GameSession.DFRR28_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            GameSession.ResetWindows();
         }
     }
 }

@@ -299,9 +299,9 @@ public class Part06Tests
         bodies.mainFemale.position = new Vector3(4, 0, 7);
         player.DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = bodies;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        player.DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4("wrong pass");
+        player.StartDeathSequence("wrong pass");
         Assert.True(bodies.mainFemale.gameObject.activeSelf);
-        player.DFRR28_d135178478e1d366a325bd422d48d40a755fb1f4(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df());
+        player.StartDeathSequence(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df());
         Assert.False(bodies.mainFemale.gameObject.activeSelf);
         Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<Transform>(), t => t != ragdollPrefab && t.name.StartsWith("Ragdoll"));
         Assert.Equal(new Vector3(4, 0, 7), ragdoll.position);
@@ -543,7 +543,7 @@ public class Part06Tests
             // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
             // loop's spawn routine hands out around the player, a zombie (the type pick's forced type).
             Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
-            Difficulty.DFRR28_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+            Difficulty.BeginRush(1);
             PlayerLoop.RunFrames(130);
             GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             Transform body = player.GetComponent<PlayerAnimator>().mainMale;

@@ -342,7 +342,7 @@ public class Part09Tests
         var loader = (LevelSetup)SceneCache.instance.cached_loadingObject;
         Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
         Assert.Equal(3, loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Count);
-        var eventGroup = (System.Collections.Generic.List<SearchableItemScript>)typeof(DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a).GetField("firstBoxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var eventGroup = (System.Collections.Generic.List<SearchableItemScript>)typeof(BoxGroups).GetField("firstBoxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         foreach (GameObject box in loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727)
         {
             Assert.True(box.activeSelf);

@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 
 [Serializable]
-public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
-    public DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a() {}
+public class BoxGroups : MonoBehaviour {
+    public BoxGroups() {}
     [System.NonSerialized] private static Dictionary<SearchableItemScript, int> firstBoxIndices = new Dictionary<SearchableItemScript, int>();
     [System.NonSerialized] private static List<SearchableItemScript> firstBoxes = new List<SearchableItemScript>();
 
@@ -17,7 +17,7 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
     /// Both the list and its lookup are cleared for each group, so no stale position can point past
     /// the end of an emptied list.
     /// </summary>
-    public static void DFRR28_f793304b0979da4345441bea82bf7e347863ea79() {
+    public static void ClearAll() {
         thirdBoxIndices.Clear();
         thirdBoxes.Clear();
         firstBoxIndices.Clear();
@@ -25,14 +25,14 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
         secondBoxIndices.Clear();
         secondBoxes.Clear();
     }
-    public static List<SearchableItemScript> DFRR28_adffad1b70c317e32aeeac7876b0d829ec9f74ab() {
+    public static List<SearchableItemScript> GetAllBoxes() {
         return thirdBoxes;
     }
     /// <summary>
     /// Removal leaves a null at the box's slot instead of shrinking the list, so the stored
     /// positions of later boxes stay valid; every reader of the lists must skip nulls.
     /// </summary>
-    public static void DFRR28_8c9db9caf248eaad466b6b44b707d251c44942ce( SearchableItemScript tBox ) {
+    public static void RemoveBox( SearchableItemScript tBox ) {
         if ( thirdBoxIndices.ContainsKey( tBox ) ) {
             thirdBoxes[thirdBoxIndices[tBox]] = null;
             thirdBoxIndices.Remove( tBox );
@@ -46,26 +46,26 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
             secondBoxIndices.Remove( tBox );
         }
     }
-    public static void DFRR28_8a6394daab44d401960911f7c58b37e828e2bf92( SearchableItemScript tBox ) {
+    public static void AddBox( SearchableItemScript tBox ) {
         // A box already present is ignored, so adding twice never creates a second slot; the
         // lookup value is always the box's list position.
         if ( thirdBoxIndices.ContainsKey( tBox ) ) return;
         thirdBoxes.Add( tBox );
         thirdBoxIndices[tBox] = thirdBoxes.Count - 1;
     }
-    public static void DFRR28_200084fde49a8ea17dc3567966ab3cb338491a27( SearchableItemScript tBox ) {
+    public static void AddPlacedBox( SearchableItemScript tBox ) {
         if ( ! secondBoxIndices.ContainsKey( tBox ) ) {
             secondBoxes.Add( tBox );
             secondBoxIndices[tBox] = secondBoxes.Count - 1;
         }
     }
-    public static void DFRR28_7be9d236f93eba2724f1cc4fea716f8ce80a1a9b( SearchableItemScript tBox ) {
+    public static void AddEventBox( SearchableItemScript tBox ) {
         if ( ! firstBoxIndices.ContainsKey( tBox ) ) {
             firstBoxes.Add( tBox );
             firstBoxIndices[tBox] = firstBoxes.Count - 1;
         }
     }
-    public static bool DFRR28_f87ee4c871082377db042b80aa25889bed933f17( PlayerHandler entity, SearchableItemScript tBox ) {
+    public static bool IsNear( PlayerHandler entity, SearchableItemScript tBox ) {
         float deltaX = entity.gameObject.transform.position.x - tBox.transform.position.x;
         float deltaZ = entity.gameObject.transform.position.z - tBox.transform.position.z;
         // The box counts as near only when the offset is under 35 on x and under 28 on z; height
@@ -77,7 +77,7 @@ public class DFRR28_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
     /// nulled slots and the box excluded by the check inside the loop do not count toward the
     /// limit. Zero or negative switches off nothing.
     /// </summary>
-    public static void DFRR28_281960b6fdd2154cc0ebdba17b1d93a6b2b4fe88( int maxCount ) {
+    public static void SwitchOffPlacedBoxes( int maxCount ) {
         int activeCount = CountActiveBoxes ();
         int limit = maxCount;
         int deactivated = 0;

@@ -551,9 +551,9 @@ public class AccountPrefs
 			DeleteAccountKey(account, name);
 		}
 		// Also removes one key for each entry in that dictionary, logging each removed key.
-		if (DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660.Count > 0)
+		if (DataTables.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660.Count > 0)
 		{
-			foreach (KeyValuePair<string,int> entry in DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660)
+			foreach (KeyValuePair<string,int> entry in DataTables.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660)
 			{
 				string b = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), entry.Key);
 				PlayerPrefs.DeleteKey(b);

@@ -68,7 +68,7 @@ public partial class CH_GlobalPlayerManifest
     // "part_variant"); a colour key names the dyed variant to dress.
     void dropParts(string listKey)
     {
-        DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a look = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+        PlayerEffects look = GetComponent<PlayerEffects>();
         if (!look) return;
         foreach (string item in Tuner_Lookup.whichExtend(playerKey + listKey).Split(separator))
             if (item.Length > 0) look.DFRR28_cd87ea49da7014c0c6906cdb81c43e2a2c61aa79(item);
@@ -82,7 +82,7 @@ public partial class CH_GlobalPlayerManifest
     // The dressed avatar shown (faded in, as the appearance shows its body) or hidden; the update is over.
     void showAvatar(bool show)
     {
-        DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a look = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+        PlayerEffects look = GetComponent<PlayerEffects>();
         if (look)
         {
             if (show) look.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938(0, 0);

@@ -99,7 +99,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
                         _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), entries[i].Value[3]);
                     else
                         _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), GlobalPlayerManifest.DefaultAlpha);
-		            _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
+		            _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DataTables.DFRR28_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
 				}
 			}
 		}
@@ -122,7 +122,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	/// Like the method above, but it hands the preview to target instead of yielding it. It also
 	/// layers the entries by render queue.
 	/// </summary>
-	public IEnumerator DFRR28_cdb6c1a64b0788fc676a85a555a39b0937f9637d (DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a target, System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
+	public IEnumerator DFRR28_cdb6c1a64b0788fc676a85a555a39b0937f9637d (PlayerEffects target, System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
 	{
 		Shader texturedShader = GlobalPlayerManifest.DFRR28_2300cf3c9245c6260dddcf3c14d6719b4c608e0c;
 		Shader plainShader = GlobalPlayerManifest.DFRR28_cb42137d5142fcc754a960b01e65ab9fcbe815c8;

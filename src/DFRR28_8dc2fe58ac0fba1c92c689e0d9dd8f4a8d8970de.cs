@@ -62,7 +62,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     private RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
-    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
+    private PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     private Rigidbody DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     private Collider playerCollider;
     /// <summary>

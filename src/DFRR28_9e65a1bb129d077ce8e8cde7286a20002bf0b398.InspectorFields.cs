@@ -48,7 +48,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private RemotePlayerSync helperE;
     private TPSController helperF;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b helperG;
-    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a helperH;
+    private PlayerEffects helperH;
     private UnityEngine.Rigidbody playerRigidbody;
     public UnityEngine.Collider playerCollider;
     private System.Collections.Generic.Dictionary<string, string> properties;

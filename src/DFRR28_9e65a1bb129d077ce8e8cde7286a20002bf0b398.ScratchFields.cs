@@ -17,7 +17,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public static float DFRR28_31a71d9d134bf3873b4798971952e6bac9bd72c0;
     public static float DFRR28_3496018036011e371b9086842c6be8272d9b908c;
     public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
-    public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
+    public PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public static float DFRR28_52ca0379ca0b8297398b7228b8aebdec26760c18;
     public static float DFRR28_5f8a3cf633d96458d34b1c0af67b7d90d1803934;
     public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;

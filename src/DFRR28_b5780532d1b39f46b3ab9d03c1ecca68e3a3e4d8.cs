@@ -34,7 +34,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	[System.NonSerialized]
 	public PlayerHandler DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
 	private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
-	private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
+	private PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
 	[System.NonSerialized]
 	public string[] DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad;
 	[System.NonSerialized]

@@ -64,7 +64,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private RemotePlayerSync fifthComponent;
     private TPSController sixthComponent;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b seventhComponent;
-    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a eighthComponent;
+    private PlayerEffects eighthComponent;
     private Rigidbody playerRigidbody;
     private Collider playerCollider;
     /// <summary>

@@ -59,7 +59,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		int extraCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a17e779161ced346b5cf9154749c269ad5d95e31f()))));
 		DFRR28_bf47e068ae0b0f28b6f6f32776ec4966ae333a46 = (int)(extraCount);
 		string colour = (string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
-		int colourIndex = (int)(DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
+		int colourIndex = (int)(DataTables.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
 		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
 
 		// A negative chest count is clamped because it is added into the slot total later. Left
@@ -85,7 +85,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		if (levelState.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_10e10d1a9316b73499d3fe2ff53ca77e0a0e9f64f()) > -1)
 		{
 			required = 1600;
-			int levelIndex = (int)(DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_7b925419df108cef62891ebaa7928af60585c89f(levelState));
+			int levelIndex = (int)(DataTables.DFRR28_7b925419df108cef62891ebaa7928af60585c89f(levelState));
 			requiredText = (string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3622a14ca5a11a56abf3a4c7ddcf60299cfe23aaf(), levelIndex.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_153b3f6c5acd87f524f7b651d7ee0909f90488c7f()));
 			// Int32.Parse throws on empty or non-numeric text, so the stored required value must
 			// always be a plain integer.
@@ -221,7 +221,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		}
 
 		string colour = (string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
-		int colourIndex = (int)(DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
+		int colourIndex = (int)(DataTables.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
 		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
 
 		// The clamp keeps a negative chest count from reducing the total used as the divisor

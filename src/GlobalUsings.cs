@@ -163,7 +163,7 @@ global using CharacterAnimation = PlayerAnimator;
 global using CharacterRig = PlayerAnimator;
 global using UnitStatus = PlayerHandler;
 global using UnitMovement = PlayerMovement;
-global using UnitEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using UnitEffects = PlayerEffects;
 global using BanditEncounter = EventSettings;
 global using DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7 = RetroWindowLightTransition;
 // The local player's input, which the spawn removes from NPCs and remote players, is the controller.
@@ -264,7 +264,7 @@ global using Secure = SecureValue;
 global using MeleeHitBox = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // The readable copy of the weapon's wake (PlayerShooter) names the appearance, whose name it sets, and the blast
 // objects' melee hit boxes so.
-global using PlayerNameTag = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using PlayerNameTag = PlayerEffects;
 global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // The melee attack's copies EnemyAttackBehaviour and EnemyControllerMusic name the enemy's parts so, in the order the
 // melee attack's wake finds them: the root (its fade), the movement, the body (its animation), the targeting part, and
@@ -294,7 +294,7 @@ global using HazardousHit = BanditUnit;
 global using HurtNSick = PlayerMovement;
 global using SinkOrSwim = TPSController;
 global using StatusHandler = PlayerAnimator;
-global using SoundTrack = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using SoundTrack = PlayerEffects;
 // The handler's wake copy GhostBuffer names the same components so, by their place in the wake.
 global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using udpServer = NpcController;
@@ -303,14 +303,13 @@ global using teleportGhostObject = PlayerMovement;
 global using UDPTransportClient = TPSController;
 global using rightHipScript = RemotePlayerSync;
 global using characterMovementScript = PlayerAnimator;
-global using footEmitterScript = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
+global using footEmitterScript = PlayerEffects;
 // The handler's wake copy in PlayerCharacter names the player's components so: the animator, the aim cursor (its input),
 // the weapon, the bandit record (its loot), the appearance and the remote sync.
 global using PlayerAnimation = PlayerAnimator;
 global using PlayerInput = TPSController;
 global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 global using PlayerInventory = BanditUnit;
-global using PlayerEffects = DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a;
 global using PlayerSync = RemotePlayerSync;
 // The readable siren copies (part 08) name the enemy manager (its clips, rush and alert) settings, enemyController,
 // enemyManager and InfectedDirector, the effect manifest (its area explosion) AreaDamage, ExplosionHelper and

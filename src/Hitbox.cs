@@ -40,7 +40,7 @@ public partial class Hitbox : MonoBehaviour {
     private RemotePlayerSync scriptRef5;
     private TPSController scriptRef6;
     private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b scriptRef7;
-    private DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a scriptRef8;
+    private PlayerEffects scriptRef8;
     private Rigidbody playerRigidbody;
     private Collider playerCollider;
     private Dictionary<String, String> stringTable;

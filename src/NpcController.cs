@@ -25,7 +25,7 @@ public partial class NpcController : MonoBehaviour
     [System.NonSerialized]
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weaponComponent;
     [System.NonSerialized]
-    public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a statusComponent;
+    public PlayerEffects statusComponent;
     [System.NonSerialized]
     public int playerNum;
     [System.NonSerialized]
@@ -154,7 +154,7 @@ public partial class NpcController : MonoBehaviour
         NPCType = (string)typeValue;
         movementComponent = GetComponent<PlayerMovement>();
         weaponComponent = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-        statusComponent = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+        statusComponent = GetComponent<PlayerEffects>();
         lightingComponent = GetComponent<PlayerHandler>();
         // The two light children are removed before the layer reset, so they are not touched by
         // it.
@@ -713,7 +713,7 @@ public partial class NpcController : MonoBehaviour
                 isLeaving = true;
                 yield return new WaitForSeconds(3);
                 gameObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff();
-                gameObject.GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>().DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(0, 0);
+                gameObject.GetComponent<PlayerEffects>().DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(0, 0);
             }
         yield break;
     }

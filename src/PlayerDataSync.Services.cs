@@ -22,7 +22,7 @@ public partial class PlayerDataSync
     // deletion clears key by key).
     static class TrackedTotals
     {
-        public static Dictionary<string, int> Entries { get { return DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660; } }
+        public static Dictionary<string, int> Entries { get { return DataTables.DFRR28_dbbef740f3b90f60aeda9bfca1c485fb32b15660; } }
     }
 
     // The published stats: set one by one or in a batch that is published together.

@@ -6,5 +6,5 @@ public partial class PlayerHandler
 
     // The readable copy of the damage routine (CombatDamage) names the perks and the appearance so.
     public virtual System.Collections.Generic.Dictionary<string, string> Perks() => DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6();
-    public virtual DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a Avatar() => DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
+    public virtual PlayerEffects Avatar() => DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
 }

@@ -95,7 +95,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<TPSController>();
         DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<RemotePlayerSync>();
         DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
-        DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+        DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<PlayerEffects>();
         DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = GetComponent<Rigidbody>();
         playerCollider = GetComponent<Collider>();
         DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.mass = DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.mass * 5;
@@ -110,8 +110,8 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     // The health indicator component and the debug-view test, as the player class (_9e65a1bb) hands
     // them out; the PvP status and the two markers (_8dc2fe58's sL, mL) a remote copy drops.
-    public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
-    public virtual DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() => DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
+    public PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
+    public virtual PlayerEffects DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() => DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public virtual bool DFRR28_1c3a6023a93e37cfea7f9dbee794d73fb771f826() => wDbg;
     public int pvpStatus;
     // The PvP status the player list broadcasts to the player (as the look-alikes' SetPvpStatus sets it).

@@ -23,7 +23,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	[NonSerialized]
 	public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
 	[NonSerialized]
-	public DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06;
+	public PlayerEffects DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06;
 	[NonSerialized]
 	public int playerNum;
 	[NonSerialized]
@@ -75,7 +75,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	{
 		movementComponent = GetComponent<PlayerMovement>();
 		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-		DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06 = GetComponent<DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+		DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06 = GetComponent<PlayerEffects>();
 		playerHandler = GetComponent<PlayerHandler>();
 		MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
 		UnityEngine.Object.Destroy(playerHandler.sL);

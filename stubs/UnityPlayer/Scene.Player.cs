@@ -15,7 +15,7 @@ public static partial class Program
         typeof(Rigidbody), typeof(CapsuleCollider), typeof(AudioSource),
         typeof(PlayerHandler), typeof(PlayerMovement),
         typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
-        typeof(TPSController), typeof(DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a),
+        typeof(TPSController), typeof(PlayerEffects),
         typeof(RemotePlayerSync), typeof(NpcController),
         typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
         typeof(PlayerController),

@@ -144,9 +144,9 @@ public class Part02bTests
         for (int i = 0; i < 20; i++) Assert.Equal(first[i], DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.
-        DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(7);
-        Assert.Equal(7, DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.GetIntValue("p02b.rate"));
-        Assert.Equal(-1, DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0.GetIntValue("p02b.none"));
+        DataTables.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(7);
+        Assert.Equal(7, DataTables.GetIntValue("p02b.rate"));
+        Assert.Equal(-1, DataTables.GetIntValue("p02b.none"));
     }
 
     // Job 2.6: the readable utilities: numeric test rejects commas only for text, name parts are

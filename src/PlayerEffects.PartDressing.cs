@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour
+public partial class PlayerEffects : MonoBehaviour
 {
     public virtual bool DFRR28_c58c456fc990d2800aafe09b35a6135f10904471(
         string first,

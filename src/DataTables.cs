@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 [System.Serializable]
-public partial class DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0
+public partial class DataTables
 {
     /// <summary>
     /// Unlike the other tables, this one has no initializer. It stays null until something assigns

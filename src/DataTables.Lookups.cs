@@ -1,4 +1,4 @@
-public partial class DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0 {
+public partial class DataTables {
     /// <summary>
     /// Returns -1 when the key is absent, so a stored entry that decodes to -1 reads the same as a
     /// missing one. GetFloatValue below does the same with -1f.

@@ -1,7 +1,7 @@
 // DataTables: the members that callers use and no file of this class holds.
 using UnityEngine;
 
-public partial class DFRR28_9cef538f94154e87523b5baaba33605c8eace2f0
+public partial class DataTables
 {
     /// <summary>The name normaliser of the lookups: surrounding blanks dropped.</summary>
     static string DFRR28_f1754d89e708a11feb08c41f3b61cd12cb3a5961(string name) => name.Trim();

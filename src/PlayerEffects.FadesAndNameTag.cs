@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a: members its parts use and no file holds, typed from their use.
-public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEngine.MonoBehaviour
+// PlayerEffects: members its parts use and no file holds, typed from their use.
+public partial class PlayerEffects : UnityEngine.MonoBehaviour
 {
 
     // Values the files use and no file declares, typed from their use.

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [System.Serializable]
-public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour {
+public partial class PlayerEffects : MonoBehaviour {
 
 	public bool cCall;
 

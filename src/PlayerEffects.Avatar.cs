@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour
+public partial class PlayerEffects : MonoBehaviour
 {
     /// <summary>
     /// With keepMaterial true the body's material and texture stay as they are; the remaining steps

@@ -12,7 +12,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         // seconds of real time have passed since the stored timestamp. realtimeSinceStartup
         // ignores Time.timeScale, so the cooldown still runs out while the game is paused or
         // slowed.
-        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(GameSession.lastAreaChangeTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
         // x and z are boxed and compared through Boo runtime operators, so they can hold any
         // numeric type. The edges sit at 189 and 13, not at the clamp bounds 20 and 180, so a
         // position between an edge and its clamp bound triggers nothing on the first pass.

@@ -50,10 +50,10 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         queuedItem = null;
                         // Empty queue: wait 0.05 s and come back to this branch. Calling Dequeue
                         // on an empty Queue would throw.
-                        if (DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12.Count <= 0) return Yield(3, new WaitForSeconds(0.05f));
+                        if (DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Count <= 0) return Yield(3, new WaitForSeconds(0.05f));
                         // An item is removed before it is sent. It is never put back, even if the
                         // send call throws.
-                        queuedItem = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12.Dequeue();
+                        queuedItem = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Dequeue();
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(queuedItem);
                         DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_58ca49ebdc898c56fb0c338223b6de27c4b21b94 = 77.5f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c;
                         break;
@@ -108,7 +108,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // timestamp and all five flags hold their exact values.
                         // realtimeSinceStartup keeps running while timeScale is 0, so a pause does
                         // not stop this timer.
-                        if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 < (float)30) && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
+                        if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime < (float)30) && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
                         {
                             DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8 = 31.5f;

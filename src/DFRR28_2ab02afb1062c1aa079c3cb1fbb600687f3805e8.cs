@@ -31,7 +31,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
         
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || 
             WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || 
-            !(GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < UnityEngine.Time.realtimeSinceStartup))
+            !(GameSession.lastAreaChangeTime + 5f < UnityEngine.Time.realtimeSinceStartup))
             return;
 
         // Edges are checked in the fixed order x > 189, x < 13, z > 189, z < 13, so a corner

@@ -3,22 +3,22 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 {
     // The requests waiting for the main loop's queue routine, which hands them to the server bridge
     // one at a time.
-    public static System.Collections.Generic.Queue<DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495> DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12 = new System.Collections.Generic.Queue<DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495>();
+    public static System.Collections.Generic.Queue<DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495> requestQueue = new System.Collections.Generic.Queue<DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495>();
 
     // Ids of the queued-path posts in the order they took them; the head is the one being served.
-    public static System.Collections.Generic.Queue<int> DFRR28_411017addf6088d2b55231aab02cb41c11ee4059 = new System.Collections.Generic.Queue<int>();
+    public static System.Collections.Generic.Queue<int> queuedPostIds = new System.Collections.Generic.Queue<int>();
 
     // The id the next queued-path post takes.
-    public static int DFRR28_61fe1d55db59b7f5a9c51bb07c48f967a9249056;
+    public static int nextPostId;
 
     // Real time of the last request sent (the main loop's idle check acts 30 s after it).
-    public static float DFRR28_839a70594fd78302dc347ce4de32256437b0b951;
+    public static float lastRequestTime;
 
     // The latest sequence number per context: a reply of an older sequence is dropped.
     private static readonly System.Collections.Generic.Dictionary<int, int> sequences = new System.Collections.Generic.Dictionary<int, int>();
 
     // The text a reply's signature is checked over, rebuilt for each reply.
-    private static System.Text.StringBuilder DFRR28_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745 = new System.Text.StringBuilder(2000);
+    private static System.Text.StringBuilder signatureText = new System.Text.StringBuilder(2000);
 
     public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> DFRR28_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(UnityEngine.WWW www)
     {
@@ -143,7 +143,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         int key = context is int ? (int)context : 0;
         int sequence = DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(key) + 1;
         sequences[key] = sequence;
-        DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = UnityEngine.Time.realtimeSinceStartup;
+        lastRequestTime = UnityEngine.Time.realtimeSinceStartup;
         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.DFRR28_33c7264ea5902fcc70c7da131477f31e1f077b7d(GameSettings.ServerUrl, action.ToString(), sequence, tries, 0, keys, values, context);
     }
 

@@ -142,9 +142,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				}
 			}
 			string payload = string.Empty;
-			DFRR28_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Length = 0;
+			signatureText.Length = 0;
 			DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 85.75f - DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9;
-			DFRR28_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Capacity = 2000;
+			signatureText.Capacity = 2000;
 			DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9 = (int)(DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295 + DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311);
 			for (int pairIndex = 0; pairIndex < response.Key.Count; pairIndex++)
 			{
@@ -152,10 +152,10 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				{
 					continue;
 				}
-				DFRR28_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Append(response.Key[pairIndex]).Append("=").Append(response.Value[pairIndex]).Append("&");
+				signatureText.Append(response.Key[pairIndex]).Append("=").Append(response.Value[pairIndex]).Append("&");
 				DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = DFRR28_b89c48ecde988fdc57840f97321a671f89288b71 - DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42;
 			}
-			payload = DFRR28_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.ToString();
+			payload = signatureText.ToString();
 			DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 = (int)(27.5f + DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614);
 			if (rejection.Length > 0 || signature.Length == 0 || timestamp.Length == 0)
 			{

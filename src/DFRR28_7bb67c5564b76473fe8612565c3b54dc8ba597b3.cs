@@ -81,7 +81,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void DFRR28_33c7264ea5902fcc70c7da131477f31e1f077b7d(string url, string action, int sequence, int retryCount, int failureMode, List<String> keys, List<String> values, object context, bool enqueue)
     {
         if (enqueue)
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12.Enqueue(new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(sequence, url, action, retryCount, failureMode, keys, values, context));
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Enqueue(new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(sequence, url, action, retryCount, failureMode, keys, values, context));
         else
             DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(sequence, url, action, retryCount, failureMode, keys, values, context));
     }
@@ -91,7 +91,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // The id is taken from a shared counter before that counter is incremented below. Two
         // requests started in the same frame therefore get consecutive ids, for example 7 and 8,
         // and 8 waits until 7 is dequeued.
-        int requestId = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_61fe1d55db59b7f5a9c51bb07c48f967a9249056;
+        int requestId = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.nextPostId;
         // A result of 0 means pending, 1 means success and -2 means a timeout or an empty
         // response. PostRequest writes the result and this loop reads it after each attempt.
         requestResults[requestId] = 0;
@@ -104,13 +104,13 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         float timeout = 9999f;
         if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failureMode, (object) 0)))
             timeout = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_61fe1d55db59b7f5a9c51bb07c48f967a9249056++;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_411017addf6088d2b55231aab02cb41c11ee4059.Enqueue(requestId);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.nextPostId++;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Enqueue(requestId);
 
         // Requests are served strictly in the order they took an id. Each coroutine waits here
         // until its own id is at the head of the shared id queue. Every exit path must dequeue
         // exactly once, or all later requests stall behind this one forever.
-        while (DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_411017addf6088d2b55231aab02cb41c11ee4059.Peek() != requestId)
+        while (DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Peek() != requestId)
             yield return null;
 
         // If PostRequest finishes without writing 1 or -2, the loop posts again immediately with
@@ -146,7 +146,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                         // dequeues its id. Without these two lines every queued request behind it
                         // would wait forever.
                         requestResults.Remove(requestId);
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_411017addf6088d2b55231aab02cb41c11ee4059.Dequeue();
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Dequeue();
                         Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
                         yield break;
                     }
@@ -187,7 +187,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // and the id dequeued, which releases the next waiting request.
         attempts = 0;
         requestResults.Remove(requestId);
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_411017addf6088d2b55231aab02cb41c11ee4059.Dequeue();
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Dequeue();
         activeRequestId = 0;
     }
 

@@ -67,7 +67,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     }
     private void Start()
     {
-        GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( minimapTransparencyValue ) );
+        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( minimapTransparencyValue ) );
         minimapOrthagraphicSize = 32f;
         minimapSize = 200f;
         // Smaller screens get a smaller map: below 1281 px the size is 180, and below 850 px it is
@@ -388,7 +388,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
     /// </summary>
     public virtual void DFRR28_e8310855d32511b851a2f045726e3438eb4540d9( float transparency )
     {
-        GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( transparency ) );
+        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( transparency ) );
         PlayerPrefs.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), transparency );
     }
     private void DrawPartyList()

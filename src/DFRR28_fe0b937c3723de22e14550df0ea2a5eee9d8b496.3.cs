@@ -16,7 +16,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // passed since the stored timestamp. This stops a fresh arrival near an edge from firing
         // another exit at once. realtimeSinceStartup is used, so the delay still runs out when
         // timeScale is zero.
-        if ((WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(((GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f) < UnityEngine.Time.realtimeSinceStartup))))) {
+        if ((WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(((GameSession.lastAreaChangeTime + 5f) < UnityEngine.Time.realtimeSinceStartup))))) {
             return;
         }
         // The east edge is tested first, then west, north and south. A corner position therefore

@@ -142,9 +142,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         // The component is looked up once and kept. The found-flag becomes true only on success,
         // so until then the cursor stays visible.
-        if (!DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5) {
-            if ((bool)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<TPSController>();
-            if ((bool)DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5) DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
+        if (!aimCursor) {
+            if ((bool)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) aimCursor = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<TPSController>();
+            if ((bool)aimCursor) DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
         }
         if (DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975) {
             UnityEngine.Screen.showCursor = false;

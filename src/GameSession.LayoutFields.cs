@@ -202,10 +202,10 @@ public partial class GameSession
     public static Font miniFont;
     public static SFSMultiplayer MPScript;
     // The map's material (the minimap shader's parameters are set on it).
-    public static Material DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65;
+    public static Material mapMaterial;
 
     // The local player's aim cursor (found on the player); its screen point is drawn as the crosshair.
-    public static TPSController DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5;
+    public static TPSController aimCursor;
 
     // Scratch steps the progress bars (GameSession.ProgressBars.cs) call around their drawing; no file holds their bodies
     // and no caller reads anything from them: like the weapon's own empty steps (_d406834e) and the

@@ -157,7 +157,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				// have theirs at the top-left, so y is flipped. Half the size is subtracted so the
 				// texture is centred. For example, with size 32, my = 100 and a 720 px screen, the
 				// rect is at y = 720 - 116 = 604.
-				if (DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5) UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5.mx - DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, UnityEngine.Screen.height - (DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5.my + DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f), DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize, DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize), (UnityEngine.Texture)DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairTexture);
+				if (aimCursor) UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(aimCursor.mx - DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, UnityEngine.Screen.height - (aimCursor.my + DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f), DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize, DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize), (UnityEngine.Texture)DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairTexture);
 				else
 				{
 					// With no aim-point object, the crosshair follows the mouse, using the same
@@ -173,7 +173,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				// Without a settings instance, a fixed 15 by 15 white texture is drawn at the aim
 				// point instead of the configured crosshair.
 				UnityEngine.GUI.color = UnityEngine.Color.white;
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5.mx - 7, UnityEngine.Screen.height - (DFRR28_857c768156345bb6c428cde884ea27cc85f57ac5.my - 7), 15, 15), DFRR28_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(aimCursor.mx - 7, UnityEngine.Screen.height - (aimCursor.my - 7), 15, 15), DFRR28_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7);
 				DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = 17;
 			}
 		}

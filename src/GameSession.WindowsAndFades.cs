@@ -125,7 +125,7 @@ public partial class GameSession
     }
 
     // Real time of the last area change (the loot store waits five seconds after it).
-    public static float DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d;
+    public static float lastAreaChangeTime;
 
     // A hit on the local player (its callers pass only hits above 1): the HUD's blood overlay shows
     // and fades out over a second (HUDManager.DrawBloodOverlay).

@@ -13,7 +13,7 @@ public partial class MapController
     // texture drawn on it: GameSession's, whose minimap, map window and Hud draw and tint them.
     public static GameObject DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5 { get { return GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5; } set { GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5 = value; } }
     public static GameObject DFRR28_1bc08f955d4293c429a47d586f14f5e0c44abb4a;
-    public static Material DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65 { get { return GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65; } set { GameSession.DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65 = value; } }
+    public static Material mapMaterial { get { return GameSession.mapMaterial; } set { GameSession.mapMaterial = value; } }
     public static Texture DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 { get { return GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331; } set { GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = (RenderTexture)value; } }
     // The player's marker, and the map camera's object and camera (the camera GameSession's minimap places).
     public static GameObject DFRR28_a89c3217a5032240536cd8fe97317a0e0353581e;

@@ -12,7 +12,7 @@ public partial class MapController : MonoBehaviour {
 			DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5 = (GameObject)Instantiate (mapPrefab, new Vector3 (9900, 10000, 9900), Quaternion.identity);
 			DFRR28_1bc08f955d4293c429a47d586f14f5e0c44abb4a = DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5;
 			DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent<Renderer> ().material.mainTexture = DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
-			DFRR28_dbe570972023aa8aa3a4ed44789179fd2702ca65 = ((Renderer)DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(Renderer))).material;
+			mapMaterial = ((Renderer)DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(Renderer))).material;
 			}
 
 		if (mapMarkerPrefab) {

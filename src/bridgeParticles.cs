@@ -46,8 +46,8 @@ public partial class bridgeParticles : MonoBehaviour
 	private static void processMove(object x, object z)
 	{
 		// Moves are rate-limited: nothing happens while idle, during a countdown, or until five
-		// seconds of real time have passed since GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d.
-		if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(GameSession.DFRR28_c71445b947edc1c002c9cead671f04d25e193f0d + 5f < Time.realtimeSinceStartup))
+		// seconds of real time have passed since GameSession.lastAreaChangeTime.
+		if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || !(GameSession.lastAreaChangeTime + 5f < Time.realtimeSinceStartup))
 		{
 			return;
 		}

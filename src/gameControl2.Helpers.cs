@@ -94,7 +94,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     public bool speedCheck;
     public float speed = SecurePrefs.Encrypt(0f);
     public int pointMultiplier;
-    public int GetPendingCount() => DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12.Count;
+    public int GetPendingCount() => DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Count;
 }
 
 public partial class HUDManager

@@ -313,7 +313,7 @@ public class Part01Tests
             PlayerLoop.RunFrame();
             System.Threading.Thread.Sleep(1);
         }
-        Assert.Empty(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_fc94ba14a692a675153826ab506725ac36a3fa12);
+        Assert.Empty(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue);
         Assert.InRange(long.Parse(SecurePrefs.GetValue(stamp)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
     }
 

@@ -112,7 +112,7 @@ public class Part07Tests
     internal static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon(string folder = null)
     {
         // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime = 0;
         StartAndPlacePlayer(1800, folder);
         var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         for (int frame = 0; frame < 2000 && weapon.slotItems[1].Length == 0; frame++)

@@ -146,13 +146,13 @@ public class Part09Tests
         // the process leave later times and a countdown running).
         EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = 0;
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "2500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         float saved = EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636;
-        float lastRequest = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951;
+        float lastRequest = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime;
         EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = 0;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 = 0;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime = 0;
         Assert.InRange(saved, 40.3f, 40.5f);
         Assert.Equal(saved, lastRequest);
     }
@@ -384,7 +384,7 @@ public class Part09Tests
         AccountPrefs.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
         Assert.Equal(140f, AccountPrefs.GetAccountFloat(StringTable.SecondSaveKey(), false));
         Difficulty.rushSize = 5;
-        float requested = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951;
+        float requested = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime;
         PlayerLoop.RunFrames(150);
         int ended = BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571;
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
@@ -396,7 +396,7 @@ public class Part09Tests
         Assert.Equal(0f, AccountPrefs.GetAccountFloat(StringTable.FirstSaveKey(), false));
         Assert.Equal(0f, AccountPrefs.GetAccountFloat(StringTable.SecondSaveKey(), false));
         Assert.Equal("0", AccountPrefs.GetAccountString(StringTable.ThirdSaveKey(), false));
-        Assert.True(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_839a70594fd78302dc347ce4de32256437b0b951 > requested);
+        Assert.True(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime > requested);
     }
 
     // The leave's countdown runs twice as fast while the player runs (the running flag the player movement keeps

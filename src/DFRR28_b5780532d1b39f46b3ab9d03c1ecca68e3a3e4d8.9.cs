@@ -232,9 +232,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 
 			internal bool cot;
 
-			internal DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 cou;
+			internal MeleeHitBox cou;
 
-			internal DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 cov;
+			internal MeleeHitBox cov;
 
 			internal float cow;
 

@@ -201,8 +201,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	public string DFRR28_1d09f040c008cb4cc09989ef9e725d64e6e70d92;
 	public UnityEngine.GameObject gNozz;
 	public UnityEngine.GameObject bMB;
-	DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd;
-	DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
+	MeleeHitBox DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd;
+	MeleeHitBox DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
 	public UnityEngine.GameObject sMB;
 	[System.NonSerialized]
 	public bool DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4;

@@ -264,15 +264,15 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                 }
                 if (cor != w.currentSlot || cos != SecureValue.Decode(w.DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190)) return;
                 cot = (w.wTags.IndexOf(StringTable.BigMeleeTag(), 0) > -1 || w.slotTags[w.currentSlot].IndexOf(StringTable.BigMeleeAttr(), 0) > -1) && SecureValue.Decode(w.wChainsaw) == 0;
-                DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 box;
+                MeleeHitBox box;
                 if (cot)
                 {
-                    if (!w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd && w.bMB) w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = w.bMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+                    if (!w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd && w.bMB) w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = w.bMB.GetComponent<MeleeHitBox>();
                     box = cou = w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd;
                 }
                 else
                 {
-                    if (!w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 && w.sMB) w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = w.sMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+                    if (!w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 && w.sMB) w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = w.sMB.GetComponent<MeleeHitBox>();
                     box = cov = w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
                 }
                 if (!box) return;

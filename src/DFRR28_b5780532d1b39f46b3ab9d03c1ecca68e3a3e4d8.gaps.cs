@@ -113,8 +113,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         wDB = SecureValue.Encode(1f);
         wCDB = SecureValue.Encode(1f);
         wDxB = SecureValue.Encode(0f);
-        if (bMB) DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = bMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
-        if (sMB) DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = sMB.GetComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+        if (bMB) DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = bMB.GetComponent<MeleeHitBox>();
+        if (sMB) DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = sMB.GetComponent<MeleeHitBox>();
         if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance) globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
         fAccuracy = SecureValue.Encode(0);
         // SetupWeapons: a slot the loadout has not filled holds no weapon (an empty id and name).

@@ -1,4 +1,4 @@
-// DefaultAxisControl: the readable copy of the hitbox _0c4f9e82's lifetime (its wake, countdown and trigger contacts):
+// DefaultAxisControl: the readable copy of the hitbox SwipeHitBox's lifetime (its wake, countdown and trigger contacts):
 // fields that the code of this class uses and no file of it holds, typed from their use, and its hit pass and reset.
 public partial class DefaultAxisControl
 {
@@ -12,7 +12,7 @@ public partial class DefaultAxisControl
     public System.Collections.Generic.List<UnityEngine.GameObject> playerTriggers = new System.Collections.Generic.List<UnityEngine.GameObject>();
     public System.Collections.Generic.List<bool> triggerIsFist = new System.Collections.Generic.List<bool>();
 
-    /// <summary>The two tags the zone tells apart, as the obfuscated copy of this zone (DFRR28_0c4f9e82) reads them.</summary>
+    /// <summary>The two tags the zone tells apart, as the obfuscated copy of this zone (SwipeHitBox) reads them.</summary>
     private static class GameControl
     {
         public static string PlayerTag() { return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f(); }

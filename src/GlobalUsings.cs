@@ -259,13 +259,12 @@ global using PlayerState = PlayerHandler;
 global using LootInfo = BanditUnit;
 // The readable tesla chain (classWeaponTeslaCoil) names the weapon effect pools and the tesla tracer line so.
 global using Scores = ObjectPooling;
-// The readable weapon copy (PlayerWeapon) names the kept-value codec and the melee hit box so.
+// The readable weapon copy (PlayerWeapon) names the kept-value codec so.
 global using Secure = SecureValue;
-global using MeleeHitBox = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // The readable copy of the weapon's wake (PlayerShooter) names the appearance, whose name it sets, and the blast
 // objects' melee hit boxes so.
 global using PlayerNameTag = PlayerEffects;
-global using MuzzleBlast = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5;
+global using MuzzleBlast = MeleeHitBox;
 // The melee attack's copies EnemyAttackBehaviour and EnemyControllerMusic name the enemy's parts so, in the order the
 // melee attack's wake finds them: the root (its fade), the movement, the body (its animation), the targeting part, and
 // the Halloween mother's handler the siren _b13742e9 keeps.

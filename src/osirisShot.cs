@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehaviour
+public partial class osirisShot : MonoBehaviour
 {
     public static string JoinSixParts(string part1, string part2, string part3, string part4, string part5, string part6)
     {
@@ -185,7 +185,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
     public virtual void FixedUpdate()
     {
         float temportaryPlaceholder = 139.25f;
-        DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 itemParent7 = this;
+        osirisShot itemParent7 = this;
         // Expiry is checked on the fixed physics clock, so a shot's lifetime does not depend on
         // the frame rate.
         itemParent7.HandleAutoDelete();
@@ -216,7 +216,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
     {
         float value75f = 75.25f;
         float r55f = 55.5f;
-        DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 itemParent8 = this;
+        osirisShot itemParent8 = this;
         // Lifetime is counted in physics steps, one per call, not in seconds. A timer set to 3
         // expires on the third FixedUpdate after it is set.
         shotLastingTimer--;
@@ -261,7 +261,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
         float temportaryPlaceholder = 104f;
-        DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 itemParent9 = this;
+        osirisShot itemParent9 = this;
         // OnTriggerStay fires on every physics step while the overlap lasts, so ProcessHit can see
         // the same collider many times during a single contact.
         itemParent9.ProcessHit(other);

@@ -25,9 +25,9 @@ public static partial class Program
         PrefabPart("flit", weapon.gNozz).Attach(typeof(Flit), false);
         var magazine = (MagazineDisplayManager)PrefabPart("magazine", weapon.gNozz).Attach(typeof(MagazineDisplayManager), false);
         magazine.magazineDisplayItems = new[] { PrefabPart("round1", magazine.gameObject), PrefabPart("round2", magazine.gameObject), PrefabPart("round3", magazine.gameObject) };
-        foreach (System.Type box in new[] { typeof(DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89), typeof(DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60) })
+        foreach (System.Type box in new[] { typeof(WeaponHitBox), typeof(SwipeHitBox) })
         {
-            GameObject part = PrefabPart(box.Name.Substring(0, 15), weapon.gNozz);
+            GameObject part = PrefabPart(box.Name, weapon.gNozz);
             ((BoxCollider)part.Attach(typeof(BoxCollider), false)).isTrigger = true;
             FillAssets(part.Attach(box, false));
         }

@@ -103,7 +103,7 @@ public static partial class Program
         box = Part(name, facing);
         box.transform.localPosition = Vector3.forward;
         ((BoxCollider)box.Attach(typeof(BoxCollider), false)).isTrigger = true;
-        box.Attach(typeof(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5), GameObject.all.Contains(box));
+        box.Attach(typeof(MeleeHitBox), GameObject.all.Contains(box));
         return box;
     }
 }

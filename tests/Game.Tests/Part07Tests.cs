@@ -351,7 +351,7 @@ public class Part07Tests
         return folder;
     }
     // Job 7.5 from the start: a melee weapon's swing (the pistol's row a melee weapon, its melee column 1, in the run's
-    // data folder) strikes through the weapon's small melee box, an attack area (_32887123): switched on by the strike
+    // data folder) strikes through the weapon's small melee box, an attack area (MeleeHitBox): switched on by the strike
     // for 3 physics steps, it records the zombie it touches, then its hit pass takes the swing's 25 off it and it is off.
     [Fact]
     public void MeleeSwingsAttackAreaHitsTheZombieBesideThePlayer()

@@ -170,7 +170,7 @@ public class Part07bTests
         PlayerLoop.RunFrames(5);
         Assert.Equal("80", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
     }
-    // Job 7.5, a hit zone (_3c741c2c, its wake, lifetime step and contacts from osirisShot): set off under its player,
+    // Job 7.5, a hit zone (osirisShot, its wake, lifetime step and contacts from osirisShot.cs): set off under its player,
     // it collects the enemy it overlaps and, after its three physics steps, hits it once and goes out.
     [Fact]
     public void HitZoneHitsTheEnemyInItOnceWhenItsStepsRunOut()
@@ -204,7 +204,7 @@ public class Part07bTests
         zoneObject.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
         zoneObject.GetComponent<BoxCollider>().isTrigger = true;
         zoneObject.AddComponent<Rigidbody>().isKinematic = true;
-        var zone = zoneObject.AddComponent<DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9>();
+        var zone = zoneObject.AddComponent<osirisShot>();
         Assert.False(zoneObject.activeSelf);
         zone.wUniqueAttributes = new Dictionary<string, string>();
         // The weapon that set it off (held, not running), from whose place the pass checks its line to each target.
@@ -229,7 +229,7 @@ public class Part07bTests
         PlayerLoop.Reset();
         var zoneObject = new GameObject("Zone");
         zoneObject.AddComponent<BoxCollider>().isTrigger = true;
-        var zone = zoneObject.AddComponent<DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9>();
+        var zone = zoneObject.AddComponent<osirisShot>();
         zone.wUniqueAttributes = new Dictionary<string, string>();
         zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 1, false, 0, -1, null, 1f);
         Assert.Equal(new Vector3(1.65f, 1f, 1.65f), zoneObject.transform.localScale);

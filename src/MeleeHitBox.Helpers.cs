@@ -1,4 +1,4 @@
-public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : UnityEngine.MonoBehaviour {
+public partial class MeleeHitBox : UnityEngine.MonoBehaviour {
 	[Boo.Lang.DuckTypedAttribute]
 	public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
 		int index = DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);

@@ -1,4 +1,4 @@
-public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : UnityEngine.MonoBehaviour {
+public partial class SwipeHitBox : UnityEngine.MonoBehaviour {
     public static void Init() {
     }
     public static void SetSeed(int seed) {

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehaviour
+public partial class WeaponHitBox : MonoBehaviour
 {
     private void ApplyHit()
     {

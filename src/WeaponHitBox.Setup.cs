@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehaviour
+public partial class WeaponHitBox : MonoBehaviour
 {
 	/// <summary>
 	/// Arguments arrive boxed as object and are unboxed to their typed fields in ApplySetup. An
@@ -11,7 +11,7 @@ public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBehav
 	/// </summary>
 	public virtual void Setup(object amount, object origin, object kind, object grantExp, object firstOption, object source, object pvp, object pNum, object member, object duration, object chainsaw, object secondOption, object wsel, object multiplier, object extra, object speed)
 	{
-		DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89 self = this;
+		WeaponHitBox self = this;
 		self.ApplySetup(amount, origin, kind, grantExp, firstOption, source, pvp, pNum, member, duration, chainsaw, secondOption, wsel, multiplier, extra, speed);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 69f;
 	}

@@ -1,6 +1,6 @@
-// DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// MeleeHitBox: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
+public partial class MeleeHitBox
 {
     public static float DFRR28_02ff84bc5a96c9116cfaea7cdd5552feb0fab1f0;
     public static float DFRR28_0d25a9c295a543b5931bd49c9f627227857693f0;
@@ -74,8 +74,8 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 
-    // The area's wake, life and contacts, which no file of it holds, as its twin the hit zone DFRR28_3c741c2c has them
-    // (its readable part osirisShot.cs; the hitboxes DFRR28_0c4f9e82 and DFRR28_f1259e19 the same): it wakes switched
+    // The area's wake, life and contacts, which no file of it holds, as its twin the hit zone osirisShot has them
+    // (its readable part osirisShot.cs; the hitboxes SwipeHitBox and WeaponHitBox the same): it wakes switched
     // off on the weapons' layer with its default scale and place recorded (ApplyDimensions rebuilds it from them); the
     // strike's setup switches it on for 3 physics steps, in which it records what it touches (a solid enemy, or a player
     // other than its own whom the versus rules let it hit); then the hit pass runs over them and it is put back and off.
@@ -124,17 +124,17 @@ public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5
         }
     }
 
-    // The hit pass also serves the strikers that hold the same fields (the projectile DFRR28_3c741c2c): an attack area
+    // The hit pass also serves the strikers that hold the same fields (the projectile osirisShot): an attack area
     // made once on a child of the striker, kept asleep (so its own life and contacts stay out of the striker's), takes
     // the striker's values and length and runs the pass as written; the kind, which the pass may clear, goes back.
-    internal static DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 HitPass(DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 area, UnityEngine.GameObject striker, string tags, System.Collections.Generic.Dictionary<string, string> uniqueAttributes, System.Collections.Generic.List<UnityEngine.GameObject> targets, object source, bool secondFlag, System.Collections.Generic.List<bool> flags, ref int kind, int playerNum, float amount, bool firstFlag, int memberID, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon, int wSelected, UnityEngine.Vector3 position, int willGrantExp, float rate, float factor)
+    internal static MeleeHitBox HitPass(MeleeHitBox area, UnityEngine.GameObject striker, string tags, System.Collections.Generic.Dictionary<string, string> uniqueAttributes, System.Collections.Generic.List<UnityEngine.GameObject> targets, object source, bool secondFlag, System.Collections.Generic.List<bool> flags, ref int kind, int playerNum, float amount, bool firstFlag, int memberID, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon, int wSelected, UnityEngine.Vector3 position, int willGrantExp, float rate, float factor)
     {
         if (area == null)
         {
             var holder = new UnityEngine.GameObject(striker.name);
             holder.SetActive(false);
             holder.transform.parent = striker.transform;
-            area = holder.AddComponent<DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5>();
+            area = holder.AddComponent<MeleeHitBox>();
         }
         area.transform.localScale = striker.transform.localScale;
         area.DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = tags;

@@ -1,7 +1,7 @@
-// The part of DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 that its readable copy osirisShot.cs holds (its wake, its lifetime step, its trigger contact, the
+// The part of osirisShot that its readable copy osirisShot.cs holds (its wake, its lifetime step, its trigger contact, the
 // versus setting it is told): osirisShot's names for the hit zone's own fields and members, and the shared scratch
 // values its filler steps write and read back (typed from their use).
-public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9
+public partial class osirisShot
 {
     // The default scale and local position the wake records (ApplyWeaponDimensions rebuilds the zone from them), and
     // the lifetime in physics steps the setup sets (3; the hit pass runs when it runs out).

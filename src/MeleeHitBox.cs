@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehaviour
+public partial class MeleeHitBox : MonoBehaviour
 {
     /// <summary>
     /// Entry point that sets up the attack area. Initialize runs before the field below is

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 
-public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBehaviour
+public partial class SwipeHitBox : MonoBehaviour
 {
 	/// <summary>
 	/// Receives loosely typed arguments and unboxes them into fields. A swipe that is still active
@@ -14,7 +14,7 @@ public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBehav
 float seedA = 99f;
 float seedB = 109.5f;
 float seedC = 161.75f;
-DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 b = this;
+SwipeHitBox b = this;
 // PerformSwipe runs here, before ApplyScale and before any argument is unboxed. Moving it below
 // the assignments would make a pending swipe use the new damage, type and flags.
 if (gameObject.activeSelf == shouldBeActive) { b.PerformSwipe(); DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = -6f; }

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 
-public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehaviour
+public partial class osirisShot : MonoBehaviour
 {
 	private void RegisterTriggerContact(Collider other)
 	{
@@ -50,7 +50,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
 	public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object nknockBack, object nhitPoint, object npvpLevel, object nwillGrantExp, object nisVehicle, object nfireController, object pvp, object pNum, object nmemberID, object nvelocityZ, object chainsaw, object nisCrouchingPoint, object wsel, object ntimeTilDeath, object nvehicleController, object nvelocityX)
 	{
 		float num = 154f / 2f;
-		DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 obj = this;
+		osirisShot obj = this;
 		obj.ApplyInitialState(nknockBack, nhitPoint, npvpLevel, nwillGrantExp, nisVehicle, nfireController, pvp, pNum, nmemberID, nvelocityZ, chainsaw, nisCrouchingPoint, wsel, ntimeTilDeath, nvehicleController, nvelocityX);
 		DFRR28_f4b77a3fa7140e85c990ab5ea2b95ce3d4d5e3c7 = (int)num;
 	}
@@ -113,7 +113,7 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehav
 		float num4 = 281f / 4f;
 		float num5 = -210f / 4f;
 		float num6 = 447f / 4f;
-		DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 obj = this;
+		osirisShot obj = this;
 		// The component routine runs only if the object is already active. The object is switched
 		// on further down regardless.
 		if (this.gameObject.activeSelf == flag)

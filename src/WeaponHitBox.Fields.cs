@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-// DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// WeaponHitBox: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_f1259e1948a3748094fc0c783a9a83cd65182c89
+public partial class WeaponHitBox
 {
     public object DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9;
     public static float DFRR28_1a08ccdfdbce71a5215171345513d82baa106314;

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-// DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// SwipeHitBox: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
+public partial class SwipeHitBox
 {
     public int DFRR28_00ebbbc377082941966058411a8ba20ac2e2a1ea;
     public static int DFRR28_0818f779ca4459fc69d5934f7646790c8868eb9d;

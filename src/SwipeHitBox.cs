@@ -1,4 +1,4 @@
-public partial class DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : UnityEngine.MonoBehaviour
+public partial class SwipeHitBox : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Copies the seven arguments into slots 0 to 6 of the shared array, in order, then joins them
@@ -65,14 +65,14 @@ fillerB;
     }
     public virtual void FixedUpdate()
     {
-        DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 self = this;
+        SwipeHitBox self = this;
         self.TickLifetime();
         DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7 = DFRR28_281706d608890a79de8cd89ea5c95d158d01bde1 + DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
     }
     private void TickLifetime()
     {
         bool active = true;
-        DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 self = this;
+        SwipeHitBox self = this;
         DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 -= 1;
         DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 114f;
         // The counter drops by one per physics step, so a value of 5 switches the zone off on the
@@ -96,7 +96,7 @@ DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 <= 0)
     }
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
-        DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 self = this;
+        SwipeHitBox self = this;
         self.RegisterHit(other);
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = DFRR28_db80efbc60581387783ce893c2c69ac10e4172f3 + DFRR28_205bc94adb7d0faf2b5dab29c6730815ed090eae;
     }
@@ -148,7 +148,7 @@ fillerC;
     /// </summary>
     public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object DFRR28_587e976d9406ea1dccd78dba9e8cc9dc1b83c68a, object DFRR28_6692239282e89db1ace13b4f130f8c76c31fab28, object DFRR28_87e9978b7094a2964526a8ad9077d451dc32bde4, object DFRR28_961444ce544cbe6bae6363ccd6e7350f02a57879, object DFRR28_b7ecaad2fb677863f8548cc1f3097c206d8ed003, object DFRR28_72f8ed4e5e2e7d10546fb966533d71a35646d890, object pvp, object pNum, object DFRR28_30e5872cb74921791444605cccc1f686587aef68, object DFRR28_0f3a9f8639af73bac5ff5dc204f0394d607d15f5, object chainsaw, object DFRR28_010224c93075db1f8fd863469cff50c99a4e1c80, object wsel, object DFRR28_d8ae73669adcde86cb0a859d6fa7829cb2bea9d7, object DFRR28_22d7f447268ad5ac69120f302a5ba7735082a0da, object DFRR28_622bfcc8ca8cb18d584199b03635e072b97bbf18)
     {
-        DFRR28_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 self = this;
+        SwipeHitBox self = this;
         self.Init(DFRR28_587e976d9406ea1dccd78dba9e8cc9dc1b83c68a, DFRR28_6692239282e89db1ace13b4f130f8c76c31fab28, DFRR28_87e9978b7094a2964526a8ad9077d451dc32bde4, DFRR28_961444ce544cbe6bae6363ccd6e7350f02a57879, DFRR28_b7ecaad2fb677863f8548cc1f3097c206d8ed003, DFRR28_72f8ed4e5e2e7d10546fb966533d71a35646d890, pvp, pNum, DFRR28_30e5872cb74921791444605cccc1f686587aef68, DFRR28_0f3a9f8639af73bac5ff5dc204f0394d607d15f5, chainsaw, DFRR28_010224c93075db1f8fd863469cff50c99a4e1c80, wsel, DFRR28_d8ae73669adcde86cb0a859d6fa7829cb2bea9d7, DFRR28_22d7f447268ad5ac69120f302a5ba7735082a0da, DFRR28_622bfcc8ca8cb18d584199b03635e072b97bbf18);
         DFRR28_876cfd0e09686bd8017d99624640793a27a27413 = (int)(48.75f + DFRR28_cd373553575671d58d60788123cbffebd6b40956);
     }

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-// DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// osirisShot: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9
+public partial class osirisShot
 {
     public int DFRR28_059804f7a1be067f3d5e70d28b119cc8069d03b2;
     public static int DFRR28_05ca2197164bf79d19213d05863708aafbdad07c;
@@ -75,11 +75,11 @@ public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
 
-    // The hit pass over the collected targets is the attack area DFRR28_32887123's, run over this projectile's fields.
-    private DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 hitPass;
+    // The hit pass over the collected targets is the attack area MeleeHitBox's, run over this projectile's fields.
+    private MeleeHitBox hitPass;
 
     private void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
     {
-        hitPass = DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5.HitPass(hitPass, gameObject, DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190, wUniqueAttributes, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9, DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4, DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5, ref DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, playerNum, DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, pWeapon, wSelected, DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, willGrantExp, DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+        hitPass = MeleeHitBox.HitPass(hitPass, gameObject, DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190, wUniqueAttributes, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9, DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4, DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5, ref DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, playerNum, DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, pWeapon, wSelected, DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, willGrantExp, DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class DFRR28_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBehaviour
+public partial class MeleeHitBox : MonoBehaviour
 {
 	internal void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
 	{

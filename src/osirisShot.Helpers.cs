@@ -5,7 +5,7 @@ using Boo.Lang;
 using System;
 using UnityScript.Lang;
 
-public partial class DFRR28_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBehaviour {
+public partial class osirisShot : MonoBehaviour {
     private static void UpdateStateA(object value1, object value2, object value3, object value4, object value5) {
         float first = -38.75f;
         float second = 59.25f;

@@ -123,13 +123,13 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// overwrites the leading slots, so the result is built before returning and no caller should
 	/// keep the buffer.
 	/// </summary>
-	public static System.String DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5( System.String DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b,  System.String DFRR28_4c37b9213f089e80db8b3e30d017458414291b02)
+	public static System.String DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5( System.String part1,  System.String part2)
 	{
 		// The buffer slots are filled in parameter order, and that order is the order of the
 		// output.
-		DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c[0]= (System.String)DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+		DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c[0]= (System.String)part1;
 		DFRR28_ff864c0eeee71b110ea59d46524e3affd14fabe4 = (System.Single)(DFRR28_2cde7ba859ca3ecd787dd1f7f9eca92156e72027 + DFRR28_24e31b1e51a8a9fef1d119a48ca894dbd3bd08b6);
-		DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c[1]= (System.String)DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+		DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c[1]= (System.String)part2;
 		DFRR28_7d7c7cf43812047273cddfa045027824d20bf3f4 = (System.Int32)70;
 		// The count of 2 limits the join to the slots written above, so anything left in later
 		// slots of the buffer is never included.
@@ -160,13 +160,13 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// Three-string form of the same pattern: the arguments are written into a shared static buffer
 	/// and joined in order with no separator. Null arguments contribute nothing.
 	/// </summary>
-	public static System.String DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( System.String DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b,  System.String DFRR28_4c37b9213f089e80db8b3e30d017458414291b02,  System.String DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d)
+	public static System.String DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( System.String part1,  System.String part2,  System.String part3)
 	{
-		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[0]= (System.String)DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[0]= (System.String)part1;
 		DFRR28_1afbdfa87764a181de847371755000a37e689c31 = (System.Int32)(77 - DFRR28_e3c4424e3477c9ecc580e2f62f98d240ad21892c);
-		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[1]= (System.String)DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[1]= (System.String)part2;
 		DFRR28_c5ad838fd0c53a21cb74ad65b0e01e471f931fca = (System.Int32)(DFRR28_07b2c1fc64a77428190d3379644bc4344a0c8aee + DFRR28_fa7adc4f9e9d01aaa62211a8c8f686f2289c9c27);
-		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[2]= (System.String)DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d;
+		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[2]= (System.String)part3;
 		DFRR28_24e31b1e51a8a9fef1d119a48ca894dbd3bd08b6 = (System.Int32)(DFRR28_413c03f29d11795255e17eea0b64e5b7d3ce3e83 - DFRR28_83cde88f5b43613f0af8bd79ab05a08a7cc5c0a8);
 		// Only the first three slots are read, matching the three writes above.
 		return string.Join(String.Empty, DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940, 0, 3);
@@ -205,15 +205,15 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// Four-string form, using its own shared buffer. The field updates placed between the slot
 	/// writes do not touch the buffer or the result.
 	/// </summary>
-	public static System.String DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18( System.String DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b,  System.String DFRR28_4c37b9213f089e80db8b3e30d017458414291b02,  System.String DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d,  System.String DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605)
+	public static System.String DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18( System.String part1,  System.String part2,  System.String part3,  System.String part4)
 	{
-		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[0]= (System.String)DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[0]= (System.String)part1;
 		DFRR28_83cde88f5b43613f0af8bd79ab05a08a7cc5c0a8 = (System.Single)64.75f;
-		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[1]= (System.String)DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[1]= (System.String)part2;
 		DFRR28_5f2d1f61e82f843292e67e72c885ae7157a951b7 = (System.Single)(DFRR28_981f69be53db9abba205df7935a5ee7fde2992e7 - DFRR28_fa7adc4f9e9d01aaa62211a8c8f686f2289c9c27);
-		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[2]= (System.String)DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d;
+		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[2]= (System.String)part3;
 		DFRR28_ffa2f5ef0362da34b09657aad93f910bdf62c3ce = (System.Single)(DFRR28_718276d236ee2b7eea63152ff8b16515e6727ba5 + DFRR28_eb34631faa33584116b4365c0b5419bc074287c2);
-		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[3]= (System.String)DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605;
+		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[3]= (System.String)part4;
 		DFRR28_9f29a9dabdbfbd37eff69ce80062679c7537b1c7 = (System.Single)(9.75f + DFRR28_6c06db1365e32a676b340337aca006a6c9cd8551);
 		// The count of 4 matches the four slot writes, so the result is first + second + third +
 		// fourth.
@@ -250,19 +250,19 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// Five-string form. The float local is used only for a field update and has no effect on the
 	/// returned text.
 	/// </summary>
-	public static System.String DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e( System.String DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b,  System.String DFRR28_4c37b9213f089e80db8b3e30d017458414291b02,  System.String DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d,  System.String DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605,  System.String DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd)
+	public static System.String DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e( System.String part1,  System.String part2,  System.String part3,  System.String part4,  System.String part5)
 	{
 		System.Single first = (float)45.5f;
-		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[0]= (System.String)DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[0]= (System.String)part1;
 		DFRR28_bf860bbc5f02c40f597615000367e04061f5d958 = (float)(50.5f + DFRR28_818ac7bc00b1aa31a1a8b9a4dc8b385ee697c375);
-		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[1]= (System.String)DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[1]= (System.String)part2;
 		// The float to int cast truncates toward zero, so 45.5f stores 45.
 		DFRR28_18fcdb82f2b4aaafe27ea8ab96346a4d45aa8180 = (System.Int32)first;
-		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[2]= (System.String)DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d;
+		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[2]= (System.String)part3;
 		DFRR28_7d7c7cf43812047273cddfa045027824d20bf3f4 = (float)23f;
-		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[3]= (System.String)DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605;
+		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[3]= (System.String)part4;
 		DFRR28_681c1f40a347262e69b6289af8dd5f33ee1c6b52 = (System.Int32)(DFRR28_8100239bec9bf02cf5324b9f3eeb99e08333b763 + DFRR28_8162292c3d9717295ac991f6bc2663b9c29d1ea7);
-		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[4]= (System.String)DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd;
+		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[4]= (System.String)part5;
 		DFRR28_1d7cedab62f43fa255f09f161d9f7c8fcf1953da = (System.Single)92f;
 		// Joins slots 0 to 4, exactly the five arguments written above.
 		return string.Join(String.Empty, DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a, 0, 5);
@@ -306,19 +306,19 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// Six-string form, the largest fixed arity. For more strings, the array overload above takes
 	/// any count.
 	/// </summary>
-	public static System.String DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34( System.String DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b,  System.String DFRR28_4c37b9213f089e80db8b3e30d017458414291b02,  System.String DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d,  System.String DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605,  System.String DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd,  System.String DFRR28_e2eab6c8b3eba9624f917d80d082c640d9468fa6)
+	public static System.String DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34( System.String part1,  System.String part2,  System.String part3,  System.String part4,  System.String part5,  System.String part6)
 	{
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[0]= (System.String)DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[0]= (System.String)part1;
 		DFRR28_718276d236ee2b7eea63152ff8b16515e6727ba5 = (float)2;
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[1]= (System.String)DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[1]= (System.String)part2;
 		DFRR28_ec5f58cb9dc52660364b45eee0f2fd1baa57a4f0 = (System.Int32)(DFRR28_b058ea280dd57ef92fc601a71650811301575223 + DFRR28_e598189191c50aed7e63fc807a5379f5d658f572);
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[2]= (System.String)DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[2]= (System.String)part3;
 		DFRR28_21a1f1e80fc244e268e6db1099bbdcc548d3105c = (System.Int32)(92.5f + DFRR28_bf860bbc5f02c40f597615000367e04061f5d958);
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[3]= (System.String)DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[3]= (System.String)part4;
 		DFRR28_413c03f29d11795255e17eea0b64e5b7d3ce3e83 = (System.Single)(DFRR28_a132685e8217b3027f821e1a3fe47c71e8ef36b7 - DFRR28_853c8f38d257eaef0e56c37a85bc8383def93183);
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[4]= (System.String)DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[4]= (System.String)part5;
 		DFRR28_853c8f38d257eaef0e56c37a85bc8383def93183 = (System.Single)(DFRR28_6c06db1365e32a676b340337aca006a6c9cd8551 - DFRR28_5825a1524e5c1661ed697af977d2343d62f6a591);
-		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[5]= (System.String)DFRR28_e2eab6c8b3eba9624f917d80d082c640d9468fa6;
+		DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890[5]= (System.String)part6;
 		DFRR28_5825a1524e5c1661ed697af977d2343d62f6a591 = (System.Single)87.25f;
 		// The count of 6 matches the six slot writes, so "a","b","c","d","e","f" gives "abcdef".
 		return string.Join(String.Empty, DFRR28_d62370c25aeeea4f11dc1c648fa2414c42b79890, 0, 6);

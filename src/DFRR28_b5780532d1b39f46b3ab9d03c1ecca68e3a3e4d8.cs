@@ -205,7 +205,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 	MeleeHitBox DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
 	public UnityEngine.GameObject sMB;
 	[System.NonSerialized]
-	public bool DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4;
+	public bool skipWallCheck;
 	DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 shotFlash;
 	/// <summary>
 	/// Length 4 matches the per-slot arrays built in the constructor. Entries stay null until

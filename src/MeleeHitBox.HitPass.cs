@@ -55,11 +55,11 @@ public partial class MeleeHitBox : MonoBehaviour
 		// deactivated.
 		if( nearestIndex > -1 )
 		{
-			if( Boo.Lang.Runtime.RuntimeServices.ToBool (DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9) && !DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 )
+			if( Boo.Lang.Runtime.RuntimeServices.ToBool (wallCheckOrigin) && !skipWallCheck )
 			{
 				// The member is late-bound, so the direction comes from a dynamic call to
 				// TransformDirection on local forward.
-				object direction = UnityScript.Lang.UnityRuntimeServices.Invoke (DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9, "TransformDirection", new object[] { new Vector3 (0, 0, 1) }, typeof(MonoBehaviour));
+				object direction = UnityScript.Lang.UnityRuntimeServices.Invoke (wallCheckOrigin, "TransformDirection", new object[] { new Vector3 (0, 0, 1) }, typeof(MonoBehaviour));
 				DFRR28_4a03dec4ebd1c7888fc1498835409169a4d30adf = 42;
 				RaycastHit hit = default(RaycastHit);
 				int layerMask = 1657856;
@@ -69,7 +69,7 @@ public partial class MeleeHitBox : MonoBehaviour
 				// The ray length is the object's local z scale. A solid, untagged collider in the
 				// way aborts the strike before the SetActive(false) at the end, so the object
 				// stays active in that case.
-				if( Physics.Raycast ((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty (DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9, "position"), (Vector3)direction, out hit, transform.localScale.z, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
+				if( Physics.Raycast ((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty (wallCheckOrigin, "position"), (Vector3)direction, out hit, transform.localScale.z, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
 					return;
 			}
 			// The flag list is indexed with the same index as the object list, so it must be at
@@ -82,13 +82,13 @@ public partial class MeleeHitBox : MonoBehaviour
 				float damageFactor = 0.5f;
 				if( target .isABandit )
 				{
-					int hitFlag = DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+					int hitFlag = crit;
 					if( wUniqueAttributes.ContainsKey (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f ()) )
 					{
 						hitFlag = 1;
 						DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = 56;
 					}
-					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
+					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), baseDamage * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
 					DFRR28_ce54b7c829c542defd58b5f00de305c24744ab93 = 1 - DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18;
 				}
 				// This is a time gate. It runs only when the stored time is earlier than now. It
@@ -97,12 +97,12 @@ public partial class MeleeHitBox : MonoBehaviour
 				{
 					SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (Time.realtimeSinceStartup);
 					DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18 = (int)cooldownShift;
-					SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f );
+					SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + baseDamage * 0.5f );
 					DFRR28_bc933c341cde96114f677691ed6290a5f204595f = 81.5f - DFRR28_ea37b7e86b6c39d80ed8a80b2d33fb8e136861cf;
 				}
 				// The damage call runs for every single-target hit, whether or not the feedback or
 				// gate branches above ran.
-				target .DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor, DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);
+				target .DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * damageFactor, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);
 				DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947 = 69.5f + DFRR28_395a6d2e4ec9b9a44bf51e76b82293c0b0b3c8fe;
 				if( playerNum == 0 )
 					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3 (target .playerNum);
@@ -141,17 +141,17 @@ public partial class MeleeHitBox : MonoBehaviour
 							DFRR28_d70504651ec8cfede04f62e23b68714afdcc9926 = (int)(DFRR28_4c95f7eb3db6c777592f6c6cbe3da2da1e2c5654 + DFRR28_0d25a9c295a543b5931bd49c9f627227857693f0);
 							// Clearing this field makes the counter branch below reachable only
 							// for entry 0. Later entries also pass 0 to the damage call.
-							DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = 0;
+							crit = 0;
 							DFRR28_ba7676bf418149a8734c98be6523f97c0b6d9b9d = 32f;
 						}
 						if( !DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 [ index ] )
 						{
-							if( DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0 )
+							if( crit == 1 && playerNum == 0 )
 							{
 								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 								DFRR28_74a6555f8d05469dd491866330a8c5bd52c3f167 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e - DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
 							}
-							((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)targets [ index ].GetComponent (typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * splashFactor, DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, willGrantExp, DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+							((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)targets [ index ].GetComponent (typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
 							DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)damageShift;
 							if( playerNum == 0 )
 							{

@@ -47,7 +47,7 @@ public partial class MeleeHitBox : MonoBehaviour
         }
         // Dimensions are applied before the other arguments below are stored; the chainsaw flag
         // they read is taken first.
-        DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
+        chainsawFlag = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         ApplyDimensions();
         DFRR28_562fb26b45165dd48b2de7989bf9f76118d423da = (int)firstValue;
         memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(member);
@@ -58,19 +58,19 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6 = 29 + DFRR28_adbe1c06e9c6c21a09645af907c3f77d6a96deaf;
         DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(firstFlag);
         DFRR28_adbe1c06e9c6c21a09645af907c3f77d6a96deaf = 15.75F;
-        DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount);
+        baseDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount);
         DFRR28_ea37b7e86b6c39d80ed8a80b2d33fb8e136861cf = 135;
-        DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9 = (Vector3)position;
+        knockbackForce = (Vector3)position;
         DFRR28_d70504651ec8cfede04f62e23b68714afdcc9926 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e + DFRR28_395a6d2e4ec9b9a44bf51e76b82293c0b0b3c8fe;
-        DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(kind);
+        crit = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(kind);
         DFRR28_2261bddc3fb41edf30bf8d31896dc6871073fc1b = DFRR28_4c95f7eb3db6c777592f6c6cbe3da2da1e2c5654 + DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947;
         willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
         DFRR28_a924041f4be4ce12f019098c0758b5e2d8e82f4c = DFRR28_90392e8daa4efd464207b83ed93bb83e8871505d - DFRR28_845b86d0e23843b0a7029fcf9e629562ad30f783;
-        DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+        activeFrames = 3;
         DFRR28_e2d8d3023388b8758ed36c9ec62b40f4817d9b26 = (int)(DFRR28_22bf404417b00ab4a88c8040ee58cd388f893099 - DFRR28_02ff84bc5a96c9116cfaea7cdd5552feb0fab1f0);
-        DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9 = source;
+        wallCheckOrigin = source;
         DFRR28_d70504651ec8cfede04f62e23b68714afdcc9926 = (int)(DFRR28_6d3a510625ca8d086736f9894c4640d27be39170 + DFRR28_4f5a4e999a86938a5fa3fbf9eb3432d5c0a1f499);
-        DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rate);
+        hitMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rate);
         DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = -18;
         // Fresh lists on every setup, so nothing carries over when the same object is set up
         // again.
@@ -78,9 +78,9 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_f5dde27f37ee3672cae52a22af421f84ed423a26 = 74 + DFRR28_845b86d0e23843b0a7029fcf9e629562ad30f783;
         DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
         DFRR28_e2d8d3023388b8758ed36c9ec62b40f4817d9b26 = -27;
-        DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
+        chainsawFlag = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         DFRR28_326647d667af91d2a3c17ddec6cd115e4805b5bc = 16 + DFRR28_492fb5031a46a3151af32d07bc2a1ef474bdcac9;
-        DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(secondFlag);
+        skipWallCheck = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(secondFlag);
         DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18 = (int)(DFRR28_ef6f52e398bb261323a533ae733098f50df2b0d2 - DFRR28_5d75f671378b606ce3e4012cf2adf7ffc77e8413);
         // The object is switched on here, partway through setup. Fields assigned after this point
         // are not yet set while activation runs.
@@ -92,8 +92,8 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_ecaa4f6dbfb8b8a88869d68edff76808ac85904a = 26.75F;
         // A multiplier of -1 means "not supplied" and becomes a neutral 1. Any other value must
         // box a float, or unboxing fails.
-        if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplier, -1)) DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(multiplier);
-        else DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = 1f;
+        if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplier, -1)) elementalMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(multiplier);
+        else elementalMultiplier = 1f;
         object extraValue = extra;
         DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)(DFRR28_1b2724d022fdbf0d97da9ddb4e9d2894081656c5 + DFRR28_ba7676bf418149a8734c98be6523f97c0b6d9b9d);
     }
@@ -117,12 +117,12 @@ public partial class MeleeHitBox : MonoBehaviour
     void ApplyDimensions()
     {
         float resetValue = -10F;
-        transform.localScale = DFRR28_d61d517be71f49238c11604e79d622ef186716b5;
+        transform.localScale = startScale;
         DFRR28_8a93258aab7681f7e84d4fb3f08cfac3df732a70 = 88;
-        transform.localPosition = DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+        transform.localPosition = startPosition;
         DFRR28_f72d210bd71e2d4b0c5f3bc6a8e4729402000c54 = 94f;
-        float width = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.x;
-        float length = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.z;
+        float width = startScale.x;
+        float length = startScale.z;
         // Attribute values are strings and are turned into numbers with parseFloat. A missing key
         // keeps the default width from the stored scale.
         if(wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
@@ -138,7 +138,7 @@ public partial class MeleeHitBox : MonoBehaviour
         // When the chainsaw field is non-zero, both sides become a fixed 1.65 square, overriding
         // any width from attributes. This is skipped whenever the weapon defines its own length
         // attribute, so a defined length always wins.
-        if(DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+        if(chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
         {
             width = 1.65F;
             DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947 = 36 + DFRR28_ef6f52e398bb261323a533ae733098f50df2b0d2;
@@ -154,7 +154,7 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3 = 40.25F;
         // Height always comes from the stored default scale; only width (x) and length (z) vary
         // with the weapon.
-        transform.localScale = new Vector3(width, DFRR28_d61d517be71f49238c11604e79d622ef186716b5.y, length);
+        transform.localScale = new Vector3(width, startScale.y, length);
         DFRR28_e2d8d3023388b8758ed36c9ec62b40f4817d9b26 = (int)resetValue;
     }
 

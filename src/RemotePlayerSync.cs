@@ -350,7 +350,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 		DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33 = (object)(actionState);
 		// Reset every frame. It is set true only when the avatar faces an object target, never a
 		// player target.
-		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = false;
+		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = false;
 		int playerTargetIndex =
 			System.Convert.ToInt32(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(MPScript.DFRR28_d42606f00d70f9151ee7c45135b780d06be53f7d[playerNum]));
 		int objectTargetIndex =
@@ -365,7 +365,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 			{
 				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position, (float)(0),(float)(0));
 				followPosition = false;
-				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = false;
+				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = false;
 			}
 		}
 		else if (objectTargetIndex > -1)
@@ -374,14 +374,14 @@ public partial class RemotePlayerSync : MonoBehaviour
 			{
 				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
 				followPosition = false;
-				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = true;
+				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}
 			else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(
 				objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
 				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
 				followPosition = false;
-				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = true;
+				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}
 		if (followPosition)
 		{

@@ -5,29 +5,29 @@ public partial class SwipeHitBox : UnityEngine.MonoBehaviour
     /// with no separator. For example, "a","b","c","d","e","f","g" gives "abcdefg". The array must
     /// hold at least seven entries.
     /// </summary>
-    public static string DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(string DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b, string DFRR28_4c37b9213f089e80db8b3e30d017458414291b02, string DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d, string DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605, string DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd, string DFRR28_e2eab6c8b3eba9624f917d80d082c640d9468fa6, string DFRR28_68efb758d622e6149fa8cc146bd3457a17ac3b27)
+    public static string DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
     {
         float filler = 15.75f;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[0] =
-DFRR28_97d97d101ba4ca8592455a1d66421e11ec6fd24b;
+part1;
         DFRR28_9e3025d0bc21036bbbb12757ebb7534868ea6db5 = DFRR28_96c80552180cb3a8bab4d902c0c1da047565756e + DFRR28_0818f779ca4459fc69d5934f7646790c8868eb9d;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[1] =
-DFRR28_4c37b9213f089e80db8b3e30d017458414291b02;
+part2;
         DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = 93 + DFRR28_0f84c3479099392fc3a7680fd41a6e06523ec5a3;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[2] =
-DFRR28_6d90af39a5d103e4c4471a2bcdc5d9dd04dcae8d;
+part3;
         DFRR28_5ca19049517432a5bfa7541f016f879f54a5fa51 = DFRR28_0818f779ca4459fc69d5934f7646790c8868eb9d - DFRR28_59a9ee0bc22c973876c0affe3dc6ff092629f42f;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[3] =
-DFRR28_7d4370d2e30421ed57cc8b6befd9902ec8816605;
+part4;
         DFRR28_9e3025d0bc21036bbbb12757ebb7534868ea6db5 = DFRR28_b6a53807234a32adaad05522f983c65320d2da7b - DFRR28_b6a53807234a32adaad05522f983c65320d2da7b;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[4] =
-DFRR28_bcceb9d66ac7f5b6306b59c9072eef772da44ffd;
+part5;
         DFRR28_281706d608890a79de8cd89ea5c95d158d01bde1 = (int)filler;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[5] =
-DFRR28_e2eab6c8b3eba9624f917d80d082c640d9468fa6;
+part6;
         DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 74.75f;
         DFRR28_cc6f000a051db5264346a86a0644473fe971641e[6] =
-DFRR28_68efb758d622e6149fa8cc146bd3457a17ac3b27;
+part7;
         DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 67f - DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7;
         string joined =
 string.Join(string.Empty,
@@ -56,10 +56,10 @@ filler;
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = 72 - DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
         // The local scale and position are stored before any change. They are read while the zone
         // is still in its starting state.
-        DFRR28_d61d517be71f49238c11604e79d622ef186716b5 = ((UnityEngine.Component)this).transform.localScale;
+        startScale = ((UnityEngine.Component)this).transform.localScale;
         DFRR28_3477e8004a85139f61883481b6ce0a7562ff2c1b = (int)
 fillerA;
-        DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43 = ((UnityEngine.Component)this).transform.localPosition;
+        startPosition = ((UnityEngine.Component)this).transform.localPosition;
         DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = (int)
 fillerB;
     }
@@ -73,13 +73,13 @@ fillerB;
     {
         bool active = true;
         SwipeHitBox self = this;
-        DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 -= 1;
+        activeFrames -= 1;
         DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 114f;
         // The counter drops by one per physics step, so a value of 5 switches the zone off on the
         // fifth step. Once the object is inactive FixedUpdate stops, so the countdown never runs
         // past that point.
         if (
-DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 <= 0)
+activeFrames <= 0)
         {
             // The two calls below run only if the object is still active. The deactivation after
             // them runs either way.
@@ -146,10 +146,10 @@ fillerC;
     /// Passes all sixteen arguments unchanged and in the same order, including the versus status
     /// and player number.
     /// </summary>
-    public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object DFRR28_587e976d9406ea1dccd78dba9e8cc9dc1b83c68a, object DFRR28_6692239282e89db1ace13b4f130f8c76c31fab28, object DFRR28_87e9978b7094a2964526a8ad9077d451dc32bde4, object DFRR28_961444ce544cbe6bae6363ccd6e7350f02a57879, object DFRR28_b7ecaad2fb677863f8548cc1f3097c206d8ed003, object DFRR28_72f8ed4e5e2e7d10546fb966533d71a35646d890, object pvp, object pNum, object DFRR28_30e5872cb74921791444605cccc1f686587aef68, object DFRR28_0f3a9f8639af73bac5ff5dc204f0394d607d15f5, object chainsaw, object DFRR28_010224c93075db1f8fd863469cff50c99a4e1c80, object wsel, object DFRR28_d8ae73669adcde86cb0a859d6fa7829cb2bea9d7, object DFRR28_22d7f447268ad5ac69120f302a5ba7735082a0da, object DFRR28_622bfcc8ca8cb18d584199b03635e072b97bbf18)
+    public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object damage, object hitDirection, object damageType, object grantExp, object isCritical, object originTransform, object pvp, object pNum, object member, object knockback, object chainsaw, object ignoreWalls, object wsel, object rangeMultiplier, object extra, object bonus)
     {
         SwipeHitBox self = this;
-        self.Init(DFRR28_587e976d9406ea1dccd78dba9e8cc9dc1b83c68a, DFRR28_6692239282e89db1ace13b4f130f8c76c31fab28, DFRR28_87e9978b7094a2964526a8ad9077d451dc32bde4, DFRR28_961444ce544cbe6bae6363ccd6e7350f02a57879, DFRR28_b7ecaad2fb677863f8548cc1f3097c206d8ed003, DFRR28_72f8ed4e5e2e7d10546fb966533d71a35646d890, pvp, pNum, DFRR28_30e5872cb74921791444605cccc1f686587aef68, DFRR28_0f3a9f8639af73bac5ff5dc204f0394d607d15f5, chainsaw, DFRR28_010224c93075db1f8fd863469cff50c99a4e1c80, wsel, DFRR28_d8ae73669adcde86cb0a859d6fa7829cb2bea9d7, DFRR28_22d7f447268ad5ac69120f302a5ba7735082a0da, DFRR28_622bfcc8ca8cb18d584199b03635e072b97bbf18);
+        self.Init(damage, hitDirection, damageType, grantExp, isCritical, originTransform, pvp, pNum, member, knockback, chainsaw, ignoreWalls, wsel, rangeMultiplier, extra, bonus);
         DFRR28_876cfd0e09686bd8017d99624640793a27a27413 = (int)(48.75f + DFRR28_cd373553575671d58d60788123cbffebd6b40956);
     }
 }

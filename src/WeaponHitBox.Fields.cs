@@ -1,46 +1,46 @@
 using UnityEngine;
 using System.Collections.Generic;
-// WeaponHitBox: fields that the code of this class uses and no file of it holds (settings, counters and scratch
-// values the code writes and reads back), typed from their use.
+// WeaponHitBox: its fields (settings, counters and scratch values the code writes and reads back, typed from their
+// use) and the reset of its target lists.
 public partial class WeaponHitBox
 {
-    public object DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9;
+    public object wallCheckOrigin;
     public static float DFRR28_1a08ccdfdbce71a5215171345513d82baa106314;
     public static float DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
     public static float DFRR28_2a363d0e1796e5e1e97ed86e883c07b12dea2c0b;
     public static float DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22;
-    public int DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca;
-    public UnityEngine.Vector3 DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
-    public UnityEngine.Vector3 DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+    public int chainsawFlag;
+    public UnityEngine.Vector3 knockbackForce;
+    public UnityEngine.Vector3 startPosition;
     public static float DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae;
     public static int DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1;
-    public bool DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4;
+    public bool skipWallCheck;
     public static float DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580;
-    public int DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+    public int activeFrames;
     public static float DFRR28_630e6e060e3c94e571589bc4b73f03841407715b;
     public System.Collections.Generic.List<bool> DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
     public static float DFRR28_66cde5adf58ed26025e977f3d80feb77a24f0b9d;
     public static float DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237;
-    public float DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
+    public float hitMultiplier;
     public static float DFRR28_780b4d69f215673850800f203c491e72a54b2a0f;
     public static float DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1;
     public static int DFRR28_87dfed3586207d58ec92c8368091f55ebe87a432;
-    public float DFRR28_88479f8eb6caa587cae20b8725903310ee58860a;
+    public float elementalMultiplier;
     static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
     static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
     public static float DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
     public static float DFRR28_af185a621930d07eac83a70cd99df51960a06b20;
-    public float DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15;
+    public float baseDamage;
     public static float DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957;
     public static float DFRR28_b63765eb8d48c4e97ae5e6331ff8535bf41bf51b;
     public static float DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79;
     public float DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222;
     public static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e;
-    public UnityEngine.Vector3 DFRR28_d61d517be71f49238c11604e79d622ef186716b5;
+    public UnityEngine.Vector3 startScale;
     public static float DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757;
     public static float DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c;
-    public int DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+    public int crit;
     public static float DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca;
     public static float DFRR28_f5d88cff24ec9109bc4d51de2ed92b39140c013c;
     public bool DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;

@@ -99,13 +99,13 @@ public partial class WeaponHitBox : MonoBehaviour
             // The wall check runs only when the muzzle reference is truthy and the flag is clear;
             // otherwise the hit goes ahead unchecked.
             if (RuntimeServices.ToBool(
-                    DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9
+                    wallCheckOrigin
                 )
-                && !DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4
+                && !skipWallCheck
             )
             {
                 direction = UnityRuntimeServices.Invoke(
-                    DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9,
+                    wallCheckOrigin,
                     "TransformDirection",
                     new object[] { new Vector3(0, 0, 1) },
                     typeof(MonoBehaviour)
@@ -122,7 +122,7 @@ public partial class WeaponHitBox : MonoBehaviour
                 if (
                     Physics.Raycast(
                         (Vector3)UnityRuntimeServices.GetProperty(
-                            DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9,
+                            wallCheckOrigin,
                             "position"
                         ),
                         (Vector3)direction,
@@ -154,7 +154,7 @@ public partial class WeaponHitBox : MonoBehaviour
                 // halved.
                 if (targetUnit.isABandit)
                 {
-                    effectType = DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+                    effectType = crit;
                     if (
                         wUniqueAttributes.ContainsKey(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f()
@@ -171,7 +171,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(
                             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex].transform.position
                         ),
-                        DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor,
+                        baseDamage * damageFactor,
                         DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex].transform.forward * -1,
                         effectType
                     );
@@ -199,7 +199,7 @@ public partial class WeaponHitBox : MonoBehaviour
                     SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                         SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
                             SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046
-                        ) + UnityBuiltins.parseFloat(DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f)
+                        ) + UnityBuiltins.parseFloat(baseDamage * 0.5f)
                     );
                     DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(
                         DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c + DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c
@@ -207,8 +207,8 @@ public partial class WeaponHitBox : MonoBehaviour
                 }
                 // Damage is always half the base value on this path, bandit or not.
                 targetUnit.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(
-                    UnityBuiltins.parseFloat(DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor),
-                    DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41,
+                    UnityBuiltins.parseFloat(baseDamage * damageFactor),
+                    crit,
                     DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64,
                     memberID,
                     playerNum,
@@ -280,14 +280,14 @@ public partial class WeaponHitBox : MonoBehaviour
                         DFRR28_f5d88cff24ec9109bc4d51de2ed92b39140c013c = -72;
                         // This clears the shared field also passed to the damage call, so later
                         // targets in this loop, and later calls, see 0.
-                        DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = 0;
+                        crit = 0;
                         DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1 = (int)padB;
                     }
                     if (!DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex])
                     {
                         // The counter grows only while that field is still 1, which after the
                         // reset above can only happen on slot 0.
-                        if (DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0)
+                        if (crit == 1 && playerNum == 0)
                         {
                             SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
                                 SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
@@ -301,13 +301,13 @@ public partial class WeaponHitBox : MonoBehaviour
                                 typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)
                             )
                         ).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(
-                            DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 * splashFactor,
-                            DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9,
+                            baseDamage * splashFactor,
+                            knockbackForce,
                             willGrantExp,
-                            DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41,
+                            crit,
                             DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64,
                             1,
-                            DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908,
+                            hitMultiplier,
                             true,
                             true,
                             string.Empty,

@@ -34,7 +34,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		}
 		// Scaling runs before the other unboxed arguments below are stored; the chainsaw flag it
 		// reads is taken first.
-		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		ApplyScale();
 		DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 = 162;
 		memberID = RuntimeServices.UnboxInt32(member);
@@ -45,29 +45,29 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 - DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747);
 		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(firstOption);
 		DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 = (int)split;
-		DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 = RuntimeServices.UnboxSingle(amount);
+		baseDamage = RuntimeServices.UnboxSingle(amount);
 		DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 80.5f;
 		// This unbox cast throws if origin is null or not a boxed Vector3.
-		DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9 = (Vector3)origin;
+		knockbackForce = (Vector3)origin;
 		DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae = (int)(75f - DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580);
-		DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = RuntimeServices.UnboxInt32(kind);
+		crit = RuntimeServices.UnboxInt32(kind);
 		DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 94f - DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
 		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
 		DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = DFRR28_af185a621930d07eac83a70cd99df51960a06b20 + DFRR28_2a363d0e1796e5e1e97ed86e883c07b12dea2c0b;
-		DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+		activeFrames = 3;
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)split2;
-		DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9 = source;
+		wallCheckOrigin = source;
 		DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 107.75f;
-		DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(duration);
+		hitMultiplier = RuntimeServices.UnboxSingle(duration);
 		DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c = 41f + DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca;
 		// Fresh lists on every setup, so nothing from an earlier use of this object carries over.
 		DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
 		DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd = (int)(DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 - DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79);
 		DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 + DFRR28_1a08ccdfdbce71a5215171345513d82baa106314);
-		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 + DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1;
-		DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(secondOption);
+		skipWallCheck = RuntimeServices.UnboxBoolean(secondOption);
 		DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 - DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237;
 		((Component)this).gameObject.SetActive(true);
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)(DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca + DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c);
@@ -79,11 +79,11 @@ public partial class WeaponHitBox : MonoBehaviour
 		// unchanged.
 		if (!RuntimeServices.EqualityOperator(multiplier, -1))
 		{
-			DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(multiplier);
+			elementalMultiplier = RuntimeServices.UnboxSingle(multiplier);
 		}
 		else
 		{
-			DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = 1f;
+			elementalMultiplier = 1f;
 		}
 		// extra is accepted but only held locally.
 		object obj = extra;
@@ -95,13 +95,13 @@ public partial class WeaponHitBox : MonoBehaviour
 		float num;
 		float num2;
 		float split = 113.5f;
-		((Component)this).transform.localScale = DFRR28_d61d517be71f49238c11604e79d622ef186716b5;
+		((Component)this).transform.localScale = startScale;
 		DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 = 95 - DFRR28_1a08ccdfdbce71a5215171345513d82baa106314;
-		((Component)this).transform.localPosition = DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+		((Component)this).transform.localPosition = startPosition;
 		DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 + DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
 		// Width and depth fall back to the base scale when the weapon has no matching attribute.
-		num = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.x;
-		num2 = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.z;
+		num = startScale.x;
+		num2 = startScale.z;
 		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
 		{
 			// Attribute values are stored as text and parsed here into a float.
@@ -115,7 +115,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		}
 		// A chainsaw gets a fixed 1.65 by 1.65 footprint only when the weapon gives no depth
 		// attribute. A width attribute alone is still replaced by 1.65.
-		if (DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
 			num = 1.65f;
 			DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 67f;
@@ -124,7 +124,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		}
 		((Component)this).transform.localPosition = new Vector3(((Component)this).transform.localPosition.x, ((Component)this).transform.localPosition.y, ((Component)this).transform.localPosition.z + num2 / 2 - 0.5f);
 		DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198 = (int)(4f - DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca);
-		((Component)this).transform.localScale = new Vector3(num, DFRR28_d61d517be71f49238c11604e79d622ef186716b5.y, num2);
+		((Component)this).transform.localScale = new Vector3(num, startScale.y, num2);
 		DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747 = 124.75f;
 	}
 }

@@ -18,7 +18,7 @@ public partial class WeaponHitBox : MonoBehaviour {
 	/// restored later. Forcing layer 10 here lets physics layer rules pick which colliders it
 	/// meets.
 	/// </summary>
-	public virtual void Awake() { ((Component)this).gameObject.SetActive(false); DFRR28_66cde5adf58ed26025e977f3d80feb77a24f0b9d += DFRR28_fd88e52d216ab7b7b82844ad64c229103551b91a; ((Component)this).gameObject.layer = 10; DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 14.25f; DFRR28_d61d517be71f49238c11604e79d622ef186716b5 = ((Component)this).transform.localScale; DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca = DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 + DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd; DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43 = ((Component)this).transform.localPosition; DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = 17.25f; }
+	public virtual void Awake() { ((Component)this).gameObject.SetActive(false); DFRR28_66cde5adf58ed26025e977f3d80feb77a24f0b9d += DFRR28_fd88e52d216ab7b7b82844ad64c229103551b91a; ((Component)this).gameObject.layer = 10; DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 14.25f; startScale = ((Component)this).transform.localScale; DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca = DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 + DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd; startPosition = ((Component)this).transform.localPosition; DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = 17.25f; }
 	public virtual void FixedUpdate() { float noise = -18f; WeaponHitBox self = this; self.TickLifetime(); DFRR28_fd88e52d216ab7b7b82844ad64c229103551b91a = (int)noise; }
 	/// <summary>
 	/// The counter drops by one every physics step and is checked at zero or below, so a value of
@@ -26,7 +26,7 @@ public partial class WeaponHitBox : MonoBehaviour {
 	/// active, which stops a second run once it has been hidden. SetActive(false) runs on every
 	/// expired step either way.
 	/// </summary>
-	private void TickLifetime() { float noise = -70.5f; bool expectedActive = true; WeaponHitBox self = this; DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7--; DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)noise; if (DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 <= 0) { if (((Component)this).gameObject.activeSelf == expectedActive) { self.ApplyHit(); DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 83f; self.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6(); DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 37.75f; } ((Component)this).gameObject.SetActive(false); DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 18; } }
+	private void TickLifetime() { float noise = -70.5f; bool expectedActive = true; WeaponHitBox self = this; activeFrames--; DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)noise; if (activeFrames <= 0) { if (((Component)this).gameObject.activeSelf == expectedActive) { self.ApplyHit(); DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 83f; self.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6(); DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 37.75f; } ((Component)this).gameObject.SetActive(false); DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 18; } }
 	public virtual void OnTriggerStay(UnityEngine.Collider other) { WeaponHitBox self = this; self.HandleTriggerContact(other); DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae = (int)(25.5f + DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd); }
 	/// <summary>
 	/// The target list and the bool list grow together, one entry each, so index i of the bool list

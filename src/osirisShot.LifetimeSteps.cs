@@ -1,14 +1,8 @@
-// The part of osirisShot that its readable copy osirisShot.cs holds (its wake, its lifetime step, its trigger contact, the
-// versus setting it is told): osirisShot's names for the hit zone's own fields and members, and the shared scratch
-// values its filler steps write and read back (typed from their use).
+// The steps osirisShot.cs calls by these names (its trigger contact, its release when its lifetime runs out, its
+// transform put back, the versus setting it is told), and the shared scratch values its filler steps write and read
+// back (typed from their use).
 public partial class osirisShot
 {
-    // The default scale and local position the wake records (ApplyWeaponDimensions rebuilds the zone from them), and
-    // the lifetime in physics steps the setup sets (3; the hit pass runs when it runs out).
-    public UnityEngine.Vector3 shotScale { get { return DFRR28_d61d517be71f49238c11604e79d622ef186716b5; } set { DFRR28_d61d517be71f49238c11604e79d622ef186716b5 = value; } }
-    public UnityEngine.Vector3 shotPosition { get { return DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43; } set { DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43 = value; } }
-    public int shotLastingTimer { get { return DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7; } set { DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 = value; } }
-
     // A contact recorded (a solid enemy, or an eligible player other than its own), the hit pass over the recorded
     // targets, and the transform put back to the recorded defaults once the zone expires.
     private void ProcessHit(UnityEngine.Collider other)
@@ -23,8 +17,8 @@ public partial class osirisShot
 
     private void RestoreTransform()
     {
-        transform.localScale = shotScale;
-        transform.localPosition = shotPosition;
+        transform.localScale = startScale;
+        transform.localPosition = startPosition;
     }
 
     // The versus setting the player's objects are told (PlayerShooter sends it under this name).

@@ -121,7 +121,7 @@ public partial class osirisShot : MonoBehaviour
 			obj.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			DFRR28_8ecb6400b949f0f562ff3ec65016a1c142309af2 = DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f - DFRR28_3ef3fb113991ab39264567e3cadcb75f23aeedbe;
 		}
-		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		obj.ApplyWeaponDimensions();
 		DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e = (int)num;
 		memberID = RuntimeServices.UnboxInt32(nmemberID);
@@ -132,19 +132,19 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_247c599da822fde4be517a516faf89641d282022 = 51f + (float)DFRR28_ed27882d4a92f9f88daf98492a91d784035e3b97;
 		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(nisVehicle);
 		DFRR28_a0fdd806b7cfae6f17e2b45c845f769d9f46db73 = 92 - DFRR28_31444f6dc52075af949f34864e13af0b165714a6;
-		DFRR28_b027bbfd3c4023856148717700a7cb0dc352ee15 = RuntimeServices.UnboxSingle(nknockBack);
+		baseDamage = RuntimeServices.UnboxSingle(nknockBack);
 		DFRR28_44dc0dd78d17a6693a14ef96d7bd6f55ca0bb04c = 64f;
-		DFRR28_435a0a179d56e59ec3fad5333f4caf4aa93c38a9 = (Vector3)nhitPoint;
+		knockbackForce = (Vector3)nhitPoint;
 		DFRR28_bf2f10b9f10075932478622e695dbabad3fa6311 = DFRR28_69963941381a38485f69982c2fd02f95f6d4691d - DFRR28_2070f4c5d7f1316c2d8535654c43e6864a3ac126;
-		DFRR28_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = RuntimeServices.UnboxInt32(npvpLevel);
+		crit = RuntimeServices.UnboxInt32(npvpLevel);
 		DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f = 241f / 4f - (float)DFRR28_e308690b2dd4092346c5b14f435770d5b123b264;
 		willGrantExp = RuntimeServices.UnboxInt32(nwillGrantExp);
 		DFRR28_44dc0dd78d17a6693a14ef96d7bd6f55ca0bb04c = (float)(DFRR28_9a454ad21e49dc98b044f5a6b3f77e25384f7777 - DFRR28_2070f4c5d7f1316c2d8535654c43e6864a3ac126);
-		DFRR28_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+		activeFrames = 3;
 		DFRR28_5c7216e6bd27431f91e7d2971433e02e90b8f808 = DFRR28_6242d6f342d7e1b56603d31afd4c066365c05e34 + DFRR28_e308690b2dd4092346c5b14f435770d5b123b264;
-		DFRR28_0e09ba219433d0e51e9dd394b151a521d15411e9 = nfireController;
+		wallCheckOrigin = nfireController;
 		DFRR28_2b4dbf42cd2406b98372574bf2864ae22bc416f0 = 29;
-		DFRR28_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(nvelocityZ);
+		hitMultiplier = RuntimeServices.UnboxSingle(nvelocityZ);
 		DFRR28_05ca2197164bf79d19213d05863708aafbdad07c = 27 + DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e;
 		// Fresh lists on every setup, so contacts from an earlier use of this object do not carry
 		// over into a new hit.
@@ -152,9 +152,9 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = 28 - DFRR28_31444f6dc52075af949f34864e13af0b165714a6;
 		DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<System.Boolean>();
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num3;
-		DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_b7a85f44adb1d273a7542736d2fab3e39f4e156e = 103f / 2f;
-		DFRR28_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(nisCrouchingPoint);
+		skipWallCheck = RuntimeServices.UnboxBoolean(nisCrouchingPoint);
 		DFRR28_69963941381a38485f69982c2fd02f95f6d4691d = (int)num4;
 		this.gameObject.SetActive(flag);
 		DFRR28_ed27882d4a92f9f88daf98492a91d784035e3b97 = (int)num5;
@@ -166,11 +166,11 @@ public partial class osirisShot : MonoBehaviour
 		// unbox as a float.
 		if (!RuntimeServices.EqualityOperator(ntimeTilDeath, (object)(-1)))
 		{
-			DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(ntimeTilDeath);
+			elementalMultiplier = RuntimeServices.UnboxSingle(ntimeTilDeath);
 		}
 		else
 		{
-			DFRR28_88479f8eb6caa587cae20b8725903310ee58860a = 1f;
+			elementalMultiplier = 1f;
 		}
 		DFRR28_d9f27deb8b1a6090af4f077d5c9be88bca666b4b = 29.5f / 2f + (float)DFRR28_69963941381a38485f69982c2fd02f95f6d4691d;
 	}
@@ -203,12 +203,12 @@ public partial class osirisShot : MonoBehaviour
 		float num = 55f / 4f;
 		float num2 = 338f / 4f;
 		float num3 = 193f / 4f;
-		this.transform.localScale = DFRR28_d61d517be71f49238c11604e79d622ef186716b5;
+		this.transform.localScale = startScale;
 		DFRR28_c2794818b8b83a033eefc292d3b706a74c385ccb = (int)(DFRR28_ea5952cb9e9079a75a583aed1b5e4936938bb1e2 - (float)DFRR28_6242d6f342d7e1b56603d31afd4c066365c05e34);
-		this.transform.localPosition = DFRR28_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+		this.transform.localPosition = startPosition;
 		DFRR28_2070f4c5d7f1316c2d8535654c43e6864a3ac126 = DFRR28_b8bafe4a92029032af92d25fc39c8fbec1a66de3 + DFRR28_2b4dbf42cd2406b98372574bf2864ae22bc416f0;
-		float num4 = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.x;
-		float num5 = DFRR28_d61d517be71f49238c11604e79d622ef186716b5.z;
+		float num4 = startScale.x;
+		float num5 = startScale.z;
 		// A weapon attribute, when present, overrides the default width (x). It is parsed from the
 		// stored attribute text.
 		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
@@ -224,7 +224,7 @@ public partial class osirisShot : MonoBehaviour
 		}
 		// Chainsaw-style weapons with no explicit length attribute get a fixed 1.65 by 1.65
 		// footprint. This replaces the width as well, even if a width attribute was parsed above.
-		if (DFRR28_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
 			num4 = 33f / 20f;
 			DFRR28_059804f7a1be067f3d5e70d28b119cc8069d03b2 = (int)num2;
@@ -238,7 +238,7 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_1b0d4cbe8128734ad0a487f03f19637411b2d194 = (int)num3;
 		// Height always comes from the stored default scale. Only width and length vary per
 		// weapon.
-		this.transform.localScale = new Vector3(num4, DFRR28_d61d517be71f49238c11604e79d622ef186716b5.y, num5);
+		this.transform.localScale = new Vector3(num4, startScale.y, num5);
 		DFRR28_161715d5ab46211911a98007e93e85120ef49dd7 = 77f / 2f;
 	}
 

@@ -147,9 +147,9 @@ public partial class osirisShot : MonoBehaviour
         spinRate = (int)x19f;
         // The scale and local position recorded here are the values RestoreTransform is expected
         // to put back once the shot expires. They are read before anything can move the shot.
-        shotScale = transform.localScale;
+        startScale = transform.localScale;
         penetration = (int)r23f;
-        shotPosition = transform.localPosition;
+        startPosition = transform.localPosition;
         layerIndex = (int)v55f;
     }
 
@@ -219,11 +219,11 @@ public partial class osirisShot : MonoBehaviour
         osirisShot itemParent8 = this;
         // Lifetime is counted in physics steps, one per call, not in seconds. A timer set to 3
         // expires on the third FixedUpdate after it is set.
-        shotLastingTimer--;
+        activeFrames--;
         flashTime = (int)value75f;
         // This test uses <= rather than ==, so a timer that is already zero or negative keeps the
         // shot hidden on every later step instead of waiting to wrap around.
-        if( shotLastingTimer <= 0){
+        if( activeFrames <= 0){
             // Release and transform restore run only for a shot that is still active. On a later
             // step with the timer still expired, the shot is just hidden again, so ReleaseShot is
             // not called twice for one lifetime.

@@ -71,7 +71,7 @@ public class AssemblyScanner : MonoBehaviour {
 				else {
 					if ( report.Length > 0 )
 						report.Append ("^");
-					report.Append (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (kvp.Key));
+					report.Append (SecureValue.Restore (kvp.Key));
 					UnityRuntimeServices.Update (enumerator, (object) kvp);
 				}
 			}
@@ -376,8 +376,8 @@ public class AssemblyScanner : MonoBehaviour {
 				}
 				// Keys are the encoded names; a new entry starts at 0, meaning not yet
 				// acknowledged.
-				if ( !detectedAssemblies.ContainsKey (SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)) )
-					detectedAssemblies[SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (assemblyName)] = 0;
+				if ( !detectedAssemblies.ContainsKey (SecureValue.Protect (assemblyName)) )
+					detectedAssemblies[SecureValue.Protect (assemblyName)] = 0;
 			}
 		}
 	}

@@ -265,7 +265,7 @@ public partial class BanditUnit : MonoBehaviour{
 	/// </summary>
 	private void SetHealth(System.Single newHP) {
 		System.Single previousHP = this.currentHP;
-		this.currentHP = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(newHP);
+		this.currentHP = ValueGuard.Protect(newHP);
 		for (System.Int32 banditIndex = 0; banditIndex < BanditRegistry.banditIds.Length; banditIndex++) {
 			// An id of 0 marks an empty registry slot and is never matched.
 			if (BanditRegistry.banditIds[banditIndex] != 0 && this.banditAI.banditId == BanditRegistry.banditIds[banditIndex]) {
@@ -281,7 +281,7 @@ public partial class BanditUnit : MonoBehaviour{
 				this.grenadeMarker.SetActive(false);
 			}
 			this.UpdateParticipation();
-			this.currentHP = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989((float)0);
+			this.currentHP = ValueGuard.Protect((float)0);
 			LootSpawner.instance.SpawnBanditLoot(this.banditAI.GetLootDrop());
 			this.characterAnimation.PlayAnimation(StringTable.DeathAnimation());
 			UnityEngine.Object.Destroy(this.gameObject);
@@ -304,9 +304,9 @@ public partial class BanditUnit : MonoBehaviour{
 		if (ValueGuard.Read(this.currentHP) <= (float)0) {
 			return;
 		}
-		this.damageDealt = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ValueGuard.Read(this.damageDealt) + damage);
+		this.damageDealt = ValueGuard.Protect(ValueGuard.Read(this.damageDealt) + damage);
 		// The player's encounter-wide damage total feeds group participation.
-		BanditEncounter.playerDamage = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ValueGuard.Read(BanditEncounter.playerDamage) + damage);
+		BanditEncounter.playerDamage = ValueGuard.Protect(ValueGuard.Read(BanditEncounter.playerDamage) + damage);
 		this.UpdateParticipation();
 		// Remote reports are merged before local damage is applied, so damage lands on the lowest
 		// known health.
@@ -330,9 +330,9 @@ public partial class BanditUnit : MonoBehaviour{
 	/// startingHP.
 	/// </summary>
 	private void ApplyConfiguration(System.Object startingHP, System.Object totalEXP, System.Object yellowTrackSpeed, System.Object trackSpeed1, System.Object trackSpeed2, System.Object trackSpeed3, System.Object trackSpeed4) {
-		this.banditStartingHP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{startingHP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
-		this.currentHP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{startingHP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
-		this.banditTotalEXP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{totalEXP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
+		this.banditStartingHP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "Protect", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{startingHP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
+		this.currentHP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "Protect", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{startingHP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
+		this.banditTotalEXP = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "Protect", new System.Object[]{UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{totalEXP}, typeof(MonoBehaviour))}, typeof(MonoBehaviour)));
 		this.banditAI.banditYellowTrackSpeed = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{yellowTrackSpeed}, typeof(MonoBehaviour)));
 		this.banditAI.banditTrackSpeed1 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{trackSpeed1}, typeof(MonoBehaviour)));
 		this.banditAI.banditTrackSpeed2 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new System.Object[]{trackSpeed2}, typeof(MonoBehaviour)));
@@ -398,8 +398,8 @@ public partial class BanditUnit : MonoBehaviour{
 	private void UpdateParticipation() {
 		// Individual participation is the percentage of starting HP this player has dealt. 950
 		// damage on 19000 HP gives 5, the default individual loot threshold.
-		this.killParticipationPercentage = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ValueGuard.Read(this.damageDealt) / ValueGuard.Read(this.banditStartingHP) * 100);
-		BanditEncounter.groupParticipation = ValueGuard.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ValueGuard.Read(BanditEncounter.playerDamage) / BanditEncounter.totalBanditHP * 100);
+		this.killParticipationPercentage = ValueGuard.Protect(ValueGuard.Read(this.damageDealt) / ValueGuard.Read(this.banditStartingHP) * 100);
+		BanditEncounter.groupParticipation = ValueGuard.Protect(ValueGuard.Read(BanditEncounter.playerDamage) / BanditEncounter.totalBanditHP * 100);
 		// Starts the 20-second AFK-eligibility timer only after a 1.5-second grace period
 		// following load completion.
 		if (UnityEngine.Time.realtimeSinceStartup >= GameCache.instance.cached_loadingObject.loadCompleteTime + 1.500000f) {

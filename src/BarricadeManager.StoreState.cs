@@ -66,7 +66,7 @@ public partial class BarricadeManager
     static class GameUtil
     {
         public static string Normalize(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static int ToInt(bool value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value) ? 1 : 0; }
+        public static int ToInt(bool value) { return IntPrefs.Restore(value) ? 1 : 0; }
         public static void Refresh() { IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
     }
 

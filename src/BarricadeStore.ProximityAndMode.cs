@@ -54,37 +54,37 @@ public partial class BarricadeStore : MonoBehaviour {
         float layerValue = 122f;
         // Read before the countdown so that a mode switch made further down is detected in the
         // comparison below.
-        int previousMode = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
+        int previousMode = SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
         if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
             DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
             DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0 = (int)uiRefreshValue;
         }
         // The countdown only runs while the timer is positive; at zero or below it stays idle
         // until something else sets it again.
-        if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) <= 0)) {
-            DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) - Time.deltaTime));
+        if (!(SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) <= 0)) {
+            DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) - Time.deltaTime));
             DFRR28_c5150cfb4302c4a2c5d5bdd67c70c25c6e777afb = (int)(68.75f - DFRR28_075e2387b30263636de29f193db5b1a34d5a9c1d);
-            DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) - Time.deltaTime);
+            DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) - Time.deltaTime);
             DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0 = (int)(64.25f + DFRR28_16dc82127caf1ade2a2298b894446cfd4d694d5b);
             // When this frame's delta takes the timer to zero or past it, it is clamped to 0
             // rather than left negative.
-            if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) > 0)) {
+            if (!(SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5) > 0)) {
                 DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f));
                 DFRR28_16dc82127caf1ade2a2298b894446cfd4d694d5b = DFRR28_637965e9fbbc69d39edd765600e26c9f665083f9 - DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b;
-                DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+                DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0f);
                 DFRR28_637965e9fbbc69d39edd765600e26c9f665083f9 = (int)timerResetValue;
                 // Mode 1 moves to 3, and mode 2 moves to 0 in the next check; the order matters,
                 // because a mode 1 that became 3 is not caught by the mode 2 check.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1) {
+                if (SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1) {
                     DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(3));
                     DFRR28_075e2387b30263636de29f193db5b1a34d5a9c1d = 23;
-                    DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3);
+                    DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(3);
                     DFRR28_8e26d8cb7ccd996b0a67ef753760cb3b5db73072 = -14;
                 }
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2) {
+                if (SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2) {
                     DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
                     DFRR28_8f9d2fcf7898c69d1a63b69247095b21603624c1 = (int)modeTwoValue;
-                    DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                    DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(0);
                     DFRR28_d0a6d8d0b4cd38a85fd4de6a614f8e80fa7fdae4 = (int)modeTwoOffset;
                 }
             }
@@ -97,16 +97,16 @@ public partial class BarricadeStore : MonoBehaviour {
         }
         // Also runs once when the flag is still false, so the first call with a player applies the
         // current mode even if it did not change.
-        if (mainPlayer) if (previousMode != SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) || !DFRR28_4bf0468fac34d9c8e88259c22d308d42bc8283d7) {
+        if (mainPlayer) if (previousMode != SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) || !DFRR28_4bf0468fac34d9c8e88259c22d308d42bc8283d7) {
             if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
                 DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
                 DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b = 97.5f;
             }
             // BroadcastMessage reaches every component on the player and its children; by default
             // an error is logged if none of them has the named method.
-            mainPlayer.BroadcastMessage("DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719", SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466));
+            mainPlayer.BroadcastMessage("DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719", SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466));
             DFRR28_88643ae3816376f947ce6753982aeb265b965810 = (int)broadcastValue;
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3) {
+            if (SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3) {
                 int index = 0;
                 // Scans every active GameObject in the scene, so this costs more the larger the
                 // scene; it happens only when the mode changes or on the first pass.

@@ -85,8 +85,8 @@ public partial class CharacterStats : MonoBehaviour
     /// <summary>The stored-value decode.</summary>
     private static class Numbers
     {
-        public static float toNumber(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-        public static string toNumber(string value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static float toNumber(float value) { return IntPrefs.Restore(value); }
+        public static string toNumber(string value) { return IntPrefs.Restore(value); }
     }
 
     /// <summary>The group's loot share and its limit (the event settings').</summary>

@@ -221,11 +221,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 69f;
 							BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = -27.25f;
-							BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+							BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(1);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_f12cbb6d4bc60f0dd8b93eba63fba07e82105475 = (int)(DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6546616d1ad8b45a88e5525819973e5831976356);
 							BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 = 2 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e;
-							BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+							BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 10.25f;
 							self.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, (object)(false), (object)(false), (object)(true));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = 146.25f;

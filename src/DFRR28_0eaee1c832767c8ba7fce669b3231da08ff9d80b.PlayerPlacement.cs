@@ -44,7 +44,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_61853169b35efa3f2349491ffb29e00456e766f2;
                         break;
                     default:
-                        BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                        BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.Protect(0);
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 = 71 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d;
                         EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = -43;

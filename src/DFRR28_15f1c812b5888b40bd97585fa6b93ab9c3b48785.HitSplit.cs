@@ -100,10 +100,10 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                         // Only when player 0 is hit by another player, and only once the stored
                         // time has passed. The running total then grows by
                         // explosionDamage/multi/2.
-                        if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7)>=Time.realtimeSinceStartup)) {
-                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)
+                        if (!(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7)>=Time.realtimeSinceStartup)) {
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(
+                                SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)
                                 +UnityBuiltins.parseFloat(explosionDamage/multi/2f));
                         }
                     }

@@ -71,16 +71,16 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         {
             // Each slot is refilled through the same helper call: an empty string for the first
             // array, and 0 for the other two.
-            BarricadeStore.DFRR28_074cddf010bcaacf4866939c10124736a2598ce8[index] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(string.Empty);
-            BarricadeStore.DFRR28_f75b14dd9f46d2283e35c970d708e8ca93daf072[index] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            BarricadeStore.DFRR28_074cddf010bcaacf4866939c10124736a2598ce8[index] = SecureValue.Protect(string.Empty);
+            BarricadeStore.DFRR28_f75b14dd9f46d2283e35c970d708e8ca93daf072[index] = SecureValue.Protect(0);
             DFRR28_bd8f1ff6fe67a3c2bbc9859588260b8beea43faf = (int)go;
-            BarricadeStore.DFRR28_61f1c6f9d43c24a404931b0551b3272aa7e8df66[index] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            BarricadeStore.DFRR28_61f1c6f9d43c24a404931b0551b3272aa7e8df66[index] = SecureValue.Protect(0);
             DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 = -9.0f;
         }
         // Fields that sit outside the per-slot arrays get their own reset here, after the loop.
-        BarricadeStore.DFRR28_741ff47c709734e7cf12ba521388ad306f5a4dfa = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.01f);
+        BarricadeStore.DFRR28_741ff47c709734e7cf12ba521388ad306f5a4dfa = SecureValue.Protect(0.01f);
         DFRR28_6200bd1451ee059e74f4df5389f4b667f949ddad = (int)hp;
-        BarricadeStore.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        BarricadeStore.DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = SecureValue.Protect(0);
         DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 = 16;
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 0 }, typeof(UnityEngine.MonoBehaviour));
         DFRR28_bd8f1ff6fe67a3c2bbc9859588260b8beea43faf = (int)(DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 + DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054);

@@ -16,7 +16,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
       DFRR28_3e0e3099e1ddc8f21f8425174bf812d33c3942c7 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(true));
       // The difference is cast to int, which drops any fractional part.
       DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = ((int) ((DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e) - (DFRR28_026099af742c8fa1da0c8e6156c179aa03036229)));
-      DFRR28_b22c34c06eaa062ab2ef628210f1d4d57ab3251c = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(true);
+      DFRR28_b22c34c06eaa062ab2ef628210f1d4d57ab3251c = SecureValue.Protect(true);
       // The cast truncates toward zero, so 30.75f is stored as 30.
       DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = ((int) (defaultValue));
       DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce((object) true);

@@ -24,49 +24,49 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         // Numeric copies pass within a half-unit band on either side. With a stored 100, an
         // encoded 100.4 passes and 100.6 fails. Encode returns Object, so the comparison goes
         // through the Boo runtime operators rather than C# ones.
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05))), DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05))), DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c - 0.5f)))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.Restore(DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05))), DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.Restore(DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05))), DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c - 0.5f)))
             failedCheck = 1;
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9))), DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9))), DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 - 0.5f)))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.Restore(DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9))), DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.Restore(DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9))), DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 - 0.5f)))
             failedCheck = 2;
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5))), DFRR28_cf4b250e85a6354519f001874805c586949343bc + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5))), DFRR28_cf4b250e85a6354519f001874805c586949343bc - 0.5f)))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Encode((SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5))), DFRR28_cf4b250e85a6354519f001874805c586949343bc + 0.5f)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Encode((SecureValue.Restore(DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5))), DFRR28_cf4b250e85a6354519f001874805c586949343bc - 0.5f)))
             failedCheck = 3;
 
         // From here on the encoded value must equal the stored copy exactly; there is no tolerance
         // band.
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_184b7eb4ce748da403e25c98a36f8fa55c9d3d3d))), DFRR28_0af1e99abe77eb52332be8eef30d7a641ba0ae71))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_184b7eb4ce748da403e25c98a36f8fa55c9d3d3d))), DFRR28_0af1e99abe77eb52332be8eef30d7a641ba0ae71))
             failedCheck = 4;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9))), DFRR28_950a5c151d2b77199819181baaf36a091b3251d9))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9))), DFRR28_950a5c151d2b77199819181baaf36a091b3251d9))
             failedCheck = 5;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0))), DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0))), DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b))
             failedCheck = 6;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))), DFRR28_3e0e3099e1ddc8f21f8425174bf812d33c3942c7))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))), DFRR28_3e0e3099e1ddc8f21f8425174bf812d33c3942c7))
             failedCheck = 7;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23))), DFRR28_1deb44df73709ed8eb72945f4c98a3f48717e3f8))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23))), DFRR28_1deb44df73709ed8eb72945f4c98a3f48717e3f8))
             failedCheck = 8;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b))), DFRR28_af1d8349e7821d6760958d195f5c26d90e960add))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b))), DFRR28_af1d8349e7821d6760958d195f5c26d90e960add))
             failedCheck = 9;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2))), DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2))), DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122))
             failedCheck = 10;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_69f48092922133ca2370246039efe74dd26de072))), DFRR28_751cefe433604f47779dc0033f9c12f56787791c))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_69f48092922133ca2370246039efe74dd26de072))), DFRR28_751cefe433604f47779dc0033f9c12f56787791c))
             failedCheck = 11;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0997b6fe04936aeaa23c923ef1cf6c12b681fce7))), DFRR28_6c05efb294219f978d755de8ece42597c9edbde2))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_0997b6fe04936aeaa23c923ef1cf6c12b681fce7))), DFRR28_6c05efb294219f978d755de8ece42597c9edbde2))
             failedCheck = 12;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b))), DFRR28_4b789c04dfc674c4e034800c6f4baca60cf7f549))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b))), DFRR28_4b789c04dfc674c4e034800c6f4baca60cf7f549))
             failedCheck = 13;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466))), DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466))), DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191))
             failedCheck = 14;
 
-        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7a4b06b99531870150686c5835352fc31342300e))), DFRR28_9b81ac85e3ba9832c9a68ab89f754dde5f0673d0))
+        if (!RuntimeServices.EqualityOperator(Encode((SecureValue.Restore(DFRR28_7a4b06b99531870150686c5835352fc31342300e))), DFRR28_9b81ac85e3ba9832c9a68ab89f754dde5f0673d0))
             failedCheck = 15;
 
         // Runs only when at least one of the fifteen checks failed.

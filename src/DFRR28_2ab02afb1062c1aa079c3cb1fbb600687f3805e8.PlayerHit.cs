@@ -25,7 +25,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         // scaling, shield, health or per-attacker tracking happens.
         if ((DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)) {
             if (playerNum == 0) {
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                 return;
             }
         }
@@ -167,24 +167,24 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // From here on, finalDamage is the integer that health loses.
             var finalDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
 
-            var chanceKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
-            var reductionKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+            var chanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+            var reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
 
             if (playerHandler) {
                 // The reduction roll happens only on the hit that breaks the shield, and only if
                 // the handler has the reduction key. The chance defaults to the value stored for
                 // 1f unless a chance key overrides it.
                 if (shieldDepleted && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionKey)) {
-                    float reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                    float reductionChance = SecureValue.Protect(1f);
                     if (playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(chanceKey)) {
-                        reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[chanceKey])));
+                        reductionChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[chanceKey])));
                     }
 
                     // The reduction applies when Rand(0, 99) is below chance times 100.
                     // finalDamage is then scaled by one minus the stored reduction and truncated.
                     // For example, 40 at 0.25 becomes 30.
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100)) {
-                        finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
+                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100)) {
+                        finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                         DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 97.75f + DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e;
                     }
                 }
@@ -206,17 +206,17 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
             DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
             DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570 = 51f + DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
-            DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+            DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.Protect(attackerId);
             DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = 1.25f;
 
             int linearEstimate = 0;
-            string surviveKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+            string surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
 
             // The last stand is tried only on a lethal hit and only when the handler has the
             // survive key. A roll below chance times 100 leaves the player at 1 health.
             if (!(newHealth > 0) && playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey)) {
-                float surviveChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
-                if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100)) {
+                float surviveChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
+                if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(surviveChance) * 100)) {
                     newHealth = 1;
                     DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7 - DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
                 }
@@ -319,7 +319,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
                 GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                 DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f - DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f;
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                 DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 153.75f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = 47.75f - DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e;
@@ -374,8 +374,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // This accumulates only while the field set at the early return is nonzero. For
                 // example, 100 to 80 health at scale 2 with 5 shield lost adds 10 plus 5 plus 0
                 // plus 3, giving 18.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0) {
-                    SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLostRatio + shieldLost + linearEstimate + 3f);
+                if (SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0) {
+                    SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLostRatio + shieldLost + linearEstimate + 3f);
                     DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 31 + DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
                 }
 

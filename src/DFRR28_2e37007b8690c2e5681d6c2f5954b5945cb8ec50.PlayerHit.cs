@@ -33,7 +33,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         {
             if (playerNum == 0)
             {
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                 return;
             }
         }
@@ -204,8 +204,8 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             int currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
             int finalDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
-            string chanceKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
-            string reductionKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+            string chanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+            string reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
             float reductionChance;
             // The damage-reduction perk only applies on the hit that breaks the shield and only if
             // the handler has the reduction key. The chance defaults to 1, which is certain,
@@ -215,14 +215,14 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             {
                 if (shieldBroken && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionKey))
                 {
-                    reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                    reductionChance = SecureValue.Protect(1f);
                     if (playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(chanceKey))
                     {
-                        reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[chanceKey])));
+                        reductionChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[chanceKey])));
                     }
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100))
+                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100))
                     {
-                        finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
+                        finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                         DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = (int)filler5;
                     }
                 }
@@ -242,16 +242,16 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             float healthRatioAfter = UnityScript.Lang.UnityBuiltins.parseFloat(hp) / UnityScript.Lang.UnityBuiltins.parseFloat(maxHealth);
             DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
             DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99 - DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99;
-            DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+            DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.Protect(attackerId);
             DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2 = (int)(35.25f - DFRR28_9e53c943c5d421ff79944c8490470a096d499a96);
             int bonus = 0;
-            string surviveKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+            string surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
             // Last-stand perk: a lethal hit leaves the player on 1 HP if the roll in 0..99 falls
             // under the survive chance x 100. Example: chance 0.2 survives on 0 to 19.
             if (hp <= 0 && (bool)(UnityEngine.Object)playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
             {
-                float surviveChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
-                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100)
+                float surviveChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
+                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.Restore(surviveChance) * 100)
                 {
                     hp = 1;
                     DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f = 10;
@@ -355,7 +355,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9 = DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 + DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe;
                 // The same 999999 value as the early exit is written here once the player has
                 // died.
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 = DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea + DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca;
@@ -408,9 +408,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 float shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
                 // When this value is non-zero, the accumulator is raised by health lost, shield
                 // lost and 3. The bonus is always 0 here.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
+                if (SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
                 {
-                    SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLostRatio + shieldLost + bonus + 3f);
+                    SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLostRatio + shieldLost + bonus + 3f);
                     DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = (int)(30 + DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe);
                 }
                 GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();

@@ -120,7 +120,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 // radius. If nothing was hit, hitDistance stays at 9999, so only the range test
                 // decides.
                 if (!(hitDistance <= targetDistance) && !(targetDistance >= (theVomitRadius * 2.5f)))
-                    DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
             int num3 = (16 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22);
@@ -244,12 +244,12 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 // There is one burst before the loop and then four pulses, so five area hits in
                 // all. Each hit has radius 4 and happens only when the scaled damage is above
                 // zero.
-                if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                if (!(SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
-                    if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                        EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (!(SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+                        EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     yield return new WaitForSeconds(pulseInterval);
                 }
             }

@@ -71,7 +71,7 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public static void AddPending(int amount) {
 		// The converted amount is added, not the raw one, so the total is in whatever units the
 		// converter returns.
-		pendingAmount += SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(amount);
+		pendingAmount += SecureValue.Protect(amount);
 		scratchOffset = 31.5f;
 	}
 	

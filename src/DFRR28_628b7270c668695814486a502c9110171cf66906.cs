@@ -79,7 +79,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
         SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(2);
         SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(3);
         SecureValue.DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(4);
-        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        SecureValue.Protect(0);
         for (; ; )
         {
             yield return new UnityEngine.WaitForSeconds(5.5F);

@@ -96,14 +96,14 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
                 global::PlayerHandler player = (global::PlayerHandler) ((global::UnityEngine.GameObject) (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] as global::UnityEngine.GameObject)).GetComponent(typeof(global::PlayerHandler));
                 // Only the player with playerNum 0 takes damage here, and only when the stored
                 // next-allowed time has passed. So repeated hits inside one cooldown count once.
-                if (((player.playerNum == 0) && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= global::UnityEngine.Time.realtimeSinceStartup)))
+                if (((player.playerNum == 0) && !(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= global::UnityEngine.Time.realtimeSinceStartup)))
                 {
                     // The stored time is set to now; the check above compares it against the
                     // current time to decide whether damage may apply.
-                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(global::UnityEngine.Time.realtimeSinceStartup);
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(global::UnityEngine.Time.realtimeSinceStartup);
                     // Adds explosionDamage to the running total. The divider is 1, so the full
                     // damage is applied.
-                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivider));
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivider));
                     DFRR28_badeabc0a4d2ffbdc93c271df0fd420c843b8edd = (int) 11;
                 }
             }

@@ -108,7 +108,7 @@ using System;
          // incremented and stored back through the same conversion pair.
          if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(penetrationHitType, 1) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(penetrationSource, 0))
          {
-             SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+             SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
              scratchValue17 = scratchValue07 + scratchValue30;
          }
          // The damage receiver and the target info are both taken from the same registered target,

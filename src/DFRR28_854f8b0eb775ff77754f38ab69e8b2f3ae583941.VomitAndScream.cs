@@ -114,7 +114,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// target's distance blocks the hit.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 					{
-						owner.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+						owner.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
 					}
 				}
 				owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
@@ -236,15 +236,15 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// One blast fires straight away, then the loop adds four more, giving five.
 					// Each blast is skipped when the computed damage is zero or less, but the wait
 					// still happens.
-					if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+					if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 					{
-						EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+						EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					}
 					for (int burstIndex = 0; burstIndex < 4; burstIndex++)
 					{
-						if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+						if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 						{
-							EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+							EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 						}
 						yield return new UnityEngine.WaitForSeconds(burstInterval);
 					}

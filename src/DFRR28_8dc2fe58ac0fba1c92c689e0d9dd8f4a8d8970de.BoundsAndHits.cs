@@ -107,9 +107,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = (bool)true;
             // The stored coordinates are compared after passing through the same conversion used
             // to write them, so player 0 reports again only when x or z actually changed.
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
+            if (SecureValue.Restore
             (BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) != this.gameObject.transform.position.x
-            || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
+            || SecureValue.Restore
             (BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != this.gameObject.transform.position.z)
             {
                 // The stored values are refreshed before the named properties are set. A later
@@ -121,10 +121,10 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 (BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(this.gameObject.transform.position.z));
                 DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc = DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_e752aa132fc52367c64209d29f01c799f5744b22;
                 BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05
-                    = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.x);
+                    = SecureValue.Protect(this.gameObject.transform.position.x);
                 DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)t2;
                 BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9
-                    = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.z);
+                    = SecureValue.Protect(this.gameObject.transform.position.z);
                 DFRR28_d86291428046bb11447bc352227af90712e93943 = DFRR28_e007839441d02f672553921eac5e9512876f00e3 + DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19;
                 // SetProperty looks the member up by name at run time. "mainPlayerX" and
                 // "mainPlayerZ" must match the target's member names exactly, or the write fails
@@ -193,7 +193,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         {
             if (this.playerNum
             == 0)
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect
                 (999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
@@ -314,7 +314,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         {
             if (this.playerNum
             == 0)
-                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989
+                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect
                 (999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum

@@ -59,7 +59,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 				}
 				// Keys and values are trimmed before conversion. A repeated key keeps its last
 				// value.
-				DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84[SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(pair[0].Trim())] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(pair[1].Trim());
+				DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84[SecureValue.Protect(pair[0].Trim())] = SecureValue.Protect(pair[1].Trim());
 			}
 		}
 }

@@ -233,12 +233,12 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     // blast hits player 0, and only after the stored time has
                                     // passed. It adds explosionDamage / share / 2 to a running
                                     // total. For example, 10 damage with share 0.4 adds 12.5.
-                                    if (cal.playerNum == 0 && cao.playerNum != 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < UnityEngine.Time.realtimeSinceStartup)
+                                    if (cal.playerNum == 0 && cao.playerNum != 0 && SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < UnityEngine.Time.realtimeSinceStartup)
                                     {
                                         // The stored time is reset to now before the total is
                                         // updated.
-                                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityEngine.Time.realtimeSinceStartup);
-                                        SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((float) SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat((cao.explosionDamage / bzu / 2f))));
+                                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(UnityEngine.Time.realtimeSinceStartup);
+                                        SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(((float) SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat((cao.explosionDamage / bzu / 2f))));
                                         DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_b8712a836a8e5e589d72f07ab8fb7ff723f40ba6 = 5.5f - DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_5f7109aa3ccf9fa7d3fd8deb764075f48374bd44;
                                     }
                                     // Other players take half strength compared with the same

@@ -93,19 +93,19 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
                             // current real time. The stored time is then moved to now. Both values
                             // are always written through one helper and read through another, so
                             // keep that pairing.
-                            if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                            if (!(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
                             {
-                                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                                SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_4554487b928fa95d0a45f3cd0403f97fcd79dc76 = DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_26a6f21a05f8580c7c6a5d54f5e922b4afd0c664 - DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_b14c6074ad3c292a63750cb1c29614152232bb65;
-                                SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(this.owner.explosionDamage / this.damageDivisor));
+                                SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(this.owner.explosionDamage / this.damageDivisor));
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_22bedcf966a04d8126a0ddeb1426c08dfdc3b70d = DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_40ecd12fd33c05c84c509e9702815577ca1c9f34 + DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_47bc3c7500b5512567eaeb03e29882c64d7e63b2;
                             }
                             // The health display is refreshed only when the handler's value is
                             // above zero.
-                            if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()) <= 0))
+                            if (!(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()) <= 0))
                             {
-                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()), 0f);
-                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()), 1f);
+                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()), 0f);
+                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()), 1f);
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_f0fcb2196eeb7dd4b07d8983d44ccb38a270f50b = 64 + DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_3ee0d1a656246db5a02127d1f201166004a498e4;
                                 this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_d1761966165b5903d0aeecba80f9f1c88c69c244 = 7;

@@ -98,7 +98,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 // the player is closer than 2.5 times the vomit radius. With no ray hit,
                 // obstacleDistance stays at 9999 and only the range check applies. Example: radius
                 // 4 gives a cutoff of 10, so a player at distance 7 is hit.
-                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
             DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 = 123;
@@ -200,10 +200,10 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 yield return new UnityEngine.WaitForSeconds(0.15f);
                 // An opening blast fires before the loop, so the frost siren hits 5 times in
                 // total. Each blast fires only when the resolved damage is positive.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 for (int pulse = 0;pulse < 4;pulse++)
                 {
-                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     yield return new UnityEngine.WaitForSeconds(pulseDelay);
                 }
             }

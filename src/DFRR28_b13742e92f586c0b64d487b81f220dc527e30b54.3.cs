@@ -97,7 +97,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             // under 10 units away.
                             if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                             {
-                                self.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                                self.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(self.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                             }
                         }
 

@@ -150,7 +150,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 // No blast is made when the computed damage is zero or negative.
                 if (
                     !(
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        SecureValue.Restore(
                             ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                         ) <= 0
                     )
@@ -160,7 +160,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             ajx.transform.position,
                             0,
                             SecureValue
-                                .DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                .Restore(
                                     ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                                 ),
                             4f,

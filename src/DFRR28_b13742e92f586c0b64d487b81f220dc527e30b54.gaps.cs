@@ -53,25 +53,25 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54
     // stores them): each kept protected, with its encoded ghost copy.
     public virtual void DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(float value)
     {
-        DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Protect(value);
         DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
     public virtual void DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(float value)
     {
-        DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Protect(value);
         DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
     // The two attack stats read back (plain), as the siren _becd3b61 hands out its own.
     public virtual float DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
+        return SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
     }
 
     public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
+        return SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
     }
 
     // The watch flag the target choice clears (observePlayer, as the movement's copy Enemy names it), and no attack

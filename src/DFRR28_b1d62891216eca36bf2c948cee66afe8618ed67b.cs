@@ -407,7 +407,7 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 // position scales with minimapSize.
                 offsetY += 20;
                 GUI.color = Color.black;
-                if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_d4589d90691f166eccad775717168ba8915c07fd[slot] ) > 0 )
+                if ( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_d4589d90691f166eccad775717168ba8915c07fd[slot] ) > 0 )
                 {
                     // The skull is drawn twice, black and then white with a slightly different y
                     // offset, which gives it a shadow.
@@ -448,8 +448,8 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 string playerName = NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , (float)2 );
-                GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
-                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
+                GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
+                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
                 if ( ! string.IsNullOrEmpty( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
@@ -468,21 +468,21 @@ public partial class DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehav
                 }
                 // The bar widths are the raw values, so 100 draws 100 px wide. Values above 100
                 // are not drawn, but they still reserve the 15 px row.
-                if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 )
+                if ( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 || SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 )
                 {
                     offsetY += 15;
                     // The bars change GUI.color, so the previous colour is saved before them and
                     // restored after.
                     Color previousColor = GUI.color;
-                    if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) <= 100 )
+                    if ( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) > 0 && SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) <= 100 )
                     {
                         GUI.color = GameSession.Colour_status_red;
-                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY - 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
+                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY - 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
                     }
-                    if ( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) <= 100 )
+                    if ( SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) > 0 && SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) <= 100 )
                     {
                         GUI.color = Color.cyan;
-                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY + 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
+                        GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + ( offsetY + 5 + 20 ) ) , (float)RuntimeServices.UnboxSingle( (object)UnityRuntimeServices.Invoke( typeof( UnityBuiltins ) , "parseFloat" , new object[]{SecureValue.Restore( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.DFRR28_7930a2706b4b337dade2c924954d8a181747f60d[slot] ) }, typeof( MonoBehaviour ) ) ) , (float)5 ) , DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture );
                     }
                     GUI.color = previousColor;
                 }

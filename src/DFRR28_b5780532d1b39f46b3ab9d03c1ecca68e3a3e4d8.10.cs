@@ -118,7 +118,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     default:
                         // fireAmount is the number of shots in the burst. It is read once and used
                         // below to split damage and force evenly across those shots.
-                        fireAmount = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
+                        fireAmount = SecureValue.Restore(this.owner.wSelectiveFireAmount);
                         // The weapon id and name are taken from the slot selected at the start.
                         // Line 106 compares the name on every later step to detect a weapon swap
                         // mid-burst.
@@ -127,8 +127,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // The split list is only built when the split string is non-empty. When it
                         // is empty, fireSplits is never assigned, and line 116 guards every read
                         // of it with the same test.
-                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
-                            fireSplits = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit).Split(new char[1] { ";"[0] });
+                        if (SecureValue.Restore(this.owner.wSelectiveFireSplit) != string.Empty)
+                            fireSplits = SecureValue.Restore(this.owner.wSelectiveFireSplit).Split(new char[1] { ";"[0] });
                         // Even split of the total damage. For example, damage 90 with fireAmount 3
                         // gives a shotDamage of 30 per shot.
                         shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", this.damage, fireAmount));
@@ -159,7 +159,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // that counter is incremented, so the first shot uses entry 0. For example, splits
                 // "0.5;0.3;0.2" with damage 100 give 50, 30 and 20. The list needs at least one
                 // entry per shot in the burst.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireSplit) != string.Empty)
+                if (SecureValue.Restore(this.owner.wSelectiveFireSplit) != string.Empty)
                 {
                     shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", this.damage, UnityBuiltins.parseFloat(fireSplits[this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2])));
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1cde6f03c23960b273840360a0a2760f02e3455f = 16;
@@ -174,7 +174,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 {
                     // The ammo check reads the value for the selected weapon slot. When it is zero
                     // or less, the else branch ends the whole burst.
-                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
+                    if (SecureValue.Restore(this.owner.DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
                     {
                         this.owner.DFRR28_f33648a904afc2e47b466031cec06bb9395e081f(true);
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = 20 + DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133;
@@ -184,7 +184,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         direction = this.owner.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 51;
                         // The flash and its extra call only run when this value equals -1.
-                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
+                        if (SecureValue.Restore(this.owner.DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
                         {
                             this.owner.DFRR28_478fd17608b527ec931643791e2f14512ba793d6();
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = (int)(30 - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3);
@@ -247,12 +247,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // The count starts at 2 because the centre shot already counts as pellet 1. When
                 // wShotsFired is 1 or less, no extra pellets are fired.
                 shotIndex = 2;
-                while (shotIndex <= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotsFired))
+                while (shotIndex <= SecureValue.Restore(this.owner.wShotsFired))
                 {
                     // The spread value s gives an angle between -2s and 2s, because Rand(0, 4s) is
                     // shifted down by 2s. For example, s = 5 gives about -10 to 10 degrees around
                     // the base yaw.
-                    spreadAngle = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 4) - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 2;
+                    spreadAngle = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, SecureValue.Restore(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 4) - SecureValue.Restore(this.owner.DFRR28_1a66d912678905b01987c6960d961df885337d3a) * 2;
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = 185f;
                     // The nozzle is reset to baseYaw, keeping its pitch and roll, before the
                     // offset is applied.
@@ -278,7 +278,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 // The burst ends once the counter reaches the fire amount. For example, with an
                 // amount of 3 it stops after the third shot and no wait is yielded after the last
                 // shot.
-                if (!(this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
+                if (!(this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < SecureValue.Restore(this.owner.wSelectiveFireAmount)))
                 {
                     this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = 70;
@@ -290,11 +290,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                 }
                 // The default wait between shots is the selective-fire duration, in seconds,
                 // because it is passed straight to WaitForSeconds.
-                delay = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireDuration);
+                delay = SecureValue.Restore(this.owner.wSelectiveFireDuration);
                 // The alt-fire delay only applies when all four conditions hold: the owner flag is
                 // set, the weapon has alt fire, the owner value matches, and the attribute key
                 // exists.
-                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
+                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
                 {
                     // The alt-fire delay is the attribute scaled down by a fraction: 0.2 × (1 −
                     // 0.25) gives 0.15 s. A fraction of 1 or more gives a delay of 0 or less.
@@ -303,11 +303,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     // delay / fixedDeltaTime × amount is the burst length in physics steps. For
                     // example, 0.15 / 0.02 × 3 = 22.5. When wShotTime is shorter than that, its
                     // own value is used instead.
-                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount)))
+                    if (SecureValue.Restore(this.owner.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(SecureValue.Restore(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * SecureValue.Restore(this.owner.wSelectiveFireAmount)))
                     {
                         // wShotTime is divided by 60 and then spread across the shots. For
                         // example, 30 / 60 / 3 gives about 0.167 s between shots.
-                        delay = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wShotTime) / 60 / SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.owner.wSelectiveFireAmount);
+                        delay = SecureValue.Restore(this.owner.wShotTime) / 60 / SecureValue.Restore(this.owner.wSelectiveFireAmount);
                         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_91cc847746b64de3542f8323071e9dded1812286);
                     }
                     DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = 47f;

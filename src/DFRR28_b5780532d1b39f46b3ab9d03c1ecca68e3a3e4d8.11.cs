@@ -126,9 +126,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     cru = 0;
                     csv.cmu = default(RaycastHit);
                     crv = RuntimeServices.UnboxSingle(csx);
-                    crw = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainRange);
-                    crx = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
-                    cry = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.wTeslaChainForceMulti);
+                    crw = SecureValue.Restore(ctf.wTeslaChainRange);
+                    crx = SecureValue.Restore(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    cry = SecureValue.Restore(ctf.wTeslaChainForceMulti);
                     crz = ctf.gNozz.transform.position;
                     csa = null;
                     csb = null;
@@ -176,7 +176,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                     csh = csv.cmu.point;
                     // The hit amount limits the total number of bodies struck. The first bolt
                     // counts as one, so at most hit amount minus 1 jumps follow.
-                    csi = (int)SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctf.weaponHitAmount);
+                    csi = (int)SecureValue.Restore(ctf.weaponHitAmount);
                     ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = true;
                     csj = ctf.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
                     // The value saved here is what the check in state 2 compares against, to tell

@@ -10,7 +10,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         return DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9((string) null);
     }
     private UnityEngine.Color DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(string fallbackKey) {
-        string elementKey = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType);
+        string elementKey = SecureValue.Restore(wElementalType);
         // Lookup order is the element's own key, then fallbackKey, then the default key. Only the
         // default lookup is unguarded, so it throws KeyNotFoundException if that key is absent
         // from elementColors.
@@ -20,7 +20,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         return DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c((string) null);
     }
     private UnityEngine.Color DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(string fallbackKey) {
-        string elementKey = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType);
+        string elementKey = SecureValue.Restore(wElementalType);
         // Unlike the main table, an empty element key skips straight to the fallback. A null
         // elementKey would make ContainsKey throw ArgumentNullException.
         return !(elementKey != string.Empty && DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(elementKey)) ? !(fallbackKey != (string) null && DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(fallbackKey)) ? DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7e2a2c62cd4e16b88dd76e890a090012fc3a521f()] : DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0[fallbackKey] : DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0[elementKey];

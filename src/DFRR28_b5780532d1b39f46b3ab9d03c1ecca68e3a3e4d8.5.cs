@@ -253,7 +253,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // after it.
         EffectPools
             .DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15), hit.collider, hit.point, direction,
                 DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
         DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = 64.5f;
@@ -379,7 +379,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // A falloff amount of exactly -1 turns falloff off and returns the damage unchanged. Any
         // other value, including zero, goes through the falloff call with the distance from the
         // nozzle to the hit point.
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+        if (SecureValue.Restore(
                 wDamageFalloffAmount) != -1f)
         {
             // Distance is measured from gNozz, not from the shooter or camera, so moving the
@@ -387,11 +387,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             damage = self.DFRR28_eea501290e36abeccc1cc213cb746c1ae2df71a6(
                 RuntimeServices.UnboxSingle(damage),
                 Vector3.Distance(gNozz.transform.position, hit.point),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffAmount),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffStartRange),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffSteepness));
             DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 65.25f;
         }
@@ -441,7 +441,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 self = this;
         // Knockback falloff is gated by the damage falloff amount, not a separate force setting,
         // so turning off damage falloff with -1 also turns off force falloff.
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+        if (SecureValue.Restore(
                 wDamageFalloffAmount) != -1f)
         {
             // Uses the same amount, start range and steepness as damage falloff, so both scale
@@ -449,11 +449,11 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
             force = self.DFRR28_be31ac40b59c1675a13d4d623da5229bc06a590e(
                 RuntimeServices.UnboxSingle(force),
                 Vector3.Distance(gNozz.transform.position, hit.point),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffAmount),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffStartRange),
-                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                SecureValue.Restore(
                     wDamageFalloffSteepness));
             DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 =
                 (int)(69.25f - DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2);

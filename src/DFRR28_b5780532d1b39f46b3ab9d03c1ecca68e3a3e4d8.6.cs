@@ -16,7 +16,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 		// The hit is blocked when the flag read here equals 1 and the weapon's element differs
 		// from the one this check compares against. A zero-value popup of type 2 is then shown and
 		// no damage reaches the target.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalType) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
+		if (SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1 && SecureValue.Restore(this.wElementalType) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
 		{
 			EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0f, (Vector3)direction, 2);
 			result = 0;
@@ -25,7 +25,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 		{
 			// When the weapon carries the matching element, the hit is split in two. The shield
 			// takes the full damage, and a share of it passes through to the target behind.
-			if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
+			if (SecureValue.Restore(this.wElementalType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
 			{
 				// The target component is looked up on the root of the hit collider's hierarchy,
 				// so any child collider of the shielded object resolves to the same target. If the
@@ -34,12 +34,12 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 				target.TakeShieldHit(damage);
 				// The popup shows the part the shield keeps: damage - damage * amount / 100. For
 				// example, damage 80 with elemental amount 25 shows 80 - 20 = 60.
-				EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount) / 100f))), (Vector3)direction, 2);
+				EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Restore(this.wElementalAmount) / 100f))), (Vector3)direction, 2);
 				DFRR28_767d0393dbf8f57efbb523a52fb20faa131efaec = DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 - DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9;
 				// The bypassing share is damage * amount / 100, which is 20 in the example above.
 				// It is passed on with the current shot count, the hit point and this weapon's
 				// unique attributes. Amounts above 100 would make the shown kept part negative.
-				target.PassHitToBody(this.playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wShotsFired), hitZone, this, hit.point, this.wUniqueAttributes);
+				target.PassHitToBody(this.playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Restore(this.wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, SecureValue.Restore(this.wShotsFired), hitZone, this, hit.point, this.wUniqueAttributes);
 				DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = 66;
 			}
 			else
@@ -105,13 +105,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 		// same helper pair used elsewhere in this class.
 		if (RuntimeServices.EqualityOperator(crit, 1) && this.playerNum == 0 && !RuntimeServices.ToBool(skipStats))
 		{
-			SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+			SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 		}
 		// Colliders on child objects carry no damage component of their own. Without this branch,
 		// hits on those parts would find nothing to damage.
 		if ((Object)hit.collider.transform.parent)
 		{
-			((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wShotsFired), hitZone, true, false, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalType), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalDuration), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount), this.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
+			((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
 			DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 57.25f;
 			if (this.playerNum == 0)
 			{
@@ -123,7 +123,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 		}
 		else
 		{
-			((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)((Object)hit.collider.gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wShotsFired), hitZone, true, false, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalType), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalDuration), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.wElementalAmount), this.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
+			((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)((Object)hit.collider.gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
 			if (this.playerNum == 0)
 			{
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
@@ -132,7 +132,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 		}
 		// The weapon hit count only advances for weapons whose configured hit amount is positive.
 		// This keeps the count at zero for weapons that do not track hits.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.weaponHitAmount) > 0)
+		if (SecureValue.Restore(this.weaponHitAmount) > 0)
 		{
 			this.currentWeaponHitCount++;
 			DFRR28_91cc847746b64de3542f8323071e9dded1812286 = 59.25f;
@@ -202,10 +202,10 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 					// total are updated. This happens only if the stored time is not at or beyond
 					// the current real time. The damage is parsed from its boxed form, scaled by
 					// 0.5 and added to the decoded running total before re-encoding.
-					if (targetPlayer.playerNum == 0 && this.playerNum != 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+					if (targetPlayer.playerNum == 0 && this.playerNum != 0 && !(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
 					{
-						SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-						SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), damageScale)) }, typeof(MonoBehaviour)));
+						SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
+						SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "Protect", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), damageScale)) }, typeof(MonoBehaviour)));
 						DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 44.5f;
 					}
 					if (this.playerNum == 0)
@@ -221,7 +221,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 					DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 = (int)(DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439);
 					// As with enemies, the weapon hit count only advances when the weapon's hit
 					// amount is positive.
-					if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.weaponHitAmount) > 0)
+					if (SecureValue.Restore(this.weaponHitAmount) > 0)
 					{
 						this.currentWeaponHitCount++;
 						DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75 = 141;

@@ -73,7 +73,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 						// The counter is incremented only for player 0.
 						if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && (playerNum == (0)))
 						{
-							SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1) );
+							SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect( (SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1) );
 							DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 2.75f - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
 						}
 
@@ -82,7 +82,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 						// Both branches pass the same argument list.
 						if (hit.collider.transform.parent)
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.transform.parent.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
+							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.transform.parent.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.Restore(wShotsFired) , damageSource , true , false , SecureValue.Restore(wElementalType) , SecureValue.Restore(wElementalDuration) , SecureValue.Restore(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
 							DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -61.25f;
 
 							// The stat update for the target and the damage numbers above happen
@@ -94,7 +94,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 						}
 						else
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired) , damageSource , true , false , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration) , SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
+							UnityScript.Lang.UnityRuntimeServices.Invoke( hit.collider.gameObject.GetComponent( typeof( DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 ) ), "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { hitDamage , force , impactInfo , crit , true , SecureValue.Restore(wShotsFired) , damageSource , true , false , SecureValue.Restore(wElementalType) , SecureValue.Restore(wElementalDuration) , SecureValue.Restore(wElementalAmount) , wUniqueAttributes }, typeof(MonoBehaviour) );
 							DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = (int)(DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 + DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972);
 
 							if (playerNum == (0))
@@ -134,18 +134,18 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
 							// checked value equals 1. For example, 40 becomes 20 or 10.
 							float damageScale = 0.5f;
 
-							if ((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15)) == (1))
+							if ((SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15)) == (1))
 								damageScale = 0.25f;
 
 							// This applies only when the target is player 0, the shooter is not
 							// player 0, and the stored time is not later than now. Inside, the
 							// time is reset to now and the scaled damage is added to the running
 							// total.
-							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ), 0) && (((playerNum != (0)) && (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup)))))
+							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ), 0) && (((playerNum != (0)) && (!(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup)))))
 							{
-								SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( Time.realtimeSinceStartup );
+								SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect( Time.realtimeSinceStartup );
 								DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -15.5f;
-								SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989( SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)+ ((UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage)) * damageScale ) );
+								SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect( SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046)+ ((UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage)) * damageScale ) );
 								DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 + DFRR28_e2271849dca73f04182e8efcc590250d7db33f47;
 							}
 

@@ -67,7 +67,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // 1.
                         if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
                         {
-                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
                             DFRR28_91cc847746b64de3542f8323071e9dded1812286 = DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 - DFRR28_1cde6f03c23960b273840360a0a2760f02e3455f;
                         }
                         // When the collider has a parent, the damage component is looked up on the
@@ -82,13 +82,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         impact,
                         crit,
                         true,
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
+                        SecureValue.Restore(wShotsFired),
                         source,
                         true,
                         false,
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
+                        SecureValue.Restore(wElementalType),
+                        SecureValue.Restore(wElementalDuration),
+                        SecureValue.Restore(wElementalAmount),
                         wUniqueAttributes
                             }, typeof(MonoBehaviour));
                             DFRR28_e412dd8937d03fcf4127be028888e267c36004e7 = (int)(DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 - DFRR28_0c43d431194307f5090308e8acb1e27cf27e060a);
@@ -108,13 +108,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         impact,
                         crit,
                         true,
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
+                        SecureValue.Restore(wShotsFired),
                         source,
                         true,
                         false,
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
+                        SecureValue.Restore(wElementalType),
+                        SecureValue.Restore(wElementalDuration),
+                        SecureValue.Restore(wElementalAmount),
                         wUniqueAttributes
                             }, typeof(MonoBehaviour));
                             DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = (int)(DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 + DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2);
@@ -163,7 +163,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // Player targets take a further cut: 0.5 normally, or 0.25 when the stored
                         // setting equals 1. A second hit of 100 base damage becomes 50 × 0.5 = 25.
                         float damageScale = 0.5f;
-                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1)
+                        if (SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1)
                         {
                             damageScale = 0.25f;
                         }
@@ -171,13 +171,13 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         // earlier than now. Storing the current time means later hits in the same
                         // frame fail the check, because realtimeSinceStartup does not advance
                         // within a frame. So the accumulated damage grows at most once per frame.
-                        if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerNum"), 0) && playerNum != 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                        if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerNum"), 0) && playerNum != 0 && !(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
                         {
-                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
                             DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = -39;
                             // Adds the scaled damage, not the raw hitDamage, so this total matches
                             // what the target receives below.
-                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(hitDamage) * damageScale);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(hitDamage) * damageScale);
                             DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 66;
                         }
                         // Only shooter 0 reports the target's playerNum.

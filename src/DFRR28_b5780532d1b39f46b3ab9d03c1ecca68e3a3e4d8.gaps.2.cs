@@ -201,7 +201,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
                     cob = cnz + coa;
                     coc = SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) % cob;
                     if (coc >= coa) cnt = 1;
-                    w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) + 1L);
+                    w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot] = SecureValue.Protect(SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) + 1L);
                 }
                 w.DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(w.currentSlot);
                 // The nozzle's yaw goes back to its parent's, clearing the last shot's spread.

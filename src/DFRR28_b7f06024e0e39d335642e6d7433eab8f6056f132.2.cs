@@ -27,11 +27,11 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		}
 		// The combo length is read from the unique attributes only while the stored count is zero.
 		// A value parsed once sticks for later attacks until something resets it.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 &&
+		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 &&
 			(bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 &&
 			DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
 			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 =
-				SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+				SecureValue.Protect(UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
 			DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = (int)@add;
 		}
 		int stepCount = 0;
@@ -40,7 +40,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// Bail out if an attack is already running or the damage value is not positive. The busy
 		// flag set below is what keeps two copies of this coroutine from overlapping.
 		if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 ||
-			!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) {
+			!(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) {
 			DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 			yield break;
 		}
@@ -57,7 +57,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// The target is rechecked after the wait. On a mismatch the busy flag set above must be
 		// cleared, or the enemy could never attack again.
 		if ((UnityEngine.Object)(object)targetPlayer != (UnityEngine.Object)(object)null && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a !=
-			SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name)) {
+			SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name)) {
 			DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 			DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 			yield break;
@@ -91,8 +91,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// higher step falls to the last branch. It wraps to 0 once it reaches the combo length.
 		// With a length of 3 the sequence is step 1, step 2, step 3, then a reset, so the next
 		// attack is step 1 again.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0) {
-			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0) {
+			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Restore(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
 			DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = -10f;
 			int comboStep = DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
 			if (comboStep == 1) {
@@ -110,12 +110,12 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			}
 			// The reset happens after the animation for this step has been chosen, so the final
 			// step still plays before the wrap.
-			if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) {
+			if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) {
 				DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
 				DFRR28_dbf85ef1349d2309f8f69d47e7c7b3c9b323c2ad = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f;
 			}
 			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 =
-				SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
+				SecureValue.Protect(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
 			DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 = (int)(9.5f + DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f);
 		}
 		// Defaults to fully visible when the fade source is absent. Every hit check below requires
@@ -177,7 +177,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				// A grab needs the same target, the object still active, the scene fully visible
 				// and the comparison flags unchanged.
 				if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-					SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b
+					SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b
 					&& DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf &&
 					!(fade < 1f)) {
 					// Both distances start at 9999. With no blocking ray hit, the obstacle counts
@@ -239,7 +239,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// The target and state checks are repeated after the wait, because the target may have
 		// changed or faded meanwhile.
 		if ((bool)(UnityEngine.Object)(object)targetPlayer) if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-			SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b &&
+			SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b &&
 			DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf &&
 			!(fade < 1f)) {
 			++stepCount;
@@ -279,14 +279,14 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					// A shared real-time stamp throttles this block. It only runs once the stored
 					// time has passed, and it adds the damage to a running total. It uses
 					// realtimeSinceStartup, so timeScale does not affect the gate.
-					if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
+					if (!(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
 						Time.realtimeSinceStartup)) {
 						SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 =
-							SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+							SecureValue.Protect(Time.realtimeSinceStartup);
 						DFRR28_cb2b112483d57181bf6874395a92e6b80237e997 = -25f;
 						SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 =
-							SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
-							SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+							SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
+							SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
 						DFRR28_700de59efa16b43bb21ced919d63329806bf076e = 96f - DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945;
 					}
 					// An attribute-driven effect is applied only when the enemy defines that key.
@@ -296,9 +296,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						DFRR28_315269ef1628cd3284391a33087ca199cc27dd0b = (int)cwv;
 					}
 					// The extra effects run only for a positive configured value.
-					if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0)) {
-						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
-						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
+					if (!(SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0)) {
+						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
+						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
 						DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 = (int)cww;
 						targetScript.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 						DFRR28_63cb6bcd852ef728b305c29c811c7026f926afb3 = 115.25f;
@@ -309,7 +309,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				++stepCount;
 				DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f = DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 + DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25;
 				// The main hit. The siren follows with up to three more.
-				targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+				targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 				DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)(DFRR28_199d35cd61b7cbbf8a09330f99d62642fea47ec1 + DFRR28_7bbf25c85fb607bf28ec5a81b490a7e4896f6679);
 				// Siren timing as fractions of the attack duration: grab at 15%, first hit after
 				// 22% more, then hits after another 30%, 3% and 24%, which totals 94%. Each later
@@ -319,30 +319,30 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					yield return new WaitForSeconds(attackDuration * 0.3f);
 					DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58;
 					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-						SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
+						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e = (int)cwx;
-						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 						DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 38;
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
-					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name) &&
+					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) &&
 						DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = 41;
-						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 						DFRR28_d842122fb7538e08f138547c8d9f26ec3a8499f8 = 76;
 					}
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
 					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-						SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
+						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_278f41419410b72e7903f008aadf3e6610789066 = 60f;
-						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+						targetScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 						DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 = DFRR28_7bbf25c85fb607bf28ec5a81b490a7e4896f6679 + DFRR28_285607059d5296c0f93ce648c806e0de4fc4edff;
 					}
 				}

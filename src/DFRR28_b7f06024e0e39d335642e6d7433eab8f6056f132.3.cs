@@ -20,7 +20,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         // Trigger colliders are ignored so only the player's solid body counts.
         if (!other.isTrigger) {
             if (isTarget && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
-                activePlayerKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
+                activePlayerKey = SecureValue.Protect(targetPlayer.name);
                 DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)marker;
                 DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
                 DFRR28_100a81f50c3bd2e081dadc62615c3ea818e5398b = 29.5f;
@@ -28,7 +28,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         }
     }
     public virtual void HandleTriggerExit(UnityEngine.Collider other) {
-        if (activePlayerKey == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name)) activePlayerKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+        if (activePlayerKey == SecureValue.Protect(other.gameObject.name)) activePlayerKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
     }
     public static void Init() {
     }

@@ -40,12 +40,12 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58;
                         // Each follow-up hit repeats the full target check, because the player may
                         // have changed, left or faded during the wait.
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e = (int)SecondHitOffset;
-                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
+                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
                                 0, -1, false);
                             DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 38;
                         }
@@ -54,24 +54,24 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         return Yield(7, new WaitForSeconds(cba * 0.03f));
                     case 7:
                         DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = 41;
-                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
+                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
                                 0, -1, false);
                             DFRR28_d842122fb7538e08f138547c8d9f26ec3a8499f8 = 76;
                         }
                         return Yield(8, new WaitForSeconds(cba * 0.24f));
                     case 8:
                         DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_278f41419410b72e7903f008aadf3e6610789066 = 60f;
-                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
+                            cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true,
                                 0, -1, false);
                             DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 = DFRR28_7bbf25c85fb607bf28ec5a81b490a7e4896f6679 + DFRR28_285607059d5296c0f93ce648c806e0de4fc4edff;
                         }
@@ -140,9 +140,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 }
                 // When the count field is zero and the unique attribute exists, the count is
                 // parsed from that attribute once and stored.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()))
+                if (SecureValue.Restore(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()))
                 {
-                    cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseInt(cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+                    cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect(UnityBuiltins.parseInt(cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
                     DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = (int)AttributeOffset;
                 }
                 cau = 0;
@@ -150,7 +150,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 = DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 - DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f;
                 // This exit guards against re-entry while an attack is running, and against a zero
                 // or negative damage value. Either case aborts the attack.
-                if (cbr.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
+                if (cbr.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
                 {
                     cbr.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 = cbr.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 + 4;
                     return false;
@@ -171,7 +171,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
             {
                 // If the stored target name no longer matches, the busy flag is cleared so the
                 // next attack can start.
-                if ((UnityEngine.Object)cbr.targetPlayer != (UnityEngine.Object)null && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)cbr.targetPlayer).name))
+                if ((UnityEngine.Object)cbr.targetPlayer != (UnityEngine.Object)null && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.Protect(((UnityEngine.Object)cbr.targetPlayer).name))
                 {
                     cbr.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
                     cbr.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 = cbr.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 + 4;
@@ -204,9 +204,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 // With a positive count, the clips cycle in a fixed order: 1 gives one clip, 2 the
                 // next, 3 the third, and any other value falls back to the first. The cycle resets
                 // to 0 after reaching the count.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
+                if (SecureValue.Restore(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
                 {
-                    cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+                    cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Restore(cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
                     DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = -10f;
                     cax = cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
                     if (cax == 1)
@@ -235,12 +235,12 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                             }
                         }
                     }
-                    if (cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13))
+                    if (cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.Restore(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13))
                     {
                         cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
                         DFRR28_dbf85ef1349d2309f8f69d47e7c7b3c9b323c2ad = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f;
                     }
-                    cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
+                    cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Protect(cbr.DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
                     DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 = (int)(9.5f + DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f);
                 }
                 // cay is the fade alpha. Every later hit check requires it to be at least 1, so a
@@ -308,7 +308,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
             private void TryGrab()
             {
                 DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)(26 + DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742);
-                if ((bool)cbr.targetPlayer && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                if ((bool)cbr.targetPlayer && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                         ((UnityEngine.Object)cbr.targetPlayer).name) && !cbr.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && cbr.gameObject.activeSelf && !(cay < 1f))
                 {
                     cbc = 9999f;
@@ -388,7 +388,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25 = (int)NoTargetOffset;
                     return FinishStrike();
                 }
-                if (!(cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                if (!(cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                               ((UnityEngine.Object)cbr.targetPlayer).name)) || cbr.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b || cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != ExpectedFlag ||
                     cbr.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 != 0 || !cbr.gameObject.activeSelf ||
                     cay < 1f)
@@ -443,14 +443,14 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 {
                     // This runs only once the stored time is no longer ahead of the real clock. It
                     // then stores the current time and adds this enemy's value to a shared total.
-                    if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
+                    if (!(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
                           Time.realtimeSinceStartup))
                     {
-                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
                         DFRR28_cb2b112483d57181bf6874395a92e6b80237e997 = -25f;
-                        SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
-                            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+                        SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(
+                            SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
+                            SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
                         DFRR28_700de59efa16b43bb21ced919d63329806bf076e = 96f - DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945;
                     }
                     if (cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(
@@ -462,13 +462,13 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     }
                     // This extra effect is applied only when the field is positive. Zero or
                     // negative values skip it.
-                    if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) <=
+                    if (!(SecureValue.Restore(cbr.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) <=
                           0))
                     {
-                        cbp.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
+                        cbp.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(cbr.DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
                         cbp.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a()
                             .DFRR28_722af02199baf96cf2a7845dd919689a35616f61(
-                                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
+                                SecureValue.Restore(cbr.DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
                         DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 = (int)DamageOffset;
                         cbp.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(
                             cbp.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
@@ -481,7 +481,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 }
                 cau++;
                 DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f = DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 + DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25;
-                cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0,
+                cbp.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(cbr.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0,
                     -1, false);
                 DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)(DFRR28_199d35cd61b7cbbf8a09330f99d62642fea47ec1 + DFRR28_7bbf25c85fb607bf28ec5a81b490a7e4896f6679);
                 // The Frostbite Siren path always hits here and then yields into states 6, 7 and

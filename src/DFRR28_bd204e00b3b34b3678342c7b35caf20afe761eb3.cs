@@ -85,7 +85,7 @@ public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
         {
             // The panel shows ammunition only when this check returns 0; any other result blanks
             // the text, as for melee weapons.
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerWeaponScriptUI.wMeleeWeapon) == 0)
+            if (SecureValue.Restore(playerWeaponScriptUI.wMeleeWeapon) == 0)
             {
                 // Reserve is shown as total minus loaded, so SetWeaponAmmunition expects the total
                 // to include the rounds in the magazine; for example, total 90 and loaded 30 shows

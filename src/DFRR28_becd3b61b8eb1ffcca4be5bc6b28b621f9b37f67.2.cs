@@ -16,7 +16,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self = this;
         // The same helper converts the input here and in the setter below. The getters pass the
         // stored results through another helper.
-        DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Protect(value);
         // The cast drops the fraction, so this stores 60.
         DFRR28_190f8c5b0339bdb3570d4819a17e4e7f0a5ed246 = (int)initial;
         DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
@@ -29,7 +29,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
     public virtual void SetMaxHealth(float value)
     {
         DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self = this;
-        DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Protect(value);
         DFRR28_1f0eb40ee1f5882cf3c24379a1f0a9d2beeb4d1b = 133.5f;
         DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
         DFRR28_1d59b8367d0570ed207925e6a4695521b56e2df6 = -46.25f;
@@ -39,14 +39,14 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 
     public virtual float GetHealth()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
+        return SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
     }
 
     public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9() { return GetMaxHealth(); }
 
     public virtual float GetMaxHealth()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
+        return SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
     }
 
     public virtual void DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6()

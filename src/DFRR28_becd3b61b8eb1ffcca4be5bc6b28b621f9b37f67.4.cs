@@ -104,7 +104,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 						// stays 9999 and only the range test applies.
 						if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 						{
-							owner.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+							owner.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
 						}
 					}
 					owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
@@ -263,9 +263,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				case 4:
 					// Pulses are sent only when the converted explodeDamage is above zero. The
 					// same test guards every pulse in NextBurst.
-					if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+					if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 					{
-						EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(((Component)owner).transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+						EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(((Component)owner).transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					}
 					burstIndex = 0;
 					return NextBurst();
@@ -357,9 +357,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 				{
 					return EndScream();
 				}
-				if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+				if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 				{
-					EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(((Component)owner).transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(((Component)owner).transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 				}
 				return Yield(5, new WaitForSeconds(burstDelay));
 			}

@@ -143,20 +143,20 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
                 // timestamp is still at or after the current real time, which acts as a hit
                 // cooldown. Unscaled real time is used so pausing or time scaling does not shorten
                 // it.
-                if (target.playerNum == 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                if (target.playerNum == 0 && !(SecureValue.Restore(
                         SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >=
                     Time.realtimeSinceStartup))
                 {
                     // Stores the current real time, passed through the same conversion pair used
                     // to read it back at the check above.
                     SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 =
-                        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                        SecureValue.Protect(
                             Time.realtimeSinceStartup);
                     // Adds the damage to the stored total through the same read/write conversions.
                     // With explosionDamage 30, a stored 50 becomes 80.
                     SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 =
-                        SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
+                        SecureValue.Protect(
+                            SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) +
                             UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
                     DFRR28_c25266ef616b6d4e926c0a0622f8dc88ae482e60 = 93.25f;
                 }

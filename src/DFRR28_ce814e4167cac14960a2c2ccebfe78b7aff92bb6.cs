@@ -98,12 +98,12 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
                         // stamp is not at or beyond the current real time; the stamp and total are
                         // stored through the same conversion helpers, read back before comparing
                         // or adding.
-                        if (player.playerNum == 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                        if (player.playerNum == 0 && !(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
                         {
                             // The stamp is written before the total, so a second body touching in
                             // the same step sees it and skips the addition.
-                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_292cf08656007122e6144114b49b21561bfa7ac6);
+                            SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_292cf08656007122e6144114b49b21561bfa7ac6);
                             DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec = (int)((96.5F - DFRR28_c1d78b66a58501f2d57c9b1919404e92fd3aa3e7));
                         }
                         player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);

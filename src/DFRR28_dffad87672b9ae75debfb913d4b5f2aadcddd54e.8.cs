@@ -185,11 +185,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
                                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)(29.75f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
-                                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+                                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(1);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = -63;
                                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = 79 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
-                                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+                                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8);
                                 owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
                                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c);

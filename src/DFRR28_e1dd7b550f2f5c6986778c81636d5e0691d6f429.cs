@@ -60,7 +60,7 @@ public partial class DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
 	}
 	public static int Range(int min, int max) { return DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(min, max); }
 	// With one value, Range is the name a readable attack copy (Monster_FireKraken) gives the value protector's encode.
-	public static float Range(float value) { return SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static float Range(float value) { return SecureValue.Protect(value); }
 
 	/// <summary>
 	/// A draw from UnityEngine.Random in [min, max], both ends included (the int Random.Range

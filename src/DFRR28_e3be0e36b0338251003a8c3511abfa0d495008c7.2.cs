@@ -10,17 +10,17 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
         var fault = 0;
         // Each check passes the live value through the same static call and then Encode, so it can
         // be compared with its hidden copy, which is expected to be stored already encoded.
-        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
+        if (self.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(self.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
             fault = 1;
         // A later failing check overwrites the fault code, so the reported code shows only the
         // last mismatch in this order (1, 1, 2, 3).
-        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) < explodeDamageGhost - 2 || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(explodeDamage)) <= explodeDamageGhost + 2))
+        if (self.Encode(SecureValue.Restore(explodeDamage)) < explodeDamageGhost - 2 || !(self.Encode(SecureValue.Restore(explodeDamage)) <= explodeDamageGhost + 2))
             fault = 1;
         // Experience gets a wider ±20 encoded margin, about 0.3 of a raw unit.
-        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) < expGhost - 20f || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(totalEnemyExp)) <= expGhost + 20f))
+        if (self.Encode(SecureValue.Restore(totalEnemyExp)) < expGhost - 20f || !(self.Encode(SecureValue.Restore(totalEnemyExp)) <= expGhost + 20f))
             fault = 2;
         // This value gets the tightest margin, ±0.5 encoded, under 0.01 raw.
-        if (self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(self.Encode(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
+        if (self.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(self.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
             fault = 3;
         // Zero means every value was within its margin.
         if (fault > 0)
@@ -51,7 +51,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngi
             DFRR28_356f50043095ec4a29dc730a8b9731df426c6465 = ((int)(26.75f - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15));
             // The width is current / max * 100 / 1.6, so a full bar is 62.5 pixels. Example: 500
             // of 1000 gives 31.25 pixels.
-            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2) / DFRR28_492baf3c84c5c7819595db749685cadb5924d232 * 100 / 1.6f, 2), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
+            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2) / DFRR28_492baf3c84c5c7819595db749685cadb5924d232 * 100 / 1.6f, 2), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
             DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 = DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 - DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7;
         }
     }

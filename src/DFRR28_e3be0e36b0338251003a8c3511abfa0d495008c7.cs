@@ -35,13 +35,13 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 		DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int)(DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 + DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6);
 		// The same helper is called with 0 or 150 for several fields, so those fields start from
 		// one of only two inputs.
-		totalEnemyExp = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+		totalEnemyExp = SecureValue.Protect(0f);
 		DFRR28_45192262fb035748fecc3dec399d30394707f39a = -56;
-		DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(150f);
+		DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(150f);
 		DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int)(DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 - DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b);
-		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
 		DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 + DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
-		explodeDamage = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+		explodeDamage = SecureValue.Protect(0f);
 		DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04 = 47f;
 		// The ghost fields use this object's own helper rather than the one used for the non-ghost
 		// fields above.
@@ -52,7 +52,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 		DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int)baseOffset;
 		explodeDamageGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
 		DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int)altOffset;
-		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
 		// (int)77.25 = 77. The lines below then compute 69 - 77 = -8 and 53.75 + 77 = 130.75.
 		DFRR28_45192262fb035748fecc3dec399d30394707f39a = (int)scaleOffset;
 		DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);

@@ -252,7 +252,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 if (_state == 1) return false;
                 _state = 1;
                 DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = any;
-                float health = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+                float health = SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
                 if (!(health > 0)) return false;
                 health -= ank;
                 // A hit that grants experience (its flag is the shooter's player number; a blast past its first
@@ -261,13 +261,13 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
                 // run's score (the loot store's AddScore) and its reward check.
                 if (anm > -1)
                 {
-                    float total = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.totalEnemyExp);
+                    float total = SecureValue.Restore(body.totalEnemyExp);
                     int experience = Mathf.RoundToInt(total * (ank / body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232));
                     if (experience > total) experience = (int)total;
                     SecureValue.lastExperienceReward = PlayerProgress.ExperienceReward(experience);
                     PlayerProgress.AddExperience(experience);
                 }
-                body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(health);
+                body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(health);
                 float duration = ant == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ant);
                 float amount = anu == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(anu);
                 if (amount > 0 && duration > 0)

@@ -108,7 +108,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
     {
         // The resulting directory is normalized through GetFullPath relative to
         // Application.dataPath before being passed on.
-        assemblyDirectoryPath = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(System.IO.Path.GetFullPath(System.IO.Path.Combine(Application.dataPath, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf())));
+        assemblyDirectoryPath = SecureValue.Protect(System.IO.Path.GetFullPath(System.IO.Path.Combine(Application.dataPath, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf())));
     }
 
     public static string DFRR28_7814c09f646fcdc6699df372ad941b36ed55bcc9(string text)
@@ -205,7 +205,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         // Only files whose MD5-hashed name is in expectedFileHashes contribute, appended in the
         // order Directory.GetFiles returns them. That order is not guaranteed to be sorted, so the
         // fingerprint depends on it.
-        string[] files = Directory.GetFiles(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(assemblyDirectoryPath), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5c94d28fcdafe8a260f18500a6180871b4cbd5ef());
+        string[] files = Directory.GetFiles(SecureValue.Restore(assemblyDirectoryPath), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5c94d28fcdafe8a260f18500a6180871b4cbd5ef());
         StringBuilder combined = new StringBuilder();
         for (int index = 0; index < files.Length; index++)
         {

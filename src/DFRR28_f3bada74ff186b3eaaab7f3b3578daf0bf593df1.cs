@@ -6,7 +6,7 @@ public class DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
     // The fields LitJson writes: the event type counted (-1 or lower: any type), the count and the markers.
     // The count is kept protected (IntPrefs' encoding) except between the two calls around the writing.
     public int type = -1;
-    public int count = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+    public int count = SecureValue.Protect(0);
     public string markers = string.Empty;
 
     private bool plain;
@@ -19,12 +19,12 @@ public class DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
     // The count, and setting it.
     public int DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0()
     {
-        return plain ? count : SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(count);
+        return plain ? count : SecureValue.Restore(count);
     }
 
     public void DFRR28_30de17896d88ca7ff7b5f106e57de1909f2429ab(int value)
     {
-        count = plain ? value : SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        count = plain ? value : SecureValue.Protect(value);
     }
 
     // The markers, and setting them.
@@ -42,7 +42,7 @@ public class DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
     public void DFRR28_bc52254c5ca1607a05ffe8613dd635e9f692a31a()
     {
         if (plain) return;
-        count = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(count);
+        count = SecureValue.Restore(count);
         plain = true;
     }
 
@@ -51,6 +51,6 @@ public class DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
     {
         if (!plain) return;
         plain = false;
-        count = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(count);
+        count = SecureValue.Protect(count);
     }
 }

@@ -11,9 +11,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 = -42f;
         // This is computed from the stage counter before it is advanced below, so both use the
         // same starting value plus one.
-        DFRR28_4b789c04dfc674c4e034800c6f4baca60cf7f549 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b) + 1));
+        DFRR28_4b789c04dfc674c4e034800c6f4baca60cf7f549 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.Restore(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b) + 1));
         DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)num;
-        DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b) + 1);
+        DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b = SecureValue.Protect(SecureValue.Restore(DFRR28_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b) + 1);
         DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4 = DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 + DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c;
     }
 
@@ -51,10 +51,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             }
             // The scaled value is truncated to an int, so 7 points at 0.9 awards 6, not 6.3.
             int num5 = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(points) * num4);
-            int num6 = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110) + num5;
+            int num6 = SecureValue.Restore(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110) + num5;
             // The total is read back through the same accessor and rewritten through its
             // counterpart, rather than adding to the stored field directly.
-            DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110) + num5);
+            DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110 = SecureValue.Protect(SecureValue.Restore(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110) + num5);
             // The caller gets only the awarded amount, not the new total.
             result = num5;
         }
@@ -63,7 +63,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
 
     public static string GetScoreText()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110).ToString();
+        return SecureValue.Restore(DFRR28_4fa7baad19ecca283bedf18be2cc42e6245ac110).ToString();
     }
 
     public static void NotifyPlayer()

@@ -34,7 +34,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 {
                     // The death branch assigns the same value, so both exits leave this field in
                     // the same state.
-                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                     return;
                 }
         // Only hits above 1 point on player 0 trigger this call; chip damage of 1 or less skips
@@ -198,9 +198,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 int healthDamage;
                 healthDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
                 string reductionChanceKey;
-                reductionChanceKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+                reductionChanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
                 string reductionKey;
-                reductionKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+                reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
                 float reductionChance;
                 // The reduction perk only runs on the hit that breaks the shield, and only while
                 // the handler object is alive.
@@ -209,17 +209,17 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         {
                             // When the perk has no chance entry, the chance defaults to 1, and
                             // every roll of 0 to 99 passes.
-                            reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                            reductionChance = SecureValue.Protect(1f);
                             if (playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionChanceKey))
-                                reductionChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
+                                reductionChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
                             // Rand(0, 99) below chance × 100 succeeds; a chance of 0.3 passes on
                             // rolls 0 to 29.
-                            if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100))
+                            if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100))
                                 {
                                     // The stored value is the fraction removed. With 0.25, a
                                     // 20-point hit becomes 15. The cast truncates, so 0.25 of 3
                                     // gives 2.
-                                    healthDamage = (int)(healthDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
+                                    healthDamage = (int)(healthDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                                     DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 = (int)(91f + DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d);
                                 }
                         }
@@ -240,23 +240,23 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // This value is unboxed as an int; the called member must return a boxed int.
                 DFRR28_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
                 DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68 - DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
-                DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+                DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.Protect(attackerId);
                 DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value8;
                 int extraTime;
                 // Never changed in this method, so it adds nothing to the sum further down.
                 extraTime = 0;
                 string surviveKey;
-                surviveKey = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+                surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
                 // The survive perk is only rolled on a lethal hit and only while the handler is
                 // alive. Success leaves 1 health. The damage report and attacker tally below still
                 // count the full hit.
                 if (newHealth <= 0 && (bool)(UnityEngine.Object)playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
                     {
                         float surviveChance;
-                        surviveChance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
+                        surviveChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
                         // Same roll rule as the reduction perk: a chance of 0.1 survives on rolls
                         // 0 to 9.
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.Restore(surviveChance) * 100)
                             {
                                 newHealth = 1;
                                 DFRR28_45fa2efccb282377e73972b13a4f392042646829 = DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
@@ -368,7 +368,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             }
                         GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
                         DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = (int)(DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 - DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0);
-                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+                        SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -87;
                         DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 55.75f;
@@ -425,9 +425,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // The accumulated value only grows while this other stored value is
                         // non-zero. Each counted hit adds the health loss, the shield loss and a
                         // fixed 3.
-                        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
+                        if (SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)
                             {
-                                SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLossTime + shieldLoss + extraTime + 3f);
+                                SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLossTime + shieldLoss + extraTime + 3f);
                                 DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = 84 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                             }
                         GameSession.DFRR28_8785fc6ddcdb15e8e37e490979c101bc84823f2a();

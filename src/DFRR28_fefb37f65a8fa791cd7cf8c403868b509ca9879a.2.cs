@@ -83,7 +83,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 		{
 			// The stored value is derived from the target's name, not taken from the collider that
 			// entered. The exit handler compares against this same lookup.
-			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
+			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(targetPlayer.name);
 			DFRR28_179939a5024d9585c915326e6024becffb1059c9 = (int)valueB ;
 			DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
 			DFRR28_3e30afbfd079f7f68740b4f9a8c2c152eb5e2112 = (int)valueC ;
@@ -98,7 +98,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 	{
 		// The reset value is itself a lookup of the helper's string. Code that tests for "no
 		// player" must compare against that lookup, not against zero or null.
-		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name)) DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(other.gameObject.name)) DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
 	}
 
     #region FuncCamel: StandaloneGarbage

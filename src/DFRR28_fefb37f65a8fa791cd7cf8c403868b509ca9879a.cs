@@ -109,7 +109,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // stays at 9999 and does not block.
                 if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f))
                 {
-                    DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                 }
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
@@ -238,16 +238,16 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 yield return new WaitForSeconds(0.15f);
                 // One hit after 0.15 s, then four more in the loop, so five area hits in total,
                 // each with radius 4. Hits are skipped whenever the computed damage is 0 or below.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+                if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                 {
-                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(base.transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(base.transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 }
                 int burst = 0;
                 while (burst < 4)
                 {
-                    if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+                    if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                     {
-                        EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(base.transform.position, 0, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(base.transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     }
                     yield return new WaitForSeconds(burstInterval);
                     burst++;

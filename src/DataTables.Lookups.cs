@@ -3,8 +3,8 @@ public partial class DataTables {
     /// Returns -1 when the key is absent, so a stored entry that decodes to -1 reads the same as a
     /// missing one. GetFloatValue below does the same with -1f.
     /// </summary>
-    public static int GetIntValue(string key) => DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367.ContainsKey(key) ? SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367[key]) : -1;
-    public static float GetFloatValue(string key) => DFRR28_b88b90b3c4169c360ccb1e9c144448bc7ba095b8.ContainsKey(key) ? SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b88b90b3c4169c360ccb1e9c144448bc7ba095b8[key]) : -1f;
+    public static int GetIntValue(string key) => DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367.ContainsKey(key) ? SecureValue.Restore(DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367[key]) : -1;
+    public static float GetFloatValue(string key) => DFRR28_b88b90b3c4169c360ccb1e9c144448bc7ba095b8.ContainsKey(key) ? SecureValue.Restore(DFRR28_b88b90b3c4169c360ccb1e9c144448bc7ba095b8[key]) : -1f;
     public static int LookupFirst(string name) {
         float b = 109.25f;
         // The name is normalised before lookup, so callers may pass it in any form the normaliser

@@ -87,8 +87,8 @@ public partial class DeadPlayer
     /// <summary>The stored-value decode (a kept number, or a kept text such as the gun type).</summary>
     private static class NumberUtil
     {
-        public static float ToFloat(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-        public static string ToFloat(string value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static float ToFloat(float value) { return IntPrefs.Restore(value); }
+        public static string ToFloat(string value) { return IntPrefs.Restore(value); }
     }
 
     /// <summary>The group's loot share and its limit (the event settings').</summary>

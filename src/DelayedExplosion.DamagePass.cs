@@ -227,10 +227,10 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						// When player 0 is hit by another player, the two statics are updated at
 						// most once per the time stored in the first. The second accumulates
 						// explosionDamage / bne / 2, so a smaller share adds more.
-						if (bnv.playerNum == 0 && bnx.playerNum != 0 && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+						if (bnv.playerNum == 0 && bnx.playerNum != 0 && !(SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
 						{
-							SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-							SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(bnx.explosionDamage / bne / 2f));
+							SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
+							SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityBuiltins.parseFloat(bnx.explosionDamage / bne / 2f));
 							DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = DelayedExplosion.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8 + DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
 						}
 						// Other players take half damage. Bandits get the same ×5 × share formula

@@ -270,13 +270,13 @@ public partial class Difficulty : MonoBehaviour
                                 )
                                 && !(Mathf.Abs(
                                     itemPosition.x
-                                        - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                        - SecureValue.Restore(
                                             DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666[other]
                                         )
                                 ) >= 24f)
                                 && !(Mathf.Abs(
                                     itemPosition.z
-                                        - SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                                        - SecureValue.Restore(
                                             DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c[other]
                                         )
                                 ) >= 19f)

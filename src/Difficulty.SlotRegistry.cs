@@ -245,10 +245,10 @@ public partial class Difficulty
     }
 
     // The damage a readable siren copy (AD_DrifterFrostiger_allied) hands its vomit box and area blasts: the protected
-    // value decoded, as its twin, the siren _59650806, hands them SecureValue's decode _14a1e647.
+    // value decoded, as its twin, the siren _59650806, hands them SecureValue's decode Restore.
     public static float ScaleDamage(float damage)
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damage);
+        return SecureValue.Restore(damage);
     }
 
     // The enemy values of a player update (SmartFoxHandler.CallbackMessage calls this class EnemyManager): what a

@@ -22,7 +22,7 @@ public partial class Difficulty : MonoBehaviour
 		{
 			return -1f;
 		}
-		return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_71cb31a142acba04fcc105e3503e4f1d5349f877[index]);
+		return SecureValue.Restore(DFRR28_71cb31a142acba04fcc105e3503e4f1d5349f877[index]);
 	}
 
 	public static string GetString(int mpnum, string key)
@@ -47,11 +47,11 @@ public partial class Difficulty : MonoBehaviour
 					// An unrecognised key returns null, the same as an unknown slot.
 					return null;
 				}
-				return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_81fa2b0a7d2051f904f07c466f8d402e0c27baf4[index]);
+				return SecureValue.Restore(DFRR28_81fa2b0a7d2051f904f07c466f8d402e0c27baf4[index]);
 			}
-			return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b444d0c45c2644a2f4d7190119af3cad3bb9fa75[index]);
+			return SecureValue.Restore(DFRR28_b444d0c45c2644a2f4d7190119af3cad3bb9fa75[index]);
 		}
-		return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_ca04ade260ad6696d1851ee6a8b03973d4e42491[index]);
+		return SecureValue.Restore(DFRR28_ca04ade260ad6696d1851ee6a8b03973d4e42491[index]);
 	}
 
 	public static GameObject GetGameObject(int mpnum, string key)

@@ -286,7 +286,7 @@ public partial class EffectPools : MonoBehaviour
 		component.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
 		// The knockback multiplier is looked up by name through the runtime. Renaming that method
 		// breaks this only at run time.
-		component.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new object[]{knockbackSource}, typeof(MonoBehaviour)));
+		component.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "Restore", new object[]{knockbackSource}, typeof(MonoBehaviour)));
 		object elementalTypeName = elementalType;
 		if (!(elementalType is string)) elementalTypeName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementalTypeName, typeof(string));
 		component.wElementalType = (string)elementalTypeName;

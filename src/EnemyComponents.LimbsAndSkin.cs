@@ -13,7 +13,7 @@ public partial class EnemyComponents
     {
         DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         if (body)
-            body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
+            body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
     }
 
     public virtual EnemyComponents GetLimbs() { return this; }

@@ -93,7 +93,7 @@ public partial class EnemyMelee
         if (DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 < 3)
             IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         // The vomit cool-down runs down while the enemy has a vomit (EnemyController.Update).
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
         // The timed loop stamps the real time on each pass; 10 s without one is a stall.
         if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 + 10) && !Application.isEditor)

@@ -36,7 +36,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 		{
 			if (isTarget && ((UnityEngine.Component)other).tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())
 			{
-				DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)targetPlayer).name);
+				DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(((UnityEngine.Object)targetPlayer).name);
 				DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa + DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64;
 				DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
 				DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa = DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 + DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
@@ -47,8 +47,8 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 	public void DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(UnityEngine.Collider other)
 	{
 		// Runs only when the leaving object's name resolves to the currently recorded player.
-		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name))
-			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name))
+			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
 	}
 
 	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()

@@ -41,8 +41,8 @@ public partial class EnemyMelee : MonoBehaviour {
 		}
 		// Loads the rotation count once, from the enemy's unique attributes, only while the stored
 		// count is still 0. Later attacks reuse the parsed value.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && ((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
-			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && ((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
+			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
 			DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170 = (System.Int32) add;
 		}
 		int pAtkChancePos = 0;
@@ -51,7 +51,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		// Refuses to start while an attack is already running (the flag set just below is still
 		// true) or when the value fed to the damage call at line 271 is not positive. Neither
 		// refusal touches movement, so there is nothing to restore.
-		if ((DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))) {
+		if ((DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))) {
 			DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 		    yield break;
 		}
@@ -66,7 +66,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		// The target can change during the 0.25 s wait above. If its name no longer matches the
 		// stored one, the attack is dropped. The flag is cleared here because this exit skips the
 		// reset at the end.
-		if ((targetPlayer != null) && (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name))) {
+		if ((targetPlayer != null) && (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.Protect(((UnityObject) targetPlayer).name))) {
 			DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 			DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 		    yield break;
@@ -102,8 +102,8 @@ public partial class EnemyMelee : MonoBehaviour {
 		// Turns the random pick into a fixed rotation when the parsed count is positive. With a
 		// count of 3, successive attacks use steps 1, 2, 3. The counter then resets to 0, so the
 		// next attack uses step 1 again. Any step above 3 falls to the default clip.
-		if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0) {
-			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0) {
+			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Restore(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
 			DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
 			System.Int32 switchValue = DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
 			switch (switchValue) {
@@ -134,11 +134,11 @@ public partial class EnemyMelee : MonoBehaviour {
 			}
 			// The wrap is checked after the switch, so the last step is still played once before
 			// the counter returns to 0.
-			if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) {
+			if (DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 >= SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13)) {
 				DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
 				DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 = (System.Int32) and;
 			}
-			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
+			DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = SecureValue.Protect(DFRR28_afd298b22b117422e41291783120c6cd77fa49b2);
 			DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0 = 68 - DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
 		}
 		float fadeAlpha = 1F;
@@ -196,7 +196,7 @@ public partial class EnemyMelee : MonoBehaviour {
 				// Same gate as line 218: the same target, not blocked by the other flags, enemy
 				// active and fully faded in. A failed gate skips only the grab; the swing still
 				// runs.
-				if (((bool) targetPlayer) && ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name)) && (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0) && gameObject.activeSelf && (fadeAlpha >= 1F))) {
+				if (((bool) targetPlayer) && ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0) && gameObject.activeSelf && (fadeAlpha >= 1F))) {
 					// 9999 stands for "nothing in the way". With no raycast hit, the obstacle
 					// distance always exceeds the target distance, and only the range limit
 					// decides.
@@ -268,7 +268,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		if (((bool) targetPlayer)) {
 			// Re-checked after the wait, because the target, the flags or the enemy's visibility
 			// may have changed during the swing.
-			if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name)) && (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0) && gameObject.activeSelf && (fadeAlpha >= 1F)) {
+			if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0) && gameObject.activeSelf && (fadeAlpha >= 1F)) {
 				pAtkChancePos++;
 				DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = -38.5F;
 				var frontDist = 9999F;
@@ -306,10 +306,10 @@ public partial class EnemyMelee : MonoBehaviour {
 						// This cooldown uses real time, so it keeps running while game time is
 						// paused or slowed. When it has expired, it restarts and the attack value
 						// is added to the running total.
-						if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup) {
-							SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+						if (SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup) {
+							SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
 							DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 = (System.Int32) cwz;
-							SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+							SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
 							DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 64 - DFRR28_918218140691b8fb7007b42f5c6b13109673cb88;
 						}
 						// Applies the attribute value to the player only when the enemy has that
@@ -319,9 +319,9 @@ public partial class EnemyMelee : MonoBehaviour {
 							DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = (System.Int32) cxa;
 						}
 						// The two status calls run only when the stored value is positive.
-						if ((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)) {
-							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c((System.Single) SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
-							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61((System.Single) SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
+						if ((SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)) {
+							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c((System.Single) SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
+							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61((System.Single) SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
 							DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 = (System.Int32) cxb;
 							scriptFPCon.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 							DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7 = (System.Int32) cxc;
@@ -333,7 +333,7 @@ public partial class EnemyMelee : MonoBehaviour {
 					DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef = (System.Int32) (DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 + 1);
 					// The main hit. The counter set to 0 just before is read at line 300 once any
 					// extra strikes are done.
-					scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+					scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 					DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (System.Int32) cxd;
 					// The siren adds two more strikes, at 37+30%, then +3%, then +24% of the clip.
 					// Each one re-checks target, flags, activity and fade, because the player may
@@ -344,26 +344,26 @@ public partial class EnemyMelee : MonoBehaviour {
 						newFrostbiteLock = true;
 						yield return new WaitForSeconds(attackDuration * 0.3F);
 						DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = -44;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 81F;
-							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = (System.Int32) (DFRR28_15c2677d05d27eeb36c451e3bb0b535b544a12f6 + DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3);
 						}
 						yield return new WaitForSeconds(attackDuration * 0.03F);
 						DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 56 + DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = (System.Int32) cxe;
-							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = -33;
 						}
 						yield return new WaitForSeconds(attackDuration * 0.24F);
 						DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = 16;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 55.75F - DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
-							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 98.75F;
 						}
 					}

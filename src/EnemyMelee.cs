@@ -16,7 +16,7 @@ public partial class EnemyMelee : MonoBehaviour
         // in bounds.
         if (this.targetPlayer != null && 0 <= this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10.Length && !((double)this.fadeAlpha < 1.0) && (this.fadeDirection == 0 && (this.targetPlayer.activeSelf && this.targetPlayer != null)) && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18]))
         {
-            if (this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.targetPlayer.name) && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))
+            if (this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(this.targetPlayer.name) && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))
             {
                 this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 = 0;
                 DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (int)presetValue;
@@ -112,7 +112,7 @@ public partial class EnemyMelee : MonoBehaviour
             {
                 // At index 0, when either condition holds, the method returns early. This skips
                 // the vomit attempt and the trailing counter step.
-                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Restore(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247++;
                     DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 54 - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
@@ -121,7 +121,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // fadeAlpha must have reached 1 and fadeDirection must be 0. The two object
                 // references are compared through UnityEngine.Object, so destroyed objects also
                 // count as null here.
-                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
+                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
                 {
                     this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = 0;
                     DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = 96 - DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
@@ -204,7 +204,7 @@ public partial class EnemyMelee : MonoBehaviour
                 this.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
                 // This field is refreshed on every pass, before the attack check compares it with
                 // the value derived from the target's name.
-                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = 27f;
                 if (this.DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d)
                 {
@@ -219,7 +219,7 @@ public partial class EnemyMelee : MonoBehaviour
                 }
                 // The same test guards the vomit method's own condition, so skipping the call here
                 // loses nothing.
-                if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0)
+                if (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0)
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     this.DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();

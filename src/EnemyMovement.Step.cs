@@ -44,7 +44,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 16 - DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2;
                     if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) {
-                        speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_walkSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        speed = SecureValue.Restore(hidden_walkSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                         // If the mesh has no clip under this name, the selector is forced to 0 so
                         // the other walk clip plays instead of a missing one.
                         if (!(bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]) {
@@ -69,14 +69,14 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         if (transitionToARun) {
                             DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
                             DFRR28_c076ddec8cb2ba2ceba448878180f27dc5530a06 = DFRR28_d060a631b1960c14655d97cedecc0f2dea400c3e - DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567;
-                            speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                            speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                             DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 64 - DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2;
                             state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f();
                             DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298 = 144.25f;
                         }
                         // Speed is set again here on every frame spent in this state, not only on
                         // the frame the ramp starts.
-                        speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                         DFRR28_25e52136cb37864126651ab2e6f12cd2d9838609 = 57f - DFRR28_39764334848899ba19719386c3d1e476e744caca;
                         // If the ramp clip is missing, the fallback clip is cross-faded on every
                         // frame, with no IsPlaying guard.
@@ -98,8 +98,8 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         // Once the ramped speed reaches run speed, it locks to full run speed,
                         // resets the accumulator and enters the run state. The negated test also
                         // fires when speed is NaN.
-                        if (!(speed < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed))) {
-                            speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        if (!(speed < SecureValue.Restore(hidden_runSpeed))) {
+                            speed = SecureValue.Restore(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                             DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567 = (32f + DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7);
                             DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
                             DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 = (int)@and;
@@ -124,7 +124,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         // If the run clip is missing, the state falls back to the ramp state, so
                         // the enemy never stays in a run state with no animation.
                         if ((bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]) {
-                            speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                            speed = SecureValue.Restore(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                             DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2 = 71f;
                             if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
                                 animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), crossFadeSpeed);

@@ -163,7 +163,7 @@ public partial class EnemyRoot : MonoBehaviour
         string typeKey = enemyType.ToLower();
         // Each stat is written twice, once through the shared wrapper call and once as a scaled
         // duplicate. Both copies must come from the same stat key, or the pair no longer agrees.
-        damageComponent.totalEnemyExp = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
+        damageComponent.totalEnemyExp = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
         damageComponent.expGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
         int firstIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b375fa23c25de211be6a6d3617cc355778a9648ff()));
         int secondIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615a9820518cb4877a13a288b3554011d63f8969f()));
@@ -177,15 +177,15 @@ public partial class EnemyRoot : MonoBehaviour
         }
 
         string damageKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
-        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
         damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey));
         damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
-        damageComponent.explodeDamage = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
+        damageComponent.explodeDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         // Attributes are cleared before parsing, so values from an earlier enemy type never carry
         // over when this object is reused.
         damageComponent.eUniqueAttributes.Clear();
-        damageComponent.zedKnockbackResistance = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+        damageComponent.zedKnockbackResistance = SecureValue.Protect(1f);
         string attributeList = GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f());
 
         // Entries are comma-separated "key=value" pairs; parts without exactly one "=" are
@@ -212,13 +212,13 @@ public partial class EnemyRoot : MonoBehaviour
 
         if (armourComponent != null)
         {
-            armourComponent.maxArmourHealth = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ae75f47028647e29f90abeb7129fb3ebda22d3c7f())));
-            armourComponent.armourInstaBreak = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba22ac8a28498fba1c0314f7a81208d28be62d12f())));
+            armourComponent.maxArmourHealth = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ae75f47028647e29f90abeb7129fb3ebda22d3c7f())));
+            armourComponent.armourInstaBreak = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba22ac8a28498fba1c0314f7a81208d28be62d12f())));
         }
 
-        attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
         attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
-        attackComponent.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
         attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
 
         // The two calls inside run only when this stat parses to a positive number; zero or a
@@ -236,13 +236,13 @@ public partial class EnemyRoot : MonoBehaviour
             attackComponent.attackRateMulti = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()));
         }
 
-        movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
+        movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
         movementComponent.DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
-        movementComponent.hidden_walkSpeed = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.hidden_walkSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
         movementComponent.DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
-        movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
+        movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
         movementComponent.DFRR28_0e4de5f7562976feda76baa83bb2eb86cbcd0cea = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
-        movementComponent.hidden_runSpeed = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+        movementComponent.hidden_runSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
         movementComponent.DFRR28_726dc098a8bcd5d56d7232787123423a54393053 = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
 
         // The two movement calls receive the same stat with second arguments 1 and 0; they are

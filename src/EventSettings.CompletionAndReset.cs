@@ -7,7 +7,7 @@ public partial class EventSettings
     // saves it.
     private static void DFRR28_f1995d06486f364fb4089d54852ac0e3440f58c3()
     {
-        DFRR28_0d18636b262eb2ffbfdcd46d2480968aa92c00df(true);
+        SaveProgress(true);
     }
 
     // These three stay empty: no readable file holds their steps and nothing tells what they do. Searched: every file
@@ -19,7 +19,7 @@ public partial class EventSettings
     // save's, is there the account's checksum wrap, which tells only that it reads or writes the account.
     private static void DFRR28_cc6415b5cd6aaf72d9f30a03dbf9b6accac1d671(object hash) { }
     // The count pass's follow-up (after every pass, through the public _f75b82a0, which nothing else calls): the pass's
-    // entry _f7a59710 is called by no file (no file names an event type or loads the tasks).
+    // entry CountEvent is called by no file (no file names an event type or loads the tasks).
     private static void DFRR28_b0d6ad6e69b2b80244ec556a7929b54859a55f8b() { }
     // The helper of _97c779d2, which no file calls; it takes nothing and no comment tells its work.
     private static void DFRR28_63e83cfbf6aa73d1613e8e5ecce75612ad4c3f88() { }

@@ -1,7 +1,7 @@
 using UnityEngine;
 public partial class EventSettings : MonoBehaviour
 {
-    public static void DFRR28_bf1a5ce557b2c65e54e8a62ada95680e94ff336a(object trackName)
+    public static void PlayEventMusic(object trackName)
     {
         // Asking for the current track again does nothing. The new name is stored before the
         // player is looked up.
@@ -131,7 +131,7 @@ public partial class EventSettings : MonoBehaviour
             DFRR28_f303211c172d52224fc74f73b5321afb6c8a65fc = (int)(97f - DFRR28_1b6214bab48c4fc452157e03e1943ab74b906fff);
         }
     }
-    public static void DFRR28_3964c2aacde74fcff1d4a04ee7336cf1517ced03(int level)
+    public static void SetLevel(int level)
     {
         ApplyLevel(level);
         DFRR28_f36013fdc342e566228fa248ed70ea699bbbee42 = DFRR28_81658cb02edeb8842bca239a6db1966bcacc6776 - DFRR28_f36013fdc342e566228fa248ed70ea699bbbee42;

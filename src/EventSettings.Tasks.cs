@@ -56,10 +56,10 @@ public partial class EventSettings : MonoBehaviour
     /// <summary>
     /// Public entry for counting an event; passes the type and the force flag through unchanged.
     /// </summary>
-    public static void DFRR28_f7a59710768da95686f513ab22f6ca788ed51c41(object etype, object force)
+    public static void CountEvent(object etype, object force)
     {
         float value = 142.25f;
-        DFRR28_b3c00fafc8a5bb0343d4662c1721956f4e1718c1(etype, force);
+        CountEventTasks(etype, force);
         DFRR28_56322ed73e002b6e119f74b750671949b8bc8606 = (int)value;
     }
 
@@ -95,7 +95,7 @@ public partial class EventSettings : MonoBehaviour
     /// Adds one to the count of the tasks listed in the id list that match the given event type.
     /// Ids missing from the task dictionary are skipped.
     /// </summary>
-    private static void DFRR28_b3c00fafc8a5bb0343d4662c1721956f4e1718c1(object etype, object force)
+    private static void CountEventTasks(object etype, object force)
     {
         bool expected = true;
         // Returns before any count changes when the looked-up value parses to 1.
@@ -137,7 +137,7 @@ public partial class EventSettings : MonoBehaviour
                 // Completion needs the count to equal the target exactly, and the target must be
                 // above zero. A target of 0 never completes, and a count already past the target
                 // does not fire again.
-                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0() == SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897) && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_b10702a417274b4d66cd7cd60727019432837897)>0)
+                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0() == SecureValue.Restore(DFRR28_b10702a417274b4d66cd7cd60727019432837897) && SecureValue.Restore(DFRR28_b10702a417274b4d66cd7cd60727019432837897)>0)
                 {
                     completed = true;
                 }
@@ -172,9 +172,9 @@ public partial class EventSettings : MonoBehaviour
     /// <summary>
     /// Public entry for tagging a task; passes the id and the tag through unchanged.
     /// </summary>
-    public static void DFRR28_e9ef847a11981ed08311a26106fc1e15e16d7ca1(object id, object tag)
+    public static void TagTask(object id, object tag)
     {
-        DFRR28_9542151e473bb1def14228220160583c64036d7c(id, tag);
+        AddTaskMarker(id, tag);
         DFRR28_33d63641977b8ee08c70b513af88766c82590112 = 34.5f + DFRR28_8f05394a2311a6607ed5d5c20b5336e3306d3b7d;
     }
 
@@ -199,7 +199,7 @@ public partial class EventSettings : MonoBehaviour
     /// Adds a marker built from the tag and two underscores to the first listed task whose id
     /// equals the given id. A task that already holds that marker is left as it is.
     /// </summary>
-    private static void DFRR28_9542151e473bb1def14228220160583c64036d7c(object id, object tag)
+    private static void AddTaskMarker(object id, object tag)
     {
         int current;
         string marker;
@@ -252,7 +252,7 @@ public partial class EventSettings : MonoBehaviour
     /// Saves the progress as a JSON array. The calls before and after, when the hash argument is
     /// truthy, wrap the write.
     /// </summary>
-    public static void DFRR28_0d18636b262eb2ffbfdcd46d2480968aa92c00df(object hash)
+    public static void SaveProgress(object hash)
     {
         float value = 16.75f;
         if (RuntimeServices.ToBool(hash))DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();

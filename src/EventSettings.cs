@@ -247,7 +247,7 @@ public partial class EventSettings : MonoBehaviour
         // Swapping the two would let the flagged step see state that has already been reset.
         if (DFRR28_8385227ca2b0f8a79d2a129f92dce827fc4bf879) DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // The reset call always gets true.
-        DFRR28_0d18636b262eb2ffbfdcd46d2480968aa92c00df(true);
+        SaveProgress(true);
         DFRR28_8f05394a2311a6607ed5d5c20b5336e3306d3b7d = (int)(DFRR28_2de8acc0530a83370e13157998f231fe12d9bd71 + DFRR28_45c0a21fcd0e939d65a682b95bb4f442f4164596);
     }
 

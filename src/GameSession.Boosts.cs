@@ -66,7 +66,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // The scale starts from the value computed for 1. It is replaced only when the stored
         // stats block below is read, so without that block the final rounding step still has a
         // defined input.
-        float scale = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+        float scale = SecureValue.Protect(1f);
         DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)filler2;
         float stat1, stat2, stat3, stat4, stat5, stat6, stat7, stat8, stat9, stat10, stat11, stat12, stat13, stat14, stat15, stat16, stat17;
         int stat18;
@@ -106,7 +106,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             // The scale is recomputed from the same stored value that was read into stat3 and used
             // in the gating test above. The recomputation reads the raw stored string, so the
             // increments applied to stat3 below do not affect it.
-            scale = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
+            scale = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 - DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
             // When this flag string equals "1", five stats get +1 and one gets +0.6 before being
             // copied out. The increments must come before the copy lines below, or the fields
@@ -182,7 +182,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         }
         // The reward is multiplied by the value derived from the scale and then rounded to the
         // nearest integer, unlike the earlier truncating steps.
-        reward = (int)UnityEngine.Mathf.Round(reward * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(scale));
+        reward = (int)UnityEngine.Mathf.Round(reward * SecureValue.Restore(scale));
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 7;
         float requiredXp = default, progressPercent;
         // A stored level of 9999 or more takes this branch. There the progress field is set to -1

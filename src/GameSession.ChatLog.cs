@@ -254,19 +254,19 @@ public partial class GameSession : MonoBehaviour  {
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 63;
         // The quality checks run in order 1, 2, 3, so a later match overrides an earlier one. Each
         // check calls the lookup again rather than reading a saved result.
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1)
+        if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1)
         {
             statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a60c050941f52d28447c79b3918e0f57a99492f();
             GUI.color = Colour_status_brightorange;
             DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = (DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 - DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
         }
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2)
+        if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2)
         {
             statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d627e3c3d907339e290fee506961ed8c94424448f();
             GUI.color = Colour_status_orange;
             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = 11;
         }
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3)
+        if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3)
         {
             statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c2798c38ba2cbf89311c79ed3434832540bcd14ef();
             GUI.color = Colour_status_red;

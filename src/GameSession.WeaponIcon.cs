@@ -78,7 +78,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			}
 			// The alt-fire label appears only when both player conditions hold. The label's rect
 			// takes its size from the current icon.
-			if (DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire) == 1)
+			if (DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire) == 1)
 			{
 				// The green tint is applied only to the label, and the colour held before it is
 				// restored right after the draw.

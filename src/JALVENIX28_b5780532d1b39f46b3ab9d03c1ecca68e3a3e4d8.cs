@@ -85,7 +85,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9 = (int)scratchA;
         // Without piercing, the limit is exactly one target. Otherwise the limit comes from
         // weaponHitAmount.
-        int maxTargets = (int)((!Boo.Lang.Runtime.RuntimeServices.ToBool(piercing)) ? 1 : SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.weaponHitAmount));
+        int maxTargets = (int)((!Boo.Lang.Runtime.RuntimeServices.ToBool(piercing)) ? 1 : SecureValue.Restore(this.weaponHitAmount));
         DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = (int)scratchB;
         List<GameObject> hitRoots = new List<GameObject>();
         List<RaycastHit> targetHits = new List<RaycastHit>();

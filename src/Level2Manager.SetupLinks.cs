@@ -34,7 +34,7 @@ public partial class Level2Manager
     // The run store: a value stored in its encoding, and the text saved under a key.
     private static class CheckpointUtil
     {
-        public static int GetCheckpoint(int value) { return IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+        public static int GetCheckpoint(int value) { return IntPrefs.Protect(value); }
         public static string Sanitize(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
     }
 

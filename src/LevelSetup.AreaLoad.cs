@@ -309,7 +309,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 LevelSetup
                                     .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
                             BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 =
-                                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                                SecureValue.Protect(
                                     1);
                             LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 =
                                 7 -
@@ -322,7 +322,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 169.25F;
                             BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 =
-                                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                                SecureValue.Protect(
                                     0.1F);
                             LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 159.75F;

@@ -138,11 +138,11 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 			// and stored on the predefined path only.
 			BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
 			DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)(DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 + DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
-			BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+			BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(1);
 			DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 7 - DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
 			BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
 			DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 169.25f; //169.25
-			BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0.1f);
+			BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
 			DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 159.75f; //159.75
 			// Argument order matters: the predefined path passes false, false, true, and the
 			// generated path passes true, true, true.

@@ -599,7 +599,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 169;
                         // Stores an int pref read with default 919 into the barricade store at the
                         // very end, after the level has settled.
-                        BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(919);
+                        BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = IntPrefs.Protect(919);
                         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = -9.25F;
                         YieldDefault(1);
                         return false;

@@ -139,7 +139,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 }
 
                 float rushResetCode = 153.75f;
-                BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.Protect(0);
                 LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = (int) (LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
                 EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
                 LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 = LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;

@@ -172,7 +172,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     float num5 = 55.25f;
     float num6 = 30.25f;
     float num7 = 11.25f;
-    BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+    BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06 = SecureValue.Protect(0);
     scratchInt5 = (int) ((double) scratchInt10 - scratchFloat9);
     EventSettings.DFRR28_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
     scratchInt9 = scratchInt3 + scratchInt6;

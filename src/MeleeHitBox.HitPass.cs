@@ -93,11 +93,11 @@ public partial class MeleeHitBox : MonoBehaviour
 				}
 				// This is a time gate. It runs only when the stored time is earlier than now. It
 				// then stores the current time and adds half the base damage to the running total.
-				if( target .playerNum == 0 && playerNum != 0 && !( SecureValue. DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup ) )
+				if( target .playerNum == 0 && playerNum != 0 && !( SecureValue. Restore (SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup ) )
 				{
-					SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (Time.realtimeSinceStartup);
+					SecureValue . DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue . Protect (Time.realtimeSinceStartup);
 					DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18 = (int)cooldownShift;
-					SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + baseDamage * 0.5f );
+					SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue . Protect ( SecureValue . Restore (SecureValue . DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + baseDamage * 0.5f );
 					DFRR28_bc933c341cde96114f677691ed6290a5f204595f = 81.5f - DFRR28_ea37b7e86b6c39d80ed8a80b2d33fb8e136861cf;
 				}
 				// The damage call runs for every single-target hit, whether or not the feedback or
@@ -148,7 +148,7 @@ public partial class MeleeHitBox : MonoBehaviour
 						{
 							if( crit == 1 && playerNum == 0 )
 							{
-								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989 (SecureValue . DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . Protect (SecureValue . Restore (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 								DFRR28_74a6555f8d05469dd491866330a8c5bd52c3f167 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e - DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
 							}
 							((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)targets [ index ].GetComponent (typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);

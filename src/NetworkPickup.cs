@@ -38,8 +38,8 @@ public partial class NetworkPickup : MonoBehaviour
 	{
 		// True when the decoded value lies outside check ± 0.1, e.g. with check 5, 5.05 passes and
 		// 5.2 fails. The negated <= also flags NaN, which fails every comparison.
-		return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) < check - 0.1f
-			|| !(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value)) <= check + 0.1f);
+		return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.Restore(value)) < check - 0.1f
+			|| !(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(SecureValue.Restore(value)) <= check + 0.1f);
 	}
 
 	private void CheckSecureFields()

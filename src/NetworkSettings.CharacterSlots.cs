@@ -315,10 +315,10 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
         UnityEngine.Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum]
             .GetComponent<UnityEngine.Rigidbody>();
         DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] =
-            SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
+            SecureValue.Protect(body.position
                 .x);
         DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum] =
-            SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position
+            SecureValue.Protect(body.position
                 .z);
         DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 = 89.25f;
         // Writes straight into the array element through a ref. The Vector3 struct is replaced in

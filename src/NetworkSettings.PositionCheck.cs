@@ -55,8 +55,8 @@ public partial class NetworkSettings : MonoBehaviour
 							"" + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff() + playerNum, 
 							"" + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43bba13b4d455c798fcf683c6e9dbe5a4ad5011ef() + 
 							body.position.x + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3fbf7b9011b753e1245543b1a76596cdc52b097ef() + 
-							body.position.z + " DFRR28_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=" + SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + " DFRR28_5af05cda92416043d83f78a12b940915d2b74011=" + 
-							SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
+							body.position.z + " DFRR28_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=" + SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + " DFRR28_5af05cda92416043d83f78a12b940915d2b74011=" + 
+							SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
 						);
 						DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c = 67.5f;
 						IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
@@ -80,10 +80,10 @@ public partial class NetworkSettings : MonoBehaviour
 
 			// The area is a square of ±15 on x and z around the stored coordinates. Height is
 			// ignored, and a body exactly 15 away still counts as inside.
-			if (body.position.x > SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + tolerance || 
-				body.position.x < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) - tolerance || 
-				body.position.z > SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) + tolerance || 
-				body.position.z < SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) - tolerance)
+			if (body.position.x > SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + tolerance || 
+				body.position.x < SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) - tolerance || 
+				body.position.z > SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) + tolerance || 
+				body.position.z < SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) - tolerance)
 			{
 				return true;
 			}
@@ -136,7 +136,7 @@ public partial class NetworkSettings : MonoBehaviour
 					// = 3 and dz = 4 gives 4 / 0.7 ≈ 5.71. Movement along one axis only counts as
 					// is.
 					if(dx > 0 && dz > 0) step /= 0.7f;
-					SecureValue.DFRR28_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecureValue.DFRR28_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca) + step);
+					SecureValue.DFRR28_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca) + step);
 					DFRR28_1d3abc67b03a1d44210411fc2205985f84c820b1 = DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c - DFRR28_6b7ff650f17b9910593edc584f2c226b6c651e0e;
 				}
 			}

@@ -235,7 +235,7 @@ public partial class NpcController : MonoBehaviour
         float targetZ = destinationZ;
             // A melee character only chases a target inside a 10×10 box centred on its
             // destination. That keeps it near home.
-            if ((((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(WorldFlags), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
+            if ((((SecureValue.Restore(weaponComponent.wMeleeWeapon) == 1) && HasValidTarget() && target.activeSelf && Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof(WorldFlags), "is")) == false && target.transform.position.x < (targetX + 5) && target.transform.position.x > (targetX - 5) && target.transform.position.z < (targetZ + 5) && target.transform.position.z > (targetZ - 5))))
             {
                 targetX = target.transform.position.x;
                 targetZ = target.transform.position.z;
@@ -321,7 +321,7 @@ public partial class NpcController : MonoBehaviour
             }
             else
             {
-                if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wMeleeWeapon) == 0)))
+                if (((SecureValue.Restore(weaponComponent.wMeleeWeapon) == 0)))
                 {
                     attackMode = 1;
                 }
@@ -482,19 +482,19 @@ public partial class NpcController : MonoBehaviour
                 TrackTarget();
                     // The turn or track speed depends on the kind of gun, checked in this order.
                     // The first match wins.
-                    if ((((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
+                    if ((((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
                     {
                         banditTrackTargetPositionSpeed = banditTrackSpeed1;
                     }
                     else
                     {
-                        if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
+                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
                         {
                             banditTrackTargetPositionSpeed = banditTrackSpeed2;
                         }
                         else
                         {
-                            if ((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 banditTrackTargetPositionSpeed = banditTrackSpeed3;
                             }
@@ -560,7 +560,7 @@ public partial class NpcController : MonoBehaviour
                         FindTarget(isBandit);
                     }
                     // This weapon kind aims at banditGrenadePosition unless it is a flamethrower.
-                    if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wFlamethrower) != 1)))
+                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.Restore(weaponComponent.wFlamethrower) != 1)))
                     {
                         movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(banditGrenadePosition, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
                     }
@@ -584,7 +584,7 @@ public partial class NpcController : MonoBehaviour
             if ((HasValidTarget() && weaponComponent))
             {
                 // This weapon group moves 3–4.5 units toward the target on each axis.
-                if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
+                if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
                 {
                     if ((target.transform.position.x > transform.position.x))
                     {
@@ -607,7 +607,7 @@ public partial class NpcController : MonoBehaviour
                 {
                     // This weapon group, or any explosive, backs off 3–4.5 units away from the
                     // target on each axis.
-                    if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wExplosive) == 1))
+                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || SecureValue.Restore(weaponComponent.wExplosive) == 1))
                     {
                         if ((target.transform.position.x > transform.position.x))
                         {
@@ -628,7 +628,7 @@ public partial class NpcController : MonoBehaviour
                     }
                     else
                     {
-                        if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
+                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
                         {
                             offsetX = UnityEngine.Random.Range((-3), 3);
                             offsetZ = UnityEngine.Random.Range((-3), 3);
@@ -704,7 +704,7 @@ public partial class NpcController : MonoBehaviour
     }
     
     public virtual IEnumerator CompleteQuest () {
-        EventSettings.DFRR28_e9ef847a11981ed08311a26106fc1e15e16d7ca1(questId, questStep);
+        EventSettings.TagTask(questId, questStep);
             if (((EventSettings.DFRR28_6a0d2d28860a2e064b92daf172d4592bcd1f0c77 == questId && EventSettings.DFRR28_c3352d8c15d20d308bf70670d24d81b09c21a2e4 == 1)))
             {
                 // The character waits 5 s, then walks away from the player for 3 s. After that it
@@ -793,7 +793,7 @@ public partial class NpcController : MonoBehaviour
                         Vector3 forward = new Vector3((float) 0, (float) 0, (float) 1);
                         forward = sightProbe.transform.TransformDirection(forward);
                             // This weapon kind accepts targets without a line-of-sight check.
-                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 range = distance;
                                 best = index;

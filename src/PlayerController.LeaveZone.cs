@@ -19,7 +19,7 @@ public partial class PlayerController
     // The local player runs: the running flag the player movement keeps in the barricade store (protected).
     public bool IsSprinting()
     {
-        return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2) == 1;
+        return IntPrefs.Restore(BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2) == 1;
     }
 }
 

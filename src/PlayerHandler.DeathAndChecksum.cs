@@ -107,7 +107,7 @@ if (((bool)(UnityEngine.Object)DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb()
 DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 damageTracker = DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb();
 // Loot is rolled when the killer's share of the damage reaches the individual threshold, or when
 // the other pair of values does not fall below its limit. Either condition alone is enough.
-if (((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(damageTracker.killParticipationPercentage) >= damageTracker.individualLootEligibityThreshold) || !((SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))))
+if (((SecureValue.Restore(damageTracker.killParticipationPercentage) >= damageTracker.individualLootEligibityThreshold) || !((SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))))
 {
 // The roll must succeed and a corpse must exist, otherwise no loot is attached.
 if ((Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, damageTracker) && ((bool)(UnityEngine.Object)corpse)))
@@ -153,7 +153,7 @@ DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 attackerWeapon = lastHitByPlayer
 // of at least 50, and a non-null slot array whose current slot is not the excluded value. All
 // conditions must hold, and they are checked in this order so the array index runs only after the
 // null test.
-if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
+if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (SecureValue.Restore(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(SecureValue.Restore(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
 {
 // Local +Z of the nozzle, meaning the direction the barrel points, in world space.
 UnityEngine.Vector3 shotDirection = attackerWeapon.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));

@@ -76,9 +76,9 @@ public partial class PlayerHandler : MonoBehaviour
             // This is set on every call for player 0, whether or not the position changed.
             BarricadeStore.DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
             // Only x and z are compared. A change in height alone never triggers the update below.
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) !=
+            if (SecureValue.Restore(BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05) !=
             gameObject.transform.position.x ||
-            SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) !=
+            SecureValue.Restore(BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) !=
             gameObject.transform.position.z)
             {
                 // Both the plain fields and the converted stored values are refreshed together.
@@ -87,9 +87,9 @@ public partial class PlayerHandler : MonoBehaviour
                 BarricadeStore.DFRR28_68f0060ba8a373c7ac7922e3058029c6deef906c = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.x));
                 BarricadeStore.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.z));
                 DFRR28_1c561ad546770702b95f03b739fef513a6660ffb = 44;
-                BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.x);
+                BarricadeStore.DFRR28_983195a6f42de1808c6b7cb65c47032e55068c05 = SecureValue.Protect(gameObject.transform.position.x);
                 DFRR28_b48f15497fd9ca9d1d8057bdf9490c1578075922 = (int)(6.75f - DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0);
-                BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.z);
+                BarricadeStore.DFRR28_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = SecureValue.Protect(gameObject.transform.position.z);
                 DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = (int)foodNeedsPerSec;
                 // The property name is resolved late-bound at run time. A renamed or missing
                 // "mainPlayerX" or "mainPlayerZ" only fails when this line executes.
@@ -147,7 +147,7 @@ public partial class PlayerHandler : MonoBehaviour
         {
             // Only player 0 stores the converted 999999f. Other players just fall through with the
             // counter set to 4.
-            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
@@ -255,7 +255,7 @@ public partial class PlayerHandler : MonoBehaviour
         DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)(25.5f + DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb);
         if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(999999f);
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else

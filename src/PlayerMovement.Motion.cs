@@ -49,7 +49,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
         dir.x = Mathf.Clamp(dir.x, -1f, 1f);
         dir.z = Mathf.Clamp(dir.z, -1f, 1f);
         if (dir.x != 0 && dir.z != 0) dir *= 0.7f;
-        float speed = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(runOn ? hidden_runSpeed : hidden_walkSpeed);
+        float speed = SecureValue.Restore(runOn ? hidden_runSpeed : hidden_walkSpeed);
         if (runOn && playerNum == 0 && dir != Vector3.zero)
         {
             runEnergy -= time * 3f;
@@ -137,13 +137,13 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     public virtual void DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(float speed, float temp)
     {
         walkSpeedCheck = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(speed);
-        hidden_walkSpeed = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(speed);
+        hidden_walkSpeed = SecureValue.Protect(speed);
     }
 
     public virtual void DFRR28_722af02199baf96cf2a7845dd919689a35616f61(float speed, float temp)
     {
         runSpeedCheck = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(speed);
-        hidden_runSpeed = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(speed);
+        hidden_runSpeed = SecureValue.Protect(speed);
     }
 
     // The stats routine's names for them (CharacterPropertySetter): the run energy its defense gives, and the
@@ -165,7 +165,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
 
     public virtual float DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_walkSpeed);
+        return SecureValue.Restore(hidden_walkSpeed);
     }
 
     // The freeze a hit from an enemy with the freeze attribute puts on the player (the readable copies'
@@ -179,7 +179,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
 
     public virtual float DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49()
     {
-        return SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed);
+        return SecureValue.Restore(hidden_runSpeed);
     }
 
     // The integrity check its repeating routine starts every 5 seconds (the player handler's routine of this name
@@ -192,7 +192,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
         float[] values = { hidden_walkSpeed, hidden_runSpeed, protectedValueA, protectedValueB };
         int mismatch = 0;
         for (int i = 0; i < checks.Length && mismatch == 0; i++)
-            if (SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(checks[i]) != values[i])
+            if (SecureValue.Protect(checks[i]) != values[i])
                 mismatch = i + 1;
         if (mismatch > 0)
         {

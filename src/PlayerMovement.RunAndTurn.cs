@@ -62,7 +62,7 @@ public partial class PlayerMovement : MonoBehaviour
 		step = torsoRotationSpeed * time;
 		// Turn rate scales with a stat multiplier; -1 means no multiplier applies, and any other
 		// value is floored at 0.15 so a low stat still turns the character.
-		float turnSpeedMulti = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedMulti);
+		float turnSpeedMulti = SecureValue.Restore(DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedMulti);
 		if (turnSpeedMulti != -1.0f)
 		{
 			if (turnSpeedMulti < 0.15f)
@@ -73,7 +73,7 @@ public partial class PlayerMovement : MonoBehaviour
 		}
 		// Slerp takes the step as its interpolation factor, so a larger step covers more of the
 		// remaining turn; a factor of 1 or more snaps straight to the target.
-		playerDirectionObject.rotation = Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, step * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedPenalty));
+		playerDirectionObject.rotation = Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, step * SecureValue.Restore(DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedPenalty));
 		// The animation is told the turn side by comparing raw Euler yaw values, so a turn that
 		// crosses 0/360 may report the opposite side.
 		if (angle <= currentAngle)
@@ -103,7 +103,7 @@ public partial class PlayerMovement : MonoBehaviour
 				if (playerNum == 0)
 				{
 					BarricadeStore.DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-					BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+					BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.Protect(0);
 				}
 				return;
 			}
@@ -115,7 +115,7 @@ public partial class PlayerMovement : MonoBehaviour
 				if (playerNum == 0)
 				{
 					BarricadeStore.DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-					BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+					BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.Protect(0);
 				}
 				return;
 			}
@@ -126,12 +126,12 @@ public partial class PlayerMovement : MonoBehaviour
 			if (runOn == on)
 			{
 				BarricadeStore.DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
-				BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+				BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.Protect(1);
 			}
 			if (!runOn)
 			{
 				BarricadeStore.DFRR28_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-				BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+				BarricadeStore.DFRR28_ff19757dad2ab5e7734b7f9288992969ae939ab2 = SecureValue.Protect(0);
 			}
 		}
 	}

@@ -44,7 +44,7 @@ public partial class PlayerMovement : MonoBehaviour
 		self=this;
 		// A transformed zero is kept so comparisons against zero can be made in the same
 		// transformed form as the protected fields.
-		protectedZero=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+		protectedZero=SecureValue.Protect(0);
 		// The check copies are computed from the plain values first; the plain fields are
 		// overwritten just below, so moving these lines after that would derive the checks from
 		// already-transformed values.
@@ -55,12 +55,12 @@ public partial class PlayerMovement : MonoBehaviour
 		// From here on the speed and protected fields hold transformed values, not raw numbers;
 		// code reading them must go through the matching conversion rather than using them
 		// directly.
-		hidden_walkSpeed=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_walkSpeed);
-		hidden_runSpeed=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(hidden_runSpeed);
-		protectedValueA=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueA);
-		protectedValueB=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueB);
-		protectedValueC=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueC);
-		protectedValueD=SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(protectedValueD);
+		hidden_walkSpeed=SecureValue.Protect(hidden_walkSpeed);
+		hidden_runSpeed=SecureValue.Protect(hidden_runSpeed);
+		protectedValueA=SecureValue.Protect(protectedValueA);
+		protectedValueB=SecureValue.Protect(protectedValueB);
+		protectedValueC=SecureValue.Protect(protectedValueC);
+		protectedValueD=SecureValue.Protect(protectedValueD);
 		moveVelocity=new UnityEngine.Vector3(0, 0, 0);
 		self.DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa();
 		// Components and child objects are looked up once here; a missing child makes Find return

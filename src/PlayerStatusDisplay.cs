@@ -27,10 +27,10 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         if (boostFlag.Length > 0) if (UnityScript.Lang.UnityBuiltins.parseInt(boostFlag) == 1) pendingXp = (int)(pendingXp * 1.5f); else pendingXp = (int)(pendingXp * 0.75f); else pendingXp = (int)(pendingXp * 0.75f);
         // The multiplier starts at 1 and is replaced only when the stored string differs from the
         // comparison value.
-        float xpMultiplier = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
-        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()).ToString() != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) xpMultiplier = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
+        float xpMultiplier = SecureValue.Protect(1f);
+        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()).ToString() != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) xpMultiplier = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
         // Unlike the earlier steps, this one rounds to the nearest value instead of truncating.
-        pendingXp = (int)UnityEngine.Mathf.Round(pendingXp * SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(xpMultiplier));
+        pendingXp = (int)UnityEngine.Mathf.Round(pendingXp * SecureValue.Restore(xpMultiplier));
         // At level 9999 or above, a fixed label replaces the progress text and nothing below runs.
         if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) >= 9999) playerLevelText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2418ed79485821d86ba95d20694d1ae1193bd604f(); else {
             // The requirement is read from a key made of a prefix plus the next level number. For
@@ -63,7 +63,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
     public virtual void UpdatePvPStatusText() {
         // States 0 to 3 each have their own text and colour. Any other value leaves the previous
         // text but turns it red.
-        int pvpState = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
+        int pvpState = SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
         if (pvpState == 0) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c975f2c8d78468bc476f1362be8fe7c9e7749e91f();
             ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_green;
@@ -91,34 +91,34 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         // Enabling moves 0 to 1 and 2 to 3. States 1 and 3 are left as they are. The checks run
         // one after another, but a transition never lands on the state the next check looks for.
         if (pvpEnabled) {
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 0) {
+            if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 0) {
                 // Each transition writes all four fields, with the same number going to both
                 // pairs. Change them together, or the pairs disagree.
                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(10f));
-                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
-                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(10f);
+                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(1);
+                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(10f);
             }
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2) {
+            if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2) {
                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(3));
                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f));
-                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3);
-                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(3);
+                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0f);
             }
         } else {
             // Disabling mirrors enabling: 3 goes to 2 with 15 and 1 goes to 0 with 0. States 0 and
             // 2 are left unchanged.
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3) {
+            if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3) {
                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(2));
                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(15f));
-                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(2);
-                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(15f);
+                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(2);
+                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(15f);
             }
-            if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1) {
+            if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1) {
                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f));
-                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
-                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+                BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(0);
+                BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0f);
             }
         }
         // The display is refreshed before saving, so it reflects the new state even if the save

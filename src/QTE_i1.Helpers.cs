@@ -44,7 +44,7 @@ public partial class QTE_i1
         public static void Save() { IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
         public static string Get(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
         public static void Set(string key, object value) { IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value); }
-        public static float ToFloat(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static float ToFloat(float value) { return IntPrefs.Restore(value); }
     }
 
     // The session the pass resets once a minute and ticks every pass. Nothing tells what it holds: no file holds the

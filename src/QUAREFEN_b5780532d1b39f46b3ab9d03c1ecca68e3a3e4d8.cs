@@ -45,9 +45,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         pitchScale = UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f()]);
         // The pitch is the base plus a random number of steps, and each step is multiplied by
         // pitchScale. With pitchScale 1, a draw of 0 to 4 gives 0.95 to 1.05.
-        if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotTime) >= 20f))
+        if (!(SecureValue.Restore(wShotTime) >= 20f))
         {audioSource.pitch = 0.95f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * (0.025f * pitchScale);DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = (((global::System.Int32)(DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75 - DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2)));}
-        else if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) == 1)
+        else if (SecureValue.Restore(wMeleeWeapon) == 1)
         audioSource.pitch = 0.6f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 8) * (0.1f * pitchScale); else
         {
             // With pitchScale 1, a draw of 0 to 4 in steps of 0.05 gives 0.9 to 1.1.
@@ -57,7 +57,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
         // This check runs after the other pitch branches on purpose: for a chainsaw or
         // flamethrower it replaces whatever pitch they set with a fixed pitchScale. It is also the
         // only path that returns false.
-        if (SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw) == 1 || SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wFlamethrower) == 1)
+        if (SecureValue.Restore(wChainsaw) == 1 || SecureValue.Restore(wFlamethrower) == 1)
         {
             audioSource.pitch = 1f * pitchScale;
             result = false;DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 = (((global::System.Int32)(61.75f + DFRR28_6897cd10aa29b685bd65a99242f6ec7e18bd8c75)));
@@ -81,7 +81,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
     /// parsed as an integer.
     /// </summary>
     public virtual int DFRR28_4fab136e060beca88b7e421bd790d44520ce8165()
-    => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
+    => SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
     private static void DFRR28_48f818b8cd0203ed3bb2aa0a20b444a8af45df01(object unused1, object unused2, object unused3, object unused4, object unused5)
     {
         float first = -39.5f;

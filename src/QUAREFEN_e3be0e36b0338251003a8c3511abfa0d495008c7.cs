@@ -129,13 +129,13 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 
         // Experience and explosion values are all set to 0 through the same conversion call. One
         // value in this group is set to 150 instead.
-        totalEnemyExp = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        totalEnemyExp = SecureValue.Protect(0f);
         DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int) scratchF;
-        DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(150f);
+        DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(150f);
         DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 = 29f + DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
-        DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
         DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b = (int) scratchG;
-        explodeDamage = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        explodeDamage = SecureValue.Protect(0f);
         DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int) (86.5f - DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3);
         // The second set of values goes through this class's own conversion method, with the same
         // 0 and 150 pattern as the first set.
@@ -146,7 +146,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
         explodeDamageGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b =
             (int) (DFRR28_f91184704174b765330e54fb4bec21d659ddd852 - DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83);
-        DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
         DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = 42.75f;
         DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b = (int) scratchI;
@@ -221,7 +221,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
                 .DFRR28_76466f482a4d3a0369689d4605e8e41376ff7961f()))
         {
             zedKnockbackResistance =
-                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                SecureValue.Protect(
                     UnityBuiltins.parseFloat(
                         eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_76466f482a4d3a0369689d4605e8e41376ff7961f()]));
@@ -230,7 +230,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
         else
         {
             zedKnockbackResistance =
-                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                SecureValue.Protect(1f);
             DFRR28_09278f332d3d672e726b53fdaa173720c14049d1 =
                 (int) (DFRR28_4f58015da08579be098a586125f214f22e7981ad - DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c);
         }
@@ -241,7 +241,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
                 .DFRR28_f8444f473a0d2d15cce3d4d5c45b1ef2f017dc25f()))
         {
             zedStaggerResistance =
-                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                SecureValue.Protect(
                     UnityBuiltins.parseFloat(
                         eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_f8444f473a0d2d15cce3d4d5c45b1ef2f017dc25f()]));
@@ -250,7 +250,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
         else
         {
             zedStaggerResistance =
-                SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+                SecureValue.Protect(1f);
             DFRR28_356f50043095ec4a29dc730a8b9731df426c6465 = 9;
         }
 

@@ -101,7 +101,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
             if(isSameName && (other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                 // The state is taken from the lookup keyed by the player's name. It is therefore
                 // only as specific as that name.
-                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((UnityEngine.Object) targetPlayer).name);
+                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(((UnityEngine.Object) targetPlayer).name);
                 DFRR28_2ad34182297707231b29add8bc6e26ca0856c161 = ((int) (number));
                 DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
                 DFRR28_d1fc3c8ebe858708a095b2d167b3afa120bd1f92 = ((int) (52 + DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9));
@@ -116,10 +116,10 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// the current value, so an unrelated object exiting cannot clear a state another object set.
     /// </summary>
     public virtual void DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(UnityEngine.Collider other){
-        if((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name))) {
+        if((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(other.gameObject.name))) {
             // The reset value comes from the same lookup, keyed by the name returned from the
             // helper.
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
             return;
         }
         return;

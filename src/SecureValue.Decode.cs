@@ -5,7 +5,7 @@ using UnityEngine;
 [System.Reflection.Obfuscation(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class SecureValue : UnityEngine.MonoBehaviour
 {
-    public static long DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(long value)
+    public static long Restore(long value)
     {
         return DecodeNumber(value);
     }
@@ -13,11 +13,11 @@ public partial class SecureValue : UnityEngine.MonoBehaviour
     {
         // Division binds before the subtraction. With a divisor of 4, an input of 20 gives 20/4-1
         // = 4. Integer division drops any remainder, and a zero divisor throws.
-        value=System.Convert.ToInt64(value)/DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0-1;
+        value=System.Convert.ToInt64(value)/divisor-1;
         DFRR28_579b5920dcb68a3e7abcdbe4fe5bf6d279e4e7ec = 151f;
         return value;
     }
-    public static string DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(string value)
+    public static string Restore(string value)
     {
         return DecodeString(value);
     }

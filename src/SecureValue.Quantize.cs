@@ -4,6 +4,6 @@ public partial class SecureValue
 {
     public static float Quantize(float value)
     {
-        return DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        return Protect(value);
     }
 }

@@ -18,12 +18,12 @@ public partial class SecureValue
 	/// The numeric protectors: (value + 1) times the shared divisor, which the restorers divide by.
 	/// The divisor is drawn once, as the text protector draws it.
 	/// </summary>
-	public static float DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(float value) { DrawDivisor(); return (value + 1) * DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0; }
-	public static int DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(int value) { DrawDivisor(); return (value + 1) * DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0; }
-	public static long DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(long value) { DrawDivisor(); return (value + 1) * DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0; }
+	public static float Protect(float value) { DrawDivisor(); return (value + 1) * divisor; }
+	public static int Protect(int value) { DrawDivisor(); return (value + 1) * divisor; }
+	public static long Protect(long value) { DrawDivisor(); return (value + 1) * divisor; }
 	static void DrawDivisor()
 	{
-		if (DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 == 1) DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
+		if (divisor == 1) divisor = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
 	}
 
 	/// <summary>Stores one value and commits it alone (the staged values are cleared first).</summary>
@@ -101,7 +101,7 @@ public partial class SecureValue
 	{
 		switch (which)
 		{
-			case 1: return DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0;
+			case 1: return divisor;
 			case 2: return DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a;
 			case 3: return DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db;
 			default: return DFRR28_483bd03abe32d9148c4a62376182f2656267122a;
@@ -123,10 +123,10 @@ public partial class SecureValue
 
 	// The readable names under which the readable copies of the routines call this class
 	// (SecureValue, SecureValues, ValueGuard: global usings in GlobalUsings.cs).
-	public static float Encode(float value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static int Encode(int value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static string Encode(string value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static bool Encode(bool value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	public static float Encode(float value) => Protect(value);
+	public static int Encode(int value) => Protect(value);
+	public static string Encode(string value) => Protect(value);
+	public static bool Encode(bool value) => Protect(value);
 	public static float encode(float value) => Encode(value);
 	public static float Write(float value) => Encode(value);
 	public static int Write(int value) => Encode(value);
@@ -139,9 +139,9 @@ public partial class SecureValue
 	public static float Store(float value) => Encode(value);
 	public static int Store(int value) => Encode(value);
 	public static float FromFloat(float value) => Encode(value);
-	public static float Decode(float value) => DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static int Decode(int value) => DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static bool Decode(bool value) => DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static float Decode(float value) => Restore(value);
+	public static int Decode(int value) => Restore(value);
+	public static bool Decode(bool value) => Restore(value);
 	public static float decode(float value) => Decode(value);
 	public static float Read(float value) => Decode(value);
 	public static int Read(int value) => Decode(value);
@@ -193,19 +193,19 @@ public partial class SecureValue
 		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value))
 			value = ((Convert.ToDouble(value) - DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db) / DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db).ToString();
 		else
-			value = DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+			value = Restore(value);
 		return value != null ? value : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 	}
 
 	// Readable names of the text restorers.
-	public static long Decode(long value) => DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static string Decode(string value) => DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static long Decode(long value) => Restore(value);
+	public static string Decode(string value) => Restore(value);
 	public static string Read(string value) => Decode(value);
 	public static string Get(string value) => Decode(value);
 	public static string Scramble(string value, int offset) => DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(value, offset);
 	public static string GetString(string key) => DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
 	// A long protected and a protected float read back as text (SmartFoxHandler's player slots).
-	public static long Encode(long value) => DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	public static long Encode(long value) => Protect(value);
 	public static string DecodeString(float value) => Decode(value).ToString(System.Globalization.CultureInfo.InvariantCulture);
 	// The readable weapon copy's names (Secure): a kept value stored and read back, and the damage stamp's default.
 	public static float Set(float value) => Encode(value);

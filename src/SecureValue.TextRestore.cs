@@ -14,7 +14,7 @@ public partial class SecureValue : MonoBehaviour
     { DFRR28_63d2e68d98ef232166b5dfe6d8008ba31cfce4f2 = (int)secondSeed; DFRR28_67bcdf62cc2aa8c118ab60ac70769ef468ac00d4 = DFRR28_024c6083a9888bd96dc1558127d740740ffbcae3 - DFRR28_2847ebc97d153f34846fb145e1fb50568ba2bfc5; }
     if (!(DFRR28_1bd87f6d8f0c8c37b5a96fc1fbef38260234ef9a <= 10)) DFRR28_411203e25feaecd5dc332e10e4b1d7b76846c05d = (int)(DFRR28_29ddd77241a2ff357ba9a1795091b7fc15c8f522 - DFRR28_ef4bfef0081185ff5ecca7b000c41431f9cf547d); }
 
-  public static string DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(string value) => DFRR28_ee06d7eba29120bd8845f19640e740841aa76fc5(value);
+  public static string Protect(string value) => DFRR28_ee06d7eba29120bd8845f19640e740841aa76fc5(value);
 
   /// <summary>
   /// Filler routine with unused parameters. It only rewrites counters and leaves the restore inputs
@@ -32,7 +32,7 @@ public partial class SecureValue : MonoBehaviour
     // A value of 1 marks a shift or divisor that has not been picked yet. It is replaced once with
     // a random value, and later calls reuse it. The numeric restorers divide by this field but
     // never pick it themselves, so until a text restore runs here they divide by 1.
-    if (DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 == 1) DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
+    if (divisor == 1) divisor = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
     // This is the character shift used below. It is also picked lazily, with a smaller upper bound
     // than the divisor.
     if (DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a == 1) DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 8);
@@ -97,7 +97,7 @@ public partial class SecureValue : MonoBehaviour
   /// <summary>
   /// Restores a protected decimal number with the shared random divisor.
   /// </summary>
-  public static float DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(float value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
+  public static float Restore(float value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
 
   /// <summary>
   /// Filler routine. It adds 99 to a counter on every call, so repeated calls can eventually
@@ -113,7 +113,7 @@ public partial class SecureValue : MonoBehaviour
   /// result is only exact when the stored value was produced with the same divisor, so the divisor
   /// must be picked before any value is protected.
   /// </summary>
-  private static float DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(float value) { value = value / DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 - 1; DFRR28_c126a3da08dfbe16b84706c60f2890b7e75f1733 = (int)(1.5f - DFRR28_2847ebc97d153f34846fb145e1fb50568ba2bfc5); return value; }
+  private static float DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(float value) { value = value / divisor - 1; DFRR28_c126a3da08dfbe16b84706c60f2890b7e75f1733 = (int)(1.5f - DFRR28_2847ebc97d153f34846fb145e1fb50568ba2bfc5); return value; }
 
   /// <summary>
   /// Filler routine with a single conditional counter update.
@@ -124,7 +124,7 @@ public partial class SecureValue : MonoBehaviour
   /// <summary>
   /// The yes/no overload ignores the divisor and only inverts the flag.
   /// </summary>
-  public static bool DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bool value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
+  public static bool Restore(bool value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
 
   /// <summary>
   /// Filler routine. It compares a float with == 60f exactly, so that branch runs only on an exact
@@ -153,7 +153,7 @@ public partial class SecureValue : MonoBehaviour
   /// <summary>
   /// Same flip as the other yes/no overload. Both public names give identical results for flags.
   /// </summary>
-  public static bool DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(bool value) => DFRR28_ee06d7eba29120bd8845f19640e740841aa76fc5(value);
+  public static bool Protect(bool value) => DFRR28_ee06d7eba29120bd8845f19640e740841aa76fc5(value);
   /// <summary>
   /// Filler routine that only reassigns counters.
   /// </summary>
@@ -170,7 +170,7 @@ public partial class SecureValue : MonoBehaviour
   /// <summary>
   /// Restores a protected whole number with the same divisor as the decimal version.
   /// </summary>
-  public static int DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(int value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
+  public static int Restore(int value) => DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(value);
 
   /// <summary>
   /// Filler routine that only reassigns counters.
@@ -185,6 +185,6 @@ public partial class SecureValue : MonoBehaviour
   /// DivideByZeroException here, unlike the float version. The cast back to int keeps only the low
   /// 32 bits if the result were out of range.
   /// </summary>
-  private static int DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(int value) { value = (int)(Convert.ToInt64(value) / DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 - 1);
+  private static int DFRR28_6bbb1898c8a20fca010610aabcad97167cc9e688(int value) { value = (int)(Convert.ToInt64(value) / divisor - 1);
     DFRR28_065cd9f2be36ddca9aa61d9867dc2cd3ea6b21bc = 30.25f - DFRR28_f37ac530c9154e6576b96af783e0edd7630410fe; return value; }
 }

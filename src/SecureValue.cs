@@ -12,7 +12,7 @@ public partial class SecureValue : MonoBehaviour
     /// Three counters start at 1. The one used as the scale factor below treats 1 as "not yet
     /// drawn", so setting it back to 1 makes the next long or float store draw a new factor.
     /// </summary>
-    static int DFRR28_980203f25151e19b69ad9e35d62717be6fcca3b0 = 1;
+    static int divisor = 1;
     static int DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = 1;
     static int DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = 1;
     /// <summary>
@@ -240,7 +240,7 @@ public partial class SecureValue : MonoBehaviour
             DFRR28_1d15dd3e512d7431c7ac9cbd32a67e6c1bb6f2db = (int)(26 + DFRR28_e7c268e53d069999e4b811f9431b5d5d562fb85b);
         }
         else
-            value = DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+            value = Protect(value);
         // Both branches end here. By this point value holds either the scaled number as text or
         // the transformed text.
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value);
@@ -267,7 +267,7 @@ public partial class SecureValue : MonoBehaviour
         // value.ToString() uses the current culture's default date and time format. The same
         // moment can therefore produce different text, and a different transformed value, on
         // machines with different cultures.
-        string storedValue = DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value.ToString());
+        string storedValue = Protect(value.ToString());
         DFRR28_cd6cfe2a0de352f921d4dc2680ba08141938600d = -47;
         // The transformed string is stored as-is. The common setter's ToString() on a string
         // returns the same text.

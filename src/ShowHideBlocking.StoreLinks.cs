@@ -47,6 +47,6 @@ public partial class ShowHideBlocking
     static class ValueUtil
     {
         public static string ToText(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static int BoolToInt(bool value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value) ? 1 : 0; }
+        public static int BoolToInt(bool value) { return IntPrefs.Restore(value) ? 1 : 0; }
     }
 }

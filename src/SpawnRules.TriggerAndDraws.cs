@@ -55,7 +55,7 @@ public partial class SpawnRules : MonoBehaviour {
             if (isTarget && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
                 // Records the entered player. Matching needs both the same object name and the
                 // expected tag, so a renamed or retagged player is not recorded.
-                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
+                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(targetPlayer.name);
                 DFRR28_3bea7b2a65dc82249dd936809536f08751edc036 = 1.5f;
                 DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
                 DFRR28_d4832e688bb078aee060fbc226d2f5c23b14f4c0 = (int)(77 + DFRR28_2506e888c5a51d32cf9b597e4b181dd48c657153);
@@ -68,8 +68,8 @@ public partial class SpawnRules : MonoBehaviour {
     /// </summary>
     public virtual void DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(Collider other) {
         if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-            SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(other.gameObject.name))
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+            SecureValue.Protect(other.gameObject.name))
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
     }
 
     private static void DFRR28_1d421b2917572a29c69880f5222d83cc00738f82(object arg1,

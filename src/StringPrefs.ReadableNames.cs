@@ -20,12 +20,12 @@ public partial class StringPrefs
 	public static void Save() => DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
 
 	// The number protectors of IntPrefs, under the names these callers use.
-	public static float Encrypt(float value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static int Encrypt(int value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static string Encrypt(string value) => SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
-	public static string Decrypt(string value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static float Decrypt(float value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
-	public static int Decrypt(int value) => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	public static float Encrypt(float value) => SecureValue.Protect(value);
+	public static int Encrypt(int value) => SecureValue.Protect(value);
+	public static string Encrypt(string value) => SecureValue.Protect(value);
+	public static string Decrypt(string value) => SecureValue.Restore(value);
+	public static float Decrypt(float value) => SecureValue.Restore(value);
+	public static int Decrypt(int value) => SecureValue.Restore(value);
 
 	// The batch writes of the spawn routine (ObjectCacheMethods): values are staged until EndWrite
 	// commits them, so opening a batch has nothing to do.

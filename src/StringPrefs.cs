@@ -61,7 +61,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
             number = number * encodingKey;
             value = number.ToString();
         } else {
-            value = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+            value = SecureValue.Protect(value);
         }
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
     }
@@ -82,7 +82,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 			// the value was stored.
 			value = (((Convert.ToDouble(value) - (double) encodingKey) / (double) encodingKey)).ToString();
 		} else {
-			value = SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+			value = SecureValue.Restore(value);
 		}
 		// If the text decode yields null, the same fallback is returned.
 		return ((value != null)? value : (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()));

@@ -184,7 +184,7 @@ public partial class WeaponHitBox : MonoBehaviour
                     && playerNum != 0
                     && !(
                         SecureValue
-                        .DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        .Restore(
                             SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7
                         ) >= Time.realtimeSinceStartup
                     )
@@ -192,12 +192,12 @@ public partial class WeaponHitBox : MonoBehaviour
                 {
                     // The stored time is written before the total is updated; both go through the
                     // same encode/decode pair, so read them back only through it.
-                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                    SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(
                         Time.realtimeSinceStartup
                     );
                     DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 = 20;
-                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                        SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                    SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(
+                        SecureValue.Restore(
                             SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046
                         ) + UnityBuiltins.parseFloat(baseDamage * 0.5f)
                     );
@@ -289,8 +289,8 @@ public partial class WeaponHitBox : MonoBehaviour
                         // reset above can only happen on slot 0.
                         if (crit == 1 && playerNum == 0)
                         {
-                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                                SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                            SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(
+                                SecureValue.Restore(
                                     SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb
                                 ) + 1
                             );

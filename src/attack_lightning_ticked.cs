@@ -23,7 +23,7 @@ public partial class attack_lightning_ticked : MonoBehaviour
             if (gameObject.activeSelf)
             {
                 DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
-                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d)
                 {
                     DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b = 0;
@@ -32,7 +32,7 @@ public partial class attack_lightning_ticked : MonoBehaviour
                     // call raised it fewer than two times.
                     if (DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b < 2) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
-                if (!(SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) <= 0))
+                if (!(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) <= 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();

@@ -58,8 +58,8 @@ public partial class curses
         public static float lastHitTime { get { return IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
         public static float damageTaken { get { return IntPrefs.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046; } set { IntPrefs.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = value; } }
         public static float hitCount = Encode(0f);
-        public static float Encode(float value) { return IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-        public static float Decode(float value) { return IntPrefs.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static float Encode(float value) { return IntPrefs.Protect(value); }
+        public static float Decode(float value) { return IntPrefs.Restore(value); }
     }
 
     // The hit flash of a struck player, and the dispel particles queued for the enemies it cursed.

@@ -246,7 +246,7 @@ public static partial class Program
 
     private static float Protect(float value)
     {
-        return SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        return SecureValue.Protect(value);
     }
 
     /// <summary>

@@ -28,9 +28,9 @@ public class Part02bTests
         Assert.Equal(((41 + 1) * factor).ToString(), committed["p02b.kills"]);
         Assert.InRange(factor, 2, 999);
 
-        float stamp = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(12.5f);
+        float stamp = SecureValue.Protect(12.5f);
         Assert.NotEqual(12.5f, stamp);
-        Assert.Equal(12.5f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(stamp));
+        Assert.Equal(12.5f, SecureValue.Restore(stamp));
         Assert.Equal(0, IntegrityGuard.reportCount);
     }
 
@@ -144,7 +144,7 @@ public class Part02bTests
         for (int i = 0; i < 20; i++) Assert.Equal(first[i], DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.
-        DataTables.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(7);
+        DataTables.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.Protect(7);
         Assert.Equal(7, DataTables.GetIntValue("p02b.rate"));
         Assert.Equal(-1, DataTables.GetIntValue("p02b.none"));
     }
@@ -209,7 +209,7 @@ public class Part02bTests
         Assert.Null(state.GetValue(null));
         shooter.DFRR28_ca649960e1e7de16ae2214f0a40cbe1567314fe2(body);
         Assert.Same(player, shooter.targetPlayer);
-        string hidden = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989("Hero");
+        string hidden = SecureValue.Protect("Hero");
         Assert.Equal(hidden, state.GetValue(null));
         shooter.DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(other);
         Assert.Equal(hidden, state.GetValue(null));

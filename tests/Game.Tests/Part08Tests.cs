@@ -88,7 +88,7 @@ public class Part08Tests
         // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse
         // (with its loot marker), goes back to the pool and off the active table.
         var body = zombie.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-        Assert.Equal(50f, SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.totalEnemyExp));
+        Assert.Equal(50f, SecureValue.Restore(body.totalEnemyExp));
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         for (int shot = 0; shot < 2; shot++)
             body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(50f, Vector3.zero, 0f, null, player.name, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
@@ -134,8 +134,8 @@ public class Part08Tests
         mover.enabled = false;
         mover.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
         body.movementComp = mover;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(100f);
-        System.Func<float> health = () => SecureValue.DFRR28_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        System.Func<float> health = () => SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
         System.Action<float> hit = damage => body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damage, Vector3.zero, 0f, null, null, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
         hit(30f);
         PlayerLoop.RunFrame();

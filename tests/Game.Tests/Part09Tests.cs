@@ -261,8 +261,8 @@ public class Part09Tests
         // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
         // 24 points in the 50-74 band.
         var bandit = new GameObject("bandit").AddComponent<BanditUnit>();
-        bandit.banditStartingHP = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(19000f);
-        bandit.banditTotalEXP = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(200f);
+        bandit.banditStartingHP = IntPrefs.Protect(19000f);
+        bandit.banditTotalEXP = IntPrefs.Protect(200f);
         bandit.ResetHealth(19000f);
         bandit.TakeDamage(1900);
         Assert.Equal("24", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
@@ -280,11 +280,11 @@ public class Part09Tests
         EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.AddRange(new[] { 2, 1 });
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = counted;
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[2] = EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce[1];
-        EventSettings.DFRR28_b10702a417274b4d66cd7cd60727019432837897 = IntPrefs.DFRR28_22db18c68f566ca2d44d001533e3f5b4eb2b1989(3);
+        EventSettings.DFRR28_b10702a417274b4d66cd7cd60727019432837897 = IntPrefs.Protect(3);
         for (int i = 0; i < 3; i++)
         {
             Assert.Equal(string.Empty, AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
-            EventSettings.DFRR28_f7a59710768da95686f513ab22f6ca788ed51c41(4, true);
+            EventSettings.CountEvent(4, true);
         }
         LitJson.JsonData saved = LitJson.JsonMapper.ToObject(AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
         Assert.Equal(1, saved.Count);

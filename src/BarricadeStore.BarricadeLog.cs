@@ -6,10 +6,10 @@ public partial class BarricadeStore : MonoBehaviour
 {
     /// <summary>
     /// Trims the barricade log and saves the keys of its positive entries as one comma-separated
-    /// string. The loader at DFRR28_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6 reads that string
+    /// string. The loader at RestoreBarricadeLog reads that string
     /// back.
     /// </summary>
-    private static void DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7()
+    private static void SaveBarricadeLog()
     {
         float fillerA = 115f;
         float fillerB = -43f;
@@ -101,7 +101,7 @@ public partial class BarricadeStore : MonoBehaviour
     /// </summary>
     public static void DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e()
     {
-        DFRR28_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6();
+        RestoreBarricadeLog();
         DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a = -29;
     }
 
@@ -138,7 +138,7 @@ public partial class BarricadeStore : MonoBehaviour
     /// Restores the barricade log from the saved string. Only keys are stored, so values are not
     /// carried over.
     /// </summary>
-    private static void DFRR28_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6()
+    private static void RestoreBarricadeLog()
     {
         string saved = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
@@ -193,9 +193,9 @@ public partial class BarricadeStore : MonoBehaviour
     /// <summary>
     /// Public entry that runs the barricade check and stage-finish logic.
     /// </summary>
-    public static void DFRR28_92f072035e5443ef9329b2e53505d83069f7f114()
+    public static void CheckStageClear()
     {
-        DFRR28_dd45542554351d526d92ad69f68a176c5c31afaa();
+        CheckAllBarricaded();
         DFRR28_6b29e3d1fe7e9992ec78bfcbd5a35beb228f1044 = 121f;
     }
 
@@ -216,7 +216,7 @@ public partial class BarricadeStore : MonoBehaviour
     /// The once-per-pass flags are cleared on every path that does not reach that point. This lets
     /// the hide and reactivate steps run again the next time all positions are barricaded.
     /// </summary>
-    private static void DFRR28_dd45542554351d526d92ad69f68a176c5c31afaa()
+    private static void CheckAllBarricaded()
     {
         bool expected = true;
         float fillerA = 61f;

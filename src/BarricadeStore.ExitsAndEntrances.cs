@@ -161,9 +161,9 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
     /// <summary>
     /// Restores the barricade state of building exits from the saved log.
     /// </summary>
-    public static void DFRR28_a195c4fa47d715286b25fa9f874e0cbff135446d()
+    public static void RestoreExitBarricades()
     {
-        DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918();
+        ApplyExitBarricades();
         DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a = 47 + DFRR28_136fc17c32635d21f74441abac06cb68239f60d1;
     }
     private static void DFRR28_25b3057d259c2b743517357e9a684a590ae289d8(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -178,7 +178,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
     /// For each exit object in the array, looks up its saved barricade count and applies it. Empty
     /// slots and objects without an exit component are skipped.
     /// </summary>
-    private static void DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918()
+    private static void ApplyExitBarricades()
     {
         for (int index = 0; index < ((System.Array)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575).Length; index++) if ((bool)(UnityEngine.Object)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[index])
             {
@@ -246,7 +246,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
     /// <summary>
     /// Restores the barricade flags of building entrances from the saved log.
     /// </summary>
-    public static void DFRR28_7caf966a1d05275801cfbbf75a401042302b67cd()
+    public static void RestoreEntranceBarricades()
     {
         DFRR28_bcea669af8c17ada7af31f08ddb893b2fe4aa050();
         DFRR28_8f9d2fcf7898c69d1a63b69247095b21603624c1 = (int)(3 + DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0);
@@ -313,7 +313,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
     public static void DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a()
     {
         float value = 118.25F;
-        DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7();
+        SaveBarricadeLog();
         DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 = (int)value;
     }
     private static void DFRR28_5fcf9e9c20922052f416e75a0aa2cdeeef7caadb(object arg1, object arg2, object arg3, object arg4, object arg5)

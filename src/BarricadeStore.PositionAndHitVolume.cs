@@ -16,5 +16,5 @@ public partial class BarricadeStore
     }
 
     // A hit sound's volume by the main player's distance (WeaponModifiers in RiotShield_ZED_Base): the proximity weight.
-    public static float GetHitgroupSoundVol(UnityEngine.Vector3 position) => DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position);
+    public static float GetHitgroupSoundVol(UnityEngine.Vector3 position) => ProximityWeight(position);
 }

@@ -5,7 +5,7 @@ public partial class BarricadeStore : MonoBehaviour {
 	/// <summary>
 	/// Returns a weight in 0 to 0.35 that grows as the main player nears the given position.
 	/// </summary>
-	public static float DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(Vector3 position) {
+	public static float ProximityWeight(Vector3 position) {
 		float weight;
 		// With no player yet the weight is a fixed 0.3, which is higher than the 0.175 a point 15
 		// units away would get.

@@ -83,7 +83,7 @@ public partial class BarricadeStore
 
     public static void RefreshLog()
     {
-        DFRR28_a195c4fa47d715286b25fa9f874e0cbff135446d();
-        DFRR28_7caf966a1d05275801cfbbf75a401042302b67cd();
+        RestoreExitBarricades();
+        RestoreEntranceBarricades();
     }
 }

@@ -394,7 +394,7 @@ public partial class BarricadeStore : MonoBehaviour
 	/// reward when the result differs. Nothing is returned; the only lasting effect is the store
 	/// call when the value changes.
 	/// </summary>
-	public static void DFRR28_3ec26bd6d32f90776436e631faf1245bc2b847b2(int baseValue)
+	public static void ScaleReward(int baseValue)
 	{
 		// While this flag is false, no reward is computed or stored. The flag starts out true.
 		if (!DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0)

@@ -28,13 +28,13 @@ public class ParticleSoundEffect : UnityEngine.MonoBehaviour
         particleEmitter.emit = true;
         if (audioComponent)
         {
-            audioComponent.volume = 1 * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+            audioComponent.volume = 1 * BarricadeStore.ProximityWeight(this.transform.position);
             audioComponent.priority = 128;
             if (!important)
             {
                 // Unimportant bursts play at 65% volume and lowest priority (255), so they are
                 // culled first when voices run out.
-                audioComponent.volume = 0.65f * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+                audioComponent.volume = 0.65f * BarricadeStore.ProximityWeight(this.transform.position);
                 audioComponent.priority = 255;
             }
             // Pitch spans 0.7 to about 1.0: Rand(0, 600) times 0.0005 adds 0 to 0.3, so a roll of

@@ -29,7 +29,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
 		if (audioComponent)
 		{
-			audioComponent.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+			audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
 			// Pitch is 0.8 plus a tenth per step of Rand(0, 4); a result of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
 			audioComponent.Play();

@@ -119,8 +119,8 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     /// <summary>
     /// Public entry point for restoring exit barricades from the saved record.
     /// </summary>
-    public static void DFRR28_a195c4fa47d715286b25fa9f874e0cbff135446d() {
-        DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918();
+    public static void RestoreExitBarricades() {
+        ApplyExitBarricades();
         DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea + DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6);
     }
     static void DFRR28_f3b18cebb849a7012360ed0f23858d078aa6790f(
@@ -146,7 +146,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     /// Restores the barricade state of each exit in this array from barricadeLog. Null or destroyed
     /// slots, and objects without the exit component, are skipped.
     /// </summary>
-    static void DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918() {
+    static void ApplyExitBarricades() {
         var fallback = -86f;
         for (var i = 0; i < DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575.Length; i++) {
             if (DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i]) {
@@ -200,7 +200,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     /// <summary>
     /// Public entry point for restoring entrance barricades from the saved record.
     /// </summary>
-    public static void DFRR28_7caf966a1d05275801cfbbf75a401042302b67cd() {
+    public static void RestoreEntranceBarricades() {
         DFRR28_bcea669af8c17ada7af31f08ddb893b2fe4aa050();
         DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 + DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea;
     }
@@ -278,7 +278,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     }
     public static void DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a() {
         float valueA = 130.5f;
-        DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7();
+        SaveBarricadeLog();
         DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = (int)valueA;
     }
     static void DFRR28_a91d26438a36b9d24ea2aa501fcfa7d1f2bcc47c(

@@ -38,7 +38,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
 
     // Saves the barricade log: past 10 keys only the current area's ("<column>_<row>_") are kept; the keys with a
     // value above zero (at most 100) are saved as one comma-separated entry.
-    private static void DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7()
+    private static void SaveBarricadeLog()
     {
         if (barricadeLog.Keys.Count > 10)
         {

@@ -384,7 +384,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
             DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = 26 + DFRR28_bc9633aa48d37416858eebde0009e311113e6c80;
         }
     }
-    public static void DFRR28_3ec26bd6d32f90776436e631faf1245bc2b847b2(int amount)
+    public static void ScaleReward(int amount)
     {
         // Nothing is computed or reported while this flag is false. It defaults to true.
         if (!DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0) return;
@@ -455,7 +455,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         // Any value above 38.5 sets the field to 151. With -51 stored, it is left unchanged.
         if (!(DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca <= 38.5f)) DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 = 151;
     }
-    public static float DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(UnityEngine.Vector3 position)
+    public static float ProximityWeight(UnityEngine.Vector3 position)
     {
         // This returns an effect strength for a world position, based on how far it is from the
         // main player. The result is always between 0 and 0.35, or exactly 0.3 when there is no

@@ -37,7 +37,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = (int) 41;
         if (((global::UnityEngine.Object) ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))) != (global::UnityEngine.Object) null))
         {
-            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((global::UnityEngine.Component) this).transform.position);
+            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) BarricadeStore.ProximityWeight(((global::UnityEngine.Component) this).transform.position);
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int) 0, (int) 4) * 0.1f));
             DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274 = (float) 2f;
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).Play();

@@ -255,7 +255,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 // Volume is taken from the fighter's position at the moment of the hit, so it is
                 // set before Play.
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
-                    = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
+                    = BarricadeStore.ProximityWeight
                 (this.transform.position);
                 DFRR28_5034262a59267416392f4d6d6ac370148ce57802 = 5 + DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
@@ -362,7 +362,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4 = (int)t1;
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
-                    = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe
+                    = BarricadeStore.ProximityWeight
                 (this.transform.position);
                 DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(51 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc);
                 DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();

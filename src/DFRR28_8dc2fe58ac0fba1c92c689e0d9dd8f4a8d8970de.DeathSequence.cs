@@ -135,7 +135,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 26f;
                 // Volume comes from the character's world position, so the death sound scales with
                 // where the body is.
-                audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component)(owner)).transform.position);
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler2);
                 audioSource.Play();
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = -58;
@@ -180,7 +180,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
                     audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = 10;
-                    audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(owner)).transform.position);
+                    audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component)(owner)).transform.position);
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 77;
                     audioSource.Play();
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;

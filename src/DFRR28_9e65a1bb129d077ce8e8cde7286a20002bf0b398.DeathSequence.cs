@@ -126,7 +126,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_6a49c6a30b2e95a0ac39fb8bbb05e94150d8006d = (int)(factor1);
             // Volume comes from the player's world position, so the sound is set for where the
             // body is, not for the listener's settings alone.
-            deathAudio.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            deathAudio.volume = BarricadeStore.ProximityWeight(transform.position);
             DFRR28_ab06cca76fd80757fce30682b6725fa30b96bfa6 = DFRR28_67daa5f7f0eec573b4d22e81015aa0b1b6320d69 + DFRR28_b23f12b4726facdae1505cc54ebf50672dbf5c3b;
             deathAudio.Play();
             DFRR28_d3812d77dff95c1195ca2e2bd6e67100e6deaa2d = 1.75f;
@@ -179,7 +179,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_cc709f2d1236af43528f5b02e4a29abcd0249ec4 = 14;
                 deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb = DFRR28_cc709f2d1236af43528f5b02e4a29abcd0249ec4 + DFRR28_3496018036011e371b9086842c6be8272d9b908c;
-                deathAudio.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                deathAudio.volume = BarricadeStore.ProximityWeight(transform.position);
                 DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 59.75f + DFRR28_b6211de3c2af6543c86aca2b8a3fa503cea87bbb;
                 deathAudio.Play();
                 DFRR28_52ca0379ca0b8297398b7228b8aebdec26760c18 = (int)factor4;

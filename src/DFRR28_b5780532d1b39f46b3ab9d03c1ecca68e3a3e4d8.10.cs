@@ -209,7 +209,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
                         {
                             this.owner.gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 63f;
-                            this.owner.gNozzAudioSource.volume = this.owner.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.owner.transform.position));
+                            this.owner.gNozzAudioSource.volume = this.owner.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.ProximityWeight(this.owner.transform.position));
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c = (int)audioOffset;
                             this.owner.gNozzAudioSource.Play();
                             DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = (int)(75.25f - DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f);

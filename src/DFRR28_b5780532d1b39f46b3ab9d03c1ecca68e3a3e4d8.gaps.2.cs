@@ -287,7 +287,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             {
                 if (!w.gNozzAudioSource) return;
                 w.gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                w.gNozzAudioSource.volume = w.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(w.transform.position));
+                w.gNozzAudioSource.volume = w.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(BarricadeStore.ProximityWeight(w.transform.position));
                 w.gNozzAudioSource.Play();
             }
 

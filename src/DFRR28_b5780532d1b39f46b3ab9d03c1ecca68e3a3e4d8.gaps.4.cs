@@ -34,7 +34,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     /// <summary>The player's sound weight by distance (the barricade store's), the weapon's draws.</summary>
     private static class AudioRange
     {
-        public static float DistanceToListener(UnityEngine.Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float DistanceToListener(UnityEngine.Vector3 position) { return BarricadeStore.ProximityWeight(position); }
     }
 
     private static class RandomHelper

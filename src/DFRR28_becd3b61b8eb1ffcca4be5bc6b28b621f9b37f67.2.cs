@@ -77,7 +77,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         // catch branch runs instead.
         try
         {
-            self.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+            self.ResetForReuse();
             DFRR28_4303991decdd186224055eef72fe05717be65e2a = 12.75f;
         }
         catch (System.Exception)

@@ -93,13 +93,13 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     // Back to a clean state for reuse, as its movement's reset (EnemyMovement) does for the body: no
     // attack running, vomit box and emitter off (as the stun interrupt switches them), and the
     // movement reset with it.
-    public virtual void DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9()
+    public virtual void ResetForReuse()
     {
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
         if (DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380) DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
         if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af) DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
-        if (movementComp) movementComp.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        if (movementComp) movementComp.ResetForReuse();
     }
 
     internal sealed partial class le

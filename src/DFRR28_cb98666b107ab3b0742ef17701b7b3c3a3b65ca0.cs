@@ -73,7 +73,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
         if (((AudioSource) GetComponent(typeof(AudioSource))))
         {
             ((AudioSource) GetComponent(typeof(AudioSource))).volume =
-                BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(
+                BarricadeStore.ProximityWeight(
                     transform.position);
             ((AudioSource) GetComponent(typeof(AudioSource))).pitch = 0.8f +
                                                                       DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429

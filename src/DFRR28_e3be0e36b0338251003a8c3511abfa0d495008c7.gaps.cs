@@ -174,7 +174,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         material.color = Color.Lerp(DFRR28_04e098929262671b534ce79f39faa3588bcfbaec, new Color(0.5f, 0.7f, 1, 1), elementalDurationTimer);
         if (!movementComp) return;
         movementComp.cryoSpeedMulti = !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) ? elementalBossSlowMulti : elementalRegularSlowMulti;
-        movementComp.DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+        movementComp.ApplySpeedMultipliers();
     }
 
     /// <summary>Ends the elemental slow: full speed again, multipliers back to 1, original colour.</summary>
@@ -185,7 +185,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
         if (movementComp)
         {
             movementComp.cryoSpeedMulti = 1f;
-            movementComp.DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+            movementComp.ApplySpeedMultipliers();
         }
         ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color = DFRR28_04e098929262671b534ce79f39faa3588bcfbaec;
     }

@@ -155,7 +155,7 @@ public class DFRR28_f0d0319a1012d6a95f9ae5c02dea8ff3ef521a5f : MonoBehaviour
 		if (audioSource)
 		{
 			audioSource.volume =
-				BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+				BarricadeStore.ProximityWeight(transform.position);
 
 			audioSource.pitch =
 				0.9f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;

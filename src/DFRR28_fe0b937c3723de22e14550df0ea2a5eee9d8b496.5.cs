@@ -128,9 +128,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// <summary>
     /// Public entry that reapplies the saved barricade state to every exit in the array.
     /// </summary>
-    public static void DFRR28_a195c4fa47d715286b25fa9f874e0cbff135446d()
+    public static void RestoreExitBarricades()
     {
-        DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918();
+        ApplyExitBarricades();
         DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d=123f;
     }
     private static void DFRR28_590482d128414e62c4ab498f6760a5c10626cf52(object first,object second,object third,object fourth,object fifth)
@@ -153,7 +153,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// For each exit, looks up the saved log entry for the current location and sets the exit
     /// barricaded or open to match.
     /// </summary>
-    private static void DFRR28_06238b434eea9d5e7091ca82b6fe7ad94477e918()
+    private static void ApplyExitBarricades()
     {
         // Destroyed or missing slots test false under Unity's bool conversion and are skipped.
         for(int i=0;i<DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575.Length;i++) if((bool)DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[i]){
@@ -213,7 +213,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// Public entry that reapplies the saved barricade state to every building entrance in the
     /// scene.
     /// </summary>
-    public static void DFRR28_7caf966a1d05275801cfbbf75a401042302b67cd()
+    public static void RestoreEntranceBarricades()
     {
         DFRR28_bcea669af8c17ada7af31f08ddb893b2fe4aa050();
         DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574=31;
@@ -275,7 +275,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static void DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a()
     {
         float value = -13.5f;
-        DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7();
+        SaveBarricadeLog();
         DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8=(int)value;
     }
     private static void DFRR28_ff9244403899b69a68900557ff49e28c72aad54a(object first,object second,object third,object fourth,object fifth)

@@ -3,7 +3,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// Saves the barricade record as one comma-separated string. Only keys whose value is above
     /// zero are written, and at most 100 of them.
     /// </summary>
-    private static void DFRR28_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7() {
+    private static void SaveBarricadeLog() {
         float filler = 180.5f;
         System.Collections.Hashtable filtered;
         object entry;
@@ -82,7 +82,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// Restores the saved record into memory.
     /// </summary>
     public static void DFRR28_17f198766162b0ae0d3517dfe9ac713c29cb287e() {
-        DFRR28_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6();
+        RestoreBarricadeLog();
         DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d = 48.5f;
     }
     private static void DFRR28_2eca50c4cb9968107a05d975775df62e66ebb930(object first, object second, object third, object fourth, object fifth) {
@@ -95,7 +95,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// Rebuilds the record from the saved string. Every stored key gets a fresh value from Rand(1,
     /// 9999), so the original values are not kept.
     /// </summary>
-    private static void DFRR28_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6() {
+    private static void RestoreBarricadeLog() {
         string stored = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
         // A stored string equal to the sentinel value, or an empty one, leaves the record
         // untouched.
@@ -133,8 +133,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// <summary>
     /// Runs the completion check.
     /// </summary>
-    public static void DFRR28_92f072035e5443ef9329b2e53505d83069f7f114() {
-        DFRR28_dd45542554351d526d92ad69f68a176c5c31afaa();
+    public static void CheckStageClear() {
+        CheckAllBarricaded();
         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)(41 + DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945);
     }
     private static void DFRR28_b4461506e55fecc71b72b170352a563a4a2adf53(object first, object second, object third, object fourth, object fifth) {
@@ -154,7 +154,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// Checks whether every live window is barricaded and, if so, finishes the stage. The one-time
     /// steps are guarded by static flags, so this can be called repeatedly.
     /// </summary>
-    private static void DFRR28_dd45542554351d526d92ad69f68a176c5c31afaa() {
+    private static void CheckAllBarricaded() {
         bool expected = true;
         float resetValue = -38.75f;
         float denyValue = 128f;

@@ -551,7 +551,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// with the expected value held on the other class. When they differ, it records the scaled and
     /// expected values joined by an underscore.
     /// </summary>
-    public static void DFRR28_3ec26bd6d32f90776436e631faf1245bc2b847b2(int amount)
+    public static void ScaleReward(int amount)
     {
         float paddingA = 78.5f;
         float paddingB = -2.5f;
@@ -621,7 +621,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// main player. The result always lies between 0 and 0.35, or is exactly 0.3 when no player
     /// exists.
     /// </summary>
-    public static float DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(Vector3 position)
+    public static float ProximityWeight(Vector3 position)
     {
         float volume;
         // With no player to measure from, a fixed 0.3 is returned. That is just under the 0.35 cap

@@ -109,7 +109,7 @@ public partial class DeadPlayer
     /// settings GameSettings).</summary>
     private static class GameSettings
     {
-        public static float GetEffectAudioVolume(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float GetEffectAudioVolume(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
         public static int minigunHardSettings { get { return BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
     }
 

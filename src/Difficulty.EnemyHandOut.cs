@@ -34,12 +34,12 @@ public partial class Difficulty
         DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[zombie.GetInstanceID()] = root;
         zombie.transform.position = new Vector3(position.x, 0.3f, position.z);
         zombie.transform.rotation = rotation;
-        movement.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        movement.ResetForReuse();
         // The body's reset reads its type's values (its armour's health, its attribute resistances, the root's mass), as a
         // unit of its type's pool holds them from its last life, and clears those of a life (experience, blast, health),
         // which the type's values below give again.
         root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
-        body.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        body.ResetForReuse();
         movement.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = unitType;
         movement.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = ownerId;
         movement.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd = reserved;

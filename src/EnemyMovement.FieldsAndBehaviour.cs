@@ -142,7 +142,7 @@ public partial class EnemyMovement
     /// Applies the multipliers: the factor becomes the cryo slow-down, so after the elemental
     /// reset (multipliers back to 1) the enemy moves at full speed again.
     /// </summary>
-    public virtual void DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1()
+    public virtual void ApplySpeedMultipliers()
     {
         speedFactor = cryoSpeedMulti;
     }
@@ -167,7 +167,7 @@ public partial class EnemyMovement
     /// <summary>
     /// Returns the body to a clean state for reuse: no target, asleep, no stuck time, free to move.
     /// </summary>
-    public virtual void DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9()
+    public virtual void ResetForReuse()
     {
         target = null;
         targetPlayer = null;

@@ -20,7 +20,7 @@ public partial class EnemyMovement
 
     public virtual void UpdateSpeed()
     {
-        DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+        ApplySpeedMultipliers();
     }
 
     public virtual void EnableMovement(bool canMove, int unused) => DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused);
@@ -40,7 +40,7 @@ public partial class EnemyMovement
 
     // The steps its variant enemyNPC's wake takes under these names: the reset (RestoreAppearance), the distance check
     // and the look-out (the two routines its OnEnable starts), and the behaviour choice.
-    public virtual void RestoreAppearance() => DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+    public virtual void RestoreAppearance() => ResetForReuse();
     public System.Collections.IEnumerator MainRoutine() => new dt(this).GetEnumerator();
     public System.Collections.IEnumerator SecondaryRoutine() => new dm(this).GetEnumerator();
     public virtual void Initialize() => DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);

@@ -13,7 +13,7 @@ public partial class EnemyMovement
 
     public virtual void Init(object id, object isRemote)
     {
-        DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+        ResetForReuse();
         networkId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
         isNetworked = Boo.Lang.Runtime.RuntimeServices.ToBool(isRemote);
     }

@@ -515,7 +515,7 @@ public partial class EnemyMovement : MonoBehaviour {
 		filler08 = (int) (filler40 - filler04);
 		// This must run between the reset and the check; if it leaves the counter at zero, the
 		// fallback call further down runs.
-		self.DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9();
+		self.ResetForReuse();
 		filler34 = (int) firstValue;
 		// Zero here means the call above did not change the counter, so the fallback call runs
 		// with a second argument of 1.

@@ -269,7 +269,7 @@ public partial class EnemyRoot : MonoBehaviour
 
         if (movementComponent)
         {
-            movementComponent.DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+            movementComponent.ApplySpeedMultipliers();
         }
     }
 

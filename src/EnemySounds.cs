@@ -113,7 +113,7 @@ public partial class EnemySounds : MonoBehaviour
 		voiceSource.pitch = voicePitch;
 		// Voice volume is scaled by the value computed from this object's position and then
 		// doubled.
-		voiceSource.volume = voiceVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 		voiceSource.clip = audioClip;
 		voiceSource.Play();
 	}
@@ -126,7 +126,7 @@ public partial class EnemySounds : MonoBehaviour
 		voiceSource.pitch = 1f;
 		// Quadrupled here, where other voice lines double it, so this sound is the loudest the
 		// character makes.
-		voiceSource.volume = voiceVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 4f;
+		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 4f;
 		voiceSource.clip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f());
 		voiceSource.Play();
 	}
@@ -141,7 +141,7 @@ public partial class EnemySounds : MonoBehaviour
 		}
 		EnsureManifest();
 		PrepareSource(footstepSource);
-		footstepSource.volume = volume * footstepVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position);
+		footstepSource.volume = volume * footstepVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position);
 		// Pitch is footstepPitch * (0.8 + 0.1 * r) for a random r from Rand(1, 4); with
 		// footstepPitch 1 and r from 1 to 4 that spans 0.9 to 1.2, so steps never repeat at the
 		// same pitch.
@@ -165,7 +165,7 @@ public partial class EnemySounds : MonoBehaviour
 		{
 			EnsureManifest();
 			PrepareSource(voiceSource);
-			voiceSource.volume = voiceVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+			voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 			voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
 			voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38ca00320d0972b8919d19ae452f84ed0ea3c9c1f(), 3);
 			voiceSource.Play();
@@ -176,7 +176,7 @@ public partial class EnemySounds : MonoBehaviour
 	{
 		EnsureManifest();
 		PrepareSource(voiceSource);
-		voiceSource.volume = voiceVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf(), 3);
 		voiceSource.Play();
@@ -186,7 +186,7 @@ public partial class EnemySounds : MonoBehaviour
 	{
 		EnsureManifest();
 		PrepareSource(voiceSource);
-		voiceSource.volume = voiceVolumeMulti * BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(base.transform.position) * 2f;
+		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f(), 3);
 		voiceSource.Play();

@@ -81,7 +81,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     /// <summary>The blast's volume by the main player's distance: the barricade store's proximity weight.</summary>
     private static class SoundManager
     {
-        public static float GetVolume(UnityEngine.Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float GetVolume(UnityEngine.Vector3 position) { return BarricadeStore.ProximityWeight(position); }
     }
 
     /// <summary>The seeded draws and the list search: SeededRandom's.</summary>

@@ -105,7 +105,7 @@ public partial class HumanCharacter
     /// <summary>The volume at a place and the sounds waiting to play (the barricade store's).</summary>
     private static class SoundUtil
     {
-        public static float VolumeAt(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float VolumeAt(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
         public static int activeCount { get { return BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f; } set { BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = value; } }
     }
 

@@ -43,7 +43,7 @@ public class IntervalSound : MonoBehaviour
 		{
 			// Pitch moves in steps of 0.025 from 0.95; for example, a roll of 2 gives 1.0.
 			this.intervalAudioSource.pitch = 0.95f + RandomUtil.Rand(0, 4) * 0.025f;
-			this.intervalAudioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position) * this.intervalSoundVolMulti;
+			this.intervalAudioSource.volume = BarricadeStore.ProximityWeight(transform.position) * this.intervalSoundVolMulti;
 			this.intervalAudioSource.PlayOneShot(this.intervalSoundClip);
 			// Uses the same truncated bounds as Start.
 			this.intervalTimer = RandomUtil.Rand((int)this.intervalSoundRateMin, (int)this.intervalSoundRateMax);

@@ -744,12 +744,12 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 bth = true;
                                 DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 12.25F;
                             }
-                            BarricadeStore.DFRR28_a195c4fa47d715286b25fa9f874e0cbff135446d();
+                            BarricadeStore.RestoreExitBarricades();
                             DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df - DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                         }
                         else
                         {
-                            BarricadeStore.DFRR28_7caf966a1d05275801cfbbf75a401042302b67cd();
+                            BarricadeStore.RestoreEntranceBarricades();
                         }
                         bti = false;
                         // bti is true when bux's value matches any of the listed keys. It is

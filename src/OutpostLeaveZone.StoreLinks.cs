@@ -1,4 +1,4 @@
-// OutpostLeaveZone: the names it uses are the built ones that the barricade store's stage end (_92f07203) and the
+// OutpostLeaveZone: the names it uses are the built ones that the barricade store's stage end (CheckStageClear) and the
 // area step's reset (_2ab02afb._c447c7f0) use in the same places and order: its guard (the countdown/death flag,
 // the stage-ended flag, the open-window flag), the saved-array check, the screen's fade, the rush cleared, the
 // spawner set idle, the wave reset, the account's values zeroed and committed, the saved values committed, the

@@ -82,7 +82,7 @@ public partial class PlayerHandler : MonoBehaviour {
             PlayerHandler.DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 98.5f + PlayerHandler.DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b;
             // The volume depends on how far the dying character's position is from the listener,
             // so deaths far away sound quieter.
-            audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component) this.owner).transform.position);
+            audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component) this.owner).transform.position);
             PlayerHandler.DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669 = ((int) 44.75f);
             audioSource.Play();
             PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = ((int) 74.75f);
@@ -119,7 +119,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 PlayerHandler.DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 = ((int) (PlayerHandler.DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - PlayerHandler.DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a));
                 audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 PlayerHandler.DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b = ((int) 21.75f);
-                audioSource.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component) this.owner).transform.position);
+                audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component) this.owner).transform.position);
                 PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 141f;
                 audioSource.Play();
                 PlayerHandler.DFRR28_296371a154c132165e40d4dfc25a6222e4a340f2 = 10;

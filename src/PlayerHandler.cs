@@ -196,7 +196,7 @@ public partial class PlayerHandler : MonoBehaviour
                     DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47 = -59;
                     // Volume is recomputed from the current position on every hit, not kept from
                     // the last one.
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.ProximityWeight(transform.position);
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)d;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                     DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = DFRR28_13161209881d8d05d1f481ce5b23159bb71c67cd - DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db;
@@ -289,7 +289,7 @@ public partial class PlayerHandler : MonoBehaviour
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)b;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = 81 - DFRR28_dd9fa779dc4a120a099b76c7a2f830e56217b0ed;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.ProximityWeight(transform.position);
                     DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 26.25f - DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1;
                     DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                     DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db = 52.75f;

@@ -14,7 +14,7 @@ public partial class PlayerInteraction
     {
         UpdateInteractionPrompts();
         BarricadeStore.DFRR28_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff();
-        BarricadeStore.DFRR28_92f072035e5443ef9329b2e53505d83069f7f114();
+        BarricadeStore.CheckStageClear();
     }
 
     // The store's in-play, stage-ended, ready-to-move and death flags.

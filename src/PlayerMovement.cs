@@ -109,7 +109,7 @@ public partial class PlayerMovement : MonoBehaviour
 	{
 		// Volume is the caller's value multiplied by a factor computed from this player's world
 		// position, so the same call gets quieter or louder depending on where the player stands.
-		primaryAudio.volume=volume*BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+		primaryAudio.volume=volume*BarricadeStore.ProximityWeight(transform.position);
 		// Rand(0, 4) scaled by 0.1 gives a pitch of 0.8 plus up to 0.4 in steps of 0.1, so
 		// repeated steps do not sound identical.
 		primaryAudio.pitch=0.8f+DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)*0.1f;

@@ -357,6 +357,6 @@ public partial class PlayerWeapon
         public static int autoaimTarget;
         public static string autoaimLabel = string.Empty;
         public static object Encode(string value) { return SecureValue.Encode(value); }
-        public static float VolumeAt(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float VolumeAt(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
     }
 }

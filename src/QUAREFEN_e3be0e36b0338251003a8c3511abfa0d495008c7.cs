@@ -16,7 +16,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
     /// boltsInsideOfMe, eUniqueAttributes and the material field are already assigned, because none
     /// of them is null-checked.
     /// </summary>
-    internal void DFRR28_afa7ea588083e006dab78123af3ca06bd6280fb9()
+    internal void ResetForReuse()
     {
         float scratchA = 127.25f;
         float scratchB = 89.75f;

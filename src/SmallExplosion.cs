@@ -34,7 +34,7 @@ public class SmallExplosion : MonoBehaviour
     /// <summary>The blast's volume by the main player's distance: the barricade store's proximity weight.</summary>
     private static class AudioHelper
     {
-        public static float GetVolume(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float GetVolume(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
     }
 
     /// <summary>The seeded draws: SeededRandom's.</summary>

@@ -86,7 +86,7 @@ public partial class _Actor
         public static float flt_z { get { return BarricadeStore.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078; } set { BarricadeStore.DFRR28_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = value; } }
         public static int effectLength { get { return BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
         public static object ToValue(float value) { return BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
-        public static float LogVol(Vector3 position) { return BarricadeStore.DFRR28_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+        public static float LogVol(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
         public static void SendDamageToActor(float damage, bool replace, int enemySense, int player, string name) { BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(damage, replace, enemySense, player, name); }
         public static void SendDamageToActorHit(float damage, bool replace, int enemySense, int player, string name) { BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replace, enemySense, player, name); }
     }

@@ -17,7 +17,7 @@ public partial class boss3DVD : MonoBehaviour
         elementalBossSlowMulti = 1.0f;
         elementalRegularSlowMulti = 1.0f;
         // Runs after the multipliers are back to 1.0, so the refresh reads the reset values.
-        movementComp.DFRR28_7436d8412fd84540f465a0ded92ce4f9d4577bf1();
+        movementComp.ApplySpeedMultipliers();
         mats.color = skins;
     }
 

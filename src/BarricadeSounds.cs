@@ -14,7 +14,7 @@ public partial class BarricadeSounds : MonoBehaviour
 	{
 		audioComponent = GetComponent<AudioSource>();
 		// Snaps the object to height zero on creation, keeping its x and z.
-		float groundHeight = (float)0;
+		float groundHeight = 0f;
 		Vector3 position = transform.position;
 position.y = groundHeight;
 		transform.position = position;

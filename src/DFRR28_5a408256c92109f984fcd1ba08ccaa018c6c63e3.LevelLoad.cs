@@ -34,7 +34,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 =
                 DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff;
             Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
-            DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int)72f;
+            DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 72;
             Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
             DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f =
                 DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040;
@@ -109,7 +109,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 {
                     levelRoot.name =
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
-                    DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)69f;
+                    DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = 69;
                     levelRoot.tag =
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                     DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)(

@@ -41,7 +41,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(54 + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325);
 		DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = (int)(DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 - DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974);
 		DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)num;
-		DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = (float)73;
+		DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = 73f;
 		DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = 95 + DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66;
 		DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)(23.75 - DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf);
 	}
@@ -151,11 +151,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 				DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(componentsInChildren, wallpaperWallMaterials);
 				DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = 85 - DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567;
 				DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(componentsInChildren, brickWallMaterials);
-				DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = (float)28;
+				DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 28f;
 				DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(componentsInChildren, woodenWallMaterials);
 				DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 146;
 				DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(componentsInChildren, sofaMaterials);
-				DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = (float)13.25;
+				DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 13.25f;
 				// keepShuffle is true here, so armchairs reuse the order just drawn for sofas.
 				// Matching colours depend on the armchair and sofa lists having the same length
 				// and order. A shorter sofa list leaves a permutation that is too short for the
@@ -201,7 +201,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(componentsInChildren2, smallWindow2Materials, 2);
 		DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = (int)(75 + DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa);
 		DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(componentsInChildren2, largeWindow3Materials, 2);
-		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = (float)-46;
+		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = -46f;
 		DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(componentsInChildren2, smallWindow3Materials, 2);
 		DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = (int)num5;
 	}
@@ -218,14 +218,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		if (DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 < 57)
 		{
 			DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = 142;
-			DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = (float)31.75;
-			DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = (float)34;
+			DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 31.75f;
+			DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 34f;
 		}
 		if (DFRR28_ab756350fd28890541bd47326c66017cef4cafec >= DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267)
 		{
 			DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 166;
 		}
-		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int)112;
+		DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = 112;
 	}
 
 	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
@@ -277,7 +277,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 			DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)(DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa - DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8);
 			DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 - DFRR28_07f397add46cece7602471eb2124abbcafefd1b1;
 		}
-		DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = (float)154;
+		DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 154f;
 		if (DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff != 74)
 		{
 			DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = (float)(DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff);
@@ -359,7 +359,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		}
 		DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)num2;
 		DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = (int)num3;
-		DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = (float)81;
+		DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 81f;
 		DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)(23 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325);
 		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = (float)(11 - DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff);
 	}

@@ -83,10 +83,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
             public override bool MoveNext()
             {
-                float dog = (float)117.5;
+                float dog = 117.5f;
                 float dig = (float) - 9.25;
                 const bool fitz = true;
-                float puppy = (float)19.75;
+                float puppy = 19.75f;
                 float kitty = (float) - 21;
 
                 switch (this._state)
@@ -110,7 +110,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = (int)(
                             37 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037);
                         this.placed = false;
-                        this.spread = (float)0;
+                        this.spread = 0f;
                         // A saved exit number above zero takes precedence, and entrances are only
                         // checked when it is zero or less.
                         if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
@@ -136,7 +136,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 // Spread 1 keeps the vehicle close to the exit it used.
                                 if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
                                 {
-                                    this.spread = (float)1;
+                                    this.spread = 1f;
                                     this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
                                         this.exit,
                                         this.player,
@@ -177,7 +177,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                     if (this.entranceList[this.entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e &&
                                         this.entranceList[this.entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
                                     {
-                                        this.spread = (float)1;
+                                        this.spread = 1f;
                                         this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
                                             this.entranceList[this.entranceIndex],
                                             this.player,
@@ -225,10 +225,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                     {
                                         // Spread 6 scatters vehicles across a spawn point. The
                                         // checked flag narrows it to 0.5.
-                                        this.spread = (float)6;
+                                        this.spread = 6f;
                                         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                                         {
-                                            this.spread = (float)0.5f;
+                                            this.spread = 0.5f;
                                         }
                                         this.placed = true;
                                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(
@@ -257,7 +257,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 // vehicles do not stack.
                                 this.player.transform.position = new Vector3(
                                     22,
-                                    (float)0.5,
+                                    0.5f,
                                     28 + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)puppy;
                                 // The default spot replaces the saved position for the rest of
@@ -308,7 +308,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         // The vehicle is parked far above the level while the next frames pass, so
                         // nothing touches it before it is placed.
-                        this.player.transform.position = new Vector3((float)50, (float)999, (float)50);
+                        this.player.transform.position = new Vector3(50f, 999f, 50f);
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = (int)(
                             11 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040);
                         // The Rigidbody is looked up once here and reused in state 4. The player

@@ -10,8 +10,8 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
     public virtual global::System.Collections.IEnumerator DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(object temp, object DFRR28_f15a48acff7c7b52cdfcdf21d1ae55ddd55e83f2)
     {
         float offset = -44f;
-        doHitTimes = (int) 0;
-        DFRR28_a0b0e026da37371635422ea1eb4d714b375a9c3f = (float) -15.5f;
+        doHitTimes = 0;
+        DFRR28_a0b0e026da37371635422ea1eb4d714b375a9c3f = -15.5f;
         DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = (global::UnityScript.Lang.Array) new global::UnityScript.Lang.Array();
         DFRR28_f43f121e3f69320f96ac4ff2ae77e09bb9e22e55 = (float) (DFRR28_38851bb4e8f09e6adc8f53bdf553bdd3786a0a3d - DFRR28_9567a4f26c81b8ee99d2a1c7237a3cd9def5fe8d);
         DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = (global::UnityScript.Lang.Array) new global::UnityScript.Lang.Array();
@@ -34,18 +34,18 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
             yield break;
         }
         ((global::UnityEngine.Component) this).SendMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
-        DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = (int) 41;
+        DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = 41;
         if (((global::UnityEngine.Object) ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))) != (global::UnityEngine.Object) null))
         {
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) BarricadeStore.ProximityWeight(((global::UnityEngine.Component) this).transform.position);
-            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int) 0, (int) 4) * 0.1f));
-            DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274 = (float) 2f;
+            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f));
+            DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274 = 2f;
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).Play();
             DFRR28_383c5e20bcd3e58028d23b4114f80b39ec13402c = (int) (79.75f - DFRR28_3e6573a8e584f99caad9196122b29dee7a28b1ea);
         }
         // Opens a three-step window of fixed updates during which OnTriggerStay collects targets.
         // FixedUpdate counts it down and then applies damage.
-        doHitTimes = (int) 3;
+        doHitTimes = 3;
         DFRR28_7354bb018317ef164febd8f9bc714bc8d8d4262b = (float) (41 + DFRR28_f43f121e3f69320f96ac4ff2ae77e09bb9e22e55);
     }
     
@@ -65,7 +65,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Push(((object) ((global::UnityEngine.Component) other).gameObject));
             DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Push(((object) true));
-            DFRR28_b6b5cbbb4e20369b4c0d7e69a8fbece2b045d3c1 = (int) 10;
+            DFRR28_b6b5cbbb4e20369b4c0d7e69a8fbece2b045d3c1 = 10;
         }
     }
     
@@ -79,7 +79,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
             // collection before the coroutine reads the list.
             if ((doHitTimes <= 0))
             {
-                doHitTimes = (int) 0;
+                doHitTimes = 0;
                 self.StartCoroutine_Auto(self.ApplyDamage());
             }
         }
@@ -104,17 +104,17 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
                     // Adds explosionDamage to the running total. The divider is 1, so the full
                     // damage is applied.
                     SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivider));
-                    DFRR28_badeabc0a4d2ffbdc93c271df0fd420c843b8edd = (int) 11;
+                    DFRR28_badeabc0a4d2ffbdc93c271df0fd420c843b8edd = 11;
                 }
             }
         }
         yield return null;
         DFRR28_c61fd4b7101dd6f1f4c7fd38debada6099c70d6d = (float) (43.75f - DFRR28_903fe90ce972052b649d34e055d1c17535c26294);
         // Lets the sound and effects finish before the object is destroyed.
-        yield return new global::UnityEngine.WaitForSeconds(System.Convert.ToSingle((int) 3));
+        yield return new global::UnityEngine.WaitForSeconds(System.Convert.ToSingle(3));
         DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = (int) (70.75f + DFRR28_9567a4f26c81b8ee99d2a1c7237a3cd9def5fe8d);
-        doHitTimes = (int) 0;
-        DFRR28_17724b32679d5ef474c4d27ba8394c1a93c8f7af = (float) 161f;
+        doHitTimes = 0;
+        DFRR28_17724b32679d5ef474c4d27ba8394c1a93c8f7af = 161f;
         global::UnityEngine.Object.Destroy(((global::UnityEngine.Object) (((global::UnityEngine.Component) this).gameObject)));
         DFRR28_3e6573a8e584f99caad9196122b29dee7a28b1ea = (int) (96 + DFRR28_b6b5cbbb4e20369b4c0d7e69a8fbece2b045d3c1);
         yield break;

@@ -80,7 +80,7 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// Pooled objects are created far below the level (y -100000) and deactivated. Any
 			// frame in which they are briefly active happens out of view.
-			bloodEmitter[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodEffectEmitter"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			bloodEmitter[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodEffectEmitter"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			bloodEmitterEffect[i] = bloodEmitter[i].GetComponent<ParticleSoundEffect>();
 			// Emission is turned off before deactivating, so a reactivated spray stays silent
 			// until its own Emit coroutine starts it.
@@ -92,7 +92,7 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// Each decal slot takes one bloodDecal variant, picked at random once at creation. The
 			// mix of variants is fixed for the life of the pool.
-			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			bloodDecalTimeout[i] = bloodDecal[i].GetComponent<QuadTimeout>();
 			bloodDecal[i].SetActive(false);
 		}
@@ -108,7 +108,7 @@ public partial class EffectPools : MonoBehaviour
 		rainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(rainDrop); i++)
 		{
-			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "rainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "rainDrop"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			rainDropScript[i] = rainDrop[i].GetComponent<dl>();
 			rainDrop[i].SetActive(false);
 		}
@@ -116,7 +116,7 @@ public partial class EffectPools : MonoBehaviour
 		toxicRainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(toxicRainDrop); i++)
 		{
-			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "toxicRainDrop"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "toxicRainDrop"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			toxicRainDropScript[i] = toxicRainDrop[i].GetComponent<dl>();
 			toxicRainDrop[i].SetActive(false);
 		}
@@ -132,7 +132,7 @@ public partial class EffectPools : MonoBehaviour
 		snowFlakeScript = new DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[200];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(snowFlake); i++)
 		{
-			snowFlake[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather"), new Vector3((float)0, (float)(-100000), (float)0), Quaternion.identity), typeof(GameObject));
+			snowFlake[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			snowFlakeScript[i] = (DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb)snowFlake[i].GetComponent(typeof(DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb));
 			snowFlake[i].SetActive(false);
 		}
@@ -231,7 +231,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// The cryostorm burst lies flat (90 degrees on x, 180 on z) with a random spin about y.
 		// Nothing else is set up on it.
-		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryostormExplosion"), position, Quaternion.Euler((float)90, UnityEngine.Random.Range((float)0, 360f), (float)180)), typeof(GameObject));
+		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryostormExplosion"), position, Quaternion.Euler(90f, UnityEngine.Random.Range(0f, 360f), 180f)), typeof(GameObject));
 	}
 
 	public static void DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
@@ -305,7 +305,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
-		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
 		bloodExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)bloodExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -320,7 +320,7 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
-		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
 		winterExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)winterExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -334,7 +334,7 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
-		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3((float)0, (float)2, (float)0)), Quaternion.identity), typeof(GameObject));
+		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
 		screamExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a mainComponent = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)screamExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		mainComponent.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -402,7 +402,7 @@ public partial class EffectPools : MonoBehaviour
 				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
 				// The decal goes on the ground plane at y 0 under the first spray, whatever the
 				// spray's height.
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
 				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
 				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
@@ -452,7 +452,7 @@ public partial class EffectPools : MonoBehaviour
 				euler.z = 0;
 				rotation.eulerAngles = euler;
 				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, (float)0, sprayPosition.z);
+				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
 				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
 				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
 				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
@@ -467,7 +467,7 @@ public partial class EffectPools : MonoBehaviour
 		// Spawned at the origin with the owner's rotation. It is scaled first, then moved onto the
 		// owner and parented. The world pose is fixed before parenting, so the local offset ends
 		// up at zero.
-		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3((float)0, (float)0, (float)0), obj.transform.rotation), typeof(GameObject));
+		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3(0f, 0f, 0f), obj.transform.rotation), typeof(GameObject));
 		Vector3 scale = flash.transform.localScale;
 		// x and y both take width; z takes length along the barrel direction.
 		scale.x = width;
@@ -487,7 +487,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "shotFlashFrost");
 		// Frost variant of the muzzle flash, with the same scale and parenting rules.
-		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3((float)0, (float)0, (float)0), obj.transform.rotation), typeof(GameObject));
+		GameObject flash = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)flashPrefab, new Vector3(0f, 0f, 0f), obj.transform.rotation), typeof(GameObject));
 		Vector3 scale = flash.transform.localScale;
 		scale.x = width;
 		flash.transform.localScale = scale;
@@ -524,7 +524,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Uses the source's rotation and only its position at this moment. It does not follow the
 		// source afterwards.
-		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "smokeSystemPrefab"), new Vector3((float)0, (float)0, (float)0), source.transform.rotation), typeof(GameObject));
+		GameObject smoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "smokeSystemPrefab"), new Vector3(0f, 0f, 0f), source.transform.rotation), typeof(GameObject));
 		smoke.transform.position = new Vector3(source.transform.position.x, source.transform.position.y, source.transform.position.z);
 		return smoke;
 	}

@@ -112,7 +112,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 		int index = DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);
 		// Returns -1 when the key is absent, so callers cannot tell a missing key from a stored
 		// value of -1.
-		return index != -1 ? (object)values[index] : (object)((int)-1);
+		return index != -1 ? (object)values[index] : (object)(-1);
 	}
 
 	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)

@@ -98,7 +98,7 @@ public partial class EnemyMovement : MonoBehaviour
 	public static string Join(string[] args)
 	{
 		// Joins every element with no separator. A null array throws.
-		return string.Join(string.Empty, args, (int) 0, (int) ((System.Array)args).Length);
+		return string.Join(string.Empty, args, 0, (int) ((System.Array)args).Length);
 	}
 
 	public static string DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(string first, string second)
@@ -109,7 +109,7 @@ public partial class EnemyMovement : MonoBehaviour
 		DFRR28_0da1cbf2ba036000dc49112dcbfe2c70521047eb = (int)110.25f;
 		DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c[1] = second;
 		DFRR28_bfb8cd02ee5393e4318bbb9a44ce5ef1165005db = (int)121.75f;
-		return string.Join(string.Empty, DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c, (int) 0, (int) 2);
+		return string.Join(string.Empty, DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c, 0, 2);
 	}
 
 	public static string DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(string first, string second, string third)
@@ -117,10 +117,10 @@ public partial class EnemyMovement : MonoBehaviour
 		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[0] = first;
 		DFRR28_0f9025b5dc2fd0aeef513e09a95eca6bd0bfd6d4 = 83.75f;
 		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[1] = second;
-		DFRR28_779d93c9465fee7f5b502f09ba83d1ea25ddaa7b = (int)74f;
+		DFRR28_779d93c9465fee7f5b502f09ba83d1ea25ddaa7b = 74;
 		DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940[2] = third;
 		DFRR28_e4913ace38ee4c6df8c972ac26fd2149bb9058e5 = (int)(DFRR28_bd246f300ac456c6f2bfaee271976fe1aa0a79ec - DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38);
-		return string.Join(string.Empty, DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940, (int) 0, (int) 3);
+		return string.Join(string.Empty, DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940, 0, 3);
 	}
 
 	public static string DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(string first, string second, string third, string fourth)
@@ -130,16 +130,16 @@ public partial class EnemyMovement : MonoBehaviour
 		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[1] = second;
 		DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438 = (DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2 - DFRR28_0ef10d04feefe9ac5d8cbe238521dca272c8c094);
 		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[2] = third;
-		DFRR28_bfa3db576ffb5345f2b74b143166984367e78616 = (float)(int)-13f;
+		DFRR28_bfa3db576ffb5345f2b74b143166984367e78616 = (float)-13;
 		DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83[3] = fourth;
 		DFRR28_db72392911d97dd36d641bec1a035973e915fca2 = (float)(11 - DFRR28_e00d6575596d747e108766c5101adf15c791b99b);
-		return string.Join(string.Empty, DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83, (int) 0, (int) 4);
+		return string.Join(string.Empty, DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83, 0, 4);
 	}
 
 	public static string DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e(string first, string second, string third, string fourth, string fifth)
 	{
 		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[0] = first;
-		DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438 = (float)111;
+		DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438 = 111f;
 		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[1] = second;
 		DFRR28_adb3efedaedb116d67015f1dfa15ba5ec0ac44b6 = 19.25f;
 		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[2] = third;
@@ -147,7 +147,7 @@ public partial class EnemyMovement : MonoBehaviour
 		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[3] = fourth;
 		DFRR28_25e52136cb37864126651ab2e6f12cd2d9838609 = 46f + DFRR28_bd246f300ac456c6f2bfaee271976fe1aa0a79ec;
 		DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a[4] = fifth;
-		DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = (float)89.75;
-		return string.Join(string.Empty, DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a, (int) 0, (int) 5);
+		DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 89.75f;
+		return string.Join(string.Empty, DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a, 0, 5);
 	}
 }

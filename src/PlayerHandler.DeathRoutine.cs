@@ -76,7 +76,7 @@ public partial class PlayerHandler : MonoBehaviour {
             audioSource.Stop();
             object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
             audioSource.clip = (deathClip as UnityEngine.AudioClip) ?? ((UnityEngine.AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(deathClip, typeof(UnityEngine.AudioClip)));
-            PlayerHandler.DFRR28_93d75230329d23f850a74d786903bc6e483ec305 = ((int) -81f);
+            PlayerHandler.DFRR28_93d75230329d23f850a74d786903bc6e483ec305 = (-81);
             // Fixed velocity updates keep Doppler effects in step with the physics timestep.
             audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
             PlayerHandler.DFRR28_ebc049ede458e210bd6a4d43c81df8ed71855061 = 98.5f + PlayerHandler.DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b;
@@ -192,7 +192,7 @@ public partial class PlayerHandler : MonoBehaviour {
             } else {
                 // Only player number 0 takes this branch, which waits 3 seconds and then 1.5 more,
                 // so the death screen steps run about 4.5 seconds after the corpse appears.
-                yield return new UnityEngine.WaitForSeconds((float) 3);
+                yield return new UnityEngine.WaitForSeconds(3f);
                 PlayerHandler.DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = ((int) -97.25f);
                 GameSession.ResetWindows();
                 PlayerHandler.DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db = ((int) (45.5f + PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec));

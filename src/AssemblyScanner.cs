@@ -39,12 +39,11 @@ public class AssemblyScanner : MonoBehaviour {
 		}
 	}
 	public virtual void Start() {
-		AssemblyScanner thisScript = this;
 		// Order matters: the trusted hash list must exist before methods are registered, and the
 		// ready flag is set last so the checks never run against a partial snapshot.
 		DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed ();
-		thisScript.RegisterLoadedAssemblies ();
-		thisScript.RegisterTrustedMethods ();
+		RegisterLoadedAssemblies ();
+		RegisterTrustedMethods ();
 		isReady = true;
 	}
 	public virtual void Update() {
@@ -56,7 +55,6 @@ public class AssemblyScanner : MonoBehaviour {
 		return detectedAssemblies;
 	}
 	public virtual string BuildReport () {
-		AssemblyScanner thisScript = this;
 		StringBuilder report = new StringBuilder (64);
 		KeyValuePair<string, int> kvp;
 		System.Collections.IEnumerator enumerator = UnityRuntimeServices.GetEnumerator (detectedAssemblies);
@@ -76,7 +74,7 @@ public class AssemblyScanner : MonoBehaviour {
 				}
 			}
 		}
-		return thisScript.ToBase64 (report.ToString ());
+		return ToBase64 (report.ToString ());
 	}
 	string ToBase64 (string text) {
 		byte[] bytes = System.Text.Encoding.UTF8.GetBytes (text);
@@ -261,7 +259,6 @@ public class AssemblyScanner : MonoBehaviour {
 		}
 	}
 	public virtual void DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f () {
-		AssemblyScanner thisScript = this;
 		// Does nothing until Start has built the snapshot, so an early call cannot report every
 		// method as new.
 		if ( !isReady )
@@ -299,7 +296,7 @@ public class AssemblyScanner : MonoBehaviour {
 				}
 				for (int k = 0; k < methods.Length; k++) {
 					MethodInfo method = methods[k];
-					string signature = thisScript.GetMethodSignature (method);
+					string signature = GetMethodSignature (method);
 					// Every method seen in a trusted assembly is recorded here before any check,
 					// so the removal pass below counts it as present even when it is reported as
 					// new or changed.
@@ -320,7 +317,7 @@ public class AssemblyScanner : MonoBehaviour {
 							SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
 					}
 					else {
-						string bodyHash = thisScript.GetMethodBodyHash (method);
+						string bodyHash = GetMethodBodyHash (method);
 						string registeredHash = methodBodyHashes[signature];
 						// Methods whose body hash was recorded or is now read as one of the two
 						// placeholder results (no body, or empty IL) are skipped, since those

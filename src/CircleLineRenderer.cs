@@ -28,10 +28,9 @@ public class CircleLineRenderer : MonoBehaviour {
 	public float fadeOutCircleWaitTime = 0.5f;
 	public float fadeOutCircleSpeed = 1.0f;
 	void OnEnable() {
-		var circle = this;
 		// This runs on every enable, so each re-enable hides the object again after the wait.
 		if(!fadeOutCircle) return;
-		StartCoroutine(circle.FadeOutCircle());
+		StartCoroutine(FadeOutCircle());
 	}
 	void OnDisable() {
 	}

@@ -16,8 +16,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         object chance)
     {
         float value = 109.25f;
-        DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 self = this;
-        self.DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
+        DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
             renderers,
             mats,
             chance);

@@ -121,7 +121,6 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             // the number, the last one in the list wins.
                             while (this.exitEnumerator.MoveNext())
                             {
-                                hv self = this;
                                 object temp = this.exitEnumerator.Current;
                                 // Items that are not already of the exit type are coerced to it
                                 // before use. If the coercion fails, the cast below throws.
@@ -132,7 +131,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                         typeof(Barricade));
                                 }
 
-                                self.exit = (Barricade)temp;
+                                exit = (Barricade)temp;
                                 // Spread 1 keeps the vehicle close to the exit it used.
                                 if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
                                 {

@@ -11,8 +11,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
 
     public void Awake()
     {
-        var self = this;
-        self.InitializeSession();
+        InitializeSession();
     }
 
     private void InitializeSession()
@@ -64,8 +63,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
     /// </summary>
     public void DFRR28_99f483545303724fba9efc5c8870129cc6cd6464(object first, object second, object third)
     {
-        var self = this;
-        StartCoroutine_Auto(self.RefreshLoop());
+        StartCoroutine_Auto(RefreshLoop());
     }
 
     /// <summary>

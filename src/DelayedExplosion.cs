@@ -6,8 +6,7 @@ public partial class DelayedExplosion : MonoBehaviour
 {
     public virtual void Explode(object temp, object source)
     {
-        DelayedExplosion self = this;
-        self.StartCoroutine(self.ExplodeRoutine(temp, source));
+        StartCoroutine(ExplodeRoutine(temp, source));
     }
     System.Collections.IEnumerator ExplodeRoutine(object temp, object source)
     {
@@ -42,8 +41,7 @@ public partial class DelayedExplosion : MonoBehaviour
     }
     public virtual void OnTriggerStay(Collider other)
     {
-        DelayedExplosion self = this;
-        self.CollectTarget(other);
+        CollectTarget(other);
     }
     void CollectTarget(Collider other)
     {
@@ -83,7 +81,6 @@ public partial class DelayedExplosion : MonoBehaviour
     }
     public virtual void CountDownHitFrames()
     {
-        DelayedExplosion self = this;
         if ((doHitTimes > 0))
         {
             doHitTimes--;
@@ -92,7 +89,7 @@ public partial class DelayedExplosion : MonoBehaviour
             if ((doHitTimes <= 0))
             {
                 doHitTimes = 0;
-                self.StartCoroutine_Auto(self.ApplyHits());
+                StartCoroutine_Auto(ApplyHits());
             }
         }
     }

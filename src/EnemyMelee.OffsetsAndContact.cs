@@ -6,8 +6,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 {
 	public int DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(int num)
 	{
-		EnemyMelee self = this;
-		return self.ComputeOffset(num);
+		return ComputeOffset(num);
 	}
 
 	private float ComputeOffset(float value)
@@ -24,8 +23,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 
 	public void DFRR28_ca649960e1e7de16ae2214f0a40cbe1567314fe2(UnityEngine.Collider other)
 	{
-		EnemyMelee self = this;
-		self.DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+		DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
 		DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 = (int)(DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e + DFRR28_71af4f336a321406889880e4e9f0da996497c5e5);
 		if (!(bool)(UnityEngine.Object)targetPlayer)
 			return;

@@ -8,7 +8,6 @@ public partial class EnemyMelee : MonoBehaviour
     {
         bool expectedState = true;
         float presetValue = 114.25f;
-        EnemyMelee self = this;
         DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3++;
         DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170 = 4;
         // The index is range-checked before it is used to index either array. The && short-circuit
@@ -25,7 +24,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // tries again on its next pass.
                 if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
                 {
-                    this.StartCoroutine_Auto(self.DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37());
+                    this.StartCoroutine_Auto(DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37());
                     DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 60.5f + DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
                 }
                 if (this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 < 1)
@@ -80,7 +79,6 @@ public partial class EnemyMelee : MonoBehaviour
     private void DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d()
     {
         bool expectedState = true;
-        EnemyMelee self = this;
         DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b++;
         DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = 4 - DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e;
         // The Rand check comes before the other condition in the ||, so it is evaluated on every
@@ -89,7 +87,7 @@ public partial class EnemyMelee : MonoBehaviour
         {
             this.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = 0;
             DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 19.5f - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
-            this.StartCoroutine_Auto(self.DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844());
+            this.StartCoroutine_Auto(DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844());
             DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e = -51;
             if (this.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd < 1)
                 IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
@@ -101,7 +99,6 @@ public partial class EnemyMelee : MonoBehaviour
     private void DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b()
     {
         bool expectedState = true;
-        EnemyMelee self = this;
         DFRR28_e3f0020649397673e0c543240f1b263eb93f1247++;
         DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (int)((double)DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa + (double)DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3);
         if (this.targetPlayer != null)
@@ -128,7 +125,7 @@ public partial class EnemyMelee : MonoBehaviour
                     // theVomitRadius is used as the ray distance, so any solid object within 1.1
                     // times that radius cancels the vomit.
                     if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.theVomitRadius))
-                        this.StartCoroutine_Auto(self.DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d());
+                        this.StartCoroutine_Auto(DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d());
                     if (this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 < 1)
                         IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
@@ -156,7 +153,6 @@ public partial class EnemyMelee : MonoBehaviour
     {
         float firstPreset = 123f;
         float secondPreset = 115.5f;
-        EnemyMelee self = this;
         DFRR28_e1e5150b42c0820d08c46bd7abddaf5bc1333b97++;
         DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 = 106;
         this.DFRR28_03abfe53edca96a18bd6f7255e2614218e0d1508 = 0;
@@ -164,7 +160,7 @@ public partial class EnemyMelee : MonoBehaviour
         // StartCoroutine_Auto runs the coroutine at once, up to its first yield. That run
         // increments the counter twice (once on entry, once at the top of the loop), so it reads 2
         // when the call returns.
-        this.StartCoroutine_Auto(self.DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());
+        this.StartCoroutine_Auto(DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());
         DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = (int)secondPreset;
         if (this.DFRR28_03abfe53edca96a18bd6f7255e2614218e0d1508 < 2)
             IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();

@@ -508,14 +508,13 @@ public partial class EnemyMovement : MonoBehaviour {
 
 	public virtual void Refresh() {
 		float firstValue = 122.25f;
-		EnemyMovement self = this;
 		// The counter is zeroed before the call below so the check afterwards only sees a change
 		// made during this Refresh, not a value left over from an earlier one.
 		SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = 0;
 		filler08 = (int) (filler40 - filler04);
 		// This must run between the reset and the check; if it leaves the counter at zero, the
 		// fallback call further down runs.
-		self.ResetForReuse();
+		ResetForReuse();
 		filler34 = (int) firstValue;
 		// Zero here means the call above did not change the counter, so the fallback call runs
 		// with a second argument of 1.

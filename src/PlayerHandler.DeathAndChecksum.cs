@@ -34,8 +34,7 @@ DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = 73.75f - DFRR28_f80727172bac51
 }
 public virtual void StartDeathSequence(object pass) {
 const float filler = -92.5f;
-PlayerHandler self = this;
-StartCoroutine_Auto(self.DeathRoutine(pass));
+StartCoroutine_Auto(DeathRoutine(pass));
 DFRR28_4e1c3d2984193d4f1e0f99385949ddd0d6cb1f1b =  (int) filler;
 }
 private static void DFRR28_ae3575b6e3b70c16f704d8f1bdfac2f8fec1cd76 (System.Object unusedFirst, object unusedSecond, object unusedThird, object unusedFourth, object unusedFifth) {
@@ -233,11 +232,10 @@ DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = 66 - DFRR28_bf63c4658b7abff633
 private void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c () {
 const float firstFiller = 127.5f;
 const float secondFiller = -54.5f;
-PlayerHandler self = this;
 int         mismatch = 0;
 // The recompute must use exactly the same parse and formula as the store step, or every comparison
 // would mismatch.
-if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
+if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
 mismatch = 1;
 }
 if ((mismatch > 0)) {

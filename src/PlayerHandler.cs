@@ -15,7 +15,6 @@ public partial class PlayerHandler : MonoBehaviour
         bool globalSFXVol = true;
         float regenPerSec = 81.5f;
         float foodNeedsPerSec = -39.75f;
-        PlayerHandler self = this;
         // The edge correction runs only when wDbg is false and one of the two static conditions
         // holds. With wDbg set, the object may leave the 10..192 box.
         if (!wDbg) if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == globalSFXVol)
@@ -68,7 +67,7 @@ public partial class PlayerHandler : MonoBehaviour
                     NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
                 }
             }
-        self.DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
+        DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
         DFRR28_296371a154c132165e40d4dfc25a6222e4a340f2 = (int)regenPerSec;
         // Only player 0 is treated as the main player whose position is recorded.
         if (playerNum == 0)
@@ -104,7 +103,7 @@ public partial class PlayerHandler : MonoBehaviour
         // defers Destroy to the end of the frame, so the rest of this method still runs.
         if (!wDbg && NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != gameObject)
             UnityEngine.Object.Destroy(gameObject);
-        self.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
+        DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
         DFRR28_8ea55fa66b682fe2171077f28909570e32afce47 = 9 - DFRR28_437c731f75aefc5f20e3ca0d252545011a725b2d;
     }
     private static void DFRR28_c7ecc15dde35a56289565ddedaa3650e50f5def5(object first, object second, object third, object fourth, object fifth)

@@ -48,8 +48,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	
 	public virtual void DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)
 	{
-		RemotePlayerSync self = this;
-		self.CheckPassword(password);
+		CheckPassword(password);
 	}
 	
 	
@@ -66,8 +65,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	
 	public virtual void DFRR28_c320a1aa0cf7a33da1c5f0166c6161babab9444c()
 	{
-		RemotePlayerSync self = this;
-		self.Initialize();
+		Initialize();
 	}
 	
 	
@@ -124,8 +122,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	
 	public virtual void FixedUpdate()
 	{
-		RemotePlayerSync self = this;
-		self.SyncFromServer();
+		SyncFromServer();
 	}
 	
 	

@@ -46,13 +46,13 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 		if (index != -1) return results[index];
 		return -1;
 	}
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string) {
+	public static bool IsNumeric(string @string) {
 		// Rejects text containing a comma before parsing, so "1,000" counts as not a number.
 		if (@string.IndexOf(",") > -1) return false;
 		double parsed;
 		return double.TryParse(@string, out parsed);
 	}
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string) {
+	public static bool IsNumeric(object @string) {
 		double parsed;
 		object text = @string;
 		// Non-string input is coerced to text first, so a boxed number is checked by its string

@@ -21,7 +21,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 	/// True only when the value, converted to a string if it is not one, parses as a double; the
 	/// parsed number is discarded.
 	/// </summary>
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+	public static bool IsNumeric(object @string)
 	{
 		double result = 0.0;
 		object obj = @string;

@@ -17,7 +17,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     /// comma-decimal text is never accepted. The parsed number is discarded; only success is
     /// reported.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    public static bool IsNumeric(string @string)
     {
         bool result;
         if (@string.IndexOf(",") > -1) result = false;
@@ -46,7 +46,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     /// Non-string arguments are coerced to string through the Boo runtime first. Unlike the string
     /// overload, there is no comma check, so the two overloads can disagree on the same text.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         double parsed;
         parsed = default(double);

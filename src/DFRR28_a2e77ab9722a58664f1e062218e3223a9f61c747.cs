@@ -189,7 +189,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 		DFRR28_487cf3720ecf12aeedbaf553f6d5e14723afa998 = ((System.Single)(((System.Single)(92.75f))));
 	}
 	
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(					string @string)
+	public static bool IsNumeric(					string @string)
 	{
 		// Text containing a comma is rejected outright, so thousands-separated or comma-decimal
 		// input never counts as numeric, whatever the culture. Otherwise the text is parsed as a
@@ -205,7 +205,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 		DFRR28_8148356a78721abd149d86822a111f4754afaf1c = ((System.Single)((DFRR28_b6e95d93fd06cee11d89c0e18c94c10ba4717d7e - DFRR28_94035d855c45abe4bfedf31417fa679ec9fd4a04)));
 	}
 	
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(					object @string)
+	public static bool IsNumeric(					object @string)
 	{
 		// This overload coerces any object to string through the Boo runtime before parsing, and
 		// it skips the comma check made by the string overload.

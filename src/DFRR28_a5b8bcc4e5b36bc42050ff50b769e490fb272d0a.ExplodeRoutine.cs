@@ -178,7 +178,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
     /// arguments are coerced to string first. Double.TryParse uses the current culture, so "1.5"
     /// fails where the comma is the decimal separator.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         double result = default(double);
         object obj2 = @string;

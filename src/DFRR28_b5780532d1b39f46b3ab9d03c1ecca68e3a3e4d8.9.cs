@@ -24,7 +24,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEngi
 		DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int) (upperValue);
 	}
 
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866 (object @string) {
+	public static bool IsNumeric (object @string) {
 		var number = new double();
 		object text = @string;
 		// Values that are not strings go through the Boo runtime coercion first, so any value it

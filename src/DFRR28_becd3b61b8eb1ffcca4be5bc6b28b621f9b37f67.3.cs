@@ -6,7 +6,7 @@ using System;
 
 public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngine.MonoBehaviour
 {
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         double parsed = default(double);
         object text = @string;

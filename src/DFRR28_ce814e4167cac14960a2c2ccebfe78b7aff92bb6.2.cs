@@ -73,7 +73,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         return index != -1 ? values[index] : (object) -1;
     }
 
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    public static bool IsNumeric(string @string)
     {
         bool result;
         // Any comma makes this false, even where TryParse would accept it as a group separator.
@@ -90,7 +90,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         return result;
     }
 
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         double parsed;
 

@@ -86,11 +86,11 @@ public partial class DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
 	public static int IndexOf(UnityScript.Lang.Array array, object item) { return DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(array, item); }
 
 	/// <summary>Numeric text test; a comma makes the text non-numeric.</summary>
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+	public static bool IsNumeric(string @string)
 	{
 		return @string.IndexOf(",") > -1 ? false : double.TryParse(@string, out double parsed);
 	}
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+	public static bool IsNumeric(object @string)
 	{
 		object text = @string;
 		if (!(@string is string)) text = RuntimeServices.Coerce(text, typeof(string));

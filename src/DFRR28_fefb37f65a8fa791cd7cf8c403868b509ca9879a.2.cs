@@ -369,7 +369,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 
     #region FuncCamel: StringRelated
     //CHECK IF STRING IS NUMERIC, rejecting commas
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    public static bool IsNumeric(string @string)
     {
         // Commas are rejected before parsing because double.TryParse with default styles accepts
         // thousands separators, so "1,000" would otherwise count as numeric. The decimal point
@@ -397,7 +397,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
     #endregion standalonegarbage
     #region FuncCamel: StringRelated
     //CHECK IF STRING IS NUMERIC
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         object text = @string;
         // Non-string arguments are first turned into text through the Boo runtime, so numbers and

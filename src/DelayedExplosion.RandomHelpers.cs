@@ -61,7 +61,7 @@ public partial class DelayedExplosion : MonoBehaviour
         return index != -1 ? values[index] : -1;
     }
 
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    public static bool IsNumeric(string @string)
     {
         bool result;
         // Text with a comma is rejected before parsing, whatever the culture accepts.
@@ -76,7 +76,7 @@ public partial class DelayedExplosion : MonoBehaviour
         return result;
     }
 
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string)
+    public static bool IsNumeric(object @string)
     {
         double number;
         number = default(double);

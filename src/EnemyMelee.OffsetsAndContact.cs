@@ -113,7 +113,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 		return index != -1 ? (object)values[index] : (object)(-1);
 	}
 
-	public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+	public static bool IsNumeric(string @string)
 	{
 		bool result;
 		// Any comma makes the string count as not a number, even where the current culture would

@@ -7,7 +7,7 @@ public partial class EnemyMelee : MonoBehaviour
     /// Returns true only when the value, as a string, parses as a double; the parsed number itself
     /// is discarded.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object @string) {
+    public static bool IsNumeric(object @string) {
         double result;
         result = default(double);
         object value = @string;

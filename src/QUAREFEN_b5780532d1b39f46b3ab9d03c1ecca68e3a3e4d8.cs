@@ -257,7 +257,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
     /// one culture, and "1,5" could pass where the comma is the decimal mark. An empty string fails
     /// TryParse and gives false. A null string throws at IndexOf.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string @string)
+    public static bool IsNumeric(string @string)
     {
         bool result;
         if (@string.IndexOf(",") > - 1)

@@ -336,7 +336,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// parsing, because the culture-dependent parse could otherwise accept group separators. For
     /// example, "1,000" returns false and "1000.5" returns true. A null text fails at IndexOf.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string text){
+    public static bool IsNumeric(string text){
         double parsed;
         // Order matters: the comma test runs first and short-circuits the parse.
         return !((text.IndexOf(",") > -1)) && double.TryParse(text, out parsed);
@@ -353,7 +353,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// rejection of the string overload. For this overload, "1,000" may parse depending on the
     /// current culture.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object value){
+    public static bool IsNumeric(object value){
         double parsed;
         object text = value;
         string textAsString = text as string;

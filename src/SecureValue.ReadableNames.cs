@@ -190,7 +190,7 @@ public partial class SecureValue
 		string value = null;
 		if (!DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192.TryGetValue(key, out value))
 			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
-		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value))
+		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value))
 			value = ((Convert.ToDouble(value) - DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db) / DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db).ToString();
 		else
 			value = Restore(value);

@@ -230,7 +230,7 @@ public partial class SecureValue : MonoBehaviour
         // This branch does not draw the factor. It uses whatever the field holds now, which is
         // still 1 if no long or float value has been stored yet. In that case "41" is stored as
         // "42".
-        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value))
+        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value))
         {
             double storedValue = Convert.ToDouble(value) + 1;
             // Example: "41" with factor 7 gives (41 + 1) * 7 = 294, stored as the text "294".

@@ -280,7 +280,7 @@ public partial class SpawnRules : MonoBehaviour {
     /// Any text with a comma is rejected before parsing, so "1,000" is false even where the culture
     /// would accept it as a group separator. Text must not be null, because IndexOf would throw.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(string text) {
+    public static bool IsNumeric(string text) {
         // double.TryParse uses the current culture, so a decimal point may or may not count as
         // valid depending on the machine.
         return text.IndexOf(",") > -1 ? false : double.TryParse(text, out _);
@@ -298,7 +298,7 @@ public partial class SpawnRules : MonoBehaviour {
     /// The object overload coerces non-strings to text first. Unlike the string overload, it does
     /// not reject commas, so the two overloads can disagree on the same text.
     /// </summary>
-    public static bool DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(object value) {
+    public static bool IsNumeric(object value) {
         object text = value;
         if (!(value is string)) text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
         return double.TryParse((string)text, out _);

@@ -51,7 +51,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
     }
 
     public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, string value, object context) {
-        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value)) {
+        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value)) {
             if ((encodingKey == 1)) {
                 encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
             }
@@ -77,7 +77,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		if (!(savedValues.TryGetValue(key, out value))) {
 			return (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
 		}
-		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866(value)) {
+		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value)) {
 			// This reverses the scaling: (42 - 7) / 7 = 5. The key must still be the one used when
 			// the value was stored.
 			value = (((Convert.ToDouble(value) - (double) encodingKey) / (double) encodingKey)).ToString();

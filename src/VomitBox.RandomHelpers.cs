@@ -71,7 +71,7 @@ using Boo.Lang.Runtime;
 			return index != -1 ? values[index] : (object)(-1);
 		}
 		
-		public static bool  DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866 (string @string)
+		public static bool  IsNumeric (string @string)
 		{
 			bool result;
 			// Text holding a comma is never counted as a number, whatever TryParse would accept.
@@ -83,7 +83,7 @@ using Boo.Lang.Runtime;
 			return result;
 		}
 		
-		public static bool  DFRR28_6e7adce1154e4567b1d3c69f1402090f60803866 (object @string)
+		public static bool  IsNumeric (object @string)
 		{
 			double number = default(double);
 			object text = @string;

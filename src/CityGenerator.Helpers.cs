@@ -35,7 +35,7 @@ public partial class CityGenerator
     private static class Helpers
     {
         public static int IndexOf(UnityScript.Lang.Array list, object item) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
-        public static int RandomRange(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(min, max); }
+        public static int RandomRange(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(min, max); }
     }
 
     /// <summary>The two refreshes after the merge, as the loading object makes them.</summary>

@@ -96,7 +96,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                                         "length")));) {
             // The helper is called with 1 and chance; a swap happens only when it returns 1, so a
             // larger chance makes swaps rarer. UnboxInt32 requires chance to hold an int.
-            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1,
+            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1,
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
                 // The returned index only gates the swap: a renderer is changed only when its
                 // current shared material gives a result above -1. The material assigned is drawn
@@ -114,7 +114,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     ) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers,
                             string.Empty,
                             new object[]{((object) (i))}), "sharedMaterial", mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.
-                                DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) ((object) mats)) - 1)]);
+                                NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array) ((object) mats)) - 1)]);
             }
 
             i++;

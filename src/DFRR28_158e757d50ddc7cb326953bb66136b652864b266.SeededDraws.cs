@@ -7,23 +7,23 @@ using UnityScript.Lang;
 public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehaviour {
 	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0() {
 	}
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed) {
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+	public static void SeedTable(int seed) {
+		tablePosition = seed;
 		// Folds the seed into the table by repeated subtraction, at most 1000 times; a seed of
 		// 1000 or more table lengths, or a negative seed, is left out of range.
-		for (int i = 1; i <= 1000; i++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else {
+		for (int i = 1; i <= 1000; i++) if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length; else {
 			break;
 		}
 	}
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max) {
+	public static int NextTableRandom(int min, int max) {
 		// Wraps the position back once before reading, so the sequence cycles through the table;
 		// with table length 100 and position 100, it reads index 0.
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
 		int range = max - min + 1;
 		// Mapping is modulo range, so for min 1, max 6 and entry 17 the result is 17 % 6 + 1 = 6;
 		// a negative entry can give a value below min.
-		int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		int result = randomTable[tablePosition] % range + min;
+		tablePosition++;
 		return result;
 	}
 	public static float Rand(int min, int max) {

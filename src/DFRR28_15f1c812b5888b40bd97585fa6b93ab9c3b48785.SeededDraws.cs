@@ -15,23 +15,23 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
     /// same sequence of TableRand results.
     /// </summary>
     public static void SetSeed(int seed) {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_fc35f39c47ada9cc462d5a97f1be49a723b53521 = 92.5f;
         // Subtracts the table length at most 1000 times, so a seed above 1000 table lengths leaves
         // the cursor out of range. A negative seed is never raised.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else {
+        for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length; else {
             break;
         }
     }
     public static int TableRand(int min, int max) {
         // Wraps the cursor by one table length before reading, so after SetSeed each call stays in
         // range and the sequence cycles through the table.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
         int range = max - min + 1;
         // Gives min to max inclusive for non-negative table entries; with min 1 and max 6, an
         // entry of 14 gives 14 % 6 + 1 = 3. If max is below min, range is zero or negative.
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % range + min;
+        tablePosition++;
         return result;
     }
     public static float Rand(int min, int max) {

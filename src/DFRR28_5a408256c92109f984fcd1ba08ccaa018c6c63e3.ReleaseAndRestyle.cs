@@ -315,7 +315,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 					// Redraws until it gets an index not yet taken. The draw assumes an inclusive
 					// range of 0 to mats.Length - 1. If the upper bound is exclusive, the last
 					// index can never be drawn and this loop never ends on the final slot.
-					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, mats.Length - 1);
+					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, mats.Length - 1);
 					DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = -17;
 					if (!array2[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
 					{

@@ -267,8 +267,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 spawnInterior = false;
 
                 // counts depend on the chunk only, so the same chunk always gets the same layout
-                var savedSeed = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(chunkX + chunkZ);
+                var savedSeed = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition;
+                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(chunkX + chunkZ);
                 int bigRockCount = RandomRange(5, 15);
                 int bigHazardCount = RandomRange(5, 10);
                 int cabinRoll = RandomRange(0, 100);
@@ -291,7 +291,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     cabinCount = 6;
                 }
 
-                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(savedSeed);
+                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(savedSeed);
                 SpawnRandom(manifest.ashwoodsCabins, cabinCount, 0);
                 this.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                 yield return null;
@@ -524,7 +524,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// </summary>
     private static int RandomRange(int min, int max)
     {
-        return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(min, max);
+        return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(min, max);
     }
 
     /// <summary>

@@ -128,19 +128,19 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
     {
     }
     
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+    public static void SeedTable(int seed)
     {
         float offset = -28f;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = (int) seed;
+        tablePosition = (int) seed;
         DFRR28_38851bb4e8f09e6adc8f53bdf553bdd3786a0a3d = (int) offset;
         for (int attempt = 1; (attempt <= 1000); attempt++)
         {
             // Reduces the seed by whole table lengths until it is a valid index. The loop stops
             // after 1000 passes, so a seed of 1000 table lengths or more stays out of range. A
             // negative seed is left as it is.
-            if ((DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))))))
+            if ((tablePosition >= ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (randomTable))))))
             {
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = (int) (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba - ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)))));
+                tablePosition = (int) (tablePosition - ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (randomTable)))));
             }
             else
             {
@@ -149,20 +149,20 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         }
     }
     
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
         // Only one table length is subtracted here, so the index must already be below twice the
         // length or the lookup goes out of bounds.
-        if ((DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))))))
-            DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = (int) (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba - ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)))));
+        if ((tablePosition >= ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (randomTable))))))
+            tablePosition = (int) (tablePosition - ((global::UnityScript.Lang.Extensions.get_length((global::System.Array) (randomTable)))));
         int range = (int) (max - min + 1);
         // Picks a table entry and folds it into [min, max]. With min 0 and max 4, range is 5 and
         // an entry of 12 gives 12 % 5 + 0 = 2. A negative entry or a max below min can yield
         // values outside the range, and range 0 throws on the modulo.
-        int result = (int) (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min);
+        int result = (int) (randomTable[tablePosition] % range + min);
         // Advancing after the read means each call consumes the next table entry, so the same seed
         // replays the same sequence.
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        tablePosition++;
         return result;
     }
 }

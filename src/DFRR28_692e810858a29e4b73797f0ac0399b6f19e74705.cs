@@ -67,29 +67,29 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
 }
 
 
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+	public static void SeedTable(int seed)
 {
-    DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+    tablePosition = seed;
     DFRR28_3be83a2b7ad58ea70b270a9a4a6e7e3e7c9dcc95 = 78f;
     // Subtracts the table length until the cursor is a valid index, capped at 1000 passes. A seed
     // of 25 with a 10-entry table ends at 5; a negative seed is left as it is.
-    for (int attempt = 1; attempt <= 1000; attempt++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= System.Linq.Enumerable.Count(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else {
+    for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= System.Linq.Enumerable.Count(randomTable)) tablePosition -= randomTable.Length; else {
         break;
     }
 }
 
 
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+	public static int NextTableRandom(int min, int max)
 {
     // Wraps the cursor once so the read below stays inside the table; a cursor that is negative or
     // at least twice the length still goes out of range.
-    if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= System.Linq.Enumerable.Count(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+    if (tablePosition >= System.Linq.Enumerable.Count(randomTable)) tablePosition -= randomTable.Length;
     int range = max - min + 1;
     // The result lies in [min, max] only when the table entry is non-negative and max >= min; a
     // negative entry gives a value below min, and max == min - 1 makes range zero and throws.
     // Example: entry 23, min 1, max 6 gives 23 % 6 + 1 = 6.
-    int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-    DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+    int result = randomTable[tablePosition] % range + min;
+    tablePosition++;
     return result;
 }
 

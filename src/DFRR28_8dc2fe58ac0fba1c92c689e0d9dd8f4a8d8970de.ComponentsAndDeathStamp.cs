@@ -23,8 +23,8 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     public static float DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;
     public static float DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7;
     public static float DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
-    public static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-    public static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    public static int tablePosition;
+    public static int[] randomTable;
     public static float DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
     public static float DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f;
     public static float DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;

@@ -25,15 +25,15 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// e.g. length 100, seed 250 becomes 50. Negative seeds are left unchanged, and seeds past 1000
     /// table lengths stay out of range after the loop.
     /// </summary>
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+    public static void SeedTable(int seed)
     {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = DFRR28_544d7b6180123fbeb1f64027cf25ed2490690d30 - DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd;
         for (int num = 1; num <= 1000; num++)
         {
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length)
+            if (tablePosition >= randomTable.Length)
             {
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+                tablePosition -= randomTable.Length;
             }
             else
             {
@@ -42,16 +42,16 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
         }
     }
 
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
         // Wraps the position back into the table once it has stepped past the end, so the same
         // seed always replays the same sequence.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
         int num = max - min + 1;
         // The table value is reduced modulo the span size; e.g. min 3, max 7 gives span 5, so
         // table value 12 yields 12 % 5 + 3 = 5. A span of zero throws.
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % num + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % num + min;
+        tablePosition++;
         return result;
     }
 

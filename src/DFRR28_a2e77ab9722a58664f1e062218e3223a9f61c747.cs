@@ -3,19 +3,19 @@ using UnityEngine;
 
 public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehaviour
 {
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(					int seed)
+	public static void SeedTable(					int seed)
 	{
 		// The seed is the starting index into the value table, not a generator state.
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+		tablePosition = seed;
 		DFRR28_1afe584f2690a5cd733d07b3c7744e45a05caa61 = ((System.Single)(102.75f));
 		for (int i = 1; (i <= 1000); i++)
 		{
 			// The seed is reduced modulo the table length by repeated subtraction, capped at 1000
 			// rounds. Example: length 100 and seed 250 stop at 50. A seed above about 1000 times
 			// the length stays out of range after the loop, and a negative seed is left as it is.
-			if ((DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length))
+			if ((tablePosition >= randomTable.Length))
 			{
-				DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((int)(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length));
+				tablePosition -= ((int)(randomTable.Length));
 			}
 			else
 			{
@@ -38,23 +38,23 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 		DFRR28_b6e95d93fd06cee11d89c0e18c94c10ba4717d7e = ((System.Int32)(initial));
 	}
 	
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(					int min,					int max)
+	public static int NextTableRandom(					int min,					int max)
 	{
 		// The cursor comes back into range by one subtraction of the table length, so it must be
 		// below twice the length here. The seeding method and the single increment below keep it
 		// that way.
-		if ((DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length))
+		if ((tablePosition >= randomTable.Length))
 		{
-			DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((int)(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length));
+			tablePosition -= ((int)(randomTable.Length));
 		}
 		int range = (((((int)(max - min)) + 1)));
 		// Indexes the shared table at the cursor and folds the entry into min..max inclusive with
 		// %. Example: entry 17, min 3, max 7 gives range 5, 17 % 5 = 2, result 5. A negative table
 		// entry can give a result below min, and max < min makes range zero or negative.
-		int result = ((int)(((((int)((DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range)))) + min)));
+		int result = ((int)(((((int)((randomTable[tablePosition] % range)))) + min)));
 		// Each call advances one slot, so the same seed always yields the same run of values for
 		// the same sequence of calls.
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		tablePosition++;
 		return result;
 	}
 	

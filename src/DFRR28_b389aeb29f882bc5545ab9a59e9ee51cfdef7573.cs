@@ -8,8 +8,8 @@ public partial class DFRR28_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : MonoBehav
 {
     // Scratch fields of the filler routines (declared nowhere else).
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
 
 	public virtual void Main()
 	{
@@ -18,12 +18,12 @@ public partial class DFRR28_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : MonoBehav
 	{
 		// The cursor wraps by subtracting the table length once, so it stays in range only if it
 		// never exceeds twice the length.
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		if (tablePosition >= Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
 		int a = ((max - min) + 1);
 		// A negative table entry gives a negative remainder and a result below min. Example: entry
 		// 17 with min 1 and max 6 gives 17 % 6 + 1 = 6.
-		int b = ((DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % a) + min);
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		int b = ((randomTable[tablePosition] % a) + min);
+		tablePosition++;
 		return b;
 	}
 	public static float Rand(int min, int max)

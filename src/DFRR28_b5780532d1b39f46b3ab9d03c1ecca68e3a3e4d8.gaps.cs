@@ -79,8 +79,8 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public bool fireStarted;
     public bool isEquipped;
     public string weaponName;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
 
     // Hits landed per weapon slot: each hit on an enemy adds to its slot (shots, explosions, melee boxes).
     public System.Collections.Generic.Dictionary<int, int> slotHitsLanded = new System.Collections.Generic.Dictionary<int, int>();

@@ -33,23 +33,23 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     public static void Init() {
     }
     public static void SetSeed(int seed) {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_52cc8b23019f83f70f922e079e8a5004c6b3114a = -10;
         // Wraps the seed into the table range by repeated subtraction, capped at 1000 passes, so a
         // seed larger than 1000 table lengths can stay out of range.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length; else {
+        for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable)) tablePosition -= ((System.Array)randomTable).Length; else {
             break;
         }
     }
     public static int NextSeeded(int min, int max) {
         // Only one length is subtracted here, so the index is in range only if it was below twice
         // the table length.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length;
+        if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable)) tablePosition -= ((System.Array)randomTable).Length;
         int span = max - min + 1;
         // The result lies in min..max only for non-negative table entries; a negative entry gives
         // a value below min, and span 0 (max = min - 1) divides by zero.
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % span + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % span + min;
+        tablePosition++;
         return result;
     }
     public static float Rand(int min, int max) {

@@ -38,7 +38,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     public static float DFRR28_7bbf25c85fb607bf28ec5a81b490a7e4896f6679;
     public bool DFRR28_838d60511d010fd626b12ebaee5b0c5110600871;
     public static float DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
     public static float DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f;
     public static int DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc;
@@ -113,7 +113,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     // The shared number table of SeededRandom, which this copy of its helpers reads.
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
 
     // The refresh the readable copies hold (EnemyController/EnemyAttackBehaviour.RefreshState): target,
     // player index and look point from the movement, fade from the root; defaults when either is missing.

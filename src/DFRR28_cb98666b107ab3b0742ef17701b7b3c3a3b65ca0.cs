@@ -186,16 +186,16 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
     {
     }
 
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+    public static void SeedTable(int seed)
     {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_a02ef661ab0e634181fb951b5efea0c5a1e9ddd9 = 61.75f;
         // Subtracts the array length up to 1000 times to bring the index below it. A seed that is
         // still too large after that is left as it is.
         for (var attempt = 1; attempt <= 1000; attempt++)
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >=
-                ((System.Array) DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length)
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((System.Array) DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length;
+            if (tablePosition >=
+                ((System.Array) randomTable).Length)
+                tablePosition -= ((System.Array) randomTable).Length;
             else break;
     }
 }

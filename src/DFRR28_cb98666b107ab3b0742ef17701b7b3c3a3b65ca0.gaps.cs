@@ -18,11 +18,11 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0
     public float DFRR28_7e3678071b0f52fd866ecb30fd3b62a32ffcdffb;
     public static float DFRR28_89ab122a6ea018ce5266d6d81e8c709d634ff5d1;
     public static int DFRR28_90f1b6ef44c8b6f4f5753befc1bfe841d36c17ad;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public float DFRR28_9d266a435fd678a062182208718d2d37748f109a;
     public static float DFRR28_9dfd28c6b13e0c3d7254352d135b1a699b898f95;
     public static float DFRR28_a02ef661ab0e634181fb951b5efea0c5a1e9ddd9;
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public static float DFRR28_a82fe5a0a5b2ae2db3f617706a3ac47f00d0e697;
     public float DFRR28_c25266ef616b6d4e926c0a0622f8dc88ae482e60;
     public static float DFRR28_c82fba6c26e74ba77a91c881dde9b8f0bdd6b966;

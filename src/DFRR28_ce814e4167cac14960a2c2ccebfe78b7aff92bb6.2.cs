@@ -9,23 +9,23 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         DFRR28_dc6bddffd0d4211a19d2639eec3d10cad9f8317a = DFRR28_0b3040a80801b17b5b63f8260af5ed77c5961978 - DFRR28_2c84fbe05463a9c9f57080abbdd509cdfa8b252d;
     }
 
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
         // Wraps the shared table cursor once it passes the end, so successive calls cycle through
         // the preset table in order.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >=
-            Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))
+        if (tablePosition >=
+            Extensions.get_length(randomTable))
         {
-            DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba =
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba - DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+            tablePosition =
+                tablePosition - randomTable.Length;
         }
 
         // Inclusive range: min 2, max 5 gives range 4, so the table value 13 yields 13 % 4 + 2 =
         // 3. A negative table entry gives a result below min, since % keeps the sign.
         int range = max - min + 1;
-        int value = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range +
+        int value = randomTable[tablePosition] % range +
                 min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba + 1;
+        tablePosition = tablePosition + 1;
         return value;
     }
 

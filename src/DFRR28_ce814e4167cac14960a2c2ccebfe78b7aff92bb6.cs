@@ -128,13 +128,13 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()
     {
     }
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+    public static void SeedTable(int seed)
     {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_1683904c7e31cecedaf70fe38fb11d3531777cfd = -73.5F;
         // Brings the seed below the table length by repeated subtraction, at most 1000 times; a
         // seed under the length is kept as given.
-        for (int i = 1; i <= 1000; i++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else
+        for (int i = 1; i <= 1000; i++) if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length; else
             {
                 break;
             }

@@ -16,8 +16,8 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6
     public int DFRR28_62355813107d172a89f51b09e45973f2f8d7c362;
     public int DFRR28_74eea179e9a8810bbe258f03f0c474c9d22f6cb3;
     public EnemyMovement DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public GameObject[] DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f;
     public static int DFRR28_a819e30fd8dcc561c811d59ed7f1736ea53e4f6a;
     public int DFRR28_aca0742ce3123fbf9fab9ed59cd5825566a752ba;

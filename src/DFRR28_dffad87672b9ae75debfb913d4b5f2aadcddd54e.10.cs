@@ -69,11 +69,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 // yo picks the vehicle mix. If both percentages are below 63 it is 2, if both are
                 // below 79 it is a random pick between 1 and 2, and otherwise it is 1. The two yl
                 // checks below run afterwards and override this result.
-                if (!(ym >= 63) && !(yn >= 63)) yo = 2; else if (!(ym >= 79) && !(yn >= 79)) yo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 2); else yo = 1;
+                if (!(ym >= 63) && !(yn >= 63)) yo = 2; else if (!(ym >= 79) && !(yn >= 79)) yo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2); else yo = 1;
                 // A high yl takes precedence over the percentages. Above 50 the mix is random
                 // again, and above 55 it is always 2. These two lines must stay after line 56 or
                 // the override is lost.
-                if (yl > 50) yo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 2);
+                if (yl > 50) yo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
                 if (yl > 55) yo = 2;
                 WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
                 DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 131;
@@ -181,7 +181,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // Picks a random entry of zb and uses it as a key into the prefab
                             // table. The -1 shifts the random result down by one to form the
                             // index.
-                            zl = zb[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, zb.Length) - 1];
+                            zl = zb[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, zb.Length) - 1];
                             zm = WorldFlags.SpawnObject(WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
                             // When anchoring is wanted but no anchor exists yet, the first object
                             // placed successfully becomes the anchor, with 20 as the third value.
@@ -226,22 +226,22 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
                         ze = 1;
-                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                     else
                     {
                         aae = false;
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 180.75f;
                         ze = 1;
-                        for (;ze <= 205;ze++) WorldFlags.SpawnObject(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
+                        for (;ze <= 205;ze++) WorldFlags.SpawnObject(yk.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 80;ze++) WorldFlags.SpawnObject(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
+                        for (;ze <= 80;ze++) WorldFlags.SpawnObject(yk.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomDeathRowBodies.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
+                        for (;ze <= 35;ze++) WorldFlags.SpawnObject(yk.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomDeathRowMisc.Length - 1)], 1, false);
                         ze = 1;
-                        for (;ze <= 500;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        for (;ze <= 500;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // This area type turns off all four shared passes and relies only on its own
@@ -257,16 +257,16 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     aac = false;
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = -9;
                     ze = 1;
-                    for (;ze <= 15;ze++) zn = WorldFlags.SpawnObject(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
+                    for (;ze <= 15;ze++) zn = WorldFlags.SpawnObject(yk.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
                     yield return null;
                     ze = 1;
-                    for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
+                    for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomWastelandsVehicles.Length - 1)], 1, false);
                     ze = 1;
-                    for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
+                    for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomWastelandsMisc.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 60;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                    for (;ze <= 60;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                     ze = 1;
-                    for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
+                    for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomWastelandsDecals.Length - 1)], 0, false);
                 }
                 // This area type starts with all shared passes off. The first flag pair turns the
                 // body and misc passes back on. Otherwise the type chooses between a light decal
@@ -289,9 +289,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     else if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
                     {
                         ze = 1;
-                        for (;ze <= 30;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                        for (;ze <= 30;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                         ze = 1;
-                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                        for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                     }
                     else if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
@@ -301,11 +301,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         // then restores the state on line 254. This gives the same area
                         // coordinates the same big-object counts and cabin count, while later
                         // draws stay random. The draws must stay between the save and the restore.
-                        zo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-                        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(zz + aaa);
-                        zp = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(5, 15);
-                        zq = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(5, 10);
-                        zr = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 100);
+                        zo = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition;
+                        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(zz + aaa);
+                        zp = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(5, 15);
+                        zq = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(5, 10);
+                        zr = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 100);
                         // The cabin count depends on zr: below 70 gives 0 cabins, 70-79 gives 2,
                         // 80-89 gives 3 and 90 or more gives 6. The thresholds overwrite each
                         // other in order, so they must stay in ascending order.
@@ -325,10 +325,10 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             zs = 6;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = 31.75f;
                         }
-                        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(zo);
+                        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(zo);
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                         ze = 1;
-                        for (;ze <= zs;ze++) WorldFlags.SpawnObject(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsCabins.Length - 1)], 0, false);
+                        for (;ze <= zs;ze++) WorldFlags.SpawnObject(yk.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsCabins.Length - 1)], 0, false);
                         aaf.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                         DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                         yield return null;
@@ -340,125 +340,125 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)presetE;
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = (24 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 10;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 10;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 0.75f;
                             ze = 1;
-                            for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
+                            for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 25;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 25;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 40;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
+                            for (;ze <= 40;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 61.5f;
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = 6.75f;
                             ze = 1;
-                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = -43;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
                         }
                         else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
                         {
                             ze = 1;
-                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
+                            for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
-                            for (;ze <= 150;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
+                            for (;ze <= 150;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetF;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
+                            for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsToxicDecals.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
                         }
                         else
                         {
                             ze = 1;
-                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
+                            for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (7 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)presetG;
                             ze = 1;
-                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
+                            for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
                             DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -54;
                             ze = 1;
-                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+                            for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestFallenTrees.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
+                            for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestVegetation.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                            for (;ze <= 250;ze++) WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+                            for (;ze <= 50;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestSmallRocks.Length - 1)], 0, false);
                             ze = 1;
-                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+                            for (;ze <= 7;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
                     }
                 }
@@ -490,7 +490,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     {
                         // Yields a frame on roughly one iteration in fifty, which spreads the long
                         // loop without a fixed batch size.
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
                         {
                             yield return null;
                         }
@@ -502,52 +502,52 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         // using the crashed set instead.
                         if (yo == 1)
                         {
-                            zw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 100);
+                            zw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
                             if (zw > 5)
                             {
                                 zv = yk.randomVehiclesSuburban;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesSuburbanCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesSuburbanCrashed;
                             }
                             else
                             {
                                 zv = yk.randomVehiclesServices;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesServicesCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesServicesCrashed;
                             }
                         }
                         else
                         {
-                            zw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 100);
+                            zw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
                             if (zw > 50)
                             {
                                 zv = yk.randomVehiclesSuburban;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesSuburbanCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesSuburbanCrashed;
                             }
                             else if (zw > 20)
                             {
                                 zv = yk.randomVehiclesUrban;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesUrbanCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesUrbanCrashed;
                             }
                             else if (zw > 3)
                             {
                                 zv = yk.randomVehiclesServices;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesServicesCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesServicesCrashed;
                             }
                             else
                             {
                                 zv = yk.randomVehiclesMilitary;
-                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
+                                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
                             }
                         }
                         // When yl is 37 or more, a random draw can replace whatever set was chosen
                         // with the military set. This check runs after the mix choice, so its
                         // result wins.
-                        if (yl >= 37 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 3) == 1)
+                        if (yl >= 37 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 3) == 1)
                         {
                             zv = yk.randomVehiclesMilitary;
-                            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
+                            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1) zv = yk.randomVehiclesMilitaryCrashed;
                         }
                         // zv is read as a UnityScript array, hence the lowercase length.
-                        zx = WorldFlags.SpawnObject(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, zv.length - 1)] as GameObject, 1, false);
+                        zx = WorldFlags.SpawnObject(zv[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, zv.length - 1)] as GameObject, 1, false);
                     }
                 }
                 zy = 0;
@@ -562,11 +562,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetH;
                     for (ze = 1; ze <= zy; ze++)
                     {
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.SpawnObject(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMisc.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomMisc.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aae))
@@ -578,11 +578,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)presetI;
                     for (ze = 1; ze <= zy; ze++)
                     {
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.SpawnObject(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomMiscInterior.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomMiscInterior.Length - 1)], 0, false);
                     }
                 }
                 if (RuntimeServices.ToBool(aad))
@@ -595,11 +595,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a);
                     for (ze = 1; ze <= zy; ze++)
                     {
-                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1)
+                        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
                         {
                             yield return null;
                         }
-                        zx = WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, yk.randomBodies.Length - 1)], 0, false);
+                        zx = WorldFlags.SpawnObject(yk.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, yk.randomBodies.Length - 1)], 0, false);
                     }
                 }
                 // A final frame is yielded after all passes have run.

@@ -28,7 +28,7 @@ using UnityEngine;
                 // value. An empty mats array skips the loop entirely.
                 for (; i < mats.Length; i++) for (;;)
                 {
-                    DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, mats.Length - 1);
+                    DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, mats.Length - 1);
                     DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int)(73.25f + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
                     // Only the first unused draw is kept, which guarantees no two slots share a
                     // material.
@@ -114,13 +114,13 @@ using UnityEngine;
         /// </summary>
         internal static void RandomizeMaterials(object renderers, Material[] mats, object chance)
         {
-            for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, RuntimeServices.UnboxInt32(chance)) == 1)
+            for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, RuntimeServices.UnboxInt32(chance)) == 1)
                 {
                     int index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
                     // The new material is drawn freely from the whole list and can equal the
                     // current one, so unlike the shuffle this can repeat materials and can leave a
                     // renderer unchanged.
-                    if (index > -1) RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, mats.Length - 1)]);
+                    if (index > -1) RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, mats.Length - 1)]);
                 }
         }
 

@@ -165,7 +165,7 @@ float fillerL = 65.0f;
 								// 0.03, 26.36634).
 								if (tf == 0 && tg == 0) {
 									tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
-									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
+									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
 									DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 = (int) (80.75f + DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
 									to = new Vector3(64.8486f, (float) (0), 136.0201f);
 									DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int) (fillerC);
@@ -192,7 +192,7 @@ float fillerL = 65.0f;
 								}
 								if (tf == 1 && tg == 0) {
 									tm = new Vector3(47.61055f + tb.x, 0.03f, 21.36634f + tb.z);
-									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
+									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
 									DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = -5.0f;
 									to = new Vector3(136.7946f, (float) (0), 136.0201f);
 									DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = fillerI - DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
@@ -215,7 +215,7 @@ float fillerL = 65.0f;
 								}
 								if (tf == 0 && tg == 1) {
 									tm = new Vector3(-24.5f + tb.x, 0.03f, -50.63365f + tb.z);
-									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
+									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
 									DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int) (DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 - DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b);
 									to = new Vector3(64.8486f, (float) (0), 63.9866f);
 									DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int) (fillerG);
@@ -238,7 +238,7 @@ float fillerL = 65.0f;
 								}
 								if (tf == 1 && tg == 1) {
 									tm = new Vector3(47.61055f + tb.x, 0.03f, -50.63494f + tb.z);
-									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
+									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
 									DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 63;
 									tn = 180;
 									DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (fillerI);
@@ -267,7 +267,7 @@ float fillerL = 65.0f;
 								if (tj == 4) {
 									tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 									DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 + DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
-									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
+									tn = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
 									DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int) (fillerK);
 									to = new Vector3(100.6f, (float) (0), 100.1f);
 									DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (fillerL);

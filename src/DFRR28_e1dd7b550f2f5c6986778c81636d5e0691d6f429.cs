@@ -11,9 +11,9 @@ using UnityEngine;
 public partial class DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
 {
 	/// <summary>The number table: 1000 fixed non-negative entries (Park-Miller sequence from 1).</summary>
-	public static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 = BuildTable(1000);
+	public static int[] randomTable = BuildTable(1000);
 	/// <summary>Read position in the table; the seed.</summary>
-	public static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static int tablePosition;
 
 	static int[] BuildTable(int length)
 	{
@@ -29,36 +29,36 @@ public partial class DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
 
 	public static int seed
 	{
-		get { return DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; }
-		set { DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(value); }
+		get { return tablePosition; }
+		set { SeedTable(value); }
 	}
 
 	/// <summary>
 	/// Sets the read position, folding the seed into the table by subtracting its length, at most
 	/// 1000 times.
 	/// </summary>
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+	public static void SeedTable(int seed)
 	{
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+		tablePosition = seed;
 		for (int i = 1; i <= 1000; i++)
-			if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+			if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
 			else break;
 	}
-	public static void SetSeed(int seed) { DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(seed); }
-	public static void Seed(int seed) { DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(seed); }
+	public static void SetSeed(int seed) { SeedTable(seed); }
+	public static void Seed(int seed) { SeedTable(seed); }
 
 	/// <summary>
 	/// The next table entry mapped into [min, max], both ends included; the cursor then moves on.
 	/// </summary>
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+	public static int NextTableRandom(int min, int max)
 	{
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
 		int range = max - min + 1;
-		int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		int result = randomTable[tablePosition] % range + min;
+		tablePosition++;
 		return result;
 	}
-	public static int Range(int min, int max) { return DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(min, max); }
+	public static int Range(int min, int max) { return NextTableRandom(min, max); }
 	// With one value, Range is the name a readable attack copy (Monster_FireKraken) gives the value protector's encode.
 	public static float Range(float value) { return SecureValue.Protect(value); }
 

@@ -146,13 +146,13 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
     /// Sets the read position in the number table, folding the seed into range by repeated
     /// subtraction. With a length of 100, seed 250 goes to 150 and then to 50.
     /// </summary>
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed){
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+    public static void SeedTable(int seed){
+		tablePosition = seed;
 		DFRR28_346de67997d8ef1a9627de18402161d41252015f = 21.5f - DFRR28_5c73f70eef683721277f82da182585137fe2280c;
 		// The loop is capped at 1000 subtractions. A seed of 1001 lengths or more stays out of
 		// range. Negative seeds are never adjusted. On an empty table, 0 is subtracted every pass,
 		// so the seed is left unchanged.
-		for ( int i = 1; i <= 1000; i++)if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length);
+		for ( int i = 1; i <= 1000; i++)if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable))tablePosition -= (randomTable.Length);
 		else{
 			break;
 		}
@@ -174,22 +174,22 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
     /// Returns the next table entry mapped into [min, max], both ends included. This repeats
     /// exactly for the same seed.
     /// </summary>
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
 
 		
 		// A single subtraction is enough here, because the position only ever grows by 1 per call
 		// after the seed has been folded into range.
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length);		
+		if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable))tablePosition -= (randomTable.Length);		
 		// Adding 1 makes max reachable.
 		int variation = max - min + 1 ;
 		// For example, with min 1, max 6 and entry 17: 17 % 6 = 5, plus 1 gives 6. C# % keeps the
 		// sign of the entry, so a negative entry can give a result below min. When max == min - 1
 		// the divisor is 0, which throws DivideByZeroException.
-		int result = (DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % variation) + min ;
+		int result = (randomTable[tablePosition] % variation) + min ;
 		// Advance only after reading, so the first draw after seeding uses the seeded entry
 		// itself.
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba += 1;
+		tablePosition += 1;
 		return result ;
 	}
     #endregion random_custom

@@ -27,7 +27,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public static float DFRR28_7b49bcf715be8e8f39ddeef2371734d6337ce171;
     public bool DFRR28_838d60511d010fd626b12ebaee5b0c5110600871;
     public static float DFRR28_88d043bf6874d83b04bd709313f2d8a436555ff9;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public static float DFRR28_993d3b4544a551384733306a65d089abe1f9e801;
     public bool DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;
@@ -64,7 +64,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public GameObject snowScreamCurrent;
     public GameObject snowScreamStart;
 
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
 
     // The refresh the melee attack EnemyMelee has: target, player index and look point from the
     // movement, fade from the root; defaults when either is missing.

@@ -16,8 +16,8 @@ public partial class DelayedExplosion
     public static int DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
     public static int DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd;
     public static int DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public static float DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb;
     public static int DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f;
     public static float DFRR28_bd8290ea98031fef983d28cff712b73e583f2530;

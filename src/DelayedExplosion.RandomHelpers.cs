@@ -9,29 +9,29 @@ public partial class DelayedExplosion : MonoBehaviour
     {
     }
 
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+    public static void SeedTable(int seed)
     {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_e2f96bcf69e01588dde4f4a4701747858aeb7033 = DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8 + DFRR28_4a19ccb0759465234e2cec186a4abd8480085425;
         // Reduce the seed by whole table lengths until it indexes the table; 1000 passes bound the
         // loop, so a seed above 1000 table lengths stays out of range.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
             else
             {
                 break;
             }
     }
 
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
         // Wraps by one table length only, so the index must be at most twice the table length
         // here.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
         int span = max - min + 1;
         // Example: table value 17, min 3, max 7 gives span 5 and result 17 % 5 + 3 = 5; a negative
         // table value can fall below min.
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % span + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % span + min;
+        tablePosition++;
         return result;
     }
 

@@ -34,11 +34,11 @@ public partial class EnemyMelee
     public static float DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3;
     public float DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45;
     public static float DFRR28_918218140691b8fb7007b42f5c6b13109673cb88;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public static float DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0;
     public float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
     public bool DFRR28_9bd441be36063c07b7cd65076df67bfac7073343;
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public bool DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;
     public int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
     public static float DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;

@@ -53,31 +53,31 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 	{
 	}
 
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
+	public static void SeedTable(int seed)
 	{
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+		tablePosition = seed;
 		DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (int)(DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef + DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3);
 		// Reduces the stored seed by the table length until it indexes inside the table, so a seed
 		// of 2.5 times the length ends at half the length. The loop stops after 1000 passes, so a
 		// very large seed can stay out of range.
 		for (int attempt = 1; attempt <= 1000; attempt++)
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		if (tablePosition >= Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
 		else
 		{
 			break;
 		}
 	}
 
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+	public static int NextTableRandom(int min, int max)
 	{
 		// Wraps the position back into the table once it runs past the end, so successive calls
 		// cycle through the table.
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+		if (tablePosition >= Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
 		int range = max - min + 1;
 		// With min 3 and max 5 the range is 3, so a table entry of 10 gives 10 % 3 + 3 = 4. A max
 		// below min makes the range zero or negative.
-		int result = (int)(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min);
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		int result = (int)(randomTable[tablePosition] % range + min);
+		tablePosition++;
 		return result;
 	}
 

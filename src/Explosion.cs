@@ -75,8 +75,8 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     public UnityScript.Lang.Array hitTargets;
     public UnityScript.Lang.Array hitFlags;
     // The seeded draw position and table, shared with SeededRandom (SetColorIndex seeds it).
-    static int[] colors => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
-    static int colorIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int[] colors => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int colorIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
 
     /// <summary>The blast's volume by the main player's distance: the barricade store's proximity weight.</summary>
     private static class SoundManager

@@ -345,8 +345,8 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // below come out the same on every run of this scene. Line 349 puts the
                         // saved state back, and other code that draws random numbers must not run
                         // in between.
-                        buf = SeededRandom.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-                        SeededRandom.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(1234);
+                        buf = SeededRandom.tablePosition;
+                        SeededRandom.SeedTable(1234);
                         // bug is the density multiplier from a stored string. A value of -1 is
                         // read as 1 (no extras), and any other negative value is clamped to 0.
                         bug = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fa3a4cb9e647ada1e8c70ee9d0ec0cf765cba59bf()));
@@ -381,7 +381,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // The upper bound is Count - 1. Whether that bound is inclusive
                             // depends on SeededRandom, so changing it shifts the picks and ends
                             // the determinism across runs.
-                            bui = SeededRandom.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0, btp.Count - 1);
+                            bui = SeededRandom.NextTableRandom(0, btp.Count - 1);
                             // A spare already destroyed is just removed and does not count toward
                             // buh.
                             if ((UnityEngine.Object)(btp[bui]) == (UnityEngine.Object)(null))
@@ -432,7 +432,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 93.5F;
                             }
                         }
-                        SeededRandom.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(buf);
+                        SeededRandom.SeedTable(buf);
                         DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 81.25F;
                         bun = 0;
                         // Whatever spares were not picked are destroyed. The boolean cast skips

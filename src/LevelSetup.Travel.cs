@@ -6,7 +6,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
         // the loop bound is read again on every pass.
         for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", index, 
                     UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
-            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
             {
                 // The lookup goes by the renderer's current sharedMaterial. Only renderers that
                 // already use one of mats are swapped, and a result of -1 or below leaves the
@@ -14,7 +14,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 int materialIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, 
                                 UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial"));
                 if (materialIndex > -1)
-                    Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial", (object) mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(0,
+                    Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial", (object) mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,
                                         mats.Length - 1)]);
             }
     }

@@ -207,14 +207,14 @@ public partial class MeleeHitBox : MonoBehaviour
 	/// The seed is brought into table range by subtracting the table length, at most 1000 times.
 	/// For example, seed 25 with length 10 becomes 5. A negative seed is left unchanged.
 	/// </summary>
-	public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0 (int seed)
+	public static void SeedTable (int seed)
 	{
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+		tablePosition = seed;
 		DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6 = 11.75f;
 		for( int i = 1; i <= 1000 ; i++ )
 		{
-			if( DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190. Length )
-				DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190. Length;
+			if( tablePosition >= randomTable. Length )
+				tablePosition -= randomTable. Length;
 			else
 				break;
 		}
@@ -252,15 +252,15 @@ public partial class MeleeHitBox : MonoBehaviour
 	/// A negative table value gives a result below min. If max is min - 1, the range is 0 and the
 	/// modulo throws DivideByZeroException.
 	/// </summary>
-	public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5 (int min, int max)
+	public static int NextTableRandom (int min, int max)
 	{
 		// Only one table length is subtracted here, so the position must already be less than
 		// twice the length.
-		if( DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190. Length )
-			DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190. Length;
+		if( tablePosition >= randomTable. Length )
+			tablePosition -= randomTable. Length;
 		int range = max - min + 1;
-		int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 [ DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba ] % range + min;
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		int result = randomTable [ tablePosition ] % range + min;
+		tablePosition++;
 		return result;
 	}
 	private static void DFRR28_ef6765938a6aa6af4ab9bf9c625e7fbcde678d36 (object first, object second, object third, object fourth, object fifth)

@@ -43,9 +43,9 @@ public partial class MeleeHitBox
     public static float DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
     public static float DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59;
     public float DFRR28_90392e8daa4efd464207b83ed93bb83e8871505d;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public static float DFRR28_98e2e6dbc6096804c807e2628b9a558308504110;
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public float DFRR28_a924041f4be4ce12f019098c0758b5e2d8e82f4c;
     public static float DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6;
     public static float DFRR28_adbe1c06e9c6c21a09645af907c3f77d6a96deaf;

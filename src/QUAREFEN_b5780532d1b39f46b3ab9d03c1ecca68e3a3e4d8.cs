@@ -125,9 +125,9 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
     /// table lengths, with at most 1000 subtractions. Example: with a 100-entry table, seed 250
     /// starts at 50. A negative seed is left as is.
     /// </summary>
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed)
-    {DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 13 + DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75;
-    for (int attempt = 1; attempt <= 1000; attempt ++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else
+    public static void SeedTable(int seed)
+    {tablePosition = seed;DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 13 + DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75;
+    for (int attempt = 1; attempt <= 1000; attempt ++) if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable)) tablePosition -= randomTable.Length; else
     {break;}}
     private static void DFRR28_2b5217ec691d09b12b2ec1cd2b87f0c4a6eedf46(object unused1, object unused2, object unused3, object unused4, object unused5)
     {
@@ -150,18 +150,18 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBehav
     /// Draws the next value from the seeded table and advances the shared index. Every caller
     /// shares one position in the sequence, so an extra call anywhere shifts all later results.
     /// </summary>
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max)
+    public static int NextTableRandom(int min, int max)
     {
         // This wraps the index only once, before the read, so an index that the previous call
         // advanced to the table length goes back to 0. The same seed therefore replays the same
         // sequence of entries.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;int range = max - min + 1;
+        if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable))
+        tablePosition -= randomTable.Length;int range = max - min + 1;
         // The remainder keeps the sign of the table entry, so results stay within min..max only
         // for non-negative entries. Example: min 2, max 5 gives range 4, and an entry of 13 yields
         // 13 % 4 + 2 = 3. When max is exactly min - 1, range is zero and the modulo throws.
-        int result= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba ++;
+        int result= randomTable[tablePosition] % range + min;
+        tablePosition ++;
         return result;
     }
     private static void DFRR28_bee6c37044df9b4fa62465828d963576dd4ac78d(object unused1, object unused2, object unused3, object unused4, object unused5)

@@ -42,8 +42,8 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     static float DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
     static float DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612;
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
 
 
     /// <summary>
@@ -175,14 +175,14 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// 250 becomes 150, then 50. At most 1000 reductions are made, so a seed beyond 1000 table
     /// lengths stays out of range.
     /// </summary>
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed){
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+    public static void SeedTable(int seed){
+        tablePosition = seed;
         DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246 = 11 - DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
         for (int index = 1; index <= 1000; index++) {
             // The loop breaks as soon as the position is inside the table. A seed already in range
             // is kept unchanged.
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) {
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((System.Array) DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length;
+            if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable)) {
+                tablePosition -= ((System.Array) randomTable).Length;
             }
             else {
                 break;
@@ -199,21 +199,21 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// Returns the next table value mapped into min..max inclusive, then advances the position.
     /// With the same seed, the same sequence of calls gives the same results.
     /// </summary>
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max){
+    public static int NextTableRandom(int min, int max){
         // Only one table length is subtracted here, so this wraps a position that has run at most
         // one length past the end. That is the case after the increment below reaches the end.
-        if(DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) {
-            DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= ((System.Array) DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190).Length;
+        if(tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable)) {
+            tablePosition -= ((System.Array) randomTable).Length;
         }
         // Inclusive width of the range. For min 3 and max 5 it is 3. If max < min, size is zero or
         // negative, and zero causes a division error in the modulo.
         int size = max - min + 1;
         // Example: table entry 10 with min 3 and max 5 gives 10 % 3 + 3 = 4. Spread is even only
         // when the table values cover the sizes evenly.
-        int index = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % size + min;
+        int index = randomTable[tablePosition] % size + min;
         // The advance happens after the read, so the first call after seeding uses the seeded
         // position itself.
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        tablePosition++;
         return index;
     }
     private static void DFRR28_40581a6d76a1ba3d84e18afd07faef5b6865bc22(object first, object second, object third, object fourth, object fifth){

@@ -40,12 +40,12 @@ public partial class SpawnRules
     public static int DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 { get => Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099; set => Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = value; }
     public static int DFRR28_8fa2d8f23e131c4ab38f00922ea35f3b6b58a273;
     public static bool[] DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23 => Difficulty.DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23;
-    public static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+    public static int tablePosition;
     public static int DFRR28_92fcc7ccd904719451e0c98045d0548f24daabfb;
     public static int[] DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8 => Difficulty.DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8;
     public static float DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a;
     public static float DFRR28_97c009ad33982e2c6da6ec7f7789e5b09573a4e2;
-    public static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    public static int[] randomTable;
     public static int DFRR28_a940ee3511f3ea13a1c653f7e3412850424670d6;
     public static int[] DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37 => Difficulty.DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37;
     public static float DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e;

@@ -122,13 +122,13 @@ public partial class SpawnRules : MonoBehaviour {
     /// length only once more. A negative seed is never raised into range, so callers must pass zero
     /// or more.
     /// </summary>
-    public static void DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(int seed) {
+    public static void SeedTable(int seed) {
         var value = 61.5f;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_458bdbe383ab21e56d4e0e1b3feca1c238bbfe08 = (int)value;
         for (var i = 1; i <= 1000; i++)
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length)
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+            if (tablePosition >= randomTable.Length)
+                tablePosition -= randomTable.Length;
             else
                 break;
     }
@@ -163,22 +163,22 @@ public partial class SpawnRules : MonoBehaviour {
     /// For example, with min 3, max 7 and a table entry of 17, the range is 5 and 17 % 5 + 3 gives
     /// 5. The same seed always gives the same sequence.
     /// </summary>
-    public static int DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(int min, int max) {
+    public static int NextTableRandom(int min, int max) {
         // Wraps the position back by one table length only. This is enough after each single-step
         // increment, provided the seed call left it in range.
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length)
-            DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= randomTable.Length)
+            tablePosition -= randomTable.Length;
 
         // If min is greater than max, the range is zero or less. A range of zero throws
         // DivideByZeroException. A negative entry gives a negative remainder in C#, so the result
         // can fall below min.
         var range = max - min + 1;
         var result =
-            DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] %
+            randomTable[tablePosition] %
             range + min;
         // Advances after the read, so each call uses the next entry and consecutive calls do not
         // repeat.
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        tablePosition++;
         return result;
     }
 

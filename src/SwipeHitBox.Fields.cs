@@ -32,13 +32,13 @@ public partial class SwipeHitBox
     public static int DFRR28_876cfd0e09686bd8017d99624640793a27a27413;
     public float elementalMultiplier;
     public float DFRR28_90715d92bebf8a82e3a331d8cc1ce8b16c44604f;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
     public static float DFRR28_96c80552180cb3a8bab4d902c0c1da047565756e;
     public static int DFRR28_9777561450f6b4f54285254bdf2b2bd4c6e71cad;
     public static float DFRR28_993ad995d31071c0bf43614c64ea1c625efa32d7;
     public static int DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
     public static float DFRR28_9e3025d0bc21036bbbb12757ebb7534868ea6db5;
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public float DFRR28_a6861a3eb669b21d61f382c411b383c936e5953d;
     public float baseDamage;
     public static float DFRR28_b1e574de62a9147dccced530a0818fa1f490e1f4;

@@ -2,12 +2,12 @@ public partial class SwipeHitBox : UnityEngine.MonoBehaviour {
     public static void Init() {
     }
     public static void SetSeed(int seed) {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = 68f;
         // Wraps a seed larger than the table back into range by repeated subtraction, stopping
         // after 1000 passes.
         for (int attempt = 1; attempt <= 1000; attempt++) {
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+            if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
             else break;
         }
     }
@@ -18,10 +18,10 @@ public partial class SwipeHitBox : UnityEngine.MonoBehaviour {
     /// max 5 gives 17 % 4 + 2 = 3. A negative entry can give a result below min.
     /// </summary>
     public static int SeededRange(int min, int max) {
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
         int span = max - min + 1;
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % span + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % span + min;
+        tablePosition++;
         return result;
     }
     public static float Rand(int min, int max) {

@@ -16,29 +16,29 @@ using Boo.Lang.Runtime;
 		{
 		}
 		
-		public static void  DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0 (int seed)
+		public static void  SeedTable (int seed)
 		{
-			DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+			tablePosition = seed;
 			DFRR28_d8a28f7d806902812559800a4632e6a47ef2efe0 = -34;
 			// Subtracts the table length until the seed falls inside the table, giving up after
 			// 1000 passes; a negative seed is left as is.
-			for (int attempt = 1; attempt <= 1000; attempt++) if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length; else
+			for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= Extensions.get_length(randomTable)) tablePosition -= randomTable.Length; else
 				{
 					break;
 				}
 		}
 		
-		public static int  DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5 (int min, int max)
+		public static int  NextTableRandom (int min, int max)
 		{
 			// Wraps the read position back into the table once, so a single call never indexes
 			// past its end.
-			if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190)) DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+			if (tablePosition >= Extensions.get_length(randomTable)) tablePosition -= randomTable.Length;
 			int range = max - min + 1;
 			// Modulo by range maps the table entry into min..max, e.g. entry 17 with min 2, max 5
 			// gives range 4 and 17 % 4 + 2 = 3. A negative entry or a range of zero would break
 			// this.
-			int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-			DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+			int result = randomTable[tablePosition] % range + min;
+			tablePosition++;
 			return result;
 		}
 		

@@ -27,8 +27,8 @@ public partial class WeaponHitBox
     public static float DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1;
     public static int DFRR28_87dfed3586207d58ec92c8368091f55ebe87a432;
     public float elementalMultiplier;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
     public static float DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
     public static float DFRR28_af185a621930d07eac83a70cd99df51960a06b20;
     public float baseDamage;

@@ -390,11 +390,11 @@ public partial class WeaponHitBox : MonoBehaviour
     /// </summary>
     public static void SetSeed(int seed)
     {
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = seed;
+        tablePosition = seed;
         DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1 = (int)(DFRR28_630e6e060e3c94e571589bc4b73f03841407715b - DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580);
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))
-                DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+            if (tablePosition >= Extensions.get_length(randomTable))
+                tablePosition -= randomTable.Length;
             else
             {
                 break;
@@ -429,12 +429,12 @@ public partial class WeaponHitBox : MonoBehaviour
     /// </summary>
     public static int SeededRange(int min, int max)
     {
-        if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= Extensions.get_length(DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))
-            DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+        if (tablePosition >= Extensions.get_length(randomTable))
+            tablePosition -= randomTable.Length;
         int range = max - min + 1;
         // Example: table value 17, min 1, max 6 gives range 6, so 17 % 6 + 1 = 6.
-        int result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-        DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+        int result = randomTable[tablePosition] % range + min;
+        tablePosition++;
         return result;
     }
 

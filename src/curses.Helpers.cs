@@ -29,8 +29,8 @@ public partial class curses
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
     static OverlayCapture overlayCapture = new OverlayCapture();
 
-    static int[] validPositionPerArmAngle { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190; } }
-    static int startIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int[] validPositionPerArmAngle { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable; } }
+    static int startIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
 
     static float totalLifePointsToLose, collidersIHit, transportMult, maxLifePointsMinusLifePoints, intervalForSwarm, lifePointsToGain;
     static float specialPosition, maxLifePoints, rotatedAngle, limboNextAllow, limboStartingCorrup, possessedLostBits, possessedStartingCorrup;

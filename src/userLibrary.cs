@@ -5,8 +5,8 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 {
     // Scratch fields of the filler routines (declared nowhere else).
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190 => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190;
-    static int DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = value; } }
+    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
 
     static float DFRR28_1e52720cecd2d824892be65e666651ccf701ed82;
     static int DFRR28_24695638d9b7ac4c0bda7eb1648a34e33ac4b743;
@@ -25,14 +25,14 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 	{
 		// Wraps the position back into the table before it is read, so the sequence repeats once
 		// every entry is used.
-		if (DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba >= UnityScript.Lang.Extensions.get_length((System.Array)DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190))
+		if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable))
 		{
-			DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba -= DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190.Length;
+			tablePosition -= randomTable.Length;
 		}
 
 		var range = max - min + 1;
-		var result = DFRR28_a0beefb2667c0d9d8b765777d281bb4022449190[DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba] % range + min;
-		DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba++;
+		var result = randomTable[tablePosition] % range + min;
+		tablePosition++;
 		return result;
 	}
 

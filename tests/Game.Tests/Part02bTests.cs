@@ -136,11 +136,11 @@ public class Part02bTests
         Reset();
         DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SetSeed(25);
         var first = new List<int>();
-        for (int i = 0; i < 20; i++) first.Add(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_fbcff246af071f94aea3d4594079590193fb1eb5(1, 6));
+        for (int i = 0; i < 20; i++) first.Add(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 6));
         Assert.All(first, v => Assert.InRange(v, 1, 6));
         Assert.Contains(6, first);
 
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(1025);
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(1025);
         for (int i = 0; i < 20; i++) Assert.Equal(first[i], DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.

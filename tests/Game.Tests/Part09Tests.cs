@@ -67,7 +67,7 @@ public class Part09Tests
     {
         PlayerLoop.Reset();
         // The seeded table's place as a new process has it (the type pick draws from it; earlier runs move it).
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = 0;
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
@@ -115,7 +115,7 @@ public class Part09Tests
     public void RushRollReadsTheAccountsLevel()
     {
         PlayerLoop.Reset();
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_91fa6572f4ba019897a15e858831e6a65f2b90ba = 0;
+        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
         foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))

@@ -211,7 +211,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     {
                         // Local +Z of the nozzle converted to world space, so the push follows the
                         // barrel's facing.
-                        shotDirection = shooter.gNozz.transform.TransformDirection(new UnityEngine.Vector3(((float)(0)), ((float)(0)), ((float)(1))));
+                        shotDirection = shooter.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                         // The fixed magnitude 26000 is applied along that direction, and only if
                         // the ragdoll component exists.
                         if((bool)(spawnedBody))spawnedBody.AddRagdollForce(shotDirection,26000f);
@@ -233,7 +233,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
                 NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = (float)(124.75f);
+                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 124.75f;
                 // Any nonzero playerNum ends here with no waits. Only playerNum 0 goes on to the
                 // timed steps.
                 if(owner.playerNum != 0)
@@ -244,7 +244,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     return Finish();
                 }
                 // Wait 3 s, then resume in state 2.
-                return Yield(2, new UnityEngine.WaitForSeconds(((float)(3))));
+                return Yield(2, new UnityEngine.WaitForSeconds(3f));
             }
             private bool ResumeAfterFirstWait()
             {

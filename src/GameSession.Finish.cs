@@ -142,7 +142,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // which is false for destroyed objects too. If either is missing, the mass step is
             // skipped but the level is still recorded as finished.
             if ((((bool) (player))) && (((bool) (player.GetComponent<UnityEngine.Rigidbody>()))))
-                player.GetComponent<UnityEngine.Rigidbody>().mass = ((float) (99999));
+                player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;
             UnlockCursor();
             DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 86 + DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
             // The outcome is signalled only when this static flag on the other class is false. The
@@ -192,7 +192,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
             if ((((bool) (player))) && (((bool) (player.GetComponent<UnityEngine.Rigidbody>()))))
-                player.GetComponent<UnityEngine.Rigidbody>().mass = ((float) (99999));
+                player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;
             UnlockCursor();
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 86.25f + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)

@@ -10,13 +10,13 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		{
 			DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (61) - DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
 			DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)(DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 - DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd);
-			DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c = (int)((float)(63.5) - DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd);
+			DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c = (int)(63.5f - DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd);
 		}
 
 		DFRR28_a91893e7b29499b4b848c035414f549da695d92c = (8);
 		DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (-8);
 		DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = (DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8) - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
-		DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = (float)((float)(78.75) - DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a);
+		DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = (float)(78.75f - DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a);
 
 		if (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c >= DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b)
 		{
@@ -24,17 +24,17 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (87) + DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351;
 		}
 
-		DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = (float)(53.25);
+		DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 53.25f;
 
-		if (DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f == (float)(14.25))
+		if (DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f == 14.25f)
 		{
 			DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(seed);
-			DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)((float)(71.25) + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
+			DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)(71.25f + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
 		}
 
 		if (DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 < DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2) return; 
 
-		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = (float)(-36.75);
+		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = -36.75f;
 	}
 
 	/// <summary>
@@ -49,8 +49,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		float valueB = 2.75f;
 		float valueC = 143f;
 		float valueD = 116.5f;
-		DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = (int)(1);
-		DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(-73);
+		DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = 1;
+		DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = -73;
 		int missingCount = 0;
 		string entry = (string.Empty) as string;
 		string levelState = (string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eb91bdbd63025e876ca9202939d5419efa8cf8cdf());
@@ -73,7 +73,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// runs.
 		if (levelState == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee7c06d7bfb173a2ac9c898c9fc8083a57b204acf())
 		{
-			DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = (int)(0);
+			DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = 0;
 		}
 
 		int required;
@@ -129,7 +129,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 
 			// The flag is cleared once the summed shortfalls use up the extra amount. Continuing
 			// the example, a second shortfall of 100 leaves -50, and the flag becomes 0.
-			if (extraCount < 1) DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = (int)(0);
+			if (extraCount < 1) DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = 0;
 		}
 
 		// Empty score slots are counted on every level, after the special-level check.
@@ -143,7 +143,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			if (entry == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)entry, (object)(-1)))
 			{
 				missingCount++;
-				DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = (int)(13);
+				DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 13;
 			}
 		}
 
@@ -152,27 +152,27 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			for (slot = 1; slot <= chestCount; slot++)
 			{
 				entry = (string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
-				DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (float)(46.25);
+				DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 46.25f;
 
 				// A chest slot counts as empty when its entry is the empty string or equals the
 				// looked-up marker value.
 				if (entry == string.Empty || entry == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 				{
 					missingCount++;
-					DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)(-32);
+					DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = -32;
 				}
 			}
 		}
 
 		DFRR28_d55be47525eda4fbff38abf00993a2961265efe5 = (int)(missingCount);
-		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)(30f);
+		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 30f;
 		DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507 = missingCount.ToString();
 		DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)((3) + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
 		// The total is the parsed score slot count plus the clamped chest count, truncated to int.
 		// With 6 score slots and 2 chests, the total is 8. Chest slots are included here even when
 		// the colour index skipped counting them.
 		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
-		DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = (int)(71);
+		DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 71;
 		DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73.ToString();
 		DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0);
 
@@ -182,7 +182,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			// This is the share of slots that are empty, not of slots that are filled. Float
 			// division and then the int cast truncate the result, so 3 empty of 8 gives 37.5 and
 			// is stored as 37.
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * (float)(100f));
+			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * 100f);
 		}
 		else
 		{
@@ -206,7 +206,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		float valueB = 19.25f;
 		int missingCount = 0;
 		string entry = (string.Empty) as string;
-		int slot = (int)(1);
+		int slot = 1;
 
 		for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
 		{
@@ -216,7 +216,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			if (entry == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)entry, (object)(-1)))
 			{
 				missingCount++;
-				DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)((float)(85.75) + DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677);
+				DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)(85.75f + DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677);
 			}
 		}
 
@@ -241,13 +241,13 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				if (entry == string.Empty || entry == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 				{
 					missingCount++;
-					DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)(2);
+					DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = 2;
 				}
 			}
 		}
 
 		DFRR28_d55be47525eda4fbff38abf00993a2961265efe5 = (int)(missingCount);
-		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = (float)(109.75);
+		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 109.75f;
 		DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507 = missingCount.ToString();
 		DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)((43) + DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2);
 		// The slot total is formed the same way as in the method above, so both leave the
@@ -261,7 +261,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// is stored as 33.
 		if (DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 > 0)
 		{
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * (float)(100f));
+			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * 100f);
 		}
 		else
 		{
@@ -281,9 +281,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		float valueD = -24.25f;
 		float valueE = -67.75f;
 
-		if (!(DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c <= (float)(99f)))
+		if (!(DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c <= 99f))
 		{
-			DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = (float)(-59.25);
+			DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = -59.25f;
 			DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23;
 			DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e - DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e;
 		}
@@ -291,21 +291,21 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		if (DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 == DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e)
 		{
 			DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(valueA);
-			DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (float)(47.25);
-			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = (float)(128);
+			DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 47.25f;
+			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = 128f;
 		}
 
 		if (DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed == DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078)
 		{
-			DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(63);
-			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = (float)(-76.75);
+			DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = 63;
+			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = -76.75f;
 		}
 
 		if (DFRR28_95150ec799ea996387c42d783669bde414d42026 == DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c)
 		{
-			DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(123);
+			DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = 123;
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
-			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = (float)(-12.75);
+			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = -12.75f;
 		}
 
 		DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = (float)((61.25) - DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46);
@@ -334,7 +334,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		{
 			// A very large mass keeps other physics bodies from pushing the player, while the body
 			// still stays under simulation.
-			player.GetComponent<UnityEngine.Rigidbody>().mass = (float)(99999);
+			player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;
 		}
 
 		UnlockCursor();
@@ -342,8 +342,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// The call with the key and the value 1 runs only while that flag is false.
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
 		DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = (bool)(true);
-		DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = (int)(1);
-		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)((float)(108.25));
+		DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = 1;
+		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)(108.25f);
 	}
 
 	private static void DFRR28_d3195ca4bbba30dd54e38ca1bc011e40b7a91aac(object first, object second, object third, object fourth, object fifth)
@@ -354,30 +354,30 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		if (DFRR28_a91893e7b29499b4b848c035414f549da695d92c == DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843)
 		{
 			DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(float)((DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18) - DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b);
-			DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (float)((float)(29) + DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0);
+			DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (float)(29f + DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0);
 			DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b - DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
 			DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(valueA);
 		}
 
 		if (!(DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 >= DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39))
 		{
-			DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (float)(125f);
+			DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 125f;
 			DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c + DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a;
 		}
 
-		if (DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c == (float)(69.25))
+		if (DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c == 69.25f)
 		{
-			DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = (float)(126.25);
+			DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 126.25f;
 			DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 - DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383;
 		}
 
-		DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)(-27);
+		DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = -27;
 		DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (float)((44) - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
 		DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = (int)((DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383) - DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a);
 		DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(valueB);
-		DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = (float)(23) + DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc;
-		DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = (float)(41.5f);
+		DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 23f + DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc;
+		DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 41.5f;
 		DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
 	}
 }

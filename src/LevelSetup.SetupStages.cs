@@ -477,9 +477,9 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // is applied, and line 389 passes 0 and 500 on to Difficulty.
                             buo = (int)(200 + Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c * 8);
                             if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
-                                buo = (int)(500);
+                                buo = 500;
                             if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
-                                buo = (int)(250);
+                                buo = 250;
                             buo = (int)(bux.DFRR28_d579b8ffedfcba3d3c8e72542cd135e747c34171((int)(buo)));
                             DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 14 - DFRR28_5a2b112a043dc576b05866496837f09170168016;
                             Difficulty.DFRR28_d70752200494e7db0fdbcdf615f270ce06f3ab15(buo);
@@ -489,8 +489,8 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         }
                         // Clears three event counters after stage 2 has read them, so they don't
                         // carry into the next level.
-                        EventSettings.DFRR28_c83176ad933cf1ec9eb1a317d0c0b1fc783861b0 = (int)(0);
-                        DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(-53);
+                        EventSettings.DFRR28_c83176ad933cf1ec9eb1a317d0c0b1fc783861b0 = 0;
+                        DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = -53;
                         EventSettings.DFRR28_b08fe18590c36ebf00708582b93c96e043ff80cf = 0;
                         DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 - DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                         EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c = 0;

@@ -55,8 +55,8 @@ public partial class BarricadeStore : MonoBehaviour {
         // Read before the countdown so that a mode switch made further down is detected in the
         // comparison below.
         int previousMode = SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
-        if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
-            DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
+        if (HUDManager.instance != null) {
+            HUDManager.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
             DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0 = (int)uiRefreshValue;
         }
         // The countdown only runs while the timer is positive; at zero or below it stays idle
@@ -98,8 +98,8 @@ public partial class BarricadeStore : MonoBehaviour {
         // Also runs once when the flag is still false, so the first call with a player applies the
         // current mode even if it did not change.
         if (mainPlayer) if (previousMode != SecureValue.Restore(DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) || !DFRR28_4bf0468fac34d9c8e88259c22d308d42bc8283d7) {
-            if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
-                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
+            if (HUDManager.instance != null) {
+                HUDManager.instance.playerCharacterInfoUI.DFRR28_272b53e500934bb8669be4b0f3cc213e23e567d3();
                 DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b = 97.5f;
             }
             // BroadcastMessage reaches every component on the player and its children; by default

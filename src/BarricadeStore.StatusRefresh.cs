@@ -38,10 +38,10 @@ public partial class BarricadeStore : MonoBehaviour
         DFRR28_e705cc609f5277d29443e0ffe9d4b77f467d7b0d = 77.75f - DFRR28_adefbb3535153659156942fe0a1be45b100f811f;
         GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
         DFRR28_34c2133b37b30c984567a13ef0b4711929c973c2 = 87;
-        DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+        HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
         // The cast truncates toward zero, so a fractional result loses its fraction.
         DFRR28_651acd2cd2f80c03867114167643df73b9e27789 = (int)(39 - DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b);
-        DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+        HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
         DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff = 148f;
     }
 

@@ -9,7 +9,7 @@ public partial class BaseEnemyAnimations
     public int DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b;
     public int DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4;
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
-    public string DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
+    public string stateBeforeSleep = string.Empty;
     public string state = string.Empty;
     public GameObject mainPlayer;
     public EnemyComponents enemyComponents;

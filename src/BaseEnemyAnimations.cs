@@ -40,8 +40,8 @@ public partial class BaseEnemyAnimations : MonoBehaviour {
 						// Stays 0 unless the branch below sets 3, and falls back to 0 when
 						// checkEnemyState reports true.
 						int resetMode = 0;
-						if (DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056.Length > 0)
-							state = DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056;
+						if (stateBeforeSleep.Length > 0)
+							state = stateBeforeSleep;
 
 						if (!DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd && DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b > 0) {
 							GameObject noObject = null;

@@ -305,7 +305,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		// the angle is lost.
 		player.GetComponent<PlayerMovement>().SetDirection(UnityBuiltins.parseInt(angle));
 		DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9 = DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c + DFRR28_6443d0c0918eb572fdacb2ebfc77cc9d5c0a4608;
-		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().MoveByAngle(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerAnimator>().MoveByAngle(UnityBuiltins.parseInt(angle));
 		DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 = (int)(69f + DFRR28_61853169b35efa3f2349491ffb29e00456e766f2);
 		var rigidbody = (Rigidbody)player.GetComponent(typeof(Rigidbody));
 		DFRR28_75f1971abb08f7164ea46c5eeaa12d5dcc98620a = DFRR28_b52316294512d453e1da3ed9dd06353d77911236 + DFRR28_d94e3ae7ddb87b89266e52bca231a7788958908c;

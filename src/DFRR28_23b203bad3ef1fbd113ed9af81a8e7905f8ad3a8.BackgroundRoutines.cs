@@ -192,9 +192,9 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                             // The panel owner may not exist yet, for example before the UI loads.
                             // The status-bar refresh is skipped, but the counter has already been
                             // saved.
-                            if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
+                            if (HUDManager.instance != null)
                             {
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_567285343103f3b8b6b8e7f81e1ecbbf826de915();
+                                HUDManager.instance.playerStatusBarsUI.DFRR28_567285343103f3b8b6b8e7f81e1ecbbf826de915();
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_faacc5b7e6d05daf81f543980dc8fee49d40dd7d = (int)(88.5f - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_bd8f1ff6fe67a3c2bbc9859588260b8beea43faf);
                             }
                         }
@@ -231,11 +231,11 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         {
                             // The UI refresh needs the panel owner. The call after this block runs
                             // even when the owner is missing.
-                            if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
+                            if (HUDManager.instance != null)
                             {
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerBoostsUI.DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c();
+                                HUDManager.instance.playerBoostsUI.DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c();
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_6be03f888e07d29c6652efd7bdcdeb2c47869b49 = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4020023e2fc4d6d8953e213ec55864f6bbc6eb86 + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f90a38cf2973ab3f1cf474718059f06d6d42b178);
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_407b8ab936c040771ec967c65909b3f8050fc04d();
+                                HUDManager.instance.playerCharacterInfoUI.DFRR28_407b8ab936c040771ec967c65909b3f8050fc04d();
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054);
                             }
 
@@ -276,13 +276,13 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         {
                             GameSession.DFRR28_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289 = (int)(30.75f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_67a90c81b4705f627495b1e79fd4c6bd94e42a86);
-                            if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
+                            if (HUDManager.instance != null)
                             {
                                 // Both refresh calls run back to back inside the null check. The
                                 // order is kept as written.
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_e073cfabea0527a5f48d57beb6670f64a09cd519();
+                                HUDManager.instance.playerCharacterInfoUI.DFRR28_e073cfabea0527a5f48d57beb6670f64a09cd519();
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_bd8f1ff6fe67a3c2bbc9859588260b8beea43faf = (int)b;
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_9b72c0a31278ae28d36dfaea86e5078022827cba();
+                                HUDManager.instance.playerCharacterInfoUI.DFRR28_9b72c0a31278ae28d36dfaea86e5078022827cba();
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4020023e2fc4d6d8953e213ec55864f6bbc6eb86 = 2.75f - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_e3c128e14642f10967b0ab4342eb9e8502803665;
                             }
                         }

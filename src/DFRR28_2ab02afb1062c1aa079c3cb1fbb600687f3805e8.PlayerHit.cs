@@ -311,9 +311,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(fillerH);
 
-                if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                if ((UnityEngine.Object)HUDManager.instance != null) {
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                     DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(57.25f + DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024);
                 }
 
@@ -384,10 +384,10 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = 25 + DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
 
-                if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null) {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                if ((UnityEngine.Object)HUDManager.instance != null) {
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
                     DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 23;
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                     DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)(89.75f + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
                 }
 

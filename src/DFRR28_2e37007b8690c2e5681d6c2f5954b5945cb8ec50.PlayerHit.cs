@@ -345,10 +345,10 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 = -57.5f;
                 GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)filler9;
-                if ((bool)(UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance)
+                if ((bool)(UnityEngine.Object)HUDManager.instance)
                 {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                     DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 = (int)(DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b + DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99);
                 }
                 GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
@@ -417,11 +417,11 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = (int)(DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 + DFRR28_bc9633aa48d37416858eebde0009e311113e6c80);
                 GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                 DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 - DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;
-                if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object)null)
+                if ((UnityEngine.Object)HUDManager.instance != (UnityEngine.Object)null)
                 {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
                     DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = -46.75f;
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                    HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                     DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)filler11;
                 }
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;

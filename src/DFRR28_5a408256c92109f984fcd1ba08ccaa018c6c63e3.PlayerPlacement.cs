@@ -19,7 +19,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		// degree is lost.
 		player.GetComponent<PlayerMovement>().SetDirection( UnityBuiltins.parseInt( angle ) );
 		DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 138;
-		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().MoveByAngle( UnityBuiltins.parseInt( angle ) );
+		player.GetComponent<PlayerAnimator>().MoveByAngle( UnityBuiltins.parseInt( angle ) );
 		DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f;
 		// The player must carry a Rigidbody, or rb is null and the next use throws.
 		UnityEngine.Rigidbody rb = (UnityEngine.Rigidbody) player.GetComponent( typeof( UnityEngine.Rigidbody ) );

@@ -85,7 +85,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 			if(!entries[i].Key){Debug.LogWarning(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5ac61d1dfa3243669ca32067bad979de3b3dfe50f());
 			}else{
 				_buffmats[i] = (Material) GameObject.Instantiate(entries[i].Key);
-				_buffmats[i].shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(entries[i].Key);
+				_buffmats[i].shader = GlobalPlayerManifest.FindOpaque(entries[i].Key);
 
 				if(entries[i].Value == null){
 

@@ -221,19 +221,19 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             }
             // Sound plays only when the first field is truthy as a Unity object and the audio
             // source is still alive. Destroyed objects compare equal to null here.
-            if ((bool)(UnityEngine.Object)DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0
-            && (UnityEngine.Object)DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 != (UnityEngine.Object)null)
+            if ((bool)(UnityEngine.Object)bodyObject
+            && (UnityEngine.Object)bodyAudio != (UnityEngine.Object)null)
             {
                 // The source is stopped before its clip is replaced, so the previous hit sound is
                 // cut off rather than overlapping with the new one.
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Stop();
+                bodyAudio.Stop();
                 DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc = DFRR28_01d145b3123f386bce8023d3ef43edfa22461402 - DFRR28_e752aa132fc52367c64209d29f01c799f5744b22;
                 UnityEngine.AudioSource t1;
-                t1 = DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
+                t1 = bodyAudio;
                 object t2;
                 // The clip is fetched by a dynamic call using a member name string. If the target
                 // is renamed, this breaks at run time rather than at compile time.
-                t2 = global::UnityScript.Lang.UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97,
+                t2 = global::UnityScript.Lang.UnityRuntimeServices.Invoke(manifest,
                                                                           "GetAudioClip",
                                                                           new System.Object[1]
                                                                           {
@@ -250,15 +250,15 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     t2 = Boo.Lang.Runtime.RuntimeServices.Coerce(t2, typeof(UnityEngine.AudioClip));
                 t1.clip = (UnityEngine.AudioClip)t2;
                 DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 - DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7;
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+                bodyAudio.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(21.5f - DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd);
                 // Volume is taken from the fighter's position at the moment of the hit, so it is
                 // set before Play.
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
+                bodyAudio.volume
                     = BarricadeStore.ProximityWeight
                 (this.transform.position);
                 DFRR28_5034262a59267416392f4d6d6ac370148ce57802 = 5 + DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
+                bodyAudio.Play();
                 DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 32.25f + DFRR28_e752aa132fc52367c64209d29f01c799f5744b22;
             }
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
@@ -336,15 +336,15 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                  DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64);
                 DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = DFRR28_01d145b3123f386bce8023d3ef43edfa22461402 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc;
             }
-            if ((bool)(UnityEngine.Object)DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0
-            && (UnityEngine.Object)DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 != (UnityEngine.Object)null)
+            if ((bool)(UnityEngine.Object)bodyObject
+            && (UnityEngine.Object)bodyAudio != (UnityEngine.Object)null)
             {
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Stop();
+                bodyAudio.Stop();
                 DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = (int)t0;
                 UnityEngine.AudioSource t2;
-                t2 = DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
+                t2 = bodyAudio;
                 object t3;
-                t3 = global::UnityScript.Lang.UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97,
+                t3 = global::UnityScript.Lang.UnityRuntimeServices.Invoke(manifest,
                                                                           "GetAudioClip",
                                                                           new System.Object[1]
                                                                           {
@@ -359,13 +359,13 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     t3 = Boo.Lang.Runtime.RuntimeServices.Coerce(t3, typeof(UnityEngine.AudioClip));
                 t2.clip = (UnityEngine.AudioClip)t3;
                 DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc = 33.25f + DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd;
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+                bodyAudio.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4 = (int)t1;
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume
+                bodyAudio.volume
                     = BarricadeStore.ProximityWeight
                 (this.transform.position);
                 DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(51 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc);
-                DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
+                bodyAudio.Play();
                 DFRR28_e007839441d02f672553921eac5e9512876f00e3 = 65 + DFRR28_2b87f2ce02bbedfd90bb3d7eba185759cc4566a4;
             }
             ++DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;

@@ -42,7 +42,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public virtual RemotePlayerSync DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
-    public virtual DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public virtual PlayerAnimator DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public virtual Rigidbody DFRR28_767b48667e7fc84dc23189859f66872940ed5a41() => DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     public virtual Collider DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4() => playerCollider;
 

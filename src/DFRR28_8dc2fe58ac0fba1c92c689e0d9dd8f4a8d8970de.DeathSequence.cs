@@ -123,11 +123,11 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // Physics stops acting on it for the rest of this frame.
                 owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().isKinematic = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = ((int)(DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19));
-                audioSource = owner.DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<UnityEngine.AudioSource>();
+                audioSource = owner.bodyObject.GetComponent<UnityEngine.AudioSource>();
                 // Stop first so the old clip does not keep playing when the clip is replaced.
                 audioSource.Stop();
                 UnityEngine.AudioSource source = audioSource;
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(clip is UnityEngine.AudioClip))clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip,typeof(UnityEngine.AudioClip));
                 source.clip = ((UnityEngine.AudioClip)(clip));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(filler1);
@@ -148,7 +148,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
                 }
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.ji.jj enumerator = this;
-                object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetObject", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
+                object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetObject", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(prefab is UnityEngine.Object))prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab,typeof(UnityEngine.Object));
                 // The ragdoll takes the exact position and rotation of the chosen spawn point, so
                 // the swap lines up with the live pose.
@@ -174,7 +174,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     audioSource.Stop();
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(filler4);
                     UnityEngine.AudioSource newSource = audioSource;
-                    object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                    object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                     if(!(newClip is UnityEngine.AudioClip))newClip = Boo.Lang.Runtime.RuntimeServices.Coerce(newClip,typeof(UnityEngine.AudioClip));
                     newSource.clip = ((UnityEngine.AudioClip)(newClip));
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);

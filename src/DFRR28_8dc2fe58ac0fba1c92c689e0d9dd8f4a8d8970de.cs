@@ -33,8 +33,8 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
     [NonSerialized]
     public string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
-    private object DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = null;
-    private GameObject DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 = null;
+    private object manifest = null;
+    private GameObject bodyObject = null;
     [NonSerialized]
     public bool DFRR28_3eb917c63053596780c57044c12e22e96c01295e = false;
     private int DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = 0;
@@ -44,7 +44,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     public bool isABandit = false;
     public GameObject pSB;
     [NonSerialized]
-    public Collider DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02 = null;
+    public Collider pSBCollider = null;
     private object DFRR28_013b9288c5158025943b4efaa57c6f30b704a9bc = null;
     private int DFRR28_e0fad22ebff64b1487ed7ae4208c33e93654fefe = 0;
     private object DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
@@ -54,14 +54,14 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     public GameObject sL;
     public GameObject mFL;
     public GameObject fFL;
-    private AudioSource DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
+    private AudioSource bodyAudio;
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     private NpcController DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     private PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     private RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
-    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    private PlayerAnimator DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     private PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     private Rigidbody DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     private Collider playerCollider;

@@ -109,12 +109,12 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_87123a77f8190ce2ab444c7b2ca9d481cd479495 = (int)(DFRR28_67daa5f7f0eec573b4d22e81015aa0b1b6320d69 + DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543);
             // Stop clears whatever the source was playing before the clip is swapped, so the death
             // clip always starts from the beginning.
-            AudioSource deathAudio = DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<AudioSource>();
+            AudioSource deathAudio = bodyObject.GetComponent<AudioSource>();
             deathAudio.Stop();
             AudioSource clipTarget = deathAudio;
             // The dynamic Invoke returns object; the Coerce below turns it into an AudioClip, and
             // the cast fails if that is not possible.
-            object obj = UnityRuntimeServices.Invoke((object)DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[1]
+            object obj = UnityRuntimeServices.Invoke((object)manifest, "GetAudioClip", new object[1]
             {
                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
             }, typeof (MonoBehaviour));
@@ -138,7 +138,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 mainBody = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                 DFRR28_07b22856af6a32b2f3ffdd81084346b6d0d0797a = -54.25f;
             }
-            object obj2 = UnityRuntimeServices.Invoke((object)DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetObject", new object[1]
+            object obj2 = UnityRuntimeServices.Invoke((object)manifest, "GetObject", new object[1]
             {
                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())
             }, typeof (MonoBehaviour));
@@ -169,7 +169,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 deathAudio.Stop();
                 DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a = (int)factor3;
                 AudioSource ragdollClipTarget = deathAudio;
-                object obj4 = UnityRuntimeServices.Invoke((object)DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[1]
+                object obj4 = UnityRuntimeServices.Invoke((object)manifest, "GetAudioClip", new object[1]
                 {
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
                 }, typeof (MonoBehaviour));

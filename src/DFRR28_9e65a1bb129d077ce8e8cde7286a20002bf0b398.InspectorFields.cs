@@ -30,7 +30,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public bool isABandit;
     public UnityEngine.GameObject pSB;
     [System.NonSerialized]
-    public UnityEngine.Collider DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02;
+    public UnityEngine.Collider pSBCollider;
     private object hitData;
     private int hitCount;
     private object hitSource;
@@ -47,7 +47,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 helperD;
     private RemotePlayerSync helperE;
     private TPSController helperF;
-    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b helperG;
+    private PlayerAnimator helperG;
     private PlayerEffects helperH;
     private UnityEngine.Rigidbody playerRigidbody;
     public UnityEngine.Collider playerCollider;

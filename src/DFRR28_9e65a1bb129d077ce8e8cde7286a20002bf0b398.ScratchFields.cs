@@ -32,8 +32,8 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public Rigidbody DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     public static float DFRR28_91b9ea725a1b3eee96beb7a13e22ba3982c8d9cd;
     public static float DFRR28_9e596b106e6747e1d10644bad9d31dc974097068;
-    public GameObject DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0;
-    public object DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
+    public GameObject bodyObject;
+    public object manifest;
     public static float DFRR28_a2f7359ac4cf376b5dbdce3e46b870c88cfb2079;
     public DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public static int DFRR28_a7243fd023fdb552eb2db146863a316c322215ca;
@@ -54,7 +54,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public static float DFRR28_dcc78c748b9a2e76a1ff0f3ae552f5b415838c50;
     public static float DFRR28_de53416431a60758b686a0d69ae2e952108770a1;
     public NpcController DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
-    public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public PlayerAnimator DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public static float DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c;
     public static float DFRR28_e78dba95ce1f145dab22716a9a07eee2a661be11;
     public static int DFRR28_f0ac35b5d26542315e94d66679f1c564b4d4b43f;

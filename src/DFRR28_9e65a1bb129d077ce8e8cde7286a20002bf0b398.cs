@@ -30,7 +30,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
 
     public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
 
-    public virtual DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public virtual PlayerAnimator DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
 
     public virtual PlayerEffects DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() => DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
 

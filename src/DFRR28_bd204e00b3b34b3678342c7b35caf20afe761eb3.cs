@@ -142,12 +142,12 @@ public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
                     {
                         weaponNameTexts[slot - 1].gameObject.SetActive(true);
                         weaponNameTexts[slot - 1].text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b640528be4d2412d017a51073b5af7546018dca9f(), playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]);
-                        weaponNameTexts[slot - 1].color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_white100;
+                        weaponNameTexts[slot - 1].color = HUDManager.instance.Colour_white100;
                         // The selected slot starts white, turns red, and then takes the crosshair
                         // colour only when that settings instance exists and its toggle is on.
                         if (slot == playerWeaponScriptUI.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)
                         {
-                            weaponNameTexts[slot - 1].color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_red100;
+                            weaponNameTexts[slot - 1].color = HUDManager.instance.Colour_red100;
                             if (DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != null && DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.weaponSelectionColorToggle)
                             {
                                 weaponNameTexts[slot - 1].color = DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairColor;

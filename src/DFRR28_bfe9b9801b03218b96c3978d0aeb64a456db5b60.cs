@@ -63,7 +63,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
     private RemotePlayerSync fifthComponent;
     private TPSController sixthComponent;
-    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b seventhComponent;
+    private PlayerAnimator seventhComponent;
     private PlayerEffects eighthComponent;
     private Rigidbody playerRigidbody;
     private Collider playerCollider;

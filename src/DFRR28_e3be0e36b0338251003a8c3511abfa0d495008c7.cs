@@ -198,7 +198,7 @@ public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 : MonoBehav
 		DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15 = 2;
 		enemyComponents = GetComponent<EnemyComponents>();
 		DFRR28_f91184704174b765330e54fb4bec21d659ddd852 = DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 + DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718;
-		DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
+		manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
 		DFRR28_4f58015da08579be098a586125f214f22e7981ad = -22;
 		// Slots checked against null may be empty for some meshes. The two slots assigned without
 		// a check are expected to always be present, and an empty one would throw here.

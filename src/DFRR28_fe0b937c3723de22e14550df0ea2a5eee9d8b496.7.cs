@@ -360,10 +360,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 33.75f - DFRR28_cc279bac998cb4a988d140afdd045bc95e2d8d15;
                         // The status bars are only refreshed when that instance exists. On death
                         // nothing else here depends on them.
-                        if ((bool)(UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance)
+                        if ((bool)(UnityEngine.Object)HUDManager.instance)
                             {
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                                HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                                HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                                 DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7 = 173.25f;
                             }
                         GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732((object)false);
@@ -434,11 +434,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = 85 - DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c;
                         GameSession.DFRR28_de9a96fbca0b6436f51189642899ff4ac4919620();
                         DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = 95;
-                        if ((UnityEngine.Object)DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object)null)
+                        if ((UnityEngine.Object)HUDManager.instance != (UnityEngine.Object)null)
                             {
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
+                                HUDManager.instance.playerStatusBarsUI.DFRR28_1288bda75d878512062e105744d81136e18ffb38();
                                 DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 = (int)(28.5f - DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4);
-                                DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
+                                HUDManager.instance.playerStatusBarsUI.DFRR28_391cfa641092858699617f8c99e733070dc7dc7c();
                                 DFRR28_cc279bac998cb4a988d140afdd045bc95e2d8d15 = 68 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                             }
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;

@@ -36,13 +36,13 @@ public partial class Difficulty : MonoBehaviour
         }
         // The manifest is fetched from the shared instance only when the field tests false. A
         // value assigned earlier is kept.
-        if (!DFRR28_a24303889d544f7b34d6303fb28624e71b672a97)
+        if (!manifest)
         {
-            DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
+            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
         }
         // Every entry in zombiePrefab gets its own row of 20 instances, stored under the same
         // prefabIndex in all four tables below.
-        for (int prefabIndex = 0; prefabIndex < DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.zombiePrefab.Length; prefabIndex++)
+        for (int prefabIndex = 0; prefabIndex < manifest.zombiePrefab.Length; prefabIndex++)
         {
             GameObject[] objects = new GameObject[20];
             EnemyRoot[] mainComponents = new EnemyRoot[20];
@@ -53,7 +53,7 @@ public partial class Difficulty : MonoBehaviour
                 // Each axis gets -10000 + prefabIndex*300 + slot*10. For example, prefab 1, slot 2
                 // sits at (-9680, -9680, -9680). Slots run 0–19, so a prefab's block spans 190
                 // units inside its 300-unit stride and no two pooled zombies share a position.
-                objects[slot] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.zombiePrefab[prefabIndex], new Vector3(-10000 + (prefabIndex * 30) * 10 + slot * 10f, -10000 + (prefabIndex * 30) * 10 + slot * 10f, -10000 + (prefabIndex * 30) * 10 + slot * 10f), Quaternion.identity);
+                objects[slot] = (GameObject)Instantiate(manifest.zombiePrefab[prefabIndex], new Vector3(-10000 + (prefabIndex * 30) * 10 + slot * 10f, -10000 + (prefabIndex * 30) * 10 + slot * 10f, -10000 + (prefabIndex * 30) * 10 + slot * 10f), Quaternion.identity);
                 DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = ((int)(DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05 + DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e));
                 // Components are looked up once here and cached in arrays parallel to the objects.
                 // As a result, [prefabIndex][slot] names the same zombie in every table.
@@ -89,7 +89,7 @@ public partial class Difficulty : MonoBehaviour
         DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] headPieces = new DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[20];
         for (index = 0; index < 20; index++)
         {
-            armObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreArm);
+            armObjects[index] = (GameObject)Instantiate(manifest.goreArm);
             DFRR28_6947129ce0927317cb1d3e97a977633b8134bc7a = -27;
             armPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) armObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
             DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = -10.75F;
@@ -100,7 +100,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3 = ((int)(68 - DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e));
             armObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05 = 82.25F + (float)DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3;
-            legObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreLeg);
+            legObjects[index] = (GameObject)Instantiate(manifest.goreLeg);
             DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74 = ((int)(16.25F - DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c));
             legPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) legObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
             DFRR28_9fd8f9e8a4b7b43ae6fdc9d8adc8367a4678beba = ((int)constantD);
@@ -108,7 +108,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = ((int)(61.5F + DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb));
             legObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_f9c8d629557b155dd71ee9fc174b3c91a8078bde = DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 + DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e;
-            torsoObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreTorso);
+            torsoObjects[index] = (GameObject)Instantiate(manifest.goreTorso);
             DFRR28_dd5153301dd0b39a15acc1ce31b334cf7335c829 = ((int)(68.75F + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8));
             torsoPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) torsoObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
             DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = -35.5F;
@@ -116,7 +116,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 86.25F + DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
             torsoObjects[index].AddComponent(typeof(VelocityLimiter));
             DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a = DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 - DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
-            headObjects[index] = (GameObject)Instantiate(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.goreHead);
+            headObjects[index] = (GameObject)Instantiate(manifest.goreHead);
             DFRR28_1535b85c0e12fc9446364bd547dc51d87c954399 = -14.5F;
             headPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) headObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
             DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d = 123.5F;

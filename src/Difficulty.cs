@@ -9,7 +9,7 @@ using UnityEngine.UI;
 [Serializable]
 public partial class Difficulty : MonoBehaviour {
 	[NonSerialized] [ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
+    public static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 manifest;
 	/// <summary>
 	/// Stays null until something assigns it, so readers must check for null before the first
 	/// assignment.

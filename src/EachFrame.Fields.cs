@@ -10,5 +10,5 @@ public partial class EachFrame
     public float maxFade = 1f;
     public Shader shaderAdd;
     public List<Renderer> visibleRenderers = new List<Renderer>();
-    public object DFRR28_4e5c73aa70860dfeee615df764577c7e8b214db3;
+    public object addDetail;
 }

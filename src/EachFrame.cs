@@ -118,7 +118,7 @@ public partial class EachFrame : MonoBehaviour {
 					if (maxFade >= 1) {
 						visibleRenderers[i].material.shader = GlobalPlayerManifest.FindOpaque(visibleRenderers[i].material);
 						if (GlobalPlayerManifest.IsShaderSupported(visibleRenderers[i].material.shader) && GlobalPlayerManifest.UseRealGraphics() && DetailSettings.addDetailEnabled) {
-							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFRR28_4e5c73aa70860dfeee615df764577c7e8b214db3)) DFRR28_4e5c73aa70860dfeee615df764577c7e8b214db3 = ComponentCache.instance.cached_addDetail;
+							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(addDetail)) addDetail = ComponentCache.instance.cached_addDetail;
 							ComponentCache.instance.cached_addDetail.addMaterial(visibleRenderers[i].material);
 						}
 					}

@@ -64,16 +64,16 @@ public partial class Enemy
     public static float wait;
     public bool wasHit;
     public static float weak;
-    public int DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b;
+    public int stuckLimit;
 
     // The movement's values under its names: state, target, the resting object and the transform it heads for, its own
     // body, the state kept on going to sleep; its animation and parts.
     public string state = string.Empty;
     public GameObject target;
-    public GameObject DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+    public GameObject restingObject;
     public Transform DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356;
     public Transform DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
-    public string DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
+    public string stateBeforeSleep = string.Empty;
     public Animation animationMesh;
     public EnemyComponents enemyComponents;
     // The body's death values: the movement, the root (its type), the ragdoll prefab, the skin and its blood.

@@ -46,7 +46,7 @@ public partial class Enemy : MonoBehaviour
         // object instead.
         if (newTargetIndex == -1)
         {
-            DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = state;
+            stateBeforeSleep = state;
             state = EnemyDetail.GoingToSleep();
             hasTarget = false;
             DFRR28_b91f612e84b30e813747d3cebaaef7e8c832044a = false;
@@ -56,9 +56,9 @@ public partial class Enemy : MonoBehaviour
             DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
             DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 = string.Empty;
 
-            target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+            target = restingObject;
 
-            DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform;
+            DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = restingObject.transform;
             DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 = 0;
             DFRR28_dd1d72f9620b772210e0d211cf6931cb74b7ab86 = true;
         }
@@ -101,7 +101,7 @@ public partial class Enemy : MonoBehaviour
             }
 
             //Check next destination
-            target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+            target = restingObject;
             DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = target.transform;
             positionI = 7;
             // This moves the resting object's own transform 7 grid cells along its local x.
@@ -122,10 +122,10 @@ public partial class Enemy : MonoBehaviour
             hasTarget = true;
             // Stuck too long while chasing: redirect to the resting object. The check on target
             // stops this from firing again while already redirected.
-            if (stuckTime >= DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b && target != DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
+            if (stuckTime >= stuckLimit && target != restingObject)
             {
-                target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
-                DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform;
+                target = restingObject;
+                DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = restingObject.transform;
 
                 positionI = 7;
                 // Unlike the sleep branch, this places the resting object 7 grid cells from the
@@ -150,8 +150,8 @@ public partial class Enemy : MonoBehaviour
                 }
                 else
                 {
-                    target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
-                    DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform;
+                    target = restingObject;
+                    DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = restingObject.transform;
                     DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f = true;
                 }
             }

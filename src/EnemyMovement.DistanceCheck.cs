@@ -44,9 +44,9 @@ public partial class EnemyMovement : MonoBehaviour
                         {
                             afx = 0;
                             // An empty stored state leaves the enemy's current state in place.
-                            if (agb.DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056.Length > 0)
+                            if (agb.stateBeforeSleep.Length > 0)
                             {
-                                agb.state = agb.DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056;
+                                agb.state = agb.stateBeforeSleep;
                             }
                             // This block runs only when the flag is false and the id is positive.
                             if (!agb.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd && agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b > 0)

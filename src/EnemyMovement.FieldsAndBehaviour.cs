@@ -6,7 +6,7 @@ public partial class EnemyMovement
     public float DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d;
     public bool DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f;
     // The stuck limit (seconds of blocked steps), 0.1 as each step sets it; the first behaviour choice reads it too.
-    public float DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b = 0.1f;
+    public float stuckLimit = 0.1f;
     public int DFRR28_03f60d3e589b5b3a4242c675407b8afb22be6b02;
     public static int DFRR28_062a3109f0ae586da592cb136d309c577318294e;
     public bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50;
@@ -23,7 +23,7 @@ public partial class EnemyMovement
     public float DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092;
     public static float DFRR28_2ac0c079408de865ad5ba93590167a0c85ec5ce8;
     public static float DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e;
-    public GameObject DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+    public GameObject restingObject;
     public float DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2;
     public static float DFRR28_39764334848899ba19719386c3d1e476e744caca;
     public static float DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298;
@@ -91,7 +91,7 @@ public partial class EnemyMovement
     public bool DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd;
     // The state kept when it goes to sleep, the chosen player's index and name (its targetIndex and targetName, as
     // the readable copies read them), and the sleep pass counters (a first pass neither waits nor moves the resting object).
-    public string DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
+    public string stateBeforeSleep = string.Empty;
     public int DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 { get { return targetIndex; } set { targetIndex = value; } }
     public string DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 { get { return targetName; } set { targetName = value; } }
     public int DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57;
@@ -105,12 +105,12 @@ public partial class EnemyMovement
     // The resting object, made where it stands when it has none (its wake; enemyNPC's takes it as its seek target).
     private GameObject RestingObject()
     {
-        if (!DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
+        if (!restingObject)
         {
-            DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = new GameObject();
-            DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform.position = transform.position;
+            restingObject = new GameObject();
+            restingObject.transform.position = transform.position;
         }
-        return DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+        return restingObject;
     }
 
     // Each physics step moves the body toward its target (the step routine in the .3 part).
@@ -198,7 +198,7 @@ public partial class EnemyMovement
             // Waits a random 1 to 5 seconds, but only after the first sleep pass.
             if (DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 > 0) yield return new WaitForSeconds(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 5));
             if (state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) yield break;
-            target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+            target = restingObject;
             resting = target.transform;
             DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = resting;
             if (DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 != 0 || DFRR28_dd1d72f9620b772210e0d211cf6931cb74b7ab86)
@@ -212,9 +212,9 @@ public partial class EnemyMovement
         else
         {
             hasTarget = true;
-            if (stuckTime >= DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b && target != DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
+            if (stuckTime >= stuckLimit && target != restingObject)
             {
-                target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+                target = restingObject;
                 resting = target.transform;
                 DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = resting;
                 if (!DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd) resting.position = DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d.position + resting.TransformDirection(new Vector3(7 * GridCheck.gridSize, 0, 0));
@@ -234,7 +234,7 @@ public partial class EnemyMovement
                 }
                 else
                 {
-                    target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+                    target = restingObject;
                     DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = target.transform;
                     DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f = true;
                 }

@@ -33,7 +33,7 @@ public partial class EnemyMovement
     // The resting object it heads for without a player (the seek target), the transform it moves to, the stored
     // position (far off until one is stored) and the flag that lets it move (its reset sets it), as its variant
     // enemyNPC names them.
-    public GameObject seekTarget { get { return RestingObject(); } set { DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = value; } }
+    public GameObject seekTarget { get { return RestingObject(); } set { restingObject = value; } }
     public Transform targetTransform { get { return DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356; } set { DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = value; } }
     public Vector3 lastKnownPosition { get { return storedPosition; } set { storedPosition = value; } }
     public bool animationFlag { get { return DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897; } set { DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = value; } }

@@ -205,17 +205,17 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     // compared field. It then checks whether the body ended up farther from the
                     // last planned position than a quarter of speed times the factor; with speed 4
                     // and factor 0.02 that tolerance is 0.02.
-                    if (DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009) if (rbPos.x > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.x < DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.z > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || !(rbPos.z >= DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f)) {
+                    if (DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == restingObject) if (rbPos.x > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.x < DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.z > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || !(rbPos.z >= DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f)) {
                         // Stuck time accumulates only while this value is above 2.
                         if (!(DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 <= 2f)) {
                             stuckTime += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
                             DFRR28_0ef10d04feefe9ac5d8cbe238521dca272c8c094 = 41.25f;
                         }
-                        DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b = 0.1f;
+                        stuckLimit = 0.1f;
                         DFRR28_c076ddec8cb2ba2ceba448878180f27dc5530a06 = 8f;
                         // Once accumulated stuck time exceeds 0.1, the same call used on the idle
                         // path is made.
-                        if (!(stuckTime <= DFRR28_030340caf05c0c7673c20706c19f5b4e5c006e5b)) {
+                        if (!(stuckTime <= stuckLimit)) {
                             DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
                             DFRR28_eae2ad2a8b3becabe991c898fc244a5bf665bfae = (int)cwv;
                         }

@@ -52,14 +52,14 @@ public partial class EnemyMovement
         }
         if (chosen == -1)
         {
-            DFRR28_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = state;
+            stateBeforeSleep = state;
             state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
             hasTarget = false;
             DFRR28_b91f612e84b30e813747d3cebaaef7e8c832044a = false;
             animationMesh.CrossFade(state);
             DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
             DFRR28_3d262820f883f5f2a755cd1119d08efe6149e298 = string.Empty;
-            target = DFRR28_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+            target = restingObject;
             DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = target.transform;
             DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 = 0;
             DFRR28_dd1d72f9620b772210e0d211cf6931cb74b7ab86 = true;

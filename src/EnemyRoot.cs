@@ -347,7 +347,7 @@ public partial class EnemyRoot : MonoBehaviour
             // one and the fade stops at exactly 1.
             if (fadeAlpha >= 1)
             {
-                mainBody.material.shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(mainBody.material);
+                mainBody.material.shader = GlobalPlayerManifest.FindOpaque(mainBody.material);
                 fadeDirection = 0;
                 fadeAlpha = 1f;
             }

@@ -7,7 +7,7 @@ using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 public partial class EnemySpawnDirector
 {
     // The manifest Difficulty's pool build fetches from the scene cache as the pick does.
-    static EnemyManifest enemyManifest { get => Difficulty.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97; set => Difficulty.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = value; }
+    static EnemyManifest enemyManifest { get => Difficulty.manifest; set => Difficulty.manifest = value; }
     static int waveNumber => Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c;
     static int rushSize => Difficulty.rushSize;
     // The forced type and its 1-in-N chance, which the handed-out type's row of the enemy table sets (-1 and 1 before).

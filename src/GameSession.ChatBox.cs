@@ -268,7 +268,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // Return sends only non-empty text, and only when the other chat UI instance is
             // missing or its playerChatUI is off. The box closes in either case.
             if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Return)) {
-                if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance || !DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
+                if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
                 CloseChat();
                 DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 8.5f + DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
             }
@@ -312,7 +312,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             if (UnityEngine.Event.current.type == UnityEngine.EventType.MouseDown) if (!new UnityEngine.Rect(UnityEngine.Screen.width - 260, UnityEngine.Screen.height - 38, 260, 30).Contains(UnityEngine.Event.current.mousePosition)) {
                     CloseChat();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3;
-                    if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance || !DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
+                    if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
                 }
             UnityEngine.GUI.depth = 1;
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)((float)48.25 - DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);

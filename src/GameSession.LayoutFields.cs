@@ -172,16 +172,16 @@ public partial class GameSession
     public static GameObject DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741;
     public static GameObject DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548;
     public static GameObject DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564;
-    public static GameObject DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5;
+    public static GameObject mapObject;
     public static GameObject DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4;
     public static GameObject DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3;
     public static GameObject DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7;
     // The map marker the HUD hands on (HUD.Awake sets HudManager's).
     public static GameObject mapMarkerPrefab { get { return HudManager.mapMarkerPrefab; } set { HudManager.mapMarkerPrefab = value; } }
     public static Camera DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85;
-    public static Camera DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52;
+    public static Camera mapCamera;
     public static AudioListener DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27;
-    public static RenderTexture DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+    public static RenderTexture mapTexture;
     public static Texture2D DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2;
     public static Texture2D DFRR28_5b16b32d0fdef4513eb58f294037b8e808b8b1dd;
     public static Texture2D DFRR28_626b0f9cc0827a7e12d9c7598f480b2bb2b821c4;

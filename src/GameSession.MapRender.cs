@@ -46,45 +46,45 @@ public partial class GameSession : MonoBehaviour
 		// The render texture is created only on the first call and reused afterwards, so a quality
 		// change between calls does not resize it. Settings 4 and 3 give 1024, 2 and 1 give 512, 0
 		// gives 256, and any other value falls back to 512.
-		if (!DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331)
+		if (!mapTexture)
 		{
 			var quality = (int) GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
 			if (quality == 4)
 			{
-				DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24);
+				mapTexture = new RenderTexture(1024, 1024, 24);
 				DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 137;
 			}
 			else
 			{
 				if (quality == 3)
 				{
-					DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24);
+					mapTexture = new RenderTexture(1024, 1024, 24);
 					DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 + DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e;
 				}
 				else
 				{
 					if (quality == 2)
 					{
-						DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24);
+						mapTexture = new RenderTexture(512, 512, 24);
 						DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 = (float) 103.0f;
 					}
 					else
 					{
 						if (quality == 1)
 						{
-							DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24);
+							mapTexture = new RenderTexture(512, 512, 24);
 							DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int) scratchA;
 						}
 						else
 						{
 							if (quality == 0)
 							{
-								DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(256, 256, 24);
+								mapTexture = new RenderTexture(256, 256, 24);
 								DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int) (DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c + DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
 							}
 							else
 							{
-								DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24);
+								mapTexture = new RenderTexture(512, 512, 24);
 								DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = 105;
 							}
 						}
@@ -93,7 +93,7 @@ public partial class GameSession : MonoBehaviour
 			}
 		}
 		// Every size chosen above is a power of two: 256, 512 or 1024.
-		DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.isPowerOfTwo = true;
+		mapTexture.isPowerOfTwo = true;
 		DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = -60.0f;
 		GameObject tempcamera = new GameObject();
 		tempcamera.AddComponent<Camera>();
@@ -131,7 +131,7 @@ public partial class GameSession : MonoBehaviour
 		// texture is square, so the same 200 units span its width, centred on x 101, z 100.
 		tempcameraCameraComponent.orthographicSize = (float) 100;
 		DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int) (DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec + DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
-		tempcameraCameraComponent.targetTexture = DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+		tempcameraCameraComponent.targetTexture = mapTexture;
 		DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = -49.25f;
 		// A solid black clear means any area outside the geometry shows as black on the minimap.
 		tempcameraCameraComponent.backgroundColor = Colour_black;
@@ -221,37 +221,37 @@ public partial class GameSession : MonoBehaviour
 		// copied.
 		if (!DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
 		{
-			DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height, TextureFormat.ARGB32, false);
+			DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(mapTexture.width, mapTexture.height, TextureFormat.ARGB32, false);
 		}
 		// ReadPixels reads from RenderTexture.active, so the capture is made active only for the
 		// copy and the previous active target is put back afterwards.
 		RenderTexture previousActive = RenderTexture.active;
 		DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (80.75f + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
-		RenderTexture.active = DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+		RenderTexture.active = mapTexture;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int) (3.0f - DFRR28_d563f1285abaae13e60662eeab606201981373fa);
-		DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect((float) 0, (float) 0, (float) DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, (float) DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height), 0, 0);
+		DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect((float) 0, (float) 0, (float) mapTexture.width, (float) mapTexture.height), 0, 0);
 		DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = 42;
 		// Apply uploads the pixels that were read so the copy can be shown as a texture.
 		DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
 		DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 43;
 		RenderTexture.active = previousActive;
 		DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = (int) scratchF;
-		if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
+		if (HUDManager.instance != null)
 		{
 			// A Texture2D is not a RenderTexture, so this 'as' cast always stores null here. The
 			// render texture itself is passed on in the next call.
-			DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object) DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+			HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
 			DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int) (11 - DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
-			DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331);
+			HUDManager.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(mapTexture);
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = (float) 78.5f - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
 		}
 		// Optional preview surface. It is given an opaque white tint so the captured texture shows
 		// in its own colours.
-		if (DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5)
+		if (mapObject)
 		{
 			// Using .material gives this renderer its own material instance, so the texture change
 			// does not reach other objects that share the material.
-			Material renderer_material = ((Renderer) DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(Renderer))).material;
+			Material renderer_material = ((Renderer) mapObject.GetComponent(typeof(Renderer))).material;
 			renderer_material.color = new Color(1.0f, 1.0f, 1.0f, 1.0f);
 			DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (int) (DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e);
 			renderer_material.mainTexture = DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;

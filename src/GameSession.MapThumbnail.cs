@@ -53,7 +53,7 @@ public partial class GameSession : MonoBehaviour
                     // size follows the quality index read on the first capture only. A later
                     // quality change does not resize it.
                     if (!(bool)(UnityEngine.Object)GameSession
-                            .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331)
+                            .mapTexture)
                     {
                         index = GraphicsOptions
                             .DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
@@ -63,7 +63,7 @@ public partial class GameSession : MonoBehaviour
                         if (index == 4)
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(1024, 1024, 24);
                             GameSession.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =
                                 137;
@@ -71,7 +71,7 @@ public partial class GameSession : MonoBehaviour
                         else if (index == 3)
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(1024, 1024, 24);
                             GameSession
                                 .DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a =
@@ -81,7 +81,7 @@ public partial class GameSession : MonoBehaviour
                         else if (index == 2)
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(512, 512, 24);
                             GameSession.DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 =
                                 103f;
@@ -89,7 +89,7 @@ public partial class GameSession : MonoBehaviour
                         else if (index == 1)
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(512, 512, 24);
                             GameSession.DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a =
                                 (int) valueA;
@@ -97,7 +97,7 @@ public partial class GameSession : MonoBehaviour
                         else if (index == 0)
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(256, 256, 24);
                             GameSession.DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b =
                                 (int) (GameSession.DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c +
@@ -106,13 +106,13 @@ public partial class GameSession : MonoBehaviour
                         else
                         {
                             GameSession
-                                .DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331 =
+                                .mapTexture =
                                 new RenderTexture(512, 512, 24);
                             GameSession.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee =
                                 105;
                         }
                     }
-                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331
+                    GameSession.mapTexture
                         .isPowerOfTwo = true;
                     GameSession.DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 =
                         -60f;
@@ -171,7 +171,7 @@ public partial class GameSession : MonoBehaviour
                     // Renders into the shared texture instead of the screen. The solid black clear
                     // means areas with no geometry come out black rather than showing a skybox.
                     camera.targetTexture =
-                        GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+                        GameSession.mapTexture;
                     GameSession.DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 =
                         -49.25f;
                     camera.backgroundColor =
@@ -295,21 +295,21 @@ public partial class GameSession : MonoBehaviour
                 // mipmaps. Because the render texture is also created only once, the two sizes
                 // stay equal.
                 if (!(bool)(UnityEngine.Object)GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
-                    GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height, TextureFormat.ARGB32, false);
+                    GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(GameSession.mapTexture.width, GameSession.mapTexture.height, TextureFormat.ARGB32, false);
                 // ReadPixels reads from whatever RenderTexture is active. The previous active
                 // target is saved here and restored right after the copy so other rendering is not
                 // redirected.
                 renderTexture = RenderTexture.active;
                 GameSession.DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 =
                     (int) (80.75f + GameSession.DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
-                RenderTexture.active = GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+                RenderTexture.active = GameSession.mapTexture;
                 GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
                     (int) (3f - GameSession.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
                 // Copies the full width x height from the origin; for a 512 target that is the
                 // rect (0, 0, 512, 512) placed at (0, 0) in the texture.
                 GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect(0f, 0f,
-                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.width,
-                    GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331.height), 0, 0);
+                    GameSession.mapTexture.width,
+                    GameSession.mapTexture.height), 0, 0);
                 GameSession.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 =
                     42;
                 // ReadPixels only fills the CPU copy. Apply uploads it to the GPU so materials
@@ -322,23 +322,23 @@ public partial class GameSession : MonoBehaviour
                     (int) valueF;
                 // The minimap display is optional; without its instance the capture still goes to
                 // the preview surface.
-                if ((UnityEngine.Object) DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != (UnityEngine.Object) null)
+                if ((UnityEngine.Object) HUDManager.instance != (UnityEngine.Object) null)
                 {
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
                     GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
                         (int) (11 - GameSession.DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
                     // The render texture itself is also handed to the minimap display. It stays
                     // alive and is reused by later captures.
-                    DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(GameSession.DFRR28_8bcfc3850fca0acb6f9fb8b28012982388c80331);
+                    HUDManager.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(GameSession.mapTexture);
                     GameSession.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
                         78.5f - GameSession.DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
                 }
                 // The preview surface is optional. Accessing material gives this renderer its own
                 // material instance, so the tint and texture change affect only this object.
-                if ((bool)(UnityEngine.Object)GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5)
+                if ((bool)(UnityEngine.Object)GameSession.mapObject)
                 {
                     material = ((UnityEngine.Renderer)
-                        (object)GameSession.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(UnityEngine.Renderer))).material;
+                        (object)GameSession.mapObject.GetComponent(typeof(UnityEngine.Renderer))).material;
                     // A white tint shows the captured texture with its colours unchanged.
                     material.color = new Color(1f, 1f, 1f, 1f);
                     GameSession.DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 =

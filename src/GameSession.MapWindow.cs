@@ -52,7 +52,7 @@ public partial class GameSession : MonoBehaviour
 				// The close button resets the map zoom and puts the minimap back at size 32.
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
 				DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize = 32;
-				DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+				mapCamera.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
 				// Both camera and object stay active when the map snippet is toggled on, so the
 				// snippet keeps rendering.
 				if (!DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled)

@@ -14,7 +14,7 @@ public partial class GameSession : MonoBehaviour {
 	// When the HUD is hidden, or either flag blocks it, the minimap camera gets a zero-sized
 	// viewport so it renders nothing instead of being disabled.
 	if(hideHud || !DFRR28_03f280bf3137893dd897d8f7746405230ad194c7 || DFRR28_05440928a082e0821c1b952759f63125d7f14dee){
-		DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect= new Rect(0,0,0,0);
+		mapCamera.pixelRect= new Rect(0,0,0,0);
 		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
 	}else{
 		// The HUD draws translucent by default. Each minimap branch switches to opaque white
@@ -61,10 +61,10 @@ public partial class GameSession : MonoBehaviour {
 			
 			// The centred viewport is symmetric about the screen centre, so the two y origins give
 			// the same position here.
-			DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect= new Rect(Screen.width/2f - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize/2f, Screen.height/2f - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize/2f, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
+			mapCamera.pixelRect= new Rect(Screen.width/2f - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize/2f, Screen.height/2f - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize/2f, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
 			DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 64 - DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9;
 			
-			DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+			mapCamera.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
 			
 			DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = DFRR28_920d6f1248b22f8702996a761d0b575384de00cb + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed;
 			
@@ -137,10 +137,10 @@ public partial class GameSession : MonoBehaviour {
 			// Camera.pixelRect measures y from the bottom of the screen, while GUI rects measure
 			// it from the top. Screen.height - minimapSize - 21 therefore puts the viewport near
 			// the top edge, inside the box drawn at GUI y = 6.
-			DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect= new Rect(Screen.width - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize-21, Screen.height - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize-21, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
+			mapCamera.pixelRect= new Rect(Screen.width - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize-21, Screen.height - DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize-21, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
 			DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 = -19.50f;
 			
-			DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+			mapCamera.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
 			
 			DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)s;
 			// Alignment and colour go back to UpperLeft and translucent white before leaving the
@@ -158,7 +158,7 @@ public partial class GameSession : MonoBehaviour {
 		DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)(DFRR28_a91893e7b29499b4b848c035414f549da695d92c - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c);
 		// Camera.depth is a float, so this long literal is converted and rounded. Any value above
 		// the other cameras' depths keeps the minimap drawn over them.
-		DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.depth = 99999999999999;
+		mapCamera.depth = 99999999999999;
 		DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
 	}
 	    }

@@ -6,10 +6,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 {
     // The detail shaders the detail pass (u) puts on materials, and their plain counterparts that RestoreShader
     // puts back: the dye detail shader goes back to the dye shader, the plain detail shader to the plain one.
-    public static bool DFRR28_4caf90313d30cc04e149f596ac8fe205b44c9ed0(Shader shader) => shader != null && (shader == DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f || shader == DFRR28_2166172538ef159388d37889bc0b4f59634c940d);
-    public static Shader DFRR28_f94792c05c4c067e265be9a6869813eb2d8bc0af(Shader shader) => shader == DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f ? DFRR28_9df547debb521bed0b4363293c6f65ebcbcd02d4 : DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3;
+    public static bool IsDetailShader(Shader shader) => shader != null && (shader == DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f || shader == DFRR28_2166172538ef159388d37889bc0b4f59634c940d);
+    public static Shader GetPlainShader(Shader shader) => shader == DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f ? DFRR28_9df547debb521bed0b4363293c6f65ebcbcd02d4 : DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3;
     // Only opaque materials take a detail texture.
-    public static bool DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(Shader shader) => IsOpaqueShader(shader);
+    public static bool IsShaderSupported(Shader shader) => IsOpaqueShader(shader);
 
     // Shaders the shader tests (ColourAndShaderTests) compare against.
     public static Shader shader_diffuse;
@@ -49,7 +49,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     }
 
     // The settings check of the material pickers: the standard shaders can be used.
-    public static bool DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b()
+    public static bool UseRealGraphics()
     {
         return StandardShadersSupported();
     }
@@ -92,13 +92,6 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     {
         return IsDyeShader(shader);
     }
-
-    // The names the appearance's fade copy (EachFrame) uses: a part's fading and full shaders for its material, the
-    // detail check and the settings check, as the appearance's part dressing takes them.
-    public static Shader FindDeferred(Material material) => DFRR28_5d1daa9e7200944f3100b6ab07b9e6e7917a93be(material);
-    public static Shader FindOpaque(Material material) => DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(material);
-    public static bool IsShaderSupported(Shader shader) => DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(shader);
-    public static bool UseRealGraphics() => DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b();
 
     // The tint added when a colour variation gives none.
     public static float DEFAULT_TINT_VALUE;

@@ -50,7 +50,6 @@ global using HudSettings = HUDManager;
 global using SkinManager = GameSession;
 global using PreGame_StartCamera = HUDManager;
 global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
-global using DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52 = HUDManager;
 global using GameEnemy = EnemySpawnEntry;
 global using RandomUtil = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using SecureValues = SecureValue;
@@ -155,7 +154,6 @@ global using DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 = Importer;
 global using SeasonalMaterialEdits = Importer;
 // The scene cache set's readable names: the player's components as the spawn and the bandit record name them, the
 // bandit encounter's values, the weather (time of day) and its window lights.
-global using DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b = PlayerAnimator;
 global using DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 = BanditUnit;
 global using DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd = CrosshairMenu;
 global using BanditAI = NpcController;

@@ -61,8 +61,8 @@ public partial class HUDManager : MonoBehaviour
     public static GameObject mapMarkerCirclePrefab;
     public static GameObject mapMPMarkerPrefab { get { return MapController.mapMPMarkerPrefab; } set { MapController.mapMPMarkerPrefab = value; } }
     public static GameObject mapPrefab { get { return MapController.mapPrefab; } set { MapController.mapPrefab = value; } }
-    public static GameObject mapObject { get { return MapController.DFRR28_95d355383a182f2c28069dc82b0cc91351f7a4d5; } }
-    public static Camera mapCamera { get { return MapController.DFRR28_e4bf7225f28eb7947ecc28daad6b24bed83d4e52; } }
+    public static GameObject mapObject { get { return MapController.mapObject; } }
+    public static Camera mapCamera { get { return MapController.mapCamera; } }
 
     // Set once the shared display state is made (HUD's Awake calls Initialize only while it is false).
     public static bool initialized;

@@ -39,7 +39,7 @@ public partial class Hitbox : MonoBehaviour {
     private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
     private RemotePlayerSync scriptRef5;
     private TPSController scriptRef6;
-    private DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b scriptRef7;
+    private PlayerAnimator scriptRef7;
     private PlayerEffects scriptRef8;
     private Rigidbody playerRigidbody;
     private Collider playerCollider;

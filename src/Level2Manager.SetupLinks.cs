@@ -126,9 +126,9 @@ public partial class Level2Manager
 // and for the warp effect's stop and play.
 internal static class Level2ManagerMembers
 {
-    public static DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b bodyCollider(this PlayerHandler handler) { return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
+    public static PlayerAnimator bodyCollider(this PlayerHandler handler) { return handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); }
     public static PlayerMovement spinnerCollider(this PlayerHandler handler) { return handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a(); }
-    public static void SetYRotation(this DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animator, int angle) { animator.MoveByAngle(angle); }
+    public static void SetYRotation(this PlayerAnimator animator, int angle) { animator.MoveByAngle(angle); }
     public static void SetYRotation(this PlayerMovement movement, int angle) { movement.SetDirection(angle); }
     public static void Stop(this AssemblyScanner effect) { effect.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f(); }
     public static void Play(this AssemblyScanner effect) { effect.DFRR28_228b3dfb8a0f57143e9037196f572c7a19633bc7(); }

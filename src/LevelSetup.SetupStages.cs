@@ -589,7 +589,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
                         DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_5a2b112a043dc576b05866496837f09170168016;
                         if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0 || WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
-                            SceneCache.instance.cached_mainCameraComponent.DFRR28_eec1027ba2654cc14829afaf1565d8837b7187c4();
+                            SceneCache.instance.cached_mainCameraComponent.SetInside();
                         // Waits 5 s of scaled game time before the last step. A paused game delays
                         // it.
                         return Yield(12, new UnityEngine.WaitForSeconds(5));

@@ -3,7 +3,7 @@ public partial class MainCamera
 {
     // The level setup calls this when the player arrives through an exit or entrance (inside a
     // building): the camera starts as its inside trigger would leave it, pulled in to the player.
-    public virtual void DFRR28_eec1027ba2654cc14829afaf1565d8837b7187c4()
+    public virtual void SetInside()
     {
         insideInt = 1;
         camTa = 0;

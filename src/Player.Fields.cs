@@ -27,11 +27,11 @@ public partial class Player : MonoBehaviour
     public string gender = string.Empty;
     public GameObject pSB;
     public string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = string.Empty;
-    public GameObject DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0;
-    public AudioSource DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
-    public GlobalPlayerManifest DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
+    public GameObject bodyObject;
+    public AudioSource bodyAudio;
+    public GlobalPlayerManifest manifest;
     public SFSMultiplayer DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
-    public Collider DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02;
+    public Collider pSBCollider;
     public HealthInfo DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public PlayerPointsLogic DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public HazardousHit DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;

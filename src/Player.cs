@@ -17,14 +17,14 @@ public partial class Player : UnityEngine.MonoBehaviour
         }
         if (!wDbg)
         {
-            DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 = transform.Find(PN.pBdy()).gameObject;
-            DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 = DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.gameObject.GetComponent<AudioSource>();
-            DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = GameMode.instance.cached_globalPlayerManifest;
+            bodyObject = transform.Find(PN.pBdy()).gameObject;
+            bodyAudio = bodyObject.gameObject.GetComponent<AudioSource>();
+            manifest = GameMode.instance.cached_globalPlayerManifest;
             DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = GameMode.instance.cached_sfsMultiplayer;
             initRemote();
         }
         // pSB may be unset, so the collider is only looked up when it exists.
-        if (pSB) DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02 = pSB.GetComponent<Collider>();
+        if (pSB) pSBCollider = pSB.GetComponent<Collider>();
         DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = gameObject.GetComponent<HealthInfo>();
         DFRR28_e108221768201d961403160f341077fe9a5a7f6b = gameObject.GetComponent<PlayerPointsLogic>();
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = gameObject.GetComponent<HazardousHit>();

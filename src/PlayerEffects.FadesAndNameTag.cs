@@ -10,7 +10,7 @@ public partial class PlayerEffects : UnityEngine.MonoBehaviour
     public PlayerHandler DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
     public Material DFRR28_3e03f9921eb49ed7a67b86b9feab4c7c39ab3cb4;
     public string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9;
-    public GlobalPlayerManifest DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
+    public GlobalPlayerManifest manifest;
     public bool DFRR28_b99a807c65de49d05d51ce5430889519591261bc;
 
     // A remote player's death and return (its sync, RemotePlayerSync): the body takes its other (dead)

@@ -58,7 +58,7 @@ public partial class PlayerEffects : MonoBehaviour
     {
         string key;
         IEnumerator enumerator =
-        UnityRuntimeServices.GetEnumerator(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars.Keys);
+        UnityRuntimeServices.GetEnumerator(manifest.objectVars.Keys);
         while (enumerator.MoveNext())
         {
             object current = enumerator.Current;
@@ -74,11 +74,11 @@ public partial class PlayerEffects : MonoBehaviour
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f()
                     )
                 )
-                && DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars[key]
+                && manifest.objectVars[key]
                 != null
             )
             {
-                ((GameObject)DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.objectVars[key]).SetActive(false);
+                ((GameObject)manifest.objectVars[key]).SetActive(false);
                 // Writes the key back through the runtime helper after the object is hidden.
                 UnityRuntimeServices.Update(enumerator, key);
             }
@@ -113,7 +113,7 @@ public partial class PlayerEffects : MonoBehaviour
         // This part name is skipped before any lookup, so no object is shown for it.
         if (part == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         return;
-        GameObject partObject = DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(
+        GameObject partObject = manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(
             objectName
         );
         // Unknown parts are ignored, which leaves visibleRenderers unchanged.
@@ -122,9 +122,9 @@ public partial class PlayerEffects : MonoBehaviour
         Renderer partRenderer = partObject.GetComponent<Renderer>();
         // The shader and alpha read here are defaults that both later branches overwrite.
         Material material = partRenderer.material;
-        Shader shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(material);
+        Shader shader = GlobalPlayerManifest.FindOpaque(material);
         float alpha = material.color.a;
-        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
         // The renderer is recorded whether or not a variant is applied.
         visibleRenderers.Add(partRenderer);
         if (variant.Length > 0)
@@ -142,12 +142,12 @@ public partial class PlayerEffects : MonoBehaviour
         // main shader is used. Either way the fade value becomes the alpha.
         if (!(fadeAlpha >= 1f))
         {
-            shader = GlobalPlayerManifest.DFRR28_5d1daa9e7200944f3100b6ab07b9e6e7917a93be(material);
+            shader = GlobalPlayerManifest.FindDeferred(material);
             alpha = fadeAlpha;
         }
         else
         {
-            if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b()
+            if (!GlobalPlayerManifest.UseRealGraphics()
                 || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
             {
                 shader = shaderMain;
@@ -183,7 +183,7 @@ public partial class PlayerEffects : MonoBehaviour
             gender,
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
-        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(false);
+        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(false);
     }
 
     public virtual void DFRR28_83df2dbf04030cfcaadeed0093794f39819f334b()
@@ -192,7 +192,7 @@ public partial class PlayerEffects : MonoBehaviour
             gender,
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
-        DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
     }
 
     public virtual void OnDestroy()

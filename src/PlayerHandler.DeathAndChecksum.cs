@@ -67,12 +67,12 @@ yield break;
 DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().isKinematic = true;
 DFRR28_1c561ad546770702b95f03b739fef513a6660ffb =  (int) (DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269 + DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a);
 // Stops whatever the live character was playing so the death clip does not overlap it.
-UnityEngine.AudioSource audioSource = DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<AudioSource>();
+UnityEngine.AudioSource audioSource = bodyObject.GetComponent<AudioSource>();
 audioSource.Stop();
 UnityEngine.AudioSource clipTarget = audioSource;
 // The clip is looked up by name through a dynamic call, so the result has to be coerced to
 // AudioClip before it is assigned.
-object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
+object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
 if (!(clipObject is AudioClip)) clipObject = RuntimeServices.Coerce(clipObject, typeof(AudioClip));
 clipTarget.clip = ((AudioClip)(clipObject));
 DFRR28_93d75230329d23f850a74d786903bc6e483ec305 =  (int) firstFiller;
@@ -90,7 +90,7 @@ if ((gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21b
 liveModel = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
 DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa = 8;
 }
-object prefabObject = UnityScript.Lang.UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(MonoBehaviour));
+object prefabObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(MonoBehaviour));
 if (!(prefabObject is UnityEngine.Object)) prefabObject = RuntimeServices.Coerce(prefabObject, typeof(UnityEngine.Object));
 // The corpse takes the live model's position and rotation so the swap happens in place. It has to
 // be spawned before the live model is hidden, because it reads that transform.
@@ -121,7 +121,7 @@ DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 23.75f;
 audioSource.Stop();
 DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 =  (int) fourthFiller;
 UnityEngine.AudioSource corpseSource = audioSource;
-object corpseClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
+object corpseClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
 if (!(corpseClipObject is AudioClip)) corpseClipObject = RuntimeServices.Coerce(corpseClipObject, typeof(AudioClip));
 corpseSource.clip = ((AudioClip)(corpseClipObject));
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) (DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a);

@@ -70,11 +70,11 @@ public partial class PlayerHandler : MonoBehaviour {
             // its pose is copied; the body is destroyed a few steps later.
             this.owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().isKinematic = true;
             PlayerHandler.DFRR28_1c561ad546770702b95f03b739fef513a6660ffb = ((int) (PlayerHandler.DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269 + PlayerHandler.DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a));
-            UnityEngine.AudioSource audioSource = this.owner.DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<UnityEngine.AudioSource>();
+            UnityEngine.AudioSource audioSource = this.owner.bodyObject.GetComponent<UnityEngine.AudioSource>();
             // The sound already playing is stopped first, so the death clip replaces it instead of
             // overlapping it.
             audioSource.Stop();
-            object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
+            object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
             audioSource.clip = (deathClip as UnityEngine.AudioClip) ?? ((UnityEngine.AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(deathClip, typeof(UnityEngine.AudioClip)));
             PlayerHandler.DFRR28_93d75230329d23f850a74d786903bc6e483ec305 = (-81);
             // Fixed velocity updates keep Doppler effects in step with the physics timestep.
@@ -94,7 +94,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 bodyModel = this.owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                 PlayerHandler.DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa = 8;
             }
-            object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(UnityEngine.MonoBehaviour));
+            object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(UnityEngine.MonoBehaviour));
             // The corpse appears at the chosen body model's position and rotation, so it shows up
             // where the live body stood.
             object corpseObject = UnityEngine.Object.Instantiate((corpsePrefab as UnityEngine.Object) ?? ((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.Coerce(corpsePrefab, typeof(UnityEngine.Object))), bodyModel.position, bodyModel.rotation);
@@ -114,7 +114,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 23.75f;
                 audioSource.Stop();
                 PlayerHandler.DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 = ((int) -14.25f);
-                object corpseClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
+                object corpseClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
                 audioSource.clip = (corpseClip as UnityEngine.AudioClip) ?? ((UnityEngine.AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(corpseClip, typeof(UnityEngine.AudioClip)));
                 PlayerHandler.DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 = ((int) (PlayerHandler.DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - PlayerHandler.DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a));
                 audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;

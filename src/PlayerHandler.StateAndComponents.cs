@@ -32,10 +32,10 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
     public static float DFRR28_92e9a0e12e9c1cc6d708d4855feaa2a03e08daec;
     public static int DFRR28_93d75230329d23f850a74d786903bc6e483ec305;
-    public AudioSource DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
+    public AudioSource bodyAudio;
     public static float DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6;
-    public GameObject DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0;
-    public object DFRR28_a24303889d544f7b34d6303fb28624e71b672a97;
+    public GameObject bodyObject;
+    public object manifest;
     public static int DFRR28_a667b5dff90506540dadaa1528b4edc833e4b5db;
     public static float DFRR28_aceab1ed077aa3bbfaa96251e96c3d16dc022b12;
     public static int DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6;
@@ -69,11 +69,11 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
-    public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public PlayerAnimator DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public Collider playerCollider;
 
     // The status bar's collider, which the wake takes from pSB.
-    public Collider DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02;
+    public Collider pSBCollider;
 
     // The wake, as the readable copy of it (Player.cs) has it: the body child and its voice, the manifest and the
     // multiplayer object from the scene cache, then the player's components from its own object; the body's mass is
@@ -82,19 +82,19 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     {
         if (!wDbg)
         {
-            DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 = transform.Find(PN.pBdy()).gameObject;
-            DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 = DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.GetComponent<AudioSource>();
-            DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+            bodyObject = transform.Find(PN.pBdy()).gameObject;
+            bodyAudio = bodyObject.GetComponent<AudioSource>();
+            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
             DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         }
-        if (pSB) DFRR28_4509c061b6920f5f21c9140edaf02314e1108f02 = pSB.GetComponent<Collider>();
+        if (pSB) pSBCollider = pSB.GetComponent<Collider>();
         DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
         DFRR28_e108221768201d961403160f341077fe9a5a7f6b = GetComponent<NpcController>();
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
         DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<PlayerMovement>();
         DFRR28_676d6eb098892674896be740a424fe9ce718ff47 = GetComponent<TPSController>();
         DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787 = GetComponent<RemotePlayerSync>();
-        DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
+        DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b = GetComponent<PlayerAnimator>();
         DFRR28_47775d633bf46841690df4ca38a81dee3e337646 = GetComponent<PlayerEffects>();
         DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = GetComponent<Rigidbody>();
         playerCollider = GetComponent<Collider>();
@@ -140,7 +140,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);
         Bank_display_7_segment.AnotherFunction();
     }
-    public virtual DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
+    public virtual PlayerAnimator DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951() => DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
     public virtual PlayerAnimator GetMeterController() => DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951(); // RunMeter's name
     public virtual Rigidbody DFRR28_767b48667e7fc84dc23189859f66872940ed5a41() => DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
     public virtual Collider DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4() => playerCollider;

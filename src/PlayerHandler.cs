@@ -172,16 +172,16 @@ public partial class PlayerHandler : MonoBehaviour
                 }
                 // The pain sound needs both the flag and an assigned AudioSource. Without either,
                 // damage is still applied.
-                if (DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 && DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 != null)
+                if (bodyObject && bodyAudio != null)
                 {
                     // Stopping first makes a sound that is still playing restart with the newly
                     // chosen clip instead of continuing the old one.
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Stop();
+                    bodyAudio.Stop();
                     DFRR28_68b9c148d8f8eb3b7409f6b59ab708716daa2610 = 10 + DFRR28_e8984db9bccbff222837303947427afe25522568;
-                    AudioSource source = DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
+                    AudioSource source = bodyAudio;
                     // The method is looked up by name at run time. Renaming it breaks only when
                     // this line executes.
-                    object clip = UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[]
+                    object clip = UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[]
 			{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2).ToString())}
 			, typeof(MonoBehaviour));
                     // A late-bound result is not always typed as AudioClip, so it is coerced
@@ -191,13 +191,13 @@ public partial class PlayerHandler : MonoBehaviour
                     source.clip = (AudioClip)clip;
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)c;
                     // Doppler velocity for this source is computed in the fixed physics step.
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                    bodyAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47 = -59;
                     // Volume is recomputed from the current position on every hit, not kept from
                     // the last one.
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.ProximityWeight(transform.position);
+                    bodyAudio.volume = BarricadeStore.ProximityWeight(transform.position);
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)d;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
+                    bodyAudio.Play();
                     DFRR28_07e19655bc0e4bf5bca64952e169a3d65dc1f886 = DFRR28_13161209881d8d05d1f481ce5b23159bb71c67cd - DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db;
                 }
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -274,23 +274,23 @@ public partial class PlayerHandler : MonoBehaviour
                     EffectPools.DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac((this.gameObject.transform.position + new Vector3(0, 1.5f, 0)), gameObject.transform.rotation, soundID, playerOnly);
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 + DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02;
                 }
-                if (DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 && DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0 != null)
+                if (bodyObject && bodyAudio != null)
                 {
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Stop();
+                    bodyAudio.Stop();
                     DFRR28_8322422fdece7b6bcf7f002f5c2c6c6106a29ab9 = 4;
-                    AudioSource source = DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0;
-                    object clip = UnityRuntimeServices.Invoke(DFRR28_a24303889d544f7b34d6303fb28624e71b672a97, "GetAudioClip", new object[]
+                    AudioSource source = bodyAudio;
+                    object clip = UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[]
 			{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2).ToString())}
 			, typeof(MonoBehaviour));
                     if (!(clip is AudioClip))
                         clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
                     source.clip = (AudioClip)clip;
                     DFRR28_6ed171e639baca421eef2673dd369fe19e11391d = (int)b;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                    bodyAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 = 81 - DFRR28_dd9fa779dc4a120a099b76c7a2f830e56217b0ed;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = BarricadeStore.ProximityWeight(transform.position);
+                    bodyAudio.volume = BarricadeStore.ProximityWeight(transform.position);
                     DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 26.25f - DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1;
-                    DFRR28_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
+                    bodyAudio.Play();
                     DFRR28_20fbe411df58ac2d88c46a72773f55d70b3ee8db = 52.75f;
                 }
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;

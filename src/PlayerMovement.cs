@@ -65,7 +65,7 @@ public partial class PlayerMovement : MonoBehaviour
 		self.DFRR28_24a0917e02e2523346c521bd6187e7f6cabf58aa();
 		// Components and child objects are looked up once here; a missing child makes Find return
 		// null and the following gameObject access throws.
-		animationComponent=(DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b)GetComponent(typeof(DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b));
+		animationComponent=(PlayerAnimator)GetComponent(typeof(PlayerAnimator));
 		primaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f()).gameObject;
 		primaryAudio=(UnityEngine.AudioSource)primaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
 		secondaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f()).gameObject;
@@ -181,7 +181,7 @@ public partial class PlayerMovement : MonoBehaviour
 	GameObject secondaryAudioObject;
 
 	[NonSerialized]
-	public DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b animationComponent;
+	public PlayerAnimator animationComponent;
 
 	private PlayerHandler linkedComponent;
 

@@ -66,22 +66,22 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         int pvpState = SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466);
         if (pvpState == 0) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c975f2c8d78468bc476f1362be8fe7c9e7749e91f();
-            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_green;
+            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_green;
         } else if (pvpState == 1) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a60c050941f52d28447c79b3918e0f57a99492f();
-            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_brightorange;
+            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_brightorange;
         } else if (pvpState == 2) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d627e3c3d907339e290fee506961ed8c94424448f();
-            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_orange;
+            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_orange;
         } else if (pvpState == 3) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c2798c38ba2cbf89311c79ed3434832540bcd14ef();
-            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
-        } else ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
+            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_red;
+        } else ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_red;
         // This runs after the state switch, so when the static flag is set and the instance
         // reports true, its red text replaces whatever the state produced.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (UnityEngine.Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (UnityEngine.Object)null && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.IsShown()) {
             playerPvPStatusText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
-            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_status_red;
+            ((UnityEngine.UI.Graphic)playerPvPStatusText).color = HUDManager.instance.Colour_status_red;
         }
     }
     public virtual void SetPvPEnabled(bool pvpEnabled) {

@@ -96,7 +96,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 		DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 12 + DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8;
 		// Both components get the same whole-number angle, so they stay in step. Changing one call
 		// without the other would let them disagree on heading.
-		player.GetComponent<DFRR28_a421a182cf39a9827fb8522ac9412e9d478b0c4b>().MoveByAngle(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerAnimator>().MoveByAngle(UnityBuiltins.parseInt(angle));
 		DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 62 + DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6;
 		Rigidbody rigidbody = (Rigidbody)player.GetComponent(typeof(Rigidbody));
 		DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 95.25f - DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a;

@@ -92,7 +92,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
         // destroyed.
         if( stunnedBy.Length > 0 ){
             GameObject searchBox = (GameObject)Instantiate(
-                (UnityEngine.Object)Difficulty.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97.enemySearchBox , new Vector3( bones[ 0 ].transform.position.x , 0 , bones[ 0 ].transform.position.z ) , Quaternion.identity );
+                (UnityEngine.Object)Difficulty.manifest.enemySearchBox , new Vector3( bones[ 0 ].transform.position.x , 0 , bones[ 0 ].transform.position.z ) , Quaternion.identity );
             SearchableItemScript searchScript = (SearchableItemScript)searchBox.GetComponent(typeof(SearchableItemScript));
             searchBox.transform.localScale = new Vector3( 2f , 1f , 4f );
             searchBox.transform.parent = transform;
@@ -107,7 +107,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
                 UnityScript.Lang.UnityRuntimeServices.Invoke( UnityScript.Lang.UnityRuntimeServices.GetProperty( enemyLootMarker , "gameObject" ) , "SetActive" , new object[]{ true } , typeof(MonoBehaviour) );
                 // Assumes at least three bones: bones[2] is passed as the marker's anchor, so a
                 // shorter list throws here.
-                UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "DFRR28_151b15b10c4db0f41235dff413acc14769822de7" , new object[]{ bones[ 2 ].transform , gameObject.GetComponent( "RagdollController" ) } , typeof(MonoBehaviour) );
+                UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "ShowMarker" , new object[]{ bones[ 2 ].transform , gameObject.GetComponent( "RagdollController" ) } , typeof(MonoBehaviour) );
             }
             if( haltComponent != null ){
                 haltComponent.rigidbodiesToHalt = bones;
@@ -172,7 +172,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual IEnumerator RemoveLootAndFade() {
         if( !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( enemyLootMarker , null ) ){
-            UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "DFRR28_eff52d2bebc3e0d8c4e62079c5a9f88a9924a884" , new object[0] , typeof(MonoBehaviour) );
+            UnityScript.Lang.UnityRuntimeServices.Invoke( enemyLootMarker , "HideMarker" , new object[0] , typeof(MonoBehaviour) );
             enemyLootMarker = null;
         }
 

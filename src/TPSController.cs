@@ -272,7 +272,7 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(showPanel);
 				// The second UI gets the same value, but only when its singleton instance exists.
-				if (DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance) DFRR28_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerCharacterInfoUI.DFRR28_4e2a44ac293440c65cc89fb59088e63efbf27fae(showPanel);
+				if (HUDManager.instance) HUDManager.instance.playerCharacterInfoUI.DFRR28_4e2a44ac293440c65cc89fb59088e63efbf27fae(showPanel);
 			}
 			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()))
 			{

@@ -29,7 +29,7 @@ public partial class u : MonoBehaviour
 	// root object name contains the excluded marker.
 	public virtual void ApplyDetailShaders()
 	{
-		if (!GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+		if (!GlobalPlayerManifest.UseRealGraphics() || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
 		{
 			return;
 		}
@@ -95,8 +95,8 @@ public partial class u : MonoBehaviour
 	// a positive detailScale overrides the tiling before the main texture's scale is applied.
 	public virtual void ApplyDetailShader(Material tmat, float detailScale)
 	{
-		Shader shader = GlobalPlayerManifest.DFRR28_188f262cd338222f9a25ccf525f1482ee9f655b4(tmat);
-		if (!GlobalPlayerManifest.DFRR28_4caf90313d30cc04e149f596ac8fe205b44c9ed0(shader) || !GlobalPlayerManifest.DFRR28_868f58991a0cfd06b5260a85262514a56d423b7b() || !GlobalPlayerManifest.DFRR28_a41adab003df6ac612c6bf58c783138a541c4cf5(tmat.shader) || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf) return;
+		Shader shader = GlobalPlayerManifest.FindOpaque(tmat);
+		if (!GlobalPlayerManifest.IsDetailShader(shader) || !GlobalPlayerManifest.UseRealGraphics() || !GlobalPlayerManifest.IsShaderSupported(tmat.shader) || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf) return;
 
 		// Materials without a shader or main texture, using the emission shader, or with the
 		// marker in their shader name are left unchanged.
@@ -135,9 +135,9 @@ public partial class u : MonoBehaviour
 
 	public virtual void RestoreShader(Material tmat)
 	{
-		if (GlobalPlayerManifest.DFRR28_4caf90313d30cc04e149f596ac8fe205b44c9ed0(tmat.shader))
+		if (GlobalPlayerManifest.IsDetailShader(tmat.shader))
 		{
-			tmat.shader = GlobalPlayerManifest.DFRR28_f94792c05c4c067e265be9a6869813eb2d8bc0af(tmat.shader);
+			tmat.shader = GlobalPlayerManifest.GetPlainShader(tmat.shader);
 		}
 	}
 

@@ -289,9 +289,9 @@ public class Part06Tests
         player.playerNum = 0;
         player.gender = "female";
         manifest.objectVars[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(player.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = ragdollPrefab;
-        player.DFRR28_a24303889d544f7b34d6303fb28624e71b672a97 = manifest;
-        player.DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0 = new GameObject("Voice");
-        player.DFRR28_9fbcefc644d49bff229ba602a9c158b444842df0.AddComponent<AudioSource>();
+        player.manifest = manifest;
+        player.bodyObject = new GameObject("Voice");
+        player.bodyObject.AddComponent<AudioSource>();
         player.DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = player.gameObject.AddComponent<Rigidbody>();
         player.playerCollider = player.gameObject.AddComponent<BoxCollider>();
         PlayerAnimator bodies = player.gameObject.AddComponent<PlayerAnimator>();

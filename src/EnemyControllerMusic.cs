@@ -72,7 +72,7 @@ public partial class EnemyControllerMusic : MonoBehaviour
         theSpeedSpell = 55;
         enemyStandardSpeed = enemyControllerMusic.originalBNNewer(1000f);
         dangerAverage2 = (int)(vertDist2 + animationDistance);
-        lowerRange1 = dMM.RaycastDistance((float)0);
+        lowerRange1 = dMM.RaycastDistance(0f);
         chunkyFactor = minRange - maxRange;
         lowerRange3 = enemyControllerMusic.originalBNNewer(0);
         rateVert = (int)num;

@@ -102,11 +102,11 @@ public partial class GhostBuffer : MonoBehaviour
         if(playerNum == 0)
         {
             this.characterName = GameConstants.getPlayer0Gender(); 
-            this.oldPlayerHeight = (int)134.5f;
+            this.oldPlayerHeight = 134;
             // Only slot 0 polls the manifest. The loop never exits on its own and stops only when
             // this object is disabled or destroyed.
             this.StartCoroutine(this.checkPlayerManifest()); 
-            this.teleportOrNot = (int)17.5f;
+            this.teleportOrNot = 17;
 	    }
 	    else if (PlayerManifest.playerSkins[playerNum].Length != 0)  
         {
@@ -116,7 +116,7 @@ public partial class GhostBuffer : MonoBehaviour
 	    else
         {
             this.characterName = GameConstants.buildGenderString(GameConstants.getMale(),playerNum.ToString(),GameConstants.defaultPrefab()); 
-            this.ghostTrailX = (int)78.25f;
+            this.ghostTrailX = 78;
         }
         // Runs after every branch above has set characterName, so the model loaded always matches
         // the chosen slot and skin.

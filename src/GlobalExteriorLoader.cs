@@ -18,7 +18,7 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
         } while (UnityEngine.Application.isLoadingLevel);
         // The exterior object is spun about the fixed pivot (100.6, 0, 100.1) by the caller's
         // angle; rotation must box a float, since UnboxSingle is used to read it.
-        UnityEngine.GameObject.Find(EncodedStrings.RotatedExteriorName()).transform.RotateAround(new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
+        UnityEngine.GameObject.Find(EncodedStrings.RotatedExteriorName()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
         // With skipExterior set, the street scene is not loaded and, through the condition below,
         // no blocks are placed either.
         if (!WorldMap.skipExterior) {
@@ -32,7 +32,7 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
         } while (UnityEngine.Application.isLoadingLevel);
         // Origin falls back to the world zero when the exterior root is absent, so block offsets
         // are then taken from (0, 0, 0).
-        origin = new UnityEngine.Vector3((float) 0, (float) 0, (float) 0);
+        origin = new UnityEngine.Vector3(0f, 0f, 0f);
         if (UnityEngine.GameObject.Find(EncodedStrings.ExteriorRootName())) {
             origin = UnityEngine.GameObject.Find(EncodedStrings.ExteriorRootName()).transform.position;
             scratch07 = 19.75f - scratch08;
@@ -109,71 +109,71 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
                     // the block is instead anchored at the tile corner (-24.5, 21.36634 from
                     // origin) with the tile pivot and a fixed angle matching where the pair lies.
                     if (tx == 0 && ty == 0) {
-                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                         blockAngle = ScriptUtils.RandomInt(0, 3) * 90;
                         scratch09 -= scratch10;
-                        blockPivot = new UnityEngine.Vector3((float) 64.8486, (float) 0, (float) 136.0201);
+                        blockPivot = new UnityEngine.Vector3(64.8486f, 0f, 136.0201f);
                         scratch11 = 30.75f;
                         if (WorldMap.blockGrid[x, y, 1, 0] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch12 = -34.75f;
                             blockAngle = 0;
                             scratch13 = 99.75f;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch06 = (int) presetB;
                         }
                         // Checked after the (1,0) match, so a block also in (0,1) ends at 270
                         // degrees, overriding the 0 chosen above.
                         if (WorldMap.blockGrid[x, y, 0, 1] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch14 = 14;
                             blockAngle = 270;
                             scratch15 = -46f;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch16 = scratch03 - scratch17;
                         }
                     }
                     if (tx == 1 && ty == 0) {
-                        blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                        blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
                         blockAngle = ScriptUtils.RandomInt(0, 3) * 90;
                         scratch18 = 134.5f;
-                        blockPivot = new UnityEngine.Vector3((float) 136.7946, (float) 0, (float) 136.0201);
+                        blockPivot = new UnityEngine.Vector3(136.7946f, 0f, 136.0201f);
                         scratch14 = 42 - scratch19;
                         if (WorldMap.blockGrid[x, y, 0, 0] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch20 = (int) (scratch21 - scratch07);
                             blockAngle = 0;
                             scratch22 = scratch23 - scratch21;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch19 = (int) (44.5f + scratch24);
                         }
                         if (WorldMap.blockGrid[x, y, 1, 1] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch25 = (int) presetC;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch01 = 35f + scratch08;
                             blockAngle = 90;
                             scratch23 = (int) presetE;
                         }
                     }
                     if (tx == 0 && ty == 1) {
-                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, -50.63365f + origin.z);
+                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
                         blockAngle = ScriptUtils.RandomInt(0, 3) * 90;
                         scratch26 = (int) (scratch27 + scratch16);
-                        blockPivot = new UnityEngine.Vector3((float) 64.8486, (float) 0, (float) 63.9866);
+                        blockPivot = new UnityEngine.Vector3(64.8486f, 0f, 63.9866f);
                         scratch21 = scratch14 + scratch05;
                         if (WorldMap.blockGrid[x, y, 0, 0] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch28 = 73.5f;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch12 = -16.25f;
                             blockAngle = 90;
                             scratch22 = 29.25f;
                         }
                         if (WorldMap.blockGrid[x, y, 1, 1] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch29 = 116f;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch21 = -29.75f;
                             blockAngle = 180;
                             scratch29 = 117.5f;
@@ -182,25 +182,25 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
                     if (tx == 1 && ty == 1) {
                         // The random angle drawn here is overwritten with 180 two lines down, so
                         // this quarter always starts at 180 unless a neighbour match changes it.
-                        blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, (float) 0.03, -50.63494f + origin.z);
+                        blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, 0.03f, -50.63494f + origin.z);
                         blockAngle = ScriptUtils.RandomInt(0, 3) * 90;
                         scratch18 = 15f;
                         blockAngle = 180;
                         scratch17 = 40;
-                        blockPivot = new UnityEngine.Vector3((float) 136.7946, (float) 0, (float) 63.9866);
+                        blockPivot = new UnityEngine.Vector3(136.7946f, 0f, 63.9866f);
                         scratch22 = 67.25f + scratch19;
                         if (WorldMap.blockGrid[x, y, 1, 0] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch30 = scratch31 - scratch21;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch11 = -3.75f;
                             blockAngle = 180;
                             scratch16 = scratch03 - scratch13;
                         }
                         if (WorldMap.blockGrid[x, y, 0, 1] == blockId) {
-                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                            blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             scratch28 = scratch02 - scratch32;
-                            blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                            blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                             scratch14 = (int) presetG;
                             blockAngle = 90;
                             scratch33 = (int) (82 - scratch13);
@@ -209,11 +209,11 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
                     // A size-4 block covers the whole tile and overrides any per-quarter
                     // placement: tile corner, tile pivot and a fresh random quarter turn.
                     if (blockSize == 4) {
-                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, (float) 0.03, 21.36634f + origin.z);
+                        blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                         scratch06 = 24;
                         blockAngle = ScriptUtils.RandomInt(0, 3) * 90;
                         scratch32 = 53;
-                        blockPivot = new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1);
+                        blockPivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
                         scratch08 = 61;
                     }
                     // blockLevel stays null when no kind tag matched the id, and that null is then
@@ -246,7 +246,7 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
         if (UnityEngine.GameObject.Find(EncodedStrings.ExteriorRootName())) {
             // The whole exterior, blocks already placed inside it, is then turned by this tile's
             // stored rotation about the same pivot used above.
-            UnityEngine.GameObject.Find(EncodedStrings.ExteriorRootName()).transform.RotateAround(new UnityEngine.Vector3((float) 100.6, (float) 0, (float) 100.1), UnityEngine.Vector3.up, (float) WorldMap.blockRotations[x, y]);
+            UnityEngine.GameObject.Find(EncodedStrings.ExteriorRootName()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, (float) WorldMap.blockRotations[x, y]);
             scratch36 = 146;
         }
         // A new empty parent collects the parts to combine; CombineChildren is added only after

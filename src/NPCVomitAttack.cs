@@ -58,9 +58,9 @@ public partial class NPCVomitAttack : UnityEngine.MonoBehaviour
 		this.fillerH = 50;
 		this.attackDelay = self.CreateDelay ( 1000f );
 		this.fillerH = (int)(this.fillerM - this.fillerF);
-		this.vomitCooldown = this.timers.Start ( (float)0 );
+		this.vomitCooldown = this.timers.Start ( 0f );
 		this.fillerB = 4 + this.fillerQ;
-		this.vomitDelay = self.CreateDelay ( (float)0 );
+		this.vomitDelay = self.CreateDelay ( 0f );
 		this.fillerP = 34 + this.fillerQ;
 		// Emission stays off until an attack turns it on.
 		if (this.vomitEmitter) this.vomitEmitter.emit = false;

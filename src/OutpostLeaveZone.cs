@@ -76,8 +76,8 @@ public partial class OutpostLeaveZone : UnityEngine.MonoBehaviour
         // Only outposts numbered below 99 reset these three saved values.
         if ((outpostNum < 99)) {
             SaveSystem.Begin();
-            SaveSystem.SetValue(StringTable.FirstSaveKey(), UnityScript.Lang.UnityBuiltins.parseFloat(((float)(0F))), false);
-            SaveSystem.SetValue(StringTable.SecondSaveKey(), UnityScript.Lang.UnityBuiltins.parseFloat(((float)(0F))), false);
+            SaveSystem.SetValue(StringTable.FirstSaveKey(), UnityScript.Lang.UnityBuiltins.parseFloat(0F), false);
+            SaveSystem.SetValue(StringTable.SecondSaveKey(), UnityScript.Lang.UnityBuiltins.parseFloat(0F), false);
             SaveSystem.SetValue(StringTable.ThirdSaveKey(), "0", false);
             SaveSystem.Commit();
         }

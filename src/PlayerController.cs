@@ -12,7 +12,6 @@ public partial class PlayerController : MonoBehaviour {
         float jumpForce = 113f;
         float secondForce = 26f;
         float fallForce = -14.75f;
-        var go=this;
 		if (isPlayerStunned) { return; }
 		if (isGrabbed) { return; }
         // Each horizontal axis is clamped to [-1, 1] before speed scaling, so an input of (3, 0,
@@ -95,7 +94,7 @@ public partial class PlayerController : MonoBehaviour {
             if(!playerManager.godMode) {
             // The wall probe is taken 0.7 above the target with radius 0.25. If the full step is
             // blocked, a half step is tried once; if that is blocked too, the player stays put.
-            if(!go.CheckPlayerForward(newPos+new Vector3(0,0.7f,0), 0.25f)) {
+            if(!CheckPlayerForward(newPos+new Vector3(0,0.7f,0), 0.25f)) {
                 //standard movement
                 playerRigidBody.MovePosition(newPos); 
                 rayHitCount=speedMultiplier-maxRunSpeed;
@@ -108,7 +107,7 @@ public partial class PlayerController : MonoBehaviour {
                 // The half step starts from the rigidbody position, whereas the god mode half step
                 // starts from the transform position.
                 newPos=playerRigidBody.position+dir*time*sqrtTwo * 0.5f;
-                if(!go.CheckPlayerForward(newPos+new Vector3(0,0.7f,0), 0.25f)) {
+                if(!CheckPlayerForward(newPos+new Vector3(0,0.7f,0), 0.25f)) {
                     //try slower speed
                     playerRigidBody.MovePosition(newPos);
                     playerTrackerObject.UpdateRunFade(newPos, this.transform.position);
@@ -122,7 +121,7 @@ public partial class PlayerController : MonoBehaviour {
                 //godmode is on
                 prevPosition=this.transform.position;
                 framesPassed=41-currentRunFade;
-                if(!go.CheckPlayerForwardGodMode(new Vector3(newPos.x,newPos.y+0.7f,newPos.z), 0.25f)) {
+                if(!CheckPlayerForwardGodMode(new Vector3(newPos.x,newPos.y+0.7f,newPos.z), 0.25f)) {
                     playerRigidBody.MovePosition(newPos);
                     playerTrackerObject.UpdateRunFade(newPos, this.transform.position);
                     maxWalkSpeed=(int)secondForce;
@@ -131,7 +130,7 @@ public partial class PlayerController : MonoBehaviour {
                 }
                 else {
                     newPos=this.transform.position+dir*time*sqrtTwo * 0.5f;
-                    if(!go.CheckPlayerForwardGodMode(new Vector3(newPos.x,newPos.y+0.7f,newPos.z), 0.25f)) {
+                    if(!CheckPlayerForwardGodMode(new Vector3(newPos.x,newPos.y+0.7f,newPos.z), 0.25f)) {
                         playerRigidBody.MovePosition(newPos);
                         playerTrackerObject.UpdateRunFade(newPos, this.transform.position);
                         walkBuildPercent=(int)(distToCamera-walkBuildPercent);

@@ -1,6 +1,6 @@
 // Enemy (Enemy.cs and Enemy.Death.cs: a readable copy of the movement EnemyMovement's target and behaviour choice and of the
-// body _e3be0e36's death, which those built classes run): fields and steps its code uses and no file of it holds, typed
-// from their use, and the names it reads the shared values by, forwarding to the built classes' own.
+// body _e3be0e36's death, which those built classes run): fields and steps its code uses,
+// and the names it reads the shared values by, forwarding to the built classes' own.
 using UnityEngine;
 
 public partial class Enemy

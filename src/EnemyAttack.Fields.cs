@@ -1,6 +1,5 @@
 // EnemyAttack (a readable copy of the melee attack EnemyMelee's swing, which the melee attack runs): fields its code uses
-// and no file of it holds, typed from their use, in the swing's order (the swing's own names are in its comments), and
-// the attack clip names.
+// in the swing's order (the swing's own names are in its comments), and the attack clip names.
 using UnityEngine;
 
 public partial class EnemyAttack

@@ -1,5 +1,5 @@
 // EnemyAttackBehaviour (a readable copy of the melee attack EnemyMelee's wake and frame, which the melee attack runs):
-// fields and steps its code uses and no file of it holds, typed from their use. Its attack check and the state setup
+// fields and steps its code uses. Its attack check and the state setup
 // that ends its wake are the melee attack's on its object.
 using UnityEngine;
 

@@ -1,6 +1,6 @@
 // EnemyAttackController (a readable copy of the melee attack EnemyMelee's checks: attack, scream, vomit, the forward
-// ray, the counted flag setter and the timed loop's start, which the melee attack runs): fields and steps its code uses
-// and no file of it holds, typed from their use. Its routines are the melee attack's on its object; the names it reads
+// ray, the counted flag setter and the timed loop's start, which the melee attack runs): fields and steps its code uses.
+// Its routines are the melee attack's on its object; the names it reads
 // the shared values by forward to theirs.
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 // EnemyAttack_LeaperSmall (a readable copy of the melee attack EnemyMelee's swing, as the grab _b7f06024's block holds
-// it; the melee attack runs it): fields its code uses and no file of it holds, typed from their use, and the names it
+// it; the melee attack runs it): fields its code uses, and the names it
 // reads the shared values by, in the melee swing's order.
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 // EnemyController (a readable copy of the melee attack EnemyMelee's frame, checks and forward ray, which the melee
-// attack runs): fields and steps its code uses and no file of it holds, typed from their use. Its attack, scream and
+// attack runs): fields and steps its code uses. Its attack, scream and
 // vomit are the melee attack's routines on its object; the names it reads the shared values by forward to theirs.
 using UnityEngine;
 

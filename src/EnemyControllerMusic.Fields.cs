@@ -1,5 +1,5 @@
 // EnemyControllerMusic (a readable copy of the melee attack EnemyMelee's wake and frame, which the melee attack runs):
-// fields and steps its code uses and no file of it holds, typed from their use. Its attack check and the timed loop's
+// fields and steps its code uses. Its attack check and the timed loop's
 // start are the melee attack's on its object; the names it reads the shared values by forward to theirs.
 using UnityEngine;
 

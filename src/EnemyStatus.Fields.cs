@@ -1,5 +1,5 @@
 // EnemyStatus (a readable copy of the body _e3be0e36's status step, which the body runs): fields and steps its code
-// uses and no file of it holds, typed from their use.
+// uses.
 using UnityEngine;
 
 public partial class EnemyStatus

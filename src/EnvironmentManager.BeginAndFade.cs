@@ -1,4 +1,4 @@
-// EnvironmentManager: the members that callers use and no file of this class holds.
+// EnvironmentManager: the members its callers use.
 using System.Collections;
 
 public partial class EnvironmentManager

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The members EventBoxSpawner.cs uses and no file holds, typed from their use there.
+// The members EventBoxSpawner.cs uses.
 public partial class EventBoxSpawner
 {
     // Inactive boxes kept over from the last run (at most 41), destroyed when the next run starts.

@@ -1,4 +1,4 @@
-// FarewellToDev: the members its code uses and no file of this class holds. It is a readable copy of the barricade
+// FarewellToDev: the members its code uses. It is a readable copy of the barricade
 // store's stair and search-box part (in DFRR28_2ab02afb….3.cs): its scratch values typed from their use, its search
 // boxes as that part keeps its own.
 using System.Collections.Generic;

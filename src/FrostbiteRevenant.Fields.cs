@@ -1,4 +1,4 @@
-// FrostbiteRevenant: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// FrostbiteRevenant: fields its code uses. It is a readable copy of the
 // siren _fefb37f6 (its vomit, scream as the tentacle lunge, stun interrupt handleEmission and ghost value
 // HandleInteract, its fields by the same steps): the root (baseStats, the siren's _94d1acf7), the movement, the body
 // (tentacleDoZone, _a111f9d1), the vomit box (vomitEffect, _cc03c9d4) and its emitter (theVomitFX), the vomit

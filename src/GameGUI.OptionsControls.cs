@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// GameGUI: the members its options window uses and no file of this class holds. The window is GameSession's
+// GameGUI: the members its options window uses. The window is GameSession's
 // options window (its state _337c40ca: the opener _ae192caa marks it, the crosshair editor's close returns
 // to it, the frame-rate check waits while it is open); its controls are GameSession's (.21/.22), its values
 // and savers GameSession's options (.12) and the HUD's, its close pair GameSession's window reset and main

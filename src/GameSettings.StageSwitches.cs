@@ -5,8 +5,8 @@ public partial class GameSettings
     public static bool keepHidden { get { return EventSettings.DFRR28_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f; } }
 }
 
-// ... and the rush lock the readable siren copies (part 08) read under this name: WorldFlags' flag that stops a
-// scream from growing the rush.
+// ... and the rush lock the readable siren copies (CombatFrostbiteSiren and the like) read under this name: WorldFlags'
+// flag that stops a scream from growing the rush.
 public partial class GameSettings
 {
     public static bool rushDisabled { get { return WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065; } }

@@ -1,4 +1,4 @@
-// GameSettings: a class that no file holds, written from its callers.
+// GameSettings: the game's mode switches and settings, as its callers read them.
 public partial class GameSettings
 {
     // The extended mode: its records (most objects, QTE_i1 and BraterixCoreScript) are kept apart from the plain ones. It is

@@ -1,4 +1,4 @@
-// GlobalExteriorLoader: fields that the code of this class uses and no file of it holds (counters and scratch values
+// GlobalExteriorLoader: fields that the code of this class uses (counters and scratch values
 // the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
 public partial class GlobalExteriorLoader
 {

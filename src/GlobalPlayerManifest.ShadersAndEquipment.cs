@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// GlobalPlayerManifest: the shaders and checks its parts and callers use and no file holds,
-// typed from their use.
+// GlobalPlayerManifest: the shaders and checks its parts and callers use.
 public partial class GlobalPlayerManifest : MonoBehaviour
 {
     // The detail shaders the detail pass (u) puts on materials, and their plain counterparts that RestoreShader

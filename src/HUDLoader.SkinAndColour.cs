@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// HUDLoader: the members that callers use and no file of this class holds.
+// HUDLoader: the members its callers use.
 public partial class HUDLoader
 {
     // White at full opacity, as HUDManager's colour of that name.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// HUDManager: the members that callers use and no file of this class holds. HudSettings is this class
+// HUDManager: the members its callers use. HudSettings is this class
 // (GlobalUsings.cs): the damage popups hide with the HUD and draw with its skins.
 public partial class HUDManager : MonoBehaviour
 {

@@ -1,4 +1,4 @@
-// Level2Manager: the names its code uses and no file of this class holds. It is a readable copy of the level setup's
+// Level2Manager: the names its code uses. It is a readable copy of the level setup's
 // move to a spot (LevelSetup.Travel, the loader's travel routine jk, whose steps it follows one for one): each name is
 // pointed at the member that step uses there; its entry MovePlayerToCheckpointHere starts the setup's interior load
 // (LevelSetup's DFRR28_2359a7f5).

@@ -1,4 +1,4 @@
-// MainCamera: the member the level setup calls that no file of it holds, written from its caller.
+// MainCamera: the inside state the level setup sets when the player arrives inside a building.
 public partial class MainCamera
 {
     // The level setup calls this when the player arrives through an exit or entrance (inside a

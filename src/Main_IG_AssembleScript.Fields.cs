@@ -1,4 +1,4 @@
-// Main_IG_AssembleScript: fields that the code of this class uses and no file of it holds (counters and scratch values
+// Main_IG_AssembleScript: fields that the code of this class uses (counters and scratch values
 // the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
 public partial class Main_IG_AssembleScript
 {

@@ -1,4 +1,4 @@
-// MapController: the members that its code uses and no file of this class holds (the minimap's objects, as
+// MapController: the members that its code uses (the minimap's objects, as
 // GameSession keeps its own), typed from their use.
 using UnityEngine;
 

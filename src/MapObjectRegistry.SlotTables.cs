@@ -1,4 +1,4 @@
-// MapObjectRegistry: the members that its code uses and no file of this class holds (the slot tables of the
+// MapObjectRegistry: the members that its code uses (the slot tables of the
 // registry, as Net keeps its own), typed from their use. Values are stored encoded by SecureValue.
 using System.Collections.Generic;
 using UnityEngine;

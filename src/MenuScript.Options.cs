@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// MenuScript: the members that callers use and no file of this class holds, typed from their use (kept out
+// MenuScript: the members its callers use (kept out
 // with MenuScript.cs, which waits for the scene cache).
 public partial class MenuScript
 {

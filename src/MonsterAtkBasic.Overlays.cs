@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// MonsterAtkBasic: the members that callers use and no file of this class holds, typed from their use.
+// MonsterAtkBasic: the members its callers use.
 public partial class MonsterAtkBasic
 {
     // The console message and the game-end states its overlays read.

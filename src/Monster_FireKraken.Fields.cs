@@ -1,4 +1,4 @@
-// Monster_FireKraken: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// Monster_FireKraken: fields its code uses. It is a readable copy of the
 // melee attack EnemyMelee's wake (Awake, FireKrakenAwake) and of the attacks' reset for reuse (InitializeFromUnityScript,
 // the steps SirenFrostbiteAgent.ResetState holds), its fields by the same steps: the prefab's emitter, vomit box, torso,
 // callback flag and reaches, the protected values and their check copies (RandomUtil.Range, getRandomPositionRange),

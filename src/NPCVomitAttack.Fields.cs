@@ -1,4 +1,4 @@
-// NPCVomitAttack: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
+// NPCVomitAttack: fields its code uses. It is a readable copy of the
 // melee attack EnemyMelee's wake, refresh and Update (as AI_SProta's InitializeBoss), its fields by the same steps: the
 // prefab's emitter, vomit box, torso, callback flag and reaches (vEm, vBx, animationTorso, cCall, aRad, vRad), the
 // protected swing and vomit damages with their check copies (attackCooldown/attackDelay, vomitCooldown/vomitDelay),

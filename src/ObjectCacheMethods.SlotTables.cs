@@ -1,4 +1,4 @@
-// ObjectCacheMethods: the members that its file uses and no file holds.
+// ObjectCacheMethods: the members that its file uses.
 public partial class ObjectCacheMethods
 {
     // Scratch values of the spawn routine (written, read only by each other), typed from their use.

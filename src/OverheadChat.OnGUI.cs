@@ -1,4 +1,4 @@
-// OverheadChat: the member that its code needs and no file of this class holds.
+// OverheadChat: the member its code needs.
 public partial class OverheadChat
 {
     // The scene's chat overlay draws each GUI pass: the log, the bubbles over the players and their names.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Player: the members its parts use and no file holds, typed from their use. Player.cs is the readable copy of
+// Player: the members its parts use. Player.cs is the readable copy of
 // the handler PlayerHandler's wake and its name and slot setup: its fields are the handler's under the same hashed names
 // (the body child and its voice, the manifest, the multiplayer object, the status bar's collider, the player's
 // components, the body). Player.ActorUpdate stays out as a repeat of Player.Update (the same part written twice, on

@@ -1,4 +1,4 @@
-// PlayerController: the members of the outpost leave zone (OutpostLeaveZone) that no file of this class holds.
+// PlayerController: the members of the outpost leave zone (OutpostLeaveZone).
 public partial class PlayerController
 {
     // The local player's controller (the player the scene cache holds).

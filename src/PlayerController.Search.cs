@@ -1,4 +1,4 @@
-// PlayerController: the members of the search hand-over (SearchableItemScript) that no file of this class holds.
+// PlayerController: the members of the search hand-over (SearchableItemScript).
 using System.Collections;
 using System.Collections.Generic;
 

@@ -343,8 +343,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
     public virtual void DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495 request)
     {
-        DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 self = this;
-        StartCoroutine(self.ProcessRequest(request));
+        StartCoroutine(ProcessRequest(request));
     }
 
     /// <summary>
@@ -634,8 +633,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
     public virtual void DFRR28_11b50681f33ce70435cbba036857f7ebc188877e()
     {
-        DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 self = this;
-        StartCoroutine(self.WatchForLogout());
+        StartCoroutine(WatchForLogout());
     }
 
     /// <summary>

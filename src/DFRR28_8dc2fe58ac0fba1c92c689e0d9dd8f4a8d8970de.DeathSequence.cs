@@ -147,14 +147,13 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
                 }
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.ji.jj enumerator = this;
                 object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetObject", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(prefab is UnityEngine.Object))prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab,typeof(UnityEngine.Object));
                 // The ragdoll takes the exact position and rotation of the chosen spawn point, so
                 // the swap lines up with the live pose.
                 object instance = UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), spawnPoint.position, spawnPoint.rotation);
                 if(!(instance is UnityEngine.Transform))instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance,typeof(UnityEngine.Transform));
-                enumerator.spawned = ((UnityEngine.Transform)(instance));
+                spawned = ((UnityEngine.Transform)(instance));
                 // This may be null if the prefab lacks the component. Every later use is guarded
                 // by a bool check.
                 spawnedBody = ((UnityEngine.Component)(spawned)).GetComponent<RagdollController>();

@@ -62,8 +62,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// zero. For example, -57 minus 10.75 gives -67.75, which is stored as -67.
     /// </summary>
     public virtual void DFRR28_5894cdbb33b51a874999071f7ea02d226cf6607b() {
-        var self = this;
-        self.DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(false);
+        DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(false);
 
         float offsetX = DFRR28_e007839441d02f672553921eac5e9512876f00e3 
                         - DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7;
@@ -118,8 +117,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// 66.
     /// </summary>
     public virtual void DFRR28_a087a45e7d2e429855978c26ef42f45fa8d63a00() {
-        var self = this;
-        self.DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(true);
+        DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(true);
 
         float base76 = 76f;
         float offset891 = DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;

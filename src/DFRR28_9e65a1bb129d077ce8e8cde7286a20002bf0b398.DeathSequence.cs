@@ -10,10 +10,9 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
     /// </summary>
     public virtual void StartDeathSequence(object pass)
     {
-        DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 playerManager = this;
         // StartCoroutine_Auto runs the coroutine straight away up to its first yield, so
         // everything before the 3 second wait in the local-player branch happens within this call.
-        StartCoroutine_Auto(playerManager.DeathRoutine(pass));
+        StartCoroutine_Auto(DeathRoutine(pass));
         DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a = (int)(84.25f + DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543);
     }
 

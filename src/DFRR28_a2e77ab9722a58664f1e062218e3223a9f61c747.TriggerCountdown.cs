@@ -68,13 +68,12 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
         CountDownHits();
     }
     public virtual void CountDownHits() {
-                var a = this;
         if (((int) doHitTimes) > 0) {
             doHitTimes -= 1;
             // The clamp to zero also ends collection before ApplyHits starts.
             if (((int) doHitTimes) <= 0) {
                 doHitTimes = 0;
-                a.StartCoroutine(a.ApplyHits());
+                StartCoroutine(ApplyHits());
             }
         }
     }

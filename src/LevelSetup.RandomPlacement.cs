@@ -87,10 +87,9 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                     // number, each is placed in turn and the last one processed is where the
                     // player goes.
                     while (exitEnumerator.MoveNext()) {
-                        PlacementEnumerator target = this;
                         object item = exitEnumerator.Current;
                         if (!(item is Barricade)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(Barricade));
-                        target.exit = (Barricade)item;
+                        exit = (Barricade)item;
                         if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
                             delay = 1f;
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, delay);

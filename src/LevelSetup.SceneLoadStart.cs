@@ -17,8 +17,6 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     }
     public virtual void DFRR28_7395c916470236a820136b8e1b0aca2bf2eaac35(object x, object y, object label, object extra)
     {
-        LevelSetup runner = this;
-        LevelSetup routineOwner = this;
         // UnboxInt32 accepts boxed numbers of other types as well as int; both values are
         // converted before the routine starts.
         int xValue = RuntimeServices.UnboxInt32(x);
@@ -31,7 +29,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
         // The routine runs synchronously up to its first yield before StartCoroutine_Auto returns,
         // so that part runs before the assignment below. Unity stops it if this object is
         // destroyed or its GameObject is deactivated.
-        runner.StartCoroutine_Auto(routineOwner.DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(xValue, yValue, (string) text, extra));
+        StartCoroutine_Auto(DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(xValue, yValue, (string) text, extra));
         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 118.25f;
     }
     private static void AdjustCounters(object first, object second, object third, object fourth, object fifth)

@@ -113,8 +113,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     object toggleOverlay)
   {
     float num = 34.5f;
-    LevelSetup owner = this;
-    owner.StartCoroutine((IEnumerator) owner.TeleportPlayerRoutine(fade, x, z, angle, toggleOverlay));
+    StartCoroutine(TeleportPlayerRoutine(fade, x, z, angle, toggleOverlay));
     scratchInt9 = (int) num;
   }
 

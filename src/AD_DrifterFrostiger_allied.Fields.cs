@@ -24,7 +24,7 @@ public partial class AD_DrifterFrostiger_allied
     public ParticleEmitter vomitEmitter;
     public EnemyRoot unitHandle;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyBrain;
+    public EnemyHealth enemyBrain;
     public VomitBox vomitDamageZone;
     public int noiseTick;
     public int noiseCounter;

@@ -30,7 +30,7 @@ public partial class AI_Blaster2
     public Animation animationMesh;
     public Rigidbody heldBody;
     public EnemyRoot gameController;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyAttributes;
+    public EnemyHealth enemyAttributes;
     public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 recoveryEffect;
     public PlayerHandler grabbedPlayer;

@@ -37,7 +37,7 @@ public partial class AI_Follow_CringeState
     public VomitBox vomitEffect;
     public ParticleEmitter vomitSpawnPoint;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 boneRig;
+    public EnemyHealth boneRig;
 
     // Its checks start the melee attack's own routines on the enemy it sits on (the swing, the scream, the vomit and
     // the timed loop: no file holds them under these names), each counted as it starts, as those routines count

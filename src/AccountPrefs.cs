@@ -77,7 +77,7 @@ public class AccountPrefs
 		}
 		// A new account first has any leftover keys under its name removed. The account is then
 		// added to the list.
-		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(a, currentAccount) == -1)
+		if (SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(a, currentAccount) == -1)
 		{
 			DeleteAccount(account);
 			a.Push(account);

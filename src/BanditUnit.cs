@@ -16,7 +16,7 @@ public partial class BanditUnit : MonoBehaviour{
 	public System.Single banditTotalEXP;
 	private BanditAI banditAI;
 	private CharacterAnimation characterAnimation;
-	private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon;
+	private Weapon weapon;
 	private UnitStatus unitStatus;
 	private UnitMovement unitMovement;
 	private CharacterRig characterRig;
@@ -66,7 +66,7 @@ public partial class BanditUnit : MonoBehaviour{
 	private void Awake(){
 		this.banditAI = this.gameObject.GetComponent<BanditAI>();
 		this.characterAnimation = this.gameObject.GetComponent<CharacterAnimation>();
-		this.weapon = this.gameObject.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+		this.weapon = this.gameObject.GetComponent<Weapon>();
 		this.unitStatus = this.gameObject.GetComponent<UnitStatus>();
 		this.unitMovement = this.gameObject.GetComponent<UnitMovement>();
 		this.characterRig = this.gameObject.GetComponent<CharacterRig>();

@@ -160,7 +160,7 @@ public partial class BarricadeStore : MonoBehaviour
             // never become keys.
             for (int index = 0; index < parts.Length; index++)
                 if (parts[index] != null && parts[index].Length > 0)
-                    barricadeLog[parts[index]] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 9999);
+                    barricadeLog[parts[index]] = SeededRandom.Rand(1, 9999);
         }
     }
 

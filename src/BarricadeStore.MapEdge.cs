@@ -29,7 +29,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             // Rand(1, 1000) - 500 spans -499 to 500 if both bounds are inclusive. Times 0.006 that
             // gives an offset of about -2.99 to 3.0, so a snapped 172 lands roughly between 169
             // and 175.
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             // The arguments are the map step (1, 0), the entry x and z, and the facing angle.
             // Leaving past x 189 enters the next area at x 20, facing 90.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)1, (object)0, (object)20, z, (object)90);
@@ -39,7 +39,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0 = DFRR28_0837586d42a6733b56fad69fe5073c54e7182b2d - DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             // Leaving past x 13 steps the map by -1 and enters at x 182, facing 270. That sits
             // just inside the far edge at 189, so it does not trigger straight back.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)(-1), (object)0, (object)182, z, (object)270);
@@ -49,7 +49,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff = 85.75f - DFRR28_3210473909e285971909d95710af2f345d1c92f1;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             // The z edges step the map on the second component. Past z 189 the player enters at z
             // 20, facing 0. Past z 13 the player enters at z 182, facing 180.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)(-1), x, (object)20, (object)0);
@@ -62,11 +62,11 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             DFRR28_642bfbc510e91341d17d99e0e8a35d585d1d6e8b = DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 - DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)1, x, (object)182, (object)180);
             DFRR28_aec5325b2a33821c17532e401aa69bb72717ce2d = 130.75f;
         } else if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_25ba6085b5a972dc14d794537a678ca257dd7aa8 = (int)(DFRR28_aec5325b2a33821c17532e401aa69bb72717ce2d - DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca);
             // The clamps after this call work only on the local x and z. They are applied after
             // the values have been passed on, so they do not change where the player enters.
@@ -79,7 +79,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a = (int)valueE;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_25ba6085b5a972dc14d794537a678ca257dd7aa8 = (int)valueF;
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)(-1), (object)0, (object)185, z, (object)270);
             DFRR28_bde99fa87cbcd4b8c1a37f136c94530a37a1e398 = (int)valueG;
@@ -88,7 +88,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff = DFRR28_e048b8ba221f5618c0540dc34111456ac89bad1b - DFRR28_865afe71724fea74fca6391c6f6c763cb24bf21f;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_6b29e3d1fe7e9992ec78bfcbd5a35beb228f1044 = 80 - DFRR28_c5150cfb4302c4a2c5d5bdd67c70c25c6e777afb;
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)(-1), x, (object)15, (object)0);
             DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca = 82 + DFRR28_adefbb3535153659156942fe0a1be45b100f811f;
@@ -97,7 +97,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFRR28_578a7faf69d56767f9a96558d8ca837af3716575 = 30 - DFRR28_3210473909e285971909d95710af2f345d1c92f1;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_3210473909e285971909d95710af2f345d1c92f1 = (int)(43.5f + DFRR28_4773669d722e11ea1609c82054a302731aea5c03);
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)1, x, (object)185, (object)180);
             DFRR28_4773669d722e11ea1609c82054a302731aea5c03 = 42.5f + DFRR28_8e26d8cb7ccd996b0a67ef753760cb3b5db73072;

@@ -92,7 +92,7 @@ public partial class BarricadeStore : MonoBehaviour {
         // The player reference is filled lazily from the cached instance; if that is still unset,
         // the whole mode update below is skipped for this call.
         if (!(bool)mainPlayer) {
-            mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            mainPlayer = SceneCache.instance.cached_player0;
             DFRR28_4773669d722e11ea1609c82054a302731aea5c03 = 1 - DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0;
         }
         // Also runs once when the flag is still false, so the first call with a player applies the

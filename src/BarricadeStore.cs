@@ -364,7 +364,7 @@ public partial class BarricadeStore : MonoBehaviour
 	[System.NonSerialized]
 	public static GameObject mainPlayer;
 	[System.NonSerialized]
-	public static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
+	public static Weapon DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
 	[System.NonSerialized]
 	public static bool DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30;
 	[System.NonSerialized]

@@ -19,7 +19,7 @@ public partial class BehemothAttack
     public float damage;
     public float frostAmount;
     public float frostDuration;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStats;
+    public EnemyHealth enemyStats;
     public EnemyRoot gameController;
     public PlayerCharacter grabbedPlayer;
     public int integritySteps;

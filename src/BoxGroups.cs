@@ -85,7 +85,7 @@ public class BoxGroups : MonoBehaviour {
             SearchableItemScript box = secondBoxes[i];
             if ( box == null ) continue;
             // The excluded box is spared only while the cached player handler is set.
-            if ( DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler != null && box == BarricadeStore.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 ) continue;
+            if ( SceneCache.instance.cached_player0Handler != null && box == BarricadeStore.DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 ) continue;
             box.SetBoxActive( false, false );
             deactivated ++;
         }

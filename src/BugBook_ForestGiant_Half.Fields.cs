@@ -19,7 +19,7 @@ public partial class BugBook_ForestGiant_Half
     public ParticleEmitter vomitEmitter;
     public EnemyRoot gameManager;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatus;
+    public EnemyHealth enemyStatus;
     public VomitBox vomitDamage;
     public static float animBias;
     public bool attackWhileMoving;

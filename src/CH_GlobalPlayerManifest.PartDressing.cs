@@ -117,7 +117,7 @@ public partial class CH_GlobalPlayerManifest
 
     private static class Hot_Core
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+        public static SceneCache instance { get { return SceneCache.instance; } }
     }
 
     /// <summary>The wait for a loading avatar: a frame, then the avatar shows.</summary>

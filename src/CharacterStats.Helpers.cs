@@ -71,7 +71,7 @@ public partial class CharacterStats : MonoBehaviour
     PlayerPart getRebelsTransform() { var part = GetComponent<TPSController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart getRebelsTransform2() { var part = GetComponent<RemotePlayerSync>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart getRebelsTransform3() { var part = GetComponent<NpcController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
-    PlayerPart getRebelsTransform4() { var part = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart getRebelsTransform4() { var part = GetComponent<Weapon>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
 
     sealed class PlayerPart
     {
@@ -132,7 +132,7 @@ public partial class CharacterStats : MonoBehaviour
 
     private static class NetworkHub
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+        public static SceneCache instance { get { return SceneCache.instance; } }
     }
 
     /// <summary>GameSession's death steps for the local player.</summary>

@@ -25,6 +25,6 @@ public partial class ChompySiren
     public ParticleEmitter theVomit;
     public EnemyRoot fade;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 statusComp;
+    public EnemyHealth statusComp;
     public VomitBox vomitDamager;
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class Colecter : MonoBehaviour
 {
     // IndexOf of SeededRandom, which this copy of its lookup calls.
-    static int DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array keys, object key) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key); }
+    static int DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array keys, object key) { return SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key); }
     // Scratch fields of the filler routines (declared nowhere else).
     static float DFRR28_2c518593eb796e588bf483c542bba4b9c3afd28f;
     static int DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6;

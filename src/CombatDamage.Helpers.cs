@@ -171,7 +171,7 @@ public partial class CombatDamage
     /// <summary>The scene cache, which holds player 0's handler.</summary>
     private static class PlayerRegistry
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+        public static SceneCache instance { get { return SceneCache.instance; } }
     }
 
     /// <summary>The arena flag the feedback panel needs, and the panel.</summary>

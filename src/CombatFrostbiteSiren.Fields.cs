@@ -28,7 +28,7 @@ public partial class CombatFrostbiteSiren
     public ParticleEmitter screamParticles;
     public EnemyRoot fadeEffect;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 details;
+    public EnemyHealth details;
     public VomitBox newVomitCone;
 
     // The stun interrupt its vomit runs after each step, as the siren's _3e633c90 (AD_DrifterFrostiger_allied's

@@ -1,4 +1,4 @@
-// CustomEnemy (a readable copy of the body _e3be0e36's field block, whose setup the body runs): its setup and guard,
+// CustomEnemy (a readable copy of the body EnemyHealth's field block, whose setup the body runs): its setup and guard,
 // which no file of it holds. The setup is the body's (_d328a47c) on its own fields: the body's colour and material, each
 // bone's starting scale, a scale helper added to each bone and its settling piece found there, the alternate skin (with
 // its blood overlay) and tint picked at random, and the texture and colour that end up on the body.
@@ -29,10 +29,10 @@ public partial class CustomEnemy
         lShoulderLimbHitbox = pieces[5]; rShoulderLimbHitbox = pieces[6]; lArmLimbHitbox = pieces[7]; rArmLimbHitbox = pieces[8]; headLimbHitbox = pieces[9];
         if (alternateTextures != null && alternateTextures.Length > 0)
         {
-            alternateTextureUsed = alternateTextures[(int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, alternateTextures.Length - 1)];
+            alternateTextureUsed = alternateTextures[(int)SeededRandom.Rand(0, alternateTextures.Length - 1)];
             bodyMaterial.color = Color.gray;
             bodyMaterial.mainTexture = alternateTextureUsed;
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a cache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+            SceneCache cache = SceneCache.instance;
             int width = alternateTextureUsed.width;
             if (width == 128 || width == 256 || width >= 512)
             {
@@ -43,7 +43,7 @@ public partial class CustomEnemy
             bodyRenderer.material = bodyMaterial;
         }
         if (alternateColors != null && alternateColors.Length > 0)
-            bodyMaterial.color = alternateColors[(int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, alternateColors.Length - 1)];
+            bodyMaterial.color = alternateColors[(int)SeededRandom.Rand(0, alternateColors.Length - 1)];
         originalTexture = (Texture2D)bodyMaterial.mainTexture;
         originalColor = currentColor = bodyMaterial.color;
         initialized = true;

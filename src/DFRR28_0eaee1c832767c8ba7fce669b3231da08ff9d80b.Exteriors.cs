@@ -38,9 +38,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 		var spawned = new List<GameObject>();
 		GameObject gameObject = null;
 		if (
-			!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(mapId)
+			!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(mapId)
 		) yield break;
-		gameObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[mapId];
+		gameObject = SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[mapId];
 		DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 17.5f;
 		// Spawns a fixed pool of 700 copies of the manifest prefab before any are shown; the
 		// number actually revealed is num3, so a num3 above 700 is capped by the pool size.
@@ -75,10 +75,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 			// Rand is called with Count - 1 as its upper bound, so the index stays within list3
 			// only if Rand includes its upper bound; the chosen entry is removed below, so no copy
 			// is activated twice.
-			var num4 = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, list3.Count - 1);
+			var num4 = (int)SeededRandom.Rand(0, list3.Count - 1);
 			// Each revealed copy gets a random rotation about the vertical axis between 0 and 360
 			// degrees.
-			list3[num4].transform.Rotate(0f, DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 360), 0f);
+			list3[num4].transform.Rotate(0f, SeededRandom.Rand(0, 360), 0f);
 			list3[num4].SetActive(true);
 			DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)num;
 			// Assumes every prefab copy has a teleporter child; if one does not,

@@ -43,7 +43,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     // Both bounds are passed as indexes, 0 and Count - 1, so the random helper is
                     // expected to include its upper bound. If it excluded it, the last entry could
                     // never be picked.
-                    int pick = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+                    int pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
                     GameObject candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
                     // Destroyed objects and ones already active are removed from the list for good
                     // and a new pick is drawn. This way a single pass cannot switch on the same
@@ -60,7 +60,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         {
                             return activated;
                         }
-                        pick = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+                        pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
                         DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2 = 133.75f;
                         candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
                         DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2 = 16.25f + DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d;

@@ -355,11 +355,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 						spawned = new List<UnityEngine.GameObject>();
 						prefab = null;
-						if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))
+						if (!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))
 						{
 							return false;
 						}
-						prefab = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
+						prefab = SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 17.5f;
 						spawnIndex = 1;
 						// Exactly 700 copies are requested, with the bounds 1 and 700 both
@@ -402,10 +402,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						// placed. A zero or negative limit places none.
 						while (placedCount < spawnLimit && candidates.Count > 0)
 						{
-							pickIndex = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, candidates.Count - 1);
+							pickIndex = (int)SeededRandom.Rand(0, candidates.Count - 1);
 							// Each picked object gets a random turn about Y only. Its position is
 							// left as it was set when it was spawned.
-							candidates[pickIndex].transform.Rotate(0f, DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 360), 0f);
+							candidates[pickIndex].transform.Rotate(0f, SeededRandom.Rand(0, 360), 0f);
 							candidates[pickIndex].SetActive(true);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)(b);
 							component = candidates[pickIndex].GetComponentInChildren<SearchableItemScript>();

@@ -96,12 +96,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                                         "length")));) {
             // The helper is called with 1 and chance; a swap happens only when it returns 1, so a
             // larger chance makes swaps rarer. UnboxInt32 requires chance to hold an int.
-            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1,
+            if (SeededRandom.NextTableRandom(1,
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
                 // The returned index only gates the swap: a renderer is changed only when its
                 // current shared material gives a result above -1. The material assigned is drawn
                 // separately.
-                int matIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array) ((System.Array) mats),
+                int matIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array) ((System.Array) mats),
                         UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(
                                         renderers,
                                         string.Empty,
@@ -113,7 +113,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 if (matIndex > -1
                     ) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers,
                             string.Empty,
-                            new object[]{((object) (i))}), "sharedMaterial", mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.
+                            new object[]{((object) (i))}), "sharedMaterial", mats[SeededRandom.
                                 NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array) ((object) mats)) - 1)]);
             }
 

@@ -95,7 +95,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         aqi.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 = UnityEngine.Time.realtimeSinceStartup;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf =
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e;
-                        apz = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        apz = SceneCache.instance.cached_player0;
                         // The UnityEngine.Object conversion is false for a destroyed object as
                         // well as for null, so a destroyed player is skipped. The player is made
                         // kinematic so physics cannot move it while the level is reset.
@@ -118,7 +118,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                 {
                     if ( (UnityEngine.Object) AssemblyScanner.instance
                              != (UnityEngine.Object) null
-                      && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
+                      && SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                              1, 7
                          )
                           == 1 )
@@ -215,25 +215,25 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     // The same Unity-object check applies here. With no live player, the
                     // coordinates are handed to the call in the else branch instead of being
                     // written to the transform.
-                    if ( (bool) (UnityEngine.Object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
+                    if ( (bool) (UnityEngine.Object) SceneCache
                                  .instance
                                  .cached_player0 )
                     {
                         NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(
                             0
                         );
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position
+                        SceneCache.instance.cached_player0.transform.position
                             = new UnityEngine.Vector3( aqa, 0.1f, aqb );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = 87.25f;
                         // The Rigidbody position is set as well as the transform, so the physics
                         // step does not move the player back to the old body position. The height
                         // is fixed at 0.1 in both places so they agree.
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody
+                        SceneCache.instance.cached_player0Rigidbody
                             .position
                             = new UnityEngine.Vector3( aqa, 0.1f, aqb );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a =
                             (int)(DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4);
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler
+                        SceneCache.instance.cached_player0Handler
                             .DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951
                             (
                             )
@@ -242,7 +242,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d =
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0d8e68eeaed51e7bcd9603d07c829530f136edee + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0d8e68eeaed51e7bcd9603d07c829530f136edee;
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler
+                        SceneCache.instance.cached_player0Handler
                             .DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a
                             (
                             )
@@ -253,7 +253,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                             DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69;
                         // The body stays kinematic after placement, so gravity and collisions
                         // cannot shift the new position before the next routine runs.
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic
+                        SceneCache.instance.cached_player0Rigidbody.isKinematic
                             = true;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596 = 80;
                         NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(

@@ -114,7 +114,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 				// length minus 1.
 				while (true)
 				{
-					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, Extensions.get_length((System.Array)mats) - 1);
+					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = SeededRandom.NextTableRandom(0, Extensions.get_length((System.Array)mats) - 1);
 					if (!infoTaken[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
 					{
 						infoTaken[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]] = true;
@@ -129,7 +129,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 			{
 				// Finds the renderer's current material in the list. Materials not in the list
 				// give -1 and are left alone.
-				int infoIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)RuntimeServices.GetSlice(renderers, string.Empty, new object[] { (object)i }), "sharedMaterial"));
+				int infoIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)RuntimeServices.GetSlice(renderers, string.Empty, new object[] { (object)i }), "sharedMaterial"));
 				if (infoIndex > -1)
 				{
 					isTaken[i] = true;

@@ -41,7 +41,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         // within about half of range on either side. For example, with range 10 a roll of 750
         // gives 250 * 0.01 = 2.5, and a roll of 1 gives -4.99. A range of zero always puts the
         // spawn point on the object's own line.
-        var x = UnityBuiltins.parseFloat((((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
+        var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // The height is absolute: 0.1 plus yHeightBonus. The object's own y is dropped, so an
         // object on raised ground still spawns at this fixed height. TransformDirection turns the
         // offset with the object, so it is always sideways to the object's facing, and scale does
@@ -69,7 +69,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     {
         // The roll minus 500 keeps the sideways offset between about -range/2 and +range/2. For
         // example, with range 20 a roll of 500 gives 0 and a roll of 1000 gives 10.
-        var x = UnityBuiltins.parseFloat((((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
+        var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // The y value of 0.1 plus yHeightBonus replaces the object's height, and the offset
         // follows the object's facing.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
@@ -93,7 +93,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     {
         // The offset is the roll minus 500, times range/1000, so it is spread around zero within
         // about half the range.
-        var x = UnityBuiltins.parseFloat((((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
+        var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // The spawn point is the object's x and z at height 0.1 plus yHeightBonus, moved sideways
         // along the object's local x axis.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
@@ -129,7 +129,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     {
         // The offset is symmetric around the object's line. A negative result puts the spawn point
         // on the object's local left side.
-        var x = UnityBuiltins.parseFloat((((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
+        var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // Because the direction is turned by TransformDirection, the same x gives a different
         // world position when the object faces a different way.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
@@ -156,7 +156,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     {
         // The sideways offset spans about -range/2 to +range/2. For example, with range 8 a roll
         // of 250 gives -2.
-        var x = UnityBuiltins.parseFloat((((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
+        var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // The height again ignores the object's own y and uses 0.1 plus yHeightBonus.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);

@@ -37,7 +37,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
             audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
             // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward in steps of 0.1, for example
             // 3 gives 1.1.
-            audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + SeededRandom.Rand(0, 4) * 0.1f;
             audioComponent.Play();
         }
         // Opens the hit window: targets are gathered for the next three physics steps, then

@@ -33,13 +33,13 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
     public static float DFRR28_818ac7bc00b1aa31a1a8b9a4dc8b385ee697c375;
     public static float DFRR28_83cde88f5b43613f0af8bd79ab05a08a7cc5c0a8;
     public static float DFRR28_853c8f38d257eaef0e56c37a85bc8383def93183;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_981f69be53db9abba205df7935a5ee7fde2992e7;
     public static float DFRR28_9bb37c72b8e2a6beb32d010077c45239de25c9f0;
     public static string[] DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940;
     public static float DFRR28_9f29a9dabdbfbd37eff69ce80062679c7537b1c7;
     public UnityEngine.SphereCollider DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public static int DFRR28_a132685e8217b3027f821e1a3fe47c71e8ef36b7;
     public static float DFRR28_b058ea280dd57ef92fc601a71650811301575223;
     public static int DFRR28_b79c16884f69cec4453f00a5cd3ceca8c48a00d3;
@@ -123,5 +123,5 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
     public int willGrantExp;
     public int wSelected;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
 }

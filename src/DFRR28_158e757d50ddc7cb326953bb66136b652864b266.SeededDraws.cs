@@ -81,7 +81,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 			internal UnityEngine.Vector3 ckv;
 			internal int ckw;
 			internal bool ckx;
-			internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 cky;
+			internal EnemyHealth cky;
 			internal string ckz;
 			internal float cla;
 			internal PlayerHandler clb;

@@ -8,9 +8,9 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785
     public Detonator DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
     public float DFRR28_8924eea2798210a906451b98406fa5b58dc50154;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public UnityEngine.SphereCollider DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public float DFRR28_b073ebe02ca5a9f253e6a0b2373d7138e8a4dcd3;
     public static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e;
     public float DFRR28_f796d6c528dcf86bc4b8eb9528ae756c71d63157;
@@ -28,7 +28,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785
     public int memberID;
     public int playerNum;
     public int pvpStatus;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public float wElementalAmount;
     public float wElementalDuration;
     public string wElementalType;

@@ -69,7 +69,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     bool shouldBeReturning = false;
                     // Set only when maxDamStamp lies strictly within 0.1 of the stored value.
                     if (!(maxDamStamp <= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1-0.1f) && !(maxDamStamp >= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1+0.1f)) shouldBeReturning = true;
-                    DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatsScript = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+                    EnemyHealth enemyStatsScript = (EnemyHealth)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(EnemyHealth));
                     string elementalType = wElementalType;
                     if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()) {
                         enemyStatsScript.elementalEffectActive = true;
@@ -93,7 +93,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     // target when two are hit.
                     damagePlus *= 5;
                     damagePlus *= multi; //Multiply by multi
-                    enemyStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damagePlus, impactForce, grantExp, 0, false, 1, 1f, shouldBeReturning, false, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), wElementalDuration, wElementalAmount, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), 0f);
+                    enemyStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damagePlus, impactForce, grantExp, 0, false, 1, 1f, shouldBeReturning, false, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), wElementalDuration, wElementalAmount, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), 0f);
                 } else {
                     PlayerHandler targetPlayerStatsScript = (PlayerHandler)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(PlayerHandler));
                     if (targetPlayerStatsScript.playerNum==0 && playerNum != 0) {
@@ -114,7 +114,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                             // Bandits take the enemy formula at half. For example explosionDamage
                             // 10 and multi 0.4 give 10*5*0.4*0.5 = 10.
                             targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage*5*multi*additional, 0,false,memberID, playerNum, false);
-                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
+                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
                         }
                         else targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage/5*additional, 0,false,memberID, playerNum, false);
                     }

@@ -95,7 +95,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
             internal UnityEngine.Vector3 azk;
             internal int azl;
             internal bool azm;
-            internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 azn;
+            internal EnemyHealth azn;
             internal string azo;
             internal float azp;
             internal PlayerHandler azq;

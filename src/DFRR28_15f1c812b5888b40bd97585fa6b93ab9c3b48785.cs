@@ -31,7 +31,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		{
 			audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
 			// Pitch is 0.8 plus a tenth per step of Rand(0, 4); a result of 2 gives 1.0.
-			audioComponent.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
+			audioComponent.pitch = 0.8f + SeededRandom.Rand(0, 4) * 0.1f;
 			audioComponent.Play();
 		}
 		// Opens a three-step collecting window: each FixedUpdate counts down, and OnTriggerStay

@@ -40,7 +40,7 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 			if (!RuntimeServices.ToBool(gridRoot)) DFRR28_ec3de11834b0fc8a262ea676233ed951ece4b65e();
 		}
 
-		GlobalExteriorManifest manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance
+		GlobalExteriorManifest manifest = SceneCache.instance
 			.cached_globalExteriorManifest;
 		Renderer[] renderers = gameObject
 			.GetComponentsInChildren<Renderer>();

@@ -54,7 +54,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // An item is removed before it is sent. It is never put back, even if the
                         // send call throws.
                         queuedItem = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Dequeue();
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(queuedItem);
+                        SceneCache.instance.cached_dfServerObject.DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(queuedItem);
                         DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_58ca49ebdc898c56fb0c338223b6de27c4b21b94 = 77.5f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c;
                         break;
                 }

@@ -159,7 +159,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         DFRR28_a6d8f723f15493591b5bfc28c7540517eca20d3f = 87;
         // The multiplayer reference is taken from the shared instance's cache, so that instance
         // must exist before Start runs.
-        MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        MPScript = SceneCache.instance.cached_sfsMultiplayer;
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = -0.5f;
         GameSession.StartSession();
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 32;
@@ -198,7 +198,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
                         });
                 // The user id is sent before the query is decoded. That way it reaches the server
                 // object even when the later steps use only the second token.
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.SendUserID(dta[0]);
+                SceneCache.instance.cached_dfServerObject.SendUserID(dta[0]);
                 DFRR28_e3c128e14642f10967b0ab4342eb9e8502803665 = 48.75f;
                 // dta[1] is the second space-separated token. Its decoded form holds both the
                 // session id and the password.
@@ -247,13 +247,13 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
                 }
                 // Password and session are sent before StartGame so the game starts with all three
                 // launch values in place.
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.SendPassword(pword);
+                SceneCache.instance.cached_dfServerObject.SendPassword(pword);
                 DFRR28_b4b975dd14f89324d7c20fa7ebe80719be27ec38 = 56.25f;
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.SendSession(instanceID);
+                SceneCache.instance.cached_dfServerObject.SendSession(instanceID);
                 DFRR28_2da68324c4fd3580855d208f457af114a3b33df0 = (int)tr;
                 // Called with an empty string. Play starts only on this desktop path with
                 // arguments.
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.StartGame(string.Empty);
+                SceneCache.instance.cached_dfServerObject.StartGame(string.Empty);
                 DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 = (int)(13.5f - DFRR28_58ca49ebdc898c56fb0c338223b6de27c4b21b94);
             }
             else

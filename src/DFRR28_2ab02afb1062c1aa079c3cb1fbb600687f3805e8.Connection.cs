@@ -35,8 +35,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
       expectedConnected = true;
       // Unity's bool conversion is false for a null or destroyed object, so each reference is
       // fetched again from the shared instance whenever it is gone.
-      if (!(bool)(UnityEngine.Object)SFSObject) SFSObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-      if (!(bool)(UnityEngine.Object)DFRR28_75fe7186d0574b4024061ba642e8031b5bd5c0dd) DFRR28_75fe7186d0574b4024061ba642e8031b5bd5c0dd = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+      if (!(bool)(UnityEngine.Object)SFSObject) SFSObject = SceneCache.instance.cached_sfsMultiplayer;
+      if (!(bool)(UnityEngine.Object)DFRR28_75fe7186d0574b4024061ba642e8031b5bd5c0dd) DFRR28_75fe7186d0574b4024061ba642e8031b5bd5c0dd = SceneCache.instance.cached_sfsHandler;
       // When this flag is false, the method stops here, but both cached references have still been
       // refreshed first.
       if (!DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78) return;

@@ -88,7 +88,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = -57;
             // The value is 28 shifted by (Rand - 500) * 0.006. Rand(1, 1000) = 1 gives 28 - 2.994
             // = 25.006, and 1000 gives 28 + 3.0 = 31.0, so the offset stays within about ±3.
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityBuiltins.parseFloat(28 + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f), false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityBuiltins.parseFloat(28 + (SeededRandom.Rand(1, 1000) - 500) * 0.006f), false);
             DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 + DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), "0", false);
             DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 72 - DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2;
@@ -327,7 +327,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
     /// </summary>
     public static void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object mode)
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(fade, x, z, angle, mode);
+        SceneCache.instance.cached_loadingObject.DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(fade, x, z, angle, mode);
         DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31 = (int)(65.75f - DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024);
     }
 }

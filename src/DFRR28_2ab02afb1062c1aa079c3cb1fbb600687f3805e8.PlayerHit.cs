@@ -98,7 +98,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 += 5;
             DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = -38;
         } else {
-            var playerHandler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler;
+            var playerHandler = SceneCache.instance.cached_player0Handler;
 
             // Both values are read before any write in this call. The differences taken near the
             // end therefore measure only this hit.
@@ -121,7 +121,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // hit; any other roll absorbs none. For example, 3 damage at a 30 percent chance
                 // is either fully absorbed or fully taken.
                 if (!(hurtDamage >= 4f) && shieldChance > 0) {
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) > shieldChance)) {
+                    if (!(SeededRandom.Rand(1, 100) > shieldChance)) {
                         shieldChance = 100;
                     } else {
                         shieldChance = 0;
@@ -183,7 +183,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     // The reduction applies when Rand(0, 99) is below chance times 100.
                     // finalDamage is then scaled by one minus the stored reduction and truncated.
                     // For example, 40 at 0.25 becomes 30.
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100)) {
+                    if (!(SeededRandom.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100)) {
                         finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                         DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 97.75f + DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e;
                     }
@@ -216,7 +216,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // survive key. A roll below chance times 100 leaves the player at 1 health.
             if (!(newHealth > 0) && playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey)) {
                 float surviveChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
-                if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(surviveChance) * 100)) {
+                if (!(SeededRandom.Rand(0, 99) >= SecureValue.Restore(surviveChance) * 100)) {
                     newHealth = 1;
                     DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7 - DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
                 }
@@ -262,7 +262,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                         topDamage = DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[key];
                         UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, key);
                         DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = -25;
-                    } else if (DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[key] == topDamage && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) {
+                    } else if (DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[key] == topDamage && SeededRandom.Rand(1, 2) == 1) {
                         topAttackerId = key;
                         UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, key);
                         topDamage = DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[key];
@@ -352,12 +352,12 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
                 }
                 if (!(healthRatioAfter < 0.25f)) {
-                    var healthIndicator = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
+                    var healthIndicator = SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
                     if (healthIndicator != null) {
                         healthIndicator.DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
                     }
                 } else {
-                    var healthIndicator = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
+                    var healthIndicator = SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
                     if (healthIndicator != null) {
                         healthIndicator.DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
                     }

@@ -45,7 +45,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
             // Rand(1, 1000) - 500 spans -499..500, and times 0.006 gives about -2.99..+3.0, so the
             // arrival point is jittered by up to 3 units around the lane. For example, Rand = 800
             // gives 172 + 1.8 = 173.8.
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             // Arguments are the area step (mx, my), the arrival x and z, and the facing angle.
             // Arrival is just inside the opposite edge (20 here, 182 for the other side) so the
             // player does not immediately re-cross.
@@ -54,13 +54,13 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
             
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)(-1), (object)0, (object)182, z, (object)270);
             DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)a;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
             
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)(-1), x, (object)20, (object)0);
             DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea - DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024);
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
@@ -75,13 +75,13 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
                 // runs along x.
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
                 
-                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)1, x, (object)182, (object)180);
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)(89 - DFRR28_af15155f1b1f0b8889bbee379755addf29020f95);
             }
         } else if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
-                z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+                z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 89f;
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)1, (object)0, (object)15, z, (object)90);
                 DFRR28_026099af742c8fa1da0c8e6156c179aa03036229 = 77.5f;
@@ -93,7 +93,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
                 z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
                 DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 145.5f;
             } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
-                z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+                z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31 = (int)(DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f + DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)(-1), (object)0, (object)185, z, (object)270);
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)(38.25f + DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f);
@@ -102,7 +102,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
                 z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
                 DFRR28_026099af742c8fa1da0c8e6156c179aa03036229 = DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 + DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268;
             } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
-                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)b;
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)(-1), x, (object)15, (object)0);
                 DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(18.25f - DFRR28_026099af742c8fa1da0c8e6156c179aa03036229);
@@ -111,7 +111,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
                 z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
                 DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = -29;
             } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
-                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f));
+                x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((SeededRandom.Rand(1, 1000) - 500) * 0.006f));
                 DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 56 - DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22;
                 DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)1, x, (object)185, (object)180);
                 DFRR28_026099af742c8fa1da0c8e6156c179aa03036229 = 14 - DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;

@@ -6,7 +6,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     /// </summary>
     public static void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object extra) {
         float a = -71.75F;
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(fade,x,z,angle,extra);
+        SceneCache.instance.cached_loadingObject.DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(fade,x,z,angle,extra);
         DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = (int)a;
     }
 

@@ -85,7 +85,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = ( int ) s;
             // This draws a random value around 28: a draw of 1 gives 28 + (-499 × 0.006) = 25.006,
             // and a draw of 1000 gives 28 + 500 × 0.006 = 31.0.
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityBuiltins.parseFloat(28f + ( DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1,1000) - 500) * 0.006f),false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityBuiltins.parseFloat(28f + ( SeededRandom.Rand(1,1000) - 500) * 0.006f),false);
             DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f = ( int ) t;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),"0",false);
             DFRR28_00ca7cae9576e9d36623cd10c34356bcf4986de6 = ( int ) ( DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8 - DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 );

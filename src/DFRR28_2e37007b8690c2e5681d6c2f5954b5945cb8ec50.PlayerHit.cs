@@ -133,7 +133,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         {
             // Health and shield are read before any change so the loss from this hit can be
             // measured after the store is written.
-            PlayerHandler playerHandler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler;
+            PlayerHandler playerHandler = SceneCache.instance.cached_player0Handler;
             int previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             int previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
             // Damage is rounded, then raised to at least 1, so every hit on player 0 costs
@@ -157,7 +157,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // percentage.
                 if (!(damage >= 4) && shieldPercent > 0)
                 {
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) > shieldPercent))
+                    if (!(SeededRandom.Rand(1, 100) > shieldPercent))
                     {
                         shieldPercent = 100;
                     }
@@ -220,7 +220,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                     {
                         reductionChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[chanceKey])));
                     }
-                    if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100))
+                    if (!(SeededRandom.Rand(0, 99) >= SecureValue.Restore(reductionChance) * 100))
                     {
                         finalDamage = (int)(finalDamage * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))));
                         DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = (int)filler5;
@@ -251,7 +251,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             if (hp <= 0 && (bool)(UnityEngine.Object)playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
             {
                 float surviveChance = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
-                if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < SecureValue.Restore(surviveChance) * 100)
+                if (SeededRandom.Rand(0, 99) < SecureValue.Restore(surviveChance) * 100)
                 {
                     hp = 1;
                     DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f = 10;
@@ -300,7 +300,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                         UnityScript.Lang.UnityRuntimeServices.Update(attackers, (object)attackerKey);
                         DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b = 55 + DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162;
                     }
-                    else if (DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey] == topDamage && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1)
+                    else if (DFRR28_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey] == topDamage && SeededRandom.Rand(1, 2) == 1)
                     {
                         topAttacker = attackerKey;
                         UnityScript.Lang.UnityRuntimeServices.Update(attackers, (object)attackerKey);
@@ -390,14 +390,14 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // otherwise. Unlike the warnings, this is re-applied on every hit.
                 if (!(healthRatioAfter >= 0.25f))
                 {
-                    if ((bool)(UnityEngine.Object)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                    if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                     {
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
+                        SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
                     }
                 }
-                else if ((bool)(UnityEngine.Object)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                else if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                 {
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
+                    SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
                 }
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 = 41 + DFRR28_fab2ae077d656851630d1364fc26dea928c8343e;

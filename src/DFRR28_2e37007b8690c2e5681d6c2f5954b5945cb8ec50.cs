@@ -294,7 +294,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     [NonSerialized]
     public static bool DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0 = true;
     [NonSerialized]
-    public static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
+    public static Weapon DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
     [NonSerialized]
     public static string DFRR28_846b2ef472b6348ab27b3fb11cf17c2861d09cab = string.Empty;
     [NonSerialized]

@@ -92,7 +92,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
-            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
+            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
                 && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && targetPlayer.activeSelf && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343)
                 StartCoroutine(new hh(this).GetEnumerator());
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
@@ -140,9 +140,9 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         if (!wDbg && (animationMesh[centre] || animationMesh[left] || animationMesh[right]))
             for (int i = 1; i <= 100; i++)
             {
-                if (animationMesh[centre] && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = centre;
-                if (animationMesh[left] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = left;
-                if (animationMesh[right] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = right;
+                if (animationMesh[centre] && SeededRandom.Rand(1, 3) == 1) anim = centre;
+                if (animationMesh[left] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && SeededRandom.Rand(1, 3) == 1) anim = left;
+                if (animationMesh[right] && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && SeededRandom.Rand(1, 3) == 1) anim = right;
             }
         if (SecureValue.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
         {

@@ -26,7 +26,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         }
         DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<EnemyRoot>();
         movementComp = GetComponent<EnemyMovement>();
-        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
         DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)

@@ -61,7 +61,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = -17;
                         // The figure is read only after placement has finished. That way a figure
                         // swapped while the item was moving is still picked up.
-                        player = global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        player = global::SceneCache.instance.cached_player0;
                         // UnityEngine.Object's bool conversion is false for null and for a
                         // destroyed object. Fitting is skipped in both cases.
                         if (player)
@@ -141,7 +141,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // The float difference is cut toward zero by the cast. 2.9 gives 2 and
                         // -2.9 gives -2.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = (int)(global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af - global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039);
-                        player = global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        player = global::SceneCache.instance.cached_player0;
                         // False for null and for a destroyed figure. In that case the fitting and
                         // the update below are skipped.
                         if (player)
@@ -213,7 +213,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // reads this field, so the order in which these routines run changes ic's
                         // result.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = -38.25f;
-                        player = global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
@@ -280,7 +280,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 
                     case 2:
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 64.5f;
-                        player = global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
@@ -353,7 +353,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         // Example: with the other field at 8 this becomes 40. Written before the
                         // player check.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = 48 - global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec;
-                        player = global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
                             owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);

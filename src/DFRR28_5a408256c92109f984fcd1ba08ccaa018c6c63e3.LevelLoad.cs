@@ -307,7 +307,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     // The random pick uses the inclusive range 0 to Count - 1. This call only runs
                     // when the list holds at least one entry.
                     int pick =
-                        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
+                        SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                             0,
                             DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1
                         );
@@ -329,7 +329,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             return activated;
                         }
                         pick =
-                            DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
+                            SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                                 0,
                                 DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1
                             );

@@ -301,10 +301,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         prefab = null;
                         // A key missing from the manifest ends the coroutine before anything is
                         // spawned.
-                        if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey)) {
+                        if (!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey)) {
                             return false;
                         }
-                        prefab = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
+                        prefab = SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[exteriorKey];
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_7a40d3da791242040c5b27a62975500f62aca580;
                         // Always spawns exactly 700 instances of the prefab, whatever the active
                         // count.
@@ -340,10 +340,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             }
                             // The pick is removed from the pool further down, so no prop is
                             // activated twice.
-                            pick = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, available.Count - 1);
+                            pick = (int)SeededRandom.Rand(0, available.Count - 1);
                             // Each activated prop gets a random rotation about the y axis, using
                             // values from Rand(0, 360).
-                            available[pick].transform.Rotate(0, DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 360), 0);
+                            available[pick].transform.Rotate(0, SeededRandom.Rand(0, 360), 0);
                             available[pick].SetActive(true);
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 95.25f;
                             // The event component is taken from the picked prop or its children,

@@ -92,14 +92,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         // chance of 1 always rolls, and larger values pick fewer renderers. Renderers and chance
         // are late-bound, so any object with a length property and an index works, and a chance
         // that is not an int fails when it is unboxed.
-        for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); ++i) if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+        for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); ++i) if (SeededRandom.NextTableRandom(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
             {
                 // Only renderers whose current shared material is already one of mats are changed;
                 // a renderer with some other material keeps it even when its roll succeeds.
-                int index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+                int index = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
                 if (index > -1)
                     Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial",
-                        mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, mats.Length - 1)]);
+                        mats[SeededRandom.NextTableRandom(0, mats.Length - 1)]);
             }
     }
 

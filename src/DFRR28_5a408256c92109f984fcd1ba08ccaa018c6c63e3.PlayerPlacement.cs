@@ -42,7 +42,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		// Picks a sideways offset of (Rand(1, 1000) - 500) * range / 1000, which puts the spot
 		// within about half of range on either side of the object. For example, a draw of 750 with
 		// range 10 gives 250 * 0.01 = 2.5.
-		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		// Height ignores the object's own y. The spot sits 0.1 plus yHeightBonus above world zero,
 		// and only the object's x and z are kept.
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -59,7 +59,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	/// </summary>
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( AltStairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
-		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
@@ -67,7 +67,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( StairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
-		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
@@ -75,7 +75,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range )
 	{
-		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
@@ -83,7 +83,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( PlayerSpawnPoint obj, UnityEngine.GameObject player, float range )
 	{
-		float RandomForwardPosition = UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
 		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);

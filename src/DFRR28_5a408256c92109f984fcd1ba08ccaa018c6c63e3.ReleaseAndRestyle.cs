@@ -16,7 +16,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 		const double num = 28.5;
 		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(obj.transform));
 		DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)(48 - DFRR28_ab756350fd28890541bd47326c66017cef4cafec);
-		var player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		var player = SceneCache.instance.cached_player0;
 		// The cached player may be absent or already destroyed. Placement is then skipped, but the
 		// release sequence below still starts and guards against a missing player itself.
 		if (player)
@@ -315,7 +315,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 					// Redraws until it gets an index not yet taken. The draw assumes an inclusive
 					// range of 0 to mats.Length - 1. If the upper bound is exclusive, the last
 					// index can never be drawn and this loop never ends on the final slot.
-					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, mats.Length - 1);
+					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = SeededRandom.NextTableRandom(0, mats.Length - 1);
 					DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = -17;
 					if (!array2[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
 					{
@@ -333,7 +333,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 			}
 			// Looks up the renderer's current shared material in mats. A result of -1 means the
 			// material is not in this list, and the renderer is left alone.
-			var num = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial"));
+			var num = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial"));
 			if (num > -1)
 			{
 				array[j] = true;

@@ -11,7 +11,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     public IEnumerator Generate(int chunkX, int chunkZ, bool spawnVehicles, bool spawnMisc, bool spawnBodies, bool spawnInterior)
     {
         this.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
-        var manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+        var manifest = SceneCache.instance.cached_globalExteriorManifest;
 
         // Manhattan distance from the section at (0, 20), clamped to 30..70. Example: chunk (10,
         // 5) gives 10 + 15 = 25, raised to 30. Every later count and threshold depends on this
@@ -267,8 +267,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 spawnInterior = false;
 
                 // counts depend on the chunk only, so the same chunk always gets the same layout
-                var savedSeed = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition;
-                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(chunkX + chunkZ);
+                var savedSeed = SeededRandom.tablePosition;
+                SeededRandom.SeedTable(chunkX + chunkZ);
                 int bigRockCount = RandomRange(5, 15);
                 int bigHazardCount = RandomRange(5, 10);
                 int cabinRoll = RandomRange(0, 100);
@@ -291,7 +291,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     cabinCount = 6;
                 }
 
-                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(savedSeed);
+                SeededRandom.SeedTable(savedSeed);
                 SpawnRandom(manifest.ashwoodsCabins, cabinCount, 0);
                 this.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
                 yield return null;
@@ -524,7 +524,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
     /// </summary>
     private static int RandomRange(int min, int max)
     {
-        return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(min, max);
+        return SeededRandom.NextTableRandom(min, max);
     }
 
     /// <summary>

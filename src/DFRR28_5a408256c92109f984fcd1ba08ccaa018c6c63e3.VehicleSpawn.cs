@@ -204,7 +204,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 // The upper bound is the last valid index. With no spawn points it
                                 // is -1, and nothing in the loop below can match.
                                 this.randomIndex =
-                                    DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(
+                                    SeededRandom.Rand(
                                         0,
                                         this.spawnPoints.Length - 1);
                                 this.spawnIndex = 0;
@@ -257,7 +257,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                                 this.player.transform.position = new Vector3(
                                     22,
                                     0.5f,
-                                    28 + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
+                                    28 + (SeededRandom.Rand(1, 1000) - 500) * 0.006f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)puppy;
                                 // The default spot replaces the saved position for the rest of
                                 // this run.
@@ -296,7 +296,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = -69;
                         // The player object comes from the cached instance. It must already exist
                         // when the coroutine starts, or the position read below fails.
-                        this.player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                        this.player = SceneCache.instance.cached_player0;
                         // The saved position becomes the fallback when no exit, entrance or spawn
                         // point places the vehicle. Its height is raised to at least 0.2, so a
                         // saved y of 0.05 comes back as 0.2.

@@ -90,7 +90,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     // A block id that is already in loadedBlocks is skipped, so a block that fills
                     // more than one quadrant is loaded once, from the first quadrant that names
                     // it.
-                    if (blocksAllowed > 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockId) == -1)
+                    if (blocksAllowed > 0 && SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockId) == -1)
                     {
                         loadedBlocks.Push(blockId);
                         string blockScene = null;
@@ -106,7 +106,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             int blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(indexText);
                             // The manifest is read only for indexed ids, and the index must fall
                             // inside whichever manifest list the id selects.
-                            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+                            manifest = SceneCache.instance.cached_globalExteriorManifest;
                             // The first two kinds are exclusive, but the later checks are separate
                             // ifs, so when an id contains more than one marker the last match
                             // decides blockScene and blockSize.
@@ -159,7 +159,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                             // The random value times 90 gives a multiple of a right angle; if the
                             // range 0 to 3 is inclusive this is 0, 90, 180 or 270.
-                            rotationAmount = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,3)*90;
+                            rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)(DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040);
                             rotationPivot = new Vector3((float)64.8486, 0f, (float)136.0201);
                             DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = -59.5f;
@@ -189,7 +189,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             // and 136.7946 also differ by about 72, so each quadrant is one block
                             // width from its neighbour.
                             blockPosition = new Vector3(47.61055f + basePosition.x, .03f, 21.36634f + basePosition.z);
-                            rotationAmount = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,3)*90;
+                            rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 25f;
                             rotationPivot = new Vector3((float)136.7946, 0f, (float)136.0201);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)pad4;
@@ -215,7 +215,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         if (tx == 0 && ty == 1)
                         {
                             blockPosition = new Vector3(-24.5f + basePosition.x, .03f, -50.63365f + basePosition.z);
-                            rotationAmount = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,3)*90;
+                            rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8;
                             rotationPivot = new Vector3((float)64.8486, 0f, (float)63.9866);
                             DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 + DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
@@ -243,7 +243,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                             // This z offset, -50.63494, differs slightly from the -50.63365 used
                             // for tx 0, ty 1.
                             blockPosition = new Vector3(47.61055f + basePosition.x, .03f, -50.63494f + basePosition.z);
-                            rotationAmount = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,3)*90;
+                            rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 144.75f;
                             // The random turn chosen just above is always replaced by 180 here, so
                             // this quadrant is never randomly turned unless a later branch changes
@@ -277,7 +277,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         {
                             blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                             DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)pad9;
-                            rotationAmount = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,3)*90;
+                            rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = 105;
                             rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
                             DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = DFRR28_7a40d3da791242040c5b27a62975500f62aca580 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;

@@ -60,7 +60,7 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public virtual string BuildReport() {
 		// The middle coordinate is the constant 2, not the player's height; x and z come from the
 		// cached player's transform, which must exist or this throws.
-		string report = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_86e79cc9e05d78fb26d9b43340a0ee01400a4a74f() + pendingAmount + "^" + "(" + DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x + "," + 2 + "," + DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.z + ")";
+		string report = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_86e79cc9e05d78fb26d9b43340a0ee01400a4a74f() + pendingAmount + "^" + "(" + SceneCache.instance.cached_player0.transform.position.x + "," + 2 + "," + SceneCache.instance.cached_player0.transform.position.z + ")";
 		// Clearing after building means each pending total is reported once; a second call reports
 		// 0.
 		pendingAmount = 0;

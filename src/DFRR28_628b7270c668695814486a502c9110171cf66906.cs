@@ -30,7 +30,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             // error is shown.
             if (isForeignHost)
             {
-                SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+                SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
                 // Disconnect only when both the cached multiplayer object and its smartFox client
                 // exist. Boo's equality operator is used for the smartFox null test.
                 if (multiplayer != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplayer.smartFox, null)) multiplayer.DisconnectFromMP();

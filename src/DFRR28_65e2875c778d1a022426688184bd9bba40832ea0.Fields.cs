@@ -12,10 +12,10 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0
     public UnityScript.Lang.Array DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
     public float DFRR28_7354bb018317ef164febd8f9bc714bc8d8d4262b;
     public float DFRR28_903fe90ce972052b649d34e055d1c17535c26294;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public float DFRR28_9567a4f26c81b8ee99d2a1c7237a3cd9def5fe8d;
     public float DFRR28_a0b0e026da37371635422ea1eb4d714b375a9c3f;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public float DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274;
     public int DFRR28_b6b5cbbb4e20369b4c0d7e69a8fbece2b045d3c1;
     public int DFRR28_badeabc0a4d2ffbdc93c271df0fd420c843b8edd;

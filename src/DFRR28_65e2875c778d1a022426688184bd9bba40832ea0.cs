@@ -38,7 +38,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         if (((global::UnityEngine.Object) ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))) != (global::UnityEngine.Object) null))
         {
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).volume = (float) BarricadeStore.ProximityWeight(((global::UnityEngine.Component) this).transform.position);
-            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f));
+            ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).pitch = (float) (0.8f + ((float) SeededRandom.Rand(0, 4) * 0.1f));
             DFRR28_a7cc14a5ea45f3f6b0468ad782964aa106199274 = 2f;
             ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))).Play();
             DFRR28_383c5e20bcd3e58028d23b4114f80b39ec13402c = (int) (79.75f - DFRR28_3e6573a8e584f99caad9196122b29dee7a28b1ea);
@@ -61,7 +61,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
             return;
         // Only solid colliders with the matching tag count, and each object is added once. The
         // lookup returns -1 when the object is not yet in the list.
-        if (((((bool) other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) && ((bool) !(bool) other.isTrigger)) && System.Convert.ToBoolean((int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, ((object) ((global::UnityEngine.Component) other).gameObject)) == -1f)))
+        if (((((bool) other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) && ((bool) !(bool) other.isTrigger)) && System.Convert.ToBoolean((int) SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, ((object) ((global::UnityEngine.Component) other).gameObject)) == -1f)))
         {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Push(((object) ((global::UnityEngine.Component) other).gameObject));
             DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Push(((object) true));

@@ -15,9 +15,9 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705
     public int DFRR28_6f07a3884b0e62bdddcc82436f171b5f82e3067b;
     public EnemyMovement DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099;
     public int DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_959cd136851c7f5329aff86a15e3b8b4d6a21c64;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
     public int DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6;
     public int DFRR28_e3a85b2d7e0608036a4a69767494dd0730f90e97;

@@ -249,7 +249,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270.nearClipPlane = 0.1f;
 		// The camera is disabled, so it renders only when Render() is called.
 		DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270.enabled = false;
-		quad = (GameObject)GameObject.Instantiate(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.textureQuad , new Vector3(30000,30000,30000), Quaternion.identity);
+		quad = (GameObject)GameObject.Instantiate(SceneCache.instance.cached_hud.textureQuad , new Vector3(30000,30000,30000), Quaternion.identity);
 		 quad.gameObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a4cf35815b32176f6b1e810bfac592255410e16f();
 		quad.transform.localScale = new Vector3 (1, 1, 1);
 		// Moves the quad half a unit on x and z relative to the camera position.

@@ -144,7 +144,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         int sequence = DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(key) + 1;
         sequences[key] = sequence;
         lastRequestTime = UnityEngine.Time.realtimeSinceStartup;
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_dfServerObject.DFRR28_33c7264ea5902fcc70c7da131477f31e1f077b7d(GameSettings.ServerUrl, action.ToString(), sequence, tries, 0, keys, values, context);
+        SceneCache.instance.cached_dfServerObject.DFRR28_33c7264ea5902fcc70c7da131477f31e1f077b7d(GameSettings.ServerUrl, action.ToString(), sequence, tries, 0, keys, values, context);
     }
 
     // The same for the save step (its caller passes 1 as the context).

@@ -87,8 +87,8 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				}
 			}
 			bool serversChanged = false;
-			SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-			SmartFoxHandler handler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+			SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+			SmartFoxHandler handler = SceneCache.instance.cached_sfsHandler;
 			if (encodedServerIps.Length > 0)
 			{
 				string currentIps = string.Join(",", multiplayer.serverIPs, 0, ((System.Array)multiplayer.serverIPs).Length);
@@ -170,13 +170,13 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 					DFRR28_74f43b75704f37968215744b3d36c5551987798a = DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 - DFRR28_74f43b75704f37968215744b3d36c5551987798a;
 					UnityEngine.Debug.Log(payload);
 					DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 = (int)(DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 + DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295);
-					if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
+					if (SceneCache.instance.cached_player0)
 					{
-						UnityEngine.Object.Destroy(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0);
+						UnityEngine.Object.Destroy(SceneCache.instance.cached_player0);
 					}
-					if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null)
+					if (SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
 					{
-						DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
+						SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
 					}
 					if (action == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8c18983a1611555a60986a3f85233bcb4383aa1af())
 					{
@@ -320,10 +320,10 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 152;
 		fieldValues.Add(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()).ToString());
 		DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 = (int)(44 - DFRR28_c0710464f47232fe87d64e30399e4936825571d4);
-		if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer != null && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.MPFullGameName != null)
+		if (SceneCache.instance.cached_sfsMultiplayer != null && SceneCache.instance.cached_sfsMultiplayer.MPFullGameName != null)
 		{
 			fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_245eafd90855a5a0067cd9240621a5b5e0ddf089f());
-			fieldValues.Add(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.MPFullGameName);
+			fieldValues.Add(SceneCache.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
 		string savedKey = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
 		string savedValue = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();

@@ -50,8 +50,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // while the application shuts down.
         if (isQuitting)
             yield break;
-        if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_smartFoxObject && (object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null)
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
+        if ((bool) SceneCache.instance.cached_smartFoxObject && (object) SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
+            SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
         while (true)
         {
             Application.OpenURL(url);
@@ -139,8 +139,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     // failures > 5.
                     if (RuntimeServices.EqualityOperator(failureMode, (object) 0) || failures > 5)
                     {
-                        if ((object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null)
-                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                        if ((object) SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
+                            SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
                         Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
                         // The fatal path loads another level and still removes its result and
                         // dequeues its id. Without these two lines every queued request behind it
@@ -176,7 +176,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         // The context is unboxed as an int here, so for this action the caller
                         // must pass a boxed int as the context.
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
+                        SceneCache.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
                     }
                     break;
                 }
@@ -201,7 +201,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         object primaryKeys = keys;
         if (!(primaryKeys is string[]))
             primaryKeys = RuntimeServices.Coerce(primaryKeys, typeof(string[]));
-        int primaryIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
+        int primaryIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
         // These rewrites run only when the key is present and its value differs from the target. A
         // request that is already normalized keeps its other fields.
         if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
@@ -210,7 +210,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             object zeroedKeys = keys;
             if (!(zeroedKeys is string[]))
                 zeroedKeys = RuntimeServices.Coerce(zeroedKeys, typeof(string[]));
-            int zeroedIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) zeroedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f());
+            int zeroedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) zeroedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f());
             if (zeroedIndex > -1)
             {
                 RuntimeServices.SetSlice(values, String.Empty, new object[] {zeroedIndex, 0});
@@ -219,7 +219,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             object defaultKeys = keys;
             if (!(defaultKeys is string[]))
                 defaultKeys = RuntimeServices.Coerce(defaultKeys, typeof(string[]));
-            int defaultIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) defaultKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf());
+            int defaultIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) defaultKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf());
             if (defaultIndex > -1)
             {
                 RuntimeServices.SetSlice(values, String.Empty, new object[] {defaultIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dee42911509dee2f2fe20768579639f988332504f()});
@@ -229,7 +229,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         object storedKeys = keys;
         if (!(storedKeys is string[]))
             storedKeys = RuntimeServices.Coerce(storedKeys, typeof(string[]));
-        int storedIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
+        int storedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
         if (storedIndex > -1)
         {
             RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
@@ -245,14 +245,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
             // The random number, 0 to 999999, is meant to make each attempt's url differ from the
             // one before it.
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         }
         else
         {
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         }
 
         if (RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object) UnityRuntimeServices.Invoke(url, "IndexOf", new object[] {(object) "?", (object) 0}, typeof(MonoBehaviour)), (object) (-1))))
@@ -411,8 +411,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     SearchableItemScript target = context as SearchableItemScript;
                     target.searchRefused = true;
                     target.DFRR28_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = true;
-                    if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler)
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1836de92a11768014963dfef8e2032a29f3084ef());
+                    if ((bool) SceneCache.instance.cached_sfsHandler)
+                        SceneCache.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1836de92a11768014963dfef8e2032a29f3084ef());
                     break;
                 }
 
@@ -429,11 +429,11 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
                 if (action == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
                 {
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
+                    SceneCache.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
                     // The message is built by dynamic addition, so the context value is
                     // concatenated between the two strings.
-                    if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler)
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage((string) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af(), context), (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe8bd097fa5fca3f5cfe2cd80b48d3e25665f3c8f()));
+                    if ((bool) SceneCache.instance.cached_sfsHandler)
+                        SceneCache.instance.cached_sfsHandler.SystemMessage((string) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af(), context), (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe8bd097fa5fca3f5cfe2cd80b48d3e25665f3c8f()));
                 }
                 break;
             }
@@ -478,9 +478,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
         string requestUrl = request.url;
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         else
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
             requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), ServerConnectionData.buildVersion.ToString());
         else
@@ -496,8 +496,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             if (!(Time.realtimeSinceStartup - startTime < timeout))
             {
                 Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cac2b9ff0771a07c0fad86d76df4f643d50d6681f());
-                if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler)
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d2bf44cc317df730d40fc1aed236063fa5a96aff());
+                if ((bool) SceneCache.instance.cached_sfsHandler)
+                    SceneCache.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d2bf44cc317df730d40fc1aed236063fa5a96aff());
                 if (www != null)
                     www.Dispose();
                 request.SetStatus(-2);
@@ -610,7 +610,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     /// </summary>
     public virtual void UnpauseRender(string temp)
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.rect = new Rect(0, 0, 1, 1);
+        SceneCache.instance.cached_mainCamera.rect = new Rect(0, 0, 1, 1);
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
     }
 
@@ -620,7 +620,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     /// </summary>
     public virtual void PauseRender(string temp)
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.pixelRect = new Rect(0, 0, 1, 1);
+        SceneCache.instance.cached_mainCamera.pixelRect = new Rect(0, 0, 1, 1);
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = true;
     }
 
@@ -647,8 +647,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         {
             if (BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f == 0)
             {
-                if ((object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null)
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                if ((object) SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
+                    SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 string url = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f());
                 StartCoroutine(DFRR28_0d781c116079d227294871773b575ff7abd757f7(url));

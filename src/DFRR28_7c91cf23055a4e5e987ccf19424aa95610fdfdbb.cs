@@ -102,7 +102,7 @@ using System;
          if (!Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
          // The hit number is placed at the hit point projected to screen space through the cached
          // main camera, so it appears where the shot landed.
-         EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
+         EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
          scratchValue12 = (int)(scratchValue26 - scratchValue28);
          // The counter is raised only when the hit type is 1 and the source is 0. It is read,
          // incremented and stored back through the same conversion pair.
@@ -113,7 +113,7 @@ using System;
          }
          // The damage receiver and the target info are both taken from the same registered target,
          // so the damage and the follow-up below refer to one object.
-         DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 damageReceiver = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+         EnemyHealth damageReceiver = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
          EnemyMovement targetInfo = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
          // The first boolean passes true and the second passes false. These are fixed for
          // penetration hits, while the remaining values come from the caller.

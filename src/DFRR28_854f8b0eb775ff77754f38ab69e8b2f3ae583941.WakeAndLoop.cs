@@ -30,7 +30,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
         }
         DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<EnemyRoot>();
         movementComp = GetComponent<EnemyMovement>();
-        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
         DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
@@ -118,7 +118,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
-            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
+            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
                 && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && targetPlayer.activeSelf && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343)
                 StartCoroutine(new ScreamAttack(this).GetEnumerator());
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the

@@ -179,7 +179,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	private bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50 = false;
 	private EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
 	private EnemyMovement movementComp;
-	private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
+	private EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
 	private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
 	private Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
 }

@@ -240,7 +240,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                                                                               DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
                                                                               DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
                                                                               (this.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
-                                                                              ), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand
+                                                                              ), SeededRandom.Rand
                                                                                   (1, 2).ToString())
                                                                           },
                                                                           typeof(UnityEngine.MonoBehaviour));
@@ -351,7 +351,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                                                                               DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
                                                                               DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
                                                                               (this.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
-                                                                              ), DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand
+                                                                              ), SeededRandom.Rand
                                                                                   (1, 2).ToString())
                                                                           },
                                                                           typeof(UnityEngine.MonoBehaviour));

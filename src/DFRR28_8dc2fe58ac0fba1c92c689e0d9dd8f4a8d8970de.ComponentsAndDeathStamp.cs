@@ -37,7 +37,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
 
     // The player's components, as the player class (_9e65a1bb) hands them out.
     public virtual PlayerMovement DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
-    public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    public virtual Weapon DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public virtual NpcController DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public virtual RemotePlayerSync DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;

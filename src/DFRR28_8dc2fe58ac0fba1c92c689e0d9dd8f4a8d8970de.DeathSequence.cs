@@ -81,7 +81,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             internal UnityEngine.Transform spawned;
             internal RagdollController spawnedBody;
             internal DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 killInfo;
-            internal DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 shooter;
+            internal Weapon shooter;
             internal UnityEngine.Vector3 shotDirection;
             internal object passValue;
             internal DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de owner;
@@ -201,7 +201,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // is recorded.
                 if(!owner.isABandit && owner.lastHitByPlayerGO != null)
                 {
-                    shooter = owner.lastHitByPlayerGO.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+                    shooter = owner.lastHitByPlayerGO.GetComponent<Weapon>();
                     // Every condition must hold: the shooter has a nozzle, the global flag is set,
                     // the gun type matches, the shot time is at least 50, and the shooter's
                     // current slot entry is not the excluded value. The array is indexed without a
@@ -239,7 +239,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 {
                     // Only numbers 1 to 19 are reported through the handler. Negative values or
                     // values of 20 and above finish without a report.
-                    if(owner.playerNum < 20 && owner.playerNum > 0)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(owner.playerNum,true);
+                    if(owner.playerNum < 20 && owner.playerNum > 0)SceneCache.instance.cached_sfsHandler.ResetRemoteSlot(owner.playerNum,true);
                     return Finish();
                 }
                 // Wait 3 s, then resume in state 2.

@@ -58,7 +58,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     private NpcController DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     private PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
-    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    private Weapon DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     private RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     private TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     private PlayerAnimator DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;

@@ -199,7 +199,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             // direction to use.
             if (!isABandit && (UnityEngine.Object)lastHitByPlayerGO != (UnityEngine.Object)null)
             {
-                DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 shooter = lastHitByPlayerGO.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+                Weapon shooter = lastHitByPlayerGO.GetComponent<Weapon>();
                 // The order of this chain matters: shooter and gNozz are null-checked before they
                 // are used, and the array is null-checked before it is indexed. The push also
                 // needs a matching gun type and a shot time of at least 50.
@@ -253,7 +253,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_d3812d77dff95c1195ca2e2bd6e67100e6deaa2d = 78;
             }
             else if (playerNum < 20 && playerNum > 0)
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
+                SceneCache.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
         }
     }
 

@@ -44,7 +44,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 helperA;
     private NpcController helperB;
     private PlayerMovement helperC;
-    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 helperD;
+    private Weapon helperD;
     private RemotePlayerSync helperE;
     private TPSController helperF;
     private PlayerAnimator helperG;

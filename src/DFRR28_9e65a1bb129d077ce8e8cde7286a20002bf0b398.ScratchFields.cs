@@ -24,7 +24,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
     public static int DFRR28_67daa5f7f0eec573b4d22e81015aa0b1b6320d69;
     public static float DFRR28_68278bd32bd541e02312a250aeac3e5d5461a69f;
     public static float DFRR28_6a49c6a30b2e95a0ac39fb8bbb05e94150d8006d;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    public Weapon DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public float DFRR28_738c731468d9347c8b0a71d0849dbc0eb25aca80;
     public static float DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
     public static float DFRR28_7fc9e48cbcc862a5b273667d829c40488c235742;

@@ -167,7 +167,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                         cah = true;
                                     // Each untagged target is read as carrying this component. Its
                                     // elemental fields and hit method are used directly.
-                                    cai = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7) cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+                                    cai = (EnemyHealth) cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].GetComponent(typeof(EnemyHealth));
                                     caj = cao.wElementalType;
                                     // Each of the four elemental types marks the effect active and
                                     // sets its duration from the weapon. Only the first also sets
@@ -223,7 +223,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     // experience value and the flag. It also receives the weapon's
                                     // elemental values and attributes, plus the target's screen
                                     // position from the main camera.
-                                    cai.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cak, caf, ((float) (int) cag), ((object) (int) 0), ((object) (bool) false), ((object) (int) 1), ((object) 1f), ((object) (bool) cah), ((object) (bool) false), ((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff()), ((object) cao.wElementalDuration), ((object) cao.wElementalAmount), ((object) cao.wUniqueAttributes), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), (float) 0);
+                                    cai.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cak, caf, ((float) (int) cag), ((object) (int) 0), ((object) (bool) false), ((object) (int) 1), ((object) 1f), ((object) (bool) cah), ((object) (bool) false), ((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff()), ((object) cao.wElementalDuration), ((object) cao.wElementalAmount), ((object) cao.wUniqueAttributes), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), (float) 0);
                                     DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_b6e95d93fd06cee11d89c0e18c94c10ba4717d7e = ((int) (int) (54 + DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_96522a528f7787288f2d750f9111e7d4a781000c));
                                 }
                                 else
@@ -256,7 +256,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                             // position, facing back from the target.
                                             cal.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cao.explosionDamage * 5 * bzu * can, ((int) (int) 0), ((bool) (bool) false), ((int) cao.memberID), ((int) cao.playerNum), ((bool) (bool) false));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_a553ad594875deaae183ec46d4e91f807dd49173 = 81.5f;
-                                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(((int) cao.playerNum), DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * -1f, ((int) 0));
+                                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(((int) cao.playerNum), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * -1f, ((int) 0));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_78bfd2d7b2775864df06c7dce4ddf3c6be0432be = 142.5f;
                                         }
                                         else

@@ -32,12 +32,12 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747
     public static float DFRR28_8587d266b5b0ef1e6787eda6ee6bd7d48fbd255a;
     public static int DFRR28_8abd1b028876518d3ad54c2d320e4a38f59f661a;
     public float DFRR28_8e0869c17fc9a2ed38ff4670290171670ced648b;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static int DFRR28_94035d855c45abe4bfedf31417fa679ec9fd4a04;
     public static float DFRR28_940e8dbef0a83ab348bfabbef535a982d91dcb27;
     public static float DFRR28_96522a528f7787288f2d750f9111e7d4a781000c;
     public static float DFRR28_9b4ffbda6da89cb2300ed989f9ed57faa968b08d;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public static float DFRR28_a553ad594875deaae183ec46d4e91f807dd49173;
     public static int DFRR28_b6e95d93fd06cee11d89c0e18c94c10ba4717d7e;
     public static float DFRR28_b8712a836a8e5e589d72f07ab8fb7ff723f40ba6;
@@ -59,7 +59,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747
     public float maxDamStamp;
     public int memberID;
     public int playerNum;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public float wElementalAmount;
     public float wElementalDuration;
     public string wElementalType;

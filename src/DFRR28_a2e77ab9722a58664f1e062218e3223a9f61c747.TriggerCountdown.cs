@@ -24,7 +24,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
         if (((bool) audioComponent)) {
             audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), so 2 gives 1.0.
-            audioComponent.pitch = 0.8f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f);
+            audioComponent.pitch = 0.8f + (SeededRandom.Rand(0, 4) * 0.1f);
             audioComponent.Play();
         }
         // Three FixedUpdate steps of trigger contacts are gathered before hits are applied, so

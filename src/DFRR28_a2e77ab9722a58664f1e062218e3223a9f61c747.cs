@@ -253,7 +253,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 			internal UnityEngine.Vector3 caf;
 			internal int cag;
 			internal bool cah;
-			internal DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 cai;
+			internal EnemyHealth cai;
 			internal string caj;
 			internal float cak;
 			internal PlayerHandler cal;

@@ -36,7 +36,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
         if (audioSource != null) {
             audioSource.volume = BarricadeStore.ProximityWeight(this.transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), e.g. Rand returning 2 gives 1.0.
-            audioSource.pitch = 0.8f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
+            audioSource.pitch = 0.8f + SeededRandom.Rand(0, 4) * 0.1f;
             audioSource.Play();
         }
         // Opens a window of three physics steps in which OnTriggerStay collects targets;

@@ -8,8 +8,8 @@ public partial class DFRR28_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : MonoBehav
 {
     // Scratch fields of the filler routines (declared nowhere else).
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
 	public virtual void Main()
 	{

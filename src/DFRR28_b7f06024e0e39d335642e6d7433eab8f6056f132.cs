@@ -133,7 +133,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
     private bool isDead;
     private EnemyRoot healthComp;
     private EnemyMovement movementComp;
-    private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 animationComp;
+    private EnemyHealth animationComp;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 aiComp;
     private UnityEngine.Rigidbody body;
 

@@ -16,7 +16,7 @@ public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
     public Text weaponAmmoCountText;
 
     [NonSerialized]
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 playerWeaponScriptUI;
+    public Weapon playerWeaponScriptUI;
 
     [NonSerialized]
     public Texture2D weaponImage0;
@@ -76,9 +76,9 @@ public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
         // nothing, so the panel stays blank for the first frame after the player appears.
         if (!playerWeaponScriptUI)
         {
-            if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
+            if (SceneCache.instance.cached_player0)
             {
-                playerWeaponScriptUI = ((DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)));
+                playerWeaponScriptUI = ((Weapon) SceneCache.instance.cached_player0.GetComponent(typeof(Weapon)));
             }
         }
         else

@@ -151,7 +151,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     private bool flag6;
     private EnemyRoot helperA;
     private EnemyMovement movementComp;
-    private DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 helperB;
+    private EnemyHealth helperB;
     private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 helperC;
     private UnityEngine.Rigidbody body;
 }

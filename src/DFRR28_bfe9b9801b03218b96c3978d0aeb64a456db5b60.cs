@@ -60,7 +60,7 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 firstComponent;
     private NpcController secondComponent;
     private PlayerMovement thirdComponent;
-    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 fourthComponent;
+    private Weapon fourthComponent;
     private RemotePlayerSync fifthComponent;
     private TPSController sixthComponent;
     private PlayerAnimator seventhComponent;

@@ -76,7 +76,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
                 BarricadeStore.ProximityWeight(
                     transform.position);
             ((AudioSource) GetComponent(typeof(AudioSource))).pitch = 0.8f +
-                                                                      DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429
+                                                                      SeededRandom
                                                                           .Rand(0, 4) * 0.1f;
             DFRR28_702b70714f7a7684c4ae16fd55eb8fa53c5f49b5 = -61;
             ((AudioSource) GetComponent(typeof(AudioSource))).Play();
@@ -102,7 +102,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
         // Only solid colliders with the expected tag are collected, and each GameObject at most
         // once. The -1 result from the lookup marks "not yet in the list".
         if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
-		    !other.isTrigger && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, other.gameObject) == -1)
+		    !other.isTrigger && SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, other.gameObject) == -1)
         {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Push(other.gameObject);
             // This list gets one entry for every pushed target, so it stays index-aligned with the

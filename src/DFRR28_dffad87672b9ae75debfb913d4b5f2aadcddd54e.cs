@@ -113,7 +113,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // The search returns -1 when blockKey is not yet in loadedBlocks, so duplicate
                     // keys never load the same scene twice. Pushing before the load marks the key
                     // as taken even if that load later finds no object.
-                    if (maxBlocks > 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockKey) == -1)
+                    if (maxBlocks > 0 && SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockKey) == -1)
                     {
                         loadedBlocks.Push(blockKey);
                         string sceneName = null;
@@ -130,7 +130,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // A non-numeric prefix goes to parseInt unchanged.
                             string indexText = blockKey.Substring(0, blockKey.IndexOf("_"));
                             int blockIndex = UnityBuiltins.parseInt(indexText);
-                            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+                            manifest = SceneCache.instance.cached_globalExteriorManifest;
 
                             // Only suburban and urban form an else-if pair; the later checks are
                             // independent ifs, so when a key matches several markers the last
@@ -191,7 +191,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (tx == 0 && ty == 0)
                         {
                             blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
-                            blockRotation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
+                            blockRotation = SeededRandom.NextTableRandom(0, 3) * 90;
                             DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 = ((int) (80.75F + DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7));
                             pivot = new Vector3(64.8486F, (float) 0, 136.0201F);
                             DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = ((int) (c));
@@ -223,7 +223,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (tx == 1 && ty == 0)
                         {
                             blockPosition = new Vector3(47.61055F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
-                            blockRotation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
+                            blockRotation = SeededRandom.NextTableRandom(0, 3) * 90;
                             DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = -5F;
                             pivot = new Vector3(136.7946F, (float) 0, 136.0201F);
                             DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 72.75F - DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
@@ -252,7 +252,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (tx == 0 && ty == 1)
                         {
                             blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, -50.63365F + basePosition.z);
-                            blockRotation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
+                            blockRotation = SeededRandom.NextTableRandom(0, 3) * 90;
                             DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = ((int) (DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 - DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b));
                             pivot = new Vector3(64.8486F, (float) 0, 63.9866F);
                             DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = ((int) (i));
@@ -283,7 +283,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (tx == 1 && ty == 1)
                         {
                             blockPosition = new Vector3(47.61055F + basePosition.x, 0.03F, -50.63494F + basePosition.z);
-                            blockRotation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
+                            blockRotation = SeededRandom.NextTableRandom(0, 3) * 90;
                             DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 63;
                             blockRotation = 180;
                             DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = ((int) (s));
@@ -318,7 +318,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         {
                             blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                             DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 + DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
-                            blockRotation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 3) * 90;
+                            blockRotation = SeededRandom.NextTableRandom(0, 3) * 90;
                             DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = ((int) (v));
                             pivot = new Vector3(100.6F, (float) 0, 100.1F);
                             DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = ((int) (z));

@@ -1,5 +1,3 @@
-// The projectile mover DFRR28_9ba9830b, which no file holds, is StraightProjectile, its readable copy (projectileMoveDirection).
-using DFRR28_9ba9830b8083fa85e73d2e82b8204803973b34ef = StraightProjectile;
 using UnityEngine;
 using System.Collections.Generic;
 
@@ -15,7 +13,7 @@ public class DFRR28_e1f363458248616f0526b68db137eb5295d2e85a : MonoBehaviour
 	public float steerSearchRate = 1f;
 	private float steerSearchTimer;
 	
-	private DFRR28_9ba9830b8083fa85e73d2e82b8204803973b34ef projectileMover;
+	private StraightProjectile projectileMover;
 	
 	private Transform currentTarget;
 	private int steerSearchMask;
@@ -45,7 +43,7 @@ public class DFRR28_e1f363458248616f0526b68db137eb5295d2e85a : MonoBehaviour
 
 public void Awake()
 {
-	projectileMover = GetComponent<DFRR28_9ba9830b8083fa85e73d2e82b8204803973b34ef>();	
+	projectileMover = GetComponent<StraightProjectile>();	
 	// Layer 17 is always searched alongside the configurable actor layer.
 	steerSearchMask = (1 << steerActorLayer) | (1 << 17);
 	// Inverts the listed layers so line-of-sight rays hit every layer except them.
@@ -129,7 +127,7 @@ public void SearchForTarget()
 			continue;
 		}
 		
-		DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 actorCheck = enemyCheck.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+		EnemyHealth actorCheck = enemyCheck.GetComponent<EnemyHealth>();
 		if (actorCheck != null)
 		{
 			float magnitude = Vector3.Distance(transform.position, enemyCheck.transform.position);

@@ -158,7 +158,7 @@ public class DFRR28_f0d0319a1012d6a95f9ae5c02dea8ff3ef521a5f : MonoBehaviour
 				BarricadeStore.ProximityWeight(transform.position);
 
 			audioSource.pitch =
-				0.9f + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
+				0.9f + SeededRandom.Rand(0, 4) * 0.1f;
 
 			audioSource.Play();
 		}
@@ -252,7 +252,7 @@ public class DFRR28_f0d0319a1012d6a95f9ae5c02dea8ff3ef521a5f : MonoBehaviour
 
 	public virtual void DFRR28_8a2d60ddfa58d5f151aef4b5514e2efb16301ae8(Collider col)
 	{
-		DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 target = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)col.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+		EnemyHealth target = (EnemyHealth)col.GetComponent(typeof(EnemyHealth));
 
 		if (target == null) return;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// DFRR28_f931388c...: a class that no file holds, written from its callers (CrosshairMenu's rainbow colour):
+// DFRR28_f931388c..., written from its callers (CrosshairMenu's rainbow colour):
 // a colour given by hue, saturation and value, each 0 to 1, and its conversion to a 32-bit RGBA colour.
 public struct DFRR28_f931388cd077f4b0a0b20949d0474b7861811691
 {

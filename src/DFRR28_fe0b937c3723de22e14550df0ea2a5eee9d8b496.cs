@@ -299,7 +299,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static GameObject mainPlayer;
 
     [NonSerialized]
-    public static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
+    public static Weapon DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
 
     [NonSerialized]
     public static bool DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30;

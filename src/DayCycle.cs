@@ -112,15 +112,15 @@ public class DayCycle : MonoBehaviour
         }
         if (sun == null)
         {
-            sun = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
+            sun = SceneCache.instance.cached_sun;
         }
         if (!RuntimeServices.ToBool(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2))
         {
-            DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI;
+            DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2 = SceneCache.instance.cached_musicAI;
         }
         if (!RuntimeServices.ToBool(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a))
         {
-            DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+            DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a = SceneCache.instance.cached_loadingObject;
         }
         bool refresh = false;
         // The base fog targets are cleared before the time-of-day step fills them. A time value
@@ -175,7 +175,7 @@ public class DayCycle : MonoBehaviour
             Light[] lights = foundLights;
             for (int lightCount = lights.Length; lightIndex < lightCount; lightIndex++)
             {
-                if (!(lights[lightIndex] == DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight) && !(lights[lightIndex].gameObject.transform.root.gameObject.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(lights[lightIndex].gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()))
+                if (!(lights[lightIndex] == SceneCache.instance.cached_sunLight) && !(lights[lightIndex].gameObject.transform.root.gameObject.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(lights[lightIndex].gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()))
                 {
                     lights[lightIndex].enabled = false;
                 }
@@ -244,9 +244,9 @@ public class DayCycle : MonoBehaviour
     public static void DFRR28_1955dbe6e3b0fd02919f48c47d000865df8f190f()
     {
         // The sun is capped at intensity 1, even if an earlier change pushed it above.
-        if (!(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity <= 1f))
+        if (!(SceneCache.instance.cached_sunLight.intensity <= 1f))
         {
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity = 1f;
+            SceneCache.instance.cached_sunLight.intensity = 1f;
         }
         // The ambient value is capped at 1.8 and used as an equal grey on all three channels, with
         // alpha 1.
@@ -310,13 +310,13 @@ public class DayCycle : MonoBehaviour
         // set what differs.
         DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = false;
         DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0.8f;
+        SceneCache.instance.cached_sunLight.shadowStrength = 0.8f;
         string text = timeOfDay;
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+            SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.79f, 0.1f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
             // Daytime sun intensity drops from 0.9 to 0.6 when the stored setting equals the
@@ -345,7 +345,7 @@ public class DayCycle : MonoBehaviour
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0f;
+                SceneCache.instance.cached_sunLight.shadowStrength = 0f;
                 DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
             }
         }
@@ -353,7 +353,7 @@ public class DayCycle : MonoBehaviour
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+            SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 1f, 0.7f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
             if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
@@ -377,7 +377,7 @@ public class DayCycle : MonoBehaviour
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0f;
+                SceneCache.instance.cached_sunLight.shadowStrength = 0f;
                 // This reloads the same afternoon clip already loaded above, so indoors in the
                 // afternoon the clip is unchanged.
                 object property2 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
@@ -389,7 +389,7 @@ public class DayCycle : MonoBehaviour
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+            SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.37f, 0f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
             if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
@@ -413,7 +413,7 @@ public class DayCycle : MonoBehaviour
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0f;
+                SceneCache.instance.cached_sunLight.shadowStrength = 0f;
                 DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
             }
         }
@@ -610,17 +610,17 @@ public class DayCycle : MonoBehaviour
         DayCycle.sun.transform.rotation = Quaternion.Lerp(DayCycle.sun.transform.rotation, targetRotation, sunSpeed / 2f);
         RenderSettings.fogDensity = Mathf.Lerp(RenderSettings.fogDensity, DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742, fogSpeed);
         RenderSettings.fogColor = Color.Lerp(RenderSettings.fogColor, DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff, fogSpeed);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity = Mathf.Lerp(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity, DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8, sunSpeed * 2f);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color = Color.Lerp(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059, sunSpeed);
+        SceneCache.instance.cached_sunLight.intensity = Mathf.Lerp(SceneCache.instance.cached_sunLight.intensity, DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8, sunSpeed * 2f);
+        SceneCache.instance.cached_sunLight.color = Color.Lerp(SceneCache.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059, sunSpeed);
         float angle = Quaternion.Angle(DayCycle.sun.transform.rotation, targetRotation);
         float fogColorDistance = Vector4.Distance(RenderSettings.fogColor, DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff);
-        float sunColorDistance = Vector4.Distance(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059);
+        float sunColorDistance = Vector4.Distance(SceneCache.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059);
         DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r, DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4, sunSpeed);
         DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g, DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e, sunSpeed);
         DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b, DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec, sunSpeed);
         // Easing stops only when every value is within 0.01 and the sun angle is within 0.5
         // degrees. A target that can never be reached keeps this method running every frame.
-        if (!(Mathf.Abs(DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 - DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r) >= 0.01f) && !(Mathf.Abs(DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g) >= 0.01f) && !(Mathf.Abs(DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
+        if (!(Mathf.Abs(DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 - SceneCache.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r) >= 0.01f) && !(Mathf.Abs(DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g) >= 0.01f) && !(Mathf.Abs(DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
         {
             DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
         }
@@ -639,7 +639,7 @@ public class DayCycle : MonoBehaviour
         }
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aad6718c67cd38e920854d5d87e64a2477176c4f())
         {
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+            SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
             if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
             {
@@ -684,7 +684,7 @@ public class DayCycle : MonoBehaviour
             {
                 // The current eased sun red and blue are kept and green is forced to 1, so the
                 // result depends on when the apply happens.
-                DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.r, 1f, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.b, 1f);
+                DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(SceneCache.instance.cached_sunLight.color.r, 1f, SceneCache.instance.cached_sunLight.color.b, 1f);
                 float density = DFRR28_541edc228ba676b498038831f1294a4868a80d0c;
                 // Here fog density is added to the time-of-day base instead of replacing it. For
                 // example, afternoon gives 0.005 + 0.015 = 0.02.
@@ -735,13 +735,13 @@ public class DayCycle : MonoBehaviour
     {
         // The clip is restarted only when it changes or when none is set. Passing the same clip
         // again does not restart playback.
-        if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip != clip || DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip == null)
+        if (SceneCache.instance.cached_mainCameraAudioSource.clip != clip || SceneCache.instance.cached_mainCameraAudioSource.clip == null)
         {
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.Stop();
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip = clip;
-            if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip != null)
+            SceneCache.instance.cached_mainCameraAudioSource.Stop();
+            SceneCache.instance.cached_mainCameraAudioSource.clip = clip;
+            if (SceneCache.instance.cached_mainCameraAudioSource.clip != null)
             {
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.Play();
+                SceneCache.instance.cached_mainCameraAudioSource.Play();
             }
         }
     }

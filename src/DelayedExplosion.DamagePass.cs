@@ -178,7 +178,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						}
 						// Assumes every untagged target carries this component. A missing one
 						// throws on the elemental or damage calls below.
-						bns = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+						bns = (EnemyHealth)bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].GetComponent(typeof(EnemyHealth));
 						bnt = bnx.wElementalType;
 						// Each elemental type sets the effect flag and duration. Only the first
 						// type also applies wElementalAmount as a movement speed multiplier.
@@ -218,7 +218,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						bnu *= 5;
 						bnu *= bne;
 						DelayedExplosion.DFRR28_d0bcf07d656bb9fddec6149be1166c31554f1f7f = (int)(8.75f + DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb);
-						bns.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnu, bnp, (float)bnq, (object)0, (object)false, (object)1, (object)1f, (object)bnr, (object)false, (object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), (object)bnx.wElementalDuration, (object)bnx.wElementalAmount, (object)bnx.wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), 0f);
+						bns.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnu, bnp, (float)bnq, (object)0, (object)false, (object)1, (object)1f, (object)bnr, (object)false, (object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), (object)bnx.wElementalDuration, (object)bnx.wElementalAmount, (object)bnx.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), 0f);
 						DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)fillerG;
 					}
 					else
@@ -244,7 +244,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 								bnv.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnx.explosionDamage * 5 * bne * bnw, 0, false, bnx.memberID, bnx.playerNum, false);
 								DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 + DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
 								// Shows the bandit damage number at the target's screen position.
-								EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bnx.playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
+								EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bnx.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
 								DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerH;
 							}
 							else

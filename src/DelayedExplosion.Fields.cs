@@ -16,8 +16,8 @@ public partial class DelayedExplosion
     public static int DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
     public static int DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd;
     public static int DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
     public static float DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb;
     public static int DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f;
     public static float DFRR28_bd8290ea98031fef983d28cff712b73e583f2530;
@@ -61,7 +61,7 @@ public partial class DelayedExplosion
             public UnityEngine.Vector3 bnp;
             public int bnq;
             public bool bnr;
-            public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 bns;
+            public EnemyHealth bns;
             public string bnt;
             public float bnu;
             public PlayerHandler bnv;
@@ -84,5 +84,5 @@ public partial class DelayedExplosion
     public int wSelected;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
 }

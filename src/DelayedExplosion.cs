@@ -29,7 +29,7 @@ public partial class DelayedExplosion : MonoBehaviour
         {
             audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
             // Gives one of five pitches, 0.8 to 1.2, if Rand returns 0 to 4.
-            audioComponent.pitch = (0.8f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)) * 0.1f);
+            audioComponent.pitch = (0.8f + (SeededRandom.Rand(0, 4)) * 0.1f);
             audioComponent.Play();
         }
         // Opens a window of three physics steps in which OnTriggerStay gathers targets; while it

@@ -24,7 +24,7 @@ public partial class Difficulty
         GameObject zombie = objects[slot];
         EnemyRoot root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
         EnemyMovement movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
-        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
+        EnemyHealth body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
         root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
         root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
         root.DFRR28_7d08224770c747bca9904b24f03a190895515d0c = activeIndex;

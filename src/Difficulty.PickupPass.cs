@@ -9,7 +9,7 @@ public partial class Difficulty : MonoBehaviour
         // The cast to bool is false for a destroyed Unity object as well as for null, so a
         // destroyed player reference is also replaced from the cached instance.
         if (!(bool)(UnityEngine.Object)mainPlayer)
-            mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            mainPlayer = SceneCache.instance.cached_player0;
         // While this flag is set, nothing in the pass runs: no counting, no movement, no expiry
         // and no pickup.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -244,7 +244,7 @@ public partial class Difficulty : MonoBehaviour
                     // coordinate arrays are read in the loop just below.
                     if (!(bool)(UnityEngine.Object)DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642)
                         DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642 =
-                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+                            SceneCache.instance.cached_sfsHandler;
                     // The blocking test applies only to unshared items with id 0 that were not
                     // repositioned in the previous pass. That last condition keeps a freshly
                     // placed item from being blocked again straight away.
@@ -328,14 +328,14 @@ public partial class Difficulty : MonoBehaviour
                             // to +1.5 on each axis.
                             float newX =
                                 BarricadeStore.DFRR28_b54b2aadf3e26c97a004e1e27e40004e0cecb71c
-                                + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) - 50) * 0.03f;
+                                + (SeededRandom.Rand(1, 100) - 50) * 0.03f;
                             Vector3 placed = itemTransform.position;
                             placed.x = newX;
                             itemTransform.position = placed;
                             DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 = -16;
                             float newZ =
                                 BarricadeStore.DFRR28_7fe3062773309815552d550381dbc266f6be2f3a
-                                + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) - 50) * 0.03f;
+                                + (SeededRandom.Rand(1, 100) - 50) * 0.03f;
                             placed = itemTransform.position;
                             placed.z = newZ;
                             itemTransform.position = placed;
@@ -367,7 +367,7 @@ public partial class Difficulty : MonoBehaviour
                                 Vector3 pushed = itemTransform.position;
                                 pushed.x =
                                     itemTransform.position.x
-                                    + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(5, 7);
+                                    + SeededRandom.Rand(5, 7);
                                 itemTransform.position = pushed;
                             }
                             if (!(itemPosition.x >= playerPosition.x))
@@ -375,7 +375,7 @@ public partial class Difficulty : MonoBehaviour
                                 Vector3 pushed = itemTransform.position;
                                 pushed.x =
                                     itemTransform.position.x
-                                    - DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(5, 7);
+                                    - SeededRandom.Rand(5, 7);
                                 itemTransform.position = pushed;
                             }
                             if (!(itemPosition.z <= playerPosition.z))
@@ -383,7 +383,7 @@ public partial class Difficulty : MonoBehaviour
                                 Vector3 pushed = itemTransform.position;
                                 pushed.z =
                                     itemTransform.position.z
-                                    + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(5, 7);
+                                    + SeededRandom.Rand(5, 7);
                                 itemTransform.position = pushed;
                             }
                             if (!(itemPosition.z >= playerPosition.z))
@@ -391,7 +391,7 @@ public partial class Difficulty : MonoBehaviour
                                 Vector3 pushed = itemTransform.position;
                                 pushed.z =
                                     itemTransform.position.z
-                                    - DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(5, 7);
+                                    - SeededRandom.Rand(5, 7);
                                 itemTransform.position = pushed;
                             }
                         }

@@ -38,7 +38,7 @@ public partial class Difficulty : MonoBehaviour
         // value assigned earlier is kept.
         if (!manifest)
         {
-            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest;
+            manifest = SceneCache.instance.cached_globalEnemyManifest;
         }
         // Every entry in zombiePrefab gets its own row of 20 instances, stored under the same
         // prefabIndex in all four tables below.
@@ -47,7 +47,7 @@ public partial class Difficulty : MonoBehaviour
             GameObject[] objects = new GameObject[20];
             EnemyRoot[] mainComponents = new EnemyRoot[20];
             EnemyMovement[] secondComponents = new EnemyMovement[20];
-            DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[] thirdComponents = new DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[20];
+            EnemyHealth[] thirdComponents = new EnemyHealth[20];
             for (var slot = 0; slot < UnityScript.Lang.Extensions.get_length(objects); slot++)
             {
                 // Each axis gets -10000 + prefabIndex*300 + slot*10. For example, prefab 1, slot 2
@@ -61,7 +61,7 @@ public partial class Difficulty : MonoBehaviour
                 DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb = DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8;
                 secondComponents[slot] = (EnemyMovement) objects[slot].GetComponent(typeof(EnemyMovement));
                 DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = 39.0F - DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
-                thirdComponents[slot] = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7) objects[slot].GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+                thirdComponents[slot] = (EnemyHealth) objects[slot].GetComponent(typeof(EnemyHealth));
                 DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 87.75F;
                 // Instantiate yields an active object, so the prefab's Awake and OnEnable have
                 // already run before it is parked inactive here.
@@ -83,15 +83,15 @@ public partial class Difficulty : MonoBehaviour
         GameObject[] legObjects = new GameObject[20];
         GameObject[] torsoObjects = new GameObject[20];
         GameObject[] headObjects = new GameObject[20];
-        DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] armPieces = new DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[20];
-        DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] legPieces = new DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[20];
-        DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] torsoPieces = new DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[20];
-        DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] headPieces = new DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[20];
+        LimbHitbox[] armPieces = new LimbHitbox[20];
+        LimbHitbox[] legPieces = new LimbHitbox[20];
+        LimbHitbox[] torsoPieces = new LimbHitbox[20];
+        LimbHitbox[] headPieces = new LimbHitbox[20];
         for (index = 0; index < 20; index++)
         {
             armObjects[index] = (GameObject)Instantiate(manifest.goreArm);
             DFRR28_6947129ce0927317cb1d3e97a977633b8134bc7a = -27;
-            armPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) armObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
+            armPieces[index] = (LimbHitbox) armObjects[index].GetComponent(typeof(LimbHitbox));
             DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = -10.75F;
             // The getter decides a slot is free from the GameObject's activeSelf. This call must
             // therefore leave the piece's GameObject inactive, or the slot would never be handed
@@ -102,7 +102,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05 = 82.25F + (float)DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3;
             legObjects[index] = (GameObject)Instantiate(manifest.goreLeg);
             DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74 = ((int)(16.25F - DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c));
-            legPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) legObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
+            legPieces[index] = (LimbHitbox) legObjects[index].GetComponent(typeof(LimbHitbox));
             DFRR28_9fd8f9e8a4b7b43ae6fdc9d8adc8367a4678beba = ((int)constantD);
             legPieces[index].SetActive((object)false);
             DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = ((int)(61.5F + DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb));
@@ -110,7 +110,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_f9c8d629557b155dd71ee9fc174b3c91a8078bde = DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 + DFRR28_adbea224f190bbc76d58cb17fb01dce283884f0e;
             torsoObjects[index] = (GameObject)Instantiate(manifest.goreTorso);
             DFRR28_dd5153301dd0b39a15acc1ce31b334cf7335c829 = ((int)(68.75F + DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8));
-            torsoPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) torsoObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
+            torsoPieces[index] = (LimbHitbox) torsoObjects[index].GetComponent(typeof(LimbHitbox));
             DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = -35.5F;
             torsoPieces[index].SetActive((object)false);
             DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 86.25F + DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169;
@@ -118,7 +118,7 @@ public partial class Difficulty : MonoBehaviour
             DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a = DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 - DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
             headObjects[index] = (GameObject)Instantiate(manifest.goreHead);
             DFRR28_1535b85c0e12fc9446364bd547dc51d87c954399 = -14.5F;
-            headPieces[index] = (DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f) headObjects[index].GetComponent(typeof(DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f));
+            headPieces[index] = (LimbHitbox) headObjects[index].GetComponent(typeof(LimbHitbox));
             DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d = 123.5F;
             headPieces[index].SetActive((object)false);
             DFRR28_5c872330dd106c599d6f9fb1aac361aa53d8626a = DFRR28_3dcc898cdfc4267aeb3e39aa9c87f63794301b72 + DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74;
@@ -176,7 +176,7 @@ public partial class Difficulty : MonoBehaviour
     /// Public entry point for taking a body piece from the pool. It returns null when every piece
     /// of that kind is active.
     /// </summary>
-    public static DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_aa2147b4a82b9f721a4a160287f39f31e739424f(object poolKey) => DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(poolKey);
+    public static LimbHitbox DFRR28_aa2147b4a82b9f721a4a160287f39f31e739424f(object poolKey) => DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(poolKey);
 
     static void DFRR28_e469c03ea8b3ef3bc1881405b0d7edecf330a69e(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -212,12 +212,12 @@ public partial class Difficulty : MonoBehaviour
     /// Hands out a free body piece of the kind named by poolKey and activates it before returning.
     /// poolKey is coerced to a string, so it must match one of the keys stored during setup.
     /// </summary>
-    static DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(object poolKey)
+    static LimbHitbox DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(object poolKey)
     {
         // Both lookups use the same coerced key, so the object array and the piece array for one
         // kind are read together and indexed by the same slot.
         GameObject[] objects = DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
-        DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[] pieces = DFRR28_62d038a3c66d89427e08b876c691420efc712d59[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
+        LimbHitbox[] pieces = DFRR28_62d038a3c66d89427e08b876c691420efc712d59[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
         // The bound of 20 must match the size of the arrays built in the setup method. A larger
         // pool there would leave the extra slots unreachable, and a smaller one would overrun.
         for (int slot = 0; slot < 20; slot++)

@@ -41,7 +41,7 @@ public partial class Difficulty : UnityEngine.MonoBehaviour{
                 // qualify. With a range of 4 the roll must come up 1 out of 1..4. The first row
                 // that passes wins, and the break stops the search, so at most one item drops per
                 // call.
-                if ( DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[index] == zNum && DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23[index] && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[index] > 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1,DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37[index]) == 1 ) {
+                if ( DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[index] == zNum && DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23[index] && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[index] > 0 && SeededRandom.Rand(1,DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37[index]) == 1 ) {
                     found = true;
                     DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada = 13.25f;
                     // Stock is spent before the per-player count is written. A row whose stock

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 [Serializable]
 public partial class Difficulty : MonoBehaviour {
 	[NonSerialized] [ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 manifest;
+    public static EnemyManifest manifest;
 	/// <summary>
 	/// Stays null until something assigns it, so readers must check for null before the first
 	/// assignment.
@@ -52,7 +52,7 @@ public partial class Difficulty : MonoBehaviour {
 	[NonSerialized]
 	public static EnemyMovement DFRR28_53b77402257d7be33d1853875c047507dbb7e4bc;
 	[NonSerialized]
-	public static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_51e78e16726592005925d5ab0d2299478a49f45f;
+	public static EnemyHealth DFRR28_51e78e16726592005925d5ab0d2299478a49f45f;
 	[NonSerialized]
 	public static int DFRR28_feecd3feef1b3c2227a3a0636909a10211268884;
 	[NonSerialized]
@@ -435,7 +435,7 @@ public partial class Difficulty : MonoBehaviour {
 	public static Dictionary<int, EnemyMovement[]> DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6 = new Dictionary<int, EnemyMovement[]>( 150 );
 
 	[NonSerialized]
-	public static Dictionary<int, DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[]> DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78 = new Dictionary<int, DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7[]>( 150 );
+	public static Dictionary<int, EnemyHealth[]> DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78 = new Dictionary<int, EnemyHealth[]>( 150 );
 
     /// <summary>
     /// String keys compare by exact, case-sensitive match with the default comparer, so "A" and "a"
@@ -445,7 +445,7 @@ public partial class Difficulty : MonoBehaviour {
     public static Dictionary<string, GameObject[]> DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435 = new Dictionary<string, GameObject[]>();
 
     [NonSerialized]
-    public static Dictionary<string, DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[]> DFRR28_62d038a3c66d89427e08b876c691420efc712d59 = new Dictionary<string, DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f[]>();
+    public static Dictionary<string, LimbHitbox[]> DFRR28_62d038a3c66d89427e08b876c691420efc712d59 = new Dictionary<string, LimbHitbox[]>();
 
     [NonSerialized]
 	public static Dictionary<string, GameObject[]> DFRR28_0ebff03b5f927a038fc10a8d072f1e7d6ef26625 = new Dictionary<string, GameObject[]>();

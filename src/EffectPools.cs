@@ -71,7 +71,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// The effect manifest is fetched only when not already set. Every pool builder and spawner
 		// below reads prefabs from it by name, so this method has to run before any of them.
-		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(effectManifest)) effectManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEffectManifest;
+		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(effectManifest)) effectManifest = SceneCache.instance.cached_globalEffectManifest;
 		bloodEmitter = new GameObject[30];
 		bloodDecal = new GameObject[50];
 		bloodEmitterEffect = new ParticleSoundEffect[30];
@@ -92,7 +92,7 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// Each decal slot takes one bloodDecal variant, picked at random once at creation. The
 			// mix of variants is fixed for the life of the pool.
-			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 2))}), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(SeededRandom.Rand(0, 2))}), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
 			bloodDecalTimeout[i] = bloodDecal[i].GetComponent<QuadTimeout>();
 			bloodDecal[i].SetActive(false);
 		}
@@ -143,13 +143,13 @@ public partial class EffectPools : MonoBehaviour
 		// Stops when either weather switch is off. The player is looked up lazily and cached; with
 		// no player yet, nothing spawns this call.
 		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !GraphicsOptions.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
-		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (!(bool)mainPlayer) mainPlayer = SceneCache.instance.cached_player0;
 		if (!(bool)mainPlayer) return;
 		// Drops land in an area of roughly 18 by 18 around the player, starting at a fixed world
 		// height of 12. The height does not follow the player.
-		float dropX = mainPlayer.transform.position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9);
+		float dropX = mainPlayer.transform.position.x + SeededRandom.Rand(-9, 9);
 		float dropHeight = 12;
-		Vector3 dropPosition = new Vector3(dropX, dropHeight, mainPlayer.transform.position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9));
+		Vector3 dropPosition = new Vector3(dropX, dropHeight, mainPlayer.transform.position.z + SeededRandom.Rand(-9, 9));
 		// Toxic and normal rain share one ring index. This works only while both pools have the
 		// same length (100 each). If one pool grows, the index can run past the end of the smaller
 		// array.
@@ -174,12 +174,12 @@ public partial class EffectPools : MonoBehaviour
 	public static void SpawnSnowFlake()
 	{
 		if (DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 == 0 || !GraphicsOptions.DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7) return;
-		if (!(bool)mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (!(bool)mainPlayer) mainPlayer = SceneCache.instance.cached_player0;
 		if (!(bool)mainPlayer) return;
 		// Flakes start at a fixed world height of 8 within about 9 units of the player on x and z.
-		float flakeX = mainPlayer.transform.position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9);
+		float flakeX = mainPlayer.transform.position.x + SeededRandom.Rand(-9, 9);
 		float flakeHeight = 8;
-		Vector3 flakePosition = new Vector3(flakeX, flakeHeight, mainPlayer.transform.position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-9, 9));
+		Vector3 flakePosition = new Vector3(flakeX, flakeHeight, mainPlayer.transform.position.z + SeededRandom.Rand(-9, 9));
 		// The snow ring has its own index and wraps at 200. The oldest flake is reused even if it
 		// is still falling.
 		snowFlake[snowFlakeIndex].transform.position = flakePosition;
@@ -278,8 +278,8 @@ public partial class EffectPools : MonoBehaviour
 		object weapon = pWeapon;
 		// pWeapon and the other loosely typed arguments are coerced here. A value that cannot
 		// convert fails at runtime, not at compile time.
-		if (!(pWeapon is DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)) weapon = Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
-		component.pWeapon = (DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)weapon;
+		if (!(pWeapon is Weapon)) weapon = Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(Weapon));
+		component.pWeapon = (Weapon)weapon;
 		// Fields assigned after this call (bandit flag, knockback, elemental values, unique
 		// attributes) are not yet set while the call runs.
 		component.DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3(0, 0);
@@ -364,14 +364,14 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// The Rand result is truncated to int, so a crit yields 3 or 4 sprays, depending on
 			// Rand's range.
-			sprayCount = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(3, 4);
+			sprayCount = (int)SeededRandom.Rand(3, 4);
 		}
 		for (int spray = 1; spray <= sprayCount; spray++)
 		{
 			// Each axis is offset by Rand(1,10)*spread - 5*spread. If Rand gives 1 to 10, the
 			// offset spans -4*spread to +5*spread. With the default range 1, spread is 0.1, so the
 			// offset is -0.4 to +0.5.
-			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 10) * spread - 5 * spread);
+			Vector3 sprayPosition = new Vector3(position.x + SeededRandom.Rand(1, 10) * spread - 5 * spread, position.y + SeededRandom.Rand(1, 10) * spread - 5 * spread, position.z + SeededRandom.Rand(1, 10) * spread - 5 * spread);
 			// Spray emitters are a ring buffer. The oldest one is reused without checking whether
 			// it is still emitting.
 			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
@@ -392,7 +392,7 @@ public partial class EffectPools : MonoBehaviour
 				Vector3 euler = rotation.eulerAngles;
 				euler.x = 0;
 				rotation.eulerAngles = euler;
-				float decalYaw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 360);
+				float decalYaw = SeededRandom.Rand(1, 360);
 				euler = rotation.eulerAngles;
 				euler.y = decalYaw;
 				rotation.eulerAngles = euler;
@@ -421,14 +421,14 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// A crit here can ask for up to 15 sprays, while the spray pool holds 30. Two quick
 			// crits wrap the ring and restart emitters that are still playing.
-			sprayCount = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(10, 15);
+			sprayCount = (int)SeededRandom.Rand(10, 15);
 		}
 		for (int spray = 1; spray <= sprayCount; spray++)
 		{
 			// Same scatter as the narrow variant, but wider. Each axis gets Rand(1,15)*spread -
 			// 7*spread with spread = range/5. For range 1 and Rand in 1 to 15, that is -1.2 to
 			// +1.6 per axis.
-			Vector3 sprayPosition = new Vector3(position.x + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.y + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread, position.z + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 15) * spread - 7 * spread);
+			Vector3 sprayPosition = new Vector3(position.x + SeededRandom.Rand(1, 15) * spread - 7 * spread, position.y + SeededRandom.Rand(1, 15) * spread - 7 * spread, position.z + SeededRandom.Rand(1, 15) * spread - 7 * spread);
 			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
 			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
 			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
@@ -444,7 +444,7 @@ public partial class EffectPools : MonoBehaviour
 				Vector3 euler = rotation.eulerAngles;
 				euler.x = 0;
 				rotation.eulerAngles = euler;
-				float decalYaw = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 360);
+				float decalYaw = SeededRandom.Rand(1, 360);
 				euler = rotation.eulerAngles;
 				euler.y = decalYaw;
 				rotation.eulerAngles = euler;
@@ -639,11 +639,11 @@ public partial class EffectPools : MonoBehaviour
 					// that component, or the Add call fails.
 					if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "parent")))
 					{
-						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
+						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(EnemyHealth)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
 					}
 					else
 					{
-						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
+						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[]{typeof(EnemyHealth)}, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{bolt}, typeof(MonoBehaviour));
 					}
 					bolt.transform.position = new Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
 				}

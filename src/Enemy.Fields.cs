@@ -1,5 +1,5 @@
 // Enemy (Enemy.cs and Enemy.Death.cs: a readable copy of the movement EnemyMovement's target and behaviour choice and of the
-// body _e3be0e36's death, which those built classes run): fields and steps its code uses,
+// body EnemyHealth's death, which those built classes run): fields and steps its code uses,
 // and the names it reads the shared values by, forwarding to the built classes' own.
 using UnityEngine;
 
@@ -127,10 +127,10 @@ public partial class Enemy
         public int rushSize { get { return Difficulty.rushSize; } set { Difficulty.rushSize = value; } }
         public bool rushActive => Difficulty.rushQueued;
         public void generateRush(int amount) => Difficulty.AddRush(amount);
-        public GameObject mainPlayer => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+        public GameObject mainPlayer => SceneCache.instance ? SceneCache.instance.cached_player0 : null;
 
         // The kill's hit direction. Empty: the blood steps below take the direction from die itself, and no file reads
-        // a recorded death direction (searched: every reader of damageDirType; the body _e3be0e36's Die).
+        // a recorded death direction (searched: every reader of damageDirType; the body EnemyHealth's Die).
         public void recordDeath(int direction) { }
 
         // Damage to a player that no swing shows: its handler's damage routine.
@@ -217,7 +217,7 @@ public partial class Enemy
 
     private static class RNGcontroller
     {
-        public static int Contains(UnityScript.Lang.Array list, object item) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item);
-        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+        public static int Contains(UnityScript.Lang.Array list, object item) => SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item);
+        public static float Rand(int min, int max) => SeededRandom.Rand(min, max);
     }
 }

@@ -48,7 +48,7 @@ public partial class EnemyAttack
     public GameObject targetPlayer;
     public bool wDbg;
     // The body (its stunned flag, attributes and arm damage), the root (its fade, mass and parts), the movement.
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
+    public EnemyHealth enemyData;
     public EnemyRoot owner;
     public EnemyMovement movementComp;
     public Animation animationMesh;

@@ -123,7 +123,7 @@ public partial class EnemyAttackController
 
     public sealed class Draws
     {
-        public int Rand(int min, int max) => (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+        public int Rand(int min, int max) => (int)SeededRandom.Rand(min, max);
     }
 
     // The owner's key and the protected values, as the melee attack reads them.

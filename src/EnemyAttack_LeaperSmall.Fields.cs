@@ -13,7 +13,7 @@ public partial class EnemyAttack_LeaperSmall
     public bool attackWhileMoving;
     public float attAnimWait;
     public float enemyRange = 1f;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyVars;
+    public EnemyHealth enemyVars;
     public float grabDamage;
     public bool hasTargetPlayer;
     public bool hasWarmedUp;
@@ -50,7 +50,7 @@ public partial class EnemyAttack_LeaperSmall
 
     private static class GameRandom
     {
-        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+        public static float Rand(int min, int max) => SeededRandom.Rand(min, max);
     }
 
     // A step that must have run did not: the integrity guard's report.

@@ -2,7 +2,7 @@
 // readable copies use.
 public partial class EnemyComponents
 {
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 GetHealthStatus() => DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+    public EnemyHealth GetHealthStatus() => DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
     public EnemySounds GetM() => DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac();
     public EnemyRoot GetEnemyData() => DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3();
 

@@ -11,7 +11,7 @@ public partial class EnemyComponents
 
     public virtual void ResetState()
     {
-        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+        EnemyHealth body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         if (body)
             body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
     }
@@ -25,7 +25,7 @@ public partial class EnemyComponents
     // The body's skin texture, on its material.
     public virtual void SetAppearance(Texture2D skin, object unused)
     {
-        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+        EnemyHealth body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         if (!body || !skin || !body.DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17)
             return;
         body.DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d = skin;

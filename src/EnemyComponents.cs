@@ -14,7 +14,7 @@ public partial class EnemyComponents : MonoBehaviour
     EnemyRoot firstComponent;
     DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 secondComponent;
     EnemyMovement thirdComponent;
-    DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 fourthComponent;
+    EnemyHealth fourthComponent;
     RiotShield_ZED_Base fifthComponent;
     EnemySounds sixthComponent;
     VomitBox boxComponent;
@@ -49,7 +49,7 @@ public partial class EnemyComponents : MonoBehaviour
         return thirdComponent;
     }
 
-    public virtual DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8()
+    public virtual EnemyHealth DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8()
     {
         return fourthComponent;
     }
@@ -88,7 +88,7 @@ public partial class EnemyComponents : MonoBehaviour
 
         thirdComponent = GetComponent<EnemyMovement>();
 
-        fourthComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        fourthComponent = GetComponent<EnemyHealth>();
 
         fifthComponent = GetComponent<RiotShield_ZED_Base>();
 

@@ -99,7 +99,7 @@ public partial class EnemyControllerMusic
 
     private static class GameMaster
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+        public static SceneCache instance => SceneCache.instance;
     }
 
     private static class GameQuitHandler

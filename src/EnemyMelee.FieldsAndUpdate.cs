@@ -34,11 +34,11 @@ public partial class EnemyMelee
     public static float DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3;
     public float DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45;
     public static float DFRR28_918218140691b8fb7007b42f5c6b13109673cb88;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0;
     public float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
     public bool DFRR28_9bd441be36063c07b7cd65076df67bfac7073343;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public bool DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;
     public int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2;
     public static float DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170;
@@ -69,7 +69,7 @@ public partial class EnemyMelee
     public ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
     public Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
     public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
+    public EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     public Animation animationMesh;

@@ -86,13 +86,13 @@ public partial class EnemyMelee : MonoBehaviour {
 				// arm's damage is 0. If none of the clips exist, or wDbg is true, anim stays
 				// empty.
 				while (i <= 100) {
-					if ((((bool) animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+					if ((((bool) animationMesh[Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) && SeededRandom.Rand(1, 3) == 1)) {
 						anim = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
 					}
-					if ((((bool) animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+					if ((((bool) animationMesh[Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && SeededRandom.Rand(1, 3) == 1)) {
 						anim = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
 					}
-					if ((((bool) animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)) {
+					if ((((bool) animationMesh[Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead]) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && SeededRandom.Rand(1, 3) == 1)) {
 						anim = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
 					}
 					i++;

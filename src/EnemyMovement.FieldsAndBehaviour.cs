@@ -196,7 +196,7 @@ public partial class EnemyMovement
         if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
         {
             // Waits a random 1 to 5 seconds, but only after the first sleep pass.
-            if (DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 > 0) yield return new WaitForSeconds(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 5));
+            if (DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 > 0) yield return new WaitForSeconds(SeededRandom.Rand(1, 5));
             if (state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) yield break;
             target = restingObject;
             resting = target.transform;

@@ -10,7 +10,7 @@ public partial class EnemyMovement
     /// </summary>
     public virtual void OnEnable()
     {
-        if (!mainPlayer) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+        if (!mainPlayer) mainPlayer = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
         StartCoroutine(new dt(this).GetEnumerator());
         StartCoroutine(new dm(this).GetEnumerator());
         // One handed out asleep keeps no target until it spots a player or an alert wakes it.

@@ -289,7 +289,7 @@ public partial class EnemyMovement : MonoBehaviour {
 
 	public static string[] textTable7 = new string[7];
 
-	private DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 helper;
+	private EnemyManifest helper;
 
 	private float timerA;
 

@@ -12,7 +12,7 @@ public partial class EnemyRoot
     {
         if (!attackComponent) attackComponent = GetComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
         if (!movementComponent) movementComponent = GetComponent<EnemyMovement>();
-        if (!damageComponent) damageComponent = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        if (!damageComponent) damageComponent = GetComponent<EnemyHealth>();
     }
 
     // Under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read the root by (beside its GetManager and

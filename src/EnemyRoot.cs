@@ -25,7 +25,7 @@ public partial class EnemyRoot : MonoBehaviour
     public EnemyMovement movementComponent;
 
     [System.NonSerialized]
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 damageComponent;
+    public EnemyHealth damageComponent;
 
     [System.NonSerialized]
     public RiotShield_ZED_Base armourComponent;
@@ -116,7 +116,7 @@ public partial class EnemyRoot : MonoBehaviour
         // The renderer is looked up again only when missing, so this can run before Awake has
         // cached it.
         if (!(bool)(Object)mainBody)
-            mainBody = ((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).renderBody.GetComponent(typeof(Renderer))as Renderer;
+            mainBody = ((EnemyHealth)(object)((Component)this).gameObject.GetComponent(typeof(EnemyHealth))).renderBody.GetComponent(typeof(Renderer))as Renderer;
 
         // If the current shader is missing or its name lacks the expected text, the transparent
         // shader goes on and alpha is set to 0, so the fade in UpdateFade starts from invisible.
@@ -150,7 +150,7 @@ public partial class EnemyRoot : MonoBehaviour
             movementComponent = (EnemyMovement)(object)((Component)this).GetComponent(typeof(EnemyMovement));
 
         if (!(bool)(Object)damageComponent)
-            damageComponent = (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7));
+            damageComponent = (EnemyHealth)(object)((Component)this).GetComponent(typeof(EnemyHealth));
 
         // The armour component is optional; it is only fetched when present, and the armour stats
         // further down are skipped without it.
@@ -301,7 +301,7 @@ public partial class EnemyRoot : MonoBehaviour
         shaderDetail = GlobalPlayerManifest.DFRR28_2166172538ef159388d37889bc0b4f59634c940d;
         shaderTrans = GlobalPlayerManifest.DFRR28_26cf23458d0fb1411cf0ef7247546bd652a06c73;
         enemyComponents = this.gameObject.GetComponent<EnemyComponents>();
-        mainBody = ((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)(object)((Component)this).gameObject.GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).renderBody.GetComponent(typeof(Renderer))as Renderer;
+        mainBody = ((EnemyHealth)(object)((Component)this).gameObject.GetComponent(typeof(EnemyHealth))).renderBody.GetComponent(typeof(Renderer))as Renderer;
 
         if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
         {

@@ -13,7 +13,7 @@ public partial class EnemySiren
     public Animation animationMesh;
     public Rigidbody targetRigidbody;
     public EnemyRoot dimmer;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 myCE;
+    public EnemyHealth myCE;
     public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 retreatPoint;
     public PlayerHandler playerGrabbed;

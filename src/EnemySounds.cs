@@ -78,7 +78,7 @@ public partial class EnemySounds : MonoBehaviour
 		// The manifest is looked up on first use rather than in Awake.
 		if (!playerManifest)
 		{
-			playerManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+			playerManifest = SceneCache.instance.cached_globalPlayerManifest;
 		}
 	}
 
@@ -135,7 +135,7 @@ public partial class EnemySounds : MonoBehaviour
 	{
 		// Only a share of footstep calls make a sound, those where Rand(1, 4) returns 1; every
 		// other call returns before touching the source.
-		if (!(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) <= 1))
+		if (!(SeededRandom.Rand(1, 4) <= 1))
 		{
 			return;
 		}
@@ -145,8 +145,8 @@ public partial class EnemySounds : MonoBehaviour
 		// Pitch is footstepPitch * (0.8 + 0.1 * r) for a random r from Rand(1, 4); with
 		// footstepPitch 1 and r from 1 to 4 that spans 0.9 to 1.2, so steps never repeat at the
 		// same pitch.
-		footstepSource.pitch = footstepPitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (footstepPitch * 0.1f);
-		int variant = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2);
+		footstepSource.pitch = footstepPitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (footstepPitch * 0.1f);
+		int variant = (int)SeededRandom.Rand(1, 2);
 		if (1 == variant)
 		{
 			footstepSource.clip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615d41e055ae3c88d3d44e5c5d138178b3320094f());
@@ -166,7 +166,7 @@ public partial class EnemySounds : MonoBehaviour
 			EnsureManifest();
 			PrepareSource(voiceSource);
 			voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
-			voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+			voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
 			voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38ca00320d0972b8919d19ae452f84ed0ea3c9c1f(), 3);
 			voiceSource.Play();
 		}
@@ -177,7 +177,7 @@ public partial class EnemySounds : MonoBehaviour
 		EnsureManifest();
 		PrepareSource(voiceSource);
 		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
-		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf(), 3);
 		voiceSource.Play();
 	}
@@ -187,7 +187,7 @@ public partial class EnemySounds : MonoBehaviour
 		EnsureManifest();
 		PrepareSource(voiceSource);
 		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
-		voiceSource.pitch = voicePitch * 0.8f + (float)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f(), 3);
 		voiceSource.Play();
 	}
@@ -207,7 +207,7 @@ public partial class EnemySounds : MonoBehaviour
 		}
 		// The variant number becomes part of the clip name, so variantCount must not exceed the
 		// numbered clips available for the gender and voice type.
-		int variant = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, variantCount);
+		int variant = (int)SeededRandom.Rand(1, variantCount);
 		audioClip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, voiceType, variant.ToString()));
 		return audioClip;
 	}
@@ -245,7 +245,7 @@ public partial class EnemySounds : MonoBehaviour
 		// returns 1, and the timer is reset whether or not it did.
 		if (!(voiceTimer > 0f))
 		{
-			if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 30) == 1)
+			if (SeededRandom.Rand(1, 30) == 1)
 			{
 				PlayIdleVoice();
 			}

@@ -2,7 +2,6 @@
 // They are Difficulty's values, which the spawn rules (SpawnRules.IsAllowed) read for the same types: the difficulty
 // level in the pick's wave bands (ids under 22 and 61 up to 10, under 26 up to 15, the pair 59 and 68 from 30 to
 // 45) and the forced type as always allowed.
-using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 
 public partial class EnemySpawnDirector
 {

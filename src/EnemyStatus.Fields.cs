@@ -1,4 +1,4 @@
-// EnemyStatus (a readable copy of the body _e3be0e36's status step, which the body runs): fields and steps its code
+// EnemyStatus (a readable copy of the body EnemyHealth's status step, which the body runs): fields and steps its code
 // uses.
 using UnityEngine;
 
@@ -54,7 +54,7 @@ public partial class EnemyStatus
     // The death the body on its object runs (its corpse and its return to the pool).
     public virtual void HandleDeath(Vector3 force, int def, int aim)
     {
-        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        EnemyHealth body = GetComponent<EnemyHealth>();
         if (body) body.Die(null);
     }
 }

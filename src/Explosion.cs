@@ -75,8 +75,8 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     public UnityScript.Lang.Array hitTargets;
     public UnityScript.Lang.Array hitFlags;
     // The seeded draw position and table, shared with SeededRandom (SetColorIndex seeds it).
-    static int[] colors => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int colorIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] colors => SeededRandom.randomTable;
+    static int colorIndex { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
     /// <summary>The blast's volume by the main player's distance: the barricade store's proximity weight.</summary>
     private static class SoundManager
@@ -87,7 +87,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
     /// <summary>The seeded draws and the list search: SeededRandom's.</summary>
     private static class Utils
     {
-        public static float Rand(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max); }
-        public static int IndexOf(UnityScript.Lang.Array list, object item) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
+        public static float Rand(int min, int max) { return SeededRandom.Rand(min, max); }
+        public static int IndexOf(UnityScript.Lang.Array list, object item) { return SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
     }
 }

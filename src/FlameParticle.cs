@@ -37,7 +37,7 @@ public class FlameParticle : MonoBehaviour
 	
 	private void Awake()
 	{
-		this.mainCamera = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+		this.mainCamera = SceneCache.instance.cached_mainCamera;
 	}
 	
 	private void OnEnable()

@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public class Flit : MonoBehaviour
 {
-	private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 owner;
+	private Weapon owner;
 
 	public bool isFiring;
 
@@ -22,7 +22,7 @@ public class Flit : MonoBehaviour
 
 	private void Awake()
 	{
-		this.owner = ((DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)this.transform.root.GetComponent(typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)));
+		this.owner = ((Weapon)this.transform.root.GetComponent(typeof(Weapon)));
 	}
 
 	public virtual void Update()

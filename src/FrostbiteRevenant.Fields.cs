@@ -44,7 +44,7 @@ public partial class FrostbiteRevenant
     public bool shortStunned;
     public bool spawnFinished;
     public GameObject targetPlayer;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 tentacleDoZone;
+    public EnemyHealth tentacleDoZone;
     public static float theVomitCooldown;
     public static float theVomitEmission;
     public static float theVomitLastCooldown;

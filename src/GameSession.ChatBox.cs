@@ -44,7 +44,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // The box is drawn only while this is 1.
         DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c = 1;
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)firstValue;
-        UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        UnityEngine.GameObject player = SceneCache.instance.cached_player0;
         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = DFRR28_95150ec799ea996387c42d783669bde414d42026 + DFRR28_d563f1285abaae13e60662eeab606201981373fa;
         // The very large mass makes the player hard to push while typing. Closing sets it back to
         // 20. Nothing happens when there is no player or no Rigidbody.
@@ -96,7 +96,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)((float)98.5 - DFRR28_d563f1285abaae13e60662eeab606201981373fa);
         // The player and cursor are restored only when this flag is false.
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             // This resets the mass to a fixed 20, not to whatever it was before opening.
             if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)20;
             LockCursor();
@@ -143,7 +143,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // The component is looked up once and kept. The found-flag becomes true only on success,
         // so until then the cursor stays visible.
         if (!aimCursor) {
-            if ((bool)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) aimCursor = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<TPSController>();
+            if ((bool)SceneCache.instance.cached_player0) aimCursor = SceneCache.instance.cached_player0.GetComponent<TPSController>();
             if ((bool)aimCursor) DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
         }
         if (DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975) {

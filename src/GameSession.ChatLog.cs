@@ -143,10 +143,10 @@ public partial class GameSession : MonoBehaviour  {
             Vector3 screenPoint;
             // Culls objects at or below y = -3 and those 12 or more world units from the camera
             // along x or z. Together this is a square around the camera, not a circle.
-            if ((!(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.x - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.z - (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.z))) >= 12)))
+            if ((!(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.x - (SceneCache.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.z - (SceneCache.instance.cached_mainCamera.transform.position.z))) >= 12)))
             {
                 // Anchors the label 3 units above the object's pivot.
-                screenPoint = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position + new Vector3(0, 3.0F, 0));
+                screenPoint = SceneCache.instance.cached_mainCamera.WorldToScreenPoint(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position + new Vector3(0, 3.0F, 0));
                 // Starts from white, then lowers red, green and blue to 0.8 one at a time, giving
                 // a light grey tint.
                 GUI.color = Color.white;

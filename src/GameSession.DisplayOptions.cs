@@ -96,7 +96,7 @@ public partial class GameSession : MonoBehaviour
         // The listener is fetched only while the field is null, so the first successful lookup is
         // reused on later calls.
         if (!(null != DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27))
-            DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAIAudioListener;
+            DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27 = SceneCache.instance.cached_musicAIAudioListener;
         // The value is unboxed after the clamp, so the listener, the stored field and the saved
         // setting all receive the same clamped number.
         AudioListener.volume = RuntimeServices.UnboxSingle(vol);
@@ -187,12 +187,12 @@ public partial class GameSession : MonoBehaviour
         {
             // This needs the instance and its cached noise effect to be set, or the assignment
             // fails.
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = true;
+            SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
             DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = -40.25f;
         }
         else
         {
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = false;
+            SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
             DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a += DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec;
         }
         // This saves the original boxed argument, not the unboxed bool. The late-bound call picks
@@ -227,7 +227,7 @@ public partial class GameSession : MonoBehaviour
         float value = -42.75f;
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
         {
-            GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player = SceneCache.instance.cached_player0;
             // Both the player and its Rigidbody may be missing; either one skips the mass change.
             // The mass is raised here and is not restored in this method.
             if ((null != player) && (null != player.GetComponent<Rigidbody>()))

@@ -95,10 +95,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         // Reads the cached player from the shared instance, so that instance must already be set
         // or this line throws.
-        UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        UnityEngine.GameObject player = SceneCache.instance.cached_player0;
         DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = 95.75f - DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2;
         if ((((bool) (player))))
-            DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().DFRR28_4fab136e060beca88b7e421bd790d44520ce8165();
+            DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = player.GetComponent<Weapon>().DFRR28_4fab136e060beca88b7e421bd790d44520ce8165();
     }
 
     private static void DFRR28_4b66d822a22de22b73016e69f16c03a4f146224b(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -136,7 +136,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         float b = -4.5f;
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
         {
-            UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int) (b);
             // Both the player object and its Rigidbody are tested through Unity's bool conversion,
             // which is false for destroyed objects too. If either is missing, the mass step is
@@ -189,7 +189,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
         {
-            UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
             if ((((bool) (player))) && (((bool) (player.GetComponent<UnityEngine.Rigidbody>()))))
                 player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;

@@ -24,7 +24,7 @@ public partial class GameSession : MonoBehaviour
     public static void DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94()
     {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            var player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            var player = SceneCache.instance.cached_player0;
             // Unity's null check also skips a destroyed player. A missing player or Rigidbody
             // skips only the pinning, and the rest still runs.
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;

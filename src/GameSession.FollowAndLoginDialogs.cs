@@ -11,7 +11,7 @@ public partial class GameSession : MonoBehaviour {
         // Only the first call does anything. The flag is set further down, after the player is
         // frozen and the dialog state is filled in.
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            GameObject player0 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player0 = SceneCache.instance.cached_player0;
             // The huge mass pins the player in place while the dialog is open. This is skipped
             // when there is no player yet or it has no Rigidbody. Nothing in this file sets the
             // mass back.
@@ -134,7 +134,7 @@ public partial class GameSession : MonoBehaviour {
                 if (DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a != string.Empty) {
                     MPScript.privateInstanceName = DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.JoinInstance(
+                    SceneCache.instance.cached_sfsMultiplayer.JoinInstance(
                         StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
@@ -278,7 +278,7 @@ public partial class GameSession : MonoBehaviour {
     /// </summary>
     public static void OpenLoginDialog() {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            GameObject player0 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player0 = SceneCache.instance.cached_player0;
             if (player0 && player0.GetComponent<Rigidbody>())
                 player0.GetComponent<Rigidbody>().mass = 99999f;
 
@@ -450,7 +450,7 @@ public partial class GameSession : MonoBehaviour {
     /// </summary>
     public static void OpenMessagePopup(object message) {
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            GameObject player0 = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player0 = SceneCache.instance.cached_player0;
             DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 111.25f;
 
             // Freezes the player in the same way as the other dialogs. It is skipped if there is

@@ -325,7 +325,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		float valueB = -23.25f;
 		ResetWindows();
 		DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(valueA);
-		UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		UnityEngine.GameObject player = SceneCache.instance.cached_player0;
 		DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(valueB);
 
 		// Converting a Unity object to bool is false both for null and for a destroyed object, so

@@ -8,16 +8,16 @@ public partial class GameSession : MonoBehaviour
         float start = 144.5f;
         // Drawing is skipped entirely while the HUD is hidden or the map instance is missing, so
         // neither icon nor tooltip appears.
-        if (hideHud || !DFRR28_03f280bf3137893dd897d8f7746405230ad194c7 || DFRR28_05440928a082e0821c1b952759f63125d7f14dee || DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance == null)
+        if (hideHud || !DFRR28_03f280bf3137893dd897d8f7746405230ad194c7 || DFRR28_05440928a082e0821c1b952759f63125d7f14dee || MinimapManager.instance == null)
             return;
 
-        float size = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize;
+        float size = MinimapManager.instance.minimapSize;
 
         // A toggled map snippet that is not enlarged positions the icons against the previous
         // minimap size rather than the current one.
-        if (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+        if (MinimapManager.instance.mapSnippetToggled && !MinimapManager.instance.enlargedMinimap)
         {
-            size = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize;
+            size = MinimapManager.instance.previousMinimapSize;
             // This runs before the null check below, so it is set even when no first icon is
             // drawn.
             DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = 49 - DFRR28_2854a4088a404891dd541d7571916f4636317a9f;
@@ -39,7 +39,7 @@ public partial class GameSession : MonoBehaviour
 
         // When enlarged, both icons sit 60 pixels above the centred map's top edge instead of left
         // of the corner minimap.
-        if (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+        if (MinimapManager.instance.enlargedMinimap)
             firstIconRect = new Rect(Screen.width / 2 - size / 2, Screen.height / 2 - size / 2 - 60, (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.width / 2), (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.height / 2));
 
         GUI.DrawTexture(firstIconRect, DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2);
@@ -47,7 +47,7 @@ public partial class GameSession : MonoBehaviour
         // Tooltips show on hover only when the flag is set or the map is enlarged.
         if (firstIconRect.Contains(Event.current.mousePosition))
         {
-            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || MinimapManager.instance.enlargedMinimap)
             {
                 showTooltip = true;
                 DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)start;
@@ -79,14 +79,14 @@ public partial class GameSession : MonoBehaviour
         // Stacked 45 pixels below the first icon in the normal layout.
         Rect secondIconRect = new Rect(Screen.width - (size + 75), 63, (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.width / 2), (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.height / 2));
 
-        if (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+        if (MinimapManager.instance.enlargedMinimap)
             secondIconRect = new Rect(Screen.width / 2 - size / 2 + 40, Screen.height / 2 - size / 2 - 60, (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.width / 2), (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.height / 2));
 
         GUI.DrawTexture(secondIconRect, DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480);
 
         if (secondIconRect.Contains(Event.current.mousePosition))
         {
-            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || MinimapManager.instance.enlargedMinimap)
             {
                 showTooltip = true;
                 DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_95150ec799ea996387c42d783669bde414d42026 - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0;

@@ -10,7 +10,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // Runs only while the map is closed; the flag is set below, so a second call while open
         // does nothing and the player's mass and marker are not applied twice.
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
-            UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             // A very large mass keeps the player's rigidbody from being pushed while the map is
             // open. Both null checks are needed: the player may be absent, or have no Rigidbody.
             if ((bool)(UnityEngine.Object)player && (bool)(UnityEngine.Object)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;

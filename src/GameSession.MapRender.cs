@@ -31,8 +31,8 @@ public partial class GameSession : MonoBehaviour
 		float scratchE = (float) -33.25f;
 		var scratchF = (float) 114.75f;
 		GameObject handlerObject = null;
-		if (DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler) handlerObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
-		GameObject sun = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
+		if (SceneCache.instance.cached_player0Handler) handlerObject = SceneCache.instance.cached_player0Handler.sL;
+		GameObject sun = SceneCache.instance.cached_sun;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = 16;
 		var wasEnabled = (bool) true;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int) (70.25f + DFRR28_d563f1285abaae13e60662eeab606201981373fa);
@@ -180,10 +180,10 @@ public partial class GameSession : MonoBehaviour
 		// The sun is switched off only if it is currently active, and the temporary light copies
 		// its culling mask, so the minimap is lit by one light that affects the same layers. The
 		// same test with activeSelf inverted turns it back on at the end.
-		if (DayCycle.IsDaytime() && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.IsDaytime() && SceneCache.instance.cached_sunLight.gameObject.activeSelf)
 		{
-			templightLight.cullingMask = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.cullingMask;
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(false);
+			templightLight.cullingMask = SceneCache.instance.cached_sunLight.cullingMask;
+			SceneCache.instance.cached_sunLight.gameObject.SetActive(false);
 		}
 		int previousQualityLevel = QualitySettings.GetQualityLevel();
 		// Forces quality level 4 for the capture, so the shadow and light settings below render at
@@ -270,9 +270,9 @@ public partial class GameSession : MonoBehaviour
 		}
 		// Reactivates the sun only if it is inactive at this point. If it was already inactive
 		// before the capture, it is still switched on here.
-		if (DayCycle.IsDaytime() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+		if (DayCycle.IsDaytime() && !SceneCache.instance.cached_sunLight.gameObject.activeSelf)
 		{
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+			SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
 		}
 	}
 

@@ -33,9 +33,9 @@ public partial class GameSession : MonoBehaviour
                     target = null;
                     // The player handler may be absent, in which case no object is hidden and target
                     // stays null for the restore step too.
-                    if ((bool)(UnityEngine.Object)DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler)
-                        target = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
-                    source = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
+                    if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler)
+                        target = SceneCache.instance.cached_player0Handler.sL;
+                    source = SceneCache.instance.cached_sun;
                     GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = 16;
                     found = true;
                     GameSession.DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 =
@@ -235,11 +235,11 @@ public partial class GameSession : MonoBehaviour
                     // it does not double-light the capture. Its culling mask is copied so the
                     // temporary light affects the same layers.
                     if (DayCycle.IsDaytime() &&
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
+                        SceneCache.instance.cached_sunLight.gameObject.activeSelf)
                     {
                         light.cullingMask =
-                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.cullingMask;
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject
+                            SceneCache.instance.cached_sunLight.cullingMask;
+                        SceneCache.instance.cached_sunLight.gameObject
                             .SetActive(false);
                     }
                     // The current quality level is saved and a fixed level 4 is forced so the
@@ -364,8 +364,8 @@ public partial class GameSession : MonoBehaviour
                 // The sun is reactivated only when the same check passes and it is currently off.
                 // This undoes the earlier switch-off, but it also turns on a sun that was inactive
                 // before the capture.
-                if (DayCycle.IsDaytime() && !DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.activeSelf)
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
+                if (DayCycle.IsDaytime() && !SceneCache.instance.cached_sunLight.gameObject.activeSelf)
+                    SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
                 // Marks the enumerator finished, so any later MoveNext takes the state 1 path and
                 // returns false.
                 YieldDefault(1);

@@ -46,7 +46,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548 = new UnityEngine.GameObject();
         DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e484394d98bf90f94a9491703c0300e48e19e866f();
         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1.75f + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
-        HUD hud = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud;
+        HUD hud = SceneCache.instance.cached_hud;
         DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = 113;
         UnityEngine.Color32[] distanceColors = new UnityEngine.Color32[]{new UnityEngine.Color32((byte)20, (byte)45, (byte)95, (byte)255), new UnityEngine.Color32((byte)25, (byte)95, (byte)20, (byte)255), new UnityEngine.Color32((byte)95, (byte)95, (byte)20, (byte)255), new UnityEngine.Color32((byte)145, (byte)85, (byte)20, (byte)255), new UnityEngine.Color32((byte)130, (byte)15, (byte)15, (byte)255), new UnityEngine.Color32((byte)45, (byte)5, (byte)5, (byte)255), new UnityEngine.Color32((byte)0, (byte)0, (byte)0, (byte)255), new UnityEngine.Color32((byte)130, (byte)130, (byte)130, (byte)255)};
         DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = 82;

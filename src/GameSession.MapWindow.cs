@@ -29,8 +29,8 @@ public partial class GameSession : MonoBehaviour
 			// and hudSkin's labels end up centred.
 			GUI.skin = hudSkin;
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-			DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
-			string title = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.areaCoordinateText);
+			MinimapManager.instance.DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
+			string title = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText);
 			Vector2 titleSize = GUI.skin.label.CalcSize(new GUIContent(title));
 			GUI.Label(new Rect(Screen.width / 2 - titleSize.x / 2, Screen.height / 2 - 290, titleSize.x, 16), title);
 			GUI.skin = mainSkin;
@@ -51,11 +51,11 @@ public partial class GameSession : MonoBehaviour
 			{
 				// The close button resets the map zoom and puts the minimap back at size 32.
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
-				DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize = 32;
-				mapCamera.orthographicSize = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+				MinimapManager.instance.minimapOrthagraphicSize = 32;
+				mapCamera.orthographicSize = MinimapManager.instance.minimapOrthagraphicSize;
 				// Both camera and object stay active when the map snippet is toggled on, so the
 				// snippet keeps rendering.
-				if (!DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled)
+				if (!MinimapManager.instance.mapSnippetToggled)
 				{
 					DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
 					DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
@@ -287,12 +287,12 @@ public partial class GameSession : MonoBehaviour
 			{
 				ResetWindows();
 				DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
-				if (!DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled)
+				if (!MinimapManager.instance.mapSnippetToggled)
 				{
 					DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
 					DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
 				}
-				DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db();
+				MinimapManager.instance.DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db();
 				// Closing by key leaves the map camera at size 5, while the close button resets it
 				// to 2.5.
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;

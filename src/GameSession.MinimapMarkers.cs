@@ -29,7 +29,7 @@ public partial class GameSession : MonoBehaviour
   // exactly 1, the enlarged map is off and the blocking flag is false. If any check fails, nothing
   // is touched this frame: the camera rect, the marker positions and the GUI state all stay as
   // they were.
-  if(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance && DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !hideHud && DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+  if(MinimapManager.instance && MinimapManager.instance.mapSnippetToggled && !hideHud && DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !MinimapManager.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
   {
  GUI.color = Colour_white100;
 
@@ -45,7 +45,7 @@ public partial class GameSession : MonoBehaviour
     // near the top. For example, at 1920x1080 with size 200 the rect starts at (1700, 860) and
     // spans up to (1900, 1060). This must run before any WorldToScreenPoint call below, because
     // those projections use this rect.
-    DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(Screen.width-(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize+20), Screen.height-(DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize+20), DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize, DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize );
+    DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(Screen.width-(MinimapManager.instance.previousMinimapSize+20), Screen.height-(MinimapManager.instance.previousMinimapSize+20), MinimapManager.instance.previousMinimapSize, MinimapManager.instance.previousMinimapSize );
     DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f=91;
   int minimapRight = minimapLeft + 600;
     DFRR28_3887b02182cc111acb73ea4d20c95695a997e626=(int)(14.0f-DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec);

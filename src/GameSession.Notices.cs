@@ -66,7 +66,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         {
             ResetWindows();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)120;
-            gameObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            gameObject = SceneCache.instance.cached_player0;
             DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = ((int)(54.75f - DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8));
             // The Unity Object bool conversion is false for both missing and destroyed objects, so
             // a player without a Rigidbody just skips the pinning step.
@@ -130,7 +130,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
         {
             UnityEngine.GameObject gameObject;
-            gameObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            gameObject = SceneCache.instance.cached_player0;
             if ((UnityEngine.Object)gameObject && (UnityEngine.Object)gameObject.GetComponent<UnityEngine.Rigidbody>())
             {
                 gameObject.GetComponent<UnityEngine.Rigidbody>().mass = 99999;

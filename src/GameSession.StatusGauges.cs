@@ -218,7 +218,7 @@ public partial class GameSession : MonoBehaviour
             // its icon. The first else belongs to the inner if and the second else to this outer
             // one. With no extra stat, the gauge takes the free slot at x 350.
             if (DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 > -1)
-                if (Screen.width < 850 && DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap ||
+                if (Screen.width < 850 && MinimapManager.instance.enlargedMinimap ||
                     Screen.width > 850)
                 {
                     HUDLoader.Draw((Vector3) new Vector2((float)522, (float)10),
@@ -330,18 +330,18 @@ public partial class GameSession : MonoBehaviour
             // The same margin is used for both x and y, so the gauge sits diagonally in from the
             // top-right corner. With a minimap size of 200 the margin is 260, and the gauge is
             // drawn at (Screen.width - 260, 260).
-            float margin = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize + 60;
+            float margin = MinimapManager.instance.minimapSize + 60;
             // While the map snippet is toggled, the gauge is placed from the previous minimap size
             // so it stays where it was.
-            if (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled)
+            if (MinimapManager.instance.mapSnippetToggled)
             {
-                margin = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize + 60;
+                margin = MinimapManager.instance.previousMinimapSize + 60;
                 DFRR28_a91893e7b29499b4b848c035414f549da695d92c = DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 +
                                                                   DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
             }
 
             // Enlarged mode places the gauge relative to the screen centre instead of the corner.
-            if (!DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap)
+            if (!MinimapManager.instance.enlargedMinimap)
             {
                 HUDLoader.Draw((Vector3) new Vector2(Screen.width - margin, margin), new Texture2D(0, 0),
                     new Vector2((float)1, (float)1), GUI.color, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
@@ -353,8 +353,8 @@ public partial class GameSession : MonoBehaviour
             {
                 HUDLoader.Draw(
                     (Vector3) new Vector2(
-                        Screen.width / 2 + (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2 - 150f),
-                        Screen.height / 2 - (DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2 + 65)),
+                        Screen.width / 2 + (MinimapManager.instance.minimapSize / 2 - 150f),
+                        Screen.height / 2 - (MinimapManager.instance.minimapSize / 2 + 65)),
                     new Texture2D(0, 0), new Vector2((float)1, (float)1), GUI.color,
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
                     Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,

@@ -13,10 +13,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// again after the player object is replaced.
 		if (!DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e)
 		{
-			UnityEngine.GameObject playerObject = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+			UnityEngine.GameObject playerObject = SceneCache.instance.cached_player0;
 			// If no cached player exists yet, the reference stays unset and this lookup repeats on
 			// the next frame.
-			if (playerObject) DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = playerObject.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+			if (playerObject) DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = playerObject.GetComponent<Weapon>();
 		}
 		if (DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 == 0)
 		{

@@ -13,6 +13,6 @@ public partial class GameSettings
 
     public static bool IsPaused()
     {
-        return DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.paused;
+        return MinimapManager.paused;
     }
 }

@@ -2,7 +2,7 @@
 public partial class GameSettings
 {
     // The extended mode: its records (most objects, QTE_i1 and BraterixCoreScript) are kept apart from the plain ones. It is
-    // WorldFlags' area-kind flag, which the same step of the record's other copies reads (_fe0b937c.2, _2e37007b.Stairs).
+    // WorldFlags' area-kind flag, which the same step of the record's other copies reads (_fe0b937c.ObjectReports, _2e37007b.Stairs).
     public static bool extendedMode => WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435;
     // The alternate mode: MapObjectRegistry flags object types from 41 instead of 35 in it (off by default).
     public static bool altMode;

@@ -44,8 +44,8 @@ public partial class GlobalExteriorLoader
     /// <summary>The seeded draws and the list search this copy uses: SeededRandom's.</summary>
     private static class ScriptUtils
     {
-        public static int IndexOf(UnityScript.Lang.Array list, object item) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
-        public static int RandomInt(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(min, max); }
+        public static int IndexOf(UnityScript.Lang.Array list, object item) { return SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
+        public static int RandomInt(int min, int max) { return SeededRandom.NextTableRandom(min, max); }
     }
 
     /// <summary>The two refreshes after the merge, as the loading object makes them.</summary>
@@ -63,27 +63,27 @@ public partial class GlobalExteriorLoader
     // minimap flag and the interior refresh, the crossroads setup and its finish, the curves.
     public bool madeMinimapTexture
     {
-        get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.madeMinimapTexture; }
-        set { DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.madeMinimapTexture = value; }
+        get { return SceneCache.instance.cached_loadingObject.madeMinimapTexture; }
+        set { SceneCache.instance.cached_loadingObject.madeMinimapTexture = value; }
     }
 
     public void RefreshExterior()
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+        SceneCache.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
     }
 
     public System.Collections.IEnumerator PopulateTile(int x, int y, object cars, object misc, object items, object extras, object spare)
     {
-        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, cars, misc, items, extras, spare);
+        return SceneCache.instance.cached_loadingObject.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, cars, misc, items, extras, spare);
     }
 
     public System.Collections.IEnumerator FinishLoading(object data)
     {
-        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(data);
+        return SceneCache.instance.cached_loadingObject.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(data);
     }
 
     public void UpdateTile(object x, object y, object first, object second, object third)
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, first, second, third);
+        SceneCache.instance.cached_loadingObject.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, first, second, third);
     }
 }

@@ -1,17 +1,14 @@
 // The readable aliases of the obfuscated classes, kept here so every file sees them.
 global using IntPrefs = SecureValue;
 global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-global using SeededRandom = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 global using SearchBox = SearchableItemScript;
-global using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using ServerMode = DFRR28_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68;
-global using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+global using Hud = MinimapManager;
 // Joins of one name to the class it means (a readable name to the obfuscated or written class, an obfuscated name to
 // the readable class that holds it), one line each, as files came to need them.
-global using PlayerManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using PlayerManager = SceneCache;
 global using GameUIManager = HUDManager;
-global using Helper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using e_GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using Helper = SeededRandom;
+global using e_GameManager = SceneCache;
 global using VolumeBox = VomitBox;
 global using PlayerMotor = PlayerMovement;
 global using GateScript = StairCheckerScript;
@@ -25,47 +22,47 @@ global using PlayerView = PlayerAnimator;
 global using DaggerfallBlockExit = Barricade;
 global using DaggerfallBlockEntranceTo = Fake3DBuildingImprover;
 global using DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d = NPC_eventhandler;
-global using ScreenSerializee = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using GameRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using Sfs2XDebug = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using ScreenSerializee = SceneCache;
+global using GameRefs = SceneCache;
+global using Sfs2XDebug = SceneCache;
 global using Preferences = UnityEngine.PlayerPrefs;
 global using AudioFader = TimeAudio;
-global using Utility = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using GameController = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using GameManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using Utility = SeededRandom;
+global using GameController = SceneCache;
+global using GameManager = SceneCache;
 global using Settings = StringPrefs;
 global using DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb = snow;
 global using DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 = SmokePuff;
-global using GameUtils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
-global using PlayerCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using GameUtils = SeededRandom;
+global using PlayerCache = SceneCache;
 global using ManifestManage = WorldFlags;
 global using WorldMap = WorldFlags;
 global using map_ctr = WorldFlags;
-global using ManifestCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using ExteriorManifestManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using EZObjectPools = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using Main_IG_DataManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using ManifestCache = SceneCache;
+global using ExteriorManifestManager = SceneCache;
+global using EZObjectPools = SceneCache;
+global using Main_IG_DataManager = SceneCache;
 global using HudSettings = HUDManager;
 // The main skin ColorPicker draws with is GameSession's (the windows' and the HUD's; HUD hands the scene's over).
 global using SkinManager = GameSession;
 global using PreGame_StartCamera = HUDManager;
 global using Main_IG_ExteriorManifest = GlobalExteriorManifest;
 global using GameEnemy = EnemySpawnEntry;
-global using RandomUtil = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using RandomUtil = SeededRandom;
 global using SecureValues = SecureValue;
 global using ValueGuard = SecureValue;
 global using SafeFloat = SecureValue;
 global using StringCipher = SecureValue;
 global using SecurePrefs = StringPrefs;
-global using GameState = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using GameState = SceneCache;
 global using GameData = SecureValue;
 global using DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 = ParticlesAndLight;
-global using RandomHelper = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using RandomHelper = SeededRandom;
 global using DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f = LookAtAimPoint;
 global using MyPlayerPrefsScript = SettingsManager;
 global using MyCpuAffinityScript = ProcessAffinity;
-global using MyCustomPostProcessingEffectsScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using MyMinimapAlphaScript = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+global using MyCustomPostProcessingEffectsScript = SceneCache;
+global using MyMinimapAlphaScript = MinimapManager;
 global using DFRR28_57cc3375b3793076523d248dc0149411252da9fd = AccountPrefs;
 global using VisibilityBox = VomitBox;
 global using EnvironmentVolume = VomitBox;
@@ -74,9 +71,9 @@ global using VisibleStuff = VomitBox;
 global using sdf = VomitBox;
 global using HudManager = HUDManager;
 global using GameUI = HUDManager;
-global using NetworkManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using GlobalCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using GameCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using NetworkManager = SceneCache;
+global using GlobalCache = SceneCache;
+global using GameCache = SceneCache;
 global using ProtectedValue = SecureValue;
 global using SecureStore = SecureValue;
 global using MinimapMarkerFollow = MinimapCameraScript;
@@ -95,24 +92,24 @@ global using DFRR28_1f7e57fe1fcc1a8ea4835470894c6163c4b5ba4e = BuildingEntrances
 // Minimap's interface colours are HUDManager's own (its instance's Colour_ fields).
 global using DFRR28_7972823c1e0b5368f3b3ed32de50ed04d0a57ba8 = InaccessibleBuildings;
 global using ColourManager = HUDManager;
-global using cacheManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using CameraManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using cacheManager = SceneCache;
+global using CameraManager = SceneCache;
 global using SaveData = StringPrefs;
 global using MapMarkerTL = MinimapCameraScript;
-global using Utils = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using Utils = SeededRandom;
 global using EnemyManager = Difficulty;
 global using PlayerStore = StringPrefs;
 global using SavedValues = StringPrefs;
 global using NameDecoder = SecureValue;
 global using InheritancePurchaseTransferFindProfessional = StairCheckerScript;
 global using CobwebScalesForgiveness = AltStairCheckerScript;
-global using GeneralSupremeLearningGround = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using MainCameraScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using GeneralSupremeLearningGround = SceneCache;
+global using MainCameraScript = SceneCache;
 global using CharacterScript = SearchableItemScript;
-global using randomizer = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using randomizer = SeededRandom;
 global using blockYearBlock = CoroutineWithResult;
-global using RandomMapAssets = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-global using Math2d = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+global using RandomMapAssets = SceneCache;
+global using Math2d = SeededRandom;
 global using DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90 = UnityEngine.Sprite;
 global using PlayerMotion = PlayerMovement;
 global using PlayerRotation = PlayerAnimator;
@@ -128,13 +125,10 @@ global using PortalD = Fake3DBuildingImprover;
 global using PortalE = PlayerSpawnPoint;
 global using NetSync = BarricadeStore;
 global using Coords = SecureValue;
-global using Weapon = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using EnemyHealth = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
-global using ComponentCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using ComponentCache = SceneCache;
 global using DetailSettings = GraphicsOptions;
-global using BETAMANAGER = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using BETAMANAGER = SceneCache;
 // The placement-area copy (PlayAreaHandler) names its two corner markers and the five kinds of move-to target so.
-global using AreaMaxCorner = DFRR28_ba07546a4acd978f7e62a033c46945141890978a;
 global using CoinReward = Barricade;
 global using GemReward = StairCheckerScript;
 global using LifeReward = AltStairCheckerScript;
@@ -144,10 +138,10 @@ global using MultiplierReward = PlayerSpawnPoint;
 global using InSpace = WorldFlags;
 global using CustomMap = EventSettings;
 // The curse cast (curses) names the enemy body Infectable and the player handler SolidColor.
-global using Infectable = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using Infectable = EnemyHealth;
 global using SolidColor = PlayerHandler;
 // The combat tag (MainHolder) reaches the scene cache as dfGUIManager and the graphics options as QualityManager.
-global using dfGUIManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using dfGUIManager = SceneCache;
 global using QualityManager = GraphicsOptions;
 // The seasonal material edits the scene cache and the loaders hold are Importer (the season's textures on the materials it names).
 global using DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 = Importer;
@@ -170,16 +164,15 @@ global using PlayerControllerHandler = TPSController;
 // The player's aim cursor (the handler's wake and the crosshair look it up on the player, the weapon aims at its mx, my;
 // the readable wake copies name it SinkOrSwim, UDPTransportClient and PlayerInput) is the controller too: its mouse
 // step sets mx, my each frame and its password check is the cursor's switch-off.
-// The weapon's projectile shot (Weapon_Ranged.cs, a part of the weapon) names the weapon, its projectile (the mover
+// The weapon's projectile shot (Weapon.ProjectileShot.cs, a part of the weapon) names the weapon, its projectile (the mover
 // StraightProjectile, set up by the 16 values its InitializeProjectile takes) and the weapon effect pools so.
-global using Weapon_Ranged = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using Weapon_Ranged = Weapon;
 global using Projectile = StraightProjectile;
 // The gauge copy (Bank_display_7_segment) names the player's movement (its run energy) and the scene cache so.
 global using rod_controller = PlayerMovement;
-global using GameReferences = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using GameReferences = SceneCache;
 // The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
 global using PlayerScript = PlayerHandler;
-global using MinimapManager = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
 // Part 08 classes of their own name the enemy's components so: the cloaker's fade reads the target through the parts hub
 // (its animation and controller getters), the caged soldier's carrier is the enemy movement (flying, its target), the
 // leaper's components are the enemy movement (base slow walk speed), its body (explode damage) and its handler (the
@@ -190,12 +183,12 @@ global using EnemyFlyingInputStickScript = EnemyMovement;
 global using FlyingEnemyController_NEW = EnemyMovement;
 global using GoliathLeaperAIBehaviour = EnemyMovement;
 global using MonsterStateMachine = EnemyMovement;
-global using GLExplode = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using GLExplode = EnemyHealth;
 global using DeathBehaviour = EnemyRoot;
 global using MonsterStats = PlayerHandler;
 global using ScreamTrigger = EnemyRoot;
 global using MonsterMovement = EnemyMovement;
-global using MonsterSounds = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using MonsterSounds = EnemyHealth;
 global using MonsterTargeting = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // EnemyLootMarker: the corpse it marks (its ragdoll, RagdollController) and the map manager whose circle prefab it copies (the
 // HUD manager, which the HUD hands its map prefabs).
@@ -203,8 +196,8 @@ global using Ragdoll = RagdollController;
 global using MapManager = HUDManager;
 // The armour of a shielded enemy is RiotShield_ZED_Base itself (its callers name it so); the riot shield zombie's
 // scripts (RiotShield_ZED_Base, RiotShield_ZED_BaseKeys) name the weapon on its object so.
-global using WeaponInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
-global using BaseWeapon_Keys = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using WeaponInfo = Weapon;
+global using BaseWeapon_Keys = Weapon;
 global using WeaponModifiers = BarricadeStore;
 // MividexV2_SendReceive is the barricade store's field block and reward check, its types by field: the visibility box,
 // the player movement, the searchable items (the store's item table), the exit, the weapon, the saved values (GetValue)
@@ -213,7 +206,7 @@ global using MividexV2_KillerDoubleBarrel = VomitBox;
 global using MividexV2_OnlinePlayerMovement = PlayerMovement;
 global using MividexV2_NetworkPlayer = SearchableItemScript;
 global using MividexV2_MatchData = Barricade;
-global using MividexV2_PlayerState = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using MividexV2_PlayerState = Weapon;
 global using MividexV2_PlayerPrefsStore = StringPrefs;
 global using MividexV2_ValueGuard = SecureValue;
 // The state send's copies (PlayerNetSync, PlayerStateReporter, PingGUI) name the running copy's classes so: the arena
@@ -228,10 +221,10 @@ global using TeamSettings = SquadInfo;
 global using PlayerList = PlayerRegistry;
 global using GameVersion = AppInfo;
 global using Obscured = SecureValue;
-global using CachedRefs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using CachedRefs = SceneCache;
 global using SavedSettings = StringPrefs;
 global using PlayerHealth = PlayerHandler;
-global using PlayerWeapons = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PlayerWeapons = Weapon;
 global using PointsTracker = PendingMessage;
 global using LocalPlayer = SessionInfo;
 global using GameUtility = SecureValue;
@@ -247,7 +240,7 @@ global using EnemyHealthOps = SecureValue;
 // The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
 // flags, the attack clip names and the integrity guard so.
 global using EnemyDamage = EnemyRoot;
-global using CryoAffected = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using CryoAffected = EnemyHealth;
 global using PlayerStatus = NetworkSettings;
 global using animationNames = Difficulty;
 global using statusTracker = IntegrityGuard;
@@ -268,11 +261,11 @@ global using MuzzleBlast = MeleeHitBox;
 // the Halloween mother's handler the siren _b13742e9 keeps.
 global using ScriptTriggerInfo = EnemyRoot;
 global using ActorMovement = EnemyMovement;
-global using ActorAI = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using ActorAI = EnemyHealth;
 global using ActorProperties = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using bleedOutHandler = EnemyRoot;
 global using simpleMothPasser = EnemyMovement;
-global using sizeCheckMaster = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using sizeCheckMaster = EnemyHealth;
 global using messageBeforeResortHandler = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // The siren's field block copy (DreadfulFrostbiteSiren1) names its parts so, by position in the siren _b13742e9's block:
 // the vomit box, the player handler it holds, the root, the movement, the body and the targeting part.
@@ -280,12 +273,12 @@ global using VirtualRingSimulation = VomitBox;
 global using MonkTension = PlayerHandler;
 global using SnowPlayerMovementComp = EnemyRoot;
 global using SectorBFlowController = EnemyMovement;
-global using IceItemModifierController = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using IceItemModifierController = EnemyHealth;
 global using SimonEnemyController = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 // The readable copy of the handler's wake (Player.cs) names the player's components so, each the handler's field of the
 // same hashed name: the weapon, the NPC controller, the bandit record, the movement, the aim cursor, the animator and
 // the appearance.
-global using HealthInfo = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using HealthInfo = Weapon;
 global using PlayerPointsLogic = NpcController;
 global using HazardousHit = BanditUnit;
 global using HurtNSick = PlayerMovement;
@@ -293,7 +286,7 @@ global using SinkOrSwim = TPSController;
 global using StatusHandler = PlayerAnimator;
 global using SoundTrack = PlayerEffects;
 // The handler's wake copy GhostBuffer names the same components so, by their place in the wake.
-global using ghostInterpolation = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using ghostInterpolation = Weapon;
 global using udpServer = NpcController;
 global using SFSTransportClient = BanditUnit;
 global using teleportGhostObject = PlayerMovement;
@@ -305,7 +298,7 @@ global using footEmitterScript = PlayerEffects;
 // the weapon, the bandit record (its loot), the appearance and the remote sync.
 global using PlayerAnimation = PlayerAnimator;
 global using PlayerInput = TPSController;
-global using PlayerCombat = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PlayerCombat = Weapon;
 global using PlayerInventory = BanditUnit;
 global using PlayerSync = RemotePlayerSync;
 // The readable siren copies (part 08) name the enemy manager (its clips, rush and alert) settings, enemyController,
@@ -347,11 +340,11 @@ global using SecureData = SecureValue;
 // hidden arrays) PlayerStates and the error reporter's stall guard EnemyTracker.
 global using CryovolcanicBolt = EnemyRoot;
 global using SpherotavrController = EnemyMovement;
-global using EnemyAnimator = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using EnemyAnimator = EnemyHealth;
 global using EnemyAudio = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using NPCFade = EnemyRoot;
 global using NPCMovement = EnemyMovement;
-global using NPCAnimation = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using NPCAnimation = EnemyHealth;
 global using NPCStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
 global using SProtaClips = Difficulty;
 global using PlayerStates = NetworkSettings;
@@ -365,12 +358,12 @@ global using actionNotifier = IntegrityGuard;
 // Monster_FireKraken names the enemy's root MonsterAttributes, its body FireKraken, its AI helper MonsterStatus, the
 // scene cache PlayerLevelDetection and the error reporter's guard waitHandler.
 global using MonsterAttributes = EnemyRoot;
-global using FireKraken = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+global using FireKraken = EnemyHealth;
 global using MonsterStatus = DFRR28_96af49fb8690ac4683517e0c615b185a656992f4;
-global using PlayerLevelDetection = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using PlayerLevelDetection = SceneCache;
 global using waitHandler = IntegrityGuard;
 // The death routine copy CharacterStats.Death names the attacker's weapon so.
-global using PlayerWeaponHandling = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+global using PlayerWeaponHandling = Weapon;
 // The death routine copy DeadPlayer names the corpse and the bandit record (its loot share) so.
 global using PlayerDataManager = RagdollController;
 global using KillShotData = BanditUnit;
@@ -380,9 +373,8 @@ global using CH_AvatarParts = GlobalPlayerManifest;
 // setup adds the one and finds the other on each bone), the vomit box, and by position among the parts the body finds
 // on its object (movement, siren part, root, parts hub) the enemy manifest its gore pieces come from, the siren part
 // and the root.
-global using LimbHitbox = DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f;
 global using CustomGhost = VomitBox;
-global using BountySelection = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
+global using BountySelection = EnemyManifest;
 global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 global using EnemyAI = EnemyRoot;
 // The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.
@@ -390,12 +382,12 @@ global using PlayerGrab = PlayerHandler;
 global using State = System.String;
 // The enemy's death copy (Enemy.die) names the corpse, the stat tracker and the scene cache so.
 global using StatsTracker = StatTracker;
-global using RDManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using RDManager = SceneCache;
 // BanditUnit's aim visuals: its accuracy cone is the enemy aim cone (EnemyAimConeVisualizer: the same colours, width
 // and line from the object forward), its grenade ring the circle CircleLineRenderer (radii, colours, followed object, owner).
 global using AccuracyCone = EnemyAimConeVisualizer;
 // The event box spawner (EventBoxSpawner) reaches the scene cache as AssetManager.
-global using AssetManager = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+global using AssetManager = SceneCache;
 // The corpse's halt component (a searchable body adds it to itself and its first bone and hands it its bones) is Animal,
 // the one class that holds rigidbodiesToHalt: its start halts them, its frame keeps its object inside the map.
 global using DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf = Animal;

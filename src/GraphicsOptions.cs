@@ -94,7 +94,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 		}
 		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) {
 			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = false;
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.ApplyDetailShaders();
+			SceneCache.instance.cached_addDetail.ApplyDetailShaders();
 			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = false;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = false;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
@@ -156,8 +156,8 @@ public partial class GraphicsOptions : MonoBehaviour {
 	public static void DFRR28_c94283ffb5edcb83a5005c885beb3771c4282dc9 (bool runtimeChange ){
 		// Caches the light found on the player handler once, the first time the handler exists. A
 		// later call will retry if the handler is still missing.
-		if ( !DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler){
-			DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
+		if ( !DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b && SceneCache.instance.cached_player0Handler){
+			DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b = SceneCache.instance.cached_player0Handler.sL;
 			if ( DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b ) DFRR28_105923c0cad5517b313070a388388c4176bdb141 = DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b.GetComponent<UnityEngine.Light>();
 		}
 		if ( DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b ) if ( ! DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 ) {
@@ -165,13 +165,13 @@ public partial class GraphicsOptions : MonoBehaviour {
 		} else {
 			DFRR28_105923c0cad5517b313070a388388c4176bdb141.shadows = UnityEngine.LightShadows.Hard;
 		}
-		if ( !sun ) sun = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
+		if ( !sun ) sun = SceneCache.instance.cached_sun;
 		if ( sun ) if ( ! DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 ) {
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadows = UnityEngine.LightShadows.None;
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForceVertex;
+			SceneCache.instance.cached_sunLight.shadows = UnityEngine.LightShadows.None;
+			SceneCache.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForceVertex;
 		} else {
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadows = UnityEngine.LightShadows.Hard;
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForcePixel;
+			SceneCache.instance.cached_sunLight.shadows = UnityEngine.LightShadows.Hard;
+			SceneCache.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForcePixel;
 		}
 		UpdateCameraNoise();
 		// A full, non-runtime change switches the Unity quality level and, at level 0, turns off
@@ -184,7 +184,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 				UnityEngine.Light[] list = lights;
 				// A light is disabled only if all four exclusions fail. Lights kept at level 0 are
 				// never switched back on by a later level change in this class.
-				for (int count = list.Length;index<count;++index) if ( list[index] != DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
+				for (int count = list.Length;index<count;++index) if ( list[index] != SceneCache.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
 			}
 			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
 			DayCycle.DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54,DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
@@ -266,11 +266,11 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// no main camera object is found.
 	/// </summary>
 	public static void UpdateCameraNoise (){
-		if ( !DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.gameObject;
+		if ( !DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc = SceneCache.instance.cached_mainCamera.gameObject;
 		if ( DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) if ( SettingsManager.instance.filmGrainOn ) {
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = true;
+			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 		} else {
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = false;
+			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 		}
 	}
 	[NonSerialized]

@@ -232,7 +232,7 @@ public partial class HUDManager : MonoBehaviour
     public static void DrawWeaponInfo()
     {
         GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
-        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = player ? player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>() : null;
+        Weapon weapon = player ? player.GetComponent<Weapon>() : null;
         if (!weapon) return;
         int clip = weapon.GetSlotAmount(weapon.currentSlot);
         int total = weapon.GetTotalAmmunition();

@@ -2,5 +2,5 @@
 // which holds them for the whole scene.
 public static class HUDResources
 {
-    public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+    public static SceneCache instance { get { return SceneCache.instance; } }
 }

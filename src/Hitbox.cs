@@ -36,7 +36,7 @@ public partial class Hitbox : MonoBehaviour {
     private DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 scriptRef1;
     private NpcController scriptRef2;
     private PlayerMovement scriptRef3;
-    private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 scriptRef4;
+    private Weapon scriptRef4;
     private RemotePlayerSync scriptRef5;
     private TPSController scriptRef6;
     private PlayerAnimator scriptRef7;

@@ -3,7 +3,7 @@
 // the handler's (the voice, the manifest, the rigidbody and collider, the dead flag and death time), its parts the
 // handler's (the animator's bodies, the bandit record's loot share, the four parts told of the death); the scratch
 // values its filler steps write and read back are typed from their use; its helpers are the calls the routine makes in
-// their place. The attacker's weapon it reads is the weapon (_b5780532), the component the attacker carries.
+// their place. The attacker's weapon it reads is the weapon (Weapon), the component the attacker carries.
 using UnityEngine;
 
 public partial class HumanCharacter
@@ -70,7 +70,7 @@ public partial class HumanCharacter
     PlayerPart GetFirstAttachment() { var part = GetComponent<TPSController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart GetSecondAttachment() { var part = GetComponent<RemotePlayerSync>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
     PlayerPart GetThirdAttachment() { var part = GetComponent<NpcController>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
-    PlayerPart GetFourthAttachment() { var part = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
+    PlayerPart GetFourthAttachment() { var part = GetComponent<Weapon>(); return new PlayerPart(part, pass => part.DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(pass)); }
 
     internal sealed class PlayerPart
     {

@@ -94,7 +94,7 @@ public partial class Level2Manager
 
     private static class GameRandom
     {
-        public static int Range(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(min, max); }
+        public static int Range(int min, int max) { return SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(min, max); }
     }
 
     // NetworkSettings' slot steps: the slots' refresh, a slot's teleport begin and end, and the spawn of a slot.

@@ -476,13 +476,13 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // The key must be in the manifest's dictionary. If it is not, the
                         // coroutine ends without creating anything, and the indexer below never
                         // throws.
-                        if (!DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest
+                        if (!SceneCache.instance.cached_globalExteriorManifest
                                 .DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(prefabKey))
                         {
                             return false;
                         }
                         prefab =
-                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[
+                            SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[
                                 prefabKey];
                         LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c =
                             39;
@@ -546,10 +546,10 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // The range passed is 0 to Count-1. The index is valid for the list
                             // whether or not Rand includes its upper bound.
                             pickIndex = (int)
-                                  DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,
+                                  SeededRandom.Rand(0,
                                       candidates.Count - 1);
                             candidates[pickIndex].transform.Rotate(0,
-                                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,
+                                SeededRandom.Rand(0,
                                     360), 0);
                             candidates[pickIndex].SetActive(true);
                             LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 =

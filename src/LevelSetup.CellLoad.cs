@@ -59,7 +59,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 							{
 								bxy.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
 								DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = 69;
-								bwd = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+								bwd = SceneCache.instance.cached_globalExteriorManifest;
 								// The distance score is |bxs| + |bxt - 20|, clamped to 30..70. For
 								// example, bxs = 10 and bxt = 50 give 10 + 30 = 40. The thresholds
 								// below (37, 50, 55) and the counts of 250 + bwe*5 all rely on
@@ -100,7 +100,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								else
 									if (bwf < 79 && bwg < 79)
 									{
-										bwh = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
+										bwh = SeededRandom.NextTableRandom(1, 2);
 									}
 									else
 									{
@@ -111,7 +111,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								// of these two checks matters.
 								if ((bwe) > (50))
 								{
-									bwh = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
+									bwh = SeededRandom.NextTableRandom(1, 2);
 								}
 								if ((bwe) > (55))
 								{
@@ -296,7 +296,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								}
 								// The draw starts at 1, so subtracting 1 turns it into an array
 								// index. An empty bwu would leave nothing valid to pick.
-								bxe = bwu[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, bwu.Length) - 1];
+								bxe = bwu[SeededRandom.NextTableRandom(1, bwu.Length) - 1];
 								// The lookup can return a non-GameObject value, which is coerced
 								// before the cast. If coercion fails, the cast throws and the
 								// coroutine stops.
@@ -361,12 +361,12 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 100; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 									else
@@ -376,22 +376,22 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 										bwx = 1;
 										for (; bwx <= 205; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomDeathRowVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowVehicles[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowVehicles) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 80; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomDeathRowBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowBodies) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 35; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
+											WorldFlags.SpawnObject(bwd.randomDeathRowMisc[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomDeathRowMisc) - 1)], (object)1, (object)false);
 										}
 										bwx = 1;
 										for (; bwx <= 500; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 										}
 									}
 								}
@@ -413,7 +413,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									bxg = WorldFlags.SpawnObject(bwd.randomWastelandsScenary[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
+									bxg = WorldFlags.SpawnObject(bwd.randomWastelandsScenary[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsScenary) - 1)], (object)0, (object)false);
 								}
 								// Yielding here splits the wastelands work across two frames, with
 								// scenery first and then vehicles, clutter, bodies and decals.
@@ -424,22 +424,22 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomWastelandsVehicles[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsVehicles[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsVehicles) - 1)], (object)1, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomWastelandsMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsMisc[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsMisc) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 60; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomWastelandsDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomWastelandsDecals[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomWastelandsDecals) - 1)], (object)0, (object)false);
 								}
 								step = ashwoods;
 								continue;
@@ -469,12 +469,12 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 											bwx = 1;
 											for (; bwx <= 30; bwx++)
 											{
-												WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 											}
 											bwx = 1;
 											for (; bwx <= 100; bwx++)
 											{
-												WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 											}
 										}
 										else
@@ -487,15 +487,15 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 												// up therefore applies only to the rock, hazard and
 												// cabin counts drawn in between, and other draws are
 												// unaffected.
-												bxh = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition;
-												DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(bxs + bxt);
-												bxi = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(5, 15);
-												bxj = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(5, 10);
+												bxh = SeededRandom.tablePosition;
+												SeededRandom.SeedTable(bxs + bxt);
+												bxi = SeededRandom.NextTableRandom(5, 15);
+												bxj = SeededRandom.NextTableRandom(5, 10);
 												// The checks overwrite each other in order: a draw
 												// from 70 to 79 gives 2 cabins, 80 to 89 gives 3,
 												// and 90 or more gives 6. Anything below 70 gives
 												// none.
-												bxk = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, 100);
+												bxk = SeededRandom.NextTableRandom(0, 100);
 												bxl = 0;
 												if ((bxk) >= (70))
 												{
@@ -512,12 +512,12 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 													bxl = 6;
 													DFRR28_5a2b112a043dc576b05866496837f09170168016 = 31 + DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
 												}
-												DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(bxh);
+												SeededRandom.SeedTable(bxh);
 												DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = 61 + DFRR28_5a2b112a043dc576b05866496837f09170168016;
 												bwx = 1;
 												for (; bwx <= bxl; bwx++)
 												{
-													WorldFlags.SpawnObject(bwd.ashwoodsCabins[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsCabins[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
 												}
 												bxy.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
 												DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(40.5f + DFRR28_a713803792f414c01f5834bf932ef3325fee83d6);
@@ -539,7 +539,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 									bwx = 1;
 									for (; bwx <= bxi; bwx++)
 									{
-										WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+										WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 									}
 									// Each variant spreads its work over several yields, with big
 									// objects in one frame and trees in the next. All variants
@@ -552,7 +552,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 										bwx = 1;
 										for (; bwx <= bxj; bwx++)
 										{
-											WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
+											WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsBig[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
 										}
 										return YieldDefault(10);
 									}
@@ -562,7 +562,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 											bwx = 1;
 											for (; bwx <= bxi; bwx++)
 											{
-												WorldFlags.SpawnObject(bwd.ashwoodsBurningBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
+												WorldFlags.SpawnObject(bwd.ashwoodsBurningBigRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
 											}
 											return YieldDefault(12);
 										}
@@ -572,7 +572,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 												bwx = 1;
 												for (; bwx <= bxj; bwx++)
 												{
-													WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsBig[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(15);
 											}
@@ -581,7 +581,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 												bwx = 1;
 												for (; bwx <= bxi; bwx++)
 												{
-													WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+													WorldFlags.SpawnObject(bwd.ashwoodsForestBigRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 												}
 												return YieldDefault(17);
 											}
@@ -592,7 +592,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsBig[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(8);
 							}
@@ -602,7 +602,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(9);
 							}
@@ -612,37 +612,37 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDecals[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 10; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -653,7 +653,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 100; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(11);
 							}
@@ -663,32 +663,32 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 25; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDeadTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenFallenTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 40; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenDecals[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenVegetation[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsFrozenHazardsSmall[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -699,7 +699,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= bxj; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsBig[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsBig[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(13);
 							}
@@ -709,7 +709,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(14);
 							}
@@ -719,32 +719,32 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningDeadTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningFallenTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningVegetation[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningSmallRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsBurningHazardsSmall[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -755,7 +755,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 150; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsToxicTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(16);
 							}
@@ -765,22 +765,22 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsToxicDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicDeadTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 20; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsToxicDecals[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicDecals[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 15; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsToxicHazardsSmall[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -798,7 +798,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 200; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 								}
 								return YieldDefault(19);
 							}
@@ -808,32 +808,32 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								bwx = 1;
 								for (; bwx <= 45; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestDeadTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestFallenTrees[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 220; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestVegetation[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 250; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 50; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestSmallRocks[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 								}
 								bwx = 1;
 								for (; bwx <= 7; bwx++)
 								{
-									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+									WorldFlags.SpawnObject(bwd.ashwoodsForestHazardsSmall[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 								}
 								step = scatter;
 								continue;
@@ -891,7 +891,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								// Roughly 1 draw in 50 pauses a frame before spawning. Otherwise
 								// the loop falls straight into the spawn state with no yield, so
 								// one frame can hold many spawns.
-								if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
+								if (SeededRandom.NextTableRandom(1, 50) == 1)
 								{
 									return YieldDefault(20);
 								}
@@ -909,11 +909,11 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								// variant.
 								if (bwh == 1)
 								{
-									bxp = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+									bxp = SeededRandom.NextTableRandom(1, 100);
 									if ((bxp) > (5))
 									{
 										bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesSuburban;
-										if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+										if (SeededRandom.NextTableRandom(1, 4) == 1)
 										{
 											bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesSuburbanCrashed;
 										}
@@ -921,7 +921,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 									else
 									{
 										bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesServices;
-										if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+										if (SeededRandom.NextTableRandom(1, 4) == 1)
 										{
 											bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesServicesCrashed;
 										}
@@ -929,11 +929,11 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								}
 								else
 								{
-									bxp = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+									bxp = SeededRandom.NextTableRandom(1, 100);
 									if ((bxp) > (50))
 									{
 										bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesSuburban;
-										if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+										if (SeededRandom.NextTableRandom(1, 4) == 1)
 										{
 											bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesSuburbanCrashed;
 										}
@@ -942,7 +942,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 										if ((bxp) > (20))
 										{
 											bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesUrban;
-											if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+											if (SeededRandom.NextTableRandom(1, 4) == 1)
 											{
 												bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesUrbanCrashed;
 											}
@@ -951,7 +951,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 											if ((bxp) > (3))
 											{
 												bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesServices;
-												if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+												if (SeededRandom.NextTableRandom(1, 4) == 1)
 												{
 													bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesServicesCrashed;
 												}
@@ -959,7 +959,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 											else
 											{
 												bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesMilitary;
-												if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+												if (SeededRandom.NextTableRandom(1, 4) == 1)
 												{
 													bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesMilitaryCrashed;
 												}
@@ -968,17 +968,17 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								// At a distance score of 37 or more, one draw in three replaces
 								// the choice above with military. The crash roll is repeated for
 								// that choice.
-								if ((bwe >= 37 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 3) == 1))
+								if ((bwe >= 37 && SeededRandom.NextTableRandom(1, 3) == 1))
 								{
 									bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesMilitary;
-									if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 4) == 1)
+									if (SeededRandom.NextTableRandom(1, 4) == 1)
 									{
 										bxo = (UnityScript.Lang.Array)(System.Array)bwd.randomVehiclesMilitaryCrashed;
 									}
 								}
 								// The picked array must not be empty. The value is coerced to a
 								// GameObject the same way as the extra items.
-								object vehiclePrefab = bxo[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, bxo.length - 1)];
+								object vehiclePrefab = bxo[SeededRandom.NextTableRandom(0, bxo.length - 1)];
 								if (!(vehiclePrefab is UnityEngine.GameObject))
 								{
 									vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
@@ -1015,7 +1015,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 									step = interiorSetup;
 									continue;
 								}
-								if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
+								if (SeededRandom.NextTableRandom(1, 50) == 1)
 								{
 									return YieldDefault(21);
 								}
@@ -1024,7 +1024,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 							}
 						case 21:
 							{
-								bxq = WorldFlags.SpawnObject(bwd.randomMisc[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomMisc[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMisc) - 1)], (object)0, (object)false);
 								bwx++;
 								step = miscLoop;
 								continue;
@@ -1053,7 +1053,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 									step = bodiesSetup;
 									continue;
 								}
-								if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
+								if (SeededRandom.NextTableRandom(1, 50) == 1)
 								{
 									return YieldDefault(22);
 								}
@@ -1062,7 +1062,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 							}
 						case 22:
 							{
-								bxq = WorldFlags.SpawnObject(bwd.randomMiscInterior[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomMiscInterior[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomMiscInterior) - 1)], (object)0, (object)false);
 								bwx++;
 								step = interiorLoop;
 								continue;
@@ -1091,7 +1091,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 								{
 									return YieldDefault(24);
 								}
-								if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 50) == 1)
+								if (SeededRandom.NextTableRandom(1, 50) == 1)
 								{
 									return YieldDefault(23);
 								}
@@ -1100,7 +1100,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 							}
 						case 23:
 							{
-								bxq = WorldFlags.SpawnObject(bwd.randomBodies[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
+								bxq = WorldFlags.SpawnObject(bwd.randomBodies[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.randomBodies) - 1)], (object)0, (object)false);
 								bwx++;
 								step = bodiesLoop;
 								continue;

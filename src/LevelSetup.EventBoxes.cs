@@ -220,7 +220,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 					GameObject box;
 					// Both bounds are passed as 0 and Count - 1, so the random call must treat its
 					// upper bound as inclusive, or the last entry can never be picked.
-					pick = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+					pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
 					box = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
 					// Destroyed boxes and boxes that are already active are dropped from the list
 					// and another pick is made. The list therefore shrinks permanently. If it
@@ -232,7 +232,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
 							return activated;
 						}
-						pick = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+						pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
 						DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = -25.25f; //-25.25
 						box = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
 						DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;

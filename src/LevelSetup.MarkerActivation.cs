@@ -54,7 +54,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						// target's transform finishes. State 1 only ends the generator, so it runs
 						// once. num is -56.25f; the cast truncates toward zero, giving -56.
 						LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)num;
-						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+						player = SceneCache.instance.cached_player0;
 						// Unity's bool conversion treats a destroyed GameObject as false, so the
 						// effect and the following write are skipped when the cached player is
 						// missing or destroyed.
@@ -128,7 +128,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						// write fields used here, so the order in which the routines finish
 						// changes it.
 						LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
-						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
@@ -187,7 +187,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						return false;
 					case 2:
 						LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = 158;
-						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
@@ -250,7 +250,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						return false;
 					case 2:
 						LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 153.5f;
-						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
@@ -310,7 +310,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						// This reads the value routine C sets (158) only if C has already run.
 						// After that write, 22 - 158 = -136.
 						LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 22f - LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706;
-						player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);

@@ -5,7 +5,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
         // Rand(1, 1000) minus 500 gives -499..500, scaled by range/1000, so the offset stays
         // within about half the range either way; e.g. range 20 and a roll of 750 gives 250 * 0.02
         // = 5 units to the side.
-        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         // Height ignores the source's own y and uses 0.1 plus yHeightBonus, so the item sits just
         // above ground level rather than at the source's height.
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
@@ -19,28 +19,28 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     /// </summary>
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
-        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
-        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range)
     {
-        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
     {
-        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
         // This overload alone also sets this field after placing, at 27 above the other field's

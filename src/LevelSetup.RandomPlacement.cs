@@ -56,7 +56,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 if (_state != 4) {
                     NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                     LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 81.5f - LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25;
-                    player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                    player = SceneCache.instance.cached_player0;
                     lastPosition = player.transform.position;
                     // The saved height is kept at 0.2 or more, so restoring it never sets the
                     // player below that height.
@@ -123,7 +123,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                     spawnPoints = (PlayerSpawnPoint[])(object)UnityEngine.Object.FindObjectsOfType(typeof(PlayerSpawnPoint));
                     // With no spawn points the upper bound becomes -1, so no loop pass runs and
                     // placed stays false, leaving the default spot or the saved position.
-                    randomIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, UnityScript.Lang.Extensions.get_length((System.Array)spawnPoints) - 1);
+                    randomIndex = SeededRandom.Rand(0, UnityScript.Lang.Extensions.get_length((System.Array)spawnPoints) - 1);
                     spawnIndex = 0;
                     spawnLoopIndex = 0;
                     spawnArray = spawnPoints;
@@ -152,7 +152,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                     // The z offset spreads players along a line. Rand(1, 1000) - 500 ranges from
                     // -499 to 500, and times 0.006 that gives about -2.99 to +3.0, so z falls
                     // between about 25.0 and 31.0.
-                    player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
+                    player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (SeededRandom.Rand(1, 1000) - 500) * 0.006f);
                     LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = -4f;
                     // Updates the saved position, though this branch never reads it again.
                     lastPosition = player.transform.position;

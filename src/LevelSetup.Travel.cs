@@ -6,15 +6,15 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
         // the loop bound is read again on every pass.
         for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", index, 
                     UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
-            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+            if (SeededRandom.NextTableRandom(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
             {
                 // The lookup goes by the renderer's current sharedMaterial. Only renderers that
                 // already use one of mats are swapped, and a result of -1 or below leaves the
                 // renderer untouched.
-                int materialIndex = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, 
+                int materialIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((UnityScript.Lang.Array)(System.Array)mats, 
                                 UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial"));
                 if (materialIndex > -1)
-                    Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial", (object) mats[DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,
+                    Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] {index}), "sharedMaterial", (object) mats[SeededRandom.NextTableRandom(0,
                                         mats.Length - 1)]);
             }
     }
@@ -177,7 +177,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 // here, so back-to-back restarts within 15 s never take the penalty.
                 owner.DFRR28_d8ae679629d0586fdde2fcb66a50483665e622a1 = UnityEngine.Time.realtimeSinceStartup;
                 LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int) (((1.6e1f)) + ((2.6e1f)) - LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
-                player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                player = SceneCache.instance.cached_player0;
                 // The player must carry a Rigidbody. Without one, the cast yields null and setting
                 // isKinematic throws. Making it kinematic keeps physics from moving the player
                 // while the scene is reset.
@@ -198,7 +198,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
             private bool PrepareScene()
             {
                 float sceneCode = 86.75f;
-                if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+                if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
                 {
                     AssemblyScanner.instance.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
                     LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = (1.13e2f) * ((5.0e-1f));
@@ -270,24 +270,24 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                 LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) (LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660);
                 // With a cached player the position and angle are applied directly. Without one,
                 // the coordinates and angle go to the call on the else line instead.
-                if ((bool) (UnityEngine.Object) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
+                if ((bool) (UnityEngine.Object) SceneCache.instance.cached_player0)
                 {
                     NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
                     // Both the transform and the rigidbody get the new position. Setting only the
                     // rigidbody would leave the transform at the old spot until the next physics
                     // step.
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
+                    SceneCache.instance.cached_player0.transform.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
                     LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 - LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
+                    SceneCache.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(spawnX, (1.0e-1f), spawnZ);
                     LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = 40;
                     // angle is unboxed as Int32, so it must hold a value the Boo runtime can
                     // convert to an int. The same value goes to both handlers below.
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().MoveByAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    SceneCache.instance.cached_player0Handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().MoveByAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = LevelSetup.DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetDirection(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    SceneCache.instance.cached_player0Handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetDirection(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 - LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                     // The player is left kinematic. This routine never clears it.
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
+                    SceneCache.instance.cached_player0Rigidbody.isKinematic = true;
                     LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) cachedCode;
                     NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
                     LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 + LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;

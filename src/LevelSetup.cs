@@ -209,7 +209,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     // counts from the most recent teleport.
     lastTeleportTime = Time.realtimeSinceStartup;
     scratchInt3 = (int) ((double) 42 - scratchFloat5);
-    GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+    GameObject player = SceneCache.instance.cached_player0;
     // The player is made kinematic before fading so physics cannot move it while the screen fades
     // and world state is reset. The same flag is set again after the move below.
     if ((bool) player)
@@ -229,7 +229,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
       }
       while (BarricadeStore.DFRR28_93971e4f1f7d1add4b630f06a542291568203c37 != 1);
     }
-    if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+    if ((UnityEngine.Object) AssemblyScanner.instance != (UnityEngine.Object) null && SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
     {
       AssemblyScanner.instance.DFRR28_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
       scratchFloat2 = 56.5f;
@@ -284,22 +284,22 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     scratchInt8 = (int) num5;
     BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0;
     scratchInt6 = (int) ((double) scratchFloat4 + (double) scratchFloat5);
-    if ((bool) DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
+    if ((bool) SceneCache.instance.cached_player0)
     {
       NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
       // Both the transform and the rigidbody position are set so the body does not snap back to
       // its old position on the next physics step. The height is fixed at 0.1.
-      DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
+      SceneCache.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
       scratchFloat3 = (float) scratchInt3 - scratchFloat5;
-      DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
+      SceneCache.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
       scratchInt8 = 40;
       // angle is unboxed as Int32, so it must hold an int. A boxed float or double would fail to
       // unbox here.
-      DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().MoveByAngle(RuntimeServices.UnboxInt32(angle));
+      SceneCache.instance.cached_player0Handler.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().MoveByAngle(RuntimeServices.UnboxInt32(angle));
       scratchFloat10 = (float) scratchInt1 - scratchInt6;
-      DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetDirection(RuntimeServices.UnboxInt32(angle));
+      SceneCache.instance.cached_player0Handler.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetDirection(RuntimeServices.UnboxInt32(angle));
       scratchFloat8 = scratchFloat5 - scratchFloat9;
-      DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
+      SceneCache.instance.cached_player0Rigidbody.isKinematic = true;
       scratchInt6 = (int) num6;
       NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
       scratchFloat5 = scratchInt4 + scratchInt3;

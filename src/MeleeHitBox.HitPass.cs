@@ -88,7 +88,7 @@ public partial class MeleeHitBox : MonoBehaviour
 						hitFlag = 1;
 						DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = 56;
 					}
-					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), baseDamage * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
+					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, SceneCache. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), baseDamage * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
 					DFRR28_ce54b7c829c542defd58b5f00de305c24744ab93 = 1 - DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18;
 				}
 				// This is a time gate. It runs only when the stored time is earlier than now. It
@@ -151,7 +151,7 @@ public partial class MeleeHitBox : MonoBehaviour
 								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . Protect (SecureValue . Restore (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 								DFRR28_74a6555f8d05469dd491866330a8c5bd52c3f167 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e - DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
 							}
-							((DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)targets [ index ].GetComponent (typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+							((EnemyHealth)targets [ index ].GetComponent (typeof(EnemyHealth))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
 							DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)damageShift;
 							if( playerNum == 0 )
 							{

@@ -43,9 +43,9 @@ public partial class MeleeHitBox
     public static float DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
     public static float DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59;
     public float DFRR28_90392e8daa4efd464207b83ed93bb83e8871505d;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_98e2e6dbc6096804c807e2628b9a558308504110;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public float DFRR28_a924041f4be4ce12f019098c0758b5e2d8e82f4c;
     public static float DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6;
     public static float DFRR28_adbe1c06e9c6c21a09645af907c3f77d6a96deaf;
@@ -68,7 +68,7 @@ public partial class MeleeHitBox
     public int memberID;
     public int playerNum;
     public int pvpStatus;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public int willGrantExp;
     public int wSelected;
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;
@@ -127,7 +127,7 @@ public partial class MeleeHitBox
     // The hit pass also serves the strikers that hold the same fields (the projectile osirisShot): an attack area
     // made once on a child of the striker, kept asleep (so its own life and contacts stay out of the striker's), takes
     // the striker's values and length and runs the pass as written; the kind, which the pass may clear, goes back.
-    internal static MeleeHitBox HitPass(MeleeHitBox area, UnityEngine.GameObject striker, string tags, System.Collections.Generic.Dictionary<string, string> uniqueAttributes, System.Collections.Generic.List<UnityEngine.GameObject> targets, object source, bool secondFlag, System.Collections.Generic.List<bool> flags, ref int kind, int playerNum, float amount, bool firstFlag, int memberID, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon, int wSelected, UnityEngine.Vector3 position, int willGrantExp, float rate, float factor)
+    internal static MeleeHitBox HitPass(MeleeHitBox area, UnityEngine.GameObject striker, string tags, System.Collections.Generic.Dictionary<string, string> uniqueAttributes, System.Collections.Generic.List<UnityEngine.GameObject> targets, object source, bool secondFlag, System.Collections.Generic.List<bool> flags, ref int kind, int playerNum, float amount, bool firstFlag, int memberID, Weapon pWeapon, int wSelected, UnityEngine.Vector3 position, int willGrantExp, float rate, float factor)
     {
         if (area == null)
         {

@@ -15,7 +15,7 @@ public partial class NetworkSettings
     // The camera's shake for the slot, which the damage routines call when the local player falls below a quarter
     // of its health (their readable copy CombatDamage calls it CameraRig.Shake): the shake the game keeps for each
     // local player (the weapon's), raised to at least 10, the lightest of the weapon's own (no file gives a hurt's).
-    public static void ShakeCamera(int slot) { DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.RaiseShake(slot, 10f); }
+    public static void ShakeCamera(int slot) { Weapon.RaiseShake(slot, 10f); }
 
     // The players' down and shielded flags under the names the melee attack's readable copies read them by.
     public static bool[] isDown => DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;

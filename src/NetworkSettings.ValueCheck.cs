@@ -28,7 +28,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		{
 			// Passes the slot number together with `true` to the cached handler. This applies only
 			// to an existing, inactive object.
-			DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot( slot, true );
+			SceneCache.instance.cached_sfsHandler.ResetRemoteSlot( slot, true );
 			DFRR28_df97d2b9de06fab4ac4cc54fe6db6faef8ba5df2 = DFRR28_de7a07538439da799ae73c169f5e46757ca03cd5 - DFRR28_9f74efea29c214276a4678d87f29bcdde2df2bf9;
 		}
 	}

@@ -291,7 +291,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// </summary>
     public static void DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439()
     {
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
+        SceneCache
             .instance
             .cached_sfsHandler
             .DisconnectFromServer(true, false);

@@ -23,7 +23,7 @@ public partial class NpcController : MonoBehaviour
     [System.NonSerialized]
     public PlayerMovement movementComponent;
     [System.NonSerialized]
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weaponComponent;
+    public Weapon weaponComponent;
     [System.NonSerialized]
     public PlayerEffects statusComponent;
     [System.NonSerialized]
@@ -64,7 +64,7 @@ public partial class NpcController : MonoBehaviour
     [System.NonSerialized]
     public PlayerHandler lightingComponent;
     [System.NonSerialized]
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 cachedWeapon;
+    public Weapon cachedWeapon;
     public bool isBandit;
     private float retargetDelay = 5.0F;
     private float retargetCountdown;
@@ -104,7 +104,7 @@ public partial class NpcController : MonoBehaviour
         destinationX = gameObject.transform.position.x;
         destinationZ = gameObject.transform.position.z;
         homePosition = transform.position;
-        cachedWeapon = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        cachedWeapon = GetComponent<Weapon>();
         lightingComponent = GetComponent<PlayerHandler>();
     }
     
@@ -141,19 +141,19 @@ public partial class NpcController : MonoBehaviour
             sweepMin = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", angle, 45));
         // A random sign picks the first sweep direction. The speed is 10–20 degrees per unit of
         // the step value.
-        if ((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1))
+        if ((SeededRandom.Rand(1, 2) == 1))
         {
-            sweepSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(10, 20));
+            sweepSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(SeededRandom.Rand(10, 20));
         }
         else
         {
-            sweepSpeed = (UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(10, 20)) * -1);
+            sweepSpeed = (UnityScript.Lang.UnityBuiltins.parseFloat(SeededRandom.Rand(10, 20)) * -1);
         }
         System.Object typeValue = npcType;
         if (!(typeValue is string)) typeValue = Boo.Lang.Runtime.RuntimeServices.Coerce(typeValue, typeof(string));
         NPCType = (string)typeValue;
         movementComponent = GetComponent<PlayerMovement>();
-        weaponComponent = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        weaponComponent = GetComponent<Weapon>();
         statusComponent = GetComponent<PlayerEffects>();
         lightingComponent = GetComponent<PlayerHandler>();
         // The two light children are removed before the layer reset, so they are not touched by
@@ -229,7 +229,7 @@ public partial class NpcController : MonoBehaviour
             }
             if ((!(mainPlayer)))
             {
-                mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                mainPlayer = SceneCache.instance.cached_player0;
             }
         float targetX = destinationX;
         float targetZ = destinationZ;
@@ -388,11 +388,11 @@ public partial class NpcController : MonoBehaviour
                                     // The range scales with the step rate so the odds per second
                                     // stay roughly the same. With a 0.02 s step the roll is
                                     // 0..500.
-                                    if ((DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (int)Mathf.Round(10F / Time.fixedDeltaTime)) == 1))
+                                    if ((SeededRandom.Rand(0, (int)Mathf.Round(10F / Time.fixedDeltaTime)) == 1))
                                     {
                                         // The upper bound is Length-1. With a single line, the
                                         // index is always 0.
-                                        GameSession.SayLine(playerNum, idleChatter[((int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, (idleChatter.Length - 1))))]);
+                                        GameSession.SayLine(playerNum, idleChatter[((int)(SeededRandom.Rand(0, (idleChatter.Length - 1))))]);
                                     }
                                 }
                             }
@@ -832,11 +832,11 @@ public partial class NpcController : MonoBehaviour
                     banditState = 1;
                 }
         }
-            if ((DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0))
+            if ((SceneCache.instance.cached_player0))
             {
                 // The shared flag is true only when this search left the player as the target.
                 WorldFlags.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = false;
-                    if ((target && target == DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0))
+                    if ((target && target == SceneCache.instance.cached_player0))
                     {
                         WorldFlags.DFRR28_6341ed14796baa99417c886f81a08a849893eb78 = true;
                     }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // ObjectPooling (the weapon effect pools) as the weapon's projectile shot
-// (Weapon_Ranged.cs) uses it: the same shared instance, a pool, prefab and third value per kind, and
+// (Weapon.ProjectileShot.cs) uses it: the same shared instance, a pool, prefab and third value per kind, and
 // the hand-out taking those three. The projectile pools, and the hand-out under
 // that name.
 public partial class ObjectPooling

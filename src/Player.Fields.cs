@@ -90,6 +90,6 @@ public partial class Player : MonoBehaviour
     /// settings GameMode).</summary>
     private static class GameMode
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance; } }
+        public static SceneCache instance { get { return SceneCache.instance; } }
     }
 }

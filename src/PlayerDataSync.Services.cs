@@ -53,9 +53,9 @@ public partial class PlayerDataSync
     {
         public static void SelectWeapon(int slot, bool force, bool reload)
         {
-            UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
+            UnityEngine.GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
             if (!player) return;
-            DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            Weapon weapon = player.GetComponent<Weapon>();
             if (weapon) weapon.SelectSlot(slot, 0);
         }
     }
@@ -72,7 +72,7 @@ public partial class PlayerDataSync
     // The local player (slot 0's handler, as the spawn caches it).
     static class PlayerSpawner
     {
-        public static PlayerHandler activePlayer { get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler : null; } }
+        public static PlayerHandler activePlayer { get { return SceneCache.instance ? SceneCache.instance.cached_player0Handler : null; } }
     }
 
     // The player's progress on the HUD: the character panel redraws its level line (the stored experience with
@@ -91,8 +91,8 @@ public partial class PlayerDataSync
     // player's keys, as the stats routine names a slot's item, is the slot's item on the local player's weapon.
     static void RefreshEquippedItems(bool reload)
     {
-        UnityEngine.GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 : null;
-        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon = player ? player.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>() : null;
+        UnityEngine.GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
+        Weapon weapon = player ? player.GetComponent<Weapon>() : null;
         if (!weapon) return;
         for (int slot = 1; slot <= 3; slot++)
             weapon.slotItems[slot] = SecurePrefs.GetValue(CombineKey(PrefKeys.DataSection(), StorageCommand.BuildSlotKey(weapon.statSource, StorageCommand.GetCommand(), slot.ToString(), StorageCommand.ItemCommand())));

@@ -6,7 +6,7 @@ public partial class PlayerEffects : UnityEngine.MonoBehaviour
 
     // Values the files use and no file declares, typed from their use.
     public bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50;
-    // The player handler the look belongs to (the same name and type as the weapon's, _b5780532).
+    // The player handler the look belongs to (the same name and type as the weapon's, Weapon).
     public PlayerHandler DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
     public Material DFRR28_3e03f9921eb49ed7a67b86b9feab4c7c39ab3cb4;
     public string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9;

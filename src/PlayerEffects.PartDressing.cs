@@ -167,7 +167,7 @@ public partial class PlayerEffects : MonoBehaviour
         Color color = partRenderer.material.color;
         color.a = alpha;
         partRenderer.material.color = color;
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.ApplyDetailShader(
+        SceneCache.instance.cached_addDetail.ApplyDetailShader(
             partRenderer.sharedMaterial
         );
     }

@@ -8,7 +8,7 @@ public partial class PlayerEquipment
     public virtual void Setup(int temp, int unused)
     {
         playerNum = temp;
-        globalManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+        globalManifest = SceneCache.instance.cached_globalPlayerManifest;
         gender = GetComponent<PlayerHandler>().gender;
         string prefix = ObjectCacheMethods.SlotKeyPrefix(temp);
         foreach (string key in new[] { GlobalPlayerManifestSerialized.HAT_KEY, GlobalPlayerManifestSerialized.MASK_KEY, GlobalPlayerManifestSerialized.COAT_KEY,

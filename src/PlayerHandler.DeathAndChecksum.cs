@@ -147,7 +147,7 @@ DFRR28_dd9fa779dc4a120a099b76c7a2f830e56217b0ed =  (int) (43.25f - DFRR28_04250b
 // Bandits never get the shotgun knockback. It also needs a known last attacker.
 if ((!(isABandit) && (UnityEngine.Object)lastHitByPlayerGO != (UnityEngine.Object)null))
 {
-DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 attackerWeapon = lastHitByPlayerGO.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+Weapon attackerWeapon = lastHitByPlayerGO.GetComponent<Weapon>();
 // Knockback needs a weapon with a nozzle, the global flag set, the shotgun gun type, a shot time
 // of at least 50, and a non-null slot array whose current slot is not the excluded value. All
 // conditions must hold, and they are checked in this order so the array index runs only after the
@@ -213,7 +213,7 @@ DFRR28_3fd11cccb6f6b437aaee3ee08e995ecd4a3f4a77 = 85.75f;
 // Only remote slots from 1 to 19 are reported to the server. Numbers 20 and above, and negative
 // numbers, are ignored.
 if (((playerNum < 20) && (playerNum > 0))) {
-DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
+SceneCache.instance.cached_sfsHandler.ResetRemoteSlot(playerNum, true);
 }
 }
 }

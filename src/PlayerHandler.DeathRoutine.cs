@@ -139,7 +139,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // Bandits never get the push, and neither does a character with no recorded last hit
             // by a player.
             if(!this.owner.isABandit && (UnityEngine.Object) this.owner.lastHitByPlayerGO != (UnityEngine.Object) null) {
-                DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 attackerWeapon = this.owner.lastHitByPlayerGO.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+                Weapon attackerWeapon = this.owner.lastHitByPlayerGO.GetComponent<Weapon>();
                 // The corpse is pushed only when every check passes: the attacker has a weapon
                 // component with a muzzle, the global flag is set, the gun type matches the value
                 // tested here, the shot time is at least 50, and the weapon's selected slot entry
@@ -187,7 +187,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // Only player numbers 1 to 19 are reported to the handler; negative numbers or
                 // numbers of 20 and above are skipped without a report.
                 if(this.owner.playerNum < 20 && this.owner.playerNum > 0) {
-                    DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ResetRemoteSlot(this.owner.playerNum, true);
+                    SceneCache.instance.cached_sfsHandler.ResetRemoteSlot(this.owner.playerNum, true);
                 }
             } else {
                 // Only player number 0 takes this branch, which waits 3 seconds and then 1.5 more,

@@ -66,7 +66,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public NpcController DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public PlayerMovement DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    public Weapon DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public RemotePlayerSync DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public TPSController DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     public PlayerAnimator DFRR28_e2a8c429165d379ec1352b83990b51eb4cee8d2b;
@@ -84,11 +84,11 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         {
             bodyObject = transform.Find(PN.pBdy()).gameObject;
             bodyAudio = bodyObject.GetComponent<AudioSource>();
-            manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
-            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+            manifest = SceneCache.instance.cached_globalPlayerManifest;
+            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = SceneCache.instance.cached_sfsMultiplayer;
         }
         if (pSB) pSBCollider = pSB.GetComponent<Collider>();
-        DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = GetComponent<Weapon>();
         DFRR28_e108221768201d961403160f341077fe9a5a7f6b = GetComponent<NpcController>();
         DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed = GetComponent<DFRR28_c785f090268eab564da435ca6a279e1449a3ed34>();
         DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d = GetComponent<PlayerMovement>();
@@ -103,7 +103,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
 
     // The player's components, as the player class (_9e65a1bb) hands them out.
     public virtual PlayerMovement DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() => DFRR28_39d9b3c573a70a5fd6a89e0fc9178ff13c58582d;
-    public virtual DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    public virtual Weapon DFRR28_bf661fd54e91425308c6a9646460138a91336ec6() => DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public virtual NpcController DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817() => DFRR28_e108221768201d961403160f341077fe9a5a7f6b;
     public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_9d5036070fc958f38d5b4b88d494afa5793ceecb() => DFRR28_a31cf79987d2c966f3728596a40cc500279b95ed;
     public virtual RemotePlayerSync DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;

@@ -12,7 +12,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     public static float DFRR28_4b4f1b18ca0106b526e157d96570fb52faf6b714;
     public static int DFRR28_4d551598150283e6b4735d647be449a3d869948b;
     public static float DFRR28_60461c167e65c419d4b2d7e08fdb058703f40a9d;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
+    public Weapon DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939;
     public static float DFRR28_8a710e55398dc1ecf8173491621648ac654716b8;
     public static float DFRR28_98f89920254814d23a38eef6f0d9ad4fbe3ce921;
     public static float DFRR28_9a5946031a3bc5bfec5d2810753bfbe041af2eb9;

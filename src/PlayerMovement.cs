@@ -72,7 +72,7 @@ public partial class PlayerMovement : MonoBehaviour
 		secondaryAudio=(UnityEngine.AudioSource)secondaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
 		// Requires the shared instance to already exist with its manifest cached when this player
 		// wakes.
-		globalManifest=DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
+		globalManifest=SceneCache.instance.cached_globalPlayerManifest;
 		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
 		playerRigidBody=GetComponent<Rigidbody>();
 		playerCollider=GetComponent<Collider>();
@@ -112,11 +112,11 @@ public partial class PlayerMovement : MonoBehaviour
 		primaryAudio.volume=volume*BarricadeStore.ProximityWeight(transform.position);
 		// Rand(0, 4) scaled by 0.1 gives a pitch of 0.8 plus up to 0.4 in steps of 0.1, so
 		// repeated steps do not sound identical.
-		primaryAudio.pitch=0.8f+DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)*0.1f;
+		primaryAudio.pitch=0.8f+SeededRandom.Rand(0, 4)*0.1f;
 		// The clip name is built from a base name plus a random variant number from Rand(1, 2),
 		// then looked up in the global manifest; the manifest must be set by Awake before this
 		// runs.
-		primaryAudio.clip=globalManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e95a774d633d74df09200ab4671a008737309da2f(),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2).ToString()));
+		primaryAudio.clip=globalManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e95a774d633d74df09200ab4671a008737309da2f(),SeededRandom.Rand(1, 2).ToString()));
 		primaryAudio.Play();
 	}
 
@@ -185,7 +185,7 @@ public partial class PlayerMovement : MonoBehaviour
 
 	private PlayerHandler linkedComponent;
 
-	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 linkedData;
+	Weapon linkedData;
 
 	public Rigidbody playerRigidBody;
 

@@ -1,4 +1,4 @@
-// PlayerShooter: the readable copy of the weapon's wake (the weapon _b5780532's Awake takes its steps) and of its
+// PlayerShooter: the readable copy of the weapon's wake (the weapon Weapon's Awake takes its steps) and of its
 // player-number and enable steps. Its own fields are declared here under the copy's names, typed as the weapon holds
 // them: its player's movement and handler (PlayerState, PlayerHealth), the appearance (PlayerNameTag, whose name the
 // number step sets) on its object, the melee hit boxes of its blast objects (MuzzleBlast), its bonuses, timers and

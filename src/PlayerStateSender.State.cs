@@ -143,5 +143,5 @@ public partial class UnitManager
 // The arena aim lock the send reads on the player: its weapon's.
 public partial class PlayerController
 {
-    public int wArenaAimLock { get { return GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().wArenaAimLock; } }
+    public int wArenaAimLock { get { return GetComponent<Weapon>().wArenaAimLock; } }
 }

@@ -145,7 +145,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
     public virtual void UpdateEnergyText() {
         // Unity's bool conversion treats a destroyed component as missing, so the reference is
         // fetched again from cached_player0 in that case.
-        if (!(bool)(UnityEngine.Object)playerMovement) playerMovement = (PlayerMovement)(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(PlayerMovement)));
+        if (!(bool)(UnityEngine.Object)playerMovement) playerMovement = (PlayerMovement)(SceneCache.instance.cached_player0.GetComponent(typeof(PlayerMovement)));
         // Energy is shown as a whole-number percentage of the maximum. Example: 37.5 of 50 gives
         // 75.
         playerEnergyText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f4f54510a6fdfdc1d24896393d692fcb34b0cadf(), UnityScript.Lang.UnityBuiltins.parseInt(playerMovement.runEnergy / playerMovement.maxRunEnergy * 100).ToString(), "%");

@@ -14,7 +14,7 @@ public partial class PlayerWarp
 
     static DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e Loader
     {
-        get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject; }
+        get { return SceneCache.instance.cached_loadingObject; }
     }
 
     void PlacePlayer(PortalA obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }

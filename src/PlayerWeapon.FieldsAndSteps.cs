@@ -1,4 +1,4 @@
-// PlayerWeapon: the readable copy of the weapon's fixed step, chainsaw loop and shot (the weapon _b5780532's
+// PlayerWeapon: the readable copy of the weapon's fixed step, chainsaw loop and shot (the weapon Weapon's
 // FixedUpdate, MainLoop and generator ok were written from it). Its own fields are declared here under the copy's names,
 // typed as the weapon holds the same values (its stats kept encoded); the scratch values its filler steps write and read
 // back are typed from their use. What it takes from the game is what the weapon takes: its player's handler and

@@ -50,7 +50,7 @@ public class ProjectileRenderer : MonoBehaviour
     /// one transparency. The smoke and light choices do not fully follow the projectile look: sand
     /// tints the light with flameColor, and frost smoke reuses the same smokeMaterial as flame.
     /// </summary>
-    public virtual void DFRR28_dbd9286c11bc26ce5c030a3589b5ce4a69cab65c(Dictionary<string, string> settings, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    public virtual void DFRR28_dbd9286c11bc26ce5c030a3589b5ce4a69cab65c(Dictionary<string, string> settings, Weapon weapon)
     {
         // Only the presence of the key matters. Its value is never read.
         if (settings.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e5c86f43689b571bd94ef0f1054684f30ace373ff()))

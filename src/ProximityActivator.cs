@@ -26,7 +26,7 @@ public class ProximityActivator : UnityEngine.MonoBehaviour
 		// or missing player is fetched again on the next call.
 		if ( !RuntimeServices.ToBool(player) )
 		{
-			player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+			player = SceneCache.instance.cached_player0;
 		}
 		for ( int a = 0; a < trackedObjects.length; a++)
 		{

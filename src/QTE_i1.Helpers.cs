@@ -82,13 +82,13 @@ public partial class QTE_i1
     {
         public EnemyAttack attackComponent;
         public EnemyMovement movementComponent;
-        public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 mainBody;
+        public EnemyHealth mainBody;
 
         public Enemy(GameObject unit, EnemyMovement movement)
         {
             attackComponent = unit.GetComponentInChildren<EnemyAttack>();
             movementComponent = movement;
-            mainBody = unit.GetComponentInChildren<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+            mainBody = unit.GetComponentInChildren<EnemyHealth>();
         }
     }
 }

@@ -137,7 +137,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
         for( int i = 1; i <= extraHits; i++ ){
             // Rand's upper bound is bones.Count - 1; the float is truncated to an index, so with
             // three bones values from 0 up to 2 map to indices 0 to 2 if the bound is inclusive.
-            float index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand( 0 , bones.Count - 1 );
+            float index = SeededRandom.Rand( 0 , bones.Count - 1 );
             if( bones[ (int)index ] ) bones[ (int)index ].AddForce( force * multiplier );
         }
     }
@@ -149,7 +149,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
         int extraHits = 2;
         bones[ 0 ].AddForce( force * 2f );
         for( int i = 1; i <= extraHits; i++ ){
-            float index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand( 0 , bones.Count - 1 );
+            float index = SeededRandom.Rand( 0 , bones.Count - 1 );
             if( bones[ (int)index ] ) bones[ (int)index ].AddForce( force * 2f );
         }
     }

@@ -28,7 +28,7 @@ public class RandomTextureAssigner : MonoBehaviour
 			}
 			
 			// Index is cast to int and bounded by the last array slot.
-			rendererComp.material.mainTexture = (Texture) randomTextureArray[(int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand (0, (randomTextureArray).Length - 1)];
+			rendererComp.material.mainTexture = (Texture) randomTextureArray[(int)SeededRandom.Rand (0, (randomTextureArray).Length - 1)];
 		}
 	}
 }

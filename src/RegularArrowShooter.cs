@@ -42,8 +42,8 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     static float DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
     static float DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612;
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
 
     /// <summary>

@@ -21,7 +21,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	[NonSerialized]
 	public PlayerMovement movementComponent;
 	[NonSerialized]
-	public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
+	public Weapon DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e;
 	[NonSerialized]
 	public PlayerEffects DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06;
 	[NonSerialized]
@@ -72,10 +72,10 @@ public partial class RemotePlayerSync : MonoBehaviour
 	void Initialize()
 	{
 		movementComponent = GetComponent<PlayerMovement>();
-		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = GetComponent<Weapon>();
 		DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06 = GetComponent<PlayerEffects>();
 		playerHandler = GetComponent<PlayerHandler>();
-		MPScript = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+		MPScript = SceneCache.instance.cached_sfsHandler;
 		UnityEngine.Object.Destroy(playerHandler.sL);
 		UnityEngine.Object.Destroy(playerHandler.mL);
 		// Layer 12 is used when the mode value is 3, and 15 otherwise.

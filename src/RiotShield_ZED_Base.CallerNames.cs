@@ -17,7 +17,7 @@ public partial class RiotShield_ZED_Base
     /// </summary>
     public virtual void PassHitToBody(int playerNum, object amount, object crit, object direction, object layerMask, object force, object forceAmount, float shotsFired, object hitZone, object weapon, Vector3 hitPoint, object uniqueAttributes)
     {
-        DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 body = GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        EnemyHealth body = GetComponent<EnemyHealth>();
         if (!body) return;
         body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount), (Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(forceAmount), crit, true, (int)shotsFired, hitZone, true, false, 0f, 0f, 0f, uniqueAttributes, hitPoint, 0f);
     }

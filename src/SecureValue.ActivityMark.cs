@@ -12,7 +12,7 @@ public partial class SecureValue
 	public static void MarkActive()
 	{
 		lastActiveTime = Time.realtimeSinceStartup;
-		if (!mainPlayer && DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance) mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (!mainPlayer && SceneCache.instance) mainPlayer = SceneCache.instance.cached_player0;
 		if (mainPlayer)
 		{
 			lastActiveX = mainPlayer.transform.position.x;

@@ -87,7 +87,7 @@ public partial class SecureValue : UnityEngine.MonoBehaviour
             // Unity's bool test also treats a destroyed player as missing, so the player is looked
             // up again.
             if (!mainPlayer)
-                mainPlayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+                mainPlayer = SceneCache.instance.cached_player0;
             // Only x and z count. A move of more than 5 units from the last anchor counts as real
             // movement.
             if (mainPlayer && mainPlayer.activeSelf)

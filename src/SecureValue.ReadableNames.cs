@@ -23,7 +23,7 @@ public partial class SecureValue
 	public static long Protect(long value) { DrawDivisor(); return (value + 1) * divisor; }
 	static void DrawDivisor()
 	{
-		if (divisor == 1) divisor = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
+		if (divisor == 1) divisor = (int)SeededRandom.Rand(2, 9);
 	}
 
 	/// <summary>Stores one value and commits it alone (the staged values are cleared first).</summary>
@@ -83,8 +83,8 @@ public partial class SecureValue
 	public static void DFRR28_d6209f62ba703f8a71c4ad415452a1708d37429e(int which)
 	{
 		if (which == 1) DrawDivisor();
-		if (which == 2 && DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a == 1) DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 8);
-		if (which == 3 && DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+		if (which == 2 && DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a == 1) DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = (int)SeededRandom.Rand(2, 8);
+		if (which == 3 && DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)SeededRandom.Rand(2, 999);
 		DFRR28_6d2b6f893411eb59d6d564d2940e6613470cf976[which] = ProtectorParameter(which);
 	}
 
@@ -190,7 +190,7 @@ public partial class SecureValue
 		string value = null;
 		if (!DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192.TryGetValue(key, out value))
 			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
-		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value))
+		if (SeededRandom.IsNumeric(value))
 			value = ((Convert.ToDouble(value) - DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db) / DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db).ToString();
 		else
 			value = Restore(value);

@@ -32,10 +32,10 @@ public partial class SecureValue : MonoBehaviour
     // A value of 1 marks a shift or divisor that has not been picked yet. It is replaced once with
     // a random value, and later calls reuse it. The numeric restorers divide by this field but
     // never pick it themselves, so until a text restore runs here they divide by 1.
-    if (divisor == 1) divisor = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 9);
+    if (divisor == 1) divisor = (int)SeededRandom.Rand(2, 9);
     // This is the character shift used below. It is also picked lazily, with a smaller upper bound
     // than the divisor.
-    if (DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a == 1) DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 8);
+    if (DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a == 1) DFRR28_036201e758504a2b6a0dbfa693b00b55b7317a4a = (int)SeededRandom.Rand(2, 8);
     // The first character is copied unchanged, and only the later ones are shifted back. Text
     // protected with this scheme must leave its first character unshifted, or the round trip
     // breaks. For example, with a shift of 3, "Adhg" becomes "Aaed".

@@ -141,7 +141,7 @@ public partial class SecureValue : MonoBehaviour
         // stays fixed, so every scaled value written in this run shares it. It is not kept
         // anywhere else, so a figure written in one run cannot be undone in another without the
         // same factor.
-        if (DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+        if (DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)SeededRandom.Rand(2, 999);
         long storedValue;
         storedValue = default(long);
         // Adding 1 first means a stored 0 becomes the factor itself, so zero is not written as
@@ -190,7 +190,7 @@ public partial class SecureValue : MonoBehaviour
     {
         // This is the same lazy draw as the long overload. Whichever numeric overload runs first
         // fixes the factor for both.
-        if (DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+        if (DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db == 1) DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db = (int)SeededRandom.Rand(2, 999);
         double storedValue;
         storedValue = default(double);
         // (value + 1) * factor is worked out in float and only then widened to double. The stored
@@ -230,7 +230,7 @@ public partial class SecureValue : MonoBehaviour
         // This branch does not draw the factor. It uses whatever the field holds now, which is
         // still 1 if no long or float value has been stored yet. In that case "41" is stored as
         // "42".
-        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value))
+        if (SeededRandom.IsNumeric(value))
         {
             double storedValue = Convert.ToDouble(value) + 1;
             // Example: "41" with factor 7 gives (41 + 1) * 7 = 294, stored as the text "294".

@@ -61,8 +61,8 @@ public class ServerConnectionData : object
 			}
 			else
 			{
-				SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-				SmartFoxHandler handler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+				SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+				SmartFoxHandler handler = SceneCache.instance.cached_sfsHandler;
 				// The same handler index selects both the address and the policy port, so
 				// serverIPs and cdPorts must list servers in the same order.
 				string serverIp = multiplayer.serverIPs[handler.serverIndex];
@@ -173,7 +173,7 @@ public class ServerConnectionData : object
 		// Split runs through late-bound invoke on the untyped value, splitting on a single comma;
 		// "a,b" gives two entries and an empty input gives one empty entry.
 		object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] { ","[0] }, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+		SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
 		object ports = parts;
 		if(false == parts is string[])
 		{
@@ -192,7 +192,7 @@ public class ServerConnectionData : object
 			return;
 		}
 		object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] { ","[0] }, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+		SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
 		object ports = parts;
 		if(false == parts is string[])
 		{
@@ -209,7 +209,7 @@ public class ServerConnectionData : object
 			return;
 		}
 		object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] { ","[0] }, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+		SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
 		object servers = parts;
 		if(false == parts is string[])
 		{
@@ -226,8 +226,8 @@ public class ServerConnectionData : object
 
 	public static bool ConnectToServer()
 	{
-		SFSMultiplayer multiplayer = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-		SmartFoxHandler handler = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+		SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+		SmartFoxHandler handler = SceneCache.instance.cached_sfsHandler;
 		// The three lists are indexed at the same position, so they must have matching lengths and
 		// order.
 		string serverIp = multiplayer.serverIPs[handler.serverIndex];

@@ -13,7 +13,7 @@ public partial class SirenAI
     public Animation animationMesh;
     public Rigidbody selfBody;
     public EnemyRoot gameManager;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
+    public EnemyHealth enemyData;
     public EnemyMovement movementComp;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 blocker;
 

@@ -10,8 +10,8 @@ public partial class SlimeTrap
     public SlimeController slimeScr;
     public PlayerDistance playerDis;
     // The seeded draw position and table, shared with SeededRandom (SetSeed seeds it).
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int seedIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
+    static int seedIndex { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
     /// <summary>The protected hurt stamp and regeneration delay the trap extends: IntPrefs' hit stamp and damage total.</summary>
     private static class GameManager

@@ -40,6 +40,6 @@ public class SmallExplosion : MonoBehaviour
     /// <summary>The seeded draws: SeededRandom's.</summary>
     private static class RandomHelper
     {
-        public static float Rand(int min, int max) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max); }
+        public static float Rand(int min, int max) { return SeededRandom.Rand(min, max); }
     }
 }

@@ -52,7 +52,7 @@ var self = this;
 // The multiplayer reference is fetched lazily from the shared instance's cached field, so this
 // handler works even if that object was not ready when this component started; until then the
 // drain below is skipped.
-if(!DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f)DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f=DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance. cached_sfsMultiplayer ;
+if(!DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f)DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f=SceneCache.instance. cached_sfsMultiplayer ;
 string callbackType=null;
 // Draining runs only while the server client exists; queued callbacks stay queued across frames
 // until it does, so none are lost while disconnected.

@@ -15,7 +15,7 @@ public partial class SmartFoxHandler
 	{
 		get
 		{
-			if (!DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f) DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+			if (!DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f) DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f = SceneCache.instance.cached_sfsMultiplayer;
 			return DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f;
 		}
 	}
@@ -232,7 +232,7 @@ public partial class SmartFoxHandler
 	private void ApplyUserVariables(int playerNum, Hashtable userVars)
 	{
 		UpdatePlayerData(playerNum, userVars);
-		DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+		SceneCache scene = SceneCache.instance;
 		if (playerNum > 0 && !NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] && scene.cached_player0 && scene.cached_sfsHandler == this)
 			NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
 	}

@@ -21,7 +21,7 @@ public partial class SpawnRules : MonoBehaviour {
     /// before the climate and level rules can refuse them.
     /// </summary>
     public static bool IsAllowed(int id) {
-        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2, id) > -1) {
+        if (SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2, id) > -1) {
             return true;
         } else if (id == DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099) {
             return true;
@@ -30,7 +30,7 @@ public partial class SpawnRules : MonoBehaviour {
         } else if (DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(id)) {
             // This repeats the table lookup from the first branch. At this point the lookup always
             // returns -1, so this branch always returns false.
-            if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2, id) == -1) {
+            if (SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2, id) == -1) {
                 return false;
             } else {
                 return true;
@@ -69,14 +69,14 @@ public partial class SpawnRules : MonoBehaviour {
         var flagValue = true;
         // An entry is considered only if its id is not -1, it has uses left and it is enabled. It
         // then passes with a 1-in-N roll, where N is its own chance value.
-        for (int i = 0; i < DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2.Length; i++) if (DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i] > -1 && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] > 0 && DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470[i] && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa[i]) == 1) {
+        for (int i = 0; i < DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2.Length; i++) if (DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i] > -1 && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] > 0 && DFRR28_d3a91629218ac2974b2d3576961322d8fb9a2470[i] && SeededRandom.Rand(1, DFRR28_2316f29981ed50a29555356e0ab4e03e415eb4aa[i]) == 1) {
             for (int n = 0; n < DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i]; n++) {
                 // Each copy of an entry gets its own id: the linked id plus 10000 times the copy
                 // number. For linked id 42, copy 1 is 10042 and copy 2 is 20042. The scheme only
                 // keeps ids apart while linked ids stay below 10000.
                 var spawnId = DFRR28_b6aeaadc1f7849d009ac4a6754199d2071027e12[i] + 10000 * (n + 1);
                 var flagged = false;
-                var index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8, spawnId);
+                var index = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8, spawnId);
                 if (index > -1 && DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] == flagValue)
                     flagged = true;
                 if (DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(spawnId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(spawnId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && !flagged) {
@@ -96,7 +96,7 @@ public partial class SpawnRules : MonoBehaviour {
     public static bool IsFlagged(int id) {
         var flagValue = true;
         var flagged = false;
-        var index = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8, id);
+        var index = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8, id);
         if (index > -1 && DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] == flagValue) {
             flagged = true;
             DFRR28_c7cb3430f13325ef8a7e143e477651a1175d9f31 = (int) (69.75f + DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4);
@@ -121,7 +121,7 @@ public partial class SpawnRules : MonoBehaviour {
         // The loop stops at the first row that matches zNum and wins its roll, so one call uses at
         // most one row. A later row with the same id is reached only if every earlier row failed
         // its roll.
-        for (int i = 0; i < DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2.Length; i++) if (DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i] == zNum && DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23[i] && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] > 0 && DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37[i]) == 1) {
+        for (int i = 0; i < DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2.Length; i++) if (DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i] == zNum && DFRR28_90f3032a20a5cda46aab5a4c6dc482eed0976d23[i] && DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] > 0 && SeededRandom.Rand(1, DFRR28_acdc886f33c345c2fb27046e3b83822cb5decc37[i]) == 1) {
             rolled = true;
             DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50 = (int) (DFRR28_35118894a1976c637cebf13f7cb7059d8ffa3897 + DFRR28_1535b85c0e12fc9446364bd547dc51d87c954399);
             // A use is spent only on a successful roll. The uses check above keeps the count from

@@ -34,7 +34,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
         // encodingKey stays 1 until the first numeric store. That store replaces it once with
         // Rand(2, 999), so the key is fixed per session after that.
         if ((encodingKey == 1)) {
-            encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+            encodingKey = (int) SeededRandom.Rand(2, 999);
         }
         // The stored number is (value + 1) * encodingKey. For example, 5 with key 7 is stored as
         // 42. This int product wraps on overflow without raising an error.
@@ -44,16 +44,16 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 
     public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, float value, object context) {
         if ((encodingKey == 1)) {
-            encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+            encodingKey = (int) SeededRandom.Rand(2, 999);
         }
         value = (value + 1) * encodingKey;
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
     }
 
     public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, string value, object context) {
-        if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value)) {
+        if (SeededRandom.IsNumeric(value)) {
             if ((encodingKey == 1)) {
-                encodingKey = (int) DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(2, 999);
+                encodingKey = (int) SeededRandom.Rand(2, 999);
             }
             // Numeric strings use the same scaling as int and float values, so the reader at line
             // 77 can decode all three the same way.
@@ -77,7 +77,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		if (!(savedValues.TryGetValue(key, out value))) {
 			return (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
 		}
-		if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IsNumeric(value)) {
+		if (SeededRandom.IsNumeric(value)) {
 			// This reverses the scaling: (42 - 7) / 7 = 5. The key must still be the one used when
 			// the value was stored.
 			value = (((Convert.ToDouble(value) - (double) encodingKey) / (double) encodingKey)).ToString();
@@ -159,7 +159,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		// All three conditions must hold: the saved value under that key parses to 1, the cached
 		// checker exists, and the named scene object exists. If any one fails, an error is
 		// reported.
-		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
+		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::SceneCache.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
 			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
 			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}

@@ -32,13 +32,13 @@ public partial class SwipeHitBox
     public static int DFRR28_876cfd0e09686bd8017d99624640793a27a27413;
     public float elementalMultiplier;
     public float DFRR28_90715d92bebf8a82e3a331d8cc1ce8b16c44604f;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_96c80552180cb3a8bab4d902c0c1da047565756e;
     public static int DFRR28_9777561450f6b4f54285254bdf2b2bd4c6e71cad;
     public static float DFRR28_993ad995d31071c0bf43614c64ea1c625efa32d7;
     public static int DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
     public static float DFRR28_9e3025d0bc21036bbbb12757ebb7534868ea6db5;
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int[] randomTable => SeededRandom.randomTable;
     public float DFRR28_a6861a3eb669b21d61f382c411b383c936e5953d;
     public float baseDamage;
     public static float DFRR28_b1e574de62a9147dccced530a0818fa1f490e1f4;
@@ -58,7 +58,7 @@ public partial class SwipeHitBox
     public int memberID;
     public int playerNum;
     public int pvpStatus;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public int willGrantExp;
     public int wSelected;
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;

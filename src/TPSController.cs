@@ -16,7 +16,7 @@ public partial class TPSController : MonoBehaviour  {
 	bool weaponTwoWasHeld;
 	bool weaponThreeWasHeld;
 	int lastWeaponAxis;
-	DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapons;
+	Weapon weapons;
 	bool altActionWasHeld;
 	PlayerHandler characterCore;
 	bool hudKeyWasHeld;
@@ -70,7 +70,7 @@ public partial class TPSController : MonoBehaviour  {
 		playerCore = GetComponent<PlayerHandler>();
 		movementComponent = playerCore.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
 		weapons = playerCore.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6();
-		player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		player = SceneCache.instance.cached_player0;
 	}
 
 	public virtual void Start()
@@ -535,14 +535,14 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		if (aimEnabled)
 		{
-			Ray ray = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = SceneCache.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
 			float distance;
 			// The mouse ray is projected onto a horizontal plane at the player's height. If the
 			// ray is parallel to the plane or points away from it, the aim is left unchanged.
 			if (new Plane(Vector3.up, transform.position).Raycast (ray, out distance))
 			{		
 				Vector3 plane = ray.GetPoint(distance);
-				float angleX = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
+				float angleX = SceneCache.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
 				// The vertical offset grows as the camera pitch moves away from 35 degrees. At 35
 				// it is 0, and at 45 it is tan(-10°), about -0.176.
 				float offsetY = Mathf.Tan(Mathf.Deg2Rad * (35-angleX));
@@ -561,7 +561,7 @@ public partial class TPSController : MonoBehaviour  {
 				// Camera.main rather than the cached camera.
 				if (UnityEngine.Camera.main.transform.rotation.eulerAngles.x >= 75)
 				{
-					plane = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x,Input.mousePosition.y ,DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.y-1));
+					plane = SceneCache.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x,Input.mousePosition.y ,SceneCache.instance.cached_mainCamera.transform.position.y-1));
 				}
 				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(plane,0f);
 			}
@@ -578,7 +578,7 @@ public partial class TPSController : MonoBehaviour  {
 		// Movement is skipped while either match flag is 1. xAxis and zAxis keep their last values
 		// until Update changes them.
 		if (BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1) return;
-		if (!(bool) cachedCamera) cachedCamera = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+		if (!(bool) cachedCamera) cachedCamera = SceneCache.instance.cached_mainCamera;
 		BarricadeStore.DFRR28_889763b43af9ed2d66c904eab0e90fa20d43778b();
 		movementComponent.DFRR28_7ab361b19d6b4f7460fee81c5486742c35d68594(new Vector3(xAxis, 0, zAxis), 0f);
 	}
@@ -665,7 +665,7 @@ public partial class TPSController : MonoBehaviour  {
 		// all of them yield at once while it is 1.
 		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
 		GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
-		player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		player = SceneCache.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;

@@ -3,5 +3,5 @@
 [System.Serializable]
 public class TerminalMapScript : UnityEngine.MonoBehaviour
 {
-    public static DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b instance { get { return DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b.instance; } }
+    public static MinimapManager instance { get { return MinimapManager.instance; } }
 }

@@ -44,7 +44,7 @@ public partial class Unity_MouthVomit
     public ParticleEmitter nozzleEngine;
     public EnemyRoot soundFader;
     public EnemyMovement movementComp;
-    public DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 statusComp;
+    public EnemyHealth statusComp;
     public VomitBox emitter;
 
     // The stun interrupt its vomit runs after each step, as the siren's _3e633c90: while the body is stunned the vomit

@@ -3,6 +3,6 @@
 public partial class Util
 {
     // A draw from the seeded random (SeededRandom.Rand), as MapController spreads its markers.
-    public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+    public static float Rand(int min, int max) => SeededRandom.Rand(min, max);
     public static string GetTracerShaderName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetTracerShaderName));
 }

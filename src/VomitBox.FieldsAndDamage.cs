@@ -4,8 +4,8 @@ using UnityEngine;
 public partial class VomitBox
 {
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
     // The join buffers, one slot per part.
     static string[] DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c = new string[2];

@@ -9,7 +9,7 @@ public class WeaponHeatEffect : MonoBehaviour {
 		materialFadeOutSpeed = (float)1;
 	}
 
-	private DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon;
+	private Weapon weapon;
 	public Renderer targetRendererHeatEffect;
 	public float materialMaxAlpha;
 	public float materialFadeInSpeed;
@@ -18,7 +18,7 @@ public class WeaponHeatEffect : MonoBehaviour {
 	private float currentAlpha;
 
 	public void Awake() {
-		weapon = (DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)transform.root.GetComponent(typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
+		weapon = (Weapon)transform.root.GetComponent(typeof(Weapon));
 		if (targetRendererHeatEffect != null) {
 			// Only the first material fades; other slots are left unchanged.
 			heatMaterial = targetRendererHeatEffect.materials[(int)0];

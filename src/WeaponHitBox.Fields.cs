@@ -27,8 +27,8 @@ public partial class WeaponHitBox
     public static float DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1;
     public static int DFRR28_87dfed3586207d58ec92c8368091f55ebe87a432;
     public float elementalMultiplier;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
     public static float DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
     public static float DFRR28_af185a621930d07eac83a70cd99df51960a06b20;
     public float baseDamage;
@@ -49,7 +49,7 @@ public partial class WeaponHitBox
     public int memberID;
     public int playerNum;
     public int pvpStatus;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public int willGrantExp;
     public int wSelected;
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;

@@ -168,7 +168,7 @@ public partial class WeaponHitBox : MonoBehaviour
                     }
                     EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(
                         playerNum,
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(
+                        SceneCache.instance.cached_mainCamera.WorldToScreenPoint(
                             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex].transform.position
                         ),
                         baseDamage * damageFactor,
@@ -297,8 +297,8 @@ public partial class WeaponHitBox : MonoBehaviour
                             DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 129;
                         }
                         (
-                            (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)nearbyTargets[targetIndex].GetComponent(
-                                typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)
+                            (EnemyHealth)nearbyTargets[targetIndex].GetComponent(
+                                typeof(EnemyHealth)
                             )
                         ).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(
                             baseDamage * splashFactor,
@@ -314,7 +314,7 @@ public partial class WeaponHitBox : MonoBehaviour
                             0f,
                             0f,
                             wUniqueAttributes,
-                            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(
+                            SceneCache.instance.cached_mainCamera.WorldToScreenPoint(
                                 nearbyTargets[targetIndex].transform.position
                             ),
                             DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222

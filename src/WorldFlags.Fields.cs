@@ -49,7 +49,7 @@ public partial class WorldFlags
                             return Yield(2, cleanup.Current);
                         qd = qm - 1000 + 1;
                         qj = qn - 1000 + 20;
-                        qh = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.gameObject;
+                        qh = SceneCache.instance.cached_loadingObject.gameObject;
                         qc = UnityEngine.Time.time;
                         // A cell whose lot holds blocks (the city layout always lays one in its first
                         // quadrant) is an exterior: the random map's tile routine (loadJSON) applies the
@@ -59,7 +59,7 @@ public partial class WorldFlags
                         // loads its level.
                         if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
                             return Yield(3, qh.GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
-                        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
+                        SceneCache.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
                         return YieldDefault(3);
                     case 3:
                         qa = UnityEngine.GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());

@@ -73,7 +73,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               UnityScript.Lang.Array blockSizes = new UnityScript.Lang.Array();
                               int[] sizes = null;
                               string blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
-                              GlobalExteriorManifest manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+                              GlobalExteriorManifest manifest = SceneCache.instance.cached_globalExteriorManifest;
                               // Only one of the three size modes can be set by the roll. Rolls
                               // 1-25 allow only single-cell blocks, 26-50 only two-cell blocks,
                               // and 51-55 force the mixed category choice. Rolls of 56-100 leave
@@ -84,7 +84,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 + DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a;
                               int mixedOnly = 0;
                               DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = 30;
-                              int roll = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+                              int roll = SeededRandom.NextTableRandom(1, 100);
                               if (roll <= 25) 
                               {
                                    onlySingles = 1;
@@ -158,7 +158,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    }
                                    else if (!(distanceX >= 80) && !(distanceY >= 80)) 
                                    {
-                                        zone = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
+                                        zone = SeededRandom.NextTableRandom(1, 2);
                                    }
                                    else 
                                    {
@@ -170,7 +170,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    // forces 4 everywhere.
                                    if ((x > 39)) 
                                    {
-                                        zone = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
+                                        zone = SeededRandom.NextTableRandom(1, 2);
                                    }
                                    if ((x > 44)) 
                                    {
@@ -195,7 +195,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    // misc.
                                    if (zone == 1) 
                                    {
-                                        roll = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+                                        roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 50) 
                                         {
                                              blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f();
@@ -228,7 +228,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         // Zone 2 splits the roll 40 / 25 / 25 / 10 across four
                                         // categories. Mixed mode then picks one of two categories
                                         // at random instead.
-                                        roll = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+                                        roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 60) 
                                         {
                                              blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
@@ -255,7 +255,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         }
                                         if (mixedOnly != 0) 
                                         {
-                                             if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2) == 1) 
+                                             if (SeededRandom.NextTableRandom(1, 2) == 1) 
                                              {
                                                   blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                                   DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int)(DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a + DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9);
@@ -277,7 +277,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         // about 15%, with the remaining 10% going to the category
                                         // backed by newBlocks. Mixed mode overrides it as in zone
                                         // 2.
-                                        roll = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 100);
+                                        roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 85) 
                                         {
                                              blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
@@ -322,7 +322,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         }
                                         if (mixedOnly != 0) 
                                         {
-                                             if (DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2) == 1) 
+                                             if (SeededRandom.NextTableRandom(1, 2) == 1) 
                                              {
                                                   blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                                   DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = 28 + DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a;
@@ -358,7 +358,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    // with both ends inclusive. The same index is used into
                                    // miscBlocks or newBlocks below, so those lists must line up
                                    // with their size tables.
-                                   roll = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, sizes.Length - 1);
+                                   roll = SeededRandom.NextTableRandom(0, sizes.Length - 1);
                                    DFRR28_98682c975e84ec2dcc9ba41e0b2063932fe4b752 = (int)paddingI;
                                    category = blockName;
                                    // The index is prefixed to the category name, so "3_" plus a
@@ -515,7 +515,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // double takes the opposite column or row.
                               if (Convert.ToInt32(blockSizes[largest]) == 2) 
                               {
-                                   orientation = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 2);
+                                   orientation = SeededRandom.NextTableRandom(1, 2);
                                    if (orientation == 1) 
                                    {
                                         rotation = 270;
@@ -597,19 +597,19 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // inclusive.
                               if (x == DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && y == DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
                               }
                               if (((x == DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && y == DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
                               }
                               if (((x == DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && y == DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                               }
                               if (((x == DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 && y == DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1),DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
                               }
                               // These two lots each get a fixed special block in a set cell,
                               // replacing whatever the fill put there. This only happens if the

@@ -25,16 +25,16 @@ if(posX!=0 && posZ!=0 && spread != 0) {
 do {
 // The offset is centre minus spread/2 minus 1, plus a random integer and a fraction of up to 0.99,
 // then truncated. For posX 100 and spread 10, that gives 94 plus the random part.
-posXint = (int)(posX-spread/2 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, (int)spread)-1 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07 = (int)seedC; posZint = (int)(posZ-spread/2 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, (int)spread)-1 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299 = (int)seedD; } while (!(posXint >= DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 && posXint <= DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 && posZint >= DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 && posZint <= DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) || (posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34)); }
+posXint = (int)(posX-spread/2 + SeededRandom.NextTableRandom(0, (int)spread)-1 + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07 = (int)seedC; posZint = (int)(posZ-spread/2 + SeededRandom.NextTableRandom(0, (int)spread)-1 + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299 = (int)seedD; } while (!(posXint >= DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 && posXint <= DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 && posZint >= DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 && posZint <= DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) || (posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34)); }
 else {
 if ( !useLayoutRandom) {
 // The fraction is added before the int cast, so it only matters once the sum is truncated.
-posXint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,99)*0.01f);
-posZint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,99)*0.01f);
+posXint = (int)(SeededRandom.Rand((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + SeededRandom.Rand(0,99)*0.01f);
+posZint = (int)(SeededRandom.Rand((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + SeededRandom.Rand(0,99)*0.01f);
 DFRR28_b14c7ed82ba9d06be07b49d9b82b599a6fd4338a = 69.5f;
 } else {
-posXint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f);
-posZint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f);
+posXint = (int)(SeededRandom.NextTableRandom((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + SeededRandom.NextTableRandom(0,99)*0.01f);
+posZint = (int)(SeededRandom.NextTableRandom((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + SeededRandom.NextTableRandom(0,99)*0.01f);
 DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = (int)seedE;
 }
 // This path gets one attempt only and returns null on a corner hit. SpawnEventNpc retries instead.
@@ -47,7 +47,7 @@ var name = obj.name;
 
 // The small height lifts the object just off the ground plane. The yaw is random, from 1 to 360
 // degrees about the up axis.
-GameObject go = (GameObject) Instantiate(obj, new Vector3(posXint, 0.027f, posZint), Quaternion.AngleAxis(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1,360), Vector3.up));
+GameObject go = (GameObject) Instantiate(obj, new Vector3(posXint, 0.027f, posZint), Quaternion.AngleAxis(SeededRandom.NextTableRandom(1,360), Vector3.up));
 
 go.name = name;
 DFRR28_bbaebd54f5d85b116dabd2fab36f8dbf5cc00ef5++;
@@ -106,7 +106,7 @@ return SpawnEventNpc(id, type, chatScript, eventId, name, npcData, posX, posZ, s
 static GameObject SpawnEventNpc (int id, string type, string chatScript, int eventId, string name, string npcData, float posX, float posZ, float spread ) {
  float seedA=91.75f; var seedB=100f; var seedC=26f; float seedD=-60.25f;
  // Without the manifest or its marker there is nothing to copy, so null is returned.
- var declawe = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+ var declawe = SceneCache.instance.cached_globalExteriorManifest;
 GameObject npcObj=null;
 if(declawe) npcObj = declawe.npcMarker;
 if(!npcObj) return null;
@@ -116,11 +116,11 @@ var posZint=0;
 if(posX != 0 && posZ != 0 && spread != 0 ) {
 
 do {
-posXint = (int)(posX-spread/2 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, (int)spread)-1 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int)seedA; posZint = (int)(posZ-spread/2 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0, (int)spread)-1 + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)seedB; } while (!(posXint >= DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 && posXint <= DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 && posZint >= DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 && posZint <= DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) || (posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34)); }
+posXint = (int)(posX-spread/2 + SeededRandom.NextTableRandom(0, (int)spread)-1 + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int)seedA; posZint = (int)(posZ-spread/2 + SeededRandom.NextTableRandom(0, (int)spread)-1 + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)seedB; } while (!(posXint >= DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 && posXint <= DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 && posZint >= DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 && posZint <= DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) || (posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34)); }
 else { do {
-posXint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a + DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18; posZint = (int)(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,99)*0.01f); DFRR28_30800c65fa8f050c00910aae54a936f116adae07 = 95.5f; } while ((posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34) ); }
+posXint = (int)(SeededRandom.NextTableRandom((int)DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a + DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18; posZint = (int)(SeededRandom.NextTableRandom((int)DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + SeededRandom.NextTableRandom(0,99)*0.01f); DFRR28_30800c65fa8f050c00910aae54a936f116adae07 = 95.5f; } while ((posXint < 34 && posZint < 34) || (posXint < 34 && posZint > 165) || (posXint > 165 && posZint > 165) || (posXint > 165 && posZint < 34) ); }
 
-GameObject go = (GameObject) GameObject.Instantiate(npcObj, new Vector3(posXint, 0.027f, posZint), Quaternion.AngleAxis(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1,360), Vector3.up));
+GameObject go = (GameObject) GameObject.Instantiate(npcObj, new Vector3(posXint, 0.027f, posZint), Quaternion.AngleAxis(SeededRandom.NextTableRandom(1,360), Vector3.up));
 // If the prefab has no such component, the bare copy is returned with none of the fields set.
 var NPCHandle = (DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d) go.GetComponent(typeof(DFRR28_eca7ab5a987ced673348e84940ba18774964bf2d));
 if(NPCHandle) {

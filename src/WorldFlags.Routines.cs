@@ -63,7 +63,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour {
                 if (pr) {
                     UnityEngine.Object.Destroy(pr);
                 }
-                DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_distanceChecker.ClearAll();
+                SceneCache.instance.cached_distanceChecker.ClearAll();
                 WorldFlags.DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = (int)(markerB);
                 // Every instance found is cleared through its "parent" value rather than itself,
                 // so the holder object goes with it.

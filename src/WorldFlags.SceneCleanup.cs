@@ -56,7 +56,7 @@ public partial class WorldFlags : MonoBehaviour
         target = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
         if ((bool)target) Destroy(target);
 		
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_distanceChecker.ClearAll();
+        SceneCache.instance.cached_distanceChecker.ClearAll();
         DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = ((int)e);
         // FindObjectsOfType returns only active instances, so inactive markers are left in place.
         Placement_script[] markers = (Placement_script[])(Object.FindObjectsOfType(typeof(Placement_script)) as Placement_script[]);

@@ -142,8 +142,8 @@ public partial class WorldFlags : MonoBehaviour
         DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1 = (int) factor;
         // The value read here is passed back after the loops, so the seed call with 999 only
         // affects the names drawn during layout.
-        int previousSeed = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition;
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(999);
+        int previousSeed = SeededRandom.tablePosition;
+        SeededRandom.SeedTable(999);
         // Both dictionaries are filled with Add, which throws on a key that is already present.
         // Running this twice without clearing them fails on the first cell.
         for (int blockX = 1000; blockX < 1060; blockX += 7)
@@ -228,7 +228,7 @@ public partial class WorldFlags : MonoBehaviour
             }
         }
 
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(previousSeed);
+        SeededRandom.SeedTable(previousSeed);
         DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = DFRR28_f84cf9893d533b8e8b1ea24ae9cf179e8dc796ce + DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299;
     }
 
@@ -255,7 +255,7 @@ public partial class WorldFlags : MonoBehaviour
             // The index must stay within 0..Count-1. RemoveAt and the indexer throw on anything
             // outside that range.
             int index =
-                DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(0,
+                SeededRandom.NextTableRandom(0,
                     DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.Count - 1);
             string name = DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70[index];
             DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.RemoveAt(index);
@@ -329,7 +329,7 @@ public partial class WorldFlags : MonoBehaviour
         float factor = 181.25f;
         float factor1 = 87.25f;
         float factor2 = -28.5f;
-        GlobalExteriorManifest globalExteriorManifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest globalExteriorManifest = SceneCache.instance.cached_globalExteriorManifest;
         for (var i = 0; i < globalExteriorManifest.randomVehiclesUrban.Length; i++)
             RegisterPrefab(globalExteriorManifest.randomVehiclesUrban[i]);
         for (var i = 0; i < globalExteriorManifest.randomVehiclesUrbanCrashed.Length; i++)

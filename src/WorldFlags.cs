@@ -52,7 +52,7 @@ public partial class WorldFlags : MonoBehaviour
     /// </summary>
     public static DistChecker DFRR28_b6ac3b50ada1f97015d9b282db30abb6b06ebf55
     {
-        get { return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_distanceChecker; }
+        get { return SceneCache.instance.cached_distanceChecker; }
     }
 
     [NonSerialized]

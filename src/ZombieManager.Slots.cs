@@ -8,7 +8,7 @@ using UnityEngine;
 
 public partial class ZombieManager
 {
-    static DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 enemyManifest;
+    static EnemyManifest enemyManifest;
     static GameObject[] zombies = new GameObject[100];
     static bool[] zombieDead = new bool[100];
     static EnemyMovement[] zombieControllers = new EnemyMovement[100];

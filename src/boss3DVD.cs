@@ -36,6 +36,6 @@ public partial class boss3DVD : MonoBehaviour
     IEnumerator damageRoutine(float damage, Vector3 force, int hitType, object crit, object source, int count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint, float knockback)
     {
         // The routine is the enemy body's (DFRR28_e3be0e36..., the fullest version), run on this boss's body.
-        return new DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7.ex(damage, force, hitType, crit, source, count, option2, option3, option4, option5, option6, option7, hitPoint, knockback, (DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7)GetComponent(typeof(DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7))).GetEnumerator();
+        return new EnemyHealth.ex(damage, force, hitType, crit, source, count, option2, option3, option4, option5, option6, option7, hitPoint, knockback, (EnemyHealth)GetComponent(typeof(EnemyHealth))).GetEnumerator();
     }
 }

@@ -26,11 +26,11 @@ public partial class curses
     public int willGrantExp;
     public int swarmWasDispellable;
     public float effectCounters;
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     static OverlayCapture overlayCapture = new OverlayCapture();
 
-    static int[] validPositionPerArmAngle { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable; } }
-    static int startIndex { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] validPositionPerArmAngle { get { return SeededRandom.randomTable; } }
+    static int startIndex { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
     static float totalLifePointsToLose, collidersIHit, transportMult, maxLifePointsMinusLifePoints, intervalForSwarm, lifePointsToGain;
     static float specialPosition, maxLifePoints, rotatedAngle, limboNextAllow, limboStartingCorrup, possessedLostBits, possessedStartingCorrup;
@@ -41,7 +41,7 @@ public partial class curses
 
     static class Game
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+        public static SceneCache instance => SceneCache.instance;
     }
 
     static class SwarmParticles
@@ -78,7 +78,7 @@ public partial class curses
 }
 
 // The weapon's imbue count under the name the curse cast calls it by.
-public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
+public partial class Weapon
 {
     public virtual void accountForImbueNotFiringOnTowers(int count, int slot)
     {
@@ -87,7 +87,7 @@ public partial class DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 }
 
 // The enemy body's hit entry under the name the curse cast calls it by.
-public partial class DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7
+public partial class EnemyHealth
 {
     public virtual void addSpecialTowerModifier(float amount, Vector3 force, float hitType, object crit, object source, object count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint, float knockback)
     {

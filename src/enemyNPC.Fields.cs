@@ -86,7 +86,7 @@ public partial class enemyNPC
 
     private static class PhotonPlayerZ
     {
-        public static DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance => DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+        public static SceneCache instance => SceneCache.instance;
     }
 
     // The idle state is the one the movement's reset sets.
@@ -97,6 +97,6 @@ public partial class enemyNPC
 
     private static class Randomizer
     {
-        public static float Rand(int min, int max) => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(min, max);
+        public static float Rand(int min, int max) => SeededRandom.Rand(min, max);
     }
 }

@@ -1,5 +1,5 @@
 // Its readable names of the classes it reaches: the enemy body, PlayerDeath and the weapon.
-using PlayerWeaponCore = DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using PlayerWeaponCore = Weapon;
 using UnityEngine;
 using System.Collections;
 

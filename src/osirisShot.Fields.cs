@@ -67,12 +67,12 @@ public partial class osirisShot
     public int pvpStatus;
     public int willGrantExp;
     public int wSelected;
-    public static int DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array list, object item) { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
+    public static int DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array list, object item) { return SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(list, item); }
     public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 
     // The weapon that fired it (its hits are reported there) and its tags, which the hit pass reads as the attack
     // area's; none when no weapon set it.
-    public DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
+    public Weapon pWeapon;
     public string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
 
     // The hit pass over the collected targets is the attack area MeleeHitBox's, run over this projectile's fields.

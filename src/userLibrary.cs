@@ -5,8 +5,8 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 {
     // Scratch fields of the filler routines (declared nowhere else).
     // The shared number table and read position of SeededRandom, which this copy of its helpers reads.
-    static int[] randomTable => DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.randomTable;
-    static int tablePosition { get { return DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition; } set { DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = value; } }
+    static int[] randomTable => SeededRandom.randomTable;
+    static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
 
     static float DFRR28_1e52720cecd2d824892be65e666651ccf701ed82;
     static int DFRR28_24695638d9b7ac4c0bda7eb1648a34e33ac4b743;

@@ -37,7 +37,7 @@ public static partial class Program
     /// </summary>
     private static void StartPeer(string name)
     {
-        SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        SFSMultiplayer scene = SceneCache.instance.cached_sfsMultiplayer;
         var peer = new Peer { name = name };
         // The peer's game is its own: a second copy of the game's code with its own state (its player slots, its
         // saved values), which shares only the engine's world and the server with the local game.
@@ -53,11 +53,11 @@ public static partial class Program
         // it stays inactive, so it looks up nothing of the local game's scene.
         var cacheObject = new GameObject("Peer " + name + " cache");
         cacheObject.SetActive(false);
-        System.Type cacheType = peer.game.GetType(nameof(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a));
+        System.Type cacheType = peer.game.GetType(nameof(SceneCache));
         dynamic cache = cacheObject.AddComponent(cacheType);
         cache.cached_sfsMultiplayer = peer.client;
         cache.cached_sfsHandler = peer.handler;
-        cacheType.GetField(nameof(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance)).SetValue(null, cache);
+        cacheType.GetField(nameof(SceneCache.instance)).SetValue(null, cache);
         handlerObject.SetActive(true);
         peer.client.Connect(name, 0);
         peers.Add(peer);
@@ -79,7 +79,7 @@ public static partial class Program
         // which gates the handler's player updates both ways).
         peer.game.GetType(nameof(BarricadeStore)).GetField(nameof(BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2)).SetValue(null, 1);
         peer.position = new Vector2(LevelManager.spawnPosition.x + 2f, LevelManager.spawnPosition.z);
-        SFSMultiplayer scene = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+        SFSMultiplayer scene = SceneCache.instance.cached_sfsMultiplayer;
         while (peer.client.smartFox != null)
         {
             // The peer plays in the same game as the local player: when that game is in another room (its saved
@@ -145,7 +145,7 @@ public static partial class Program
             }
             System.Console.WriteLine("[host] other players: " + bodies + " player object(s), " + markers + " map marker(s)");
         }
-        SmartFoxHandler local = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance == null ? null : DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+        SmartFoxHandler local = SceneCache.instance == null ? null : SceneCache.instance.cached_sfsHandler;
         foreach (Peer peer in peers)
         {
             int slot = local == null ? -1 : System.Array.IndexOf(local.slotUserNames, peer.name);
@@ -159,7 +159,7 @@ public static partial class Program
             GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
                 + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
-            string account = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.accountName;
+            string account = SceneCache.instance.cached_sfsMultiplayer.accountName;
             int seen = System.Array.IndexOf(peer.handler.slotUserNames, account);
             if (seen < 0)
                 System.Console.WriteLine("[host] peer " + peer.name + " holds no slot of " + account);

@@ -71,16 +71,16 @@ public static partial class Program
 Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns;
 @Class.Member()MORE is that text with MORE after it.";
 
-    // JOBS.md 1.1: the objects of the first scene, named as the scene cache _e7d63f29 looks them up
+    // JOBS.md 1.1: the objects of the first scene, named as the scene cache SceneCache looks them up
     // (its Awake finds each by name, the camera as the one tagged MainCamera; the camera's angle mover by its name).
     private static readonly string[] FirstScene =
     {
         "@StringPool.MainCameraName#MainCamera=Camera+NoiseEffect+AudioSource+MainCamera",
-        "DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a",
+        "SceneCache",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f=DistChecker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf=u",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af=GlobalPlayerManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=EnemyManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f=GlobalEffectManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f=GlobalExteriorManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f=SFSMultiplayer",
@@ -491,7 +491,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         UnityEngine.UI.Text label = go.GetComponent<UnityEngine.UI.Text>();
         if (label != null)
             text += ", text \"" + label.text + "\"";
-        var enemy = go.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var enemy = go.GetComponent<EnemyHealth>();
         if (enemy != null)
             text += ", health " + Number(SecureValue.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
         // An enemy's armour: its health left (private to it) and whether it is broken.
@@ -515,7 +515,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (legs != null)
             text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
                 + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "") + ", grabbed " + legs.isGrabbed;
-        var gun = go.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var gun = go.GetComponent<Weapon>();
         if (gun != null && gun.magDisplayGOs != null)
             text += ", magazine display " + string.Join(" ", gun.magDisplayGOs.Select(item => item.name));
         var outlaw = go.GetComponent<NpcController>();
@@ -551,7 +551,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         if (handler != null && handler.playerNum == 0)
             text += ", health " + SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
                 + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(SecureValue.lastExperienceReward)
-                + ", camera shake " + Number(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
+                + ", camera shake " + Number(Weapon.shakeAmount[0]);
         Console.WriteLine(text);
     }
 

@@ -6,9 +6,8 @@ using System.Globalization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-using EnemyManifest = DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
 using EnemyParts = EnemyComponents;
-using EnemyBody = DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using EnemyBody = EnemyHealth;
 using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 
 public static partial class Program
@@ -260,7 +259,7 @@ public static partial class Program
         if (parts.Length != 3 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
             throw new ArgumentException("--npc needs TYPE,X,Z: " + value);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(SpawnNpc(Text(parts[0]), x, z));
+        SceneCache.instance.StartCoroutine(SpawnNpc(Text(parts[0]), x, z));
     }
 
     /// <summary>

@@ -14,7 +14,7 @@ public static partial class Program
     /// <summary>The enemy manifest's other prefabs as the scene links them, after the zombie and the siren.</summary>
     private static void FillEnemyKinds(Component component)
     {
-        var manifest = component as DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918;
+        var manifest = component as EnemyManifest;
         if (manifest == null || manifest.zombiePrefab == null || manifest.zombiePrefab.Length != 2)
             return;
         var prefabs = new List<GameObject>(manifest.zombiePrefab);
@@ -90,7 +90,7 @@ public static partial class Program
         if (grabber || kind == "frostSiren")
         {
             Component script = prefab.GetComponent(attack);
-            Transform head = prefab.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>().HeadBone;
+            Transform head = prefab.GetComponent<EnemyHealth>().HeadBone;
             Serialized(script, "isFrostbiteSiren", true);
             foreach (string effect in new[] { "snowScreamStart", "snowScreamCurrent" })
             {
@@ -137,7 +137,7 @@ public static partial class Program
     {
         string[] parts = value.Split(',');
         float x, z;
-        GameObject[] prefabs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest.zombiePrefab;
+        GameObject[] prefabs = SceneCache.instance.cached_globalEnemyManifest.zombiePrefab;
         int type = Array.FindIndex(prefabs, prefab => prefab.name == parts[0] || prefab.name == parts[0] + "Prefab");
         if (parts.Length != 3 || type < 0 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))

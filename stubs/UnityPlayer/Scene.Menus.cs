@@ -12,7 +12,7 @@ public static partial class Program
     {
         "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI", "Stats_MPMaster",
         "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI",
-        "DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b", "GameSession",
+        "MinimapManager", "GameSession",
     };
 
     private static readonly string[] HudStyles =

@@ -10,7 +10,7 @@ public static partial class Program
     /// prefab links it, 10 up and 10 behind), the glow on the weapon's barrel (WeaponHeatEffect on a renderer under
     /// the nozzle), its spinning barrel and magazine display and the weapon's two hit boxes (triggers that wake switched off).
     /// </summary>
-    private static void PlayerPrefabParts(GameObject root, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    private static void PlayerPrefabParts(GameObject root, Weapon weapon)
     {
         GameObject rig = PrefabPart("scrollCamera", root);
         rig.transform.localPosition = new Vector3(-10f, 10f, -10f);

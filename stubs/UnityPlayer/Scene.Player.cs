@@ -14,7 +14,7 @@ public static partial class Program
     {
         typeof(Rigidbody), typeof(CapsuleCollider), typeof(AudioSource),
         typeof(PlayerHandler), typeof(PlayerMovement),
-        typeof(PlayerAnimator), typeof(AnimationSource), typeof(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8),
+        typeof(PlayerAnimator), typeof(AnimationSource), typeof(Weapon),
         typeof(TPSController), typeof(PlayerEffects),
         typeof(RemotePlayerSync), typeof(NpcController),
         typeof(PlayerEquipment), typeof(PlayerExperience), typeof(CharacterPropertySetter),
@@ -89,7 +89,7 @@ public static partial class Program
         GameObject direction = PrefabPart("direction", root);
         movement.playerDirectionObject = direction.transform;
         movement.playerMathObject = PrefabPart("heading", root).transform;
-        movement.DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = root.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        movement.DFRR28_6ab102e9567d32de353b2ea45a3507ae17c90939 = root.GetComponent<Weapon>();
 
         PlayerAnimator animator = root.GetComponent<PlayerAnimator>();
         animator.mainMale = PrefabBody("male", direction, out animator.animationMeshMale, out animator.animationTorsoMale, out animator.animationTorsoMale2, out animator.animationCloakMale);
@@ -98,7 +98,7 @@ public static partial class Program
         animator.mainFemale.gameObject.SetActive(false);
         root.GetComponent<AnimationSource>().animationMesh = animator.animationMeshMale;
 
-        var weapon = root.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapon = root.GetComponent<Weapon>();
         // The nozzle stands at the torso, on the aim line: the animator lays the torso bone on its side (its y is the
         // player's right) and turns it to the aim, which the shot's direction takes; a muzzle off that line sends the
         // hit scan past an enemy that comes at the player, and one ahead of the body starts inside an enemy at reach.
@@ -215,7 +215,7 @@ public static partial class Program
         if (parts.Length != 2 || !float.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
             throw new ArgumentException("--player needs X,Z: " + value);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(SpawnPlayer(x, z));
+        SceneCache.instance.StartCoroutine(SpawnPlayer(x, z));
     }
 
     private static IEnumerator SpawnPlayer(float x, float z)

@@ -1,5 +1,5 @@
 // Stand-in for the player prefab's weapon parts (part of the Unity player stand-in): what the prefab would
-// hold for a player's weapon (DFRR28_b5780532) and the effect manifest for the shots and blasts, and no script
+// hold for a player's weapon (Weapon) and the effect manifest for the shots and blasts, and no script
 // gives, in its plainest form.
 using UnityEngine;
 
@@ -12,7 +12,7 @@ public static partial class Program
     /// </summary>
     private static void WeaponScene()
     {
-        var weapons = Object.FindObjectsOfType<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapons = Object.FindObjectsOfType<Weapon>();
         foreach (var weapon in weapons)
             WeaponParts(weapon);
         // The scene's weapon effect pools, where the shots' damage numbers and tracers come from (a scene with
@@ -28,7 +28,7 @@ public static partial class Program
             // The loot marker a searchable corpse shows (its marker script, EnemyLootMarker).
             pools.lootMarkerPrefab.Attach(typeof(EnemyLootMarker), false);
             pools.lootMarkerPrefab.SetActive(false);
-            // The projectiles the projectile shot (Weapon_Ranged.cs) hands out by kind: each a small trigger on a
+            // The projectiles the projectile shot (Weapon.ProjectileShot.cs) hands out by kind: each a small trigger on a
             // kinematic body with its mover, whose one hit takes the shot's damage whole.
             foreach (GameObject projectile in new[] { pools.flameProjectilePrefab, pools.pierceProjectilePrefab, pools.nailProjectilePrefab, pools.sawbladeProjectilePrefab, pools.seekerProjectilePrefab, pools.seekerProjectilePrefab2 })
             {
@@ -65,7 +65,7 @@ public static partial class Program
     }
 
     /// <summary>A weapon's prefab parts (of a weapon in the scene, or of the player prefab's weapon).</summary>
-    public static void WeaponParts(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    public static void WeaponParts(Weapon weapon)
     {
         Transform player = weapon.transform;
         if (weapon.gNozz == null || weapon.gNozz.transform.root != player.root)

@@ -55,7 +55,7 @@ public static partial class Program
         // Prefabs the world's routines clone, as the scene's inspector fields hold them: the big
         // map's tile quad (a renderer) and pointers (their aim), and the enemy manifest's gore
         // pieces (their settling body).
-        var cache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+        var cache = SceneCache.instance;
         cache.cached_hud.bigMapQuad.AddComponent<MeshRenderer>();
         cache.cached_hud.missionPointerPrefab.AddComponent<LookAtAimPoint>();
         cache.cached_hud.outpostPointerPrefab.AddComponent<LookAtAimPoint>();
@@ -96,7 +96,7 @@ public static partial class Program
             body.AddComponent<MeshRenderer>();
             body.transform.parent = gore.transform;
             gore.AddComponent<Rigidbody>();
-            gore.AddComponent<DFRR28_b84d07ddb9696fea56f58af45d0376215071d65f>().body = body;
+            gore.AddComponent<LimbHitbox>().body = body;
         }
     }
 
@@ -141,7 +141,7 @@ public static partial class Program
             // The tile's model (a blank placeholder named after it) under the object the exterior routine turns.
             var model = new GameObject(level);
             model.transform.parent = new GameObject(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform;
-            model.AddComponent<MeshRenderer>().sharedMaterial = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits.materials[0];
+            model.AddComponent<MeshRenderer>().sharedMaterial = SceneCache.instance.cached_seasonalMaterialEdits.materials[0];
         }
         if (level == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f())
             new GameObject(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df()).AddComponent<MeshFilter>();

@@ -37,8 +37,8 @@ public static partial class Program
         // Enemies.tsv: a row per enemy type (its index in the enemy manifest, whose name table names the type as the
         // stats step reads it), each value under the enemy table, the type's name and the column's key (the game's
         // key getter its header names).
-        DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918 manifest = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance
-            ? DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest : null;
+        EnemyManifest manifest = SceneCache.instance
+            ? SceneCache.instance.cached_globalEnemyManifest : null;
         rows = File.ReadAllLines(Path.Combine(folder, "Enemies.tsv"));
         columns = rows[0].Split('\t');
         for (int row = 1; row < rows.Length && manifest; row++)

@@ -1,5 +1,4 @@
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using SecurePrefs = StringPrefs;
 using System.Collections;
 using System.IO;

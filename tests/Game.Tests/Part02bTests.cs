@@ -134,14 +134,14 @@ public class Part02bTests
     public void SameSeedGivesSameSequence()
     {
         Reset();
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SetSeed(25);
+        SeededRandom.SetSeed(25);
         var first = new List<int>();
-        for (int i = 0; i < 20; i++) first.Add(DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.NextTableRandom(1, 6));
+        for (int i = 0; i < 20; i++) first.Add(SeededRandom.NextTableRandom(1, 6));
         Assert.All(first, v => Assert.InRange(v, 1, 6));
         Assert.Contains(6, first);
 
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.SeedTable(1025);
-        for (int i = 0; i < 20; i++) Assert.Equal(first[i], DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Range(1, 6));
+        SeededRandom.SeedTable(1025);
+        for (int i = 0; i < 20; i++) Assert.Equal(first[i], SeededRandom.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.
         DataTables.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.Protect(7);
@@ -156,7 +156,7 @@ public class Part02bTests
     {
         Assert.True(RelativeFriend.IsNumeric("12.5"));
         Assert.False(RelativeFriend.IsNumeric("1,000"));
-        Assert.Equal(2, DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.IndexOf(new UnityScript.Lang.Array(new object[] { "a", "b", "c" }), "c"));
+        Assert.Equal(2, SeededRandom.IndexOf(new UnityScript.Lang.Array(new object[] { "a", "b", "c" }), "c"));
         Assert.Equal("Zed", Utilities.PrependCapital("zed"));
     }
 
@@ -169,10 +169,10 @@ public class Part02bTests
         Reset();
         var holder = new GameObject("Manifest");
         holder.SetActive(false);
-        var manifest = holder.AddComponent<DFRR28_e4d2402a421203fc7117a93102e0d24f11fa0918>();
+        var manifest = holder.AddComponent<EnemyManifest>();
         manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195 = new[] { "grunt", "king" };
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest = manifest;
+        SceneCache.instance = holder.AddComponent<SceneCache>();
+        SceneCache.instance.cached_globalEnemyManifest = manifest;
         var boss = new GameObject("King").AddComponent<EnemyInfo>();
         boss.enemyId = 1; boss.isBoss = true; boss.Awake();
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(ReportStrings.KeyName(), 3);

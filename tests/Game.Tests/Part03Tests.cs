@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using Xunit;
 
 // Part 03: multiplayer and chat.
@@ -116,8 +115,8 @@ public class Part03Tests
         SmartFoxClientAPI.LocalServer.Reset();
         var holder = new GameObject("Cache");
         holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        var cache = holder.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_sfsMultiplayer = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
         cache.cached_sfsMultiplayer.serverIPs = servers;
         cache.cached_sfsMultiplayer.serverPorts = System.Array.ConvertAll(servers, s => "9339");

@@ -1,4 +1,4 @@
-using Hud = DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b;
+using Hud = MinimapManager;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
@@ -343,7 +343,7 @@ public class Part04Tests
             PlayerStatusBarsUI bars = HUDManager.instance.playerStatusBarsUI;
             Assert.StartsWith("20" + Strings.ValueSeparator() + "40", bars.healthStatusUIPrefab.statusBarValueText.text);
             Assert.Equal(0.5f, bars.healthStatusUIPrefab.statusBarImage.fillAmount);
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 0, false, 0, 0, false);
+            SceneCache.instance.cached_player0Handler.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 0, false, 0, 0, false);
             Assert.StartsWith("13" + Strings.ValueSeparator() + "40", bars.healthStatusUIPrefab.statusBarValueText.text);
             Assert.False(bars.armourStatusUIPrefab.gameObject.activeSelf);
         }
@@ -393,7 +393,7 @@ public class Part04Tests
         PlayerLoop.RunFrames(40);
         UnityEngine.UI.Text energy = HUDManager.instance.playerCharacterInfoUI.playerEnergyText;
         Assert.EndsWith("100%", energy.text);
-        var movement = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
+        var movement = SceneCache.instance.cached_player0.GetComponent<PlayerMovement>();
         movement.runEnergy = movement.maxRunEnergy / 2f;
         PlayerLoop.RunFrames(20);
         Assert.EndsWith("50%", energy.text);
@@ -580,7 +580,7 @@ public class Part04Tests
         Assert.True(GameSession.singlePlayerOn);
         // Its spawn waits for a frame's update, so what it removes from the local player never runs unset.
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
-        Assert.False(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.isInRoom);
+        Assert.False(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
     }
 
     // Job 4.3: a chat button opens GameSession's chat box (the player held, the cursor shown); the typed
@@ -657,9 +657,9 @@ public class Part04Tests
         Assert.True(HUDManager.hideBackpack);
         Assert.True(HUDManager.hideHud);
         Assert.False(SettingsManager.instance.weaponScrollOn);
-        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled);
+        Assert.True(SceneCache.instance.cached_mainCameraNoiseEffect.enabled);
         Assert.Equal("ABC", GameGUI.privateInstanceKeyword);
-        Assert.Equal("ABC", DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+        Assert.Equal("ABC", SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword);
         Assert.DoesNotContain("Texture \"hudBackpack\" (" + (Screen.width - 74), GUIHost.lastFrameText);
         // The minimap's frame.
         Assert.DoesNotContain("Box \"\" (814, 6, 200, 210)", GUIHost.lastFrameText);

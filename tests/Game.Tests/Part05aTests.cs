@@ -75,7 +75,7 @@ public class Part05aTests
         WorldFlags.BuildTownGrid();
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
-        var panel = new GameObject("Panel").AddComponent<DFRR28_b1d62891216eca36bf2c948cee66afe8618ed67b>();
+        var panel = new GameObject("Panel").AddComponent<MinimapManager>();
         string blockName = WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
     }
@@ -95,7 +95,7 @@ public class Part05aTests
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
-        var loader = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+        var loader = SceneCache.instance.cached_loadingObject;
         loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
         Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);

@@ -18,7 +18,7 @@ public class Part05bTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        return DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        return SceneCache.instance.cached_player0;
     }
 
     // Job 5.4: in the started game the placed player walks right over the area's east edge (5 s in,
@@ -40,9 +40,9 @@ public class Part05bTests
         Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         string area = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
-        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], SceneCache.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
         Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
-        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x < 150f);
+        Assert.True(SceneCache.instance.cached_player0.transform.position.x < 150f);
         // Walking west over the new area's west edge travels back to 1000; the start area's west edge
         // is the travel's reset, which leaves the map (the stored area 0) and ends the stage.
         Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), -1f);
@@ -254,8 +254,8 @@ public class Part05bTests
     {
         PlayerLoop.Reset();
         string cycle = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
-        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = 0;
+        int cursor = SeededRandom.seed;
+        SeededRandom.seed = 0;
         var args = new System.Collections.Generic.List<string> { "--frames", "600", "--set", "RandomTextureAssigner.randomTextureArray=brick;plaster;wood",
             "--set", "ApplyTheme.carpetFloorMaterials=carpetA;carpetB;carpetC",
             "--set", "@DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54=@TimeCycleNames.Night",
@@ -268,7 +268,7 @@ public class Part05bTests
         args.AddRange(new[] { "CarpetA=MeshRenderer", "CarpetB=MeshRenderer", "CarpetC=MeshRenderer" });
         Program.Run(args.ToArray());
         DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = cycle;
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
+        SeededRandom.seed = cursor;
         Assert.Equal("wood", Object.FindObjectsOfType<RandomTextureAssigner>()[0].GetComponent<Renderer>().material.mainTexture.name);
         Assert.Equal("carpetB", GameObject.Find("CarpetA").GetComponent<Renderer>().sharedMaterial.name);
         Assert.Equal("carpetC", GameObject.Find("CarpetB").GetComponent<Renderer>().sharedMaterial.name);
@@ -329,7 +329,7 @@ public class Part05bTests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
+        int cursor = SeededRandom.seed;
         string season = StringPrefs.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         StringPrefs.Save();
@@ -341,13 +341,13 @@ public class Part05bTests
         GameObject tile = GameObject.Find(TextKeys.TilePrefix() + TextKeys.CornerSuffix());
         Assert.NotNull(tile);
         Assert.Equal(90f, tile.transform.parent.eulerAngles.y, 2);
-        var seasonal = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_seasonalMaterialEdits;
+        var seasonal = SceneCache.instance.cached_seasonalMaterialEdits;
         Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
         // The saved season, the seeded draws' place (the tile's seed moved it) and the saved area would outlive
         // this world: later starts would play in winter, with other draws, in the exterior cell.
         StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
         StringPrefs.Save();
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
+        SeededRandom.seed = cursor;
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
@@ -358,8 +358,8 @@ public class Part05bTests
         string loaded = null;
         PlayerLoop.sceneContents = level => { if (loaded == null) { loaded = level; new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()); } };
         GameObject host = new GameObject("Loader");
-        var cache = host.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        var cache = host.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_mainLoop = host.AddComponent<DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8>();
         cache.cached_loadingObject = host.AddComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>();
         cache.cached_seasonalMaterialEdits = host.AddComponent<Importer>();
@@ -373,7 +373,7 @@ public class Part05bTests
     public void SameSeedGivesTheSameTiles()
     {
         PlayerLoop.Reset();
-        int cursor = DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed;
+        int cursor = SeededRandom.seed;
         StringPrefs.SetString(TextKeys.SeedKey(), "4711", null);
         StringPrefs.Save();
         int[,] plot = WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
@@ -389,7 +389,7 @@ public class Part05bTests
         StringPrefs.SetString(TextKeys.SeedKey(), "4711", null);
         StringPrefs.Save();
         Assert.Equal(first, LoadTileOnce(1009, 1010));
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.seed = cursor;
+        SeededRandom.seed = cursor;
     }
 }
 

@@ -13,7 +13,7 @@ public class Part06Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
-        Transform player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform;
+        Transform player = SceneCache.instance.cached_player0.transform;
         ScrollScript cam = player.GetComponentInChildren<ScrollScript>();
         Assert.Equal(15f, Vector3.Distance(player.position, cam.transform.position), 1);
         Input.SetAxis(GlobalSettings.scrollWheel(), 1);
@@ -37,7 +37,7 @@ public class Part06Tests
     {
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "3", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
-        Camera camera = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+        Camera camera = SceneCache.instance.cached_mainCamera;
         Assert.Same(camera.gameObject, GameObject.Find(StringPool.MainCameraName()));
         MainCamera main = camera.GetComponent<MainCamera>();
         Assert.Equal(0, main.angleMoverIsColliding);
@@ -206,7 +206,7 @@ public class Part06Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        var motion = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
+        var motion = SceneCache.instance.cached_player0.GetComponent<PlayerMovement>();
         Assert.Equal(63.28f, motion.maxRunEnergy, 2);
         Assert.Equal(2.3f * 1.22f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
         string range = IntPrefs.GetString(StorageCommand.BuildKey(GameStrings.LocalPlayerKey(), StorageCommand.AttackRangeCommand()));
@@ -245,7 +245,7 @@ public class Part06Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         Transform hat = player.GetComponent<PlayerAnimator>().animationTorsoMale.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01");
         Assert.True(hat.gameObject.activeInHierarchy);
         Assert.StartsWith("hat01 red", hat.GetComponent<Renderer>().sharedMaterial.name);
@@ -322,8 +322,8 @@ public class Part06Tests
         PauseState.isPaused = true;
         GameObject holder = new GameObject("Cache");
         holder.SetActive(false);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        SceneCache cache = holder.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_player0 = new GameObject("Player");
         cache.cached_player0.transform.position = new Vector3(1.23456f, 2, 3);
         Rigidbody body = cache.cached_player0.AddComponent<Rigidbody>();
@@ -415,7 +415,7 @@ public class Part06Tests
         Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "50,50", "--at", "120",
             "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
             "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         // The walk and run speeds come from the account's strength (30): 2.3 and 3.6 x (1.1 + 0.004 x 30) x 1.35.
         Assert.Equal(50 + 0.5f * 0.895f * 2.3f * 1.22f * 1.35f + 0.5f * 0.895f * 3.6f * 1.22f * 1.35f, player.transform.position.x, 2);
         Assert.Equal(50f, player.transform.position.z, 3);
@@ -432,7 +432,7 @@ public class Part06Tests
     {
         PlayerLoop.Reset();
         Part07Tests.StartAndPlacePlayer(120);
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
     }
 
@@ -447,7 +447,7 @@ public class Part06Tests
         Program.Run(new[] { "--frames", "240", "--data", folder, "--first-scene", "Wall=BoxCollider", "--set", "Wall.Transform.position=53,0.5,50",
             "--set", "Wall.BoxCollider.size=1,3,10", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.InRange(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position.x, 52.2f, 52.25f);
+        Assert.InRange(SceneCache.instance.cached_player0.transform.position.x, 52.2f, 52.25f);
     }
 
     // Job 6.1 with the movement's variant RunMeter as the player prefab's movement (--movement): the placed player
@@ -463,7 +463,7 @@ public class Part06Tests
         Program.Run(new[] { "--frames", "360", "--data", folder, "--movement", "RunMeter", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1",
             "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
-        RunMeter meter = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<RunMeter>();
+        RunMeter meter = SceneCache.instance.cached_player0.GetComponent<RunMeter>();
         UnityEngine.UI.Text text = GameObject.Find("playerEnergyText").GetComponent<UnityEngine.UI.Text>();
         Assert.Equal(meter.maxRunEnergy - 6f, meter.runEnergy, 1);
         Assert.EndsWith("90%", text.text);
@@ -488,7 +488,7 @@ public class Part06Tests
         Program.Run(new[] { "--frames", "260", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "53,50", "--at", "120",
             "--button", keys + "DFRR28_2572182093f637eb274a5888e203dec2e57236baf", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         // The street stair stands in EntryRegistry's marker list, which the barricade store's nearest-point scan reads.
         Assert.Contains(GameObject.Find("stairUp").GetComponent<StairCheckerScript>(), EntryRegistry.GetSecondaryEntries());
         Assert.Equal(120f, player.transform.position.x, 0);
@@ -515,9 +515,9 @@ public class Part06Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "240", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "190,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         Assert.InRange(player.transform.position.x, 191.9f, 192.1f);
-        Assert.Equal(192f, DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.mainPlayerX);
+        Assert.Equal(192f, SceneCache.instance.cached_sfsMultiplayer.mainPlayerX);
     }
 
     // Job 6.7 in play: with its profile's health, the player that the start places is struck by a zombie of the game's
@@ -545,7 +545,7 @@ public class Part06Tests
             Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
             Difficulty.BeginRush(1);
             PlayerLoop.RunFrames(130);
-            GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player = SceneCache.instance.cached_player0;
             Transform body = player.GetComponent<PlayerAnimator>().mainMale;
             // The player's health is its profile's (20 of 40, a damage factor of 0.8), put in place by the import.
             Assert.Equal("20", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));

@@ -109,12 +109,12 @@ public class Part07Tests
     // should its reply come once the player is made) asks for the player's data, answered by the web API stand-in
     // with the account's data (src/ServerData: a pistol in slot 1, a burst pistol in slot 2, an explosive pistol in
     // slot 3, and the weapon table's rows), whose import, the player reloaded, gives the weapon its slots' items.
-    internal static DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 PlacedPlayersWeapon(string folder = null)
+    internal static Weapon PlacedPlayersWeapon(string folder = null)
     {
         // The time of the last request, a static that earlier runs of this process left, as a fresh start has it.
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime = 0;
         StartAndPlacePlayer(1800, folder);
-        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapon = SceneCache.instance.cached_player0.GetComponent<Weapon>();
         for (int frame = 0; frame < 2000 && weapon.slotItems[1].Length == 0; frame++)
         {
             PlayerLoop.RunFrame();
@@ -147,7 +147,7 @@ public class Part07Tests
     }
 
     // An enemy body 5 ahead of the player along its aim, tagged and with its movement (held still), health 100.
-    static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 EnemyAhead(DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon)
+    static EnemyHealth EnemyAhead(Weapon weapon)
     {
         var body = Part07bTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
@@ -240,7 +240,7 @@ public class Part07Tests
         var weapon = PlacedPlayersWeapon();
         PressAndReload(Equip);
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
-        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<EnemyHealth>();
         Input.SetButton(Fire, true);
         for (int frame = 0; frame < 10 && weapon.GetSlotAmount(1) == 3; frame++) PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
@@ -267,7 +267,7 @@ public class Part07Tests
         Assert.Equal(2, weapon.GetSlotAmount(3));
     }
 
-    // The explosive's muzzle ray takes the weapon's GetLayerMask (WeaponController.2.cs), as the pistol's hit scan does:
+    // The explosive's muzzle ray takes the weapon's GetLayerMask (Weapon.LayerMaskAndFireModes.cs), as the pistol's hit scan does:
     // the riot shield (layer 17) 3 ahead, facing the player, is its first hit, no target's tag, so the ray bounces off it
     // and the grenade goes off away from the body (with the layers 0 and 18 of the laser's effect ray the shield went
     // unseen and the grenade went off at the body, 87.5 off its 100).
@@ -280,7 +280,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(60);
         PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
-        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -309,7 +309,7 @@ public class Part07Tests
         PressAndReload(Equip);
         // A zombie of the enemy pool handed out 4 ahead, held still.
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -367,7 +367,7 @@ public class Part07Tests
         PressAndReload(Equip);
         // A zombie of the enemy pool handed out 1.5 ahead, held still.
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(5);
@@ -391,7 +391,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         var motor = player.GetComponent<PlayerMovement>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         float Health() => float.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
@@ -424,7 +424,7 @@ public class Part07Tests
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
-        DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0] = 0;
+        Weapon.shakeAmount[0] = 0;
         try {
             Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
                 "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
@@ -432,11 +432,11 @@ public class Part07Tests
             Assert.Equal(20f, Health());
             for (int frame = 0; frame < 600 && Health() >= 10; frame++)
             {
-                Assert.Equal(0f, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
+                Assert.Equal(0f, Weapon.shakeAmount[0]);
                 PlayerLoop.RunFrame();
             }
             Assert.InRange(Health(), 1f, 9f);
-            Assert.Equal(10f, DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.shakeAmount[0]);
+            Assert.Equal(10f, Weapon.shakeAmount[0]);
         } finally {
             // The run store outlives the run: the next tests find the health they found before.
             saved.Clear();

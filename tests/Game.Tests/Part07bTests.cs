@@ -6,13 +6,13 @@ using Xunit;
 public class Part07bTests
 {
     // An enemy body: a solid box, its rendered mesh, and the rig whose bone scales it keeps.
-    internal static DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 Enemy(Vector3 at)
+    internal static EnemyHealth Enemy(Vector3 at)
     {
         var enemy = new GameObject("Enemy");
         enemy.transform.position = at;
         enemy.AddComponent<BoxCollider>();
         enemy.AddComponent<MeshRenderer>();
-        var body = enemy.AddComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = enemy.AddComponent<EnemyHealth>();
         body.renderBody = enemy;
         Transform rig = new GameObject("Rig").transform;
         rig.parent = enemy.transform;
@@ -27,8 +27,8 @@ public class Part07bTests
         PlayerLoop.Reset();
         var holder = new GameObject("Cache");
         holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        var cache = holder.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         // An enemy beside the blast, full health 100.
         var body = Enemy(new Vector3(1f, 0f, 0f));
@@ -89,8 +89,8 @@ public class Part07bTests
         PlayerLoop.Reset();
         var holder = new GameObject("Cache");
         holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        var cache = holder.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         // Damage numbers on (the saved setting the settings load at their start).
         PlayerPrefs.SetInt(SettingsKeys.DamageNumbers(), 1);
@@ -118,7 +118,7 @@ public class Part07bTests
         // The shooter's weapon (held, not running) keeps the hit counts; slot 2 is in hand.
         var held = new GameObject("Weapon");
         held.SetActive(false);
-        var weapon = held.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapon = held.AddComponent<Weapon>();
         weapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a = 2;
         PlayerLoop.RunFrame();
         // Player 0 fires along z for 30.
@@ -138,8 +138,8 @@ public class Part07bTests
         PlayerLoop.Reset();
         var holder = new GameObject("Cache");
         holder.SetActive(false);
-        var cache = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = cache;
+        var cache = holder.AddComponent<SceneCache>();
+        SceneCache.instance = cache;
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         var player = new GameObject("Player");
         player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
@@ -178,8 +178,8 @@ public class Part07bTests
         PlayerLoop.Reset();
         var holder = new GameObject("Cache");
         holder.SetActive(false);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = holder.AddComponent<DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>();
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
+        SceneCache.instance = holder.AddComponent<SceneCache>();
+        SceneCache.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         var body = Enemy(new Vector3(0f, 0f, 2f));
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         var mover = body.gameObject.AddComponent<EnemyMovement>();
@@ -210,7 +210,7 @@ public class Part07bTests
         // The weapon that set it off (held, not running), from whose place the pass checks its line to each target.
         var held = new GameObject("HeldWeapon");
         held.SetActive(false);
-        zone.pWeapon = held.AddComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        zone.pWeapon = held.AddComponent<Weapon>();
         zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 0, false, 0, -1, null, 1f);
         Assert.True(zoneObject.activeSelf);
         PlayerLoop.RunFrames(2);

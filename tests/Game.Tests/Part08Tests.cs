@@ -65,7 +65,7 @@ public class Part08Tests
         // The first start's instructions window is closed (a player in a window is not attacked); an
         // enemy comes with a rush (Difficulty's, as a scream begins one) of one unit.
         Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--rush", "1", "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
         GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         for (int frame = 0; frame < 200 && System.Array.FindIndex(inPlay, o => o) < 0; frame++)
@@ -87,7 +87,7 @@ public class Part08Tests
         // Job 8.4: the player's hits (its type's 100 health, 50 a hit, granting player 0 experience) fell
         // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse
         // (with its loot marker), goes back to the pool and off the active table.
-        var body = zombie.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = zombie.GetComponent<EnemyHealth>();
         Assert.Equal(50f, SecureValue.Restore(body.totalEnemyExp));
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         for (int shot = 0; shot < 2; shot++)
@@ -118,7 +118,7 @@ public class Part08Tests
         PlayerLoop.Reset();
         var enemy = new GameObject("Enemy");
         enemy.AddComponent<MeshRenderer>();
-        var body = enemy.AddComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = enemy.AddComponent<EnemyHealth>();
         body.renderBody = enemy;
         Transform rig = new GameObject("Rig").transform;
         rig.parent = enemy.transform;
@@ -205,7 +205,7 @@ public class Part08Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "@GameStrings.BanditMarker,54,145", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         var npc = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
         Assert.True(npc.isBandit);
         Assert.Equal(3, npc.teamId);
@@ -285,9 +285,9 @@ public class Part08Tests
             Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
                 "--set", "@Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
                 "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
-                "npc=Rigidbody+CapsuleCollider+EnemyRoot+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
+                "npc=Rigidbody+CapsuleCollider+EnemyRoot+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+EnemyHealth+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
                 "--", "4711 a1b2c3d4e5f6g7" });
-            GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            GameObject player = SceneCache.instance.cached_player0;
             var npc = GameObject.Find("npc").GetComponent<enemyNPC>();
             Assert.Same(player, npc.targetPlayer);
             Assert.InRange(Vector3.Distance(npc.transform.position, player.transform.position), 0f, 1f);
@@ -339,7 +339,7 @@ public class Part08Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         var legs = player.GetComponent<PlayerMovement>();
         float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
         Assert.True(walk > 2f);
@@ -370,8 +370,8 @@ public class Part08Tests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
-        int type = System.Array.FindIndex(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
+        GameObject player = SceneCache.instance.cached_player0;
+        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
         var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);

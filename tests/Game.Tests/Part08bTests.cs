@@ -30,7 +30,7 @@ public class Part08bTests
     public void FlyingCarrierLowersItsCagedSoldierAtThePlayer()
     {
         StartGame("--enemy", "flyer,52,145");
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         CagedSoldier_Flying soldier = Object.FindObjectsOfType<CagedSoldier_Flying>()[0];
         Assert.True(soldier.transform.position.y > 5f);
         for (int frame = 0; frame < 600 && soldier.transform.position.y > 3.51f; frame++)
@@ -46,7 +46,7 @@ public class Part08bTests
     public void CloakerShowsOnlyNearItsTarget()
     {
         StartGame("--enemy", "cloaker,46,137");
-        GameObject player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+        GameObject player = SceneCache.instance.cached_player0;
         CloakerFade cloaker = Object.FindObjectsOfType<CloakerFade>()[0];
         System.Func<float> gap = () => Vector3.Distance(cloaker.transform.position, player.transform.position);
         float farAlpha = 0f;
@@ -110,7 +110,7 @@ public class Part08bTests
     public void GrabberGrabsThePlayerLetsGoAndFellsIt()
     {
         StartGame("--enemy", "grabber,50,145");
-        var legs = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<PlayerMovement>();
+        var legs = SceneCache.instance.cached_player0.GetComponent<PlayerMovement>();
         int frame = 0;
         for (; frame < 300 && !legs.isGrabbed; frame++)
             PlayerLoop.RunFrame();
@@ -166,11 +166,11 @@ public class Part08bTests
         StartGame("--enemy", "riotShield,50,145");
         PlayerLoop.RunFrames(2);
         RiotShield_ZED_Base armour = (RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base));
-        var body = armour.GetComponent<DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+        var body = armour.GetComponent<EnemyHealth>();
         Assert.Equal(60f, SecureValue.Decode(armour.maxArmourHealth), 3);
         Assert.Equal(50f, SecureValue.Decode(armour.armourInstaBreak), 3);
         Assert.True(armour.riotShieldGO.activeInHierarchy);
-        var weapon = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+        var weapon = SceneCache.instance.cached_player0.GetComponent<Weapon>();
         System.Action<float> shoot = damage =>
         {
             Vector3 back = -armour.riotShieldGO.transform.forward;
@@ -199,12 +199,12 @@ public class Part08bTests
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         RestoreHealth();
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "2", "RiotZed=AnimationSource+DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8+RiotShield_ZED_Base+RiotShield_ZED_BaseKeys" });
+        Program.Run(new[] { "--frames", "2", "RiotZed=AnimationSource+Weapon+RiotShield_ZED_Base+RiotShield_ZED_BaseKeys" });
         RiotShield_ZED_BaseKeys arms = (RiotShield_ZED_BaseKeys)Object.FindObjectOfType(typeof(RiotShield_ZED_BaseKeys));
         Assert.True(arms.upperArmPosition == arms.riotZedUpperArmTrans.localPosition);
         Assert.True(Quaternion.Euler(arms.forearmRotation) == arms.riotZedForearmTrans.localRotation);
         Assert.True(arms.riotShieldModelCollider.enabled);
-        arms.GetComponent<DFRR28_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().isAimingGrenade = true;
+        arms.GetComponent<Weapon>().isAimingGrenade = true;
         PlayerLoop.RunFrame();
         Assert.False(arms.riotShieldModelCollider.enabled);
     }

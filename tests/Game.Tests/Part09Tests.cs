@@ -1,6 +1,5 @@
 using UnityEngine;
 using Xunit;
-using SceneCache = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using IntPrefs = SecureValue;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
@@ -38,7 +37,7 @@ public class Part09Tests
         Assert.StartsWith(StringTable.ImmunityPrefix(), MonsterAtkBasic.gameEndMessage);
         // Its recentre waits for an open world's load, a flag no file sets: 10 s into one it sets the player down at the
         // map's centre and starts the security checker's refresh loop, which reports a committed value changed after it.
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 1;
+        SceneCache.openWorldGeneration = 1;
         try {
             PlayerLoop.RunFrames(610);
             Assert.Equal(1, PlayerData.teleportAdjusted);
@@ -50,7 +49,7 @@ public class Part09Tests
             Assert.True(IntegrityGuard.reportCount > 0);
             committed.Remove("p09.tampered");
         } finally {
-            DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.openWorldGeneration = 0;
+            SceneCache.openWorldGeneration = 0;
             PlayerData.teleportAdjusted = 0;
         }
     }
@@ -67,7 +66,7 @@ public class Part09Tests
     {
         PlayerLoop.Reset();
         // The seeded table's place as a new process has it (the type pick draws from it; earlier runs move it).
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = 0;
+        SeededRandom.tablePosition = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
         StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
@@ -115,7 +114,7 @@ public class Part09Tests
     public void RushRollReadsTheAccountsLevel()
     {
         PlayerLoop.Reset();
-        DFRR28_e1dd7b550f2f5c6986778c81636d5e0691d6f429.tablePosition = 0;
+        SeededRandom.tablePosition = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string data = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "ServerData")).FullName;
         foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.AppContext.BaseDirectory, "ServerData")))

@@ -16,7 +16,7 @@ public class Part10Tests
         Program.Run(new[] { "--frames", "400", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
         AudioSource sound = GameObject.Find("StreetSound").GetComponent<AudioSource>();
         Assert.InRange(sound.volume, 0.5f, 0.52f);
-        DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(100f, 0f, 145f);
+        SceneCache.instance.cached_player0.transform.position = new Vector3(100f, 0f, 145f);
         PlayerLoop.RunFrames(250);
         Assert.InRange(sound.volume, 0f, 0.01f);
     }
@@ -124,7 +124,7 @@ public class Part10Tests
         {
             Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
             Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
-            Vector3 player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position;
+            Vector3 player = SceneCache.instance.cached_player0.transform.position;
             snow[] flakes = System.Array.FindAll(Object.FindObjectsOfType<snow>(), flake => System.Math.Abs(flake.transform.position.z - player.z) < 9.5f);
             Assert.True(flakes.Length > 30);
             Assert.All(flakes, flake => Assert.InRange(flake.transform.position.y, -10f, 8f));
@@ -155,7 +155,7 @@ public class Part10Tests
         {
             Program.Run(new[] { "--frames", "150", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
             Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
-            Vector3 player = DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position;
+            Vector3 player = SceneCache.instance.cached_player0.transform.position;
             Assert.Contains(Object.FindObjectsOfType<dl>(), drop => System.Math.Abs(drop.transform.position.x - player.x) <= 9f && System.Math.Abs(drop.transform.position.z - player.z) <= 9f && drop.transform.position.y < 12f);
         }
         finally
@@ -244,8 +244,8 @@ public class Part10Tests
         Assert.True(interval.isPlaying);
         Assert.InRange(interval.volume, 0.2f, 0.35f);
         AudioSource music = Object.FindObjectsOfType<MusicPlayer>()[0].GetComponent<AudioSource>();
-        Assert.Same(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.sirenClip, music.clip);
-        Assert.True(DFRR28_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI.eventMusicIsPlaying);
+        Assert.Same(SceneCache.instance.cached_musicAI.sirenClip, music.clip);
+        Assert.True(SceneCache.instance.cached_musicAI.eventMusicIsPlaying);
         PlayerLoop.Reset();
         float volume = GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
         Program.Run(new[] { "--frames", "25", "--set", "@GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",

@@ -1,0 +1,79 @@
+[System.Serializable]
+public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
+    public virtual void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0() {
+        FindBounds();
+    }
+    private void FindBounds() {
+        // These defaults give a 160 × 160 area when no corner markers are found.
+        WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
+        WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
+        WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
+        WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+        AreaMinCorner[] firstCorners = (AreaMinCorner[])UnityEngine.Object.FindObjectsOfType(typeof(AreaMinCorner));
+        // If several markers exist, the last live one in the returned order wins. With none, the
+        // defaults stay.
+        foreach (AreaMinCorner corner in firstCorners) {
+            if (corner) {
+                WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = corner.transform.position.x;
+                WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = corner.transform.position.z;
+            }
+        }
+        AreaMaxCorner[] secondCorners = (AreaMaxCorner[])UnityEngine.Object.FindObjectsOfType(typeof(AreaMaxCorner));
+        foreach (AreaMaxCorner corner in secondCorners) {
+            if (corner) {
+                WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = corner.transform.position.x;
+                WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = corner.transform.position.z;
+            }
+        }
+        // The swaps keep the first pair as the minimum and the second as the maximum, whatever the
+        // order the markers were placed in, so the width and depth below are never negative.
+        if (WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) {
+            float swapX = WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+            WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+            WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = swapX;
+        }
+        if (WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) {
+            float swapZ = WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
+            WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+            WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
+        }
+    }
+    public virtual float DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(object value) {
+        return ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
+    }
+    private float ScaleByArea(float value) {
+        // 25600 is 160 × 160, the area between the default corners (20 to 180 on each axis), so a
+        // value is scaled relative to that square.
+        int defaultArea = 25600;
+        int area = defaultArea;
+        // The measured area is used only when this flag is set, and it carries a 1.5 weight. With
+        // default corners it gives 38400 and a factor of 1.5. With corners at (0,0) and (100,100)
+        // it gives 15000, so 10 scales to round(5.86) = 6.
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) area = (int)((WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 - WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) * (WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f - WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5) * 1.5f);
+        float factor = UnityScript.Lang.UnityBuiltins.parseFloat(area) / UnityScript.Lang.UnityBuiltins.parseFloat(defaultArea);
+        value = UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(value) * factor);
+        // Negative results, results that round to zero and NaN all fail this test and become 0, so
+        // the caller never gets a negative or fractional count.
+        if (!(value >= 1)) value = 0;
+        return value;
+    }
+    /// <summary>
+    /// Every overload hands its object to the same coroutine. It runs over later frames and is
+    /// stopped if this component's object is disabled or destroyed.
+    /// </summary>
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(Barricade obj) {
+        StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
+    }
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(StairCheckerScript obj) {
+        StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
+    }
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(AltStairCheckerScript obj) {
+        StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
+    }
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj) {
+        StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
+    }
+    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(PlayerSpawnPoint obj) {
+        StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
+    }
+}

@@ -1,0 +1,301 @@
+// EnemyHealth: the scratch values, flags and references its code uses, typed from their use.
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class EnemyHealth
+{
+    public Color[] alternateColors;
+    public Texture2D[] alternateTextures;
+    public Array boltsInsideOfMe = new Array();
+    public static float DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e;
+    public Color DFRR28_04e098929262671b534ce79f39faa3588bcfbaec;
+    public static float DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1;
+    public float DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264;
+    public static float DFRR28_09278f332d3d672e726b53fdaa173720c14049d1;
+    public static float DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44;
+    public bool DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967;
+    public Color DFRR28_1feb348b56a1117e6634e81f81db50a18beecc93;
+    public static float DFRR28_228ea061ff3a464da4300020e6e9f6ab24b2e64b;
+    public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
+    public bool DFRR28_321d6393bf9e7fde04da91dfccea86acd37fb9eb;
+    public static float DFRR28_3457588c0e6c2c2074443192503dc85068396c0c;
+    public int DFRR28_356f50043095ec4a29dc730a8b9731df426c6465;
+    public static float DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42;
+    public static float DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83;
+    public static float DFRR28_45192262fb035748fecc3dec399d30394707f39a;
+    public static float DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
+    public Vector3 DFRR28_47ec2c836cf5d96b5e1eb584a7f3badce00eb099;
+    public static float DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c;
+    public float DFRR28_492baf3c84c5c7819595db749685cadb5924d232;
+    public static int DFRR28_4f58015da08579be098a586125f214f22e7981ad;
+    public static float DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b;
+    public float DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
+    public static float DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04;
+    public static float DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3;
+    public GameObject DFRR28_66dc8f3c057f3a63c36dc9f0174bd686615ee46d;
+    public static int DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9;
+    public int DFRR28_76a82b17d520c6a4033067dc3c0ef770cc388576;
+    public static float DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484;
+    public float DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198;
+    public static float DFRR28_7f7985701012b678d4438e832db6d502c2998f4a;
+    public static float DFRR28_828c70aff768bf061d54b8b17db820e1dc6c10c8;
+    public static float DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a;
+    public Material DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4;
+    public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
+    public static float DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c;
+    public float DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad;
+    public float DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7;
+    public static float DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1;
+    public int DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b;
+    public static float DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57;
+    public Array DFRR28_ae17cfa277fde925a6f607eba64008242ce19d6a;
+    public static float DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a;
+    public Rigidbody DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399;
+    public float DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047;
+    public float DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2;
+    public static float DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718;
+    public bool DFRR28_cf7fb867c6f01f689f9399c77eb4d983258e7e20;
+    public Renderer DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17;
+    public Texture2D DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d;
+    public Vector3 DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3;
+    public static float DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6;
+    public static float DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b;
+    public static float DFRR28_f91184704174b765330e54fb4bec21d659ddd852;
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_fe3cfc38ca09a18a34e0f13d305c50ad2a2b7bad;
+    public EnemyComponents enemyComponents;
+    public System.Collections.Generic.Dictionary<string, string> eUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
+    public float expGhost;
+    public float explodeDamage;
+    public float explodeDamageGhost;
+    public string lastKnownMovementState;
+    public int leftArmDamage;
+    public int leftLegDamage;
+    public EnemyMovement movementComp;
+    public int rightArmDamage;
+    public int rightLegDamage;
+    public GameObject targetBeforeStun;
+    public float totalEnemyExp;
+    public float zedKnockbackResistance;
+    public float zedStaggerResistance;
+    public Material DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda;
+
+    // The body's scene references: the rendered mesh, its animation, the bones whose scales are
+    // kept, and the picked alternate texture with its blood-overlaid copy; its corpse, the ragdoll
+    // prefab (the readable copies Enemy and CustomEnemy name it so; the reset drops _66dc8f3c, an
+    // object of one life).
+    public GameObject renderBody;
+    public Transform ragdollBody;
+    public Animation animationMesh;
+    public Transform torsoBone;
+    public Transform HeadBone;
+    public Transform LThighBone;
+    public Transform RThighBone;
+    public Transform LLegBone;
+    public Transform RLegBone;
+    public Transform LShoulderBone;
+    public Transform RShoulderBone;
+    public Transform LArmBone;
+    public Transform RArmBone;
+    public Texture2D alternateTextureUsed;
+    public Texture2D alternateTextureBlood;
+    public Vector3 DFRR28_0ec4837ee784e3ded80d56aa541d3dfecd82b40f;
+    public Vector3 DFRR28_1472414faf45e3e15a1184fef406be4e4b6414c9;
+    public Vector3 DFRR28_7ecc9366c4f2bcd8e69a07254af732405e2ff6ba;
+    public Vector3 DFRR28_aa47c0ff5eb1d3db1320182ea4016f5cafd799b6;
+    public Vector3 DFRR28_ae6b7d389d5ba370a79c414276ce0c0415714707;
+    public Vector3 DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+    public Vector3 DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65;
+    public Vector3 DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c;
+    public Vector3 DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2;
+    public CriticalMeleeHitbox DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86;
+    public CriticalMeleeHitbox DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57;
+    public LimbHitbox DFRR28_09df572b5b10fd5256ee3e263680f21dc2f30b4a;
+    public CriticalMeleeHitbox DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df;
+    public CriticalMeleeHitbox DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d;
+    public LimbHitbox DFRR28_535b4e2907291c54fe7e1525ae470b37f64cbe9f;
+    public LimbHitbox DFRR28_84daab1edb24a81148c2506a60fde8d31bf38502;
+    public CriticalMeleeHitbox DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5;
+    public LimbHitbox DFRR28_9731dfd49e7a7593acff97bb20e9904d5f1aee69;
+    public LimbHitbox DFRR28_9f8eae10e9a43e396456ff8f40582d3900840eb5;
+    public EnemyManifest manifest;
+    public CriticalMeleeHitbox DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1;
+    public LimbHitbox DFRR28_b56ca053ab0ba8ae435e508c1470b64277c77ac6;
+    public LimbHitbox DFRR28_b66a8af7f247978713a4bc0d1bfdba9717ebffb5;
+    public CriticalMeleeHitbox DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82;
+    public LimbHitbox DFRR28_d61c0d750770eb4989075b906b4876fbfef8ab2a;
+    public LimbHitbox DFRR28_e54ceaca7541bbe5113e7e106fedc102d2770c71;
+    public CriticalMeleeHitbox DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd;
+    public CriticalMeleeHitbox DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322;
+    public LimbHitbox DFRR28_f8853647ff401330ecf38526ddf1987546f14dcc;
+    public CriticalMeleeHitbox DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11;
+
+    // The elemental (cryo) slow a weapon hit sets: on for a duration, with the slow applied to a
+    // boss and to a regular enemy; both multipliers back to 1 when it ends.
+    [System.NonSerialized] public bool elementalEffectActive;
+    [System.NonSerialized] public float elementalDurationTimer;
+    [System.NonSerialized] public float elementalBossSlowMulti = 1f;
+    [System.NonSerialized] public float elementalRegularSlowMulti = 1f;
+
+    // The protected health under the name BaseEnemyAnimations (the distance check's copy) reads it by.
+    public float healthId { get { return DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2; } set { DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = value; } }
+    // The stunned flag under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read it by.
+    public bool needsSpecialIndex { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
+    public bool isDisabled { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
+
+    /// <summary>The encoded ghost copy of a value, as CheckValues compares it.</summary>
+    public virtual float DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(float value)
+    {
+        return Encode(value);
+    }
+
+    /// <summary>
+    /// The per-step status update (as the readable copy EnemyStatus does it): counts the elemental
+    /// slow down and clears it on the step its timer reaches zero.
+    /// </summary>
+    public virtual void DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c()
+    {
+        if (elementalEffectActive)
+        {
+            elementalDurationTimer -= Time.deltaTime;
+            UpdateElementalEffect();
+            if (!(elementalDurationTimer > 0))
+            {
+                elementalEffectActive = false;
+                DFRR28_de9e9918c37d8c526297983bc2cf00ef9a08525c();
+            }
+        }
+    }
+
+    // The body is tinted toward ice blue while the timer is above 1 and fades back below it; a
+    // boss (a health bar of 1000 or more) takes the boss slow, any other enemy the regular one.
+    void UpdateElementalEffect()
+    {
+        Material material = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material;
+        material.color = Color.Lerp(DFRR28_04e098929262671b534ce79f39faa3588bcfbaec, new Color(0.5f, 0.7f, 1, 1), elementalDurationTimer);
+        if (!movementComp) return;
+        movementComp.cryoSpeedMulti = !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) ? elementalBossSlowMulti : elementalRegularSlowMulti;
+        movementComp.ApplySpeedMultipliers();
+    }
+
+    /// <summary>Ends the elemental slow: full speed again, multipliers back to 1, original colour.</summary>
+    public virtual void DFRR28_de9e9918c37d8c526297983bc2cf00ef9a08525c()
+    {
+        elementalBossSlowMulti = 1f;
+        elementalRegularSlowMulti = 1f;
+        if (movementComp)
+        {
+            movementComp.cryoSpeedMulti = 1f;
+            movementComp.ApplySpeedMultipliers();
+        }
+        ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color = DFRR28_04e098929262671b534ce79f39faa3588bcfbaec;
+    }
+
+    /// <summary>
+    /// A hit (the weapons' call, with the same arguments as the readable copy boss3DVD.ApplyDamage):
+    /// the damage routine runs as a coroutine; a hit on an inactive body is dropped. The weapon's shot routines
+    /// pass no hit point or knockback (none: no push).
+    /// </summary>
+    public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float damage, Vector3 force, float hitType, object crit, object source, object count, object option1, object option2, object option3, object option4, object option5, object option6, object option7, Vector3 hitPoint = default(Vector3), float knockback = 0f)
+    {
+        if (gameObject.activeSelf)
+            StartCoroutine(new ex(damage, force, (int)hitType, crit, source, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(count), option2, option3, option4, option5, option6, option7, hitPoint, knockback, this).GetEnumerator());
+    }
+
+    // The body's wake: its setup _d328a47c, which no file calls (it records the body's colour and material, the
+    // prefab's bone scales that a reused body gets back, the helpers on its bones, its skin and tint, its siblings
+    // and the animation layers; "once per spawn": a second run would add a second helper to every bone).
+    public virtual void Awake()
+    {
+        DFRR28_d328a47cb759b391630647bc92d446de17a62bd8();
+    }
+
+    /// <summary>
+    /// The death (as the readable copy Enemy.die runs it): the kill of its type is counted, its
+    /// corpse (the ragdoll prefab it holds) lies where the body stood, marked with the killer's mark when a
+    /// player felled it (the corpse then turns searchable, with its loot marker), and the body
+    /// goes back to the pool: a pooled body through Difficulty's release (off the active tables),
+    /// any other is switched off.
+    /// </summary>
+    public virtual void Die(string killer)
+    {
+        if (StatTracker.instance && movementComp) StatTracker.instance.RecordEnemyKill(movementComp.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4);
+        if (ragdollBody)
+        {
+            var corpse = (Transform)Object.Instantiate(ragdollBody, transform.position, transform.rotation);
+            var ragdoll = corpse.GetComponent<RagdollController>();
+            if (ragdoll && !string.IsNullOrEmpty(killer)) ragdoll.stunnedBy = killer;
+        }
+        var root = GetComponent<EnemyRoot>();
+        if (root && root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 > -1)
+        {
+            Difficulty.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);
+            Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;
+        }
+        else
+            gameObject.SetActive(false);
+    }
+
+    internal sealed partial class ex
+    {
+        internal sealed partial class ey
+        {
+            /// <summary>
+            /// The damage routine: the amount comes off the protected health (a hit granting experience
+            /// earns its share of the type's experience); an elemental hit (type, duration, amount)
+            /// starts its timer, a cryo hit also its slow: the amount is the speed multiplier, as
+            /// the hit sites set it, which the status step keeps; the body is pushed by the
+            /// force times the knockback factor; at no health left the movement stops and the body
+            /// dies (Die: counted, a corpse left, back to the pool).
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (_state == 1) return false;
+                _state = 1;
+                EnemyHealth body = any;
+                float health = SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+                if (!(health > 0)) return false;
+                health -= ank;
+                // A hit that grants experience (its flag is the shooter's player number; a blast past its first
+                // targets passes -1) earns its share of the type's experience as a bandit's hit does (BanditUnit):
+                // the total scaled by the share of the starting health the hit took, at most the total. It is the
+                // run's score (the loot store's AddScore) and its reward check.
+                if (anm > -1)
+                {
+                    float total = SecureValue.Restore(body.totalEnemyExp);
+                    int experience = Mathf.RoundToInt(total * (ank / body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232));
+                    if (experience > total) experience = (int)total;
+                    SecureValue.lastExperienceReward = PlayerProgress.ExperienceReward(experience);
+                    PlayerProgress.AddExperience(experience);
+                }
+                body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(health);
+                float duration = ant == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ant);
+                float amount = anu == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(anu);
+                if (amount > 0 && duration > 0)
+                {
+                    body.elementalEffectActive = true;
+                    body.elementalDurationTimer = duration;
+                    if (ans as string == GameStrings.CryoElement())
+                        body.elementalBossSlowMulti = body.elementalRegularSlowMulti = amount;
+                }
+                if (body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399) body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.AddForce(anl * anx);
+                if (!(health > 0))
+                {
+                    if (body.movementComp) body.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                    // A player's kill (a hit granting experience) marks the corpse as every death of the first commit marks
+                    // a player's kill: the loot count key of the player and its zone, which the corpse's loot takes.
+                    body.Die(anm > -1 ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()) : null);
+                }
+                return false;
+            }
+        }
+    }
+}
+
+// The name the readable siren copies (part 08) give the body's stun flag _1a6b1be7.
+public partial class EnemyHealth
+{
+    public bool isStunned { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool doTentacleZone { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool grabbing { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool isIncapacitated { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+}

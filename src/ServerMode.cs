@@ -1,0 +1,4 @@
+// ServerMode, written from its callers.
+public partial class ServerMode
+{
+}

@@ -300,7 +300,7 @@ public partial class MeleeHitBox : MonoBehaviour
 	public static float Rand (int min, int max)
 	{
 		float shift = 54.5f;
-		float n = Mathf. Floor ((float)Random.Range (min, max + 1));
+		float n = Mathf. Floor (Random.Range (min, max + 1));
 		DFRR28_845b86d0e23843b0a7029fcf9e629562ad30f783 = (int)shift;
 		// This clamps a draw equal to max + 1 back to max.
 		if( n == max + 1 )

@@ -31,7 +31,7 @@ public partial class MeleeHitBox : MonoBehaviour
     /// <summary>
     /// Every argument arrives as object and is unboxed with the Boo runtime helpers. Each one must
     /// box the type its unboxing call expects (int, float, bool or Vector3), or the call throws.
-    /// The extra argument is only copied to a local and never stored.
+    /// The extra argument is not used.
     /// </summary>
     void Initialize(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
     {
@@ -94,7 +94,6 @@ public partial class MeleeHitBox : MonoBehaviour
         // box a float, or unboxing fails.
         if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplier, -1)) elementalMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(multiplier);
         else elementalMultiplier = 1f;
-        object extraValue = extra;
         DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)(DFRR28_1b2724d022fdbf0d97da9ddb4e9d2894081656c5 + DFRR28_ba7676bf418149a8734c98be6523f97c0b6d9b9d);
     }
 

@@ -50,29 +50,27 @@ filler;
     {
         float fillerA = 12f;
         float fillerB = 111f;
-        ((UnityEngine.Component)this).gameObject.SetActive(false);
+        gameObject.SetActive(false);
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = 82.75f - DFRR28_b1e574de62a9147dccced530a0818fa1f490e1f4;
-        ((UnityEngine.Component)this).gameObject.layer = 10;
+        gameObject.layer = 10;
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = 72 - DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
         // The local scale and position are stored before any change. They are read while the zone
         // is still in its starting state.
-        startScale = ((UnityEngine.Component)this).transform.localScale;
+        startScale = transform.localScale;
         DFRR28_3477e8004a85139f61883481b6ce0a7562ff2c1b = (int)
 fillerA;
-        startPosition = ((UnityEngine.Component)this).transform.localPosition;
+        startPosition = transform.localPosition;
         DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = (int)
 fillerB;
     }
     public virtual void FixedUpdate()
     {
-        SwipeHitBox self = this;
-        self.TickLifetime();
+        TickLifetime();
         DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7 = DFRR28_281706d608890a79de8cd89ea5c95d158d01bde1 + DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;
     }
     private void TickLifetime()
     {
         bool active = true;
-        SwipeHitBox self = this;
         activeFrames -= 1;
         DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 114f;
         // The counter drops by one per physics step, so a value of 5 switches the zone off on the
@@ -83,33 +81,32 @@ activeFrames <= 0)
         {
             // The two calls below run only if the object is still active. The deactivation after
             // them runs either way.
-            if (((UnityEngine.Component)this).gameObject.activeSelf == active)
+            if (gameObject.activeSelf == active)
             {
-                self.PerformSwipe();
+                PerformSwipe();
                 DFRR28_7932a7fbde7c1b66cb309c8b52a5a7ba77eecf3b = -48;
-                self.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+                DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
                 DFRR28_0a4c938f6ad59b4297d42f2e161623f9d0a2ee51 = (int)(3.25f - DFRR28_cd373553575671d58d60788123cbffebd6b40956);
             }
-            ((UnityEngine.Component)this).gameObject.SetActive(false);
+            gameObject.SetActive(false);
             DFRR28_e73f73f1a1b589875425c3ddb78c920d3c016e01 = (int)(DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 + DFRR28_b1e574de62a9147dccced530a0818fa1f490e1f4);
         }
     }
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
-        SwipeHitBox self = this;
-        self.RegisterHit(other);
+        RegisterHit(other);
         DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46 = DFRR28_db80efbc60581387783ce893c2c69ac10e4172f3 + DFRR28_205bc94adb7d0faf2b5dab29c6730815ed090eae;
     }
     private void RegisterHit(UnityEngine.Collider other)
     {
         float fillerC = -13f;
         float fillerE = 87.75f;
-        UnityEngine.GameObject hitObject = ((UnityEngine.Component)other).gameObject;
+        UnityEngine.GameObject hitObject = other.gameObject;
         // Only solid colliders count. Other trigger zones overlapping this one are ignored in both
         // branches.
         if (!
 other.isTrigger)
-            if (((UnityEngine.Component)other).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
+            if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
             {
                 // OnTriggerStay fires on every physics step while the overlap lasts, so this check
                 // keeps each object recorded only once.
@@ -125,11 +122,11 @@ other.isTrigger)
 fillerC;
                 }
             }
-            else if (((UnityEngine.Component)other).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && (UnityEngine.Object)hitObject.transform != (UnityEngine.Object)((UnityEngine.Component)this).gameObject.transform.parent.parent)
+            else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && hitObject.transform != gameObject.transform.parent.parent)
             {
                 // The player branch skips the transform two levels up from this zone, so the owner
                 // is never recorded. That lookup needs a parent and a grandparent to exist.
-                PlayerHandler target = (PlayerHandler)(object)((UnityEngine.Component)other).gameObject.GetComponent(typeof(PlayerHandler));
+                PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
                 // The versus-mode rule check gets the status set through the unboxing override and
                 // this zone's player number. The hit is recorded only if that check passes and the
                 // object is not already listed.
@@ -148,8 +145,7 @@ fillerC;
     /// </summary>
     public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object damage, object hitDirection, object damageType, object grantExp, object isCritical, object originTransform, object pvp, object pNum, object member, object knockback, object chainsaw, object ignoreWalls, object wsel, object rangeMultiplier, object extra, object bonus)
     {
-        SwipeHitBox self = this;
-        self.Init(damage, hitDirection, damageType, grantExp, isCritical, originTransform, pvp, pNum, member, knockback, chainsaw, ignoreWalls, wsel, rangeMultiplier, extra, bonus);
+        Init(damage, hitDirection, damageType, grantExp, isCritical, originTransform, pvp, pNum, member, knockback, chainsaw, ignoreWalls, wsel, rangeMultiplier, extra, bonus);
         DFRR28_876cfd0e09686bd8017d99624640793a27a27413 = (int)(48.75f + DFRR28_cd373553575671d58d60788123cbffebd6b40956);
     }
 }

@@ -49,7 +49,7 @@ public partial class WeaponHitBox : MonoBehaviour
         int index;
         float distance;
         for (index = 0; index < DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count; index++)
-            if ((bool)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[index])
+            if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[index])
             {
                 // Manhattan distance on the ground plane only (x and z), measured from the root
                 // transform so height is ignored. Example: dx 3, dz -4 gives 7.
@@ -220,7 +220,7 @@ public partial class WeaponHitBox : MonoBehaviour
                     DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(
                         targetUnit.playerNum
                     );
-                if ((bool)pWeapon)
+                if (pWeapon)
                     pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
             }
             else if (nearbyTargets.Count > 0)
@@ -330,7 +330,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         }
                         // Weapon feedback fires once, for slot 0 only, and only if that target was
                         // not blocked.
-                        if ((bool)pWeapon && targetIndex == 0)
+                        if (pWeapon && targetIndex == 0)
                         {
                             pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
                             DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 = 95.5f;
@@ -481,7 +481,7 @@ public partial class WeaponHitBox : MonoBehaviour
     /// </summary>
     public static float Rand(int min, int max)
     {
-        float result = Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1));
+        float result = Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
         DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 = -21.75f;
         // Guards the upper bound; with the int overload this value cannot occur, so the clamp only
         // matters if the call is changed.

@@ -11,8 +11,7 @@ public partial class WeaponHitBox : MonoBehaviour
 	/// </summary>
 	public virtual void Setup(object amount, object origin, object kind, object grantExp, object firstOption, object source, object pvp, object pNum, object member, object duration, object chainsaw, object secondOption, object wsel, object multiplier, object extra, object speed)
 	{
-		WeaponHitBox self = this;
-		self.ApplySetup(amount, origin, kind, grantExp, firstOption, source, pvp, pNum, member, duration, chainsaw, secondOption, wsel, multiplier, extra, speed);
+		ApplySetup(amount, origin, kind, grantExp, firstOption, source, pvp, pNum, member, duration, chainsaw, secondOption, wsel, multiplier, extra, speed);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 69f;
 	}
 
@@ -27,7 +26,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		float split2 = 28.25f;
 		// Runs only when the object is already active on entry; it is activated unconditionally
 		// further down.
-		if (((Component)this).gameObject.activeSelf == flag)
+		if (gameObject.activeSelf == flag)
 		{
 			DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = 94.75f - DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757;
@@ -69,7 +68,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 + DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1;
 		skipWallCheck = RuntimeServices.UnboxBoolean(secondOption);
 		DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 - DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237;
-		((Component)this).gameObject.SetActive(true);
+		gameObject.SetActive(true);
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)(DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca + DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c);
 		wSelected = RuntimeServices.UnboxInt32(wsel);
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(52.25f + DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1);
@@ -85,8 +84,6 @@ public partial class WeaponHitBox : MonoBehaviour
 		{
 			elementalMultiplier = 1f;
 		}
-		// extra is accepted but only held locally.
-		object obj = extra;
 		DFRR28_b63765eb8d48c4e97ae5e6331ff8535bf41bf51b = (int)(91.25f - DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae);
 	}
 
@@ -95,9 +92,9 @@ public partial class WeaponHitBox : MonoBehaviour
 		float num;
 		float num2;
 		float split = 113.5f;
-		((Component)this).transform.localScale = startScale;
+		transform.localScale = startScale;
 		DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 = 95 - DFRR28_1a08ccdfdbce71a5215171345513d82baa106314;
-		((Component)this).transform.localPosition = startPosition;
+		transform.localPosition = startPosition;
 		DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 + DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
 		// Width and depth fall back to the base scale when the weapon has no matching attribute.
 		num = startScale.x;
@@ -122,9 +119,9 @@ public partial class WeaponHitBox : MonoBehaviour
 			num2 = 1.65f;
 			DFRR28_fd88e52d216ab7b7b82844ad64c229103551b91a = 57;
 		}
-		((Component)this).transform.localPosition = new Vector3(((Component)this).transform.localPosition.x, ((Component)this).transform.localPosition.y, ((Component)this).transform.localPosition.z + num2 / 2 - 0.5f);
+		transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + num2 / 2 - 0.5f);
 		DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198 = (int)(4f - DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca);
-		((Component)this).transform.localScale = new Vector3(num, startScale.y, num2);
+		transform.localScale = new Vector3(num, startScale.y, num2);
 		DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747 = 124.75f;
 	}
 }

@@ -50,8 +50,7 @@ public partial class osirisShot : MonoBehaviour
 	public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object nknockBack, object nhitPoint, object npvpLevel, object nwillGrantExp, object nisVehicle, object nfireController, object pvp, object pNum, object nmemberID, object nvelocityZ, object chainsaw, object nisCrouchingPoint, object wsel, object ntimeTilDeath, object nvehicleController, object nvelocityX)
 	{
 		float num = 154f / 2f;
-		osirisShot obj = this;
-		obj.ApplyInitialState(nknockBack, nhitPoint, npvpLevel, nwillGrantExp, nisVehicle, nfireController, pvp, pNum, nmemberID, nvelocityZ, chainsaw, nisCrouchingPoint, wsel, ntimeTilDeath, nvehicleController, nvelocityX);
+		ApplyInitialState(nknockBack, nhitPoint, npvpLevel, nwillGrantExp, nisVehicle, nfireController, pvp, pNum, nmemberID, nvelocityZ, chainsaw, nisCrouchingPoint, wsel, ntimeTilDeath, nvehicleController, nvelocityX);
 		DFRR28_f4b77a3fa7140e85c990ab5ea2b95ce3d4d5e3c7 = (int)num;
 	}
 
@@ -113,16 +112,15 @@ public partial class osirisShot : MonoBehaviour
 		float num4 = 281f / 4f;
 		float num5 = -210f / 4f;
 		float num6 = 447f / 4f;
-		osirisShot obj = this;
 		// The component routine runs only if the object is already active. The object is switched
 		// on further down regardless.
 		if (this.gameObject.activeSelf == flag)
 		{
-			obj.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+			DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			DFRR28_8ecb6400b949f0f562ff3ec65016a1c142309af2 = DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f - DFRR28_3ef3fb113991ab39264567e3cadcb75f23aeedbe;
 		}
 		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
-		obj.ApplyWeaponDimensions();
+		ApplyWeaponDimensions();
 		DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e = (int)num;
 		memberID = RuntimeServices.UnboxInt32(nmemberID);
 		DFRR28_af2df02b980cdbeb895e590455b5c56bacd6efbb = (int)num2;
@@ -164,7 +162,7 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num6;
 		// A value of -1 means "not given" and falls back to a lifetime of 1. Any other value must
 		// unbox as a float.
-		if (!RuntimeServices.EqualityOperator(ntimeTilDeath, (object)(-1)))
+		if (!RuntimeServices.EqualityOperator(ntimeTilDeath, -1))
 		{
 			elementalMultiplier = RuntimeServices.UnboxSingle(ntimeTilDeath);
 		}

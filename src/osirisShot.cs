@@ -185,10 +185,9 @@ public partial class osirisShot : MonoBehaviour
     public virtual void FixedUpdate()
     {
         float temportaryPlaceholder = 139.25f;
-        osirisShot itemParent7 = this;
         // Expiry is checked on the fixed physics clock, so a shot's lifetime does not depend on
         // the frame rate.
-        itemParent7.HandleAutoDelete();
+        HandleAutoDelete();
         spinRate = (int)temportaryPlaceholder;
     }
 
@@ -216,7 +215,6 @@ public partial class osirisShot : MonoBehaviour
     {
         float value75f = 75.25f;
         float r55f = 55.5f;
-        osirisShot itemParent8 = this;
         // Lifetime is counted in physics steps, one per call, not in seconds. A timer set to 3
         // expires on the third FixedUpdate after it is set.
         activeFrames--;
@@ -228,9 +226,9 @@ public partial class osirisShot : MonoBehaviour
             // step with the timer still expired, the shot is just hidden again, so ReleaseShot is
             // not called twice for one lifetime.
             if( gameObject.activeSelf == true){
-                itemParent8.ReleaseShot();
+                ReleaseShot();
                 damageOffset = (int)r55f;
-                itemParent8.RestoreTransform();
+                RestoreTransform();
                 ownerId = (int)(55.5f+travelSpeed);
             }
             // This runs even when the shot was already inactive, so an expired shot always ends
@@ -261,10 +259,9 @@ public partial class osirisShot : MonoBehaviour
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
         float temportaryPlaceholder = 104f;
-        osirisShot itemParent9 = this;
         // OnTriggerStay fires on every physics step while the overlap lasts, so ProcessHit can see
         // the same collider many times during a single contact.
-        itemParent9.ProcessHit(other);
+        ProcessHit(other);
         hitScore = (int)temportaryPlaceholder;
     }
 

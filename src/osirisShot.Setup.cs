@@ -47,10 +47,10 @@ public partial class osirisShot : MonoBehaviour
 	/// Public spawn entry point. It takes its arguments boxed as objects and forwards them
 	/// unchanged to the state setup.
 	/// </summary>
-	public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object nknockBack, object nhitPoint, object npvpLevel, object nwillGrantExp, object nisVehicle, object nfireController, object pvp, object pNum, object nmemberID, object nvelocityZ, object chainsaw, object nisCrouchingPoint, object wsel, object ntimeTilDeath, object nvehicleController, object nvelocityX)
+	public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
 	{
 		float num = 154f / 2f;
-		ApplyInitialState(nknockBack, nhitPoint, npvpLevel, nwillGrantExp, nisVehicle, nfireController, pvp, pNum, nmemberID, nvelocityZ, chainsaw, nisCrouchingPoint, wsel, ntimeTilDeath, nvehicleController, nvelocityX);
+		ApplyInitialState(amount, position, kind, grantExp, firstFlag, source, pvp, pNum, member, rate, chainsaw, secondFlag, wsel, multiplier, extra, factor);
 		DFRR28_f4b77a3fa7140e85c990ab5ea2b95ce3d4d5e3c7 = (int)num;
 	}
 
@@ -100,10 +100,10 @@ public partial class osirisShot : MonoBehaviour
 
 	/// <summary>
 	/// Unboxes the spawn arguments into typed fields. Each argument must hold the type its unbox
-	/// call expects, for example an int for pNum and wsel and a float for the velocities and
-	/// knockback.
+	/// call expects, for example an int for pNum and wsel and a float for amount, rate and
+	/// factor.
 	/// </summary>
-	private void ApplyInitialState(object nknockBack, object nhitPoint, object npvpLevel, object nwillGrantExp, object nisVehicle, object nfireController, object pvp, object pNum, object nmemberID, object nvelocityZ, object chainsaw, object nisCrouchingPoint, object wsel, object ntimeTilDeath, object nvehicleController, object nvelocityX)
+	private void ApplyInitialState(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
 	{
 		bool flag = true;
 		float num = 373f / 4f;
@@ -122,27 +122,27 @@ public partial class osirisShot : MonoBehaviour
 		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		ApplyWeaponDimensions();
 		DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e = (int)num;
-		memberID = RuntimeServices.UnboxInt32(nmemberID);
+		memberID = RuntimeServices.UnboxInt32(member);
 		DFRR28_af2df02b980cdbeb895e590455b5c56bacd6efbb = (int)num2;
 		playerNum = RuntimeServices.UnboxInt32(pNum);
 		DFRR28_f4b77a3fa7140e85c990ab5ea2b95ce3d4d5e3c7 = (int)(132f / 2f - DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f);
 		pvpStatus = RuntimeServices.UnboxInt32(pvp);
 		DFRR28_247c599da822fde4be517a516faf89641d282022 = 51f + (float)DFRR28_ed27882d4a92f9f88daf98492a91d784035e3b97;
-		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(nisVehicle);
+		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(firstFlag);
 		DFRR28_a0fdd806b7cfae6f17e2b45c845f769d9f46db73 = 92 - DFRR28_31444f6dc52075af949f34864e13af0b165714a6;
-		baseDamage = RuntimeServices.UnboxSingle(nknockBack);
+		baseDamage = RuntimeServices.UnboxSingle(amount);
 		DFRR28_44dc0dd78d17a6693a14ef96d7bd6f55ca0bb04c = 64f;
-		knockbackForce = (Vector3)nhitPoint;
+		knockbackForce = (Vector3)position;
 		DFRR28_bf2f10b9f10075932478622e695dbabad3fa6311 = DFRR28_69963941381a38485f69982c2fd02f95f6d4691d - DFRR28_2070f4c5d7f1316c2d8535654c43e6864a3ac126;
-		crit = RuntimeServices.UnboxInt32(npvpLevel);
+		crit = RuntimeServices.UnboxInt32(kind);
 		DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f = 241f / 4f - (float)DFRR28_e308690b2dd4092346c5b14f435770d5b123b264;
-		willGrantExp = RuntimeServices.UnboxInt32(nwillGrantExp);
+		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
 		DFRR28_44dc0dd78d17a6693a14ef96d7bd6f55ca0bb04c = (float)(DFRR28_9a454ad21e49dc98b044f5a6b3f77e25384f7777 - DFRR28_2070f4c5d7f1316c2d8535654c43e6864a3ac126);
 		activeFrames = 3;
 		DFRR28_5c7216e6bd27431f91e7d2971433e02e90b8f808 = DFRR28_6242d6f342d7e1b56603d31afd4c066365c05e34 + DFRR28_e308690b2dd4092346c5b14f435770d5b123b264;
-		wallCheckOrigin = nfireController;
+		wallCheckOrigin = source;
 		DFRR28_2b4dbf42cd2406b98372574bf2864ae22bc416f0 = 29;
-		hitMultiplier = RuntimeServices.UnboxSingle(nvelocityZ);
+		hitMultiplier = RuntimeServices.UnboxSingle(rate);
 		DFRR28_05ca2197164bf79d19213d05863708aafbdad07c = 27 + DFRR28_07831c3f741214bf46156a9bf5dacb3f5920892e;
 		// Fresh lists on every setup, so contacts from an earlier use of this object do not carry
 		// over into a new hit.
@@ -152,19 +152,19 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num3;
 		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_b7a85f44adb1d273a7542736d2fab3e39f4e156e = 103f / 2f;
-		skipWallCheck = RuntimeServices.UnboxBoolean(nisCrouchingPoint);
+		skipWallCheck = RuntimeServices.UnboxBoolean(secondFlag);
 		DFRR28_69963941381a38485f69982c2fd02f95f6d4691d = (int)num4;
 		this.gameObject.SetActive(flag);
 		DFRR28_ed27882d4a92f9f88daf98492a91d784035e3b97 = (int)num5;
 		wSelected = RuntimeServices.UnboxInt32(wsel);
 		DFRR28_b8bafe4a92029032af92d25fc39c8fbec1a66de3 = (int)(125.5f / 2f + (float)DFRR28_bf2f10b9f10075932478622e695dbabad3fa6311);
-		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(nvelocityX);
+		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(factor);
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num6;
-		// A value of -1 means "not given" and falls back to a lifetime of 1. Any other value must
-		// unbox as a float.
-		if (!RuntimeServices.EqualityOperator(ntimeTilDeath, -1))
+		// A value of -1 means "not given" and falls back to 1. Any other value must unbox as a
+		// float.
+		if (!RuntimeServices.EqualityOperator(multiplier, -1))
 		{
-			elementalMultiplier = RuntimeServices.UnboxSingle(ntimeTilDeath);
+			elementalMultiplier = RuntimeServices.UnboxSingle(multiplier);
 		}
 		else
 		{

@@ -99,7 +99,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
                         _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), entries[i].Value[3]);
                     else
                         _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), GlobalPlayerManifest.DefaultAlpha);
-		            _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DataTables.DFRR28_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
+		            _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DataTables.MakeColor(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
 				}
 			}
 		}

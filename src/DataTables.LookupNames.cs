@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class DataTables
 {
     /// <summary>The name normaliser of the lookups: surrounding blanks dropped.</summary>
-    static string DFRR28_f1754d89e708a11feb08c41f3b61cd12cb3a5961(string name) => name.Trim();
+    static string NormalizeName(string name) => name.Trim();
 
     /// <summary>The refresh each lookup runs; the tables are static and need no reload.</summary>
     static void DFRR28_25e52dae5447545816c8e63d13e05f8afcf7b02c() { }
@@ -15,5 +15,5 @@ public partial class DataTables
     public static int DFRR28_7b925419df108cef62891ebaa7928af60585c89f(string name) => LookupThird(name);
 
     /// <summary>A colour from its red, green and blue parts (0 to 1).</summary>
-    public static Color DFRR28_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(float r, float g, float b) => new Color(r, g, b);
+    public static Color MakeColor(float r, float g, float b) => new Color(r, g, b);
 }

@@ -55,7 +55,7 @@ public class AccountPrefs
 	/// </summary>
 	public static void SetAccount(string account)
 	{
-		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff(), account);
+		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff(), account);
 		currentAccount = account;
 		// Every per-account key is resolved under this prefix, so it must be set before any read,
 		// write or checksum below.

@@ -314,7 +314,7 @@ public class AssemblyScanner : MonoBehaviour {
 						}
 						string declaringAssemblyHash = Md5Hex (declaringAssemblyName);
 						if ( Array.IndexOf (trustedAssemblyHashes, declaringAssemblyHash) != -1 )
-							SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
+							SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
 					}
 					else {
 						string bodyHash = GetMethodBodyHash (method);
@@ -328,7 +328,7 @@ public class AssemblyScanner : MonoBehaviour {
 						// A different SHA-1 of the IL for a known signature is reported with code
 						// 1.
 						if ( bodyHash != registeredHash ) {
-							SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
+							SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
 						}
 					}
 				}
@@ -343,7 +343,7 @@ public class AssemblyScanner : MonoBehaviour {
 			string signature = entry.Key;
 			UnityRuntimeServices.Update (enumerator, (object) entry);
 			if ( !currentMethods.ContainsKey (signature) ) {
-				SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9 (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
+				SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
 			}
 		}
 	}

@@ -53,12 +53,12 @@ public partial class Bank_display_7_segment
 
     private static class ReactorData
     {
-        public static string GetString(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetString(string key) { return IntPrefs.GetSavedValue(key); }
         public static SavedGoal GetGoal(string key) { return new SavedGoal { text = GetString(key) }; }
     }
     private static class PlayerData
     {
-        public static string GetString(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetString(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     // The scratch statics of the copy's layout routines (the game's own; typed from their use).

@@ -65,9 +65,9 @@ public partial class BarricadeManager
     // The saved map cell's values, a protected flag as 1 or 0, and the saved values committed.
     static class GameUtil
     {
-        public static string Normalize(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string Normalize(string key) { return IntPrefs.GetSavedValue(key); }
         public static int ToInt(bool value) { return IntPrefs.Restore(value) ? 1 : 0; }
-        public static void Refresh() { IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
+        public static void Refresh() { IntPrefs.Commit(); }
     }
 
     // The account's values (kept under the signed-in account, checked before and sealed after a write).

@@ -31,8 +31,8 @@ public partial class BarricadeStore : MonoBehaviour
                     .GetProperty(entry, "Key")
                     .ToString()
                     .IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(
-                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
-                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
+                        SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
+                        SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
                 {
                     filtered[UnityRuntimeServices.GetProperty(entry, "Key")] = UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityRuntimeServices.Update(entries, entry);
@@ -397,7 +397,7 @@ public partial class BarricadeStore : MonoBehaviour
                         DFRR28_d0a6d8d0b4cd38a85fd4de6a614f8e80fa7fdae4 = 163;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_cdb2ebc48783ac1f8c4a5d0ca7218f7ef148f21f = (int)fillerF;
-                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.Commit();
                         DFRR28_6189a77cd0cb502e9c87a5ab98d4c9fffeffd2bd = -1.5f;
                         // Makes the guard at the top of this method take the reset branch on every
                         // later call. This keeps the finish from running twice.

@@ -5,11 +5,11 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
     private static void MarkFirstUse() {
         // Returns early if either the in-memory flag is 1 or the saved value parses to 1, so the
         // save write and the two notifications happen at most once.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
         // The in-memory flag is set before the save write, so a repeat call in the same session
         // stops at the first test.
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
         GameSession.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(), 0);
     }
@@ -25,7 +25,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         // Sets the same flag MarkFirstUse checks, so a later MarkFirstUse call returns without
         // writing the saved value.
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
-        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4abf12ab4ec5860533f9633c6bdda83942312d90f());
+        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4abf12ab4ec5860533f9633c6bdda83942312d90f());
         // Encoding runs after concatenation, so the appended piece is encoded along with the saved
         // value.
         encodedValue = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(encodedValue);
@@ -54,7 +54,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         // Clearing this flag blocks OpenExternalPage until it is set true again.
         DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
         DFRR28_55780ddd9d34316c3ce010a5dcd6f0a0b1192fc0 = true;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(0, 0, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()), true, true);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(0, 0, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()), true, true);
     }
     public static void DFRR28_954046da7cf3b3c227416b1d1b4c61e76377148b() {
         DFRR28_20c9f0b0c359f29ba9072eee8ea1a29f25d9c570();

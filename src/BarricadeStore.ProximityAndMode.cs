@@ -27,8 +27,8 @@ public partial class BarricadeStore : MonoBehaviour {
 		return weight;
 	}
 	public static void DFRR28_7b93cde4dda784afcc85a6a7b87ee6e55714224a() {
-        string firstSetting = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f());
-        string secondSetting = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
+        string firstSetting = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f());
+        string secondSetting = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
         // Each object is added to the list at most once; the Contains check keeps repeated calls
         // from adding duplicates.
         if ((bool)DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 && !DFRR28_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c.Contains(DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6.gameObject)) {

@@ -119,7 +119,7 @@ public partial class CharacterStats : MonoBehaviour
     /// <summary>The stored time (other files name the game's clock GameClock).</summary>
     private static class GameClock
     {
-        public static string read(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string read(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     /// <summary>The slots' dead flags and death times (NetworkSettings').</summary>

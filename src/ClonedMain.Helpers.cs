@@ -15,8 +15,8 @@ public partial class ClonedMain
 
     private static class PrefsStore
     {
-        public static string GetString(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void SetValue(string key, object value) { IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value); }
+        public static string GetString(string key) { return IntPrefs.GetSavedValue(key); }
+        public static void SetValue(string key, object value) { IntPrefs.SetAndCommit(key, value); }
     }
 
     private static class ShopFlow

@@ -69,11 +69,11 @@ public partial class CombatDamage
         public static string Encode(string value) { return IntPrefs.Encode(value); }
         public static float Decode(float value) { return IntPrefs.Decode(value); }
         public static string Decode(string value) { return IntPrefs.Decode(value); }
-        public static string GetValue(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void SetValue(string key, object value) { IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value); }
-        public static void SetInt(string key, int value) { IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, (long)value); }
-        public static void Refresh() { IntPrefs.DFRR28_2bef095da17a423882661802270e232cfff5118c(); }
-        public static void Save() { IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
+        public static string GetValue(string key) { return IntPrefs.GetSavedValue(key); }
+        public static void SetValue(string key, object value) { IntPrefs.SetAndCommit(key, value); }
+        public static void SetInt(string key, int value) { IntPrefs.SetPendingValue(key, (long)value); }
+        public static void Refresh() { IntPrefs.ClearPending(); }
+        public static void Save() { IntPrefs.Commit(); }
     }
 
     /// <summary>The keys the routine reads and writes.</summary>
@@ -113,7 +113,7 @@ public partial class CombatDamage
 
     private static class SettingsStore
     {
-        public static string GetValue(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetValue(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     private static class Dice

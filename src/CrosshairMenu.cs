@@ -323,7 +323,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     public virtual void SaveSettings() {
         // The key prefix is built from a per-player value, so each player keeps their own
         // settings.
-        string keyPrefix = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
+        string keyPrefix = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
         UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), savedCrosshairPath);
         UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), redValue.ToString());
         UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), greenValue.ToString());
@@ -340,7 +340,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     /// defaults given here.
     /// </summary>
     public virtual void LoadSettings() {
-        string keyPrefix = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
+        string keyPrefix = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
         savedCrosshairPath = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), string.Empty);
         redText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
         greenText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());

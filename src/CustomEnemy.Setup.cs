@@ -58,6 +58,6 @@ public partial class CustomEnemy
             set { SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 = value; }
         }
 
-        public static void Report(string key, object value) => SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
+        public static void Report(string key, object value) => SecureValue.SetAndCommit(key, value);
     }
 }

@@ -23,10 +23,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
             result = 0;
         else
         {
-            string storedValue = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+            string storedValue = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
             // parseInt turns the stored text into the target count. If the target is at or below
             // the running total, nothing happens.
-            int targetCount = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+            int targetCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
             int activated = 0;
             if (string.IsNullOrEmpty(storedValue) || storedValue == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 result = 0;
@@ -277,7 +277,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         {
             int savedValue =
                 UnityBuiltins.parseInt(
-                    SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                    SecureValue.GetSavedValue(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,

@@ -202,7 +202,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						}
 						// parseInt comes from UnityScript. What it returns for missing or
 						// non-numeric text is defined there.
-						savedCount = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+						savedCount = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
 						return Yield(6, self.StartCoroutine_Auto(self.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(false), (object)(true), (object)(true), (object)(savedCount))));
 					}
 					case 5:
@@ -308,7 +308,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 				{
 					default:
 					{
-						exteriorKey = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+						exteriorKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 						// The placed counter is reset here and counts up once per object placed in
 						// state 3.
 						self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
@@ -352,7 +352,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 						{
 							return false;
 						}
-						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 						spawned = new List<UnityEngine.GameObject>();
 						prefab = null;
 						if (!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))

@@ -52,7 +52,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         // apy is set only when the looked-up string is non-empty. A null or empty
                         // string leaves it false, which lets the stored position be used below.
                         if ( SecureValue
-                            .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                            .GetSavedValue(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()
                             )
                             .Length
@@ -169,7 +169,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
                                  SecureValue
-                        .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        .GetSavedValue(
                                      DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
                         )
@@ -180,7 +180,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
                                  SecureValue
-                        .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        .GetSavedValue(
                                      DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
                         )
@@ -267,13 +267,13 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     // holds a parsed value that is passed to the next routine.
                     aqe = (object) UnityScript.Lang.UnityBuiltins.parseInt(
                         SecureValue
-                        .DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        .GetSavedValue(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
                         )
                     );
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) parsedValue;
                     aqc = UnityScript.Lang.UnityBuiltins.parseInt(
-                        SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        SecureValue.GetSavedValue(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
                 )

@@ -64,8 +64,8 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
             yield return new UnityEngine.WaitForSeconds(60);
             if (GameSettings.autosave)
             {
-                IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-                StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                IntPrefs.Commit();
+                StringPrefs.Commit();
             }
         }
     }
@@ -85,7 +85,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         double serverTime;
         while (true)
         {
-            if (double.TryParse(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af()), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out serverTime))
+            if (double.TryParse(StringPrefs.GetSavedValue(Keys.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af()), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out serverTime))
                 WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
             yield return new UnityEngine.WaitForSeconds(60);
         }

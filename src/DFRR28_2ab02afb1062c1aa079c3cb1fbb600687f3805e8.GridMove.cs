@@ -40,9 +40,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             return;
         }
         // a and b are the current cell, parsed from stored strings through the key getters.
-        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(h);
-        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 - DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f;
         // The reset happens only when mx is -1 and the stored cell is exactly (1000, 1000). An mx
         // of -1 from any other cell is an ordinary step and takes the else branch. The equality
@@ -96,11 +96,11 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2 - DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a);
             // Both coordinate entries read at the top are written as 0 here. The method is invoked
             // by its name as a string, so renaming it breaks this at runtime, not at compile time.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 0 }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 0 }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 51.75f + DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 0 }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 0 }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 32 - DFRR28_24df98abfaedc279d056c1439fe5200985016b3b;
-            SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+            SecureValue.Commit();
             DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(r);
             // The property is set by name through reflection. Renaming it, or changing its type so
             // it can no longer take the integer 1, fails only at runtime.
@@ -171,7 +171,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                          990,
                                          UnityScript.Lang.UnityBuiltins.parseInt(
                                                                                    SecureValue.
-                                                                                                                                     DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a
+                                                                                                                                     GetSavedValue
                                                                                                                                        (
                                                                                                                                          DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
                                                                                                                                                                                           DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f
@@ -181,7 +181,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                  ),
                                          UnityScript.Lang.UnityBuiltins.parseInt(
                                                                                    SecureValue.
-                                                                                                                                     DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a
+                                                                                                                                     GetSavedValue
                                                                                                                                        (
                                                                                                                                          DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
                                                                                                                                                                                           DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef
@@ -204,9 +204,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             }
             // The new cell is stored only after the boundary flag has been computed from the old
             // one.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), a }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), a }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), b }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), b }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 66f;
             // A non-empty targetScene sends entranceNum to the first entrance field. An empty one
             // records the previous spawn and sends entranceNum to the second field instead.
@@ -229,7 +229,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // it return the new target instead.
                 WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(
                                                                                                                                                         SecureValue.
-                                                                                                                                                                                                          DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a
+                                                                                                                                                                                                          GetSavedValue
                                                                                                                                                                                                             (
                                                                                                                                                                                                               DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
                                                                                                                                                                                                                                                                DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf
@@ -242,15 +242,15 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             }
             // targetScene, targetSpawn and targetExtra are stored on both paths, including when
             // targetScene is empty.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(), targetScene }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(), targetScene }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(), targetSpawn }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(), targetSpawn }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 59 + DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(), targetExtra }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(), targetExtra }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = DFRR28_24df98abfaedc279d056c1439fe5200985016b3b + DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
             // This call comes after every stored write in both branches. Writes added after it in
             // either branch would fall outside it.
-            SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+            SecureValue.Commit();
             DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea - DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570);
             // x and z arrive as object, so parseFloat is chosen and called at runtime.
             UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518", 

@@ -215,7 +215,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
     [DuckTyped]
     public static Object Encode(Boolean @bool)
     {
-        return !@bool ? ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3) : ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
+        return !@bool ? ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3) : ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
     }
 
     private static void ScrambleE(Object first, Object second, Object third, Object fourth, Object fifth)

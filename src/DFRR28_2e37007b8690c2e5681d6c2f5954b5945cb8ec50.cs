@@ -390,7 +390,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         if (!DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0) return;
         // The tier is read as a whole number from the text returned by these calls. It then picks
         // one of four multipliers.
-        int level = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+        int level = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
         float factor;
         factor = default(float);
         // The tiers are half-open. Below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74 gives 1.2, and
@@ -432,7 +432,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         {
             // When the values differ, both are sent as one string, joined by an underscore: the
             // scaled value first, then the stored value. For example, 4 and 5 are sent as "4_5".
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
+            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
             (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
             (scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe = 6;

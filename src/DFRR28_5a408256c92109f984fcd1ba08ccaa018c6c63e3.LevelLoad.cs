@@ -158,7 +158,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         else
         {
             int storedValue = UnityBuiltins.parseInt(
-                SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                SecureValue.GetSavedValue(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()
                 )
             );
@@ -276,13 +276,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
             r = 0;
         else
         {
-            string savedFlag = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+            string savedFlag = StringPrefs.GetSavedValue(
                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f()
             );
             // parseInt turns the saved text into the target count. A missing or non-numeric value
             // never produces a count above the running total, so that case switches nothing on.
             int targetCount = UnityBuiltins.parseInt(
-                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                StringPrefs.GetSavedValue(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()
                 )
             );

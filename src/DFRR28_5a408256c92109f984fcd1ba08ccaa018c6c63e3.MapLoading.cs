@@ -149,7 +149,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         // The last argument here comes from a stored setting read through
                         // parseInt, unlike the fixed 0 in the branch above.
-                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, parsedSetting)));
                     // Both follow-up paths end the same way, through FinishLoading.
                     case 5:
@@ -271,7 +271,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     case 0:
                         // The key is read once at the start, and the same key is used by every
                         // later state of this run.
-                        exteriorKey = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                        exteriorKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
                         // Props from an earlier run are destroyed, skipping entries that are
                         // already destroyed, and the list is then emptied.
@@ -296,7 +296,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         }
                         // parseInt sets how many props will be activated. A value of zero or less
                         // activates none.
-                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
                         prefab = null;
                         // A key missing from the manifest ends the coroutine before anything is

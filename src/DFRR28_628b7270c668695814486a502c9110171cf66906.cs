@@ -47,14 +47,14 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
         DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_6639cc97f769bcd9a72530f39a8ac457c7680697();
         // This is late-bound through the UnityScript runtime, while line 48 calls a method of the
         // same name directly on another type with an extra argument.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (SecureValue), "SetPendingValue", new object[]
         {
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(),
             1
         }, typeof (UnityEngine.MonoBehaviour));
-        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        SecureValue.Commit();
+        StringPrefs.SetPendingValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
+        StringPrefs.Commit();
     }
 
     /// <summary>

@@ -25,11 +25,11 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_74f43b75704f37968215744b3d36c5551987798a = 64.75F;
 		keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7de7497aef50eedd62be4f5ed02c431fbfbcc66ff());
 		DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42 = (int) seedA;
-		values.Push(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()));
+		values.Push(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()));
 		DFRR28_ddc940c56096cba7df4ac9929007886ede799422 = 28 + DFRR28_4c8a6c4b9dd7d554186d35535c134d76c7308b75;
-		string storedFirst = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
+		string storedFirst = SecureValue.GetSavedValue("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 97;
-		string storedSecond = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
+		string storedSecond = SecureValue.GetSavedValue("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 26;
 		// Both tokens are sent only when the first is non-empty and differs from the reference
 		// value; the second token is never checked by itself, so it may go out empty.
@@ -45,13 +45,13 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int) (34.5F - DFRR28_9c858b26c229b254b82dab0367c861724adace55);
 			// The two stored tokens are read before this block and then cleared, so each is sent
 			// at most once; a later request finds an empty first token and sends neither.
-			SecureValue.DFRR28_2bef095da17a423882661802270e232cfff5118c();
+			SecureValue.ClearPending();
 			DFRR28_f0039378765609babc01cc2a84620933827dfbff = (int) seedB;
-			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
+			SecureValue.SetPendingValue("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
 			DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9 = DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f + DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0;
-			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
+			SecureValue.SetPendingValue("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
 			DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int) (23 - DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776);
-			SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			SecureValue.Commit();
 			DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 = (int) seedC;
 		}
 		// Field names and values are paired by index, and the loop runs to the length of the names

@@ -314,19 +314,19 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)firstValue;
 		fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7de7497aef50eedd62be4f5ed02c431fbfbcc66ff());
 		DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = -8f;
-		fieldValues.Add(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()).ToString());
+		fieldValues.Add(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()).ToString());
 		DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)secondValue;
 		fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_363d0218e9f7dea191e9be0c42c715a95a1c6fbef());
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 152;
-		fieldValues.Add(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()).ToString());
+		fieldValues.Add(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()).ToString());
 		DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 = (int)(44 - DFRR28_c0710464f47232fe87d64e30399e4936825571d4);
 		if (SceneCache.instance.cached_sfsMultiplayer != null && SceneCache.instance.cached_sfsMultiplayer.MPFullGameName != null)
 		{
 			fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_245eafd90855a5a0067cd9240621a5b5e0ddf089f());
 			fieldValues.Add(SceneCache.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
-		string savedKey = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
-		string savedValue = SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
+		string savedKey = SecureValue.GetSavedValue("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
+		string savedValue = SecureValue.GetSavedValue("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
 		if (savedKey.Length > 0 && savedKey != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			fieldNames.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_506a3e7c923a39a32d813ad65eae41605e247a00f());
@@ -337,13 +337,13 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2 = (int)(DFRR28_9c858b26c229b254b82dab0367c861724adace55 + DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776);
 			fieldValues.Add(savedValue);
 			DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 81 + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab;
-			SecureValue.DFRR28_2bef095da17a423882661802270e232cfff5118c();
+			SecureValue.ClearPending();
 			DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(87f - DFRR28_4c8a6c4b9dd7d554186d35535c134d76c7308b75);
-			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
+			SecureValue.SetPendingValue("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8", string.Empty);
 			DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b = (int)thirdValue;
-			SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
+			SecureValue.SetPendingValue("DFRR28_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
 			DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab - DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9;
-			SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			SecureValue.Commit();
 			DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 57;
 		}
 		for (int index = 0; index < keys.Count; index++)

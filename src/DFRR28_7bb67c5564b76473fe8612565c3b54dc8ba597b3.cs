@@ -103,7 +103,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // value must be above 5 for any retry to be allowed.
         float timeout = 9999f;
         if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failureMode, (object) 0)))
-            timeout = UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
+            timeout = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.nextPostId++;
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Enqueue(requestId);
 
@@ -204,9 +204,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         int primaryIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
         // These rewrites run only when the key is present and its value differs from the target. A
         // request that is already normalized keeps its other fields.
-        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
+        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
             object zeroedKeys = keys;
             if (!(zeroedKeys is string[]))
                 zeroedKeys = RuntimeServices.Coerce(zeroedKeys, typeof(string[]));
@@ -232,7 +232,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         int storedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
         if (storedIndex > -1)
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
         }
 
         // The same check is used three times. When the url already has a '?', one separator form
@@ -457,9 +457,9 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         {
             // When the key matches and its value differs, the value is set and every matching
             // secondary key in the list is reset, not just the first one.
-            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
+            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
             {
-                values[i] = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
+                values[i] = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
                 int j = 0;
                 while (j < keys.Count)
                 {
@@ -472,7 +472,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             }
 
             if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f())
-                values[i] = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
+                values[i] = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
             i++;
         }
 

@@ -198,7 +198,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
             SecureValue.MarkActive();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -319,7 +319,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
             SecureValue.MarkActive();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;

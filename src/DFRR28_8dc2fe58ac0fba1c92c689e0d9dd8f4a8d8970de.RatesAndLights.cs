@@ -37,12 +37,12 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	// Cleared first, so an early return below leaves an empty table, not stale rates.
 	DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84.Clear();
 	int index = DataTables.DFRR28_359e7746d56c5b4330b7360346a9ca056c733fc8(
-			StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+			StringPrefs.GetSavedValue(
 				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
 					DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9,
 					DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f())));
 	if (index == -1) return;
-	string rateInfo = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+	string rateInfo = StringPrefs.GetSavedValue(
 			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
 				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04616ab3dd648092c8ef042bc15cb148ad121ad8f(),
 				index.ToString(),

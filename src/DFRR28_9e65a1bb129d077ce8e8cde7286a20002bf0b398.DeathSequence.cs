@@ -27,7 +27,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         int mismatch = 0;
         // The recompute must go through the same parseInt and conversion chain the death sequence
         // used, or equal inputs would compare unequal.
-        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
+        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
             mismatch = 1;
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)
@@ -224,7 +224,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             // Stored alongside the flag set two lines down. The check method compares against this
             // value, so the two must be computed the same way.
-            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_dcc78c748b9a2e76a1ff0f3ae552f5b415838c50 = (int)factor7;
             DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 139;
@@ -234,7 +234,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 97.75f - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
             // The kill time is unboxed as Int64 here, unlike the Int32 value above, so the record
             // array must hold long values.
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_cc9c6515818ade66311829df48c768798b08450f = (int)factor8;
             // Player 0 is the local player: it waits 3 s, makes two reset calls, then waits
             // another 1.5 s before clearing the counter, 4.5 s in all.

@@ -18,7 +18,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 entry = entries.Current;
                 // The match uses IndexOf, so the built text may sit anywhere inside the key, not
                 // only at its start.
-                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
+                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
                     filtered[(object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(entries, entry);
                 }
@@ -283,7 +283,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8 = 67;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
-                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.Commit();
                         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)finishValue3;
                         // The property is set by name through the Boo runtime. Renaming the member
                         // breaks this only at run time, not at compile time.

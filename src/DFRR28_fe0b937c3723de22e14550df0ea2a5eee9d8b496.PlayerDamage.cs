@@ -86,9 +86,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // A setting other than its default scales player 0's damage by the stored number; a stored
         // "0.5" halves a 10-point hit to 5. This runs after the tier multiplier, so the two
         // multiply together.
-        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
+        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
             {
-                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
             }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)value5;
@@ -96,11 +96,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // stats whatever the damage type; the type match only matters when the input itself was
         // zero or below.
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
+            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
+            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
+            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
         float damageRatio;
         // Both damages must be positive before dividing, so this never divides by zero. The ratio
         // is only written when it beats the stored value from below. Example: input 10 scaled to 5
@@ -108,9 +108,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0) && !(damage <= 0))
             {
                 damageRatio = damage / originalDamage;
-                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
+                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
                     {
-                        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
+                        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
                         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)value6;
                     }
             }
@@ -133,20 +133,20 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 playerHandler = SceneCache.instance.cached_player0Handler;
                 // Health and shield are read before anything is written. They are used at the end
                 // to measure what this hit actually removed.
-                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                 // Rounding happens before the floor of 1. A scaled 0.4 rounds to 0 and is then
                 // raised to 1, so a hit that gets this far always costs at least 1 point.
                 damage = UnityEngine.Mathf.Round(damage);
                 DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c = 72.5f + DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d;
                 if (!(damage >= 1f))
                     damage = 1f;
-                SecureValue.DFRR28_2bef095da17a423882661802270e232cfff5118c();
+                SecureValue.ClearPending();
                 DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = (int)value7;
                 shieldBroken = false;
                 if (!ignoreShield)
                     {
-                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
+                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
                         // Below 4 damage, a partial percentage would truncate to almost nothing.
                         // Instead the absorb percent becomes all or nothing. With 30 percent and a
                         // 3-point hit, a roll of 1 to 30 sends all 3 to the shield; otherwise the
@@ -163,7 +163,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         if (absorbedDamage < 1)
                             absorbedDamage = 1;
                         float shield;
-                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                         // Absorption is capped at what the shield holds. A shield of 0 absorbs
                         // nothing and is not counted as broken. Only a non-empty shield drained by
                         // this hit sets shieldBroken, which gates the reduction perk.
@@ -177,7 +177,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         remainingShield = shield - absorbedDamage;
                         // This write goes through a runtime call by method name. Renaming that
                         // method does not fail to compile; it fails only when this line runs.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 23.25f;
                         // Only the part the shield did not take goes on toward health.
                         damage -= absorbedDamage;
@@ -186,15 +186,15 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)(DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8);
                 float damageMultiplier;
-                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                 int scaledDamage;
                 // The multiplier applies after shield absorption, so the shield always works in
                 // unscaled points. parseInt truncates: 7 × 1.5 gives 10.
                 scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(damage) * damageMultiplier);
                 int currentHealth;
-                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
                 int maxHealth;
-                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
                 int healthDamage;
                 healthDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
                 string reductionChanceKey;
@@ -280,11 +280,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         newHealth = 0;
                         // Health is clamped to 0 before it is written, so a negative value is
                         // never stored.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)(DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a + DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c);
                         // The attacker who landed the final hit is stored separately from the top
                         // damage dealer found below. The two can differ.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 + DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7;
                         int topAttacker;
                         // Stays -1 when the tally is empty, for example when no attacker with a
@@ -321,9 +321,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             }
                         // Written through the same call by name as health and shield, so the same
                         // rename rule applies.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 21.5f + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610;
-                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.Commit();
                         DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value10;
                         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData((object)true);
                         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)(DFRR28_296d83066a200ee34098d059a6a18e845ac63348 + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc);
@@ -381,9 +381,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                     {
                         // Alive path: the new health, possibly 1 from the survive perk, is written
                         // before the fractions and losses below are read.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 2.25f + DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0;
-                        SecureValue.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                        SecureValue.Commit();
                         DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a = 69 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
                         // A warning fires when this hit crosses 75, 50 or 25 percent going down.
                         // Going from 0.8 to 0.6 crosses 0.75. Going from 0.6 to 0.55 crosses
@@ -417,11 +417,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // now, divided by the multiplier, so it is back in unscaled points. From
                         // 100 to 90 with a multiplier of 2 it gives 5. A multiplier of 0 would
                         // give infinity here.
-                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                         float shieldLoss;
                         // The shield loss is taken from stored values, not from absorbedDamage, so
                         // it is 0 when the shield was ignored.
-                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
+                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
                         // The accumulated value only grows while this other stored value is
                         // non-zero. Each counted hit adds the health loss, the shield loss and a
                         // fixed 3.

@@ -231,13 +231,13 @@ public partial class DataTables
                     // A segment that is exactly "g" is replaced by the value the lookup returns
                     // for that position. Each of the three positions uses its own lookup argument.
                     // A segment that only contains "g" among other characters is left as it is.
-                    if (parts[0] == "g") parts[0] = parts[0].Replace("g", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-                    if (parts[1] == "g") parts[1] = parts[1].Replace("g", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+                    if (parts[0] == "g") parts[0] = parts[0].Replace("g", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+                    if (parts[1] == "g") parts[1] = parts[1].Replace("g", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                     // With only two segments, the result joins segments one and two. With three or
                     // more, the third segment decides whether it is kept.
                     if (((System.Array)parts).Length >= 3)
                     {
-                        if (parts[2] == "g") parts[2] = parts[2].Replace("g", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                        if (parts[2] == "g") parts[2] = parts[2].Replace("g", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         // A third segment of "0", or one equal to the fixed value returned here,
                         // is dropped. So "12_5_0" joins only "12", "_" and "5", while "12_5_3"
                         // passes all five pieces to the join.

@@ -234,7 +234,7 @@ public class DayCycle : MonoBehaviour
         {
             text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
         }
-        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
+        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
         {
             text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
         }
@@ -322,7 +322,7 @@ public class DayCycle : MonoBehaviour
             // Daytime sun intensity drops from 0.9 to 0.6 when the stored setting equals the
             // compared value and the indoor flag is off. The clamp at 0 cannot trigger from 0.9
             // but keeps the value non-negative if the base changes.
-            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -356,7 +356,7 @@ public class DayCycle : MonoBehaviour
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 1f, 0.7f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -392,7 +392,7 @@ public class DayCycle : MonoBehaviour
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.37f, 0f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -712,7 +712,7 @@ public class DayCycle : MonoBehaviour
 
     public static void DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103()
     {
-        string text = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        string text = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7771da35b2267893917283179a8ab8332eb752f8f())
         {
             return;

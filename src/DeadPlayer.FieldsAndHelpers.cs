@@ -121,7 +121,7 @@ public partial class DeadPlayer
 
     private static class ValueStore
     {
-        public static string GetString(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetString(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     /// <summary>The slots' dead flags and death times (NetworkSettings').</summary>

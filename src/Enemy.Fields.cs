@@ -212,7 +212,7 @@ public partial class Enemy
             if (emitter) emitter.emit = count > 0;
         }
         // A saved text by its key.
-        public static string getUIString(string key) => StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+        public static string getUIString(string key) => StringPrefs.GetSavedValue(key);
     }
 
     private static class RNGcontroller

@@ -519,7 +519,7 @@ public partial class EnemyMovement : MonoBehaviour {
 		// Zero here means the call above did not change the counter, so the fallback call runs
 		// with a second argument of 1.
 		if (SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 == 0) {
-			SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
+			SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
 			filler36 = 54.25f + filler26;
 		}
 	}

@@ -136,7 +136,7 @@ public partial class EnemyRoot : MonoBehaviour
 
     string GetEnemyStat(string typeKey, string statName)
     {
-        return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
+        return StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
     }
 
     void ApplyEnemyStats(string enemyType, object data)
@@ -177,9 +177,9 @@ public partial class EnemyRoot : MonoBehaviour
         }
 
         string damageKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
-        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
-        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey));
-        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(damageKey)));
+        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
+        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey));
+        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
         damageComponent.explodeDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         // Attributes are cleared before parsing, so values from an earlier enemy type never carry
@@ -324,7 +324,7 @@ public partial class EnemyRoot : MonoBehaviour
         // to its first line.
         SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf = 0;
         UpdateFade();
-        if (SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf == 0) SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf(), 1);
+        if (SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf == 0) SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf(), 1);
     }
 
     void UpdateFade()

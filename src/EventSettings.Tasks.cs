@@ -99,7 +99,7 @@ public partial class EventSettings : MonoBehaviour
     {
         bool expected = true;
         // Returns before any count changes when the looked-up value parses to 1.
-        if (UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
+        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
         // A false force stops here while the flag field is true. A true force always gets past
         // this check.
         if (RuntimeServices.EqualityOperator(force, (object)false) && DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773==expected)return;

@@ -236,7 +236,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)value;
             // The counter call with 1 happens only when this flag is false.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             // State 1 is what the draw method checks before showing anything. It is set after the
             // flag so both are in place before the next GUI pass.

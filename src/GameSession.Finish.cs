@@ -149,7 +149,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // local done flag is still set either way, so a skipped signal is not retried by a
             // later call.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
             // Set after the call above, so the method counts as finished only once every step
             // before it has run.
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -196,7 +196,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             UnlockCursor();
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 86.25f + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_37b5301af580163160684eff9dc2d31f705b29cc = 1;
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c = -64.5f;

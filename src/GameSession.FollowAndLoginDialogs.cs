@@ -23,7 +23,7 @@ public partial class GameSession : MonoBehaviour {
             UnlockCursor();
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)(0 + offset);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.SetAndCommit(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
@@ -112,7 +112,7 @@ public partial class GameSession : MonoBehaviour {
             // Case-insensitive match, so "Bob" and "bob" count as the same name. On a match, the
             // confirm button below is drawn disabled.
             if (DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6.ToLower() ==
-                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                StringPrefs.GetSavedValue(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()
                 ).ToLower())
             {
@@ -135,7 +135,7 @@ public partial class GameSession : MonoBehaviour {
                     MPScript.privateInstanceName = DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
                     SceneCache.instance.cached_sfsMultiplayer.JoinInstance(
-                        StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        StringPrefs.GetSavedValue(
                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
                         NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f
@@ -286,7 +286,7 @@ public partial class GameSession : MonoBehaviour {
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 31f;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.SetAndCommit(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
@@ -462,7 +462,7 @@ public partial class GameSession : MonoBehaviour {
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 17f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(
+                SecureValue.SetAndCommit(
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 

@@ -80,7 +80,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = (DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 1;
@@ -139,7 +139,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 1;

@@ -46,7 +46,7 @@ public partial class GameSession
         Window_x = 0;
         DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
         DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
         GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
         LockCursor();

@@ -64,12 +64,12 @@ public partial class GhostBuffer
     /// <summary>The saved values and the run's store.</summary>
     private static class PlayerSettings
     {
-        public static string getString(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string getString(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     private static class NetworkSettings
     {
-        public static string getString(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string getString(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     /// <summary>Each slot's power id and whether it is on (no file holds them), and the players' skins on the server (the

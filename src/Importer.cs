@@ -20,7 +20,7 @@ public class Importer : MonoBehaviour
 		if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) ApplyBiomeTextures(forceDefault);
 		else
 		{
-			string season = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+			string season = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
 			for (int i = 0; i < ((Array)materials).Length; i++) if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !RuntimeServices.ToBool(forceDefault))
 				{
 					// The cast uses Unity's object bool, so an unassigned or destroyed texture is

@@ -35,7 +35,7 @@ public partial class Level2Manager
     private static class CheckpointUtil
     {
         public static int GetCheckpoint(int value) { return IntPrefs.Protect(value); }
-        public static string Sanitize(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string Sanitize(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     private static class CheckpointTimer

@@ -30,7 +30,7 @@ public static class LevelManager
     {
         loading = true;
         terrainReady = 0;
-        StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f(), currentLevelName);
+        StringPrefs.SetAndCommit(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f(), currentLevelName);
         SceneCache.instance.cached_loadingObject.StartCoroutine(LoadLevel());
     }
 
@@ -62,8 +62,8 @@ public static class LevelManager
         }
         // The area routine (WorldFlags') loads the level of the saved area's map cell through the
         // loading object and, once its root stands, runs the loading object's level setup there.
-        int x = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
-        int y = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        int x = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        int y = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         UnityEngine.Debug.Log("Area " + x + ", " + y + " loads (" + (multiplayer.isInRoom ? "room " + multiplayer.roomObj.GetName() + " joined" : "offline") + ")");
         // The level setup places the player that stands in the scene: the game's spawn for the
         // local slot makes it first (SpawnPlayer moves it to the level's spawn point at the end).

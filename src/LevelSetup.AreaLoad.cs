@@ -273,7 +273,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // gives the same rebuilt area each time this runs.
                         savedSeed =
                             UnityBuiltins.parseInt(
-                                SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                                SecureValue.GetSavedValue(
                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6,
                             owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
@@ -418,7 +418,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                     case 0:
                     {
                         prefabKey =
-                            StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                            StringPrefs.GetSavedValue(
                                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
                             0;
@@ -467,7 +467,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         }
                         spawnCount =
                             UnityBuiltins.parseInt(
-                                StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(
+                                StringPrefs.GetSavedValue(
                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned =
                             new System.Collections.Generic.List<GameObject>();

@@ -50,17 +50,17 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // btl is the base spacing between accepted boxes, in world units, parsed
                         // from a stored string. When the pref at line 59 reads "1", a second
                         // stored value replaces it, and the choice is written back as 1 or 0.
-                        btl = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f()));
-                        if (StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_b530639dc20ca66952446f0d576a56eedcec89ecf()) == "1")
+                        btl = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_ce61c5a365961219d767eac8d7e69830b6a15c83f()));
+                        if (StringPrefs.GetSavedValue(Keys.DFRR28_b530639dc20ca66952446f0d576a56eedcec89ecf()) == "1")
                         {
-                            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_e59baacc8ef3f04d6ccc9427b0241d0e038b40aaf(), (object)(1));
+                            IntPrefs.SetAndCommit(Keys.DFRR28_e59baacc8ef3f04d6ccc9427b0241d0e038b40aaf(), (object)(1));
                             DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 158.5F;
-                            btl = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf()));
+                            btl = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf()));
                             DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af + DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
                         }
                         else
                         {
-                            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_e59baacc8ef3f04d6ccc9427b0241d0e038b40aaf(), (object)(0));
+                            IntPrefs.SetAndCommit(Keys.DFRR28_e59baacc8ef3f04d6ccc9427b0241d0e038b40aaf(), (object)(0));
                             DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 56 + DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
                         }
                         // btm counts boxes accepted in this pass and is capped at 200 below. btn
@@ -168,9 +168,9 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // In the first flagged mode, spacing shrinks by a divisor picked from
                             // a stored value: 3.2 for one match, 2.5 for another, otherwise 3.
                             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && !WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
-                                if (IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af())
+                                if (IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af())
                                     btt /= 3.2F;
-                                else if (IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff())
+                                else if (IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff())
                                     btt /= 2.5F;
                                 else
                                     btt /= 3;
@@ -193,9 +193,9 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 {
                                     btz = 1.1F;
                                     DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 86;
-                                    if (IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f())
+                                    if (IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f())
                                         btz = 0.9F;
-                                    if (IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef())
+                                    if (IntPrefs.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()) == Keys.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef())
                                         btz = 1.3F;
                                 }
                                 btt *= btz;
@@ -349,7 +349,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         SeededRandom.SeedTable(1234);
                         // bug is the density multiplier from a stored string. A value of -1 is
                         // read as 1 (no extras), and any other negative value is clamped to 0.
-                        bug = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fa3a4cb9e647ada1e8c70ee9d0ec0cf765cba59bf()));
+                        bug = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_fa3a4cb9e647ada1e8c70ee9d0ec0cf765cba59bf()));
                         if (bug == -1)
                         {
                             bug = 1;
@@ -526,10 +526,10 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // joined by "_". A third value is added only when it parses above 0
                             // and the flag is off. A keyword, when present, and the "t" suffix
                             // each rewrap the name through the same Keys helper, in that order.
-                            SceneCache.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SceneCache.instance.cached_sfsMultiplayer.privateInstanceName, IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), "_"), IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+                            SceneCache.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SceneCache.instance.cached_sfsMultiplayer.privateInstanceName, IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), "_"), IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                             DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = -28.5F;
-                            if (UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())) > 0 && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                                SceneCache.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SceneCache.instance.cached_sfsMultiplayer.privateInstanceName, IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), "_"), IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), "_"), IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                            if (UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())) > 0 && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                                SceneCache.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SceneCache.instance.cached_sfsMultiplayer.privateInstanceName, IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), "_"), IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), "_"), IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && !string.IsNullOrEmpty(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword))
                                 SceneCache.instance.cached_sfsMultiplayer.MPGameName = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword, SceneCache.instance.cached_sfsMultiplayer.MPGameName);
                             if (ServerConnectionData.HasDefaultLaunchParameter())
@@ -549,7 +549,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                 DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f + DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_95cffb8f657bb7b58bb83c6cecffda3e4230ec25();
                                 DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)(22 + DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970);
-                                SceneCache.instance.cached_sfsMultiplayer.ChangeRoom(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f);
+                                SceneCache.instance.cached_sfsMultiplayer.ChangeRoom(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f);
                                 DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 58 - DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
                                 if (WorldFlags.DFRR28_c78691075d83bbb1155ca65def9a920a3168456c)
                                 {
@@ -560,11 +560,11 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         // Records whether buv was on for this level as 1 or 0.
                         if (Boo.Lang.Runtime.RuntimeServices.ToBool(buv))
                         {
-                            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_bad754a38978962c8ab82f4d76d83237ac65ffd6f(), (object)(1));
+                            IntPrefs.SetAndCommit(Keys.DFRR28_bad754a38978962c8ab82f4d76d83237ac65ffd6f(), (object)(1));
                         }
                         else
                         {
-                            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_bad754a38978962c8ab82f4d76d83237ac65ffd6f(), (object)(0));
+                            IntPrefs.SetAndCommit(Keys.DFRR28_bad754a38978962c8ab82f4d76d83237ac65ffd6f(), (object)(0));
                         }
                         SceneCache.instance.cached_mainCameraComponent.fadeReset();
                         DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 79.5F;
@@ -628,9 +628,9 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 70;
                             DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 - DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
                         }
-                        bus = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+                        bus = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
                         DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(fn);
-                        but = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+                        but = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                         DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 13 + DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                         // btc starts as nk (true). Each match below on map position (stored x as
                         // offset + 999, stored z as offset + 980) or on the flags turns it off and
@@ -701,43 +701,43 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             // each of five log entries for this map position gets a fresh random
                             // value from 1 to 9999. It then saves, marks the reset (bth) and
                             // zeroes the counter, so this runs once per set counter.
-                            if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef())) > 0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f())) != 2)
+                            if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef())) > 0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f())) != 2)
                             {
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_b31ad8dc0d741a85530639934143cc8a91a06a6af()))] = (object)(SeededRandom.Rand(1, 9999));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_b31ad8dc0d741a85530639934143cc8a91a06a6af()))] = (object)(SeededRandom.Rand(1, 9999));
                                 DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(23 - DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df);
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_0ab8519faae2e9c089f9e4a2d244ead77e879f9cf()))] = (object)(SeededRandom.Rand(1, 9999));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_0ab8519faae2e9c089f9e4a2d244ead77e879f9cf()))] = (object)(SeededRandom.Rand(1, 9999));
                                 DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 77.25F - DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b;
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f()))] = (object)(SeededRandom.Rand(1, 9999));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f()))] = (object)(SeededRandom.Rand(1, 9999));
                                 DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = (int)(go);
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_f79629a6cb330f31454c1f41d10d79ee90ff43c3f()))] = (object)(SeededRandom.Rand(1, 9999));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_f79629a6cb330f31454c1f41d10d79ee90ff43c3f()))] = (object)(SeededRandom.Rand(1, 9999));
                                 DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a + DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f()))] = (object)(SeededRandom.Rand(1, 9999));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f()))] = (object)(SeededRandom.Rand(1, 9999));
                                 DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = 100;
                                 BarricadeStore.DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a();
                                 DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 + DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
                                 bth = true;
                                 DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 - DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a;
-                                StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef(), (object)(0));
+                                StringPrefs.SetAndCommit(Keys.DFRR28_fd4d1844a0fbafc57e04799eb781617e52608c7ef(), (object)(0));
                                 DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c - DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce;
                             }
                             // Mode 2 writes 0 to the first entry and 0 or 1 to the other four. It
                             // then saves and sets the mode to 3, so it won't repeat next load, and
                             // clears rush.
-                            if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f())) == 2)
+                            if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f())) == 2)
                             {
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_b31ad8dc0d741a85530639934143cc8a91a06a6af()))] = (object)(0);
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_b31ad8dc0d741a85530639934143cc8a91a06a6af()))] = (object)(0);
                                 DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_0ab8519faae2e9c089f9e4a2d244ead77e879f9cf()))] = (object)(SeededRandom.Rand(0, 1));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_0ab8519faae2e9c089f9e4a2d244ead77e879f9cf()))] = (object)(SeededRandom.Rand(0, 1));
                                 DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 17.25F;
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f()))] = (object)(SeededRandom.Rand(0, 1));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_038d46965bf6a9ed8611f62d8ab87d776276a878f()))] = (object)(SeededRandom.Rand(0, 1));
                                 DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)(DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 + DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd);
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_f79629a6cb330f31454c1f41d10d79ee90ff43c3f()))] = (object)(SeededRandom.Rand(0, 1));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_f79629a6cb330f31454c1f41d10d79ee90ff43c3f()))] = (object)(SeededRandom.Rand(0, 1));
                                 DFRR28_5a2b112a043dc576b05866496837f09170168016 = (int)(hp);
-                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f()))] = (object)(SeededRandom.Rand(0, 1));
+                                BarricadeStore.barricadeLog[(object)(Keys.DFRR28_a5de78453d955f6eae90c4bb07cd71ba517c5e34(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), Keys.DFRR28_3a146a3dd02d07b7e3b5bd5366cff110045625c9f()))] = (object)(SeededRandom.Rand(0, 1));
                                 DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 97 - DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af;
                                 BarricadeStore.DFRR28_ddffcbe85b8620a53043229c088beee480f0c28a();
                                 DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(id);
-                                StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f(), (object)(3));
+                                StringPrefs.SetAndCommit(Keys.DFRR28_7c9cfd839725f2e0f915a63613705a22d9beb557f(), (object)(3));
                                 DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(@if);
                                 Difficulty.BeginRush(0);
                                 DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = -72;

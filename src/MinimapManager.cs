@@ -170,7 +170,7 @@ public partial class MinimapManager : MonoBehaviour
                 // A positive stored value overrides the player position. It packs X and Z as
                 // X*1000+Z, for example 101100 gives X=101 and Z=100. Zero or a parse failure
                 // keeps the live transform position.
-                int mapCell = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -254,7 +254,7 @@ public partial class MinimapManager : MonoBehaviour
                 if ( (bool)player )
                 player.GetComponent<Rigidbody>().mass = 99999;
                 GameSession.UnlockCursor();
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
+                SecureValue.SetAndCommit( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
             }
         }
         else if ( ! enlargedMinimap )
@@ -343,7 +343,7 @@ public partial class MinimapManager : MonoBehaviour
             {
                 float playerX = player.transform.position.x;
                 float playerZ = player.transform.position.z;
-                int mapCell = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -515,8 +515,8 @@ public partial class MinimapManager : MonoBehaviour
     public virtual void DFRR28_1379d9f6e35d422a64744d146968217a815f961e()
     {
         areaTypeText = string.Empty;
-        int areaX = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
-        int areaY = UnityBuiltins.parseInt( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
+        int areaX = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
+        int areaY = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
         if ( areaX == -1 || areaY == -1 )
         {
             areaCoordinateText = string.Empty;
@@ -608,7 +608,7 @@ public partial class MinimapManager : MonoBehaviour
             }
             if ( WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
             {
-                areaTypeText = ResolveAreaTypeText( SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
+                areaTypeText = ResolveAreaTypeText( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
                 RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             }

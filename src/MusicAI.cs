@@ -359,7 +359,7 @@ public class MusicAI : MonoBehaviour {
 			}
 			nextTrack = allTracks[(int) Utility.Rand(0, i-1)];
 		}
-		string bonusInfo = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(EventType.EVTYPE_BONUS_KEY);
+		string bonusInfo = StringPrefs.GetSavedValue(EventType.EVTYPE_BONUS_KEY);
 		// When the bonus track is unlocked during the bonus event, track 8 replaces any other
 		// pick.
 		if (bonusInfo.Contains(EventType.EVTYPE_BONUS_TRACK) && EventBundleInfo.currentEventId == EventType.EVTYPE_BONUS_EVENT) {

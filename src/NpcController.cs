@@ -190,7 +190,7 @@ public partial class NpcController : MonoBehaviour
         UpdateAI();
             if ((SecureValue.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 == 0))
             {
-                SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
+                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
             }
     }
     
@@ -363,7 +363,7 @@ public partial class NpcController : MonoBehaviour
                                 // A line is only delivered after the character has been idle for
                                 // 0.35 s. dialogueIndex moves forward only when a line is actually
                                 // sent.
-                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
+                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
                                     GameSession.SayLine(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;

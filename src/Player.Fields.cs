@@ -78,12 +78,12 @@ public partial class Player : MonoBehaviour
     /// <summary>The saved values and the run's store.</summary>
     private static class Prefs
     {
-        public static string getS(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string getS(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     private static class Session
     {
-        public static string getS(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string getS(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     /// <summary>The scene cache, which holds the player manifest and the multiplayer object (other files name the arena

@@ -123,12 +123,12 @@ public partial class PlayerCharacter
 
     sealed class SavedValues
     {
-        public string GetValue(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public string GetValue(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     sealed class RunValues
     {
-        public string GetValue(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public string GetValue(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     /// <summary>Each slot's polled value and flag (no file holds them) and the players' names on the server (the
@@ -167,8 +167,8 @@ public partial class PlayerCharacter
         public static float Protect(float value) { return PlayerPrefsWrapper2.NormalizeValue(value); }
         public static float Unprotect(float value) { return PlayerPrefsWrapper2.GetMultiplier(value); }
         public static void SetValue(string key, float value) { PlayerPrefsWrapper2.NotesFunc(key, value); }
-        public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, float value) { PlayerPrefsWrapper2.SetValue(key, value); }
-        public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, int value) { IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, (long)value); }
+        public static void SetPendingValue(string key, float value) { PlayerPrefsWrapper2.SetValue(key, value); }
+        public static void SetPendingValue(string key, int value) { IntPrefs.SetPendingValue(key, (long)value); }
         public static void ResetStats() { PlayerPrefsWrapper2.ResetValues(); }
         public static void Save() { PlayerPrefsWrapper2.Save(); }
     }

@@ -212,25 +212,25 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
 			SessionStats.sprintSpeed = SessionStats.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(((4.5f * (1f + (0.005f * power))) * 1.2f * SessionStats.Unprotect(speedFactor))));
 			scratch21 = (int)pad10;
 		}
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.HealthRatioKey()), healthRatio);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.HealthRatioKey()), healthRatio);
 		scratch38 = (int)pad11;
-		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SessionStats), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {Keys.Concat2(keyPrefix, Keys.RankStatKey()), rank}, typeof(UnityEngine.MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SessionStats), "SetPendingValue", new object[] {Keys.Concat2(keyPrefix, Keys.RankStatKey()), rank}, typeof(UnityEngine.MonoBehaviour));
 		scratch34 = (int)pad12;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.WalkSpeedKey()), walkSpeed);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.WalkSpeedKey()), walkSpeed);
 		scratch39 = 48;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.RunSpeedKey()), runSpeed);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.RunSpeedKey()), runSpeed);
 		scratch3 = (int)pad13;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.RecoveryTimeKey()), recoveryTime);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.RecoveryTimeKey()), recoveryTime);
 		scratch37 = (int)(scratch40 + scratch13);
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.AimBonusKey()), aimBonus);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.AimBonusKey()), aimBonus);
 		scratch16 = scratch32 + scratch9;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.HandlingKey()), handling);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.HandlingKey()), handling);
 		scratch35 = 87;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.CritChanceKey()), critChance);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.CritChanceKey()), critChance);
 		scratch28 = scratch31 + scratch41;
-		SessionStats.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Concat2(keyPrefix, Keys.CamouflageKey()), camouflage);
+		SessionStats.SetPendingValue(Keys.Concat2(keyPrefix, Keys.CamouflageKey()), camouflage);
 		scratch22 = 37 - scratch41;
-		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SessionStats), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {Keys.Concat2(keyPrefix, Keys.MaxHealthStatKey()), maxHealth}, typeof(UnityEngine.MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SessionStats), "SetPendingValue", new object[] {Keys.Concat2(keyPrefix, Keys.MaxHealthStatKey()), maxHealth}, typeof(UnityEngine.MonoBehaviour));
 		scratch9 = 110.25f;
 		// Save runs once, after every value above is written.
 		SessionStats.Save();

@@ -183,7 +183,7 @@ DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b0
 }
 // Stores the checksum of the current score, parsed as an int. The check method later recomputes it
 // and compares the two.
-DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
 // Arms that check. Before this flag is set, no comparison is made.
 DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
@@ -191,7 +191,7 @@ DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
 // Marks this player slot as dead, then stores its own checksum copy as an Int64.
 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
 DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 =  (int) (DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa);
-NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) (DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644);
 // Player 0 is the local player, who gets the respawn sequence. All other numbers are remote.
 if ((playerNum == 0)) {
@@ -235,7 +235,7 @@ const float secondFiller = -54.5f;
 int         mismatch = 0;
 // The recompute must use exactly the same parse and formula as the store step, or every comparison
 // would mismatch.
-if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
+if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
 mismatch = 1;
 }
 if ((mismatch > 0)) {

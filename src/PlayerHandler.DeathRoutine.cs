@@ -173,7 +173,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // The stored text is read as an integer and passed through the owner's method, and the
             // result is kept as an Int32. The same read feeds the per-player table below as an
             // Int64.
-            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
             this.owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             PlayerHandler.DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
@@ -181,7 +181,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // the table's bounds.
             NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.owner.playerNum] = true;
             PlayerHandler.DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 = ((int) (PlayerHandler.DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + PlayerHandler.DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa));
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 = ((int) (PlayerHandler.DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + PlayerHandler.DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644));
             if(this.owner.playerNum != 0) {
                 // Only player numbers 1 to 19 are reported to the handler; negative numbers or

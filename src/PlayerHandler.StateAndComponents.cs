@@ -135,7 +135,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public virtual void ResetState(bool first, bool second)
     {
         if (PlayerPrefsWrapper2.GetValue(StorageCommand.PlayerCurrencyCommand()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
-            IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(StorageCommand.PlayerCurrencyCommand(), UnityScript.Lang.UnityBuiltins.parseInt(PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(ObjectCacheMethods.SlotKeyPrefix(playerNum), StorageCommand.CurrencyCommand()))));
+            IntPrefs.SetAndCommit(StorageCommand.PlayerCurrencyCommand(), UnityScript.Lang.UnityBuiltins.parseInt(PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(ObjectCacheMethods.SlotKeyPrefix(playerNum), StorageCommand.CurrencyCommand()))));
         ObjectCacheMethods.UpdatePlayer(playerNum);
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);
         Bank_display_7_segment.AnotherFunction();

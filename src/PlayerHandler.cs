@@ -150,7 +150,7 @@ public partial class PlayerHandler : MonoBehaviour
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
                 SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -258,7 +258,7 @@ public partial class PlayerHandler : MonoBehaviour
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
                 SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;

@@ -57,7 +57,7 @@ public partial class PlayerInteraction
     // as the store's restore and the level setup read the log.
     static string ExitLogKey(int exitNum)
     {
-        return Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exitNum.ToString());
+        return Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(IntPrefs.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", IntPrefs.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exitNum.ToString());
     }
 
     // Saves the barricade log.

@@ -73,7 +73,7 @@ public partial class PlayerMovement : MonoBehaviour
 		// Requires the shared instance to already exist with its manifest cached when this player
 		// wakes.
 		globalManifest=SceneCache.instance.cached_globalPlayerManifest;
-		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
+		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
 		playerRigidBody=GetComponent<Rigidbody>();
 		playerCollider=GetComponent<Collider>();
 		linkedComponent=GetComponent<PlayerHandler>();
@@ -85,7 +85,7 @@ public partial class PlayerMovement : MonoBehaviour
 	{
 		// Read in Start rather than Awake, so it may use settings prepared by other objects'
 		// Awake; until then it keeps the default of 0.2.
-		settingA=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5554a1943104069fd56d01cf201388a0bdc44b84f()));
+		settingA=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5554a1943104069fd56d01cf201388a0bdc44b84f()));
 	}
 
 	public bool cCall;

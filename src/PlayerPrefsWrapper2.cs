@@ -10,12 +10,12 @@ public class PlayerPrefsWrapper2
     // player's current health from the same session store they save the stats to).
     public static string GetValue(string key)
     {
-        return SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+        return SecureValue.GetSavedValue(key);
     }
 
     public static void SetValue(string key, float value)
     {
-        SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
+        SecureValue.SetPendingValue(key, value);
     }
 
     public static void NotesFunc(string key, float value)

@@ -75,12 +75,12 @@ public partial class Util
     public static string Text(string value) => SecureValue.Encode(value);
     public static int Text(int value) => SecureValue.Encode(value);
     public static bool Text(bool value) => SecureValue.Encode(value);
-    public static string GetSetting(string key) => StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+    public static string GetSetting(string key) => StringPrefs.GetSavedValue(key);
 }
 
 public partial class Prefs
 {
-    public static string GetSetting(string key) => StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+    public static string GetSetting(string key) => StringPrefs.GetSavedValue(key);
 }
 
 // The match's arena mode (set by no file: the game is played in the open world).

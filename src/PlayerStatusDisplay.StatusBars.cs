@@ -39,8 +39,8 @@ using UnityEngine.UI;
 		}
 		public virtual void UpdateHealth()
 		{
-			healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HealthKey()));
-			healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.MaxHealthKey()));
+			healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.GetSavedValue(GameStrings.HealthKey()));
+			healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.GetSavedValue(GameStrings.MaxHealthKey()));
 			// The percentage is truncated to a whole number, so 37 of 120 (30.83) shows as 30.
 			healthPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(healthCurrentValue / healthMaxValue * 100);
 			// Health between 0 and 1 percent that is still above zero is raised to 1, so a small
@@ -60,7 +60,7 @@ using UnityEngine.UI;
 		}
 		public virtual void UpdateHunger()
 		{
-			hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.HungerKey()));
+			hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(IntPrefs.GetSavedValue(GameStrings.HungerKey()));
 			// Hunger is stored on a 0-100 scale, so the stored value is used directly as the
 			// percentage and the maximum passed to the bar is fixed at 100.
 			hungerPercentageValue = hungerCurrentValue;
@@ -73,7 +73,7 @@ using UnityEngine.UI;
 		}
 		public virtual void UpdateArmour()
 		{
-			float maxArmour = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.MaxArmourKey()));
+			float maxArmour = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(GameStrings.MaxArmourKey()));
 			// A maximum of zero or less means no armour is worn; the percentage becomes -1 and the
 			// bar is hidden until a positive maximum is read again.
 			if (!(maxArmour > 0))
@@ -90,7 +90,7 @@ using UnityEngine.UI;
 				{
 					armourStatusUIPrefab.gameObject.SetActive(true);
 				}
-				armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.ArmourKey()));
+				armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(IntPrefs.GetSavedValue(GameStrings.ArmourKey()));
 				armourMaxValue = maxArmour;
 				armourPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(armourCurrentValue / armourMaxValue * 100);
 				Image icon = armourStatusUIPrefab.statusBarIcon;
@@ -123,8 +123,8 @@ using UnityEngine.UI;
 			int hasCapacity = 1;
 			int freeSlots = 0;
 			string slotItem = string.Empty;
-			string bagName = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.BagKey());
-			int capacity = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.BagCapacityKey()));
+			string bagName = StringPrefs.GetSavedValue(GameStrings.BagKey());
+			int capacity = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(GameStrings.BagCapacityKey()));
 			if (bagName == GameStrings.NoBagValue())
 			{
 				hasCapacity = 0;
@@ -157,10 +157,10 @@ using UnityEngine.UI;
 					bagLimit = 1000;
 				}
 				slot = 1;
-				for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.SlotCountKey())); slot++)
+				for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(GameStrings.SlotCountKey())); slot++)
 				{
-					slotItem = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
-					int slotValue = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotValueSuffix())));
+					slotItem = StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
+					int slotValue = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotValueSuffix())));
 					if (slotItem == bagName && slotValue < bagLimit)
 					{
 						// Each slot holding this bag below its limit lowers the capacity by its
@@ -176,9 +176,9 @@ using UnityEngine.UI;
 				}
 			}
 			slot = 1;
-			for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.SlotCountKey())); slot++)
+			for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(GameStrings.SlotCountKey())); slot++)
 			{
-				slotItem = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
+				slotItem = StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
 				// A slot counts as free when its item is empty or equal to -1.
 				if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(
 					slotItem, (-1)))
@@ -187,7 +187,7 @@ using UnityEngine.UI;
 				}
 			}
 			backpackCurrentValue = freeSlots;
-			backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.SlotCountKey()));
+			backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(GameStrings.SlotCountKey()));
 			// The bar shows the share of free slots, so 3 free out of 12 gives 25.
 			backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(freeSlots) / backpackMaxValue * 100;
 		}
@@ -196,9 +196,9 @@ using UnityEngine.UI;
 			int freeSlots = 0;
 			string slotItem = string.Empty;
 			// Slots are numbered from 1, and the count is read again on every pass of the loop.
-			for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.SlotCountKey())); slot++)
+			for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(GameStrings.SlotCountKey())); slot++)
 			{
-				slotItem = StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
+				slotItem = StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.SlotKeyPrefix(), slot), GameStrings.SlotItemSuffix()));
 				if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(
 					slotItem, (-1)))
 				{
@@ -206,7 +206,7 @@ using UnityEngine.UI;
 				}
 			}
 			backpackCurrentValue = freeSlots;
-			backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(GameStrings.SlotCountKey()));
+			backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(GameStrings.SlotCountKey()));
 			backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(freeSlots) / backpackMaxValue * 100;
 		}
 		public virtual void Main()

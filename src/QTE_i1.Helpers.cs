@@ -40,10 +40,10 @@ public partial class QTE_i1
     // The records of the enemy pass, in the saved values.
     static class StatStore
     {
-        public static void Load() { IntPrefs.DFRR28_2bef095da17a423882661802270e232cfff5118c(); }
-        public static void Save() { IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
-        public static string Get(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void Set(string key, object value) { IntPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value); }
+        public static void Load() { IntPrefs.ClearPending(); }
+        public static void Save() { IntPrefs.Commit(); }
+        public static string Get(string key) { return IntPrefs.GetSavedValue(key); }
+        public static void Set(string key, object value) { IntPrefs.SetAndCommit(key, value); }
         public static float ToFloat(float value) { return IntPrefs.Restore(value); }
     }
 

@@ -188,7 +188,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 				isDead = true;
 				NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = true;
 				NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
-					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6((object)(0), (object)(0));
 			}
 			else if ((int)SecureValue.Restore(MPScript.DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[playerNum]) == 0 &&

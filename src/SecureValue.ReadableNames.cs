@@ -27,21 +27,21 @@ public partial class SecureValue
 	}
 
 	/// <summary>Stores one value and commits it alone (the staged values are cleared first).</summary>
-	public static void DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(string key, object value)
+	public static void SetAndCommit(string key, object value)
 	{
-		DFRR28_2bef095da17a423882661802270e232cfff5118c();
-		if (value is int || value is long) DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, Convert.ToInt64(value));
-		else if (value is float || value is double) DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, Convert.ToSingle(value));
-		else if (value is DateTime) DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, (DateTime)value);
-		else DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, Convert.ToString(value));
-		DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		ClearPending();
+		if (value is int || value is long) SetPendingValue(key, Convert.ToInt64(value));
+		else if (value is float || value is double) SetPendingValue(key, Convert.ToSingle(value));
+		else if (value is DateTime) SetPendingValue(key, (DateTime)value);
+		else SetPendingValue(key, Convert.ToString(value));
+		Commit();
 	}
 
 	/// <summary>
 	/// Commits the staged values. From the second commit on, the committed values are first checked
 	/// against the checksum of the last commit, so a value changed outside the store is reported.
 	/// </summary>
-	public static void DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6()
+	public static void Commit()
 	{
 		if (DFRR28_cfbf140d68c531d985e0b722c307be73466e4b7e.Count == 0) return;
 		DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
@@ -72,7 +72,7 @@ public partial class SecureValue
 	}
 
 	/// <summary>Drops the staged values.</summary>
-	public static void DFRR28_2bef095da17a423882661802270e232cfff5118c() { DFRR28_cfbf140d68c531d985e0b722c307be73466e4b7e.Clear(); }
+	public static void ClearPending() { DFRR28_cfbf140d68c531d985e0b722c307be73466e4b7e.Clear(); }
 	/// <summary>Starts a new, empty staging store.</summary>
 	public static void DFRR28_923538d26ae34a49b96e458566445494b6aae1ab() { DFRR28_cfbf140d68c531d985e0b722c307be73466e4b7e = new Dictionary<string, string>(); }
 
@@ -150,9 +150,9 @@ public partial class SecureValue
 	public static int Get(int value) => Decode(value);
 	public static float ToFloat(float value) => Decode(value);
 	public static int DecodeInt(int value) => Decode(value);
-	public static void SetPref(string key, object value) => DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
-	public static void Report(string key, object value) => DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
-	public static void CommitAll() => DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+	public static void SetPref(string key, object value) => SetAndCommit(key, value);
+	public static void Report(string key, object value) => SetAndCommit(key, value);
+	public static void CommitAll() => Commit();
 
 	// Protected numbers under their readable names: the hit stamp, the damage total and the damage
 	// stamp are the same numbers as the hashed fields; the others have no hashed twin.
@@ -185,7 +185,7 @@ public partial class SecureValue
 	/// The committed value of a key, restored: a number undone with the factor, text with the text
 	/// restorer. A key never committed gives the fallback text.
 	/// </summary>
-	public static string DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(string key)
+	public static string GetSavedValue(string key)
 	{
 		string value = null;
 		if (!DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192.TryGetValue(key, out value))
@@ -203,7 +203,7 @@ public partial class SecureValue
 	public static string Read(string value) => Decode(value);
 	public static string Get(string value) => Decode(value);
 	public static string Scramble(string value, int offset) => DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(value, offset);
-	public static string GetString(string key) => DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+	public static string GetString(string key) => GetSavedValue(key);
 	// A long protected and a protected float read back as text (SmartFoxHandler's player slots).
 	public static long Encode(long value) => Protect(value);
 	public static string DecodeString(float value) => Decode(value).ToString(System.Globalization.CultureInfo.InvariantCulture);

@@ -135,7 +135,7 @@ public partial class SecureValue : MonoBehaviour
     /// Stores a whole number under a key after scaling it. The stored figure is (value + 1) times
     /// the process-wide factor, never the plain value.
     /// </summary>
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, long value)
+    public static void SetPendingValue(string key, long value)
     {
         // The factor is drawn once, on the first numeric store, from Rand(2, 999). After that it
         // stays fixed, so every scaled value written in this run shares it. It is not kept
@@ -186,7 +186,7 @@ public partial class SecureValue : MonoBehaviour
     /// Float overload. It follows the same rule as the long overload and shares the same factor
     /// field.
     /// </summary>
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, float value)
+    public static void SetPendingValue(string key, float value)
     {
         // This is the same lazy draw as the long overload. Whichever numeric overload runs first
         // fixes the factor for both.
@@ -224,7 +224,7 @@ public partial class SecureValue : MonoBehaviour
     /// String overload. Text that the numeric check accepts is scaled like a number. Any other text
     /// goes through the transform instead.
     /// </summary>
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, string value)
+    public static void SetPendingValue(string key, string value)
     {
         float marker = 60.75f;
         // This branch does not draw the factor. It uses whatever the field holds now, which is
@@ -262,7 +262,7 @@ public partial class SecureValue : MonoBehaviour
     /// DateTime overload. The date is never scaled. Its text form is transformed like any
     /// non-numeric string.
     /// </summary>
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, System.DateTime value)
+    public static void SetPendingValue(string key, System.DateTime value)
     {
         // value.ToString() uses the current culture's default date and time format. The same
         // moment can therefore produce different text, and a different transformed value, on

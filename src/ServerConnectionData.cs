@@ -97,7 +97,7 @@ public class ServerConnectionData : object
 		}
 		userId = RuntimeServices.UnboxInt32(newUserId);
 		// The user is the account the multiplayer server logs in (ConnectToServer reads its name).
-		StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
+		StringPrefs.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
 		// It is also the account whose values the game keeps (AccountPrefs: the barricade log, the searched
 		// boxes, the task counters): its barricade log is read back (BarricadeManager's reload at start).
 		AccountPrefs.SetAccount(userId.ToString());
@@ -253,7 +253,7 @@ public class ServerConnectionData : object
 		}
 		if(policyLoaded)
 		{
-			multiplayer.Connect(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.serverIndex);
+			multiplayer.Connect(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.serverIndex);
 		}
 		// The return value is false on every path; the outcome of the connect arrives through the
 		// handler instead.

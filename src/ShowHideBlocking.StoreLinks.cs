@@ -46,7 +46,7 @@ public partial class ShowHideBlocking
     // The saved value of a key, and a protected flag as 1 or 0.
     static class ValueUtil
     {
-        public static string ToText(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string ToText(string key) { return IntPrefs.GetSavedValue(key); }
         public static int BoolToInt(bool value) { return IntPrefs.Restore(value) ? 1 : 0; }
     }
 }

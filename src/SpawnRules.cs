@@ -106,7 +106,7 @@ public partial class SpawnRules : MonoBehaviour {
     public static bool TryUse(int zNum) => RollUse(zNum);
     public static bool TryUse(int zNum, DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 options) => DFRR28_38ffb23072ae7fa735fc792dec8fd817da70125a(zNum, options);
     static bool RollUse(int zNum) {
-        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
+        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
         // Entry 999 is not blocked outright by the climate flag. It is blocked only when the flag
         // is 1 and the first compared value is below the second. Every other entry is refused
         // whenever the flag is 1.

@@ -4,7 +4,7 @@ public partial class Stats
 {
     public static void Record(bool force)
     {
-        IntPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        IntPrefs.Commit();
+        StringPrefs.Commit();
     }
 }

@@ -8,13 +8,13 @@ public partial class StatsRecorder
 {
     private static class SessionStats
     {
-        public static string Get(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string Get(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     private static class SavedStats
     {
-        public static string Get(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void Set(string key, long value) { StringPrefs.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value); }
+        public static string Get(string key) { return StringPrefs.GetSavedValue(key); }
+        public static void Set(string key, long value) { StringPrefs.SetAndCommit(key, value); }
     }
 
     private static class GameConfig
@@ -36,7 +36,7 @@ public partial class StatsRecorder
     // The staged saved values are committed before an event is posted.
     private static void Prepare()
     {
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.Commit();
     }
 
     // The sequence number of the next request of a context (the web requests' counter).

@@ -9,6 +9,6 @@ public partial class StringPrefs
 
     public static void Set(string key, object value)
     {
-        DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
+        SetAndCommit(key, value);
     }
 }

@@ -30,7 +30,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static System.Collections.Generic.List<string> DFRR28_52550f1abd978c033816478436d4449f603ba37d = new System.Collections.Generic.List<string>();
 
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, int value, object context) {
+    public static void SetPendingValue(string key, int value, object context) {
         // encodingKey stays 1 until the first numeric store. That store replaces it once with
         // Rand(2, 999), so the key is fixed per session after that.
         if ((encodingKey == 1)) {
@@ -42,7 +42,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
     }
 
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, float value, object context) {
+    public static void SetPendingValue(string key, float value, object context) {
         if ((encodingKey == 1)) {
             encodingKey = (int) SeededRandom.Rand(2, 999);
         }
@@ -50,7 +50,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
         DFRR28_aee5d3afbd1d226416917ac032622ceeeadd63b3(key, value, context);
     }
 
-    public static void DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(string key, string value, object context) {
+    public static void SetPendingValue(string key, string value, object context) {
         if (SeededRandom.IsNumeric(value)) {
             if ((encodingKey == 1)) {
                 encodingKey = (int) SeededRandom.Rand(2, 999);
@@ -71,7 +71,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
         pendingValues[key] = value.ToString();
     }
 
-    public static string DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(string key) {
+    public static string GetSavedValue(string key) {
         string value = null;
 		// A key that was never committed returns the fallback string, not null.
 		if (!(savedValues.TryGetValue(key, out value))) {
@@ -104,7 +104,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		}
     }
 
-    public static void DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6() {
+    public static void Commit() {
         CommitPending();
     }
 
@@ -159,7 +159,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		// All three conditions must hold: the saved value under that key parses to 1, the cached
 		// checker exists, and the named scene object exists. If any one fails, an error is
 		// reported.
-		if (UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::SceneCache.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
+		if (UnityScript.Lang.UnityBuiltins.parseInt(GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::SceneCache.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
 			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
 			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
@@ -173,16 +173,16 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		pendingValues = new System.Collections.Generic.Dictionary<string, string>();
     }
 
-    public static void DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(string key, object value) {
+    public static void SetAndCommit(string key, object value) {
         // Staged values are cleared first, so this call commits only the one key given here.
-        DFRR28_2bef095da17a423882661802270e232cfff5118c();
+        ClearPending();
         // The invoke is dynamic, so the overload is chosen by the runtime type of value: int,
         // float, string, or the object fallback.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StringPrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {key, value, 0}, typeof(UnityEngine.MonoBehaviour));
-        DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StringPrefs), "SetPendingValue", new object[] {key, value, 0}, typeof(UnityEngine.MonoBehaviour));
+        Commit();
     }
 
-    public static void DFRR28_2bef095da17a423882661802270e232cfff5118c() {
+    public static void ClearPending() {
         pendingValues.Clear();
     }
 

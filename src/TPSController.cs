@@ -467,7 +467,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
+			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
 		}
 		if (!(blocked))
 		{
@@ -622,7 +622,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ForfeitCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -640,7 +640,7 @@ public partial class TPSController : MonoBehaviour  {
 				if (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
 				{
 					GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
-					SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+					SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
 				}
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
@@ -657,20 +657,20 @@ public partial class TPSController : MonoBehaviour  {
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		// The forfeit result is written to element 0. The value read through the key is parsed as
 		// an int, passed through the conversion call and unboxed to a 64-bit integer.
-		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 		// Setting this element makes IsInputBlocked return true from now on, so movement, firing
 		// and actions stop after the forfeit.
 		NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
-		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
 		GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
 		player = SceneCache.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
 		GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
-		SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
+		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
 		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
 	
@@ -682,7 +682,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ExitCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -719,7 +719,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator SwitchCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -749,7 +749,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ResetCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -783,7 +783,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ReturnCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i >0; i--)

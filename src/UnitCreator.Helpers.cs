@@ -135,7 +135,7 @@ public partial class UnitCreator
         public static float Decode(float value) { return PlayerPrefsWrapper2.GetMultiplier(value); }
         public static void Store(string key, float value) { PlayerPrefsWrapper2.NotesFunc(key, value); }
         public static void SetStat(string key, float value) { PlayerPrefsWrapper2.SetValue(key, value); }
-        public static void SetStat(string key, int value) { IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, (long)value); }
+        public static void SetStat(string key, int value) { IntPrefs.SetPendingValue(key, (long)value); }
         public static void ClearCachedStats() { PlayerPrefsWrapper2.ResetValues(); }
         public static void ApplyStats() { PlayerPrefsWrapper2.Save(); }
     }

@@ -298,7 +298,7 @@ public partial class Weapon : MonoBehaviour
                 {
                     // The alt-fire delay is the attribute scaled down by a fraction: 0.2 × (1 −
                     // 0.25) gives 0.15 s. A fraction of 1 or more gives a delay of 0 or less.
-                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
                     Weapon.DFRR28_6897cd10aa29b685bd65a99242f6ec7e18bd8c75 = (int)(45.75f + Weapon.DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f);
                     // delay / fixedDeltaTime × amount is the burst length in physics steps. For
                     // example, 0.15 / 0.02 × 3 = 22.5. When wShotTime is shorter than that, its

@@ -127,7 +127,7 @@ public partial class Weapon : MonoBehaviour {
                     csv.cmu = default(RaycastHit);
                     crv = RuntimeServices.UnboxSingle(csx);
                     crw = SecureValue.Restore(ctf.wTeslaChainRange);
-                    crx = SecureValue.Restore(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    crx = SecureValue.Restore(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
                     cry = SecureValue.Restore(ctf.wTeslaChainForceMulti);
                     crz = ctf.gNozz.transform.position;
                     csa = null;

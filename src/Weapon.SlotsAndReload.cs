@@ -193,7 +193,7 @@ public partial class Weapon
     private static class ValueUtil
     {
         public static int ToInt(int value) { return SecureValue.Decode(value); }
-        public static string GetValue(string key) { return StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string GetValue(string key) { return StringPrefs.GetSavedValue(key); }
     }
 
     // The weapon id in each slot under its readable name (empty: no weapon there), as the weapon panel reads it.

@@ -81,7 +81,7 @@ public partial class Weapon : MonoBehaviour
     /// parsed as an integer.
     /// </summary>
     public virtual int DFRR28_4fab136e060beca88b7e421bd790d44520ce8165()
-    => SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
+    => SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
     private static void DFRR28_48f818b8cd0203ed3bb2aa0a20b444a8af45df01(object unused1, object unused2, object unused3, object unused4, object unused5)
     {
         float first = -39.5f;

@@ -97,7 +97,7 @@ public partial class _Actor
         public static float hp { get { return IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7; } set { IntPrefs.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = value; } }
         public static float Encode(float value) { return IntPrefs.Encode(value); }
         public static float Decode(float value) { return IntPrefs.Decode(value); }
-        public static string Get(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string Get(string key) { return IntPrefs.GetSavedValue(key); }
         public static void ConsumeBlock() { IntPrefs.MarkActive(); }
     }
 

@@ -15,7 +15,7 @@ public partial class bridgeParticles : MonoBehaviour
 	private static void moveJoint(bool ant)
 	{
 		// The stored position is encoded and must be decoded before MapJoint.JointTo can use it.
-		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), ant);
+		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), ant);
 		currentText = 122.75f;
 	}
 
@@ -82,7 +82,7 @@ public partial class bridgeParticles : MonoBehaviour
 		{
 			// With anti-virus on and a decoded score below 75, the southern crossing is refused
 			// and the character is pushed back instead of mapped.
-			if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityBuiltins.parseInt(StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)
+			if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)
 			{
 				GameSession.ShowNotice(Keys.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
 				seed1 = -5;

@@ -28,7 +28,7 @@ public partial class classWeaponTeslaCoil
     private static class parent
     {
         public static float getSystemValue(float value) { return SecureValue.Decode(value); }
-        public static string getStat(string key) { return IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+        public static string getStat(string key) { return IntPrefs.GetSavedValue(key); }
     }
 
     /// <summary>The stat keys: an owner's stat, the cooling efficiency, and the name logged when the sphere finds nothing.</summary>

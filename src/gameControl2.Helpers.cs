@@ -83,8 +83,8 @@ public partial class gameControl2 : MonoBehaviour
 
 public partial class StringPrefs
 {
-    public static void Put(string key, object value) => DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
-    public static void Set(string key, string value, object context) => DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value, context);
+    public static void Put(string key, object value) => SetPendingValue(key, value);
+    public static void Set(string key, string value, object context) => SetPendingValue(key, value, context);
 }
 
 // The loading object's page batch values (held by no file): the highest page, the speed check and its points.

@@ -164,17 +164,17 @@ public partial class gameControl2
 				if (_obPage==-1) fullReset = true;
 				if (_obPage==-1)
 				{
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey1(), SaveData.Get(Strings.BalanceKey1()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey1(), SaveData.Get(Strings.BalanceKey1()));
 					quickSettings = (int)(wall + show);
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey2(), SaveData.Get(Strings.BalanceKey2()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey2(), SaveData.Get(Strings.BalanceKey2()));
 					offset = -6;
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey3(), SaveData.Get(Strings.BalanceKey3()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey3(), SaveData.Get(Strings.BalanceKey3()));
 					playButton = 93f;
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey4(), SaveData.Get(Strings.BalanceKey4()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey4(), SaveData.Get(Strings.BalanceKey4()));
 					tickValue = (int)item122;
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey5(), SaveData.Get(Strings.BalanceKey5()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey5(), SaveData.Get(Strings.BalanceKey5()));
 					radio = (int)(39 + fadeAmount);
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey6(), SaveData.Get(Strings.BalanceKey6()));
+					SecurePrefs.SetPendingValue(Strings.StoredKey6(), SaveData.Get(Strings.BalanceKey6()));
 					spinValue = (int)item118;
 				}
 				// _obPage is 0 from here on. That makes the _obPage==-1 test just below false, so
@@ -194,7 +194,7 @@ public partial class gameControl2
 				aboveLevel = 144.75f;
 				// The first stored key is set to 0 when its value is 0 or less, or when the second
 				// stored key is not 0.
-				if (UnityBuiltins.parseInt(SecurePrefs.Get(Strings.StoredKey7())) <= 0 || UnityBuiltins.parseInt(SecurePrefs.Get(Strings.StoredKey8())) != 0) UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey7(), 0}, typeof(MonoBehaviour));
+				if (UnityBuiltins.parseInt(SecurePrefs.Get(Strings.StoredKey7())) <= 0 || UnityBuiltins.parseInt(SecurePrefs.Get(Strings.StoredKey8())) != 0) UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey7(), 0}, typeof(MonoBehaviour));
 				
 				bool optionOn = false;
 				// One saved flag switches all 22 options on or off together. Any value other than
@@ -266,56 +266,56 @@ public partial class gameControl2
 				}
 				PlayerState.rate = SecurePrefs.Encrypt(0.01f);
 				aboveLevel = 35.25f;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey01(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey01(), 0}, typeof(MonoBehaviour));
 				radio = 136;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey9(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey9(), 0}, typeof(MonoBehaviour));
 				fadeAmount = aboveLevel + pulseValue;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey02(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey02(), 0}, typeof(MonoBehaviour));
 				spinValue = (int)item129;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey03(), 999}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey03(), 999}, typeof(MonoBehaviour));
 				radio = (int)item130;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey04(), 999}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey04(), 999}, typeof(MonoBehaviour));
 				spawnScale = 2.25f + depthValue;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey10(), 1}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey10(), 1}, typeof(MonoBehaviour));
 				quickSettings = (int)(49.25f - swayValue);
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey05(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey05(), 0}, typeof(MonoBehaviour));
 				pulseValue = spawnScale - aboveLevel;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey11(), 1}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey11(), 1}, typeof(MonoBehaviour));
 				spinValue = (int)item131;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey12(), 1}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey12(), 1}, typeof(MonoBehaviour));
 				show = 26.25f;
-				SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.ResetKey06(), 1f);
+				SecurePrefs.SetPendingValue(Strings.ResetKey06(), 1f);
 				locationSpawn = 83 - quickSettings;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey07(), 9999}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey07(), 9999}, typeof(MonoBehaviour));
 				labels = (int)(60.5f - playButton);
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey08(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey08(), 0}, typeof(MonoBehaviour));
 				tickValue = (int)(7 - spawnScale);
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey09(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey09(), 0}, typeof(MonoBehaviour));
 				locationSpawn = (int)(59.25f - quickSettings);
 				if (UnityBuiltins.parseInt(SaveData.Get(Strings.ExtraKey())) > 0)
 				{
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey13(), 0}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey13(), 0}, typeof(MonoBehaviour));
 					show = -76.5f;
 				}
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey10(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey10(), 0}, typeof(MonoBehaviour));
 				roundTime = (int)item132;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey11(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey11(), 0}, typeof(MonoBehaviour));
 				spawnScale = 90.25f + tiltValue;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey12(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey12(), 0}, typeof(MonoBehaviour));
 				tickValue = quickSettings + quickSettings;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey13(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey13(), 0}, typeof(MonoBehaviour));
 				increaseAmount = 94f;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey14(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey14(), 0}, typeof(MonoBehaviour));
 				spawnScale = 2.25f + pulseValue;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey15(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey15(), 0}, typeof(MonoBehaviour));
 				show = quickSettings - fadeAmount;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey16(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey16(), 0}, typeof(MonoBehaviour));
 				depthValue = saveSpawnAmount + tiltValue;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey17(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey17(), 0}, typeof(MonoBehaviour));
 				offset = 54 + roundTime;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey18(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey18(), 0}, typeof(MonoBehaviour));
 				quickSettings = (int)item133;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ResetKey19(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ResetKey19(), 0}, typeof(MonoBehaviour));
 				quickSettings = 110;
 				// This re-reads the run count after the batch was written, for comparison with the
 				// earlier value.
@@ -401,9 +401,9 @@ public partial class gameControl2
 				combo += countD;
 				swayValue = 125f;
 				if (countC<1) combo = 0;
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ComboKey(), combo}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ComboKey(), combo}, typeof(MonoBehaviour));
 				quickSettings = (int)(61f + height);
-				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey14(), 0}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey14(), 0}, typeof(MonoBehaviour));
 				fadeAmount = 26 - increaseAmount;
 				
 				bool wasOn = false;
@@ -411,7 +411,7 @@ public partial class gameControl2
 				// A full reset zeroes the shield. A soft reset subtracts the saved loss instead.
 				if (fullReset)
 				{
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ShieldKey(), 0}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ShieldKey(), 0}, typeof(MonoBehaviour));
 					PlayerState.shield = SecurePrefs.Encrypt(0);
 					swayValue = 74.25f;
 				}
@@ -422,7 +422,7 @@ public partial class gameControl2
 					// The result is clamped at zero. For example, a shield of 5 minus a loss of 8
 					// is -3, which is stored as 0.
 					if (SecurePrefs.Decrypt(tempShield)<0) tempShield = SecurePrefs.Encrypt(0);
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.ShieldKey(), SecurePrefs.Decrypt(tempShield)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.ShieldKey(), SecurePrefs.Decrypt(tempShield)}, typeof(MonoBehaviour));
 					PlayerState.shield = tempShield;
 					quickSettings = (int)(playButton + increaseAmount);
 					wasOn = true;
@@ -452,40 +452,40 @@ public partial class gameControl2
 				// be at least the saved local version.
 				if (ServerData.GetInt(Strings.ServerVersionKey(), false) >= UnityBuiltins.parseInt(SaveData.Get(Strings.LocalVersionKey())) && fullReset == item138)
 				{
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey1(), ServerData.GetInt(Strings.ServerKey1(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey1(), ServerData.GetInt(Strings.ServerKey1(), false)}, typeof(MonoBehaviour));
 					locationSpawn = 9 + tickValue;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey2(), ServerData.GetInt(Strings.ServerKey2(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey2(), ServerData.GetInt(Strings.ServerKey2(), false)}, typeof(MonoBehaviour));
 					fadeAmount = 35.75f;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey3(), ServerData.GetInt(Strings.ServerKey3(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey3(), ServerData.GetInt(Strings.ServerKey3(), false)}, typeof(MonoBehaviour));
 					locationSpawn = (int)(61.75f - increaseAmount);
-					SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Strings.StoredKey4(), ServerData.GetString(Strings.ServerKey4(), false));
+					SecurePrefs.SetPendingValue(Strings.StoredKey4(), ServerData.GetString(Strings.ServerKey4(), false));
 					tickValue = 85 - height;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey5(), ServerData.GetInt(Strings.ServerKey5(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey5(), ServerData.GetInt(Strings.ServerKey5(), false)}, typeof(MonoBehaviour));
 					spawnScale = offset - roundTime;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey6(), ServerData.GetInt(Strings.ServerKey6(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey6(), ServerData.GetInt(Strings.ServerKey6(), false)}, typeof(MonoBehaviour));
 					stepValue = (int)item139;
 					// Server values land in stored keys whose numbers don't match the server key
 					// numbers. For example, server key 7 goes to stored key 14, so the pairing
 					// must be kept when editing.
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey14(), ServerData.GetInt(Strings.ServerKey7(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey14(), ServerData.GetInt(Strings.ServerKey7(), false)}, typeof(MonoBehaviour));
 					stepValue = (int)(40.5f + roundTime);
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey13(), ServerData.GetInt(Strings.ServerKey8(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey13(), ServerData.GetInt(Strings.ServerKey8(), false)}, typeof(MonoBehaviour));
 					spawnScale = 114.5f;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey8(), ServerData.GetInt(Strings.ServerKey9(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey8(), ServerData.GetInt(Strings.ServerKey9(), false)}, typeof(MonoBehaviour));
 					playButton = 17 - playButton;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey15(), ServerData.GetInt(Strings.ServerKey10(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey15(), ServerData.GetInt(Strings.ServerKey10(), false)}, typeof(MonoBehaviour));
 					aboveLevel = swayValue + stepValue;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey16(), ServerData.GetInt(Strings.ServerKey11(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey16(), ServerData.GetInt(Strings.ServerKey11(), false)}, typeof(MonoBehaviour));
 					roundTime = (int)(show - radio);
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey7(), ServerData.GetInt(Strings.ServerKey12(), false)}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey7(), ServerData.GetInt(Strings.ServerKey12(), false)}, typeof(MonoBehaviour));
 					tiltValue = 65 - driftValue;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey9(), 1}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey9(), 1}, typeof(MonoBehaviour));
 					tiltValue = (int)(65.25f + quickSettings);
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey10(), 1}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey10(), 1}, typeof(MonoBehaviour));
 					spawnScale = playButton + swayValue;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey11(), 1}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey11(), 1}, typeof(MonoBehaviour));
 					show = 16.5f;
-					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[]{Strings.StoredKey12(), 1}, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(typeof(SecurePrefs), "SetPendingValue", new object[]{Strings.StoredKey12(), 1}, typeof(MonoBehaviour));
 					quickSettings = (int)(70 + playButton);
 					SecurePrefs.Save();
 					wall = -88.75f;

@@ -56,7 +56,7 @@ public partial class loadJSON
     public class LoadState { public bool busy; public void Begin() { busy = true; } }
     static LoadState m_loadState = new LoadState();
     // The saved values, read as strings (the seed key holds the map's seed).
-    static class Prefs { public static string GetValue(string key) => StringPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+    static class Prefs { public static string GetValue(string key) => StringPrefs.GetSavedValue(key); }
     // Waits frame by frame until the scene cache holds the loading object.
     static System.Collections.IEnumerator WaitForReady()
     {

@@ -549,7 +549,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", room " + (multiplayer.roomObj == null ? "none" : multiplayer.roomObj.GetName()) + ", keyword \"" + multiplayer.privateInstanceKeyword + "\"";
         var handler = go.GetComponent<PlayerHandler>();
         if (handler != null && handler.playerNum == 0)
-            text += ", health " + SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
+            text += ", health " + SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
                 + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(SecureValue.lastExperienceReward)
                 + ", camera shake " + Number(Weapon.shakeAmount[0]);
         Console.WriteLine(text);

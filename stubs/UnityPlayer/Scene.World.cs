@@ -47,10 +47,10 @@ public static partial class Program
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
         // An account with no saved area starts in the start area, as a new account is handed it.
-        if (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
+        if (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) == 0)
         {
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-            SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+            SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+            SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         }
         // Prefabs the world's routines clone, as the scene's inspector fields hold them: the big
         // map's tile quad (a renderer) and pointers (their aim), and the enemy manifest's gore

@@ -223,8 +223,8 @@ public class Part01Tests
     public void StartAppliesTheWeatherOfTheServersTime()
     {
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
-        SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run may have set it
-        SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        SecurePrefs.SetPendingValue(stamp, "", null); // a reply of an earlier run may have set it
+        SecurePrefs.Commit();
         DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
@@ -304,8 +304,8 @@ public class Part01Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "60", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
-        SecurePrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
-        SecurePrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        SecurePrefs.SetPendingValue(stamp, "", null); // a reply of an earlier run (the start's own requests) may have set it
+        SecurePrefs.Commit();
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(false);
         for (int frame = 0; frame < 2000 && !long.TryParse(SecurePrefs.GetValue(stamp), out _); frame++)
         {

@@ -22,7 +22,7 @@ public class Part02bTests
     public void SavedValueIsCommittedScaledAndProtectedNumbersRoundTrip()
     {
         Reset();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.kills", 41);
+        SecureValue.SetAndCommit("p02b.kills", 41);
         int factor = Field<int>("DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db");
         var committed = Field<Dictionary<string, string>>("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192");
         Assert.Equal(((41 + 1) * factor).ToString(), committed["p02b.kills"]);
@@ -39,9 +39,9 @@ public class Part02bTests
     public void CommittedValueChangedOutsideTheStoreIsReported()
     {
         Reset();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.gold", 10);
+        SecureValue.SetAndCommit("p02b.gold", 10);
         Field<Dictionary<string, string>>("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192")["p02b.gold"] = "999999";
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9("p02b.other", 1);
+        SecureValue.SetAndCommit("p02b.other", 1);
         Assert.Equal(1, IntegrityGuard.reportCount);
     }
 
@@ -89,8 +89,8 @@ public class Part02bTests
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "119", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--", "4711 a1b2c3d4e5f6g7" });
         System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("P02bInjected"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
@@ -100,14 +100,14 @@ public class Part02bTests
         PlayerLoop.RunFrames(181);
         Random.InitState(16);
         PlayerLoop.RunFrames(19);
-        Assert.Equal("1001", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal("1001", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         var scanner = AssemblyScanner.instance;
         string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.BuildReport()));
         Assert.Contains("P02bInjected", report);
 
         scanner.AcknowledgeDetected();
         Assert.Equal(string.Empty, scanner.BuildReport());
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 
     // Job 2.4: protected event data keeps its values hidden; the visible fields can be changed
@@ -175,7 +175,7 @@ public class Part02bTests
         SceneCache.instance.cached_globalEnemyManifest = manifest;
         var boss = new GameObject("King").AddComponent<EnemyInfo>();
         boss.enemyId = 1; boss.isBoss = true; boss.Awake();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(ReportStrings.KeyName(), 3);
+        SecureValue.SetAndCommit(ReportStrings.KeyName(), 3);
 
         var tracker = new GameObject("Stats").AddComponent<StatTracker>();
         Assert.Same(tracker, StatTracker.instance);

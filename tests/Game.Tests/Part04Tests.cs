@@ -219,8 +219,8 @@ public class Part04Tests
         GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
         Program.Run(new[] { "--frames", "30", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
+        SecureValue.SetAndCommit(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 60);
+        SecureValue.SetAndCommit(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 80);
         SecureValue.CommitAll();
         PlayerLoop.RunFrames(60);
         Assert.Contains("Texture \"uiBarTexture\" (49, 26, 81.75, 4)", GUIHost.lastFrameText);
@@ -367,7 +367,7 @@ public class Part04Tests
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f());
-        SecureValue.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), 30L);
+        SecureValue.SetPendingValue(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), 30L);
         try
         {
             Program.Run(new[] { "--frames", "7300", "--data", folder,

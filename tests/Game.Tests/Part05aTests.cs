@@ -44,13 +44,13 @@ public class Part05aTests
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var output = new System.IO.StringWriter();
         System.IO.TextWriter console = System.Console.Out;
         System.Console.SetOut(output);
         Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "LevelSetup.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal("999", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        Assert.Equal("999", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
         Assert.NotNull(block);
         Assert.Equal(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f(), block.tag);
@@ -61,7 +61,7 @@ public class Part05aTests
         Assert.Contains("Building.BuildingEntrances.entranceBarricades = [null, null]", output.ToString());
         Assert.Contains("Entrance1.Fake3DBuildingImprover.buildingID = 40175", output.ToString());
         // The saved area would outlive this world (later starts would play in the exterior cell).
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Job 5.3: the town grid labels every cell of a block from its arm of the cross and the block's
@@ -73,8 +73,8 @@ public class Part05aTests
         WorldFlags.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
         WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
         WorldFlags.BuildTownGrid();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
         var panel = new GameObject("Panel").AddComponent<MinimapManager>();
         string blockName = WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
@@ -93,8 +93,8 @@ public class Part05aTests
         BarricadeStore.searchedObjects.Clear();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var loader = SceneCache.instance.cached_loadingObject;
         loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);

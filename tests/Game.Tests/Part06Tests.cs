@@ -171,7 +171,7 @@ public class Part06Tests
     public void ItemUnlocksWhenEnoughPartsAreHeld()
     {
         PlayerLoop.Reset();
-        void Set(string key, string value) => IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
+        void Set(string key, string value) => IntPrefs.SetPendingValue(key, value);
         Set(DataKeys.Compose(DataKeys.RowPrefix(), "0", DataKeys.IdSuffix()), "7");
         Set(DataKeys.Compose(DataKeys.RowPrefix(), "0", DataKeys.BaseCountSuffix()), "1");
         Set(DataKeys.Compose(DataKeys.RowPrefix(), "0", DataKeys.BonusCountSuffix()), "1");
@@ -220,8 +220,8 @@ public class Part06Tests
     public void PlayerReadsRelationsAndSetsItsLights()
     {
         PlayerLoop.Reset();
-        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StaticEdifice.Concat("bandit", StaticEdifice.GetBordStr()), "3");
-        IntPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StaticEdifice.Concat(StaticEdifice.GetRelationsKey(), "3", StaticEdifice.GetRelationsSuffix()), "Police=Hostile,odd, Trader = Friendly");
+        IntPrefs.SetPendingValue(StaticEdifice.Concat("bandit", StaticEdifice.GetBordStr()), "3");
+        IntPrefs.SetPendingValue(StaticEdifice.Concat(StaticEdifice.GetRelationsKey(), "3", StaticEdifice.GetRelationsSuffix()), "Police=Hostile,odd, Trader = Friendly");
         IntPrefs.CommitAll();
         Player player = new GameObject("Player").AddComponent<Player>();
         player.relationType = "bandit";
@@ -548,7 +548,7 @@ public class Part06Tests
             GameObject player = SceneCache.instance.cached_player0;
             Transform body = player.GetComponent<PlayerAnimator>().mainMale;
             // The player's health is its profile's (20 of 40, a damage factor of 0.8), put in place by the import.
-            Assert.Equal("20", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+            Assert.Equal("20", IntPrefs.GetSavedValue(health));
             var seen = new System.Collections.Generic.List<string>();
             var frames = new System.Collections.Generic.List<int>();
             GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
@@ -558,7 +558,7 @@ public class Part06Tests
             for (int frame = 0; frame < 1800 && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]; frame++)
             {
                 PlayerLoop.RunFrame();
-                string now = IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health);
+                string now = IntPrefs.GetSavedValue(health);
                 if (seen.Count == 0 || seen[seen.Count - 1] != now) { seen.Add(now); frames.Add(frame); }
             }
             // A strike (14, times 0.8) takes it to 9; the next one, a swing later (its clip's second and more), downs
@@ -569,7 +569,7 @@ public class Part06Tests
             Assert.Contains(Object.FindObjectsOfType<QuadTimeout>(), decal => decal.transform.position.y == 0 && Vector3.Distance(decal.transform.position, new Vector3(body.position.x, 0, body.position.z)) < 1);
             // The handler's next frame refresh switches its lights.
             PlayerLoop.RunFrame();
-            Assert.Equal("0", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            Assert.Equal("0", IntPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             Assert.Equal(1, BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
             Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
             Assert.False(body.gameObject.activeSelf);

@@ -206,7 +206,7 @@ public class Part07Tests
         // closes in, each hit 25 with its number; the kill's experience goes to the run's score (each hit's share of
         // the type's 50, 12, at the account's band: 7), and its corpse, marked as the player's kill, shows its loot marker.
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 1000);
+        SecureValue.SetAndCommit(health, 1000);
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
         GameObject zombie = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
@@ -226,7 +226,7 @@ public class Part07Tests
         for (int frame = 0; frame < 300 && Object.FindObjectsOfType<EnemyLootMarker>().Length == 0; frame++)
             PlayerLoop.RunFrame();
         Assert.Same(corpse, Assert.Single(Object.FindObjectsOfType<EnemyLootMarker>()).enemyRagdoll);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
 
     // Jobs 7.2, 8.4: the pistol's hit scan runs with the weapon's layer mask (GetLayerMask), its shot's hit multiplier
@@ -394,7 +394,7 @@ public class Part07Tests
         GameObject player = SceneCache.instance.cached_player0;
         var motor = player.GetComponent<PlayerMovement>();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        float Health() => float.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        float Health() => float.Parse(SecureValue.GetSavedValue(health));
         float start = Health();
         PlayerLoop.RunFrames(20);
         Assert.Equal(start, Health());
@@ -428,7 +428,7 @@ public class Part07Tests
         try {
             Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
                 "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
-            float Health() => float.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+            float Health() => float.Parse(SecureValue.GetSavedValue(health));
             Assert.Equal(20f, Health());
             for (int frame = 0; frame < 600 && Health() >= 10; frame++)
             {

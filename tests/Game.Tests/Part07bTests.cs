@@ -153,9 +153,9 @@ public class Part07bTests
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+        SecureValue.SetAndCommit(health, 100);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
         // The slime and its trap: a trigger box on a kinematic body, over the player.
         var slime = new GameObject("Slime");
         slime.AddComponent<SlimeController>();
@@ -168,7 +168,7 @@ public class Part07bTests
         var trap = trapObject.AddComponent<SlimeTrap>();
         trap.StartHit(20f, 0);
         PlayerLoop.RunFrames(5);
-        Assert.Equal("80", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        Assert.Equal("80", SecureValue.GetSavedValue(health));
     }
     // Job 7.5, a hit zone (osirisShot, its wake, lifetime step and contacts from osirisShot.cs): set off under its player,
     // it collects the enemy it overlaps and, after its three physics steps, hits it once and goes out.

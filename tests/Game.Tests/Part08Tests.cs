@@ -55,7 +55,7 @@ public class Part08Tests
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
@@ -66,7 +66,7 @@ public class Part08Tests
         // enemy comes with a rush (Difficulty's, as a scream begins one) of one unit.
         Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--rush", "1", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         for (int frame = 0; frame < 200 && System.Array.FindIndex(inPlay, o => o) < 0; frame++)
             PlayerLoop.RunFrame();
@@ -76,7 +76,7 @@ public class Part08Tests
         Assert.True(zombie.activeSelf);
         Assert.Same(zombie, mover.gameObject);
         Assert.Null(mover.targetPlayer);
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         System.Func<float> gap = () => Vector3.Distance(zombie.transform.position, player.transform.position);
         Assert.InRange(gap(), 7.5f, 12f);
         for (int frame = 0; frame < 900 && (gap() > 2f || playerHealth() == 100); frame++)
@@ -106,7 +106,7 @@ public class Part08Tests
         var marker = Assert.Single(Object.FindObjectsOfType<EnemyLootMarker>());
         Assert.Same(corpse, marker.enemyRagdoll);
         Assert.True(marker.enemyLootMarker.activeSelf);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
     }
     // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
@@ -201,10 +201,10 @@ public class Part08Tests
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "@GameStrings.BanditMarker,54,145", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         var npc = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
         Assert.True(npc.isBandit);
@@ -230,7 +230,7 @@ public class Part08Tests
         for (int turn = 0; turn < 300 && !(towardPlayer() > 0.9f); turn++)
             PlayerLoop.RunFrame();
         Assert.True(towardPlayer() > 0.9f, facing.forward + " from " + npc.transform.position);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
     // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
     // spawn points its scene gives them) throws four bombs every 2 s; each lands 6.5 out and blows up after its
@@ -244,17 +244,17 @@ public class Part08Tests
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--boss", "46,151.5", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         System.Func<Vector3[]> bombs = () => System.Array.ConvertAll(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("pumpkinBomb") && t.name.EndsWith("(Clone)")), t => t.position);
         PlayerLoop.RunFrames(150);
         Vector3[] landed = bombs();
         Assert.Equal(4, landed.Length);
         foreach (Vector3 at in new[] { new Vector3(46f, 0f, 158f), new Vector3(46f, 0f, 145f), new Vector3(52.5f, 0f, 151.5f), new Vector3(39.5f, 0f, 151.5f) })
             Assert.Contains(landed, p => Vector3.Distance(p, at) < 0.01f);
-        Assert.Equal("100", SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        Assert.Equal("100", SecureValue.GetSavedValue(health));
         PlayerLoop.RunFrames(50);
         Assert.Empty(bombs());
         var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
@@ -263,12 +263,12 @@ public class Part08Tests
         // Job 7.6: each blast's ring (the circle CircleLineRenderer) is drawn at its range, its fill hidden with nothing to follow.
         Assert.All(blasts, b => Assert.Equal(b.explosionRange, b.circleLineRendererBloodExplode.xRadius));
         Assert.All(blasts, b => Assert.Single(System.Linq.Enumerable.Cast<Transform>(b.circleLineRendererBloodExplode.transform), fill => !fill.gameObject.activeSelf));
-        Assert.True(int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health)) < 100);
+        Assert.True(int.Parse(SecureValue.GetSavedValue(health)) < 100);
         // Each blast goes 3 s after it went off, the one on the player too (it threw on a player-tagged part without the
         // player's handler, and stayed).
         PlayerLoop.RunFrames(180);
         Assert.DoesNotContain(blasts, blast => blast);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
     // enemyNPC, the movement's variant, run by name as README 8.1 runs it (an enemy's parts with enemyNPC as its
     // movement, entered in the in-play table as the hand-out enters a unit): its wake sets the movement's can-move flag
@@ -308,14 +308,14 @@ public class Part08Tests
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         // No unfinished countdown holds the player inside the area, which is the start's (as 5.4's travel test has it).
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
         Program.Run(new[] { "--data", folder, "--frames", "470", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60",
             "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "400", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=0",
             "--at", "450", "--player", "46,145", "--at", "460", "--enemy", "vomitSiren,52,145", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
         System.Func<int> count = () => System.Array.FindAll(inPlay, o => o).Length;
         var siren = Assert.Single(inPlay, o => o).GetComponent<EnemyMelee>();
@@ -325,7 +325,7 @@ public class Part08Tests
         for (int frame = 0; frame < 600 && count() < 4; frame++)
             PlayerLoop.RunFrame();
         Assert.Equal(4, count());
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
     // Jobs 8.2/8.3 from the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
     // in play 6 off the player; alerted, it runs to the player and its strikes take health off it and slow it
@@ -338,7 +338,7 @@ public class Part08Tests
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         var legs = player.GetComponent<PlayerMovement>();
         float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
@@ -347,7 +347,7 @@ public class Part08Tests
         GameObject siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o && o.GetComponent<EnemyMelee>().vBx);
         Assert.NotNull(siren);
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         System.Func<float> gap = () => Vector3.Distance(siren.transform.position, player.transform.position);
         for (int frame = 0; frame < 300 && (gap() > 2f || playerHealth() == 100); frame++)
             PlayerLoop.RunFrame();
@@ -355,7 +355,7 @@ public class Part08Tests
         Assert.True(gap() <= 2f);
         Assert.Equal(2f, legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
         Assert.Equal(3f, legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
 
     // Job 8.3 from the started game: a pooled siren that only vomits (the manifest's type 5), handed out
@@ -369,13 +369,13 @@ public class Part08Tests
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
         var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         bool sprayed = false;
         for (int frame = 0; frame < 400 && playerHealth() == 100; frame++)
         {
@@ -388,7 +388,7 @@ public class Part08Tests
         PlayerLoop.RunFrames(300);
         Assert.Equal(hurt, playerHealth());
         Assert.True(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
 
     // Job 8.2 from the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
@@ -402,12 +402,12 @@ public class Part08Tests
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         Program.Run(new[] { "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "300", "--player", "46,145", "--enemy", "riotShield,52,145", "--", "4711 a1b2c3d4e5f6g7" });
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         int before = playerHealth();
         for (int frame = 0; frame < 400 && playerHealth() == before; frame++)
             PlayerLoop.RunFrame();
         Assert.True(playerHealth() < before);
         Assert.True(((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).riotShieldGO.activeInHierarchy);
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(health, 100);
+        SecureValue.SetAndCommit(health, 100);
     }
 }

@@ -19,7 +19,7 @@ public class Part08bTests
     // after these do not expect them.
     private static void RestoreHealth()
     {
-        SecureValue.DFRR28_e833d2de0a52f5c7bb98fa6b266b65045904cab9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
+        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
     }
@@ -90,7 +90,7 @@ public class Part08bTests
         var siren = Object.FindObjectsOfType<DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941>()[0];
         ParticleEmitter spray = siren.vEm;
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         int before = playerHealth();
         bool sprayed = false;
         for (int frame = 0; frame < 400 && playerHealth() == before; frame++)
@@ -135,7 +135,7 @@ public class Part08bTests
         StartGame("--enemy", "frostSiren,50,145");
         var siren = Object.FindObjectsOfType<DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a>()[0];
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        System.Func<int> playerHealth = () => int.Parse(SecureValue.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(health));
+        System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         int frame = 0;
         for (; frame < 300 && !siren.snowScreamStart.activeSelf; frame++)
             PlayerLoop.RunFrame();

@@ -68,8 +68,8 @@ public class Part09Tests
         // The seeded table's place as a new process has it (the type pick draws from it; earlier runs move it).
         SeededRandom.tablePosition = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "1", null);
+        StringPrefs.Commit();
         GameSettings.testMode = true;
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
@@ -80,7 +80,7 @@ public class Part09Tests
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
         PlayerLoop.RunFrames(270);
         GameSettings.testMode = false;
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
+        StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "0", null);
         Assert.Equal(6 * (5 + 3 * Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c), Difficulty.rushSize);
         GameObject player = SceneCache.instance.cached_player0;
         var spawned = System.Array.FindAll(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, go => go);
@@ -121,8 +121,8 @@ public class Part09Tests
             System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
         string account = System.IO.Path.Combine(data, "Account.tsv"), level = Keys.NamedText(nameof(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f)) + "\t";
         System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(level) ? level + "20" : line));
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "1", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "1", null);
+        StringPrefs.Commit();
         Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         int rolls = 0;
         while (RushManager.rushThreshold == 0 && rolls < 40)
@@ -130,7 +130,7 @@ public class Part09Tests
             RushManager.Check();
             rolls++;
         }
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(StringTable.RushUnlockedKey(), "0", null);
+        StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "0", null);
         Assert.True(RushManager.rushThreshold > 0, rolls + " rolls");
     }
 
@@ -170,9 +170,9 @@ public class Part09Tests
         // The first start's instructions window is closed with its button.
         Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         // The account the start set (its log is kept under it) owns one barricade.
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.SetPendingValue(Texts.BarricadesOwnedKey(), "1", null);
+        StringPrefs.SetPendingValue(Texts.BarricadesUsedKey(), "0", null);
+        StringPrefs.Commit();
         var exit = GameObject.Find("Exit1").GetComponent<Barricade>();
         GameObject player = SceneCache.instance.cached_player0;
         player.transform.position = exit.transform.position;
@@ -220,9 +220,9 @@ public class Part09Tests
         try
         {
             Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-            StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesOwnedKey(), "1", null);
-            StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Texts.BarricadesUsedKey(), "0", null);
-            StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+            StringPrefs.SetPendingValue(Texts.BarricadesOwnedKey(), "1", null);
+            StringPrefs.SetPendingValue(Texts.BarricadesUsedKey(), "0", null);
+            StringPrefs.Commit();
             var exit = GameObject.Find("Exit1").GetComponent<Barricade>();
             Assert.Same(exit.gameObject, BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[0]);
             GameObject player = SceneCache.instance.cached_player0;
@@ -255,8 +255,8 @@ public class Part09Tests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.SetPendingValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
+        StringPrefs.Commit();
         // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
         // 24 points in the 50-74 band.
         var bandit = new GameObject("bandit").AddComponent<BanditUnit>();
@@ -268,7 +268,7 @@ public class Part09Tests
         Assert.Equal(24, IntPrefs.lastExperienceReward);
         bandit.TakeDamage(1900);
         Assert.Equal("48", BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
-        Assert.DoesNotContain("_", IntPrefs.DFRR28_f84f0982966838a0f799fc046a66f188749dbb8a(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
+        Assert.DoesNotContain("_", IntPrefs.GetSavedValue(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
         // The run's task counters: an event counts the task of its type only (three of type 4, none of
         // type 5); the count reaching the event's target (3) completes the task, which saves the progress to
         // the account at once: only a counted task is written, with its count in plain figures.
@@ -335,8 +335,8 @@ public class Part09Tests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), SeasonalKeys.Christmas2025(), null);
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
+        StringPrefs.SetPendingValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), SeasonalKeys.Christmas2025(), null);
+        StringPrefs.SetPendingValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         var loader = (LevelSetup)SceneCache.instance.cached_loadingObject;
         Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
@@ -352,8 +352,8 @@ public class Part09Tests
         Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
         Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
         Assert.True(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
-        StringPrefs.DFRR28_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
-        StringPrefs.DFRR28_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        StringPrefs.SetPendingValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+        StringPrefs.Commit();
         loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
         Assert.False(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);

@@ -52,7 +52,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
         if (ChosenInPlay())
         {
-            if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
+            if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(attackRadius))
                 StartCoroutine(new hd(this).GetEnumerator());
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
@@ -92,7 +92,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
-            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
+            if (callbackTarget && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
                 && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && targetPlayer.activeSelf && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343)
                 StartCoroutine(new hh(this).GetEnumerator());
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
@@ -100,7 +100,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
             if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
                 && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
-                && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
+                && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && vomitBox && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new hf(this).GetEnumerator());
             DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = chosen && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
@@ -163,10 +163,10 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                 Vector3 nozzle = lookNozzle.transform.position;
                 target = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(transform.position.z - nozzle.z);
                 RaycastHit hit;
-                if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, attackRadius * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     wall = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
-            return wall > target && target < DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f && targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
+            return wall > target && target < attackRadius * 2.5f && targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
         };
         System.Func<bool> sameTarget = () => targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && gameObject.activeSelf && fade >= 1f;
         if (!wDbg)
@@ -198,7 +198,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                     held.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = true;
                     held.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().mass = 99999;
                     DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = held;
-                    if (DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2) DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = 99999;
+                    if (physicsBody) physicsBody.mass = 99999;
                 }
             }
             yield return new WaitForSeconds(isFrostbiteSiren ? duration * 0.22f : duration);
@@ -245,7 +245,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = false;
             DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = null;
         }
-        if (DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+        if (physicsBody && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
         if (DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3)
         {
             DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();

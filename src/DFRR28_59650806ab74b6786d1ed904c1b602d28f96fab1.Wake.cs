@@ -12,10 +12,10 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
     public virtual void Awake()
     {
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af = vEm;
-        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 = vBx;
-        DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5 = animationTorso;
-        DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d = cCall;
-        DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
+        vomitBox = vBx;
+        torsoAnimation = animationTorso;
+        callbackTarget = cCall;
+        attackRadius = aRad;
         theVomitRadius = vRad;
         if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af)
         {
@@ -28,7 +28,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
-        DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
+        physicsBody = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
             animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;

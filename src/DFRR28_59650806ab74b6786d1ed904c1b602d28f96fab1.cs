@@ -97,11 +97,11 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
 
-	VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+	VomitBox vomitBox;
 
 	ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
 
-	float DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = 1;
+	float attackRadius = 1;
 
 	/// <summary>
 	/// Not serialized, so every instance starts at 1 on load; an Inspector value would not be kept,
@@ -111,9 +111,9 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	public float theVomitRadius = 1;
 
-	Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
+	Transform torsoAnimation;
 
-	bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
+	bool callbackTarget;
 
 	int DFRR28_d314d32fe5b9a3a48a8c8afc0cf043e5784b4c28;
 
@@ -334,5 +334,5 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
 
-	Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
+	Rigidbody physicsBody;
 }

@@ -16,10 +16,10 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
     public virtual void Awake()
     {
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af = vEm;
-        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 = vBx;
-        DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5 = animationTorso;
-        DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d = cCall;
-        DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
+        vomitBox = vBx;
+        torsoAnimation = animationTorso;
+        callbackTarget = cCall;
+        attackRadius = aRad;
         theVomitRadius = vRad;
         if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af)
         {
@@ -32,7 +32,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
         movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
-        DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
+        physicsBody = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
             animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
@@ -118,7 +118,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
-            if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
+            if (callbackTarget && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
                 && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && targetPlayer.activeSelf && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343)
                 StartCoroutine(new ScreamAttack(this).GetEnumerator());
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
@@ -126,7 +126,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
             if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
                 && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
-                && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
+                && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && vomitBox && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new VomitAttack(this).GetEnumerator());
             DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = chosen && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;

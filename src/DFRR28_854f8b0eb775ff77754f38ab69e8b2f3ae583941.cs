@@ -37,17 +37,17 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	private int DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = 0;
 	private int DFRR28_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
 	private PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
-	private VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+	private VomitBox vomitBox;
 	private ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
-	private float DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = 1f;
+	private float attackRadius = 1f;
 	/// <summary>
 	/// NonSerialized keeps this public value out of the scene and prefab data, so it always starts
 	/// at 1 on load and is set only at run time.
 	/// </summary>
 	[System.NonSerialized]
 	public float theVomitRadius = 1f;
-	private Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
-	private bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d = false;
+	private Transform torsoAnimation;
+	private bool callbackTarget = false;
 	private int DFRR28_d314d32fe5b9a3a48a8c8afc0cf043e5784b4c28 = 0;
 	private bool DFRR28_2668d4ba44cfc6dc45a409346d70ac0f1e735180 = false;
 	private int DFRR28_329bd9b9df7a918b4982e375be781e9098980d2c = 0;
@@ -181,5 +181,5 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	private EnemyMovement movementComp;
 	private EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
 	private DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
-	private Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
+	private Rigidbody physicsBody;
 }

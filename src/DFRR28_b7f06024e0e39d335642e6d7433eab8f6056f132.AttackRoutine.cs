@@ -200,7 +200,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(15.75f - DFRR28_017f60283d0322c36d68583542bd2cc4ec065cfb);
 						// The ray reaches 1.5 times the range. Trigger colliders and the two
 						// tagged kinds are ignored, so they never block.
-						if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out rayHit, DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, mask) &&
+						if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out rayHit, attackRadius * 1.5f, mask) &&
 							!rayHit.collider.isTrigger && !((UnityEngine.Component)(object)rayHit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
 							&& !((UnityEngine.Component)(object)rayHit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 							hitDistance = Mathf.Abs(rayHit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(rayHit.point.z - lookNozzle.transform.position.z);
@@ -209,7 +209,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					}
 					// A hit needs an unobstructed line, meaning the obstacle is strictly farther
 					// than the target. The target must also be closer than 2.5 times the range.
-					if (!(hitDistance <= targetDistance) && !(targetDistance >= DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f)) if ((bool)(UnityEngine.Object)(object)targetPlayer) {
+					if (!(hitDistance <= targetDistance) && !(targetDistance >= attackRadius * 2.5f)) if ((bool)(UnityEngine.Object)(object)targetPlayer) {
 						PlayerHandler player = targetPlayer.GetComponent<PlayerHandler>();
 						if ((bool)(UnityEngine.Object)(object)player) {
 							UnityEngine.Rigidbody playerBody = player.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
@@ -223,7 +223,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 								DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f = (int)(36f + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311);
 								DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = player;
 								DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 = 4 + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311;
-								if ((bool)(UnityEngine.Object)(object)DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2) DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = (float)99999;
+								if ((bool)(UnityEngine.Object)(object)physicsBody) physicsBody.mass = (float)99999;
 							}
 						}
 					}
@@ -257,7 +257,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				++stepCount;
 				DFRR28_be8d7edefe9eb03d4fe7f5e3333076ac7f7c60c7 = (int)(14f + DFRR28_cb2b112483d57181bf6874395a92e6b80237e997);
 				if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction,
-					out hit, DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)(object)hit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+					out hit, attackRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)(object)hit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
 					&& !((UnityEngine.Component)(object)hit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 					obstacleDistance = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 					DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da = (int)col;
@@ -267,7 +267,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 = -2.5f;
 			}
 			// The same line-of-sight and range rule as the grab check.
-			if (!(obstacleDistance <= playerDistance) && !(playerDistance >= DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f)) {
+			if (!(obstacleDistance <= playerDistance) && !(playerDistance >= attackRadius * 2.5f)) {
 				PlayerHandler targetScript =
 					(PlayerHandler)targetPlayer.GetComponent(typeof(PlayerHandler));
 				UnityEngine.Rigidbody targetBody = targetScript.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
@@ -362,8 +362,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 = (int)(DFRR28_199d35cd61b7cbbf8a09330f99d62642fea47ec1 - DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25);
 		DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
 		DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f = -30.5f;
-		if ((bool)DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 && (bool)DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
-			DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+		if ((bool)physicsBody && (bool)DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
+			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
 		if ((bool)DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
 			DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)cwz;

@@ -21,7 +21,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
         bool[] hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
         if (targetPlayer == null || targetIndex < 0 || targetIndex >= down.Length || fadeAlpha < 1f || fadeDirection != 0 || !targetPlayer.activeSelf || down[targetIndex] || hidden[targetIndex])
             return;
-        if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
+        if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(attackRadius))
             StartCoroutine(DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37());
         if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
             transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));

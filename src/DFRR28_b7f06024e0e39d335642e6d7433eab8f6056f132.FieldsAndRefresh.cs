@@ -16,7 +16,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     public int DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     public static float DFRR28_278f41419410b72e7903f008aadf3e6610789066;
-    public float DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2;
+    public float attackRadius;
     public static float DFRR28_285607059d5296c0f93ce648c806e0de4fc4edff;
     public static int DFRR28_315269ef1628cd3284391a33087ca199cc27dd0b;
     public static float DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff;
@@ -108,7 +108,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
         }
     }
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.
-    public Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
+    public Rigidbody physicsBody;
     public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;

@@ -330,7 +330,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(15.75f - DFRR28_017f60283d0322c36d68583542bd2cc4ec065cfb);
                         // Ray length is 1.5 times the range field. Trigger colliders and the two
                         // excluded tags are ignored as blockers.
-                        if (Physics.Raycast(cbr.lookNozzle.transform.position, cbe, out cbf, cbr.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, cbg) && !cbf.collider.isTrigger &&
+                        if (Physics.Raycast(cbr.lookNozzle.transform.position, cbe, out cbf, cbr.attackRadius * 1.5f, cbg) && !cbf.collider.isTrigger &&
                             !cbf.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbf.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                         {
                             cbc =
@@ -342,7 +342,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     // The target only counts when no wall blocks the ray before the player (cbc >
                     // cbd) and the player is closer than 2.5 times the range field. With no ray
                     // hit, cbc stays at 9999 and passes.
-                    if (!(cbc <= cbd) && !(cbd >= cbr.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f)
+                    if (!(cbc <= cbd) && !(cbd >= cbr.attackRadius * 2.5f)
                         && (bool)cbr.targetPlayer)
                     {
                         cbh = cbr.targetPlayer.GetComponent<PlayerHandler>();
@@ -360,8 +360,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                                 DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f = (int)(36f + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311);
                                 cbr.DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = cbh;
                                 DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 = 4 + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311;
-                                if ((bool)cbr.DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2)
-                                    cbr.DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = 99999;
+                                if ((bool)cbr.physicsBody)
+                                    cbr.physicsBody.mass = 99999;
                             }
                         }
                     }
@@ -412,7 +412,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     cbo = ~cbo;
                     cau++;
                     DFRR28_be8d7edefe9eb03d4fe7f5e3333076ac7f7c60c7 = (int)(14f + DFRR28_cb2b112483d57181bf6874395a92e6b80237e997);
-                    if (Physics.Raycast(cbr.lookNozzle.transform.position, cbm, out cbn, cbr.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, cbo) && !cbn.collider.isTrigger &&
+                    if (Physics.Raycast(cbr.lookNozzle.transform.position, cbm, out cbn, cbr.attackRadius * 1.5f, cbo) && !cbn.collider.isTrigger &&
                         !cbn.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbn.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     {
                         cbk =
@@ -429,7 +429,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 // The hit is cancelled when an obstacle sits at or before the player's distance,
                 // or when the player is at least 2.5 times the range away. In both cases only the
                 // wrap-up runs.
-                if (cbk <= cbl || cbl >= cbr.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f)
+                if (cbk <= cbl || cbl >= cbr.attackRadius * 2.5f)
                 {
                     cau++;
                     DFRR28_479a34749cc1bc88287ec1f1aeae269be2795748 = (int)(31f - DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be);
@@ -510,8 +510,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 = (int)(DFRR28_199d35cd61b7cbbf8a09330f99d62642fea47ec1 - DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25);
                 cbr.DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
                 DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f = -30.5f;
-                if ((bool)cbr.DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 && (bool)cbr.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
-                    cbr.DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = cbr.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+                if ((bool)cbr.physicsBody && (bool)cbr.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
+                    cbr.physicsBody.mass = cbr.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
                 if ((bool)cbr.DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3)
                 {
                     cbr.DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();

@@ -9,13 +9,13 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     /// </summary>
     public virtual void Awake()
     {
-        DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
+        attackRadius = aRad;
         theVomitRadius = vRad;
         DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = GetComponent<EnemyRoot>();
         movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
-        DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
+        physicsBody = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
             animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
     }

@@ -59,7 +59,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
     public EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
-    public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    public VomitBox vomitBox;
     public Animation animationMesh;
     public GameObject snowScreamCurrent;
     public GameObject snowScreamStart;

@@ -18,7 +18,7 @@ public partial class EnemyMelee
     public static float DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64;
     public int DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
-    public float DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2;
+    public float attackRadius;
     public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
     public static float DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
     public static float DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
@@ -58,7 +58,7 @@ public partial class EnemyMelee
     public static float DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa;
     public static float DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef;
     public static float DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9;
-    public bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
+    public bool callbackTarget;
     public int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     public float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
     public int fadeDirection;
@@ -67,10 +67,10 @@ public partial class EnemyMelee
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.
     public PlayerHandler DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50;
     public ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
-    public Rigidbody DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2;
+    public Rigidbody physicsBody;
     public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
-    public VomitBox DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    public VomitBox vomitBox;
     public DFRR28_96af49fb8690ac4683517e0c615b185a656992f4 DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3;
     public Animation animationMesh;
     public float fadeAlpha;

@@ -218,7 +218,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						// The ray reaches 1.5× the reach value, but a target counts as in range up
 						// to 2.5× (line 186). A target between those limits is never blocked by
 						// geometry.
-						if (Physics.Raycast(lookNozzle.transform.position, dir, out hit, (DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5F), layerMask)) {
+						if (Physics.Raycast(lookNozzle.transform.position, dir, out hit, (attackRadius * 1.5F), layerMask)) {
 							// Triggers and the two excluded tags do not count as obstacles, so
 							// they never cut the attack short.
 							if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
@@ -227,7 +227,7 @@ public partial class EnemyMelee : MonoBehaviour {
 							}
 						}
 					}
-					if (((targDist > lnDist) && (lnDist < DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5F))) {
+					if (((targDist > lnDist) && (lnDist < attackRadius * 2.5F))) {
 						if (((bool) targetPlayer)) {
 							var scriptFPCon = targetPlayer.GetComponent<PlayerHandler>();
 							if (((bool) scriptFPCon)) {
@@ -244,8 +244,8 @@ public partial class EnemyMelee : MonoBehaviour {
 									DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 + DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87;
 									DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = scriptFPCon;
 									DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7 = (System.Int32) cwx;
-									if (((bool) DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2)) {
-										DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = 99999;
+									if (((bool) physicsBody)) {
+										physicsBody.mass = 99999;
 									}
 								}
 							}
@@ -282,7 +282,7 @@ public partial class EnemyMelee : MonoBehaviour {
 					layerMask = ~layerMask;
 					pAtkChancePos++;
 					DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (System.Int32) cwy;
-					if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, (DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5F), layerMask)) {
+					if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, (attackRadius * 1.5F), layerMask)) {
 						if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
 							frontDist = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 							DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 61.5F + DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
@@ -295,7 +295,7 @@ public partial class EnemyMelee : MonoBehaviour {
 				}
 				// A hit needs a clear path (no solid obstacle closer than the target) and the
 				// target within 2.5× reach.
-				if (((frontDist > lnDist) && (lnDist < DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5F))) {
+				if (((frontDist > lnDist) && (lnDist < attackRadius * 2.5F))) {
 					// Unlike the grab path, this one does not check that the component or its
 					// rigidbody exists before using them.
 					var scriptFPCon = (PlayerHandler)targetPlayer.GetComponent(typeof(PlayerHandler));
@@ -394,10 +394,10 @@ public partial class EnemyMelee : MonoBehaviour {
 		// masses are restored and movement is released.
 		DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
 		DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = -86;
-		if (((bool) DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2) && (((bool) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) == true)) {
+		if (((bool) physicsBody) && (((bool) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) == true)) {
 			// Returns the grabbed body to the mass given by the other object, but only when both
 			// exist. Otherwise the 99999 mass set at line 199 stays.
-			DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
 		}
 		if (((bool) DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) == true) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();

@@ -11,7 +11,7 @@ public partial class EnemyMelee
     public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    private Transform DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
+    private Transform torsoAnimation;
     // The vomit cool-down: seconds left, and what each vomit sets it to.
     public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
     private float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329 = 10f;
@@ -20,10 +20,10 @@ public partial class EnemyMelee
     public virtual void Awake()
     {
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af = vEm;
-        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 = vBx;
-        DFRR28_0a5bb5289fba6ec3802a9a96976034a717a1bee5 = animationTorso;
-        DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d = cCall;
-        DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2 = aRad;
+        vomitBox = vBx;
+        torsoAnimation = animationTorso;
+        callbackTarget = cCall;
+        attackRadius = aRad;
         theVomitRadius = vRad;
         InitializeComponents();
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
@@ -45,7 +45,7 @@ public partial class EnemyMelee
         movementComp = GetComponent<EnemyMovement>();
         DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<EnemyHealth>();
         DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<DFRR28_96af49fb8690ac4683517e0c615b185a656992f4>();
-        DFRR28_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
+        physicsBody = GetComponent<Rigidbody>();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1)
             animationMesh = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.animationMesh;
         if (animationMesh)
@@ -132,12 +132,12 @@ public partial class EnemyMelee
                     obstacleDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
             if (obstacleDistance > playerDistance && playerDistance < theVomitRadius * 2.5f)
-                DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
         }
         yield return new WaitForSeconds(animationMesh[clip] ? animationMesh[clip].length - 0.35f : 1f);
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
         DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
-        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         if (attackWhileMoving && movementComp) movementComp.state = previousState;
         if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
@@ -151,7 +151,7 @@ public partial class EnemyMelee
     {
         if (!DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 || !DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
             return;
-        DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
         if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])

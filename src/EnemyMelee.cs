@@ -22,7 +22,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // The forward ray must be clear before the attack coroutine starts. If something
                 // solid is in the way, the attack is skipped for this tick and the timed loop
                 // tries again on its next pass.
-                if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.DFRR28_27b495c44487f4a55be2acaad44f19a4b7a039d2))
+                if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.attackRadius))
                 {
                     this.StartCoroutine_Auto(DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37());
                     DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 60.5f + DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
@@ -118,7 +118,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // fadeAlpha must have reached 1 and fadeDirection must be 0. The two object
                 // references are compared through UnityEngine.Object, so destroyed objects also
                 // count as null here.
-                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.DFRR28_cc03c9d472350fd63e17f6010c3bd955f6519380 == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
+                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.vomitBox == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
                 {
                     this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = 0;
                     DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = 96 - DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
@@ -202,7 +202,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // the value derived from the target's name.
                 this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = 27f;
-                if (this.DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d)
+                if (this.callbackTarget)
                 {
                     DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b = 0;
                     DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 + DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64;

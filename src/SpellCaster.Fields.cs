@@ -36,7 +36,7 @@ public partial class SpellCaster
     public static float DFRR28_e469b5e182ae2c1d75b38679d47bc025ba6b28d9;
     public bool DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b;
     public static float DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22;
-    public bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
+    public bool callbackTarget;
     public float DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e;
     public static float DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658;
     public GameObject targetPlayer;

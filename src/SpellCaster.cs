@@ -40,7 +40,7 @@ public partial class SpellCaster : MonoBehaviour
                 // the next check.
                 DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = GameOptions.GetClassSpecialization(CharacterProfile.GetCurrentClass());
                 DFRR28_ad8a80b9b7da4b9ca3bf82ed84e7f73a4da4b07c = DFRR28_82ef3f0c149e3fb2f4912a0c538aaf164365260e - DFRR28_ad8a80b9b7da4b9ca3bf82ed84e7f73a4da4b07c;
-                if (DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d)
+                if (callbackTarget)
                 {
                     DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b = 0;
                     DFRR28_aa45dd35e4fb780f4ccb591de324e8e3b76be800 = 98f + DFRR28_0c1687f6d7153f9b23e992a4a872921b839eee1f;

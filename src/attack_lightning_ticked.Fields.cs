@@ -18,7 +18,7 @@ public partial class attack_lightning_ticked
     public float DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3;
     public int DFRR28_e3f0020649397673e0c543240f1b263eb93f1247;
     public bool DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b;
-    public bool DFRR28_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
+    public bool callbackTarget;
     public GameObject targetPlayer;
     public float fadeAlpha = 1f;
     public int fadeDirection;

@@ -1,6 +1,6 @@
 // AD_DrifterFrostiger_allied: fields its code uses and no file of it holds, typed from their use. It is a readable
 // copy of the siren _59650806's vomit and scream (its fields by the same steps): the root (unitHandle, the siren's
-// _94d1acf7), the movement, the body (enemyBrain, _a111f9d1), the vomit box (vomitDamageZone, _cc03c9d4) and its
+// _94d1acf7), the movement, the body (enemyBrain, _a111f9d1), the vomit box (vomitDamageZone, vomitBox) and its
 // emitter, and the enemy manager's clips and rush (settings, Difficulty).
 using UnityEngine;
 

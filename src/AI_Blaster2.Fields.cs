@@ -1,8 +1,8 @@
 // AI_Blaster2: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
 // attack EnemyMelee's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
-// (enemyAttributes, _a111f9d1), the movement, its own rigidbody (heldBody, _12c2233a), the AI helper (recoveryEffect,
+// (enemyAttributes, _a111f9d1), the movement, its own rigidbody (heldBody, physicsBody), the AI helper (recoveryEffect,
 // _eb0b9493), the grabbed player (grabbedPlayer, _082385de), the attack rate (animSpeed, _62162e22) and the reach
-// (attackRange, _27b495c4).
+// (attackRange, attackRadius).
 using UnityEngine;
 
 public partial class AI_Blaster2

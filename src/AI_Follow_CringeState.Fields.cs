@@ -3,7 +3,7 @@
 // _e273cf00, TryScream _417cf0a9, TryVomit _68222e43, SetScriptOn the counted flag setter _22a2140b, Activate the timed
 // loop's start _c5a36bc5), its fields by the same steps: the movement, the body (boneRig, _a111f9d1), the vomit box
 // and its emitter (vomitEffect, vomitSpawnPoint), the vomit damage and cool-down (vomitCountKey, vomitCooldown), the
-// reach (attackCheckDistance, _27b495c4) and the started routines' counters.
+// reach (attackCheckDistance, attackRadius) and the started routines' counters.
 using System.Collections;
 using UnityEngine;
 

@@ -2,7 +2,7 @@
 // attack EnemyMelee (InitializeBoss its wake, SetupEnemy its refresh, Targeting its attack check _0f0a4fb9, ObstacleAhead
 // its forward ray _e273cf00), its fields by the same steps: the flash emitter (fxFlash, _0ee200db), the root
 // (cryoObject, _94d1acf7), the movement, the body (anim, _a111f9d1), the AI helper (audioSource, _eb0b9493), the
-// rigidbody (rb), the attack rate (attackRateMulti), the reach (attackRange, _27b495c4), the vomit damage and cool-down
+// rigidbody (rb), the attack rate (attackRateMulti), the reach (attackRange, attackRadius), the vomit damage and cool-down
 // (enemyStatic, enemyFreezeTimer), the loop's time stamp (despawnTimer, _dfb7d0df) and the player's main object
 // (defaultTarget, mainPlayer). Its base is that attack (its file names none): the attack declares the Update and forward
 // ray (ObstacleAhead, its _e273cf00) it overrides virtual, and holds the fields both read under these names (the mesh,

@@ -1,8 +1,8 @@
 // BehemothAttack: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
 // melee attack EnemyMelee's swing (its fields by the same steps): the root (gameController, _94d1acf7), the body
-// (enemyStats, _a111f9d1), the movement, its own rigidbody (body, _12c2233a), the AI helper (secondaryAttack,
+// (enemyStats, _a111f9d1), the movement, its own rigidbody (body, physicsBody), the AI helper (secondaryAttack,
 // _eb0b9493), the grabbed player (grabbedPlayer), the attack rate (animSpeedFactor, _62162e22) and the reach
-// (attackRange, _27b495c4); the player it strikes is named by the player's character copy (PlayerCharacter).
+// (attackRange, attackRadius); the player it strikes is named by the player's character copy (PlayerCharacter).
 using UnityEngine;
 
 public partial class BehemothAttack

@@ -1,6 +1,6 @@
 // BugBook_ForestGiant_Half: fields its code uses and no file of it holds, typed from their use. It is a readable copy
 // of the siren _59650806's vomit and scream (its fields by the same steps): the root (gameManager, the siren's
-// _94d1acf7), the movement, the body (enemyStatus, _a111f9d1), the vomit box (vomitDamage, _cc03c9d4) and its
+// _94d1acf7), the movement, the body (enemyStatus, _a111f9d1), the vomit box (vomitDamage, vomitBox) and its
 // emitter, the vomit cool-down and its preset (lastScale, defaultScale), the enemy manager's clips, rush and alert
 // (enemyManager, Difficulty) and the protected values' decode and key (damageScaler, SecureValue).
 using UnityEngine;

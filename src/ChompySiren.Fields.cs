@@ -1,6 +1,6 @@
 // ChompySiren: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the
 // siren _59650806's vomit and scream (its fields by the same steps): the root (fade, the siren's _94d1acf7), the
-// movement, the body (statusComp, _a111f9d1), the vomit box (vomitDamager, _cc03c9d4) and its emitter (theVomit), and
+// movement, the body (statusComp, _a111f9d1), the vomit box (vomitDamager, vomitBox) and its emitter (theVomit), and
 // the enemy manager's clips, rush and alert (enemyController, Difficulty).
 using UnityEngine;
 

@@ -1,6 +1,6 @@
 // CombatFrostbiteSiren: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
 // the siren _59650806's vomit (Vomit3) and scream (Vomit2MP), its fields by the same steps: the root (fadeEffect,
-// the siren's _94d1acf7), the movement, the body (details, _a111f9d1), the vomit box (newVomitCone, _cc03c9d4) and its
+// the siren's _94d1acf7), the movement, the body (details, _a111f9d1), the vomit box (newVomitCone, vomitBox) and its
 // emitter (screamParticles), the vomit cool-down and its preset (nextAttackDelay, vomitInterval), and the enemy
 // manager's clips, rush and alert (InfectedDirector, Difficulty).
 using UnityEngine;

@@ -1,7 +1,7 @@
 // EnemySiren: fields its code uses. It is a readable copy of the melee
 // attack EnemyMelee's swing (its fields by the same steps): the root (dimmer, _94d1acf7), the body (myCE, _a111f9d1), the
-// movement, its own rigidbody (targetRigidbody, _12c2233a), the AI helper (retreatPoint, _eb0b9493), the grabbed player
-// (playerGrabbed, _082385de), the attack rate (animSpeed, _62162e22), the reach (attackRange, _27b495c4) and the
+// movement, its own rigidbody (targetRigidbody, physicsBody), the AI helper (retreatPoint, _eb0b9493), the grabbed player
+// (playerGrabbed, _082385de), the attack rate (animSpeed, _62162e22), the reach (attackRange, attackRadius) and the
 // enemy manager's swing clips (attackAnims, Difficulty).
 using UnityEngine;
 

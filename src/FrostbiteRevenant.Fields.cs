@@ -1,7 +1,7 @@
 // FrostbiteRevenant: fields its code uses. It is a readable copy of the
 // siren _fefb37f6 (its vomit, scream as the tentacle lunge, stun interrupt handleEmission and ghost value
 // HandleInteract, its fields by the same steps): the root (baseStats, the siren's _94d1acf7), the movement, the body
-// (tentacleDoZone, _a111f9d1), the vomit box (vomitEffect, _cc03c9d4) and its emitter (theVomitFX), the vomit
+// (tentacleDoZone, _a111f9d1), the vomit box (vomitEffect, vomitBox) and its emitter (theVomitFX), the vomit
 // cool-down and its preset (targetSizeBeforeStun, defaultTargetSize), the enemy manager's clips, rush and alert
 // (revenantAttacks, Difficulty), the hidden state, tag and clip names (movementState, Keys), the rush lock
 // (longStunState, GameSettings), the area explosion (tentacleLungeParticleParent, the effect manifest) and the

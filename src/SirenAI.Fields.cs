@@ -1,7 +1,7 @@
 // SirenAI: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
 // attack EnemyMelee's swing (its fields by the same steps): the root (gameManager, _94d1acf7), the body (enemyData,
-// _a111f9d1), the movement, its own rigidbody (selfBody, _12c2233a), the AI helper (blocker, _eb0b9493), the grabbed
-// player (grabbedPlayer), the attack rate (speedFactor, _62162e22), the reach (attackRange, _27b495c4) and the enemy
+// _a111f9d1), the movement, its own rigidbody (selfBody, physicsBody), the AI helper (blocker, _eb0b9493), the grabbed
+// player (grabbedPlayer), the attack rate (speedFactor, _62162e22), the reach (attackRange, attackRadius) and the enemy
 // manager's swing clips (AttackAnims, Difficulty); the player it strikes is named by the player's controller.
 using UnityEngine;
 

@@ -2,7 +2,7 @@
 // siren _59650806's vomit (VomitRoutine) and scream (WaitRoutine, whose enumerator keeps the fade, the burst interval
 // and the burst count as the scream generator ha of the melee attack does), its fields by the same steps: the root
 // (soundFader, the siren's _94d1acf7), the movement, the body (statusComp, _a111f9d1), the vomit box (emitter,
-// _cc03c9d4) and its emitter (nozzleEngine), the vomit cool-down and its preset (oldMovementState, movementTowards) and
+// vomitBox) and its emitter (nozzleEngine), the vomit cool-down and its preset (oldMovementState, movementTowards) and
 // the protected values' decode (ParticleUtil).
 using System.Collections.Generic;
 using UnityEngine;

@@ -116,7 +116,7 @@ public partial class EnemyMovement
     // Each physics step moves the body toward its target (the step routine in the .3 part).
     public virtual void FixedUpdate()
     {
-        DFRR28_0a8a98f2ab1989efdb58b23791df2811bc816e56();
+        MoveTowardTarget();
     }
 
     /// <summary>Lets the body move (true) or holds it in place (false), as the attacks switch it.</summary>
@@ -328,7 +328,7 @@ public partial class EnemyMovement
     }
 
     // Whether the enemy is on its way (the footsteps of its sounds, EnemySounds): it has a target it has not reached.
-    public virtual bool DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92()
+    public virtual bool IsMovingToTarget()
     {
         return target && !IsWithinReach();
     }

@@ -1,5 +1,5 @@
 public partial class EnemyMovement : UnityEngine.MonoBehaviour {
-    private void DFRR28_0a8a98f2ab1989efdb58b23791df2811bc816e56() {
+    private void MoveTowardTarget() {
         const bool tr = true;
         const float @add = -47.75f;
         const float aim = -30.5f;

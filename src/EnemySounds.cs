@@ -255,7 +255,7 @@ public partial class EnemySounds : MonoBehaviour
 
 	private void UpdateFootsteps()
 	{
-		if (enemyComponents.GetMovement().DFRR28_cf88389d4d41524900528963b221ae1a0aa71f92())
+		if (enemyComponents.GetMovement().IsMovingToTarget())
 		{
 			footstepTimer += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
 			// Written as "not less than" so the step fires as soon as the timer reaches

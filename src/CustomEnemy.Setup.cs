@@ -38,7 +38,7 @@ public partial class CustomEnemy
             {
                 int size = width >= 512 ? 512 : width;
                 Texture2D overlay = size == 128 ? cache.bloodOverlayTex128 : size == 256 ? cache.bloodOverlayTex256 : cache.bloodOverlayTex512;
-                alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(alternateTextureUsed, overlay, size);
+                alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(alternateTextureUsed, overlay, size);
             }
             bodyRenderer.material = bodyMaterial;
         }

@@ -151,7 +151,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
         // Stores the combined length of the two strings. If either string is empty, it adds 0.
         SecureValue.DFRR28_97c301fd5aff6a6f180b600e4877d2cdeefc8040 = SecureValue.DFRR28_cc66236c6f248563074fe59ba04dacedf58a5c5a.Length + encQuery3.Length;
         DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = 43;
-        DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_3b2bbcdbfbd7791e4010c94464a7feb51c071a79();
+        DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.SetupPreviewCamera();
         DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = 176;
         Difficulty.ResetForNewGame();
         DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054 = 56;

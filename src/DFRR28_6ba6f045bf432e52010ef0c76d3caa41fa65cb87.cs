@@ -24,7 +24,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	/// at least as many pixels per mip as tex1. The result's mips must also match tex1's sizes, or
 	/// SetPixels rejects the array.
 	/// </summary>
-	public static Texture2D DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5 (Texture2D tex1, Texture2D tex2, object size)
+	public static Texture2D BlendTextures (Texture2D tex1, Texture2D tex2, object size)
 	{
 		// If either texture is missing, the method returns null and creates no texture.
 		if(!tex1 || !tex2){return null;}
@@ -62,7 +62,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	/// Coroutine whose last yielded value is the preview Texture2D, so the caller must read it from
 	/// Current after the wait.
 	/// </summary>
-	public IEnumerator DFRR28_4110ef25d628168217bb9cd2f06874aa818cc093 (System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
+	public IEnumerator RenderPreview (System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
 	{
 		RenderTexture rt1 = new RenderTexture(256, 256, 24);
 		rt1.Create();
@@ -122,7 +122,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	/// Like the method above, but it hands the preview to target instead of yielding it. It also
 	/// layers the entries by render queue.
 	/// </summary>
-	public IEnumerator DFRR28_cdb6c1a64b0788fc676a85a555a39b0937f9637d (PlayerEffects target, System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
+	public IEnumerator RenderPreviewInto (PlayerEffects target, System.Collections.Generic.List<KeyValuePair<Material, float[]>> entries)
 	{
 		Shader texturedShader = GlobalPlayerManifest.DFRR28_2300cf3c9245c6260dddcf3c14d6719b4c608e0c;
 		Shader plainShader = GlobalPlayerManifest.DFRR28_cb42137d5142fcc754a960b01e65ab9fcbe815c8;
@@ -223,7 +223,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	/// <summary>
 	/// Builds the hidden camera and quad far from the scene so that nothing else falls in view.
 	/// </summary>
-	public static void DFRR28_3b2bbcdbfbd7791e4010c94464a7feb51c071a79()
+	public static void SetupPreviewCamera()
 	{
 		DFRR28_bc7d3b157863116db952ffafd0401c85a9660ed3 = GlobalPlayerManifest.DFRR28_b47c30fc79f7ac329c876a65a61bf0710da62a17;
 		DFRR28_2962882ebf52920e866d6b00b37a080f46cde812 = new RenderTexture(128, 128, 24);

@@ -151,13 +151,13 @@ public partial class EnemyHealth : MonoBehaviour
 			// Only widths of exactly 128 or 256, or 512 and up, get a blood overlay of matching
 			// size. Any other width, such as 64 or 300, leaves alternateTextureBlood as it was.
 			if (alternateTextureUsed.width == 128)
-				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(alternateTextureUsed, SceneCache.instance.bloodOverlayTex128, 128);
+				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(alternateTextureUsed, SceneCache.instance.bloodOverlayTex128, 128);
 			if (alternateTextureUsed.width == 256)
-				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(alternateTextureUsed, SceneCache.instance.bloodOverlayTex256, 256);
+				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(alternateTextureUsed, SceneCache.instance.bloodOverlayTex256, 256);
 			// Any texture wider than 512 is still blended with the 512 overlay and passed 512 as
 			// the size.
 			if (alternateTextureUsed.width >= 512)
-				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(alternateTextureUsed, SceneCache.instance.bloodOverlayTex512, 512);
+				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(alternateTextureUsed, SceneCache.instance.bloodOverlayTex512, 512);
 			((Renderer)renderBody.GetComponent(typeof(Renderer))).material = DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4;
 			DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 = (int)(83f + DFRR28_7f7985701012b678d4438e832db6d502c2998f4a);
 		}

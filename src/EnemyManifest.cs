@@ -45,9 +45,9 @@ public partial class EnemyManifest : MonoBehaviour {
             // Each texture is matched by its width to the overlay of the same size. Because each
             // branch assigns back into the array, the next width check reads the texture it
             // returned. Widths other than 128, 256 or 512 are left unchanged.
-            if (zombieBloodTextures[i].width == 128) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(zombieBloodTextures[i], bloodOverlay, 128);
-            if (zombieBloodTextures[i].width == 256) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(zombieBloodTextures[i], bloodOverlay256, 256);
-            if (zombieBloodTextures[i].width == 512) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_6629da19ce9774c08620ebe1c2348ec1625f42b5(zombieBloodTextures[i], bloodOverlay512, 512);
+            if (zombieBloodTextures[i].width == 128) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(zombieBloodTextures[i], bloodOverlay, 128);
+            if (zombieBloodTextures[i].width == 256) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(zombieBloodTextures[i], bloodOverlay256, 256);
+            if (zombieBloodTextures[i].width == 512) zombieBloodTextures[i] = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(zombieBloodTextures[i], bloodOverlay512, 512);
             // Yielding after every texture spreads the overlay work out at one texture per frame.
             yield return null;
             i++;

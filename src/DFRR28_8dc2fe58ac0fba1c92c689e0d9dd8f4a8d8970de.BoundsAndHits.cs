@@ -181,7 +181,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
     /// Handles a blocking hit: damage, an effect id and flag for the spawned effect, and a value
     /// passed on with the damage. The two early branches consume the hit without damage.
     /// </summary>
-    private void DFRR28_906294594f049ec3749586967c29225651187a53(float DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, int DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6,
+    private void TakeHit(float DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, int DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6,
                                                                  bool DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, int DFRR28_45a99145bfcbbaa511cdc0d39727b7012adf8933)
     {
         float t0 = (float)128.25f;
@@ -302,7 +302,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
     /// Same flow as the simpler hit method, plus the attacker's player index and a flag forwarded
     /// with the damage. Bandits and other fighters pass damage to different receivers.
     /// </summary>
-    private void DFRR28_cbf91c27f50069e6681558adb156d676774b236b(float DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, int DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6,
+    private void TakeHitFrom(float DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, int DFRR28_ffd978e9c6daa3dab2b5c36c708714f0e15a7df6,
                                                                  bool DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, int DFRR28_45a99145bfcbbaa511cdc0d39727b7012adf8933, int DFRR28_e32ef4c462619e7af2ba6be245595970df7dee06,
                                                                  bool DFRR28_c8ee7f3830ced50b572cc4bc55847d9180bbd41e)
     {

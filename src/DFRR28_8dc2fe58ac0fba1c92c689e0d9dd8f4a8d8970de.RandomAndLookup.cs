@@ -6,13 +6,13 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 {
     public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float amount, int index, bool enabled, int id, int pn, bool local)
     {
-        DFRR28_cbf91c27f50069e6681558adb156d676774b236b(amount, index, enabled, id, pn, local);
+        TakeHitFrom(amount, index, enabled, id, pn, local);
         DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 - DFRR28_13ab065af084c9975e570c6387d01849a8592064;
     }
 
     public virtual void DFRR28_b87d6dfdee842b68393b3d82be5a02c3afc34164(float amount, int index, bool enabled, int id)
     {
-        DFRR28_906294594f049ec3749586967c29225651187a53(amount, index, enabled, id);
+        TakeHit(amount, index, enabled, id);
         DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(12f - DFRR28_d86291428046bb11447bc352227af90712e93943);
     }
 

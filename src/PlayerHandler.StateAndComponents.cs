@@ -149,7 +149,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     // (as DFRR28_8dc2fe58's entry of the same name hands its arguments to its own routine).
     public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float amount, int index, bool enabled, int id, int pn, bool local)
     {
-        DFRR28_cbf91c27f50069e6681558adb156d676774b236b(amount, index, enabled, id, pn, local);
+        TakeHitFrom(amount, index, enabled, id, pn, local);
     }
 
     // The frame routine's per-step status update (its readable copy _Actor calls it UpdateEffectLength, as the enemy

@@ -134,7 +134,7 @@ public partial class PlayerHandler : MonoBehaviour
     /// instead. Otherwise the effect, pain sound and damage are all applied. No sound, effect or
     /// damage occurs in the first two cases.
     /// </summary>
-    private void DFRR28_906294594f049ec3749586967c29225651187a53( float damage , int soundID , bool playerOnly , int enemySenseToPlayer )
+    private void TakeHit( float damage , int soundID , bool playerOnly , int enemySenseToPlayer )
     {
         float a = 69.5f;
         float b = 183.5f;
@@ -244,7 +244,7 @@ public partial class PlayerHandler : MonoBehaviour
     /// Hit handler that also knows who dealt the hit. The first two branches match the handler
     /// without a source. Bandits route damage differently from everyone else.
     /// </summary>
-    private void DFRR28_cbf91c27f50069e6681558adb156d676774b236b( float damage , int soundID , bool playerOnly , int enemySenseToPlayer , int sourceID , bool replaceMobileEnemy )
+    private void TakeHitFrom( float damage , int soundID , bool playerOnly , int enemySenseToPlayer , int sourceID , bool replaceMobileEnemy )
     {
         float a = 22.5f;
         float b = -5.75f;

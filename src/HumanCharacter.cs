@@ -172,8 +172,7 @@ public partial class HumanCharacter : MonoBehaviour
 					HumanCharacter.value30 = 87 - HumanCharacter.value28;
 					GameHud.HideControls();
 					HumanCharacter.value41 = 60.5f;
-					bool waiting = Yield(3, new WaitForSeconds(1.5f));
-					return waiting;
+					return Yield(3, new WaitForSeconds(1.5f));
 				}
 				case 3:
 				{
@@ -320,8 +319,7 @@ public partial class HumanCharacter : MonoBehaviour
 					YieldDefault(1);
 					return false;
 				}
-				bool result = Yield(2, new WaitForSeconds(3f));
-				return result;
+				return Yield(2, new WaitForSeconds(3f));
 			}
 		}
 	}

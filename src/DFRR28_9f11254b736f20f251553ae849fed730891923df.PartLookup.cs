@@ -26,7 +26,7 @@ public partial class DFRR28_9f11254b736f20f251553ae849fed730891923df : UnityEngi
 				// so the next call computes 97 minus -1, giving 98.
 				DFRR28_bf028c69991e315543fa62af701d3fa5dae6784e = -1;
 		}
-	public UnityEngine.GameObject DFRR28_02453937a24f5667348a51d3c76587383ccccc10 (string name)
+	public UnityEngine.GameObject GetGameObject (string name)
 	{
 		// An unknown name returns null rather than throwing, so callers must check for null.
 		return !objectVars.ContainsKey(name)

@@ -116,15 +116,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     public static Shader DFRR28_2300cf3c9245c6260dddcf3c14d6719b4c608e0c;
     public static Shader DFRR28_cb42137d5142fcc754a960b01e65ab9fcbe815c8;
 
-    // A part object and a material by name (the avatar's dressing, PlayerEffects), as GetObject and GetMaterial.
-    public GameObject DFRR28_02453937a24f5667348a51d3c76587383ccccc10(string name)
+    // A part object by name (the avatar's dressing, PlayerEffects), as GetObject holds it.
+    public GameObject GetGameObject(string name)
     {
         return GetObject(name) as GameObject;
-    }
-
-    public Material DFRR28_ab3f08186414e840fae8119f135384e480e83e48(string key)
-    {
-        return GetMaterial(key);
     }
 
     // A clip by key, as the readable weapon copy (PlayerWeapon) asks for it.
@@ -136,6 +131,6 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     // A part object by name, as the readable part dressing copy (CH_GlobalPlayerManifest) asks its part library.
     public virtual GameObject findPart(string name)
     {
-        return DFRR28_02453937a24f5667348a51d3c76587383ccccc10(name);
+        return GetGameObject(name);
     }
 }

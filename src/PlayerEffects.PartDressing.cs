@@ -113,7 +113,7 @@ public partial class PlayerEffects : MonoBehaviour
         // This part name is skipped before any lookup, so no object is shown for it.
         if (part == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         return;
-        GameObject partObject = manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(
+        GameObject partObject = manifest.GetGameObject(
             objectName
         );
         // Unknown parts are ignored, which leaves visibleRenderers unchanged.
@@ -124,12 +124,12 @@ public partial class PlayerEffects : MonoBehaviour
         Material material = partRenderer.material;
         Shader shader = GlobalPlayerManifest.FindOpaque(material);
         float alpha = material.color.a;
-        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+        manifest.GetGameObject(objectName).SetActive(true);
         // The renderer is recorded whether or not a variant is applied.
         visibleRenderers.Add(partRenderer);
         if (variant.Length > 0)
         {
-            material = globalManifest.DFRR28_ab3f08186414e840fae8119f135384e480e83e48(
+            material = globalManifest.GetMaterial(
                 DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
                     part,
                     "_",
@@ -183,7 +183,7 @@ public partial class PlayerEffects : MonoBehaviour
             gender,
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
-        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(false);
+        manifest.GetGameObject(objectName).SetActive(false);
     }
 
     public virtual void DFRR28_83df2dbf04030cfcaadeed0093794f39819f334b()
@@ -192,7 +192,7 @@ public partial class PlayerEffects : MonoBehaviour
             gender,
             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
-        manifest.DFRR28_02453937a24f5667348a51d3c76587383ccccc10(objectName).SetActive(true);
+        manifest.GetGameObject(objectName).SetActive(true);
     }
 
     public virtual void OnDestroy()

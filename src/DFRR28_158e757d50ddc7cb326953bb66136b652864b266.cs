@@ -47,7 +47,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// yields an empty tail. An empty string makes Substring(0, 1) throw
 	/// ArgumentOutOfRangeException, and a null word throws NullReferenceException.
 	/// </summary>
-	public static System.String DFRR28_1dd1957b86857a0f2a4a5b877d6c8506f44cad9a( System.String word)
+	public static System.String Capitalize( System.String word)
 	{
 		System.String firstLetter = (System.String)word.Substring(0, 1);
 		// ToUpper uses the current culture, so the result for some letters depends on the device's

@@ -163,7 +163,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // The old cell is read again from storage because a and b already hold the new cell by
             // this point. This test must stay ahead of the writes below that store a and b. If it
             // came after them, both sides would see the new cell and the flag would always be 0.
-            if (DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc
+            if (IsInRect
                                        (
                                          1026,
                                          1039,
@@ -190,7 +190,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                                                                        )
                                                                                  )
                                        )
-               != DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc(1026, 1039, 981, 990, a, b))
+               != IsInRect(1026, 1039, 981, 990, a, b))
             {
                 // The flag is 1 only when exactly one of the old and new cells lies in the box
                 // 1026..1039 by 981..990, meaning the move enters or leaves it. Example: a step
@@ -298,7 +298,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
     /// Example: x = 1026 and x = 1039 are both inside. If minx &gt; maxx or miny &gt; maxy, it
     /// always returns false.
     /// </summary>
-    public static bool DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc(int minx, int maxx, int miny, int maxy, int x, int y)
+    public static bool IsInRect(int minx, int maxx, int miny, int maxy, int x, int y)
     {
         return x >= minx && x <= maxx && y >= miny && y <= maxy;
     }

@@ -148,7 +148,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             // rectangle x 1026..1039, y 981..990, in either direction. For example, (1025,985) to
             // (1026,985) gives 1, while a move between two tiles inside it gives 0. Done after the
             // writes, it would compare the new position with itself and always give 0.
-            if (  DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()))) != DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc(1026, 1039, 981, 990, a, b) ) DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 1;
+            if (  IsInRect(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()))) != IsInRect(1026, 1039, 981, 990, a, b) ) DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 1;
                     else DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 0;
             // The new a and b are stored only after the tile check and the boundary comparison
             // above have used the old values.
@@ -219,7 +219,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
     /// The bounds are inclusive on both axes, and checking stops at the first failed test. If a
     /// minimum is greater than its maximum, the result is always false.
     /// </summary>
-    public static bool DFRR28_c08e1abd593ea5a10dcb7f46feeacb073419e3dc(int minx,int maxx,int miny,int maxy,int x,int y) {
+    public static bool IsInRect(int minx,int maxx,int miny,int maxy,int x,int y) {
         bool a = x >= minx;
         if ( a ) {
             a = x <= maxx;

@@ -88,7 +88,7 @@ public partial class EnemyMovement : MonoBehaviour
 	/// Makes the first letter upper case, so "fire" becomes "Fire". An empty word throws from
 	/// Substring.
 	/// </summary>
-	public static string DFRR28_1dd1957b86857a0f2a4a5b877d6c8506f44cad9a( string word)
+	public static string Capitalize( string word)
 	{
 		string text = word.Substring(0, 1);
 		text = text.ToUpper();

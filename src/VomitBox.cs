@@ -5,7 +5,7 @@ public partial class VomitBox : UnityEngine.MonoBehaviour
     /// an empty string. A one-character word comes back as just its upper-cased letter. ToUpper
     /// follows the current culture.
     /// </summary>
-    public static string DFRR28_1dd1957b86857a0f2a4a5b877d6c8506f44cad9a(string word)
+    public static string Capitalize(string word)
     {
         string firstLetter = word.Substring(0, 1);
         // The subtracted field is set to 41.5 by the seven-string join, so this value depends on

@@ -254,7 +254,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     /// </summary>
     public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
     {
-        float counterValue = ((float) (164.25f));
+        float counterValue = 164.25f;
         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b target = this;
         // The start call is made on this instance, so the routines it starts belong to this
         // spawner.
@@ -265,7 +265,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
     static void MixState9(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         float first = -1.75f;
-        if (DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 != ((float) (68.5f)))
+        if (DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 != 68.5f)
         {
             DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = (23.75f + DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a);
             DFRR28_64159ca7026420a1832ba5ceba26fb278bdb293b = ((int) ((38 - DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9)));

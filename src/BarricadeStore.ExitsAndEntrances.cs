@@ -23,11 +23,11 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
         float nearestDistance = 999999F;
         // With no object in the first slot the method returns before the time stamp is refreshed,
         // so the next call checks again instead of waiting another three seconds.
-        if (!(bool)(UnityEngine.Object)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
+        if (!(bool)(UnityEngine.Object)NetworkSettings.playerObjects[0])
         {
             return;
         }
-        UnityEngine.Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        UnityEngine.Vector3 playerPosition = NetworkSettings.playerObjects[0].transform.position;
         System.Collections.Generic.List<StairCheckerScript> firstPoints = EntryRegistry.GetSecondaryEntries();
         StairCheckerScript firstPoint;
         UnityEngine.Vector3 pointPosition;

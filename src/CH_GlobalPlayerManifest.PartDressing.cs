@@ -94,7 +94,7 @@ public partial class CH_GlobalPlayerManifest
     /// <summary>The slots: their objects, each object's handler (its gender), and their NPC presets and seeds.</summary>
     private static class Tuner_Intro
     {
-        public static GameObject[] player { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+        public static GameObject[] player { get { return NetworkSettings.playerObjects; } }
         public static PlayerHandler[] playerManifest
         {
             get { return System.Array.ConvertAll(player, slot => slot ? slot.GetComponent<PlayerHandler>() : null); }

@@ -15,7 +15,7 @@ public partial class CompassHUD
     {
         public int slot;
         public string serverName { get { return string.Empty; } }
-        public PlayerScript GetPlayerScript() { return NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot]; }
+        public PlayerScript GetPlayerScript() { return NetworkSettings.playerHandlers[slot]; }
         public PlayerProfile GetPlayerProfile()
         {
             PlayerScript handler = GetPlayerScript();
@@ -28,7 +28,7 @@ public partial class CompassHUD
     }
     private static class PlayerRegistry
     {
-        public static GameObject[] mainPlayerTable { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+        public static GameObject[] mainPlayerTable { get { return NetworkSettings.playerObjects; } }
         public static readonly PlayerEntries playerEntryTable = new PlayerEntries();
     }
 

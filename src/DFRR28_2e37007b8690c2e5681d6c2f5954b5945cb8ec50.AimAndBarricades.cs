@@ -21,9 +21,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         float closestDistance = 999999f;
         // Unity's bool test on the first player slot is false both for null and for a destroyed
         // object. With no player there is nothing to measure from, so nothing is published.
-        if (!NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
+        if (!NetworkSettings.playerObjects[0])
             return;
-        Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        Vector3 playerPosition = NetworkSettings.playerObjects[0].transform.position;
         foreach (StairCheckerScript candidate in EntryRegistry.GetSecondaryEntries()) {
             Vector3 candidatePosition = candidate.transform.position;
             // Distance is measured on the ground plane as |dx| + |dz|, so height is ignored and

@@ -142,7 +142,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         // A fighter whose game object is not the one registered for its player number destroys
         // itself. This check needs playerNum to be a valid index into that registry.
         if (!this.wDbg && (UnityEngine.Object)NetworkSettings
-        .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[this.playerNum] != (UnityEngine.Object)this.gameObject)
+        .playerObjects[this.playerNum] != (UnityEngine.Object)this.gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
         t3.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
         DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(38 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc);
@@ -384,7 +384,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     // The attacker index is not checked against the registry's size. The try block
                     // keeps a bad index from interrupting the hit; lastHitByPlayerGO then keeps
                     // its previous value and damage is still passed on below.
-                    this.lastHitByPlayerGO = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[DFRR28_e32ef4c462619e7af2ba6be245595970df7dee06];
+                    this.lastHitByPlayerGO = NetworkSettings.playerObjects[DFRR28_e32ef4c462619e7af2ba6be245595970df7dee06];
                     DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 42.75f;
                 } catch(System.Exception) {
                 }

@@ -22,8 +22,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         float nearestDistance = 999999f;
         // Unity's bool conversion is false for a missing or destroyed object, so there is no
         // player position to measure from.
-        if(!(bool)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])return;
-        Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        if(!(bool)NetworkSettings.playerObjects[0])return;
+        Vector3 playerPosition = NetworkSettings.playerObjects[0].transform.position;
         System.Collections.Generic.List<StairCheckerScript> firstSpawns = EntryRegistry.GetSecondaryEntries();
         foreach(StairCheckerScript spawn in firstSpawns)
         {

@@ -17,26 +17,26 @@ public partial class Difficulty : MonoBehaviour
         int nearbyPlayers = 0;
         // Slot 0's position is the reference point for every distance test below, including the
         // attraction direction and the pickup box.
-        Vector3 playerPosition = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
+        Vector3 playerPosition = NetworkSettings.playerObjects[0].transform.position;
         int index = 1;
         // Counting starts at 1, so slot 0 is never counted against itself. An entry counts only
         // when it exists, its flag is true and slot 0 exists too.
         for (
             ;
-            index < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
+            index < NetworkSettings.playerObjects.Length;
             index++
         )
             if (
                 (bool)(UnityEngine.Object)NetworkSettings
-                    .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index]
+                    .playerObjects[index]
                 && NetworkSettings.DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index]
                     == true
                 && (bool)(UnityEngine.Object)NetworkSettings
-                    .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0]
+                    .playerObjects[0]
             )
             {
                 Vector3 otherPosition = NetworkSettings
-                    .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position;
+                    .playerObjects[index].transform.position;
                 float deltaX = Mathf.Abs(otherPosition.x - playerPosition.x);
                 float deltaZ = Mathf.Abs(otherPosition.z - playerPosition.z);
                 // This is a box test, not a circle. A player counts only when strictly inside 38
@@ -258,12 +258,12 @@ public partial class Difficulty : MonoBehaviour
                         int other = 1;
                         for (
                             ;
-                            other < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length;
+                            other < NetworkSettings.playerObjects.Length;
                             other++
                         )
                             if (
                                 (bool)(UnityEngine.Object)NetworkSettings
-                                    .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[other]
+                                    .playerObjects[other]
                                 && string.IsNullOrEmpty(
                                     NetworkSettings
                                         .DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b[other]
@@ -290,7 +290,7 @@ public partial class Difficulty : MonoBehaviour
                         // here can only be picked up from the band between the two boxes.
                         if (
                             (bool)(UnityEngine.Object)NetworkSettings
-                                .DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0]
+                                .playerObjects[0]
                             && !(Mathf.Abs(itemPosition.x - playerPosition.x) >= 14f)
                             && !(Mathf.Abs(itemPosition.z - playerPosition.z) >= 11f)
                         )

@@ -182,7 +182,7 @@ public partial class Enemy
     // The players' slots (NetworkSettings'): their objects, down and untargetable flags, character names and aggro.
     private static class GameManager
     {
-        public static GameObject[] players => NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        public static GameObject[] players => NetworkSettings.playerObjects;
         public static bool[] isPlayerDown => NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
         public static bool[] cannotTarget => NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
         public static string[] characterName => NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b;

@@ -294,7 +294,7 @@ public partial class EnemyMovement
                 if (_state == 1) return false;
                 if (_state == 2 && afn.gameObject.activeSelf && afn.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
                 {
-                    GameObject[] players = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+                    GameObject[] players = NetworkSettings.playerObjects;
                     aex = false;
                     for (afb = 0; afb < players.Length && !aex; afb++)
                     {

@@ -31,7 +31,7 @@ public partial class EnemyMovement
         int chosen = -1;
         DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attack = enemyComponents ? enemyComponents.DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae() : null;
         if (attack) attack.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
-        GameObject[] players = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        GameObject[] players = NetworkSettings.playerObjects;
         if (!DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd)
         {
             for (int i = 0; i < players.Length; i++)

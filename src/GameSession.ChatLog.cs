@@ -138,15 +138,15 @@ public partial class GameSession : MonoBehaviour  {
         style.richText = false;
         // Scans the fixed slots 0 to 29; the arrays indexed here must hold at least 30 entries.
         for (int index = 0; index <= 29; index++)
-        if (((Object)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] != (Object)null) && (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length > 0) && !(DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index]<= 0) && (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].activeSelf == requiredActive))
+        if (((Object)NetworkSettings.playerObjects[index] != (Object)null) && (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length > 0) && !(DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index]<= 0) && (NetworkSettings.playerObjects[index].activeSelf == requiredActive))
         {
             Vector3 screenPoint;
             // Culls objects at or below y = -3 and those 12 or more world units from the camera
             // along x or z. Together this is a square around the camera, not a circle.
-            if ((!(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.x - (SceneCache.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position.z - (SceneCache.instance.cached_mainCamera.transform.position.z))) >= 12)))
+            if ((!(NetworkSettings.playerObjects[index].transform.position.y <= -3.0F)) && (!(Mathf.Abs((NetworkSettings.playerObjects[index].transform.position.x - (SceneCache.instance.cached_mainCamera.transform.position.x))) >= 12)) && (!(Mathf.Abs((NetworkSettings.playerObjects[index].transform.position.z - (SceneCache.instance.cached_mainCamera.transform.position.z))) >= 12)))
             {
                 // Anchors the label 3 units above the object's pivot.
-                screenPoint = SceneCache.instance.cached_mainCamera.WorldToScreenPoint(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position + new Vector3(0, 3.0F, 0));
+                screenPoint = SceneCache.instance.cached_mainCamera.WorldToScreenPoint(NetworkSettings.playerObjects[index].transform.position + new Vector3(0, 3.0F, 0));
                 // Starts from white, then lowers red, green and blue to 0.8 one at a time, giving
                 // a light grey tint.
                 GUI.color = Color.white;

@@ -400,7 +400,7 @@ public partial class MinimapManager : MonoBehaviour
             // Slot 0 is skipped, so slots 1 to 19 are listed. A slot is shown only when its entry
             // exists and has a non-empty name.
             for ( int slot = 1 ; slot < 20 ; slot++ )
-            if ( (bool)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot] && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 )
+            if ( (bool)NetworkSettings.playerObjects[slot] && NetworkSettings.playerHandlers[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 )
             {
                 // Each listed member moves the list down by 20 px, plus 15 px for an extra line
                 // and 2 px of spacing. The rows are drawn beside the centred map, so their
@@ -420,15 +420,15 @@ public partial class MinimapManager : MonoBehaviour
                 bool statusActive = false;
                 // The status values come from the first array when that entry exists, and from the
                 // fallback array otherwise.
-                if ( (bool)NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot] )
+                if ( (bool)NetworkSettings.remoteSyncs[slot] )
                 {
-                    statusLevel = NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
-                    statusActive = NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+                    statusLevel = NetworkSettings.remoteSyncs[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
+                    statusActive = NetworkSettings.remoteSyncs[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
                 }
                 else
                 {
-                    statusLevel = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
-                    statusActive = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+                    statusLevel = NetworkSettings.npcControllers[slot].DFRR28_13547e22eb8413d59cb6716535631358a5ac1e2c;
+                    statusActive = NetworkSettings.npcControllers[slot].DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
                 }
                 // Only levels 0 to 4 map to colours. Any other active level keeps the default
                 // green.
@@ -445,17 +445,17 @@ public partial class MinimapManager : MonoBehaviour
                     if ( statusLevel == 4 )
                     GUI.color = GameSession.Colour_status_gold;
                 }
-                string playerName = NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
+                string playerName = NetworkSettings.playerHandlers[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , (float)2 );
                 GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
-                if ( ! string.IsNullOrEmpty( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
+                if ( ! string.IsNullOrEmpty( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
                 {
                     offsetY += 15;
-                    if ( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == GameSession.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
+                    if ( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == GameSession.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
                     {
                         GUI.color = GameSession.Colour_status_cyan;
                     }
@@ -463,8 +463,8 @@ public partial class MinimapManager : MonoBehaviour
                     {
                         GUI.color = GameSession.Colour_status_blue;
                     }
-                    Vector2 clanSize = GUI.skin.label.CalcSize( new GUIContent( NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString() ) );
-                    OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , clanSize.x , 40f ) , NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 , Color.black , Color.white , 2.2f );
+                    Vector2 clanSize = GUI.skin.label.CalcSize( new GUIContent( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString() ) );
+                    OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , clanSize.x , 40f ) , NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 , Color.black , Color.white , 2.2f );
                 }
                 // The bar widths are the raw values, so 100 draws 100 px wide. Values above 100
                 // are not drawn, but they still reserve the 15 px row.

@@ -91,7 +91,7 @@ public partial class MonsterSync
                 get { return new Info { key = slot < 20 && SceneCache.instance ? SceneCache.instance.cached_sfsHandler.playerNames[slot] : null }; }
             }
         }
-        public static GameObject[] playerObjects { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+        public static GameObject[] playerObjects { get { return NetworkSettings.playerObjects; } }
         public static bool[] playerHasLeft { get { return NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
         public static bool[] playerDisabled { get { return NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
         public static string[] playerLeaveMessages { get { return NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; } }

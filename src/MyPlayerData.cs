@@ -7,7 +7,7 @@ public static class MyPlayerData
 	// restarted as the local player.
 	public static string GetMyPlayerIds()
 	{
-		GameObject localPlayer = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+		GameObject localPlayer = NetworkSettings.playerObjects[0];
 		return localPlayer ? localPlayer.name : string.Empty;
 	}
 }

@@ -145,7 +145,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
             // Searches the slots in ascending order, so NPCs from the list take the lowest free
             // slots first. The break below stops one NPC from filling more than one slot.
             for (slot = 20; slot < 30; slot++)
-                if (!(bool)(UnityEngine.Object)DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot])
+                if (!(bool)(UnityEngine.Object)playerObjects[slot])
                 {
                     // Takes the X/Z position and the Y rotation from the NPC before Destroy runs.
                     // After that, the object can no longer be read in the same way.
@@ -212,12 +212,12 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
         // The && chain short-circuits. A missing object is therefore never dereferenced for
         // activeSelf, and a missing component is never called.
         for (int index = 0; index < 30; index++)
-            if ((bool)(UnityEngine.Object)DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] &&
-                DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].activeSelf &&
-                (bool)(UnityEngine.Object)DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index] &&
-                (bool)(UnityEngine.Object)DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index]
+            if ((bool)(UnityEngine.Object)playerObjects[index] &&
+                playerObjects[index].activeSelf &&
+                (bool)(UnityEngine.Object)playerHandlers[index] &&
+                (bool)(UnityEngine.Object)playerHandlers[index]
                     .DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
-                DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index].DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830()
+                playerHandlers[index].DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830()
                     .DFRR28_d3661ec6cb83be9ea9b55d4dc701ee4eded1fdf0();
     }
 
@@ -256,12 +256,12 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
     public static void DFRR28_313750b7bc3d9dc55a97fda8408dec91bed92124()
     {
         for (int index = 0; index < 30; index++)
-            if ((bool)(UnityEngine.Object)DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] &&
-                DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].activeSelf &&
-                (bool)(UnityEngine.Object)DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index] &&
-                (bool)(UnityEngine.Object)DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index]
+            if ((bool)(UnityEngine.Object)playerObjects[index] &&
+                playerObjects[index].activeSelf &&
+                (bool)(UnityEngine.Object)playerHandlers[index] &&
+                (bool)(UnityEngine.Object)playerHandlers[index]
                     .DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
-                DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[index].DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830()
+                playerHandlers[index].DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830()
                     .DFRR28_83df2dbf04030cfcaadeed0093794f39819f334b();
     }
 
@@ -312,7 +312,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(wDbg)) return;
         // The slot must hold an object with a Rigidbody. Otherwise body is null and the reads
         // below throw.
-        UnityEngine.Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum]
+        UnityEngine.Rigidbody body = playerObjects[playerNum]
             .GetComponent<UnityEngine.Rigidbody>();
         DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] =
             SecureValue.Protect(body.position

@@ -32,7 +32,7 @@ public partial class NetworkSettings : MonoBehaviour
 		{
 			// GetComponent returns null when no Rigidbody is attached, and the velocity reads
 			// below would then throw.
-			Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 
 			if(DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].x < 0.01f && 
 			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].z < 0.01f && 
@@ -76,7 +76,7 @@ public partial class NetworkSettings : MonoBehaviour
 		// Players whose flag is off always return false, and their body is not read.
 		if (DFRR28_40fae766447c5433eb34d94870f325f2da1db468[playerNum])
 		{
-			Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 
 			// The area is a square of ±15 on x and z around the stored coordinates. Height is
 			// ignored, and a body exactly 15 away still counts as inside.
@@ -108,7 +108,7 @@ public partial class NetworkSettings : MonoBehaviour
 		    DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9 != Vector3.zero && 
 		    !RuntimeServices.EqualityOperator(DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum], null))
 		{
-			Rigidbody body = DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 			
 			// Distance is added only while the stored vector and the body's velocity both lie
 			// within ±0.01 on every axis. The bounds are strict, so exactly 0.01 fails.

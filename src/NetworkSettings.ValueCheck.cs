@@ -19,9 +19,9 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		}
 		// The else below binds to the inner `if`, so it runs only when the object exists but is
 		// inactive. A missing or destroyed object in the slot leads to no call at all.
-		if ( (UnityEngine.Object) DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot] ) if ( DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot].activeSelf )
+		if ( (UnityEngine.Object) playerObjects[slot] ) if ( playerObjects[slot].activeSelf )
 		{
-			DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[slot].StartDeathSequence( (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df() );
+			playerHandlers[slot].StartDeathSequence( (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df() );
 			DFRR28_3072fa13bbbb073194d38836befc18b7ef51c025 = 26f;
 		}
 		else

@@ -124,16 +124,16 @@ public partial class NetworkSettings : MonoBehaviour
     /// outside 0..98 throws IndexOutOfRangeException.
     /// </summary>
     [NonSerialized]
-    public static GameObject[] DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c = new GameObject[99];
+    public static GameObject[] playerObjects = new GameObject[99];
 
     [NonSerialized]
-    public static RemotePlayerSync[] DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85 = new RemotePlayerSync[99];
+    public static RemotePlayerSync[] remoteSyncs = new RemotePlayerSync[99];
 
     [NonSerialized]
-    public static NpcController[] DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd = new NpcController[99];
+    public static NpcController[] npcControllers = new NpcController[99];
 
     [NonSerialized]
-    public static PlayerHandler[] DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a = new PlayerHandler[99];
+    public static PlayerHandler[] playerHandlers = new PlayerHandler[99];
 
     /// <summary>
     /// Player lookup keyed by an int, kept alongside the fixed array of the same element type. A

@@ -746,7 +746,7 @@ public partial class NpcController : MonoBehaviour
         GameObject[] candidates = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
             if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode)))
             {
-                candidates = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+                candidates = NetworkSettings.playerObjects;
                 range = 15F;
             }
         for (int index = 0; index < candidates.Length; index++)

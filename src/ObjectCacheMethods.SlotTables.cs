@@ -10,11 +10,11 @@ public partial class ObjectCacheMethods
     // syncs, NPC controllers, NPC types and ids, the protected flag and stamp of each slot (the remote
     // sync sets them on a death, as here from the saved stamp), and the flag/value pairs the slot
     // check compares.
-    static UnityEngine.GameObject[] playerObjects { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
-    static PlayerHandler[] playerHandlers { get { return NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a; } }
+    static UnityEngine.GameObject[] playerObjects { get { return NetworkSettings.playerObjects; } }
+    static PlayerHandler[] playerHandlers { get { return NetworkSettings.playerHandlers; } }
     static System.Collections.Generic.Dictionary<int, PlayerHandler> handlersByInstanceId { get { return NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b; } }
-    static RemotePlayerSync[] remoteSyncs { get { return NetworkSettings.DFRR28_89ec23b0262c0ced7662129339df6581d38b0f85; } }
-    static NpcController[] npcControllers { get { return NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd; } }
+    static RemotePlayerSync[] remoteSyncs { get { return NetworkSettings.remoteSyncs; } }
+    static NpcController[] npcControllers { get { return NetworkSettings.npcControllers; } }
     static string[] npcTypes { get { return NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; } }
     static long[] npcIds { get { return NetworkSettings.DFRR28_ed822dcf1e4f0b60873248a1238d3dae63022bfa; } }
     static bool[] isRemotePlayer { get { return NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }

@@ -12,7 +12,7 @@ public partial class OverheadChat : MonoBehaviour{
 			var userDetected = false;
 			// Only the first 20 registry slots are searched, and the first matching slot wins.
 			for(var i = 0;i<20;i++){
-				if(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i] && Sfs2XDebug.instance.cached_sfsHandler.userNames[i] == nameText){
+				if(NetworkSettings.playerObjects[i] && Sfs2XDebug.instance.cached_sfsHandler.userNames[i] == nameText){
 					status = (int) NumberUtil.ToNumber(Sfs2XDebug.instance.cached_sfsHandler.userStatus[i]);
 					SetBubbleText(i,messageText);
 					prefixed = (int) NumberUtil.ToNumber(Sfs2XDebug.instance.cached_sfsHandler.userPrefixed[i]);
@@ -167,7 +167,7 @@ public partial class OverheadChat : MonoBehaviour{
 				ClearBubble(i);
 				continue;
 			}
-			var player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
+			var player = NetworkSettings.playerObjects[i];
 			if(!player || !player.activeSelf){
 				continue;
 			}
@@ -181,7 +181,7 @@ public partial class OverheadChat : MonoBehaviour{
 		var style = GetOutlineStyle(Strings.MarkerFont());
 		var handler = Sfs2XDebug.instance.cached_sfsHandler;
 		for(var i = 1;i<20;i++){
-			var player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
+			var player = NetworkSettings.playerObjects[i];
 			if(!player || !player.activeSelf || string.IsNullOrEmpty(handler.userNames[i])){
 				continue;
 			}

@@ -119,7 +119,7 @@ public partial class PlayerControl : MonoBehaviour
 		}
 		// A character no longer registered in the player table for its slot destroys itself,
 		// though SendingData still runs this step.
-		if (!wDbg && NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c [playerNum] != gameObject) {
+		if (!wDbg && NetworkSettings.playerObjects [playerNum] != gameObject) {
 			Destroy (gameObject);
 		}
 		SendingData ();

@@ -101,7 +101,7 @@ public partial class PlayerHandler : MonoBehaviour
         // Any object that is not the registered entry for its playerNum is destroyed. This is
         // skipped when wDbg is set, and playerNum must be a valid index into the registry. Unity
         // defers Destroy to the end of the frame, so the rest of this method still runs.
-        if (!wDbg && NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != gameObject)
+        if (!wDbg && NetworkSettings.playerObjects[playerNum] != gameObject)
             UnityEngine.Object.Destroy(gameObject);
         DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
         DFRR28_8ea55fa66b682fe2171077f28909570e32afce47 = 9 - DFRR28_437c731f75aefc5f20e3ca0d252545011a725b2d;
@@ -306,7 +306,7 @@ public partial class PlayerHandler : MonoBehaviour
                     // swallowed. lastHitByPlayerGO then keeps its previous value, and damage is
                     // still applied below.
                     try {
-                        lastHitByPlayerGO = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[sourceID];
+                        lastHitByPlayerGO = NetworkSettings.playerObjects[sourceID];
                         DFRR28_da54e3d278201f820d3ec91037709f6b18cd0f1e = 24.25f - DFRR28_6ed171e639baca421eef2673dd369fe19e11391d;
                     } catch (Exception) { }
                     BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replaceMobileEnemy, enemySenseToPlayer, playerNum, gameObject.name);

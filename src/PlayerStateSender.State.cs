@@ -92,7 +92,7 @@ public partial class MatchSettings
 // The player slots: their objects (NetworkSettings') and the handler's player ids.
 public partial class PlayerRegistry
 {
-    public static GameObject[] playerObjects { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+    public static GameObject[] playerObjects { get { return NetworkSettings.playerObjects; } }
     public static SlotData playerData { get { return new SlotData(); } }
 
     public sealed class SlotData

@@ -229,12 +229,12 @@ public partial class RemotePlayerSync : MonoBehaviour
 						if (playerTargetIndex > -1 &&
 							SecureValue.Restore(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon) == 1)
 						{
-							if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex])
+							if (NetworkSettings.playerObjects[playerTargetIndex])
 							{
 								targetX =
-									NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.x;
+									NetworkSettings.playerObjects[playerTargetIndex].transform.position.x;
 								targetZ =
-									NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position.z;
+									NetworkSettings.playerObjects[playerTargetIndex].transform.position.z;
 							}
 						}
 						else if (objectTargetIndex > -1 &&
@@ -357,10 +357,10 @@ public partial class RemotePlayerSync : MonoBehaviour
 		{
 			// Turns toward the target player only while fadeAlpha is at least 1. Otherwise the
 			// avatar keeps following its synced position.
-			if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex] &&
+			if (NetworkSettings.playerObjects[playerTargetIndex] &&
 				!(DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.fadeAlpha < 1f))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerTargetIndex].transform.position, (float)(0),(float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(NetworkSettings.playerObjects[playerTargetIndex].transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = false;
 			}

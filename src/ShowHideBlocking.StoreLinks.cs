@@ -22,7 +22,7 @@ public partial class ShowHideBlocking
     // The players in play (NetworkSettings' registry).
     static class Targets
     {
-        public static GameObject[] targetsAll { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+        public static GameObject[] targetsAll { get { return NetworkSettings.playerObjects; } }
     }
 
     // The first-kind stair markers (both getters give the same list) and the exits of the scene (EntryRegistry's).

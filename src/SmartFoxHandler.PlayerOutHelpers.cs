@@ -24,17 +24,17 @@ public partial class SmartFoxHandler
     {
         public static bool[] foundPlayers
         {
-            get { return Array.ConvertAll(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, slot => (bool)slot); }
+            get { return Array.ConvertAll(NetworkSettings.playerObjects, slot => (bool)slot); }
         }
 
         public static Page[] foundPlayersPages
         {
-            get { return Array.ConvertAll(NetworkSettings.DFRR28_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a, handler => handler ? new Page(handler) : null); }
+            get { return Array.ConvertAll(NetworkSettings.playerHandlers, handler => handler ? new Page(handler) : null); }
         }
 
         public static void DeactivateCharacter(int slot)
         {
-            GameObject player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            GameObject player = NetworkSettings.playerObjects[slot];
             if (player) player.SetActive(false);
         }
     }

@@ -24,7 +24,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			// version can be told apart.
 			ServerHandler.PlayerSlotVersion[pNum] = ServerHandler.PlayerSlotVersion[pNum] + 1;
 		}
-		GameObject tempObject = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[pNum];
+		GameObject tempObject = NetworkSettings.playerObjects[pNum];
 		// With destroyObject false, a present object is kept and restarted under the local
 		// player's ids instead of being removed.
 		if (tempObject && !destroyObject) {

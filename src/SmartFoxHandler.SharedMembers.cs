@@ -113,7 +113,7 @@ public partial class SmartFoxHandler
 	// Shows or hides the object of a player slot.
 	private void showObjectVisibility(int playerNum, bool visible)
 	{
-		GameObject playerObject = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum];
+		GameObject playerObject = NetworkSettings.playerObjects[playerNum];
 		if (playerObject) playerObject.SetActive(visible);
 	}
 
@@ -233,7 +233,7 @@ public partial class SmartFoxHandler
 	{
 		UpdatePlayerData(playerNum, userVars);
 		SceneCache scene = SceneCache.instance;
-		if (playerNum > 0 && !NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] && scene.cached_player0 && scene.cached_sfsHandler == this)
+		if (playerNum > 0 && !NetworkSettings.playerObjects[playerNum] && scene.cached_player0 && scene.cached_sfsHandler == this)
 			NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
 	}
 

@@ -69,7 +69,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour {
                     slot = previousSlot;
                 } else {
                     for (int i = 1; i <= 19; i++) {
-                        if (string.IsNullOrEmpty(slotNames[i]) && !(UnityEngine.Object)NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i]) {
+                        if (string.IsNullOrEmpty(slotNames[i]) && !(UnityEngine.Object)NetworkSettings.playerObjects[i]) {
                             slot = i;
                             break;
                         }

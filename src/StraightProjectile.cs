@@ -153,9 +153,9 @@ public class StraightProjectile : MonoBehaviour
                 // by hand, as if their collider overlapped the trigger.
                 if (!(playerCheckDelay > 0))
                 {
-                    for (int i = 0; i < NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; i++)
+                    for (int i = 0; i < NetworkSettings.playerObjects.Length; i++)
                     {
-                        GameObject player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i];
+                        GameObject player = NetworkSettings.playerObjects[i];
                         if (player != null && player.activeSelf
                             && !(player.transform.position.x > base.transform.position.x + 1f)
                             && !(player.transform.position.x < base.transform.position.x - 1f)

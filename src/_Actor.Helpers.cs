@@ -71,7 +71,7 @@ public partial class _Actor
     /// scene cache PlayerManager).</summary>
     private static class PlayerManager
     {
-        public static GameObject[] players { get { return NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+        public static GameObject[] players { get { return NetworkSettings.playerObjects; } }
         public static void BeginReposition(int player, bool debug) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(player, debug); }
         public static void EndReposition(int player, bool debug) { NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(player, debug); }
     }

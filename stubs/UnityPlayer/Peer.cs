@@ -140,7 +140,7 @@ public static partial class Program
             int bodies = 0, markers = 0;
             for (int i = 1; i < 20; i++)
             {
-                if (NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[i]) bodies++;
+                if (NetworkSettings.playerObjects[i]) bodies++;
                 if (Markers.mapMarkers[i]) markers++;
             }
             System.Console.WriteLine("[host] other players: " + bodies + " player object(s), " + markers + " map marker(s)");
@@ -156,7 +156,7 @@ public static partial class Program
             }
             float x = SecureValue.Decode(local.positionX[slot]);
             float z = SecureValue.Decode(local.positionZ[slot]);
-            GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            GameObject body = NetworkSettings.playerObjects[slot];
             System.Console.WriteLine("[host] peer " + peer.name + ": slot " + slot + ", position (" + x.ToString("0.0", CultureInfo.InvariantCulture) + ", " + z.ToString("0.0", CultureInfo.InvariantCulture) + "), "
                 + (body ? "player at " + body.transform.position + (body.activeSelf ? "" : ", inactive") : "no player") + (Markers.mapMarkers[slot] ? ", map marker at " + Markers.mapMarkers[slot].transform.position : ", no map marker"));
             string account = SceneCache.instance.cached_sfsMultiplayer.accountName;

@@ -317,7 +317,7 @@ public static partial class Program
     private static IEnumerator SpawnNpc(string type, float x, float z)
     {
         yield return null;
-        GameObject[] slots = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+        GameObject[] slots = NetworkSettings.playerObjects;
         for (int slot = 20; slot < 30; slot++)
         {
             if (slots[slot])

@@ -232,7 +232,7 @@ public class Part03Tests
         {
             Vector2 place = SlotPlace(local, line[0]);
             int slot = System.Array.IndexOf(local.slotUserNames, line[0]);
-            GameObject body = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot];
+            GameObject body = NetworkSettings.playerObjects[slot];
             Assert.Equal(place.x, body.transform.position.x, 1);
             Assert.Equal(place.y, body.transform.position.z, 1);
             // It faces east, the way the peer walks (the position sync turns it to the point its updates follow).
@@ -241,7 +241,7 @@ public class Part03Tests
             Assert.Contains(Strings.Join(Strings.BubbleQuote(), line[1], Strings.BubbleQuote()), GUIHost.lastFrameText);
             Assert.Equal(slot, Markers.mapMarkers[slot].GetComponent<CompassHUD>().playerNum);
         }
-        Assert.Equal(2, System.Array.FindAll(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
+        Assert.Equal(2, System.Array.FindAll(NetworkSettings.playerObjects, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
     }
 
     // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
@@ -259,7 +259,7 @@ public class Part03Tests
         // Its player object and map marker go with it.
         for (int slot = 1; slot < 20; slot++)
         {
-            Assert.False(NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[slot]);
+            Assert.False(NetworkSettings.playerObjects[slot]);
             Assert.False(Markers.mapMarkers[slot]);
         }
     }

@@ -314,7 +314,7 @@ public class Part04Tests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
-        GameObject player = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        GameObject player = NetworkSettings.playerObjects[0];
         GameObject marker = MapController.playerMarker;
         player.transform.position += new Vector3(7f, 0f, -3f);
         PlayerLoop.RunFrame();

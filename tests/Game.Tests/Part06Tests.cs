@@ -106,7 +106,7 @@ public class Part06Tests
         main.AddComponent<Rigidbody>().useGravity = false;
         PlayerControl mainControl = main.AddComponent<PlayerControl>();
         mainControl.DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3 = main.GetComponent<Rigidbody>();
-        NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = main;
+        NetworkSettings.playerObjects[0] = main;
         main.transform.position = new Vector3(200, 0, 5);
         PlayerLoop.RunFrame();
         Assert.True(new Vector3(192, 0, 10) == main.transform.position);

@@ -147,7 +147,7 @@ public class Part07bTests
         cache.cached_player0Handler = player.AddComponent<PlayerHandler>();
         // Player 0 in its slot and inside the map, as the spawn enters it (each physics step the handler removes a copy
         // its slot does not hold and moves the player back inside 10..192).
-        NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
+        NetworkSettings.playerObjects[0] = player;
         player.transform.position = new Vector3(50, 0, 50);
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;

@@ -175,7 +175,7 @@ public class Part08Tests
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = task;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "villager,48,145", "--", "4711 a1b2c3d4e5f6g7" });
-        var npc = NetworkSettings.DFRR28_785f92b227fd8feea332c9f76ff6a28b51fe966c[20].GetComponent<NpcController>();
+        var npc = NetworkSettings.playerObjects[20].GetComponent<NpcController>();
         string[] said = GameSession.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
         Assert.Equal(2, npc.dialogueLines.Length);
         for (int frame = 0; frame < 200 && said[20] != npc.dialogueLines[0]; frame++)
@@ -206,7 +206,7 @@ public class Part08Tests
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "@GameStrings.BanditMarker,54,145", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
-        var npc = NetworkSettings.DFRR28_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[20];
+        var npc = NetworkSettings.npcControllers[20];
         Assert.True(npc.isBandit);
         Assert.Equal(3, npc.teamId);
         Assert.Equal(new Vector3(54f, 0.5f, 145f), npc.transform.position);

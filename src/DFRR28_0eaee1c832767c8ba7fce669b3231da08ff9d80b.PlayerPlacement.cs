@@ -262,7 +262,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d = 52.25f;
                     }
                     else
-                        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf( 0, (object) aqa, (object) aqb, aqg );
+                        NetworkSettings.CreatePlayerObject( 0, (object) aqa, (object) aqb, aqg );
                     // aqe is reused here. Before this line it held a coordinate; from here on it
                     // holds a parsed value that is passed to the next routine.
                     aqe = (object) UnityScript.Lang.UnityBuiltins.parseInt(

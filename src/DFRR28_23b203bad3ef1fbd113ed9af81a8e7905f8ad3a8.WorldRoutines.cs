@@ -47,7 +47,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     {
         while (true)
         {
-            string weather = DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+            string weather = DayCycle.appliedWeather;
             if (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
                 EffectPools.SpawnRainDrop();
             else if (weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())

@@ -46,7 +46,7 @@ public class DayCycle : MonoBehaviour
     public static bool DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce;
 
     [NonSerialized]
-    public static bool DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac;
+    public static bool appliedBlackout;
 
     [NonSerialized]
     public static float DFRR28_541edc228ba676b498038831f1294a4868a80d0c;
@@ -74,13 +74,13 @@ public class DayCycle : MonoBehaviour
     }
 
     [NonSerialized]
-    public static string DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
+    public static string appliedWeather = "-1";
 
     [NonSerialized]
-    public static string DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+    public static string appliedTimeOfDay = "-1";
 
     // The time of day last applied, under the name RetroWindowLightTransition reads (DayCycle is this class).
-    public static string currentTimeCycle { get { return DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54; } }
+    public static string currentTimeCycle { get { return appliedTimeOfDay; } }
 
     [NonSerialized]
     public static string DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = string.Empty;
@@ -100,13 +100,13 @@ public class DayCycle : MonoBehaviour
     [NonSerialized]
     public static string DFRR28_386f52cf2bb3482f4c53b14af6b5a194837f517e = string.Empty;
 
-    public static void DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(object timeOfDay, object weather, object blackout)
+    public static void ApplyTimeAndWeather(object timeOfDay, object weather, object blackout)
     {
         weather = RemapWeather((string)RuntimeServices.Coerce(weather, typeof(string)));
         // Nothing has changed since the last apply, so the call returns without touching lighting,
         // lights or audio. The weather compared here is the already remapped value. The "-1"
         // starting values cannot match a real name, so the first call always goes through.
-        if (RuntimeServices.EqualityOperator(weather, DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7) && RuntimeServices.EqualityOperator(DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(blackout, DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac) && DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 == WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b)
+        if (RuntimeServices.EqualityOperator(weather, appliedWeather) && RuntimeServices.EqualityOperator(appliedTimeOfDay, timeOfDay) && RuntimeServices.EqualityOperator(blackout, appliedBlackout) && DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 == WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b)
         {
             return;
         }
@@ -128,9 +128,9 @@ public class DayCycle : MonoBehaviour
         DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0f;
         DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = Color.black;
         refresh = true;
-        if (!RuntimeServices.EqualityOperator(weather, DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7))
+        if (!RuntimeServices.EqualityOperator(weather, appliedWeather))
         {
-            DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = (string)RuntimeServices.Coerce(weather, typeof(string));
+            appliedWeather = (string)RuntimeServices.Coerce(weather, typeof(string));
         }
         // The clip is cleared first, so a state that picks no clip ends with the camera audio
         // stopped and empty, not left playing the old clip.
@@ -144,7 +144,7 @@ public class DayCycle : MonoBehaviour
         DFRR28_03c0747585f9fadbf2dc03f56040c0c6a8d11259((string)RuntimeServices.Coerce(weather, typeof(string)));
         // The blackout is applied only when it turns on, which is when it differs from the stored
         // value and is true. It runs after the weather step so that its zeros win.
-        if (!RuntimeServices.EqualityOperator(DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac, blackout) && RuntimeServices.ToBool(blackout))
+        if (!RuntimeServices.EqualityOperator(appliedBlackout, blackout) && RuntimeServices.ToBool(blackout))
         {
             ClearFogAndSunTargets();
         }
@@ -188,9 +188,9 @@ public class DayCycle : MonoBehaviour
         // These four assignments record the inputs just applied, for the early-return check at the
         // top. They must stay after all the work above so that an apply cut short is not
         // remembered as done.
-        DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = (string)RuntimeServices.Coerce(timeOfDay, typeof(string));
-        DFRR28_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac = RuntimeServices.UnboxBoolean(blackout);
-        DFRR28_386f52cf2bb3482f4c53b14af6b5a194837f517e = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+        appliedTimeOfDay = (string)RuntimeServices.Coerce(timeOfDay, typeof(string));
+        appliedBlackout = RuntimeServices.UnboxBoolean(blackout);
+        DFRR28_386f52cf2bb3482f4c53b14af6b5a194837f517e = appliedWeather;
         DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
         // The HUD's icons are picked from the recorded time of day, so after it is recorded (before, they showed the
         // previous apply's time: none after the first).
@@ -454,7 +454,7 @@ public class DayCycle : MonoBehaviour
     public static bool IsDaytime()
     {
         bool result = false;
-        if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+        if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
         {
             result = true;
         }
@@ -468,11 +468,11 @@ public class DayCycle : MonoBehaviour
     public static bool DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3()
     {
         bool result = false;
-        if (DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef() || DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+        if (appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef() || appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
         {
             result = true;
         }
-        if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+        if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
         {
             result = false;
         }
@@ -518,7 +518,7 @@ public class DayCycle : MonoBehaviour
             // At night the weather offsets are divided by 2.5. For example, rain adds 0.007 / 2.5
             // = 0.0028 to fog density instead of 0.007.
             float nightFactor = 1f;
-            if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
             {
                 nightFactor = 2.5f;
             }
@@ -641,18 +641,18 @@ public class DayCycle : MonoBehaviour
         {
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-            if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
             {
                 DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0.15f;
             }
-            else if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+            else if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.3f;
             }
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(0.3f, 0.1f, 0.1f, 1f);
             DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.025f;
             DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.5f, 0.1f, 0.15f, 0f);
-            if (DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
             {
                 DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
                 DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.4f, 0.1f, 0.25f, 0f);
@@ -663,7 +663,7 @@ public class DayCycle : MonoBehaviour
             DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
             DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.1f, 0.1f, 0f, 0f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 += 0.2f;
-            if (DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+            if (appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
                 DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.06f;
                 DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.48f, 0.4f, 0.25f, 1f);
@@ -752,7 +752,7 @@ public class DayCycle : MonoBehaviour
     public static string GetTimeOfDayText()
     {
         string result = string.Empty;
-        string text = DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+        string text = appliedTimeOfDay;
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
         {
             result = "Morning:\nDecreases infected spawn rate by -30%";
@@ -786,7 +786,7 @@ public class DayCycle : MonoBehaviour
         {
             return GetIndoorWeatherText();
         }
-        string weather = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+        string weather = appliedWeather;
         if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
         {
             text = "Fog:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of fog.";
@@ -845,7 +845,7 @@ public class DayCycle : MonoBehaviour
     public static string GetIndoorWeatherText()
     {
         string result = string.Empty;
-        string text = DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+        string text = appliedWeather;
         if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
         {
             result = "Fog:\nNo effect while inside a building.";

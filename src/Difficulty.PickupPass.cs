@@ -403,7 +403,7 @@ public partial class Difficulty : MonoBehaviour
                         int pickupLimit = 35;
                         if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                             pickupLimit = 40;
-                        string mode = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+                        string mode = DayCycle.appliedTimeOfDay;
                         if (mode == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
                         {
                             DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a +=

@@ -189,7 +189,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     var dir = transform.forward * speed;
                     bool forceZigzag = false;
                     // This condition can force zigzag even when zigzagWhileMoving is off.
-                    if (DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() && !forceZigzag && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
+                    if (DayCycle.appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() && !forceZigzag && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
                         forceZigzag = true;
                         DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7 = (int)(29 - DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2);
                     }

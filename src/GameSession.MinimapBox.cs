@@ -198,7 +198,7 @@ public partial class GameSession : MonoBehaviour {
 	DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5=null;
 	DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 155;
 	// Strings are compared by value with ==. An exact match is required, including case.
-	string time = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+	string time = DayCycle.appliedTimeOfDay;
 	if(time == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f()){
 		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.morningDayTimeIcon;
 		DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 63;
@@ -219,7 +219,7 @@ public partial class GameSession : MonoBehaviour {
 	
 	// The weather is matched independently of the time. The first matching branch wins, so if two
 	// comparison strings were equal the later icon could never be chosen.
-	string weather = DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+	string weather = DayCycle.appliedWeather;
 	if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.fogWeatherIcon;
 		DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 69f + DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;

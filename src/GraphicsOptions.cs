@@ -187,7 +187,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 				for (int count = list.Length;index<count;++index) if ( list[index] != SceneCache.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
 			}
 			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
-			DayCycle.DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54,DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
+			DayCycle.ApplyTimeAndWeather(DayCycle.appliedTimeOfDay,DayCycle.appliedWeather,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
 		} else {
 			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,1F);
 			// Only level 0 adds the extra ambient term, which makes up for lights switched off at

@@ -103,7 +103,7 @@ public partial class Level2Manager
         public static void Refresh() { NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439(); }
         public static void BeginTeleport(int slot) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(slot); }
         public static void EndTeleport(int slot) { NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(slot); }
-        public static void QueueRespawn(int slot, object x, object z, object angle) { NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle); }
+        public static void QueueRespawn(int slot, object x, object z, object angle) { NetworkSettings.CreatePlayerObject(slot, x, z, angle); }
     }
 
     // The web API bridge's player-data reload and its request for the level's chest.

@@ -74,7 +74,7 @@ public static class LevelManager
             // before any of their updates (spawned within the first scene's start, they ran one frame unset).
             if (!multiplayer.isInRoom)
                 yield return null;
-            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 0f, 0f, 0);
+            NetworkSettings.CreatePlayerObject(0, 0f, 0f, 0);
             do
             {
                 yield return null;
@@ -115,7 +115,7 @@ public static class LevelManager
         if (point != null)
             spawnPosition = point.transform.position;
         if (SceneCache.instance.cached_player0 == null)
-            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(System.Convert.ToInt32(slot), spawnPosition.x, spawnPosition.z, (int)spawnAngle);
+            NetworkSettings.CreatePlayerObject(System.Convert.ToInt32(slot), spawnPosition.x, spawnPosition.z, (int)spawnAngle);
         var loader = SceneCache.instance.cached_loadingObject as LevelSetup;
         if (point != null && loader != null)
             loader.StartCoroutine(new LevelSetup.ActivateRoutineE(point, loader).GetEnumerator());

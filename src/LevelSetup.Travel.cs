@@ -293,7 +293,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                     LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 + LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                 }
                 else
-                    NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) spawnX, (object) spawnZ, angle);
+                    NetworkSettings.CreatePlayerObject(0, (object) spawnX, (object) spawnZ, angle);
                 // x is overwritten with the stored value, parsed as an int. From here on,
                 // StartFollowUp receives the stored coordinates, not the ones passed in.
                 x = (object) UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));

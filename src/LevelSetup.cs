@@ -305,7 +305,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
       scratchFloat5 = scratchInt4 + scratchInt3;
     }
     else
-      NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, (object) tx, (object) tz, angle);
+      NetworkSettings.CreatePlayerObject(0, (object) tx, (object) tz, angle);
     // x is reused to hold the parsed stored value. The map-area load below depends on these parsed
     // values, not on the teleport coordinates.
     x = (object) UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));

@@ -149,7 +149,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
                 {
                     // Takes the X/Z position and the Y rotation from the NPC before Destroy runs.
                     // After that, the object can no longer be read in the same way.
-                    DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, (object)npc.gameObject.transform.position.x,
+                    CreatePlayerObject(slot, (object)npc.gameObject.transform.position.x,
                         (object)npc.gameObject.transform.position.z,
                         (object)npc.gameObject.transform.rotation.eulerAngles.y, (object)npc.NPCType, (object)npc.NPCID,
                         (object)npc.NPCNewName, npc.NPCNewData, npc.NPCChatScript, (object)npc.NPCEventID);

@@ -436,9 +436,9 @@ public partial class NetworkSettings : MonoBehaviour
     /// Short spawn overload that takes only a position and angle. It passes empty strings for the
     /// type, name and data, 0 for the ID and options, and null for the extra fields.
     /// </summary>
-    public static void DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(int index, object x, object z, object angle)
+    public static void CreatePlayerObject(int index, object x, object z, object angle)
     {
-        DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(
+        CreatePlayerObject(
             index,
             x,
             z,
@@ -472,7 +472,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// Full spawn overload. It forwards every argument unchanged to the spawning routine. index, x,
     /// z and angle are passed through as given, with no range or null check here.
     /// </summary>
-    public static void DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraFields, object options)
+    public static void CreatePlayerObject(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraFields, object options)
     {
         ObjectCacheMethods.CreatePlayerObject(index, x, z, angle, NPCType, NPCID, NPCNewName, NPCNewData, extraFields, options);
         DFRR28_713f81b0ffc3532b94d016f1ea26198ac020c05a = (int) (DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c + DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c);

@@ -234,7 +234,7 @@ public partial class SmartFoxHandler
 		UpdatePlayerData(playerNum, userVars);
 		SceneCache scene = SceneCache.instance;
 		if (playerNum > 0 && !NetworkSettings.playerObjects[playerNum] && scene.cached_player0 && scene.cached_sfsHandler == this)
-			NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
+			NetworkSettings.CreatePlayerObject(playerNum, ProtectedValue.Decode(positionX[playerNum]), ProtectedValue.Decode(positionZ[playerNum]), 0);
 	}
 
 	// A player whose update does not parse is dropped from the player list (CallbackMessage.cs).

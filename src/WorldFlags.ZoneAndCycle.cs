@@ -133,7 +133,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 		if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) contentKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f());
 		if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) variantKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f());
 		// The variant is passed before the content.
-		DayCycle.DFRR28_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(variantKey, contentKey, (object)DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
+		DayCycle.ApplyTimeAndWeather(variantKey, contentKey, (object)DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
 		DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a = (int)filler;
 	}
 

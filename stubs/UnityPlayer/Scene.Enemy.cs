@@ -322,7 +322,7 @@ public static partial class Program
         {
             if (slots[slot])
                 continue;
-            NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, 270f, type, slot, string.Empty, string.Empty, NpcChatScript, NpcEventId);
+            NetworkSettings.CreatePlayerObject(slot, x, z, 270f, type, slot, string.Empty, string.Empty, NpcChatScript, NpcEventId);
             break;
         }
     }

@@ -221,6 +221,6 @@ public static partial class Program
     private static IEnumerator SpawnPlayer(float x, float z)
     {
         yield return null;
-        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, x, z, 90);
+        NetworkSettings.CreatePlayerObject(0, x, z, 90);
     }
 }

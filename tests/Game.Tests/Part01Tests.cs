@@ -225,12 +225,12 @@ public class Part01Tests
         string stamp = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
         SecurePrefs.SetPendingValue(stamp, "", null); // a reply of an earlier run may have set it
         SecurePrefs.Commit();
-        DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+        DayCycle.appliedTimeOfDay = "-1";
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         Assert.InRange(long.Parse(SecurePrefs.GetValue(stamp)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
-        Assert.NotEqual("-1", DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54);
+        Assert.NotEqual("-1", DayCycle.appliedTimeOfDay);
     }
 
     // Job 1.1's music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro

@@ -60,7 +60,7 @@ public class Part03Tests
         int slot = System.Array.IndexOf(local.slotUserNames, "bob");
         OverheadChat.SetBubbleText(slot, "left over");
         local.effectTimers[slot] = SecureValue.FromFloat(3f);
-        NetworkSettings.DFRR28_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, 40f, 145f, 0);
+        NetworkSettings.CreatePlayerObject(slot, 40f, 145f, 0);
         PlayerLoop.RunFrame();
         Assert.DoesNotContain("left over", GUIHost.lastFrameText);
         Assert.Equal(0f, SecureValue.ToFloat(local.effectTimers[slot]));

@@ -253,12 +253,12 @@ public class Part05bTests
     public void EnvironmentComponentsTakeTheirTexturesThemesLightsAndSounds()
     {
         PlayerLoop.Reset();
-        string cycle = DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+        string cycle = DayCycle.appliedTimeOfDay;
         int cursor = SeededRandom.seed;
         SeededRandom.seed = 0;
         var args = new System.Collections.Generic.List<string> { "--frames", "600", "--set", "RandomTextureAssigner.randomTextureArray=brick;plaster;wood",
             "--set", "ApplyTheme.carpetFloorMaterials=carpetA;carpetB;carpetC",
-            "--set", "@DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54=@TimeCycleNames.Night",
+            "--set", "@DayCycle.appliedTimeOfDay=@TimeCycleNames.Night",
             "--set", "Window.windowLight=Lamp", "--set", "Can.transform.position=0,3,0", "--set", "Can.AudioSource.clip=clank", "--set", "Can.AudioSource.clip.length=20",
             "--at", "2", "--send", "ApplyTheme.Apply=", "--send", "Window.SetWindowLighting",
             "RandomTextureAssigner+MeshRenderer", "ApplyTheme", "@SceneNames.RoomPrefix()1=", "Window=RetroWindowLightTransition+MeshRenderer", "Lamp=Light",
@@ -267,7 +267,7 @@ public class Part05bTests
             args.InsertRange(0, new[] { "--set", "Carpet" + carpet + ".transform.parent=@SceneNames.RoomPrefix()1", "--set", "Carpet" + carpet + ".MeshRenderer.sharedMaterial=carpet" + carpet });
         args.AddRange(new[] { "CarpetA=MeshRenderer", "CarpetB=MeshRenderer", "CarpetC=MeshRenderer" });
         Program.Run(args.ToArray());
-        DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = cycle;
+        DayCycle.appliedTimeOfDay = cycle;
         SeededRandom.seed = cursor;
         Assert.Equal("wood", Object.FindObjectsOfType<RandomTextureAssigner>()[0].GetComponent<Renderer>().material.mainTexture.name);
         Assert.Equal("carpetB", GameObject.Find("CarpetA").GetComponent<Renderer>().sharedMaterial.name);

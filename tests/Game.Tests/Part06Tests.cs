@@ -390,7 +390,7 @@ public class Part06Tests
     public void PlayerCoreLightFollowsNightAndDeath()
     {
         PlayerLoop.Reset();
-        DayCycle.DFRR28_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+        DayCycle.appliedTimeOfDay = "-1";
         WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
         DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de core = new GameObject("Player").AddComponent<DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de>();
         core.fFL = new GameObject("Flashlight");

@@ -123,7 +123,7 @@ public class Part10Tests
         try
         {
             Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DayCycle.appliedWeather);
             Vector3 player = SceneCache.instance.cached_player0.transform.position;
             snow[] flakes = System.Array.FindAll(Object.FindObjectsOfType<snow>(), flake => System.Math.Abs(flake.transform.position.z - player.z) < 9.5f);
             Assert.True(flakes.Length > 30);
@@ -154,7 +154,7 @@ public class Part10Tests
         try
         {
             Program.Run(new[] { "--frames", "150", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DayCycle.appliedWeather);
             Vector3 player = SceneCache.instance.cached_player0.transform.position;
             Assert.Contains(Object.FindObjectsOfType<dl>(), drop => System.Math.Abs(drop.transform.position.x - player.x) <= 9f && System.Math.Abs(drop.transform.position.z - player.z) <= 9f && drop.transform.position.y < 12f);
         }
@@ -182,7 +182,7 @@ public class Part10Tests
         try
         {
             Program.Run(new[] { "--frames", "100", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "90", "--axis", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7);
+            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), DayCycle.appliedWeather);
             Assert.True(Quaternion.identity == GameObject.Find("Tree").transform.rotation);
             PlayerLoop.RunFrames(300);
             Transform tree = GameObject.Find("Tree").transform;
@@ -194,7 +194,7 @@ public class Part10Tests
         finally
         {
             // The next start's first street reads the weather it finds: not this run's wind.
-            DayCycle.DFRR28_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
+            DayCycle.appliedWeather = "-1";
             StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
             StringPrefs.Save();
         }

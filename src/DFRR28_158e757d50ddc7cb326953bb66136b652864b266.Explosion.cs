@@ -25,14 +25,14 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
     private System.Collections.IEnumerator ExplodeAfterDelay (object temp, object arg) {
         doHitTimes = 0;
         DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-        DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463.radius = explosionRange;
+        sphereCollider.radius = explosionRange;
         explodeNum ++;
         temp = explodeNum;
         yield return new UnityEngine.WaitForSeconds(explosionDelayTime);
         // temp holds the boxed count, so this compares it through the Boo runtime rather than by
         // reference.
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)explodeNum))	yield break;
-        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
+        detonator.Explode();
         if ((bool) audioComponent) {
             audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
             // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward in steps of 0.1, for example
@@ -97,8 +97,8 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
 
     public virtual void Awake() {
         audioComponent = GetComponent<UnityEngine.AudioSource>();
-        DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463 = GetComponent<UnityEngine.SphereCollider>();
-        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e = GetComponent<Detonator>();
+        sphereCollider = GetComponent<UnityEngine.SphereCollider>();
+        detonator = GetComponent<Detonator>();
     }
 
 

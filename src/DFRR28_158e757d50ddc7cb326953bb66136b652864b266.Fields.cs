@@ -6,7 +6,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
 {
     public UnityEngine.AudioSource audioComponent;
     public static int DFRR28_07b2c1fc64a77428190d3379644bc4344a0c8aee;
-    public Detonator DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
+    public Detonator detonator;
     public static float DFRR28_18fcdb82f2b4aaafe27ea8ab96346a4d45aa8180;
     public static int DFRR28_1afbdfa87764a181de847371755000a37e689c31;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
@@ -38,7 +38,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
     public static float DFRR28_9bb37c72b8e2a6beb32d010077c45239de25c9f0;
     public static string[] DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940;
     public static float DFRR28_9f29a9dabdbfbd37eff69ce80062679c7537b1c7;
-    public UnityEngine.SphereCollider DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463;
+    public UnityEngine.SphereCollider sphereCollider;
     static int[] randomTable => SeededRandom.randomTable;
     public static int DFRR28_a132685e8217b3027f821e1a3fe47c71e8ef36b7;
     public static float DFRR28_b058ea280dd57ef92fc601a71650811301575223;

@@ -5,11 +5,11 @@ using UnityScript.Lang;
 public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785
 {
     public UnityEngine.AudioSource audioComponent;
-    public Detonator DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
+    public Detonator detonator;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
     public float DFRR28_8924eea2798210a906451b98406fa5b58dc50154;
     static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
-    public UnityEngine.SphereCollider DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463;
+    public UnityEngine.SphereCollider sphereCollider;
     static int[] randomTable => SeededRandom.randomTable;
     public float DFRR28_b073ebe02ca5a9f253e6a0b2373d7138e8a4dcd3;
     public static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e;

@@ -17,7 +17,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
 		// The trigger is sized before the delay, so the zone already has the blast radius when
 		// collecting begins.
-		DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463.radius = explosionRange;
+		sphereCollider.radius = explosionRange;
 		explodeNum++;
 		// Stamps this run with the current count so that a later call can be detected after the
 		// wait.
@@ -26,7 +26,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 		// A newer call bumps explodeNum during the delay, so this older coroutine stops here and
 		// only the latest detonation goes on.
 		if (!Equals(temp, explodeNum)) yield break;
-		DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
+		detonator.Explode();
 		if (audioComponent)
 		{
 			audioComponent.volume = BarricadeStore.ProximityWeight(transform.position);
@@ -111,8 +111,8 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 	public void Awake()
 	{
 		audioComponent = GetComponent<AudioSource>();
-		DFRR28_a04915d9b325c6d1476679ce2c7545f8fbfc7463 = GetComponent<SphereCollider>();
-		DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e = GetComponent<Detonator>();
+		sphereCollider = GetComponent<SphereCollider>();
+		detonator = GetComponent<Detonator>();
 	}
 
 	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()

@@ -4,7 +4,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
 {
     public static int DFRR28_0946a7a35ff3fc91fd4c39947a6fd28bdacaba25;
     public static int DFRR28_09d3a20c3ee130da798b83a965227cdfb8bc1379;
-    public Detonator DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
+    public Detonator detonator;
     public static float DFRR28_176a47b1f8db79bfc541d3765a3a5c3621a97b42;
     public System.Collections.Generic.List<UnityEngine.GameObject> DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
     public static float DFRR28_22bedcf966a04d8126a0ddeb1426c08dfdc3b70d;

@@ -5,7 +5,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
 {
     public void Awake() {
         DFRR28_d8e4dfd389b896c764b90989afba9de00713be59 = GetComponent<SphereCollider>();
-        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e = GetComponent<Detonator>();
+        detonator = GetComponent<Detonator>();
     }
     public void TriggerExplosion(object temp, object state) {
         StartCoroutine(ExplodeRoutine(temp, state));
@@ -31,7 +31,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
         yield return new WaitForSeconds(explosionDelayTime);
         if (!object.Equals(temp, explodeNum))
             yield break;
-        DFRR28_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
+        detonator.Explode();
         AudioSource audioSource = (AudioSource)this.gameObject.GetComponent(typeof(AudioSource));
         if (audioSource != null) {
             audioSource.volume = BarricadeStore.ProximityWeight(this.transform.position);

@@ -83,8 +83,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DFRR28_ca649960e1e7de16ae2214f0a40cbe1567314fe2(UnityEngine.Collider other){
         float number = 83.75f;
-        RegularArrowShooter me = this;
-        me.DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+        DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
         DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246 = 83.25f;
         // Casting to UnityEngine.Object uses Unity's bool conversion, so a destroyed target player
         // counts as missing here and not only a null reference. The name lookup below needs a live

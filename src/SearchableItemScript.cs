@@ -332,7 +332,6 @@ public partial class SearchableItemScript : MonoBehaviour
             ragdollBody = body;
             ragdollBodyRagdollComp = ragdollBody.GetComponent<RagdollController>();
         }
-        SearchableItemScript that = this;
         // The key is the prefix followed by the x, y and z of the position, separated by spaces.
         // For example "prefix 1.5 0 -2". Objects at the same formatted position share a key.
         var keyPrefix = Texts.Get(StringTable.KeyPart1()) + " " + Texts.Get(StringTable.KeyPart2()) + " " + Texts.Get(StringTable.KeyPart3());
@@ -341,7 +340,7 @@ public partial class SearchableItemScript : MonoBehaviour
         Vector3 positionY = transform.position;
         var keyWithY = (keyWithX + positionY.y.ToString(StringTable.NumberFormat()) + " ");
         Vector3 positionZ = transform.position;
-        that.positionKey = keyWithY + positionZ.z.ToString(StringTable.NumberFormat());
+        positionKey = keyWithY + positionZ.z.ToString(StringTable.NumberFormat());
         // An object already recorded as searched finishes at once on a non-reload init. This
         // happens with no message and no second record. It is never added to the GameManager
         // lists.

@@ -14,7 +14,6 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	void callbackMessage (string message, SmartFoxClientAPI.Data.User user, CallbackDataHolder data) {
 		float callbackDelay = 35f;
 
-		SmartFoxHandler hp = this;
 		string playername = user.GetName();
 		if (_playerVarsArray.Count < 1) {
 			initPlayerVarsArray();
@@ -82,7 +81,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								unRegisterCurrentNoteUser(noteIndex,false);
 								noteTimer = 37 + syncCounter;
 							}
-							hp.debugPlayerList(playername);
+							debugPlayerList(playername);
 							debugCounter = (int)(72.25f - debugOffset);
 							_messageArray.Push(playername);
 							noteTimer = 145.25f;
@@ -102,7 +101,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					hashtable[PlayerValues.BroadcastKey()] = 1;
 					asyncStorageTimer = 10f;
 				}
-				hp.debugConvert(hashtable,user.GetId());
+				debugConvert(hashtable,user.GetId());
 				essentialTimer = (int)(43 + essentialBase);
 			}
 			enemyMsg = data.callbackEnemyArray;

@@ -253,7 +253,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	private void VerifySnapshots()
 	{
 		float penalty = -77.75f;
-		SmartFoxHandler handler = this;
 		int mismatch = 0;
 		for (int slot = 1; slot < 20; slot++)
 			if (DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39[slot] != null && DFRR28_2e1da0242e25f8649077f0f631e3f968db470f39[slot].Length > 0)
@@ -261,13 +260,13 @@ public partial class SmartFoxHandler : MonoBehaviour
 				// Values count as matching when they lie within 0.1 of the saved copy. For a saved
 				// value of 5.0, any value from 4.9 to 5.1 passes. The negated ">=" also treats a
 				// NaN result as a mismatch.
-				if (UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.Restore(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) > UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.Restore(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) >= UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(Encode((float)SecureValue.Restore(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) > UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) + 0.1f || !(UnityBuiltins.parseFloat(Encode((float)SecureValue.Restore(DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot]))) >= UnityBuiltins.parseFloat(DFRR28_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot]) - 0.1f))
 					mismatch = 1;
 				// Each later check overwrites the code, so when several arrays disagree, the
 				// reported code is that of the last failing check in the last failing slot.
-				if (UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.Restore(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) > UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode((float)SecureValue.Restore(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) >= UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(Encode((float)SecureValue.Restore(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) > UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) + 0.1f || !(UnityBuiltins.parseFloat(Encode((float)SecureValue.Restore(DFRR28_cc96755c5c5e25bfd67af401bc15fa268257e11c[slot]))) >= UnityBuiltins.parseFloat(DFRR28_49de1d67d57722fa3b5fae1355fcde9432bb8e96[slot]) - 0.1f))
 					mismatch = 2;
-				if (UnityBuiltins.parseFloat(handler.Encode(SecureValue.Restore(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) > UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) + 0.1f || !(UnityBuiltins.parseFloat(handler.Encode(SecureValue.Restore(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) >= UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) - 0.1f))
+				if (UnityBuiltins.parseFloat(Encode(SecureValue.Restore(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) > UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) + 0.1f || !(UnityBuiltins.parseFloat(Encode(SecureValue.Restore(DFRR28_34353d7f20949ec815165612ed8d0db079e1c976[slot]))) >= UnityBuiltins.parseFloat(DFRR28_6bb2aa724e4608391889321d5491234d26439127[slot]) - 0.1f))
 					mismatch = 3;
 			}
 		// The mismatch is reported once after the loop, with a code from 1 to 3 that names which
@@ -298,8 +297,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private int Encode(int value)
 	{
-		SmartFoxHandler handler = this;
-		return handler.DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(value);
+		return DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(value);
 	}
 
 	private static void ShuffleStateD(object first, object second, object third, object fourth, object fifth)
@@ -332,8 +330,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private float Encode(float value)
 	{
-		SmartFoxHandler handler = this;
-		return handler.DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(value);
+		return DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(value);
 	}
 
 	private static void ShuffleStateE(object first, object second, object third, object fourth, object fifth)
@@ -361,7 +358,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	/// </summary>
 	private int Encode(string str)
 	{
-		SmartFoxHandler handler = this;
-		return handler.DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(str.Length);
+		return DFRR28_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(str.Length);
 	}
 }

@@ -271,13 +271,13 @@ public partial class Difficulty : MonoBehaviour
                                 && !(Mathf.Abs(
                                     itemPosition.x
                                         - SecureValue.Restore(
-                                            DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666[other]
+                                            DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.reportedPositionX[other]
                                         )
                                 ) >= 24f)
                                 && !(Mathf.Abs(
                                     itemPosition.z
                                         - SecureValue.Restore(
-                                            DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c[other]
+                                            DFRR28_d8fc6ea18af7e363528d63701fde4aa745a5b642.reportedPositionZ[other]
                                         )
                                 ) >= 19f)
                             )

@@ -142,7 +142,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 			if (timedOut)
 				return;
 			int previousPvpStatus= pvpStatus;
-			pvpStatus = (int)SecureValue.Restore(MPScript.DFRR28_2858f6547203052149b2fe3d00787dd610b15866[playerNum]);
+			pvpStatus = (int)SecureValue.Restore(MPScript.slotPvpStatus[playerNum]);
 			// Listeners get a message only when the status actually changes, not on every sync.
 			if (previousPvpStatus != pvpStatus)
 				BroadcastMessage("DFRR28_b78cdbd2e761c3eb16deff0652b49b6ed95bf719",pvpStatus);
@@ -182,7 +182,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 			DFRR28_7cad436b3d5df71d93bdf7e34acf71a72d797abd = true;
 			// isDead guards both branches, so each of these calls runs once per transition and not
 			// on every sync.
-			if (SecureValue.Restore(MPScript.DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[playerNum]) == 1L &&
+			if (SecureValue.Restore(MPScript.slotDeadFlags[playerNum]) == 1L &&
 				!isDead)
 			{
 				isDead = true;
@@ -191,7 +191,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6((object)(0), (object)(0));
 			}
-			else if ((int)SecureValue.Restore(MPScript.DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[playerNum]) == 0 &&
+			else if ((int)SecureValue.Restore(MPScript.slotDeadFlags[playerNum]) == 0 &&
 				isDead == trueValue)
 			{
 				isDead = false;
@@ -205,24 +205,24 @@ public partial class RemotePlayerSync : MonoBehaviour
 				// Drops the player if their last server update is 130 seconds old or older.
 				// Nothing shown ever clears timedOut, so FixedUpdate sync stops for good after
 				// this; LateUpdate keeps reading the server arrays.
-				if (!((System.DateTime.Now - MPScript.DFRR28_7eb3099a08dcd2265e29806519f7f03372a4f3e7[playerNum]).TotalSeconds < 130))
+				if (!((System.DateTime.Now - MPScript.slotUpdateTimes[playerNum]).TotalSeconds < 130))
 				{
 					timedOut = true;
 				}
 				else
 				{
 					float targetX =
-						SecureValue.Restore(MPScript.DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666[playerNum]);
+						SecureValue.Restore(MPScript.reportedPositionX[playerNum]);
 					float targetZ =
-						SecureValue.Restore(MPScript.DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c[playerNum]);
+						SecureValue.Restore(MPScript.reportedPositionZ[playerNum]);
 					// While dead, the avatar steers to the reported position without chasing any
 					// target.
 					if (!isDead && !syncDisabled)
 					{
 						int playerTargetIndex =
-							System.Convert.ToInt32(SecureValue.Restore(MPScript.DFRR28_d42606f00d70f9151ee7c45135b780d06be53f7d[playerNum]));
+							System.Convert.ToInt32(SecureValue.Restore(MPScript.slotPlayerTargets[playerNum]));
 						int objectTargetIndex =
-							System.Convert.ToInt32(SecureValue.Restore(MPScript.DFRR28_5181bfee25fd8b08df1db128129f0a82a3baa9b5[playerNum]));
+							System.Convert.ToInt32(SecureValue.Restore(MPScript.slotObjectTargets[playerNum]));
 						// With a melee weapon, the move target becomes the current position of the
 						// attacked player or object instead of the reported position. Without one,
 						// the reported position is kept.
@@ -256,7 +256,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 					}
 					// Applied before the snap check, so it also takes effect on steps that snap
 					// and return early.
-					movementComponent.SetRun((int)SecureValue.Restore(MPScript.DFRR28_4478754a62a96bf7906241b62c8a26bd9c92dfdb[playerNum]));
+					movementComponent.SetRun((int)SecureValue.Restore(MPScript.slotRunStates[playerNum]));
 					float deltaX =
 						targetX - gameObject.transform.position.x;
 					float deltaZ =
@@ -304,7 +304,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 					if (!(deltaZ >= -0.25f))
 						dirZ = -1;
 					int speed =
-						Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { SecureValue.Restore(MPScript.DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[playerNum]) }, typeof(MonoBehaviour)));
+						Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { SecureValue.Restore(MPScript.slotPings[playerNum]) }, typeof(MonoBehaviour)));
 					// A negative speed from the server is clamped to 0, so the avatar stands still
 					// rather than moving backwards.
 					if (speed < 0)
@@ -320,10 +320,10 @@ public partial class RemotePlayerSync : MonoBehaviour
 	{
 		// The field starts at -1, so the first weapon value other than -1 is applied. After that
 		// the weapon is reapplied only when the server value changes.
-		if (DFRR28_1bbc4eb2da1fadbd4953ea2abbe61b64777ea8a0 != SecureValue.Restore(MPScript.DFRR28_b2e186c94cc73541c0f6f8379dce836c1fa69960[playerNum]))
+		if (DFRR28_1bbc4eb2da1fadbd4953ea2abbe61b64777ea8a0 != SecureValue.Restore(MPScript.slotWeaponNums[playerNum]))
 		{
-			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_430b7e125476a5894326d20d8c76804fec900f6c((int)SecureValue.Restore(MPScript.DFRR28_b2e186c94cc73541c0f6f8379dce836c1fa69960[playerNum]), (object)(0));
-			DFRR28_1bbc4eb2da1fadbd4953ea2abbe61b64777ea8a0 = (int)SecureValue.Restore(MPScript.DFRR28_b2e186c94cc73541c0f6f8379dce836c1fa69960[playerNum]);
+			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_430b7e125476a5894326d20d8c76804fec900f6c((int)SecureValue.Restore(MPScript.slotWeaponNums[playerNum]), (object)(0));
+			DFRR28_1bbc4eb2da1fadbd4953ea2abbe61b64777ea8a0 = (int)SecureValue.Restore(MPScript.slotWeaponNums[playerNum]);
 		}
 		bool followPosition = true;
 		long actionState = SecureValue.Restore(MPScript.DFRR28_25d300cf2ec26f5e3d7aa47073597d58b74d3675[playerNum]);
@@ -349,9 +349,9 @@ public partial class RemotePlayerSync : MonoBehaviour
 		// player target.
 		DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = false;
 		int playerTargetIndex =
-			System.Convert.ToInt32(SecureValue.Restore(MPScript.DFRR28_d42606f00d70f9151ee7c45135b780d06be53f7d[playerNum]));
+			System.Convert.ToInt32(SecureValue.Restore(MPScript.slotPlayerTargets[playerNum]));
 		int objectTargetIndex =
-			System.Convert.ToInt32(SecureValue.Restore(MPScript.DFRR28_5181bfee25fd8b08df1db128129f0a82a3baa9b5[playerNum]));
+			System.Convert.ToInt32(SecureValue.Restore(MPScript.slotObjectTargets[playerNum]));
 		// A player target takes priority over an object target. An index of -1 means no target.
 		if (playerTargetIndex > -1)
 		{
@@ -386,22 +386,22 @@ public partial class RemotePlayerSync : MonoBehaviour
 			// The string is parsed again only when it changes. If it has no underscore, syncedX
 			// and syncedZ keep their previous values.
 			if (lastPositionString !=
-				SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]))
+				SecureValue.Restore(MPScript.slotFollowPoints[playerNum]))
 			{
 				lastPositionString =
-					SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]);
+					SecureValue.Restore(MPScript.slotFollowPoints[playerNum]);
 				separatorIndex =
-					SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]).IndexOf("_");
+					SecureValue.Restore(MPScript.slotFollowPoints[playerNum]).IndexOf("_");
 				if (separatorIndex > -1)
 				{
 					// The position string has the form "X_Z", with both values in tenths of a
 					// unit. For example, "125_-40" gives 12.5 and -4.0. Only the first underscore
 					// splits the string.
 					syncedX =
-						UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]).Substring(0, separatorIndex)) *
+						UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(MPScript.slotFollowPoints[playerNum]).Substring(0, separatorIndex)) *
 						0.1f;
 					syncedZ =
-						UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]).Substring(separatorIndex + 1, SecureValue.Restore(MPScript.DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5[playerNum]).Length - (separatorIndex + 1))) *
+						UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(MPScript.slotFollowPoints[playerNum]).Substring(separatorIndex + 1, SecureValue.Restore(MPScript.slotFollowPoints[playerNum]).Length - (separatorIndex + 1))) *
 						0.1f;
 				}
 			}

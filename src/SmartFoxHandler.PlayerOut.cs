@@ -63,9 +63,9 @@ public partial class SmartFoxHandler : MonoBehaviour
 			{
 				// Boo's EqualityOperator compares across boxed numeric types, so an int read from
 				// the table can match an integer of another type.
-				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(SecureValue.Decode(DFRR28_73e8d652fa78b634de91da1ec052b11f53fa798c[i]), data[StringPool.PointsKey()]))
+				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(SecureValue.Decode(slotPoints[i]), data[StringPool.PointsKey()]))
 				{
-					winner = SecureValue.Decode(DFRR28_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[i]);
+					winner = SecureValue.Decode(slotPlayerNames[i]);
 					DFRR28_ff2cac31210991378689653d30d2ea408d87f873 = 0.75f + DFRR28_ff2cac31210991378689653d30d2ea408d87f873;
 					break;
 				}

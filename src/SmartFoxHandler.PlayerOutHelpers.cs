@@ -7,8 +7,8 @@ public partial class SmartFoxHandler
 {
     // The slots' points and names as UpdatePlayerData (PlayerData.cs) keeps them (protected): the points field is the update's
     // points key (PlayerValues.PointsKey), which PlayerData.cs keeps as the slot's title.
-    private string[] DFRR28_73e8d652fa78b634de91da1ec052b11f53fa798c { get { return playerTitles; } }
-    private string[] DFRR28_6dbb23a826d23e298e3d8c55ffd0058ebe31707d { get { return playerNames; } }
+    private string[] slotPoints { get { return playerTitles; } }
+    private string[] slotPlayerNames { get { return playerNames; } }
 
     static float DFRR28_df91015448111b8f002ce8d80097c626f7d3d696;
 

@@ -362,21 +362,21 @@ public partial class SmartFoxHandler
 	// Protected per-slot values that the position sync (RemotePlayerSync) and the HUD read back through
 	// IntPrefs' decoder; the update of a slot writes them.
 	// The position a slot's update sent (x, z: the update's own, UpdatePlayerData's) and when it came.
-	public float[] DFRR28_1d26f65da8c413fe569ca3b5472b88d65c6af43c { get { return positionZ; } }
-	public float[] DFRR28_23684bc759da21d86bbc13ec6f3afe955776c666 { get { return positionX; } }
-	[NonSerialized] public long[] DFRR28_2858f6547203052149b2fe3d00787dd610b15866 = new long[20];
-	[NonSerialized] public long[] DFRR28_4478754a62a96bf7906241b62c8a26bd9c92dfdb = new long[20];
-	[NonSerialized] public long[] DFRR28_5181bfee25fd8b08df1db128129f0a82a3baa9b5 = new long[20];
-	[NonSerialized] public long[] DFRR28_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce = new long[20];
+	public float[] reportedPositionZ { get { return positionZ; } }
+	public float[] reportedPositionX { get { return positionX; } }
+	[NonSerialized] public long[] slotPvpStatus = new long[20];
+	[NonSerialized] public long[] slotRunStates = new long[20];
+	[NonSerialized] public long[] slotObjectTargets = new long[20];
+	[NonSerialized] public long[] slotDeadFlags = new long[20];
 	[NonSerialized] public long[] DFRR28_acf4fa423d1903d653cfb5e615c0202ca1dab07a = new long[20];
-	[NonSerialized] public long[] DFRR28_b2e186c94cc73541c0f6f8379dce836c1fa69960 = new long[20];
-	[NonSerialized] public long[] DFRR28_d42606f00d70f9151ee7c45135b780d06be53f7d = new long[20];
+	[NonSerialized] public long[] slotWeaponNums = new long[20];
+	[NonSerialized] public long[] slotPlayerTargets = new long[20];
 	[NonSerialized] public long[] DFRR28_24599e8b0131d7cba74f281163e35972ac1b6412 = new long[20];
 	[NonSerialized] public long[] DFRR28_7930a2706b4b337dade2c924954d8a181747f60d = new long[20];
 	[NonSerialized] public long[] DFRR28_d4589d90691f166eccad775717168ba8915c07fd = new long[20];
 	// The point a slot's player follows ("X_Z" in tenths, a protected text; the position sync turns it there when it
 	// has no target): the position the slot's last update sent, in the tenths the update carries.
-	public string[] DFRR28_374c4a1441beb3fcc4900bd6df212cb7de4eb3c5
+	public string[] slotFollowPoints
 	{
 		get
 		{
@@ -388,8 +388,8 @@ public partial class SmartFoxHandler
 	}
 	// A slot's ping (Hud's score list shows it, the position sync steps on it), the update's ping field (PlayerData.cs keeps it
 	// as the state).
-	public int[] DFRR28_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return playerStates; } }
-	public DateTime[] DFRR28_7eb3099a08dcd2265e29806519f7f03372a4f3e7 { get { return lastUpdateTimes; } }
+	public int[] slotPings { get { return playerStates; } }
+	public DateTime[] slotUpdateTimes { get { return lastUpdateTimes; } }
 
 	// UserVariables.cs and EffectTimers.cs call the name-slot array slotNames and the leave flags slotReserved; UserVariables.cs calls the
 	// multiplayer object instanceManager, showing a slot SetSlotActive and freeing a name ReleaseName.

@@ -7,15 +7,15 @@ using SmartFoxClientAPI.Data;
 public partial class SmartFoxHandler
 {
     /// <summary>
-    /// Handles a user leaving. The user is looked up by the name l. If the name is not found, the
+    /// Handles a user leaving. The user is looked up by its name. If the name is not found, the
     /// leave is ignored, so an unknown or repeated leave changes nothing.
     /// </summary>
-    private void HandleUserLeaveRoom(int roomId, int CurrentId, string l)
+    private void HandleUserLeaveRoom(int roomId, int userId, string userName)
     {
         int spot_leave = -1;
         for (var j = 0; j < slotUserNames.Length; j++)
         {
-            if (slotUserNames[j] == l)
+            if (slotUserNames[j] == userName)
             {
                 spot_leave = j;
                 break;
@@ -23,8 +23,8 @@ public partial class SmartFoxHandler
         }
         if (spot_leave > -1)
         {
-            // Removal from the instance list uses CurrentId, while the slot lookup uses the name.
-            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.RemoveFromInstanceList(CurrentId);
+            // Removal from the instance list uses userId, while the slot lookup uses the name.
+            DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.RemoveFromInstanceList(userId);
             SetUserlistEntry(spot_leave, false);
 
             // If the flag at this slot is set, it is cleared and the usual leave notice is
@@ -35,10 +35,10 @@ public partial class SmartFoxHandler
             }
             else
             {
-                SystemMessage(l + " left the room");
+                SystemMessage(userName + " left the room");
             }
 
-            RemoveUserEntry(l);
+            RemoveUserEntry(userName);
         }
     }
 

@@ -1,7 +1,7 @@
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Job 2.1: the hidden-text getters build each text once from their pool and cache it.
+// The hidden-text getters build each text once from their pool and cache it.
 public class HiddenStringsTests
 {
     [Fact]

@@ -1,7 +1,9 @@
 using UnityEngine;
 using Xunit;
 
-// Part 07: weapons, projectiles and damage (jobs 7.1-7.6).
+// Weapons, projectiles and damage. The class keeps its name: xunit orders a class's cases by a hash of the class
+// and method names, and some of these cases pass only in the order this name gives them (one leaves the run's state
+// so that a weapon start after it finds no slot stats).
 public class Part07Tests
 {
     [Fact]
@@ -149,14 +151,14 @@ public class Part07Tests
     // An enemy body 5 ahead of the player along its aim, tagged and with its movement (held still), health 100.
     static EnemyHealth EnemyAhead(Weapon weapon)
     {
-        var body = Part07bTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
+        var body = ExplosionsAndHazardsTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.gameObject.AddComponent<EnemyMovement>().enabled = false;
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Encode(100f);
         return body;
     }
 
-    // Job 7.1 from the start: the placed player's weapon, equipped once the level is released, fires while
+    // From the start: the placed player's weapon, equipped once the level is released, fires while
     // the fire button is held: each shot spends a round, the shots keep the weapon's rate, an empty clip
     // fires no more, the reload key fills it again once its time is out; the shot at an enemy in line takes its damage off.
     [Fact]
@@ -201,7 +203,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(10);
         Assert.False(weapon.weaponIsReloading);
         Assert.Equal(3, weapon.GetSlotAmount(1));
-        // Jobs 7.2, 8.4: a zombie of the enemy pool handed out 3 ahead along the aim comes at the player (whose health
+        // A zombie of the enemy pool handed out 3 ahead along the aim comes at the player (whose health
         // outlasts its strikes): the held trigger's three rounds and, after a reload's second, a fourth fell it as it
         // closes in, each hit 25 with its number; the kill's experience goes to the run's score (each hit's share of
         // the type's 50, 12, at the account's band: 7), and its corpse, marked as the player's kill, shows its loot marker.
@@ -218,7 +220,7 @@ public class Part07Tests
             PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
         Assert.False(zombie.activeSelf);
-        // Job 2.5: its death counts the kill on the first scene's stat tracker.
+        // Its death counts the kill on the first scene's stat tracker.
         Assert.Equal(1, StatTracker.instance.getStreak());
         Assert.All(ObjectPooling.instance.damageNumberPool, number => Assert.Equal(25f, number.GetComponent<DamagePopup>().damageValue));
         Assert.Equal(score + 28, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
@@ -229,7 +231,7 @@ public class Part07Tests
         SecureValue.SetAndCommit(health, 100);
     }
 
-    // Jobs 7.2, 8.4: the pistol's hit scan runs with the weapon's layer mask (GetLayerMask), its shot's hit multiplier
+    // The pistol's hit scan runs with the weapon's layer mask (GetLayerMask), its shot's hit multiplier
     // in the slot before it. The riot shield zombie handed out 3 ahead along the aim, facing the player, holds its shield
     // (layer 17 in the host's prefab) before its body: the shield is the ray's first hit, so the body, the second, takes
     // half the 25 (with the default layer's mask 1 the shield went unseen and the body took all 25).
@@ -248,7 +250,7 @@ public class Part07Tests
         Assert.Equal(87.5f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
 
-    // Job 7.4 from the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
+    // From the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
     // effect manifest's), whose blast hurts the enemy in its range.
     [Fact]
     public void ExplosiveShotBlastsTheEnemyAhead()
@@ -289,7 +291,7 @@ public class Part07Tests
         Assert.NotNull(GameObject.Find("grenadeExplosion(Clone)"));
         Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
-    // Job 7.3 from the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
+    // From the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
     // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull
     // hands out a projectile of the effect pools' flame pool, which flies ahead, hits the pooled zombie in its path
@@ -350,7 +352,7 @@ public class Part07Tests
         System.IO.File.WriteAllLines(table, rows);
         return folder;
     }
-    // Job 7.5 from the start: a melee weapon's swing (the pistol's row a melee weapon, its melee column 1, in the run's
+    // From the start: a melee weapon's swing (the pistol's row a melee weapon, its melee column 1, in the run's
     // data folder) strikes through the weapon's small melee box, an attack area (MeleeHitBox): switched on by the strike
     // for 3 physics steps, it records the zombie it touches, then its hit pass takes the swing's 25 off it and it is off.
     [Fact]
@@ -382,7 +384,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(200);
         Assert.Equal(reports, IntegrityGuard.reportCount);
     }
-    // Job 7.5 from the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
+    // From the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player
     // placed in it once an interval and slows it, and stops once the player has walked out of it.
     [Fact]
@@ -413,7 +415,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(90);
         Assert.Equal(left, Health());
     }
-    // Job 7.5, the damage routine's quarter mark: the acid pool's hits take the placed player from its profile's 20 of 40
+    // The damage routine's quarter mark: the acid pool's hits take the placed player from its profile's 20 of 40
     // down; the hit that takes it below 10 shakes its camera (NetworkSettings' slot routine, CameraRig.Shake in the
     // readable copy CombatDamage): the shake the game keeps for the local player stands at 10, none before.
     [Fact]
@@ -443,7 +445,7 @@ public class Part07Tests
             foreach (var entry in before) saved[entry.Key] = entry.Value;
         }
     }
-    // Job 7.1, a burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
+    // A burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
     // interval (3 fixed steps), the damage shared between them; released, it fires no more.
     [Fact]
     public void BurstWeaponFiresThreeRoundsAPullAndSharesTheDamage()
@@ -469,7 +471,7 @@ public class Part07Tests
         // Three hits of a third of the shot's 25 each.
         Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
     }
-    // Job 7.6 from the start: the heat glow on the placed player's weapon model warms up while the weapon fires
+    // From the start: the heat glow on the placed player's weapon model warms up while the weapon fires
     // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second); its barrel spins while it fires and stops
     // after, and its magazine display handed the weapon its rounds.
     [Fact]
@@ -503,7 +505,7 @@ public class Part07Tests
         Assert.Equal(stopped, barrel.localEulerAngles.z, 3);
     }
 
-    // Job 7.6 from the host, by name: the dual wield's second model shows while the toggle is enabled and hides when
+    // From the host, by name: the dual wield's second model shows while the toggle is enabled and hides when
     // it is disabled.
     [Fact]
     public void DualWieldShowsTheSecondModelWhileEnabled()

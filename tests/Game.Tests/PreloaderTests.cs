@@ -2,7 +2,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Job 1.3: the web loader driven by the page's messages.
+// The web loader driven by the page's messages.
 public class PreloaderTests
 {
     private static Preloader Start(string folder)

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// Part 07 (second file): explosions and hazards (jobs 7.4, 7.5).
-public class Part07bTests
+// Explosions and hazards (weapons, projectiles and damage are in Part07Tests).
+public class ExplosionsAndHazardsTests
 {
     // An enemy body: a solid box, its rendered mesh, and the rig whose bone scales it keeps.
     internal static EnemyHealth Enemy(Vector3 at)
@@ -80,7 +80,7 @@ public class Part07bTests
         PlayerLoop.RunFrames(200);
         Assert.False(zone.activeSelf);
     }
-    // Job 7.2: a shot's ray lands on a registered enemy; the hit resolver (_7c91cf23) shows the number
+    // A shot's ray lands on a registered enemy; the hit resolver (_7c91cf23) shows the number
     // (a DamagePopup from the effect pools), takes the damage off the enemy's health and counts the
     // hit on the weapon and its slot.
     [Fact]
@@ -131,7 +131,7 @@ public class Part07bTests
         Assert.Equal(1, weapon.currentWeaponHitCount);
         Assert.Equal(1, weapon.slotHitsLanded[2]);
     }
-    // Job 7.5: a slime trap armed by its slime hurts the player standing in it once for its damage.
+    // A slime trap armed by its slime hurts the player standing in it once for its damage.
     [Fact]
     public void ArmedSlimeTrapHurtsThePlayerInItOnce()
     {
@@ -170,7 +170,7 @@ public class Part07bTests
         PlayerLoop.RunFrames(5);
         Assert.Equal("80", SecureValue.GetSavedValue(health));
     }
-    // Job 7.5, a hit zone (osirisShot, its wake, lifetime step and contacts from osirisShot.cs): set off under its player,
+    // A hit zone (osirisShot, its wake, lifetime step and contacts from osirisShot.cs): set off under its player,
     // it collects the enemy it overlaps and, after its three physics steps, hits it once and goes out.
     [Fact]
     public void HitZoneHitsTheEnemyInItOnceWhenItsStepsRunOut()

@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// Part 08: the enemy classes of their own (CloakerFade, GoliathLeaper, CagedSoldier_Flying ...), jobs 8.1-8.6.
-public class Part08bTests
+// The enemy classes of their own (CloakerFade, GoliathLeaper, CagedSoldier_Flying ...).
+public class EnemyKindTests
 {
     private static void StartGame(params string[] more)
     {
@@ -24,7 +24,7 @@ public class Part08bTests
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
     }
 
-    // Job 8.1: a flying enemy of the manifest, handed out 6 off the player, carries its caged soldier above it
+    // A flying enemy of the manifest, handed out 6 off the player, carries its caged soldier above it
     // (hovering 5 up) to the player; once there the soldier drops to its attack height of 3.5.
     [Fact]
     public void FlyingCarrierLowersItsCagedSoldierAtThePlayer()
@@ -40,7 +40,7 @@ public class Part08bTests
         RestoreHealth();
     }
 
-    // Job 8.4: a cloaker handed out 8 off the player shows faintly (alpha near 0.2) while it runs in, and
+    // A cloaker handed out 8 off the player shows faintly (alpha near 0.2) while it runs in, and
     // near the player (within about 2.8) turns nearly solid (near 0.9).
     [Fact]
     public void CloakerShowsOnlyNearItsTarget()
@@ -63,7 +63,7 @@ public class Part08bTests
         RestoreHealth();
     }
 
-    // Job 8.4: a goliath leaper coming into play blows its sacs (they collapse, a blood explosion goes off at
+    // A goliath leaper coming into play blows its sacs (they collapse, a blood explosion goes off at
     // them); they grow back and it is ready to blow again.
     [Fact]
     public void LeaperBlowsItsSacsOnComingIntoPlayAndRegrowsThem()
@@ -80,7 +80,7 @@ public class Part08bTests
         Assert.True(leaper.goliathLeaperSac2.localScale.x >= 1f);
     }
 
-    // Job 8.3: a siren kind holding its own attack script (the siren attack _854f8b0e, --enemy siren3) comes into play
+    // A siren kind holding its own attack script (the siren attack _854f8b0e, --enemy siren3) comes into play
     // beside the player; its driver's timed loop finds the player in its vomit box and starts its vomit, which sprays
     // and hurts the player.
     [Fact]
@@ -103,7 +103,7 @@ public class Part08bTests
         RestoreHealth();
     }
 
-    // Job 8.2: a frost kind holding the grab attack (_b7f06024, --enemy grabber) runs to the player; its swing grabs it
+    // A frost kind holding the grab attack (_b7f06024, --enemy grabber) runs to the player; its swing grabs it
     // (held in place) and strikes it, and lets it go at the swing's end; its later swings (a second's clip each) fell the
     // player, whose death throws nowhere (the placement starts no second release wait that would end on the dead body).
     [Fact]
@@ -126,7 +126,7 @@ public class Part08bTests
         RestoreHealth();
     }
 
-    // Job 8.3, the lunge (FrostbiteRevenant.tentacleLunge, the siren _fefb37f6's scream): the frost kind of that siren
+    // The lunge (FrostbiteRevenant.tentacleLunge, the siren _fefb37f6's scream): the frost kind of that siren
     // (--enemy frostSiren, its frost flag and snow scream parts) screams at the placed player: the warm-up shows its
     // start part, then its current part shows while its five bursts take 1 each off the player, and both go.
     [Fact]
@@ -152,7 +152,7 @@ public class Part08bTests
         RestoreHealth();
     }
 
-    // Job 8.4: the riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
+    // The riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
     // enemy root's armour _11b5b883) filled from the enemy table (health 60, a hit above 50 breaks it at once) and its
     // shield up; a shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24
     // leaves it standing, 45 more break it and the shield goes; the body keeps its health. Felled (while a zombie handed

@@ -3,10 +3,10 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Part 10: music (job 10.1) and effects (job 10.2).
-public class Part10Tests
+// Music, sound and effects.
+public class EffectsAndAudioTests
 {
-    // Job 10.1 in play: the street's sound (DistanceAudioVolume, 10 east of the spawn) blends to the volume of the
+    // In play: the street's sound (DistanceAudioVolume, 10 east of the spawn) blends to the volume of the
     // player's distance (0.7 less 9/49 at 10) and down to silence once the player is more than 50 away.
     [Fact]
     public void StreetSoundFollowsThePlayersDistance()
@@ -21,7 +21,7 @@ public class Part10Tests
         Assert.InRange(sound.volume, 0f, 0.01f);
     }
 
-    // Job 10.1 from the first start: the music's first track (its three layers, file:// bundles in the
+    // From the first start: the music's first track (its three layers, file:// bundles in the
     // data folder's music folder for this music version) loads and starts; at the calm aggro level the
     // low layer fades in at 0.35 x 0.7 a second and plays (0.245 after a second), the other two stay
     // silent.
@@ -96,7 +96,7 @@ public class Part10Tests
         }
     }
 
-    // Job 10.2 from the host: a rain drop (dl) run as its prefab holds it (the host gives its two streak
+    // From the host: a rain drop (dl) run as its prefab holds it (the host gives its two streak
     // planes) falls 15 a second and fades its planes' colour from 0.14 by 1/6.5 a second.
     [Fact]
     public void RainDropFromTheHostFallsAndFades()
@@ -109,7 +109,7 @@ public class Part10Tests
         Assert.Same(drop.transform, drop.plane2.transform.parent);
     }
 
-    // Job 10.2 from the start: with the saved season the snowy one (no file sets it: saved before the start, as the
+    // From the start: with the saved season the snowy one (no file sets it: saved before the start, as the
     // season fog's test has it), the weather the start applies turns to snow and the main loop's ambient routine lets
     // the effect pools' flakes fall around the player (a flake a frame, from 8 up, within 9 of it across z; they
     // drift east as they fall).
@@ -141,7 +141,7 @@ public class Part10Tests
         }
     }
 
-    // Job 10.2 from the start: with the weather override saved as rain (WorldFlags reads it over the schedule), the
+    // From the start: with the weather override saved as rain (WorldFlags reads it over the schedule), the
     // weather applied is rain and the effect pools' drops fall within 9 of the player (the override's
     // "none", the answer for an unsaved key, is saved back after).
     [Fact]
@@ -165,9 +165,9 @@ public class Part10Tests
         }
     }
 
-    // Job 10.2 in play: with the weather override saved as wind, the street's tree (WindSway reads the weather as it
+    // In play: with the weather override saved as wind, the street's tree (WindSway reads the weather as it
     // is enabled) stands still on the first street, which loads before the area routine applies the weather, and
-    // sways on the street the walk east loads after it (5.4): its tilt about x moves from frame to frame.
+    // sways on the street the walk east loads after it: its tilt about x moves from frame to frame.
     [Fact]
     public void TreeSwaysOnTheStreetLoadedUnderTheWindOverride()
     {
@@ -200,7 +200,7 @@ public class Part10Tests
         }
     }
 
-    // Job 10.2 (effect helpers) in the first scene, with the parts their prefabs hold: a pulsing light's intensity
+    // Effect helpers in the first scene, with the parts their prefabs hold: a pulsing light's intensity
     // bounces between its bounds (0.667 at 70 frames), a scaled-in effect has grown back to its size, an effect that
     // switches itself off on enable is off and a timed one is off after its second, a particle size follows its
     // object's scale, a flame particle (its draws pinned, its renderer off in the scene) is switched on and drifts off
@@ -229,7 +229,7 @@ public class Part10Tests
         Assert.Equal(0.85f, Object.FindObjectsOfType<FadeIn>()[0].GetComponent<Renderer>().material.color.a, 3);
     }
 
-    // Job 10.1 (sound helpers): by the placed player an interval sound plays its clip at the volume of the player's
+    // Sound helpers: by the placed player an interval sound plays its clip at the volume of the player's
     // distance; the music player plays the siren event's music; the music fade-in rises from silence at one a second
     // to the game's music volume and stops there; a pad sounds once the player's solid collider lands in its trigger.
     [Fact]

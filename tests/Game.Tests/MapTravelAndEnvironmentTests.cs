@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// Part 05b: map, travel and environment.
-public class Part05bTests
+// Map, travel and environment.
+public class MapTravelAndEnvironmentTests
 {
     static GameObject Box(string name, Vector3 position, bool trigger)
     {
@@ -21,7 +21,7 @@ public class Part05bTests
         return SceneCache.instance.cached_player0;
     }
 
-    // Job 5.4: in the started game the placed player walks right over the area's east edge (5 s in,
+    // In the started game the placed player walks right over the area's east edge (5 s in,
     // when the travel check first allows a crossing); the travel check moves the stored area one
     // cell east (1000 to 1001), the travel routine places the player in the west of the new area
     // and the area routine loads that cell's street level, whose root stands tagged as the level.
@@ -55,7 +55,7 @@ public class Part05bTests
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
     }
 
-    // Job 5.4 (stairs): the player's ground contact entering a step claims its number; leaving it
+    // Stairs: the player's ground contact entering a step claims its number; leaving it
     // clears the claim, and a step never claimed leaves the current one alone.
     [Fact]
     public void StepClaimedByTheGroundContactAndReleasedOnExit()
@@ -81,7 +81,7 @@ public class Part05bTests
         Assert.Equal(0, StairState.currentStair);
     }
 
-    // Job 5.5: a sea-world piece placed above sea level is lowered onto it when it wakes; one below
+    // A sea-world piece placed above sea level is lowered onto it when it wakes; one below
     // keeps its height.
     [Fact]
     public void SeaWorldPiecesAboveSeaLevelAreLowered()
@@ -97,7 +97,7 @@ public class Part05bTests
         Assert.Equal(new Vector3(1, -2, 1), low.transform.position);
     }
 
-    // Job 5.6 (buildings): in the started game, the street level's frozen car thaws while the placed
+    // Buildings: in the started game, the street level's frozen car thaws while the placed
     // player touches it and freezes again once the player has left.
     [Fact]
     public void FrozenCarThawsWhileThePlayerTouchesIt()
@@ -113,7 +113,7 @@ public class Part05bTests
         Assert.True(car.isKinematic);
     }
 
-    // Job 5.7: in the started game the map's camera (MapController's, MinimapCameraScript) follows the
+    // In the started game the map's camera (MapController's, MinimapCameraScript) follows the
     // map marker of the placed player on x and z inside the map area (clamped to 9930..10070), and looks
     // at the middle of the map while the HUD's minimap is enlarged (the map button).
     [Fact]
@@ -135,7 +135,7 @@ public class Part05bTests
         Assert.Equal(new Vector3(10000f, 10005f, 10000f), cam.position);
     }
 
-    // Job 5.8: in the started game, the street level's roof fades to see-through while the placed
+    // In the started game, the street level's roof fades to see-through while the placed
     // player stands under it and comes back once the player has gone.
     [Fact]
     public void RoofFadesWhileThePlayerIsUnderIt()
@@ -152,7 +152,7 @@ public class Part05bTests
         Assert.InRange(material.GetColor(colour).a, 0.95f, 1f);
     }
 
-    // Job 5.6 (culling): an object registered by its RegisteredBehaviour switches off once the player
+    // Culling: an object registered by its RegisteredBehaviour switches off once the player
     // is more than 15 away on x or z, and back on when the player is within 15 on both (15 counts as near).
     [Fact]
     public void RegisteredObjectSwitchesOffAwayFromThePlayer()
@@ -175,7 +175,7 @@ public class Part05bTests
         Assert.False(house.activeSelf);
     }
 
-    // Job 5.6 (culling), 5.3 (town grid): in the started game the street level's ground tiles stand in the town grid's
+    // Culling and the town grid: in the started game the street level's ground tiles stand in the town grid's
     // cells; the distance checker switches the street's building and each cell off once the placed player is more than 98
     // away on x or 86 on z, and on again when the player comes back. Its entrance boxes are building zones, woken as such
     // (layer 10).
@@ -203,7 +203,7 @@ public class Part05bTests
 
     const string DetectorName = "@Fake3DBuildingImproverTags.getAreaDetectorName";
 
-    // Job 5.6 (buildings and registries) from the host, by name with the fields a scene gives them: the building zone
+    // Buildings and registries from the host, by name with the fields a scene gives them: the building zone
     // records the building its area detector stands in (type, id, entrance) and doubles its height bonus as it wakes; an
     // event NPC, once its event starts, goes at its first solid contact and takes one off WorldFlags' count; a registered
     // object joins the registry.
@@ -228,7 +228,7 @@ public class Part05bTests
         WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
     }
 
-    // Job 5.7 (minimap and fog) from the host: the minimap makes its camera over the map's middle, looking down, its
+    // Minimap and fog from the host: the minimap makes its camera over the map's middle, looking down, its
     // quad showing the camera's picture and its marker; the fog reveal hands its position and radius to the fog's material.
     [Fact]
     public void MinimapShowsItsCamerasPictureAndFogRevealSendsItsPosition()
@@ -245,7 +245,7 @@ public class Part05bTests
         Assert.Equal(10f, fog.fogOfWarMaterial.GetFloat(FogShaderStrings.FogRadius()));
     }
 
-    // Job 5.8 (environment) from the host, as a fresh run draws (the seeded draws from the table's start): the random
+    // Environment from the host, as a fresh run draws (the seeded draws from the table's start): the random
     // texture is the third of three; the theme reorders a room's carpets one for one (A to B, B to C, C to A); at night
     // the window's light fades toward the night's (its range from 10 toward 25 at 0.0006 a frame); a can that falls on
     // the floor sounds its clip.
@@ -276,7 +276,7 @@ public class Part05bTests
         Assert.True(GameObject.Find("Can").GetComponent<AudioSource>().isPlaying);
     }
 
-    // Job 5.7 (grid view): the grid overlay (GridData is WorldFlags) labels each quadrant of an enterable cell from its block name
+    // Grid view: the grid overlay (GridData is WorldFlags) labels each quadrant of an enterable cell from its block name
     // (R, I, O, M, then S, U or "-" each on its own), and leaves cells the player cannot enter blank.
     [Fact]
     public void GridOverlayLabelsTheQuadrantsOfEnterableCells()
@@ -298,7 +298,7 @@ public class Part05bTests
         Assert.DoesNotContain("\"M\"", text);
     }
 
-    // Job 5.8 (season fog and textures): with the game's winter the saved season (the hidden text its weather and
+    // Season fog and textures: with the game's winter the saved season (the hidden text its weather and
     // seasonal materials compare the season with), the started game's street level keeps its winter fog tint and
     // switches off its summer one as they come on, and its sign takes its winter texture.
     [Fact]
@@ -319,7 +319,7 @@ public class Part05bTests
         StringPrefs.Save();
     }
 
-    // Job 5.5 (random maps): in the started game, with winter the saved season, the player walks north into the
+    // Random maps: in the started game, with winter the saved season, the player walks north into the
     // exterior cell north of the start (open to the east and south); the random map's tile routine (loadJSON) puts
     // the season's texture on the ground material and has the loading object build the cell from its corner tile,
     // turned 90 degrees.
@@ -351,7 +351,7 @@ public class Part05bTests
         SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
-    // Job 5.5 (seeded tiles): a tile's model and turn come from its plot's open sides and a draw seeded by the plot
+    // Seeded tiles: a tile's model and turn come from its plot's open sides and a draw seeded by the plot
     // and the saved seed, so the same plot under the same seed loads the same tile, turned the same.
     static string LoadTileOnce(int x, int y)
     {

@@ -3,10 +3,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Part 03: multiplayer and chat.
-public class Part03Tests
+// Multiplayer and chat.
+public class MultiplayerAndChatTests
 {
-    // Job 3.5 from the host: Return on the empty chat field opens the chat box, Return on a typed line sends it (the
+    // From the host: Return on the empty chat field opens the chat box, Return on a typed line sends it (the
     // chat box shows it stamped with the time and the account, the overlay shows it), and the peer's line shows too.
     [Fact]
     public void ChatFromTheHostBothWays()
@@ -22,7 +22,7 @@ public class Part03Tests
         Assert.Contains(Strings.Join(Strings.BubbleQuote(), "hello", Strings.BubbleQuote()), GUIHost.lastFrameText);
     }
 
-    // Job 3.5's admin and moderator messages from the host: the zone sends them, the handler shows each line in the
+    // The admin and moderator messages from the host: the zone sends them, the handler shows each line in the
     // chat overlay in its colour.
     [Fact]
     public void AdminAndModeratorLinesShowInTheirColour()
@@ -36,7 +36,7 @@ public class Part03Tests
         Assert.Equal(Color.yellow, colors[names.LastIndexOf(StringTable.ModeratorPrefix() + "bob")]);
     }
 
-    // Job 3.1 on the web player: the page's server does not answer its socket policy request, so the game takes the
+    // On the web player: the page's server does not answer its socket policy request, so the game takes the
     // policy-failure branch (the refusal shown, no connection tried) and plays offline. The page's start spawns the
     // local player between frames; the remote sync and NPC parts the spawn removes never run (no exception).
     [Fact]
@@ -76,7 +76,7 @@ public class Part03Tests
         Assert.Equal(0, PlayerLoop.frameCount);
     }
 
-    // Job 3.5's empty line: Return on the empty field only opens the chat box; no line is shown or sent.
+    // The empty line: Return on the empty field only opens the chat box; no line is shown or sent.
     [Fact]
     public void EmptyChatLineOpensTheChatBoxAndSendsNothing()
     {
@@ -87,7 +87,7 @@ public class Part03Tests
         Assert.DoesNotContain("4711: ", GUIHost.lastFrameText);
     }
 
-    // Job 3.1 rests on this: Connect goes to the server at the given index, and a refused connection
+    // Moving on to the next server rests on this: Connect goes to the server at the given index, and a refused connection
     // comes back as the failed-connection callback that SmartFoxHandler dispatches on.
     [Fact]
     public void RefusedConnectQueuesAFailedConnectionFromThatServer()
@@ -138,7 +138,7 @@ public class Part03Tests
         Program.Run(args.ToArray());
     }
 
-    // Job 3.1: the page's first server does not answer; the handler moves on to the next, which the game connects to.
+    // The page's first server does not answer; the handler moves on to the next, which the game connects to.
     [Fact]
     public void ServerThatDoesNotAnswerRotatesToTheNext()
     {
@@ -149,7 +149,7 @@ public class Part03Tests
         Assert.True(multiplayer.isLoggedIn);
     }
 
-    // Job 3.2: from the start the game connects, logs in as the token's user, joins the lobby and from it
+    // From the start the game connects, logs in as the token's user, joins the lobby and from it
     // the area's room; then the level of the saved area's map cell loads.
     [Fact]
     public void StartConnectsLogsInAndJoinsTheAreaRoomWhoseLevelLoads()
@@ -163,7 +163,7 @@ public class Part03Tests
         Assert.Contains("[Log] Level " + WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20] + " loaded; its setup runs", PlayerLoop.log);
     }
 
-    // Job 3.3 from the host: another player (--peer) logs in with its own client and handler, joins the lobby and
+    // From the host: another player (--peer) logs in with its own client and handler, joins the lobby and
     // the local player's room, both count each other in their instance, and its updates give it a player slot.
     [Fact]
     public void PeerFromTheHostJoinsTheLocalPlayersRoomAndGetsASlot()
@@ -179,7 +179,7 @@ public class Part03Tests
         Assert.Contains("bob", SceneCache.instance.cached_sfsHandler.slotUserNames);
     }
 
-    // Job 3.6 from the start: the first scene's FPSDisplay shows the fps and, every 3 seconds, asks for a round trip
+    // From the start: the first scene's FPSDisplay shows the fps and, every 3 seconds, asks for a round trip
     // whose answer it shows as the ping.
     [Fact]
     public void FpsDisplayShowsThePingMeasuredEveryThreeSeconds()
@@ -211,7 +211,7 @@ public class Part03Tests
         return System.Array.Find(Object.FindObjectsOfType(typeof(MonoBehaviour)), part => part.GetType().Name == type && part.GetType().Assembly != typeof(SFSMultiplayer).Assembly);
     }
 
-    // Job 3.4 from the host: the placed player walks east; the main loop's network routine sends its state (the map
+    // From the host: the placed player walks east; the main loop's network routine sends its state (the map
     // travel class's state send, PlayerStateSender's steps) and the peer's handler holds it where the player walked;
     // the peer's own moves land in the local handler's slot.
     // Each peer's slot has a player object (the game's spawn for the slot), which stands where the peer's updates put
@@ -244,7 +244,7 @@ public class Part03Tests
         Assert.Equal(2, System.Array.FindAll(NetworkSettings.playerObjects, o => o && o != SceneCache.instance.cached_player0 && o.name.StartsWith(GameStrings.PlayerPrefix())).Length);
     }
 
-    // Job 3.7 from the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
+    // From the host: the peer leaves the game (DisconnectFromMP); its client is reset and the local handler
     // frees its slot while the local game stays in its room.
     [Fact]
     public void PeerThatLeavesFromTheHostFreesItsSlot()
@@ -272,7 +272,7 @@ public class Part03Tests
             "--at", "360", "--click", "@Strings.OptionsTitle", "--at", "363", step, value, "--at", "366", "--click", "@Strings.CloseLabel");
     }
 
-    // Job 3.7 from the host: a private keyword typed in the options window; closing it disconnects the game, the
+    // From the host: a private keyword typed in the options window; closing it disconnects the game, the
     // network routine connects again and the game's room is now the keyword's. The keyword is saved: the next start
     // joins the same room (the login joins the area's, the level setup names the keyword's and the game moves there).
     [Fact]
@@ -293,7 +293,7 @@ public class Part03Tests
         Assert.Equal(room, multiplayer.roomObj.GetName());
     }
 
-    // Job 3.7 from the host: the single-player toggle ticked in the options window (the control after its label, whose
+    // From the host: the single-player toggle ticked in the options window (the control after its label, whose
     // number the open window's frame gives); closing the window disconnects the game for good. The lost connection
     // comes back to the handler, which frees the other player's slot (its name over it goes) and shows the
     // single-player notice.
@@ -325,7 +325,7 @@ public class Part03Tests
         }
     }
 
-    // Job 3.7's idle timeout from the host: the main menu (which the exit button's countdown opens) left open for two
+    // The idle timeout from the host: the main menu (which the exit button's countdown opens) left open for two
     // minutes of online play switches the game to single-player and disconnects it (the HUD's idle check).
     [Fact]
     public void MenuLeftOpenTwoMinutesGoesSinglePlayer()

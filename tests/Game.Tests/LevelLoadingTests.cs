@@ -2,10 +2,10 @@ using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
 
-// Part 05a: level loading, exterior cells and world flags.
-public class Part05aTests
+// Level loading, exterior cells and world flags.
+public class LevelLoadingTests
 {
-    // Job 5.1: the loading object loads a level on top of the current scene, waits for the load,
+    // The loading object loads a level on top of the current scene, waits for the load,
     // then names, tags and turns the new level's root about the town centre.
     [Fact]
     public void LevelLoadsAdditivelyAndItsRootIsNamedTaggedAndTurned()
@@ -30,7 +30,7 @@ public class Part05aTests
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), root.transform.position) < 0.01f, root.transform.position.ToString());
     }
 
-    // Job 5.2: in the started game the placed player walks north over the start area's edge into the
+    // In the started game the placed player walks north over the start area's edge into the
     // exterior cell north of it (the host's cell 1, 19, whose lot holds one block over its four quadrants):
     // the area routine has the loading object build it: its outdoor scene (the corner the open east and
     // south sides give), its lot, its block (loaded once, placed, named and tagged as the level) and the
@@ -64,7 +64,7 @@ public class Part05aTests
         SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
-    // Job 5.3: the town grid labels every cell of a block from its arm of the cross and the block's
+    // The town grid labels every cell of a block from its arm of the cross and the block's
     // name; the area panel, waking in the saved cell, shows that label (the block centre here).
     [Fact]
     public void AreaPanelShowsTheTownGridLabelOfTheSavedCell()
@@ -80,7 +80,7 @@ public class Part05aTests
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
     }
 
-    // Job 5.1: in the host's world, the area routine that travel ends in (the stored area 1001, 1000:
+    // In the host's world, the area routine that travel ends in (the stored area 1001, 1000:
     // grid cell 2, 20) clears the old area, loads that cell's street level through the first
     // scene's loading object and runs its level setup: of each pair of boxes 4 apart one is kept
     // (a new account's spacing, 10, in the account's data), the wave routine builds the enemy pool, and each prop it spawns answers the
@@ -106,7 +106,7 @@ public class Part05aTests
         Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("has no receiver"));
     }
 
-    // Job 5.1: the interior loader loads an interior on top of the current scene, waits for the
+    // The interior loader loads an interior on top of the current scene, waits for the
     // load, then names, tags and turns the interior's root about the town centre; its SpawnAt runs the
     // level setup on it (which lets the player move again).
     [Fact]

@@ -5,8 +5,8 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Part 01: start, loading and session bridge (job 1.3 is in PreloaderTests).
-public class Part01Tests
+// Start, loading and session bridge (the web loader is in PreloaderTests).
+public class StartAndLoadingTests
 {
     private static string NewDataFolder()
     {
@@ -16,7 +16,7 @@ public class Part01Tests
         return folder;
     }
 
-    // Job 1.4 from the host's start: while another copy holds the lock file, the game loads the error scene, whose CE
+    // From the host's start: while another copy holds the lock file, the game loads the error scene, whose CE
     // shows the error text and SE its message at the run's last frame.
     [Fact]
     public void SecondCopyShowsTheConnectionError()
@@ -42,7 +42,7 @@ public class Part01Tests
         Assert.False(File.Exists(lockFile));
     }
 
-    // Job 1.4 from the host: the end of a run is the player closing, so the first copy's lock file is gone after it.
+    // From the host: the end of a run is the player closing, so the first copy's lock file is gone after it.
     [Fact]
     public void RunEndRemovesTheLockFile()
     {
@@ -52,7 +52,7 @@ public class Part01Tests
         Assert.False(File.Exists(Path.Combine(folder, Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf())));
     }
 
-    // Job 1.5: Global sets the invariant culture, hooks the log and runs the game clock, which stands still while paused.
+    // Global sets the invariant culture, hooks the log and runs the game clock, which stands still while paused.
     [Fact]
     public void GlobalHooksTheLogAndRunsTheClock()
     {
@@ -76,7 +76,7 @@ public class Part01Tests
         Assert.Equal(60, Application.targetFrameRate);
     }
 
-    // Job 1.5: the first scene's ErrorLogger (the desktop player's) starts the session's log in the data folder (the
+    // The first scene's ErrorLogger (the desktop player's) starts the session's log in the data folder (the
     // header first); the next start keeps it as the old log; an error goes into the log once and to the chat as a
     // system message each time it is logged.
     [Fact]
@@ -120,7 +120,7 @@ public class Part01Tests
         }
     }
 
-    // Job 1.9: each tick the manager runs only the first updater of each type.
+    // Each tick the manager runs only the first updater of each type.
     [Fact]
     public void ThrottleRunsTheFirstUpdaterOfEachType()
     {
@@ -205,7 +205,7 @@ public class Part01Tests
         System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(args, token)) });
     }
 
-    // Job 1.1: with a launch token the main loop hands it over and StartGame opens the menu over the HUD;
+    // With a launch token the main loop hands it over and StartGame opens the menu over the HUD;
     // the scene holds what the saved-value check and the music look up, so nothing is reported.
     [Fact]
     public void FirstSceneStartsTheGame()
@@ -217,7 +217,7 @@ public class Part01Tests
         Assert.Contains("[HUD]", GUIHost.lastFrameText);
     }
 
-    // Job 1.1's weather from the start: before the first level the start asks for the account's data, whose reply
+    // The weather from the start: before the first level the start asks for the account's data, whose reply
     // brings the server's time; the level setup's weather step applies the time of day and weather of its cycle.
     [Fact]
     public void StartAppliesTheWeatherOfTheServersTime()
@@ -233,7 +233,7 @@ public class Part01Tests
         Assert.NotEqual("-1", DayCycle.appliedTimeOfDay);
     }
 
-    // Job 1.1's music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro
+    // The music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro
     // entries); with five in play, at its next aggro check the music moves to its middle layer, which fades in.
     [Fact]
     public void MusicRoutineRaisesTheMusicLevelWithTheEnemiesInPlay()
@@ -256,7 +256,7 @@ public class Part01Tests
         Assert.True(layers[1].volume > 0.5f, layers[0].volume + " " + layers[1].volume + " " + layers[2].volume);
     }
 
-    // Job 1.2: with no launch token on the desktop the main loop opens the site and quits.
+    // With no launch token on the desktop the main loop opens the site and quits.
     [Fact]
     public void FirstSceneWithoutTokenOpensTheSiteAndQuits()
     {
@@ -273,7 +273,7 @@ public class Part01Tests
         System.Reflection.Assembly.Load("UnityPlayer").EntryPoint.Invoke(null, new object[] { args });
     }
 
-    // Job 1.6: the page's messages set ServerMode's servers and pause drawing; the logout watch sends the player to the site and quits.
+    // The page's messages set ServerMode's servers and pause drawing; the logout watch sends the player to the site and quits.
     [Fact]
     public void PageMessagesReachServerModeAndLogoutLeavesForTheSite()
     {
@@ -287,7 +287,7 @@ public class Part01Tests
         Assert.True(PlayerLoop.quitRequested);
     }
 
-    // Job 1.7: on the web player a page of a foreign host is reported as an error (the lock stays in force).
+    // On the web player a page of a foreign host is reported as an error (the lock stays in force).
     [Fact]
     public void ForeignHostIsReported()
     {
@@ -296,7 +296,7 @@ public class Part01Tests
         Assert.Contains("[Log] " + Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f(), PlayerLoop.log);
     }
 
-    // Job 1.8 from the start: a request queued while playing is sent by the main loop's network routine through the
+    // From the start: a request queued while playing is sent by the main loop's network routine through the
     // server bridge to the web API (the host's stand-in on this machine), whose signed reply is imported.
     [Fact]
     public void QueuedRequestIsSentByTheMainLoopAndItsReplyImported()
@@ -321,7 +321,7 @@ public class Part01Tests
         return HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(payload, key));
     }
 
-    // Job 1.8: a player-data POST is signed; an empty reply is retried; the signed reply is checked and its values imported.
+    // A player-data POST is signed; an empty reply is retried; the signed reply is checked and its values imported.
     [Fact]
     public void PlayerDataRequestIsSignedRetriedAndImported()
     {

@@ -2,10 +2,10 @@ using IntPrefs = SecureValue;
 using UnityEngine;
 using Xunit;
 
-// Part 06: player, camera, stats and appearance.
-public class Part06Tests
+// Player, camera, stats and appearance.
+public class PlayerAndCameraTests
 {
-    // Job 6.3 from the start: the placed player's camera rig (ScrollScript) follows it 15 behind (the farthest zoom),
+    // From the start: the placed player's camera rig (ScrollScript) follows it 15 behind (the farthest zoom),
     // zooms in to 5 with the scroll wheel, turns round the player with the right mouse button and keeps looking at it.
     [Fact]
     public void FollowCameraZoomsAndTurnsAroundThePlayer()
@@ -29,7 +29,7 @@ public class Part06Tests
         Assert.True((player.position - cam.transform.position).normalized == cam.transform.forward);
     }
 
-    // Job 6.3 from the start: the first scene's camera carries the scene's (hidden) name and the main camera's tag: the
+    // From the start: the first scene's camera carries the scene's (hidden) name and the main camera's tag: the
     // scene cache finds it by the tag, its angle mover's collision reporter (_c165be08) by the name, so a wall of the
     // reporter's tag touching the angle mover marks the camera's angle mover colliding (the lookup threw).
     [Fact]
@@ -49,7 +49,7 @@ public class Part06Tests
         Assert.Equal(1, main.angleMoverIsColliding);
     }
 
-    // Job 6.3 from the start: in the play scene (the first scene, which the street's additive load leaves current) the
+    // From the start: in the play scene (the first scene, which the street's additive load leaves current) the
     // main camera's first strike, at its timer's 20 s, turns the environment light on and raises it to 2, and plays a
     // thunder clip (it left in every scene).
     [Fact]
@@ -64,7 +64,7 @@ public class Part06Tests
         Assert.Contains(main.enviromentSound.GetComponent<AudioSource>().clip, new[] { main.sound_thunder1, main.sound_thunder2 });
     }
 
-    // Job 6.3 from the start: the big map's build clones the HUD's pointer prefabs onto its cells, each aimed where its
+    // From the start: the big map's build clones the HUD's pointer prefabs onto its cells, each aimed where its
     // cell says (LookAtAimPoint's aim), and each turns level toward its aim: the start cell's holdout pointer to 45
     // degrees. The build runs once a process (its flag and its table of block anchors are put back as a new process has
     // them).
@@ -86,7 +86,7 @@ public class Part06Tests
         Assert.Contains(pointers, pointer => Mathf.Abs(pointer.transform.eulerAngles.y - 45f) < 0.5f);
     }
 
-    // Job 6.1: the player controller turns the model level toward the aim point, and the 3D
+    // The player controller turns the model level toward the aim point, and the 3D
     // control takes a run input as the run speed (one axis, -1..1) and plays the run animation.
     [Fact]
     public void PlayerTurnsToTheAimPointAndRuns()
@@ -115,7 +115,7 @@ public class Part06Tests
         Assert.Equal(192f, SecureValue.Decode(NetworkSettings.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
     }
 
-    // Job 6.9: small motions: an animal that left the map is put back on its edge, a rotator
+    // Small motions: an animal that left the map is put back on its edge, a rotator
     // turns at its speed in degrees per second, and the velocity clamp holds each axis to 5.
     [Fact]
     public void AnimalStaysInsideAndRotatorTurns()
@@ -136,7 +136,7 @@ public class Part06Tests
         Assert.Equal(25f, rotator.transform.eulerAngles.y, 3);
     }
 
-    // Job 6.9 from the host, by name: the cape's bones sway in the idle wind while its wearer stands (the top bone
+    // From the host, by name: the cape's bones sway in the idle wind while its wearer stands (the top bone
     // within its 3 degrees) and the hem trails back once the wearer walks forward; the bone pose holds its bone at the
     // scale, place and turn its lists give, over any animation.
     [Fact]
@@ -165,7 +165,7 @@ public class Part06Tests
         Assert.Equal(20f, bone.eulerAngles.z, 3);
     }
 
-    // Job 6.8: an item unlocks when the player holds enough of its listed parts (slot items are
+    // An item unlocks when the player holds enough of its listed parts (slot items are
     // compared up to the underscore) and its unlock flag is 1; with one part short it stays locked.
     [Fact]
     public void ItemUnlocksWhenEnoughPartsAreHeld()
@@ -197,7 +197,7 @@ public class Part06Tests
         Assert.Contains(7, UnlockService.unlocked);
     }
 
-    // Job 6.6 in play: the profile that the server hands the launch token's account (src/ServerData/Account.tsv, imported
+    // In play: the profile that the server hands the launch token's account (src/ServerData/Account.tsv, imported
     // under the data section) gives the placed player its stats once the import resets the player: defense 50 sets its
     // run energy, strength 30 its walk speed, and the derived attack range (agility 20) is saved under its key.
     [Fact]
@@ -213,7 +213,7 @@ public class Part06Tests
         Assert.Equal(20.8f, float.Parse(range, System.Globalization.CultureInfo.InvariantCulture), 3);
     }
 
-    // Job 6.5: the player object reads its relations from the saved relation table (pairs "a=b",
+    // The player object reads its relations from the saved relation table (pairs "a=b",
     // malformed pieces skipped) and keeps its torches off outside third-person view while the spot
     // light's partner, the female torch, stays on.
     [Fact]
@@ -236,7 +236,7 @@ public class Part06Tests
         Assert.False(player.sL.activeSelf);
     }
 
-    // Job 6.8 in play: the hat that the account's profile holds (its code, a hat and its material, in the data the
+    // In play: the hat that the account's profile holds (its code, a hat and its material, in the data the
     // server hands the account) is dressed on the placed player: its hidden hat part shows, in the material the manifest
     // holds for that code, among the visible hat renderers.
     [Fact]
@@ -252,7 +252,7 @@ public class Part06Tests
         Assert.Equal(new[] { hat.GetComponent<Renderer>() }, player.GetComponent<PlayerEquipment>().visibleRenderersHats);
     }
 
-    // Job 6.8 fades (EachFrame, the appearance's fade copy): hidden and held to the building fade of 0.6, a part fades
+    // Fades (EachFrame, the appearance's fade copy): hidden and held to the building fade of 0.6, a part fades
     // in at half an alpha a second and stops at 0.6; faded out, it is destroyed once its alpha reaches 0.
     [Fact]
     public void PartFadesInToItsLimitAndOutOfTheScene()
@@ -276,7 +276,7 @@ public class Part06Tests
         Assert.True(fade == null);
     }
 
-    // Job 6.7: the local player's death swaps the live body for the ragdoll from the manifest in
+    // The local player's death swaps the live body for the ragdoll from the manifest in
     // place (the body hidden, its rigidbody and collider destroyed), marks its slot dead in the
     // player records and keeps its death stamp for the stamp check; a wrong pass does nothing.
     [Fact]
@@ -312,7 +312,7 @@ public class Part06Tests
         Assert.True(player.DFRR28_3eb917c63053596780c57044c12e22e96c01295e);
     }
 
-    // Job 6.4: a portal cutscene stops the player, centres the camera on it, resumes play, turns the
+    // A portal cutscene stops the player, centres the camera on it, resumes play, turns the
     // player level toward the portal once the camera is ready, and a second later hands it back to physics.
     [Fact]
     public void PortalCutsceneHoldsThePlayerAndTurnsItToThePortal()
@@ -346,7 +346,7 @@ public class Part06Tests
         Assert.False(body.isKinematic);
     }
 
-    // Job 6.2 from the start: the placed player's weapon keys: the weapon axis steps back from the unarmed slot
+    // From the start: the placed player's weapon keys: the weapon axis steps back from the unarmed slot
     // round to slot 3 and on round the end to the next slot that holds a weapon, key 3 selects slot 3, the reload
     // key sets the weapon reloading, and the fullscreen key flips fullscreen once per press.
     [Fact]
@@ -384,7 +384,7 @@ public class Part06Tests
         Assert.Equal(!fullScreen, Screen.fullScreen);
     }
 
-    // Job 6.5 lights: each frame the player core switches its flashlight on at night while alive
+    // Lights: each frame the player core switches its flashlight on at night while alive
     // and off once the player is dead.
     [Fact]
     public void PlayerCoreLightFollowsNightAndDeath()
@@ -402,7 +402,7 @@ public class Part06Tests
         Assert.False(core.fFL.activeSelf);
     }
 
-    // Jobs 6.1 and 6.3 from the start: the player that the game's spawn places (the manifest's prefab, let go by the
+    // From the start: the player that the game's spawn places (the manifest's prefab, let go by the
     // level load, its speeds from the account's profile) walks with the horizontal axis, runs faster while sprint is held, turns toward the mouse, and the
     // follow camera keeps 11 above and 4 behind it; a button the controls ignore changes nothing; its status bar faces the camera.
     [Fact]
@@ -421,11 +421,11 @@ public class Part06Tests
         Assert.Equal(50f, player.transform.position.z, 3);
         Assert.InRange(player.GetComponent<PlayerMovement>().playerDirectionObject.eulerAngles.y, 80f, 100f);
         Assert.True(player.transform.position + new Vector3(0, 11, -4) == Camera.main.transform.position);
-        // Job 6.9: the status bar over the player (CameraFacingBillboard) faces the camera.
+        // The status bar over the player (CameraFacingBillboard) faces the camera.
         Assert.True(Vector3.Dot(player.transform.Find("statusBar").forward, -Camera.main.transform.forward) > 0.9999f);
     }
 
-    // Job 6.1 from the start: the spawn hands its angle (90) to the body (the animator's MoveByAngle, as the level's
+    // From the start: the spawn hands its angle (90) to the body (the animator's MoveByAngle, as the level's
     // placements do) as to the movement; the body, whose facing sign 1 holds the reverse, turns to 270 (it stayed at 0).
     [Fact]
     public void PlacedPlayersBodyTakesTheSpawnAngle()
@@ -436,7 +436,7 @@ public class Part06Tests
         Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
     }
 
-    // Job 6.1 against a wall: the placed player walking right stops at a solid box 1 wide at x 53 (its face at 52.5):
+    // Against a wall: the placed player walking right stops at a solid box 1 wide at x 53 (its face at 52.5):
     // the movement's step probes 0.7 above its target with radius 0.25 and takes the half step, then none.
     [Fact]
     public void PlacedPlayerStopsAtAWall()
@@ -450,7 +450,7 @@ public class Part06Tests
         Assert.InRange(SceneCache.instance.cached_player0.transform.position.x, 52.2f, 52.25f);
     }
 
-    // Job 6.1 with the movement's variant RunMeter as the player prefab's movement (--movement): the placed player
+    // With the movement's variant RunMeter as the player prefab's movement (--movement): the placed player
     // runs on the base movement's step, which drains its run energy 3 a second while sprinting; RunMeter's own frame
     // fills 1.5 a second back, so 4 s of sprint cost 6 of the profile's 63.28, and 5 s of walking fill it up again. Its
     // meter, the info panel's energy text, shows 90 % and then 100 %.
@@ -473,7 +473,7 @@ public class Part06Tests
         Assert.EndsWith("100%", text.text);
     }
 
-    // Jobs 6.4 and 6.3 in play: the player placed on the level's stair uses it (the alt action): the barricade
+    // In play: the player placed on the level's stair uses it (the alt action): the barricade
     // store's stair load and the loading object's move-to (hold, acknowledgement, place, release) take it to the other
     // stair of the same number inside a building, where the follow camera pulls in, and after the release wait it moves
     // freely again; the alt action on the upper stair takes it back down.
@@ -505,7 +505,7 @@ public class Part06Tests
         Assert.Equal(0.1f, player.transform.position.y, 3);
     }
 
-    // Job 6.5 bounds in play: each physics step the handler keeps the placed player inside the map (at most 192 on x)
+    // Bounds in play: each physics step the handler keeps the placed player inside the map (at most 192 on x)
     // and records the main player's position for the multiplayer object.
     [Fact]
     public void PlacedPlayerStopsAtTheMapEdge()
@@ -520,8 +520,8 @@ public class Part06Tests
         Assert.Equal(192f, SceneCache.instance.cached_sfsMultiplayer.mainPlayerX);
     }
 
-    // Job 6.7 in play: with its profile's health, the player that the start places is struck by a zombie of the game's
-    // pool (handed over by the registry's pass and woken by an alert, as the part 08 test has it) step by step; the
+    // In play: with its profile's health, the player that the start places is struck by a zombie of the game's
+    // pool (handed over by the registry's pass and woken by an alert, as EnemyTests has it) step by step; the
     // strike that takes its health to 0 downs it: the controls stop, its slot is marked dead, its lights go out, the live body gives way to the
     // manifest's ragdoll where it stood, and after the respawn wait the logout flag drops: the page's logout watch opens
     // the site and quits (the game's respawn: the site starts it again).
@@ -565,7 +565,7 @@ public class Part06Tests
             // the player at 0.
             Assert.Equal(new[] { "20", "9", "0" }, seen);
             Assert.True(frames[2] - frames[1] >= 60);
-            // Job 10.2: each strike sprayed the player's blood from the effect pools, its decal on the ground under it.
+            // Each strike sprayed the player's blood from the effect pools, its decal on the ground under it.
             Assert.Contains(Object.FindObjectsOfType<QuadTimeout>(), decal => decal.transform.position.y == 0 && Vector3.Distance(decal.transform.position, new Vector3(body.position.x, 0, body.position.z)) < 1);
             // The handler's next frame refresh switches its lights.
             PlayerLoop.RunFrame();
@@ -577,7 +577,7 @@ public class Part06Tests
             Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<RagdollController>(), c => c.name.StartsWith("male_Ragdoll")).transform;
             Assert.True(body.position == ragdoll.position);
             Assert.Equal(1, BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
-            // The respawn: the page's logout watch (job 1.6's message, sent once the death has raised the flag it polls)
+            // The respawn: the page's logout watch (the page's message, sent once the death has raised the flag it polls)
             // sees the flag drop after the respawn wait and sends the player to the site, which starts the game again.
             DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.DFRR28_11b50681f33ce70435cbba036857f7ebc188877e();
             PlayerLoop.RunFrames(300);

@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
 
-// Part 08: enemies, AI and bosses (jobs 8.1-8.6).
-public class Part08Tests
+// Enemies, AI and bosses.
+public class EnemyTests
 {
-    // Job 8.4 (fade): a timed body fades its material out before its lifetime ends, then hides
+    // Fade: a timed body fades its material out before its lifetime ends, then hides
     // itself, and the next enable starts visible again.
     [Fact]
     public void TimedBodyFadesOutThenHides()
@@ -43,7 +43,7 @@ public class Part08Tests
         entity.TakeDamage(250f);
         Assert.Equal(0f, entity.GetHealthPercentage());
     }
-    // Jobs 8.1, 8.2, 8.4 from the host: in the started game the main loop's spawn routine builds the pool
+    // From the host: in the started game the main loop's spawn routine builds the pool
     // from the enemy manifest's prefabs and, with a rush's unit waiting, has the manifest hand out a
     // pooled zombie 8 off the player placed once, registered in play and asleep. Its look-out spots the
     // player: it chooses the player, runs to it, and its swings take health off the player.
@@ -84,7 +84,7 @@ public class Part08Tests
         Assert.Same(player, mover.target);
         Assert.True(gap() <= 2f);
         Assert.True(playerHealth() < 100);
-        // Job 8.4: the player's hits (its type's 100 health, 50 a hit, granting player 0 experience) fell
+        // The player's hits (its type's 100 health, 50 a hit, granting player 0 experience) fell
         // it: each earns half the type's 50 experience, which the run's score takes; it leaves its corpse
         // (with its loot marker), goes back to the pool and off the active table.
         var body = zombie.GetComponent<EnemyHealth>();
@@ -109,7 +109,7 @@ public class Part08Tests
         SecureValue.SetAndCommit(health, 100);
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = -1;
     }
-    // Job 8.4: a hit takes its damage off the body's protected health; the hit that leaves none
+    // A hit takes its damage off the body's protected health; the hit that leaves none
     // holds its movement and sends the body back to the pool (inactive); a pooled body takes no
     // hits; reused, its root (EnemyRoot) fades it back in.
     [Fact]
@@ -161,7 +161,7 @@ public class Part08Tests
         Assert.Equal(1f, material.color.a, 3);
         Assert.False(attack.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343);
     }
-    // Job 8.5 from the host: an NPC of a civilian type (--npc) carries the chat script a level's NPC carries. Within 3.5
+    // From the host: an NPC of a civilian type (--npc) carries the chat script a level's NPC carries. Within 3.5
     // of the player with nothing to chase it says its lines one by one over its head (each shown 4 s, the next once the
     // last is 2 s gone: HUD counts the slots' line timers down), and after its last line it completes its quest, whose
     // task (its event id's, in the account's task data, which no file loads, given here) takes the quest step's marker.
@@ -190,7 +190,7 @@ public class Part08Tests
         EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.Remove(1);
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc.Remove(1);
     }
-    // Job 8.5 from the host: in the started game an outlaw (an NPC whose type holds the bandit mark, made by the
+    // From the host: in the started game an outlaw (an NPC whose type holds the bandit mark, made by the
     // game's spawn in slot 20, 8 east of the player) takes the player as its target once its target memory runs
     // out (alert, state 1) and, once its alert time is over, fires at it (state 2).
     [Fact]
@@ -232,7 +232,7 @@ public class Part08Tests
         Assert.True(towardPlayer() > 0.9f, facing.forward + " from " + npc.transform.position);
         SecureValue.SetAndCommit(health, 100);
     }
-    // Job 8.6 from the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
+    // From the host: in the started game the wall boss (--boss: an enemy standing with its traps, the
     // spawn points its scene gives them) throws four bombs every 2 s; each lands 6.5 out and blows up after its
     // fuse; the one landing at the player takes health off it (after the player's damage reduction), and all go.
     [Fact]
@@ -260,7 +260,7 @@ public class Part08Tests
         var blasts = Object.FindObjectsOfType<DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a>();
         Assert.Equal(4, blasts.Length);
         Assert.All(blasts, b => Assert.Equal(50f, b.explosionDamage));
-        // Job 7.6: each blast's ring (the circle CircleLineRenderer) is drawn at its range, its fill hidden with nothing to follow.
+        // Each blast's ring (the circle CircleLineRenderer) is drawn at its range, its fill hidden with nothing to follow.
         Assert.All(blasts, b => Assert.Equal(b.explosionRange, b.circleLineRendererBloodExplode.xRadius));
         Assert.All(blasts, b => Assert.Single(System.Linq.Enumerable.Cast<Transform>(b.circleLineRendererBloodExplode.transform), fill => !fill.gameObject.activeSelf));
         Assert.True(int.Parse(SecureValue.GetSavedValue(health)) < 100);
@@ -297,8 +297,8 @@ public class Part08Tests
             Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = inPlay;
         }
     }
-    // Jobs 8.2/8.3 from the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
-    // 3. The start area's level setup holds screams' rushes back, so the player walks east into the next cell (5.4's
+    // From the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
+    // 3. The start area's level setup holds screams' rushes back, so the player walks east into the next cell (the area
     // travel), and a vomiting siren handed out beside it there chooses it, screams once and three more come into play.
     [Fact]
     public void SirenScreamsAndItsRushComes()
@@ -306,7 +306,7 @@ public class Part08Tests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        // No unfinished countdown holds the player inside the area, which is the start's (as 5.4's travel test has it).
+        // No unfinished countdown holds the player inside the area, which is the start's (as the area travel test has it).
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
         SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
@@ -327,7 +327,7 @@ public class Part08Tests
         Assert.Equal(4, count());
         SecureValue.SetAndCommit(health, 100);
     }
-    // Jobs 8.2/8.3 from the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
+    // From the started game: Difficulty's hand-out puts a pooled siren (the manifest's second prefab)
     // in play 6 off the player; alerted, it runs to the player and its strikes take health off it and slow it
     // (walk and run speeds down to the siren's 2 and 3).
     [Fact]
@@ -358,7 +358,7 @@ public class Part08Tests
         SecureValue.SetAndCommit(health, 100);
     }
 
-    // Job 8.3 from the started game: a pooled siren that only vomits (the manifest's type 5), handed out
+    // From the started game: a pooled siren that only vomits (the manifest's type 5), handed out
     // beside the player and alerted, runs to it; its timed loop finds the player in its vomit box and no swing
     // running and starts its vomit, whose box hits the player once (then the vomit cools down for 10 s).
     [Fact]
@@ -391,7 +391,7 @@ public class Part08Tests
         SecureValue.SetAndCommit(health, 100);
     }
 
-    // Job 8.2 from the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
+    // From the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
     // attack strikes with the shield up: the attack's forward ray skips the shield's layer (on the default layer the
     // shield, 0.6 ahead of the body, stood before the ray as a wall and no strike came in 2000 frames).
     [Fact]

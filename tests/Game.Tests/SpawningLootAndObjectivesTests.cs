@@ -4,10 +4,10 @@ using IntPrefs = SecureValue;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 
-// Part 09: waves and spawns (job 9.1), barricades (job 9.3), score (job 9.4).
-public class Part09Tests
+// Waves and spawns, loot, barricades and score.
+public class SpawningLootAndObjectivesTests
 {
-    // Job 9.4: the street level holds the combat tag (MainHolder); its timers run only while the game is in play (the
+    // The street level holds the combat tag (MainHolder); its timers run only while the game is in play (the
     // barricade store's in-play flag, GameStatus.isRunning): a combat event tags the player for 5 s, which count down in
     // play, stand still out of it and end the tag; a respawn's 8 s of immunity then keep the next event from tagging.
     [Fact]
@@ -54,7 +54,7 @@ public class Part09Tests
         }
     }
 
-    // Job 9.1: in the started game with rushes unlocked for the account and the game's test mode on
+    // In the started game with rushes unlocked for the account and the game's test mode on
     // (a rush roll fires at once), the main loop's spawn routine rolls Difficulty's rush, which queues
     // 6 x (5 + 3 a difficulty level) units; the routine then has the enemy manifest hand out one pooled
     // enemy every 2 s, each 8 off the player on one axis (then on its way to it). The enemy manifest hands out the
@@ -107,7 +107,7 @@ public class Part09Tests
         Assert.All(types, type => Assert.Contains(type, SceneCache.instance.cached_globalEnemyManifest.basicEnemies));
     }
 
-    // Job 9.1's rush roll reads the player's level: the account's, which the import of the server's data keeps (here a
+    // The rush roll reads the player's level: the account's, which the import of the server's data keeps (here a
     // copy of the stand-in's data with level 20, the roll's rarest-bound tier: about 1 in 9). With rushes unlocked, the
     // roll (the main loop calls it every 2 s) queues a rush within 40 rolls; at level 0 (1 in 560) it did not.
     [Fact]
@@ -134,7 +134,7 @@ public class Part09Tests
         Assert.True(RushManager.rushThreshold > 0, rolls + " rolls");
     }
 
-    // Job 9.1's autosave: in the started game the main loop's idle check asks for the player's data once
+    // The autosave: in the started game the main loop's idle check asks for the player's data once
     // no request has gone out for 30 s (at 30.4 s) and starts its delayed save (QTE_i1.DelayedSave):
     // the save comes 10 s later, as the last request, and no save is made in between.
     [Fact]
@@ -156,7 +156,7 @@ public class Part09Tests
         Assert.Equal(saved, lastRequest);
     }
 
-    // Job 9.3: in the started game the player steps into a building's exit of the street level (its
+    // In the started game the player steps into a building's exit of the street level (its
     // trigger makes it the store's current exit). With a barricade owned, holding the barricade
     // button works for 10 s (the store's build timer, which the progress bar draws), then the exit
     // is barricaded with its boards shown, one barricade is used and the exit's log entry saved:
@@ -200,7 +200,7 @@ public class Part09Tests
         BarricadeStore.barricadeLog.Clear();
     }
 
-    // Job 9.3's stage end: in the started game in outpost mode (WorldFlags' flag, which no file sets;
+    // The stage end: in the started game in outpost mode (WorldFlags' flag, which no file sets;
     // the level setup then holds the street's exit as the store's position to defend), with that exit
     // barricaded and the player out of it and no enemy left, the barricade work's object runs the
     // store's check each frame: the stage-clear notice shows, and holding the finish button ends the
@@ -246,7 +246,7 @@ public class Part09Tests
         }
     }
 
-    // Job 9.4: in the started game (its account set from the user id) a bandit's hit gives the run's
+    // In the started game (its account set from the user id) a bandit's hit gives the run's
     // score its experience, scaled by the saved band, kept as the last reward (which the reward check
     // finds equal); the HUD's pending experience is that score.
     [Fact]
@@ -291,7 +291,7 @@ public class Part09Tests
         Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
     }
 
-    // Job 9.2: in the started game of a new account, once the area's level stands, the player stands on a kept box
+    // In the started game of a new account, once the area's level stands, the player stands on a kept box
     // of the spawn type: the box, touching the player, becomes the barricade store's selected target; holding the
     // search button shows the percent, the search request is granted, and held to the end the box is recorded as
     // searched, its loot (the effect pools' burst of its kind) goes off where its crate stood and the crate goes.
@@ -326,7 +326,7 @@ public class Part09Tests
         Assert.Equal(new Vector3(30f, 0f, 150f), burst.transform.position);
     }
 
-    // Job 9.2 (event boxes): with an event's box kind (one of the exterior manifest's seasonal boxes) and count saved,
+    // Event boxes: with an event's box kind (one of the exterior manifest's seasonal boxes) and count saved,
     // the started game's level setup switches on three of that kind's boxes as event boxes (the box registry's event
     // group holds them) and keeps 41 more inactive in the loader's pool. The event over (its kind the disabled value),
     // the next level's setup turns the placed flag off.
@@ -359,7 +359,7 @@ public class Part09Tests
         Assert.False(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
     }
 
-    // Job 9.4's leave: in the started game the player walks into the street level's outpost leave zone
+    // The leave: in the started game the player walks into the street level's outpost leave zone
     // (OutpostLeaveZone), which claims it; while it stands there the countdown runs with the time left on the
     // console line, and after 3 s the outpost is left: the zone switches off, the multiplayer client is
     // dropped, the rush cleared, the account's three run values zeroed, the stage ended (the flag the

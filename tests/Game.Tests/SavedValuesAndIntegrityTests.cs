@@ -3,9 +3,9 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Part 02b: saved values, seeded random, integrity checks and utilities.
+// Saved values, seeded random, integrity checks and utilities.
 // (The readable names IntPrefs, SeededRandom, RandomUtil are global usings of the game assembly only.)
-public class Part02bTests
+public class SavedValuesAndIntegrityTests
 {
     static T Field<T>(string name) =>
         (T)typeof(SecureValue).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -16,7 +16,7 @@ public class Part02bTests
         IntegrityGuard.ResetReports();
     }
 
-    // Job 2.2: a value set through IntPrefs is committed scaled, never as itself, and its
+    // A value set through IntPrefs is committed scaled, never as itself, and its
     // protected numbers come back through the restorer.
     [Fact]
     public void SavedValueIsCommittedScaledAndProtectedNumbersRoundTrip()
@@ -34,7 +34,7 @@ public class Part02bTests
         Assert.Equal(0, IntegrityGuard.reportCount);
     }
 
-    // Job 2.4: a committed value changed outside the store is reported at the next commit.
+    // A committed value changed outside the store is reported at the next commit.
     [Fact]
     public void CommittedValueChangedOutsideTheStoreIsReported()
     {
@@ -45,7 +45,7 @@ public class Part02bTests
         Assert.Equal(1, IntegrityGuard.reportCount);
     }
 
-    // Job 2.4: the protector parameters are recorded by the security checker's refresh and a
+    // The protector parameters are recorded by the security checker's refresh and a
     // changed one is reported; unchanged ones are not.
     [Fact]
     public void ChangedProtectorParameterIsReported()
@@ -64,7 +64,7 @@ public class Part02bTests
         finally { SecureValue.DFRR28_483bd03abe32d9148c4a62376182f2656267122a -= 1; }
     }
 
-    // Job 2.2: an account value kept in PlayerPrefs and edited there outside AccountPrefs fails the
+    // An account value kept in PlayerPrefs and edited there outside AccountPrefs fails the
     // checksum at the next checked read, which wipes the account.
     [Fact]
     public void AccountValueEditedInPlayerPrefsWipesTheAccount()
@@ -80,7 +80,7 @@ public class Part02bTests
         Assert.Equal(-1, AccountPrefs.GetAccountInt(key, true));
     }
 
-    // Job 2.4 from the start: the first scene's assembly scanner takes its snapshot as it starts; an assembly loaded
+    // From the start: the first scene's assembly scanner takes its snapshot as it starts; an assembly loaded
     // later is found by the scan a travel's level load runs (on a draw of one in seven) and reported until acknowledged.
     [Fact]
     public void AssemblyLoadedAfterTheSnapshotIsReported()
@@ -110,7 +110,7 @@ public class Part02bTests
         SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 
-    // Job 2.4: protected event data keeps its values hidden; the visible fields can be changed
+    // Protected event data keeps its values hidden; the visible fields can be changed
     // without changing what is restored. Digests keep two hex digits per byte.
     [Fact]
     public void ProtectedEventDataRestoresItsHiddenValues()
@@ -128,7 +128,7 @@ public class Part02bTests
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", HexDigest.GetPrimaryDigest("abc"));
     }
 
-    // Job 2.3: the same seed gives the same sequence, under both names callers use, inside the
+    // The same seed gives the same sequence, under both names callers use, inside the
     // inclusive bounds; a seed past the table folds back onto it.
     [Fact]
     public void SameSeedGivesSameSequence()
@@ -149,7 +149,7 @@ public class Part02bTests
         Assert.Equal(-1, DataTables.GetIntValue("p02b.none"));
     }
 
-    // Job 2.6: the readable utilities: numeric test rejects commas only for text, name parts are
+    // The readable utilities: numeric test rejects commas only for text, name parts are
     // capitalised and joined.
     [Fact]
     public void UtilitiesTestNumbersAndJoinNames()
@@ -160,7 +160,7 @@ public class Part02bTests
         Assert.Equal("Zed", Utilities.PrependCapital("zed"));
     }
 
-    // Job 2.5: the stat tracker counts enemy kills (boss or not, by the manifest's name table), events
+    // The stat tracker counts enemy kills (boss or not, by the manifest's name table), events
     // and items (a copied item's name counts under its own), reports them scrambled by the offset
     // saved under its key name, and after a confirmed report only what came later is reported.
     [Fact]
@@ -191,7 +191,7 @@ public class Part02bTests
         Assert.Equal(ReportStrings.EventTag() + "jump:1", SecureValue.Scramble(tracker.BuildReport(), 3));
     }
 
-    // Job 2.6: the arrow shooter's trigger keeps the hidden name of its target player while the
+    // The arrow shooter's trigger keeps the hidden name of its target player while the
     // player (a solid collider with the player tag) stands in it; another object leaving leaves it.
     [Fact]
     public void ArrowShooterTriggerTracksItsTargetPlayer()

@@ -3,8 +3,8 @@ using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
 
-// Part 04: menus, windows, HUD and settings (jobs 4.1-4.5).
-public class Part04Tests
+// Menus, windows, HUD and settings.
+public class MenusAndHudTests
 {
     [Fact]
     public void DamagePopupShowsItsNumberOutlinedThenHides()
@@ -68,7 +68,7 @@ public class Part04Tests
         Assert.DoesNotContain("ColorPicker", GUIHost.lastFrameText);
     }
 
-    // Job 4.4: the HUD's boost panel (BoostWindow) lists the player's boosts that the saved values give
+    // The HUD's boost panel (BoostWindow) lists the player's boosts that the saved values give
     // (speed 1.2, experience 1): the main loop's 5 s boost refresh loads them and the next redraw shows the
     // speed line, rounded to 10 %, in green, and hides the experience line.
     [Fact]
@@ -87,7 +87,7 @@ public class Part04Tests
         Assert.False(panel.expBoostTextPrefab.gameObject.activeSelf);
     }
 
-    // Job 4.4: GameSession's timed notices are the HUD's console line (MonsterAtkBasic): the placed
+    // GameSession's timed notices are the HUD's console line (MonsterAtkBasic): the placed
     // player's exit countdown says each second for 3 s; once the countdown ends the last line fades out.
     [Fact]
     public void CountdownNoticesShowInTheConsoleLineThenFade()
@@ -103,9 +103,9 @@ public class Part04Tests
         Assert.DoesNotContain(second, GUIHost.lastFrameText);
     }
 
-    // Job 4.1: the main menu's stats window (its button under the exit countdown's menu) shows the account's stats,
+    // The main menu's stats window (its button under the exit countdown's menu) shows the account's stats,
     // which the import of the server's data keeps under its data section: a new account's 0 after each label, where the
-    // stats' fallback text stood; the two stats whose keys the first commit builds from the hidden pool keep it.
+    // stats' fallback text stood; the two stats whose keys the game builds from the hidden pool keep it.
     [Fact]
     public void StatsWindowShowsTheAccountsStats()
     {
@@ -133,7 +133,7 @@ public class Part04Tests
         Assert.True(settings.tracersOn);
     }
 
-    // Job 4.2: from the first start the main loop samples every frame; at 10 fps a sampling window (10 or
+    // From the first start the main loop samples every frame; at 10 fps a sampling window (10 or
     // 15 s) steps the graphics level down one (4 to 3, its flags with it) and saves it; the options
     // window's quality button, showing the automatic setting, turns it off and sets the top level, and each
     // click after steps one down to 0, which the next start loads.
@@ -177,7 +177,7 @@ public class Part04Tests
         Assert.Equal(0, GraphicsOptions.currentLevel);
     }
 
-    // Job 4.4: over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
+    // Over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
     // button enlarges Hud's minimap (450 on this screen: GameSession's centred map box 470 wide, Hud's
     // footer line under it) with the party list beside it: a peer's slot under the name the game's spawn gave
     // its handler (the slot's name, which the user's variables put in the handler's names: bob);
@@ -209,7 +209,7 @@ public class Part04Tests
         Assert.Equal(180f, Hud.instance.minimapSize);
     }
 
-    // Job 4.4: the HUD's health gauge follows the player's saved health (60 of 80, which a hit reads and
+    // The HUD's health gauge follows the player's saved health (60 of 80, which a hit reads and
     // writes, set once the account's data has put the profile's in place): the main loop's 0.3 s refresh puts its
     // texts and its 75 % bar in the status row.
     [Fact]
@@ -227,7 +227,7 @@ public class Part04Tests
         Assert.Contains("Label \"60" + HUDText.FirstSeparator() + "80" + HUDText.SecondSeparator(), GUIHost.lastFrameText);
     }
 
-    // Job 4.4: the HUD refresh that reads the account's money (Bank_display_7_segment's run energy and money readout,
+    // The HUD refresh that reads the account's money (Bank_display_7_segment's run energy and money readout,
     // the spawn's fourth) runs once the import has brought the money, at the local player's reset after it: with 250
     // in the account's data the readout holds its "$" amount and the energy its full run energy, and the start, whose
     // spawn comes before the first import, logs no exception.
@@ -243,7 +243,7 @@ public class Part04Tests
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }
 
-    // Job 4.4: the HUD's level line (GameSession's, refreshed every 5 s in play) reads the level, the stored experience
+    // The HUD's level line (GameSession's, refreshed every 5 s in play) reads the level, the stored experience
     // and the next level's target from the account's data as a new account's holds them (level 1, 0 of 1000): 0 %,
     // no NaN; the score a kill adds (the loot store's AddScore) raises it at the next refresh.
     [Fact]
@@ -260,8 +260,8 @@ public class Part04Tests
         Assert.InRange(GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6, 1, 99);
     }
 
-    // Job 4.4: the HUD's ammunition readouts in play, which the HUD's weapon info draw hands the held weapon's rounds:
-    // the placed player's pistol (a clip of 3, as in 7.1) shows the reload notice while the reload key's reload runs,
+    // The HUD's ammunition readouts in play, which the HUD's weapon info draw hands the held weapon's rounds:
+    // the placed player's pistol (a clip of 3, as in Part07Tests) shows the reload notice while the reload key's reload runs,
     // then, fired once, 2 rounds in GameSession's ammunition line and the weapon panel (the figures in the game's number
     // format, a hidden text). Beside them the experience bar under the level line, the time-of-day icon (picked once the
     // weather step has recorded the time), and the outpost pointer over the player turned to the street's outpost (its
@@ -306,7 +306,7 @@ public class Part04Tests
         }
     }
 
-    // Job 4.4: the player's minimap marker (CompassHUD, which the map's build puts on it) stands over the
+    // The player's minimap marker (CompassHUD, which the map's build puts on it) stands over the
     // placed player on the map plane (x - 101 and z - 100, shifted by 10000) and follows it as it moves.
     [Fact]
     public void MinimapMarkerFollowsThePlacedPlayer()
@@ -323,7 +323,7 @@ public class Part04Tests
         Assert.Equal(player.transform.position.z + 9900f, marker.transform.position.z, 3);
     }
 
-    // Job 4.4: the HUD's status bars panel (PlayerStatusDisplay's bars) shows the local player's health and maximum,
+    // The HUD's status bars panel (PlayerStatusDisplay's bars) shows the local player's health and maximum,
     // which the start's import puts in the run store (the profile's 20 of 40), and a hit through the handler's damage
     // entry (10) takes the bar down to 13; with no maximum armour its bar stays hidden. The run store outlives the run,
     // so the test starts with no health in it, as a new process does, and puts back what it found.
@@ -354,7 +354,7 @@ public class Part04Tests
         }
     }
 
-    // Job 4.4: the status bars' hunger and the HUD's food gauge show the food counter that the main loop's countdown
+    // The status bars' hunger and the HUD's food gauge show the food counter that the main loop's countdown
     // lowers by one every 120 s in the run store (30, left there by an earlier run in the process, is 29 after the
     // first tick), the gauge out of 50 + 1.5 per point of the account's stat that the experience reward's band limit
     // grows with (20 in the account's data: 80).
@@ -382,7 +382,7 @@ public class Part04Tests
         }
     }
 
-    // Job 4.4: the HUD's character info panel (PlayerStatusDisplay's texts) follows the placed player's run
+    // The HUD's character info panel (PlayerStatusDisplay's texts) follows the placed player's run
     // energy through the main loop's 0.3 s refresh: full, then half once half of it is used.
     [Fact]
     public void CharacterInfoShowsTheRunEnergyAfterTheRefresh()
@@ -410,7 +410,7 @@ public class Part04Tests
         return null;
     }
 
-    // Job 4.5: the options window's crosshair button opens the crosshair editor (on from the start, the crosshair
+    // The options window's crosshair button opens the crosshair editor (on from the start, the crosshair
     // saved before loaded, as its done button loads after saving: its own defaults are hidden texts, not numbers); red 9 typed in
     // the first field (the click on it leaves the mouse over the fields, where the editor takes their values), size 7
     // in the fifth, the image stepped on twice; its done button saves them, loads
@@ -463,7 +463,7 @@ public class Part04Tests
         Assert.Equal("crosshair2", CrosshairMenu.instance.crosshairTexture.name);
     }
 
-    // Job 4.4: the return key's countdown ends on the big map, whose draw places a pointer on each outpost every frame;
+    // The return key's countdown ends on the big map, whose draw places a pointer on each outpost every frame;
     // each is made on its outpost's cell of the map (the stockade's from its cell in WorldFlags, which the world's map
     // data gives), so the draw throws no more. The map's build runs once a process (put back as a new process has it).
     [Fact]
@@ -480,7 +480,7 @@ public class Part04Tests
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }
 
-    // Job 4.1: the options window's display settings button opens the display options (MenuScript),
+    // The options window's display settings button opens the display options (MenuScript),
     // whose resolution caption steps the window size down one on a click.
     [Fact]
     public void DisplayOptionsStepTheWindowSizeDown()
@@ -527,7 +527,7 @@ public class Part04Tests
         return folder;
     }
 
-    // Job 4.3: the first start shows GameSession's instructions window over the HUD; its close button
+    // The first start shows GameSession's instructions window over the HUD; its close button
     // saves that they were seen and sets the started flag the main loop waits for, so the next start
     // shows none.
     [Fact]
@@ -564,7 +564,7 @@ public class Part04Tests
         Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
     }
 
-    // Job 4.1: the single-player choice ticked in the options window loads back on the next start (the HUD's setup
+    // The single-player choice ticked in the options window loads back on the next start (the HUD's setup
     // reads it where the window saves it, as the idle timeout's) and acts: the next start plays alone, in no room.
     [Fact]
     public void SinglePlayerChosenInTheOptionsHoldsOnTheNextStart()
@@ -583,7 +583,7 @@ public class Part04Tests
         Assert.False(SceneCache.instance.cached_sfsMultiplayer.isInRoom);
     }
 
-    // Job 4.3: a chat button opens GameSession's chat box (the player held, the cursor shown); the typed
+    // A chat button opens GameSession's chat box (the player held, the cursor shown); the typed
     // line goes out with Return, which closes the box, and comes back as the player's line.
     [Fact]
     public void ChatBoxSendsTheTypedLineOnReturn()
@@ -611,7 +611,7 @@ public class Part04Tests
         return lines[at + 1].Substring(0, lines[at + 1].IndexOf(' '));
     }
 
-    // Job 4.1: from the first start (instructions closed, the placed player's exit button held through
+    // From the first start (instructions closed, the placed player's exit button held through
     // its countdown) the main menu opens; its options window changes several options (backpack, HUD, film
     // grain, weapon scroll and boss bars toggled, sync off, the multiplayer option, the extra options A, B and C, the
     // audio toggle and the extra HUD option ticked, a private instance keyword typed past its

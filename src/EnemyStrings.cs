@@ -1,5 +1,5 @@
 // Hidden texts that callers use on EnemyStrings, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 public partial class EnemyStrings
 {
     public static string AttackState() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackState));

@@ -1,4 +1,4 @@
-// Hidden texts that callers use on ForestType, a class no file holds (DESIGN.md, "Hidden strings"; no text is
+// Hidden texts that callers use on ForestType, a class no file holds (no text is
 // decoded). Written from RandomMapBuilder's forest variants: they are the forest kinds the level-setup loader's
 // cell-props routine compares WorldFlags' forest kind with, in the same order.
 public partial class ForestType

@@ -1,5 +1,5 @@
 // Hidden texts that callers use on GameTags, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 public partial class GameTags
 {
     // The players' and the enemies' tags (as the explosion DelayedExplosion, whose part DelayedExplosion is, tells them).

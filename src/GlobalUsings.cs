@@ -173,7 +173,7 @@ global using rod_controller = PlayerMovement;
 global using GameReferences = SceneCache;
 // The minimap marker (CompassHUD) names the player handler and Hud (its enlarged minimap) so; AI_Blaster2 the handler too.
 global using PlayerScript = PlayerHandler;
-// Part 08 classes of their own name the enemy's components so: the cloaker's fade reads the target through the parts hub
+// The enemy classes of their own name the enemy's components so: the cloaker's fade reads the target through the parts hub
 // (its animation and controller getters), the caged soldier's carrier is the enemy movement (flying, its target), the
 // leaper's components are the enemy movement (base slow walk speed), its body (explode damage) and its handler (the
 // explosion's enemy handler); MonsterAI's field block is the grab attack's, by position (controller, vomit box, handler,
@@ -228,7 +228,7 @@ global using PlayerWeapons = Weapon;
 global using PointsTracker = PendingMessage;
 global using LocalPlayer = SessionInfo;
 global using GameUtility = SecureValue;
-// Part 08's readable copies name the enemy's parts so: its movement (EnemyMovement, the base Enemy_Default of enemyNPC),
+// The enemy's readable copies name its parts so: its movement (EnemyMovement, the base Enemy_Default of enemyNPC),
 // the parts hub, the protected values and the registry of units (Difficulty's per-unit values).
 global using Enemy_Default = EnemyMovement;
 global using ObscuredValue = SecureValue;
@@ -244,7 +244,7 @@ global using CryoAffected = EnemyHealth;
 global using PlayerStatus = NetworkSettings;
 global using animationNames = Difficulty;
 global using statusTracker = IntegrityGuard;
-// Part 06/07 readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
+// The player's and weapon's readable copies (PlayerShooter, PlayerCharacter.Wake, HumanCharacter) name the player's movement, its handler
 // (the weapon's wake takes both) and the bandit record the handler's death routine reads the loot share from so.
 global using PlayerState = PlayerHandler;
 global using LootInfo = BanditUnit;
@@ -301,7 +301,7 @@ global using PlayerInput = TPSController;
 global using PlayerCombat = Weapon;
 global using PlayerInventory = BanditUnit;
 global using PlayerSync = RemotePlayerSync;
-// The readable siren copies (part 08) name the enemy manager (its clips, rush and alert) settings, enemyController,
+// The readable siren copies name the enemy manager (its clips, rush and alert) settings, enemyController,
 // enemyManager and InfectedDirector, the effect manifest (its area explosion) AreaDamage, ExplosionHelper and
 // ExplosionDamage, the game settings (the rush lock) RushSettings, spawnSettings and GameModeSettings, and the value
 // protector (its decode and key) damageScaler and DecoratorValfloat; FrostbiteRevenant names the manager revenantAttacks,
@@ -325,7 +325,7 @@ global using ParticleUtil = SecureValue;
 global using AreaDamage = EffectPools;
 global using ExplosionHelper = EffectPools;
 global using RushSettings = GameSettings;
-// The readable swing copies (part 08) name the player's handler PlayerObjectScript, the error reporter's guard
+// The readable swing copies name the player's handler PlayerObjectScript, the error reporter's guard
 // AttackTracker, IntegrityCheck and AttackMonitor, the enemy manager (its swing clips) attackAnims, and the value
 // protector SecureData.
 global using PlayerObjectScript = PlayerHandler;

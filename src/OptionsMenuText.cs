@@ -1,5 +1,5 @@
 // Hidden texts that callers use on OptionsMenuText, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 // The keys of the settings SettingsManager loads are its own keys (SettingsKeys), where the options save them.
 public partial class OptionsMenuText
 {
@@ -51,6 +51,6 @@ public partial class OptionsMenuText
     public static string WeaponScrollKey() => SettingsKeys.WeaponScroll();
     public static string WeaponScrollLabel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponScrollLabel));
 
-    // Keys of the settings whose savers no file holds (MenuScript.Options.cs).
+    // Keys of the settings whose savers no file holds (MenuScript).
     public static string ChatMuteKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ChatMuteKey));
 }

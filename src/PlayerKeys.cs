@@ -1,5 +1,5 @@
 // Hidden texts that callers use on PlayerKeys, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 // The fields of a player update that UpdatePlayerData (SmartFoxHandler.PlayerData) reads are the 23 player field names
 // that SmartFoxHandler.ReplyHandlers lists (ZoneNames.Name01..Name23), in the order SmartFoxHandler.PlayerData reads them: the 3rd and 4th are the
 // position x and z, which the agent list shares.

@@ -1,6 +1,6 @@
 // PlayerPrefsEdit: a class no file holds, written from its callers (GlobalPlayerManifest.ColourAndShaderTests): the
 // colour-key prefix and joiner, and the three shader-name markers that keep a shader unchanged.
-// The texts are hidden: each is the opaque placeholder made from its own name (DESIGN.md "Hidden strings").
+// The texts are hidden: each is the opaque placeholder made from its own name.
 public class PlayerPrefsEdit
 {
     public static string SanitiseSelf() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SanitiseSelf));

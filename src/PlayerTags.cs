@@ -1,5 +1,5 @@
 // Hidden texts that callers use on PlayerTags, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 public partial class PlayerTags
 {
     // The players' tag (the one the siren vomit box VomitBox, whose readable copy SlimeTrap is, checks).

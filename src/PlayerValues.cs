@@ -1,5 +1,5 @@
 // Hidden texts that callers use on PlayerValues, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Written from the callers.
+// own name; no text is decoded. Written from the callers.
 // The text fields of a player update (SmartFoxHandler.CallbackMessage keeps them unparsed) are the ones SmartFoxHandler.PlayerData reads as text; the
 // agents' position x and z are the player's (both lists of .11 hold them).
 public partial class PlayerValues

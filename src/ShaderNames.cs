@@ -1,5 +1,5 @@
 // Hidden texts that callers use on ShaderNames, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 public partial class ShaderNames
 {
     public static string Fallback() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Fallback));

@@ -1,6 +1,6 @@
 // StaticEdifice: a hidden-text class no file holds, written from its caller (Player): the keys of the
 // relation table and its empty value, and their join. Each text is the opaque placeholder made from
-// its own name (DESIGN.md "Hidden strings").
+// its own name.
 public class StaticEdifice
 {
     public static string GetBordStr() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetBordStr));

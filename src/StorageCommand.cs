@@ -1,6 +1,6 @@
 // StorageCommand: a hidden-text class no file holds, written from its caller (CharacterPropertySetter): the
 // names of the saved profile values and the joins of their keys. Each text is the opaque placeholder
-// made from its own name (DESIGN.md "Hidden strings").
+// made from its own name.
 public class StorageCommand
 {
     public static string AccessoryCommand() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AccessoryCommand));

@@ -1,5 +1,5 @@
 // Hidden texts that callers use on StringPool, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 public partial class StringPool
 {
     // The handler's player-out part (.6) reads a player update's name and points under these, and the units' values

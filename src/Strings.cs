@@ -1,5 +1,5 @@
 // Hidden texts that callers use on Strings, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Generated from the callers.
+// own name; no text is decoded. Generated from the callers.
 // The keys of the settings SettingsManager loads are its own keys (SettingsKeys), where the options save them.
 public partial class Strings
 {

@@ -1,5 +1,5 @@
 // Hidden texts that callers use on Util, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded.
+// own name; no text is decoded.
 public partial class Util
 {
     // A draw from the seeded random (SeededRandom.Rand), as MapController spreads its markers.

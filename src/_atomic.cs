@@ -1,6 +1,6 @@
 // _atomic: a hidden-text class no file holds, written from its caller (PlayerEquipment): the slot names,
 // gender values, setting keys and shader property names of the avatar dressing, and the look-up and
-// joins of its keys. Each text is the opaque placeholder made from its own name (DESIGN.md "Hidden strings").
+// joins of its keys. Each text is the opaque placeholder made from its own name.
 public class _atomic
 {
     public static string BeardKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BeardKey));

@@ -1,5 +1,5 @@
 // Hidden texts that callers use on globalVars, a class no file holds: each is an opaque placeholder made from its
-// own name (DESIGN.md, "Hidden strings"); no text is decoded. Written from the callers (Weapon.ProjectileShot.cs).
+// own name; no text is decoded. Written from the callers (Weapon.ProjectileShot.cs).
 public partial class globalVars
 {
     public static string CAPTURE_NODE_TAG() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CAPTURE_NODE_TAG));

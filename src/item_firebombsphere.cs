@@ -83,10 +83,9 @@ public class item_firebombsphere : MonoBehaviour {
 
 	private void Start()
 	{
-		// Left as the first commit holds it: its hit pass (forceDelayedDamage) copies the grenade blast _a2e77ab9's
+		// Empty: its hit pass (forceDelayedDamage) copies the grenade blast _a2e77ab9's
 		// (ApplyHits, generator ks), which no Start begins: the blast's own count-down of its contact window starts it,
 		// and this copy holds neither that window nor a setter of its private weapon, element and attributes.
-		// Searched: the blasts _a2e77ab9, DelayedExplosion, _158e757d, _15f1c812, their readable copies, and every caller by name.
 	}
 
 	public virtual System.Collections.IEnumerator forceDelayedDamage()

@@ -1,6 +1,6 @@
 // wdb: a class no file holds, written from its caller (PlayerControl): the save keys and folders of the
 // players' games and the reading of a saved game file. The keys are hidden texts: each is the opaque
-// placeholder made from its own name (DESIGN.md "Hidden strings").
+// placeholder made from its own name.
 public class wdb
 {
     public static string PlayerInventory() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerInventory));

@@ -71,7 +71,7 @@ public static partial class Program
 Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static member of the game returns;
 @Class.Member()MORE is that text with MORE after it.";
 
-    // JOBS.md 1.1: the objects of the first scene, named as the scene cache SceneCache looks them up
+    // The objects of the first scene, named as the scene cache SceneCache looks them up
     // (its Awake finds each by name, the camera as the one tagged MainCamera; the camera's angle mover by its name).
     private static readonly string[] FirstScene =
     {
@@ -99,12 +99,12 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         "SettingsManager",
         "Global",
         "ErrorLogger",
-        // JOBS.md 2.4, 2.5: the assembly scanner (a level load's scan runs on it) and the stat tracker (an enemy's
+        // The assembly scanner (a level load's scan runs on it) and the stat tracker (an enemy's
         // death counts its kill on it), which the game finds by their instances.
         "AssemblyScanner",
         "StatTracker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
-        // JOBS.md 1.9, 3.6: the loop's throttle manager (the hazards tick through it), the desktop window's restore
+        // The loop's throttle manager (the hazards tick through it), the desktop window's restore
         // (Consoleize) and the fps and ping overlay, last so that the controls drawn before them keep their numbers.
         "ThrottledUpdateManager",
         "Consoleize",

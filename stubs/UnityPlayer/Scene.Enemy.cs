@@ -12,7 +12,7 @@ using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 
 public static partial class Program
 {
-    // JOBS.md 8.1-8.4: what the enemy code looks up on a zombie, in the order it wakes (the parts
+    // What the enemy code looks up on a zombie, in the order it wakes (the parts
     // cache gathers the others in its Awake).
     private static readonly Type[] EnemyComponents =
     {
@@ -81,7 +81,7 @@ public static partial class Program
     private const int EnemyTypeCount = 159;
 
     /// <summary>
-    /// JOBS.md 8.6: the wall boss's traps as its scene object links them: the spawn points are its children (the
+    /// The wall boss's traps as its scene object links them: the spawn points are its children (the
     /// bombs' 3 above its middle, the acid's 2 ahead of it on the ground); the bomb and acid prefabs are blank.
     /// </summary>
     private static void FillWallBoss(Component component)

@@ -129,7 +129,7 @@ public static partial class Program
     }
 
     /// <summary>
-    /// --enemy KIND,X,Z (JOBS.md 8.1-8.4): Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z; the kind
+    /// --enemy KIND,X,Z: Difficulty's hand-out puts a pooled enemy of that kind in play at X,Z; the kind
     /// is the name of a prefab the enemy manifest links (zombie, siren, cloaker, leaper, flyer, vomitSiren, grabber ...;
     /// "zombie" is "zombiePrefab").
     /// </summary>

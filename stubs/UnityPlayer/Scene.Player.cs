@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 
 public static partial class Program
 {
-    // JOBS.md 6.1-6.8: the components the spawn (ObjectCacheMethods), the handler's wake and the other player
+    // The components the spawn (ObjectCacheMethods), the handler's wake and the other player
     // scripts look up on the player, in the order they wake.
     private static readonly Type[] PlayerComponents =
     {

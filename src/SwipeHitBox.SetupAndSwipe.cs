@@ -8,7 +8,7 @@ public partial class SwipeHitBox : MonoBehaviour
 	/// Receives loosely typed arguments and unboxes them into fields. A swipe that is still active
 	/// fires first, using the values left from the previous call, before the new ones are stored.
 	/// </summary>
-	void Init(object damage, object hitDirection, object damageType, object grantExp, object isCritical, object originTransform, object pvp, object pNum, object member, object knockback, object chainsaw, object ignoreWalls, object wsel, object rangeMultiplier, object extra, object bonus)
+	void Init(object damage, object position, object kind, object grantExp, object firstFlag, object originTransform, object pvp, object pNum, object member, object rate, object chainsaw, object ignoreWalls, object wsel, object multiplier, object extra, object factor)
 	{
 		bool shouldBeActive = true;
 float seedA = 99f;
@@ -27,13 +27,13 @@ playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum);
 DFRR28_90715d92bebf8a82e3a331d8cc1ce8b16c44604f = (int)(1 - DFRR28_ec592eca42809e82884f4702d45a084196321144);
 pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pvp);
 DFRR28_0f84c3479099392fc3a7680fd41a6e06523ec5a3 = (int)(DFRR28_ec592eca42809e82884f4702d45a084196321144 - DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7);
-DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isCritical);
+DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(firstFlag);
 DFRR28_cd373553575671d58d60788123cbffebd6b40956 = 56 + DFRR28_731d26a1a33549ae9799a737fa0a6ef8e0517a2c;
 baseDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 DFRR28_b6a53807234a32adaad05522f983c65320d2da7b = 82f;
-knockbackForce = (Vector3)hitDirection;
+knockbackForce = (Vector3)position;
 DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7 = (int)(25.75f + DFRR28_db80efbc60581387783ce893c2c69ac10e4172f3);
-crit = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType);
+crit = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(kind);
 DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = DFRR28_00ebbbc377082941966058411a8ba20ac2e2a1ea + DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7;
 willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
 DFRR28_0a4c938f6ad59b4297d42f2e161623f9d0a2ee51 = (int)seedB;
@@ -41,7 +41,7 @@ activeFrames = 3;
 DFRR28_993ad995d31071c0bf43614c64ea1c625efa32d7 = 81.25f;
 wallCheckOrigin = originTransform;
 DFRR28_a6861a3eb669b21d61f382c411b383c936e5953d = 122;
-hitMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(knockback);
+hitMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rate);
 DFRR28_00ebbbc377082941966058411a8ba20ac2e2a1ea = (int)seedC;
 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new System.Collections.Generic.List<GameObject>();
 DFRR28_9777561450f6b4f54285254bdf2b2bd4c6e71cad = (int)(DFRR28_ec592eca42809e82884f4702d45a084196321144 + DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7);
@@ -56,11 +56,11 @@ gameObject.SetActive(true);
 DFRR28_1547a550973a413c344a52b44db3edef8355b636 = DFRR28_0f84c3479099392fc3a7680fd41a6e06523ec5a3 + DFRR28_993ad995d31071c0bf43614c64ea1c625efa32d7;
 wSelected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wsel);
 DFRR28_5ca19049517432a5bfa7541f016f879f54a5fa51 = (int)(85 + DFRR28_0c33efd8824914b9299ec8ef82283a7d3c617d46);
-DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bonus);
+DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(factor);
 DFRR28_993ad995d31071c0bf43614c64ea1c625efa32d7 = 61 + DFRR28_96c80552180cb3a8bab4d902c0c1da047565756e;
-// Passing -1 for rangeMultiplier means "no multiplier" and stores 1. Any other value must unbox as
+// Passing -1 for multiplier means "no multiplier" and stores 1. Any other value must unbox as
 // a float.
-if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rangeMultiplier, -1)) elementalMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rangeMultiplier); else elementalMultiplier = 1f;
+if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplier, -1)) elementalMultiplier = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(multiplier); else elementalMultiplier = 1f;
 DFRR28_00ebbbc377082941966058411a8ba20ac2e2a1ea = 56 + DFRR28_5ca19049517432a5bfa7541f016f879f54a5fa51;
 	}
 	/// <summary>

@@ -143,9 +143,9 @@ fillerC;
     /// Passes all sixteen arguments unchanged and in the same order, including the versus status
     /// and player number.
     /// </summary>
-    public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object damage, object hitDirection, object damageType, object grantExp, object isCritical, object originTransform, object pvp, object pNum, object member, object knockback, object chainsaw, object ignoreWalls, object wsel, object rangeMultiplier, object extra, object bonus)
+    public virtual void DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(object damage, object position, object kind, object grantExp, object firstFlag, object originTransform, object pvp, object pNum, object member, object rate, object chainsaw, object ignoreWalls, object wsel, object multiplier, object extra, object factor)
     {
-        Init(damage, hitDirection, damageType, grantExp, isCritical, originTransform, pvp, pNum, member, knockback, chainsaw, ignoreWalls, wsel, rangeMultiplier, extra, bonus);
+        Init(damage, position, kind, grantExp, firstFlag, originTransform, pvp, pNum, member, rate, chainsaw, ignoreWalls, wsel, multiplier, extra, factor);
         DFRR28_876cfd0e09686bd8017d99624640793a27a27413 = (int)(48.75f + DFRR28_cd373553575671d58d60788123cbffebd6b40956);
     }
 }

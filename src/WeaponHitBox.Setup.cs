@@ -9,17 +9,17 @@ public partial class WeaponHitBox : MonoBehaviour
 	/// Arguments arrive boxed as object and are unboxed to their typed fields in ApplySetup. An
 	/// argument of the wrong type fails there, not here.
 	/// </summary>
-	public virtual void Setup(object amount, object origin, object kind, object grantExp, object firstOption, object source, object pvp, object pNum, object member, object duration, object chainsaw, object secondOption, object wsel, object multiplier, object extra, object speed)
+	public virtual void Setup(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
 	{
-		ApplySetup(amount, origin, kind, grantExp, firstOption, source, pvp, pNum, member, duration, chainsaw, secondOption, wsel, multiplier, extra, speed);
+		ApplySetup(amount, position, kind, grantExp, firstFlag, source, pvp, pNum, member, rate, chainsaw, secondFlag, wsel, multiplier, extra, factor);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 69f;
 	}
 
 	/// <summary>
-	/// Stores damage, origin, owner, player-versus-player state, player and member numbers and the
+	/// Stores damage, position, owner, player-versus-player state, player and member numbers and the
 	/// weapon choice, then activates the object.
 	/// </summary>
-	private void ApplySetup(object amount, object origin, object kind, object grantExp, object firstOption, object source, object pvp, object pNum, object member, object duration, object chainsaw, object secondOption, object wsel, object multiplier, object extra, object speed)
+	private void ApplySetup(object amount, object position, object kind, object grantExp, object firstFlag, object source, object pvp, object pNum, object member, object rate, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object factor)
 	{
 		bool flag = true;
 		float split = -13.25f;
@@ -42,12 +42,12 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 = (int)(87f + DFRR28_af185a621930d07eac83a70cd99df51960a06b20);
 		pvpStatus = RuntimeServices.UnboxInt32(pvp);
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 - DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747);
-		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(firstOption);
+		DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64 = RuntimeServices.UnboxBoolean(firstFlag);
 		DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 = (int)split;
 		baseDamage = RuntimeServices.UnboxSingle(amount);
 		DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 = 80.5f;
-		// This unbox cast throws if origin is null or not a boxed Vector3.
-		knockbackForce = (Vector3)origin;
+		// This unbox cast throws if position is null or not a boxed Vector3.
+		knockbackForce = (Vector3)position;
 		DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae = (int)(75f - DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580);
 		crit = RuntimeServices.UnboxInt32(kind);
 		DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 94f - DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198;
@@ -57,7 +57,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)split2;
 		wallCheckOrigin = source;
 		DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 107.75f;
-		hitMultiplier = RuntimeServices.UnboxSingle(duration);
+		hitMultiplier = RuntimeServices.UnboxSingle(rate);
 		DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c = 41f + DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca;
 		// Fresh lists on every setup, so nothing from an earlier use of this object carries over.
 		DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
@@ -66,13 +66,13 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 + DFRR28_1a08ccdfdbce71a5215171345513d82baa106314);
 		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 + DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1;
-		skipWallCheck = RuntimeServices.UnboxBoolean(secondOption);
+		skipWallCheck = RuntimeServices.UnboxBoolean(secondFlag);
 		DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 - DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237;
 		gameObject.SetActive(true);
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)(DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca + DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c);
 		wSelected = RuntimeServices.UnboxInt32(wsel);
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(52.25f + DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1);
-		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(speed);
+		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(factor);
 		DFRR28_b63765eb8d48c4e97ae5e6331ff8535bf41bf51b = (int)(DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 + DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198);
 		// A multiplier of -1 means "not given" and becomes 1, so later scaling leaves values
 		// unchanged.

@@ -120,7 +120,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 // radius. If nothing was hit, hitDistance stays at 9999, so only the range test
                 // decides.
                 if (!(hitDistance <= targetDistance) && !(targetDistance >= (theVomitRadius * 2.5f)))
-                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
             int num3 = (16 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22);

@@ -234,7 +234,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	[NonSerialized()]
 
-	public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+	public float vomitDamage;
 
 	[NonSerialized()]
 

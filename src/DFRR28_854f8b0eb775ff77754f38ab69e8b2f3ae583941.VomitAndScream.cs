@@ -114,7 +114,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// target's distance blocks the hit.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 					{
-						owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+						owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
 					}
 				}
 				owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;

@@ -123,7 +123,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	[System.NonSerialized]
 	public float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = 0f;
 	[System.NonSerialized]
-	public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = 0f;
+	public float vomitDamage = 0f;
 	[System.NonSerialized]
 	public float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = 0f;
 	private float DFRR28_c97453910fb498bd0f4aa8b4ad66661fe81b26c8 = 0f;

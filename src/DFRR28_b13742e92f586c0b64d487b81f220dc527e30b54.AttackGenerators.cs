@@ -97,7 +97,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             // under 10 units away.
                             if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                             {
-                                self.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(self.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                                self.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(self.vomitDamage), 0);
                             }
                         }
 

@@ -98,7 +98,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 // the player is closer than 2.5 times the vomit radius. With no ray hit,
                 // obstacleDistance stays at 9999 and only the range check applies. Example: radius
                 // 4 gives a cutoff of 10, so a player at distance 7 is hit.
-                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
             DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 = 123;

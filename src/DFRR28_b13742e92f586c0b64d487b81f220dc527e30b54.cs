@@ -96,7 +96,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     [System.NonSerialized]
     public float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19;
     [System.NonSerialized]
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     [System.NonSerialized]
     public float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1;
     private float DFRR28_c97453910fb498bd0f4aa8b4ad66661fe81b26c8;

@@ -13,7 +13,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     public static int DFRR28_2163ec66ed564d1f9383178148ea0f66095c620d;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     public static float DFRR28_28af461ef98b9d4c40bd64983244347fc0ea9e16;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public static int DFRR28_33632d3a677baf83e75477159e45d57601f4812d;
     public static float DFRR28_3d3da5b5028e5f870ec83959c315ef6b540649be;
     public static float DFRR28_3da5f982db3416a1cd6cf53d75f9950394dc3605;

@@ -104,7 +104,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 						// stays 9999 and only the range test applies.
 						if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 						{
-							owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+							owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
 						}
 					}
 					owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;

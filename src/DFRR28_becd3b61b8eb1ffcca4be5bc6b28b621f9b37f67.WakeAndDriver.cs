@@ -92,7 +92,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         if (stats)
         {
             DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = stats.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
-            DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = stats.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+            vomitDamage = stats.vomitDamage;
             DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
             DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
         }
@@ -110,7 +110,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
         }
-        if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.Decode(vomitDamage) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
     }
 
@@ -151,7 +151,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
-            if (SecureValue.Decode(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
+            if (SecureValue.Decode(vomitDamage) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
                 && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && vomitBox && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))

@@ -5,11 +5,11 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
 {
     public static int DFRR28_085be8af1713bb6bd163395682a5c8eb40c735e0;
     public int DFRR28_1498fac54abf091ecc4757ec02ef1299d8707dfd;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public int DFRR28_2a7371b01821444120a59e6da4cbce4d85b2c280;
     public static int DFRR28_306950f5d4e0a1c50b301b0465d6922315306850;
     public static int DFRR28_4c42489431053b859f004f4e310c13851e677a51;
-    public int DFRR28_55385d3594381e1688ec86f66150658398661a98;
+    public int hitBodyIndex;
     public int DFRR28_5e44e3b650ef1b9f992b5039bb5ea49783b92559;
     public int DFRR28_601ae65512344668e473d02501f79513f0926442;
     public static float DFRR28_6a5658569fe476728133feb9ca8efd1dea7fc44f;
@@ -25,7 +25,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
     static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e = new string[7];
     public static int DFRR28_df159271f28dc113e1f04e7e74395917b9a2b684;
-    public bool DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347;
+    public bool damageActive;
     public static int DFRR28_46c8462de7ed8a95476d7914adbefe3f6205fd5a;
     public float DFRR28_ad4007fbe6ccd783ca49ae742ea02adce8da6445;
     public float DFRR28_de5c17dcb4a89156de85f1359db7f434f389a2d0;
@@ -41,7 +41,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     public float DFRR28_e8e7631805547b7a0c3fb3bc86c8c703a2d0dab6;
 
     /// <summary>The bodies already hit since the box was switched on (a ring of five).</summary>
-    public GameObject[] DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f = new GameObject[5];
+    public GameObject[] hitBodies = new GameObject[5];
 
     /// <summary>
     /// A touch (as the vomit box DFRR28_ce814e41 handles it): while switched on, a solid player
@@ -50,15 +50,15 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     public virtual void DFRR28_66cf448be91029b7d010b58d24cde2b28cb0e467(Collider other)
     {
         if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
-        if (!DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347) return;
-        for (int i = 0; i < 5; i++) if (DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] == other.gameObject) return;
-        DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[DFRR28_55385d3594381e1688ec86f66150658398661a98] = other.gameObject;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98++;
-        if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+        if (!damageActive) return;
+        for (int i = 0; i < 5; i++) if (hitBodies[i] == other.gameObject) return;
+        hitBodies[hitBodyIndex] = other.gameObject;
+        hitBodyIndex++;
+        if (hitBodyIndex > 4) hitBodyIndex = 0;
         if (other.gameObject.activeSelf)
         {
             PlayerHandler player = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
-            player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
+            player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(vomitDamage, 1, false, 0, -1, false);
         }
     }
 }

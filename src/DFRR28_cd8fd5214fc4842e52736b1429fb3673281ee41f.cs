@@ -80,10 +80,10 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         DFRR28_1498fac54abf091ecc4757ec02ef1299d8707dfd = 0;
         DFRR28_6a5658569fe476728133feb9ca8efd1dea7fc44f = 3;
         for (var i = 0; i < 5; i++)
-            DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] = null;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+            hitBodies[i] = null;
+        hitBodyIndex = 0;
         DFRR28_de5c17dcb4a89156de85f1359db7f434f389a2d0 = 12.75f + DFRR28_ba10dcff6d53b71a575630aa14d60297303c1a01;
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
+        damageActive = false;
         DFRR28_ba10dcff6d53b71a575630aa14d60297303c1a01 = 6.5f;
     }
 
@@ -105,13 +105,13 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         // Switching on always starts from an empty buffer and a zero count, then raises the on
         // flag.
         for (var i = 0; i < 5; i++)
-            DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] = null;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+            hitBodies[i] = null;
+        hitBodyIndex = 0;
         DFRR28_fd6fae024540d1f490343acea4aeb2fe04cc7721 = 56 + DFRR28_b062f8e67a5ffe1c48cc20b34b3a8da093a08884;
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = true;
+        damageActive = true;
         DFRR28_ad4007fbe6ccd783ca49ae742ea02adce8da6445 = 3 - DFRR28_9cd420a40b485c01cada11077ec756a0e1a59a16;
         // value must hold a number that unboxes to a float.
-        DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 =
+        vomitDamage =
             RuntimeServices.UnboxSingle(value);
         DFRR28_085be8af1713bb6bd163395682a5c8eb40c735e0 = 12 - DFRR28_5e44e3b650ef1b9f992b5039bb5ea49783b92559;
     }
@@ -122,7 +122,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
     )
     {
         // Switching off lowers the flag but leaves the buffer as it is.
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
+        damageActive = false;
         DFRR28_e8e7631805547b7a0c3fb3bc86c8c703a2d0dab6 =
             DFRR28_6aca253a7c829c8b6f363fc99c53dfecb911ae14 - DFRR28_fd6fae024540d1f490343acea4aeb2fe04cc7721;
     }

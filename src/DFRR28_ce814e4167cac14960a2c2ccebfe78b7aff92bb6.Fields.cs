@@ -7,18 +7,18 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6
     public int DFRR28_1498fac54abf091ecc4757ec02ef1299d8707dfd;
     public int DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec;
     public static float DFRR28_1683904c7e31cecedaf70fe38fb11d3531777cfd;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public int DFRR28_2c84fbe05463a9c9f57080abbdd509cdfa8b252d;
     public int DFRR28_3e63a7ffb93ad5741c3c346b8f046dbef3032c35;
     public int DFRR28_45046c73e92984942df881e54b6bce79b74acb78;
     public int DFRR28_464d52c0d106027a15eb650bf496ece39284f339;
-    public int DFRR28_55385d3594381e1688ec86f66150658398661a98;
+    public int hitBodyIndex;
     public int DFRR28_62355813107d172a89f51b09e45973f2f8d7c362;
     public int DFRR28_74eea179e9a8810bbe258f03f0c474c9d22f6cb3;
     public EnemyMovement DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099;
     static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     static int[] randomTable => SeededRandom.randomTable;
-    public GameObject[] DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f;
+    public GameObject[] hitBodies;
     public static int DFRR28_a819e30fd8dcc561c811d59ed7f1736ea53e4f6a;
     public int DFRR28_aca0742ce3123fbf9fab9ed59cd5825566a752ba;
     public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
@@ -27,7 +27,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6
     public int DFRR28_eea6bd5b8a5f6b60b61d86a2a6fced6922a1fa5b;
     public int DFRR28_f128b58be251bca4265770031bef3b5075cf058e;
     public int DFRR28_f936dd56d75e5c069ba808b05332c61479b90447;
-    public bool DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347;
+    public bool damageActive;
     public int DFRR28_0b3040a80801b17b5b63f8260af5ed77c5961978;
     public int DFRR28_222d617629e7d66fdb87a3af4d348ae9fd772a69;
     public float DFRR28_1242f9b2a45f4b45687c28c4ba550c3eaee47645;

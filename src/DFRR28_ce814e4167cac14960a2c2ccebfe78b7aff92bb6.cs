@@ -26,10 +26,10 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         // is switched on again.
         DFRR28_1498fac54abf091ecc4757ec02ef1299d8707dfd = 0;
         DFRR28_e6436d9b091f2a90013c7048ae5107add4fcde4b = DFRR28_6796e8907b51527ac07ddc6eb6cf6dbdebd16b30 + DFRR28_b06266b85eeb13acd524d0c694014884399c85a7;
-        for (int i = 0; i < 5; i++) DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] = null;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+        for (int i = 0; i < 5; i++) hitBodies[i] = null;
+        hitBodyIndex = 0;
         DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec = (int)(firstValue);
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
+        damageActive = false;
         DFRR28_45046c73e92984942df881e54b6bce79b74acb78 = (int)(secondValue);
     }
     public void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(object amount, object temp)
@@ -42,20 +42,20 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     {
         float value = -34.75F;
         // Switching on also resets the hit list, so every body can be hit once again.
-        for (int i = 0; i < 5; i++) DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] = null;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+        for (int i = 0; i < 5; i++) hitBodies[i] = null;
+        hitBodyIndex = 0;
         DFRR28_3e63a7ffb93ad5741c3c346b8f046dbef3032c35 = 54;
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = true;
+        damageActive = true;
         DFRR28_b7dfffac60135a991bd7e115800c2a2ac0518b76 = DFRR28_28294f6fd9c5d50e5727f1db08f65c411be10fcb + DFRR28_1242f9b2a45f4b45687c28c4ba550c3eaee47645;
         // The amount arrives boxed and is unboxed as a float, so it must be a boxed float or
         // number the Boo runtime can convert.
-        DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = (float)(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount));
+        vomitDamage = (float)(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount));
         DFRR28_eea6bd5b8a5f6b60b61d86a2a6fced6922a1fa5b = (int)(value);
     }
     public void DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(object source, object data)
     {
         // Switching off leaves the hit list as is; only a later switch-on or reset clears it.
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
+        damageActive = false;
         DFRR28_222d617629e7d66fdb87a3af4d348ae9fd772a69 = 28 - DFRR28_f936dd56d75e5c069ba808b05332c61479b90447;
     }
     public void OnTriggerStay(Collider other)
@@ -70,12 +70,12 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         // Other triggers are skipped so only a solid player collider counts as a touch.
         if (other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
         {
-            if (DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347)
+            if (damageActive)
             {
                 bool isNew = true;
                 // Slots cleared to null never equal a live body, so an empty list treats every
                 // toucher as new.
-                for (int i = 0; i < 5; i++) if (DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] == other.gameObject)
+                for (int i = 0; i < 5; i++) if (hitBodies[i] == other.gameObject)
                     {
                         isNew = false;
                         break;
@@ -84,13 +84,13 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
                 {
                     // The body is recorded before the active check below, so an inactive body
                     // still takes a slot and is never hit until the next reset.
-                    DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[DFRR28_55385d3594381e1688ec86f66150658398661a98] = other.gameObject as GameObject;
-                    DFRR28_55385d3594381e1688ec86f66150658398661a98++;
+                    hitBodies[hitBodyIndex] = other.gameObject as GameObject;
+                    hitBodyIndex++;
                     DFRR28_62355813107d172a89f51b09e45973f2f8d7c362 = -38;
                     // The list holds five entries as a ring: the write index wraps from 5 back to
                     // 0, so a sixth distinct body overwrites the oldest and that oldest body can
                     // be hit again.
-                    if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+                    if (hitBodyIndex > 4) hitBodyIndex = 0;
                     if (other.gameObject && (other.gameObject as GameObject).activeSelf)
                     {
                         PlayerHandler player = (other.gameObject as GameObject).GetComponent(typeof(PlayerHandler)) as PlayerHandler;
@@ -103,10 +103,10 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
                             // The stamp is written before the total, so a second body touching in
                             // the same step sees it and skips the addition.
                             SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Protect(Time.realtimeSinceStartup);
-                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + DFRR28_292cf08656007122e6144114b49b21561bfa7ac6);
+                            SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + vomitDamage);
                             DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec = (int)((96.5F - DFRR28_c1d78b66a58501f2d57c9b1919404e92fd3aa3e7));
                         }
-                        player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
+                        player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(vomitDamage, 1, false, 0, -1, false);
                         DFRR28_dc6bddffd0d4211a19d2639eec3d10cad9f8317a = 8.75F;
                     }
                 }

@@ -110,7 +110,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     // 4 the reach is 10. A target at 7 behind a wall at 5 is spared, and the same
                     // target with the wall at 8 is hit. A target exactly at the obstacle distance
                     // takes nothing.
-                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
                 }
                 owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_993d3b4544a551384733306a65d089abe1f9e801 = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;

@@ -9,7 +9,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     public static float DFRR28_179939a5024d9585c915326e6024becffb1059c9;
     public static float DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public static float DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f;
     public static float DFRR28_2bf649fa7f6b23ffe47048dde4c7f4ae3beca2f8;
     public static float DFRR28_3242f0d753c3e6c9a04837fe51f84e545fd0e81e;

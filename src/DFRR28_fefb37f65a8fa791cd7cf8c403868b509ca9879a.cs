@@ -109,7 +109,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // stays at 9999 and does not block.
                 if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f))
                 {
-                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
                 }
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;

@@ -19,7 +19,7 @@ public partial class EnemyMelee
     public int DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     public float attackRadius;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public static float DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
     public static float DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
     public float DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13;
@@ -93,7 +93,7 @@ public partial class EnemyMelee
         if (DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 < 3)
             IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         // The vomit cool-down runs down while the enemy has a vomit (EnemyController.Update).
-        if (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
+        if (SecureValue.Restore(vomitDamage) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0)
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
         // The timed loop stamps the real time on each pass; 10 s without one is a stall.
         if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 + 10) && !Application.isEditor)

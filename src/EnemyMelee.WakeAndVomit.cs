@@ -132,7 +132,7 @@ public partial class EnemyMelee
                     obstacleDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
             if (obstacleDistance > playerDistance && playerDistance < theVomitRadius * 2.5f)
-                vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
         }
         yield return new WaitForSeconds(animationMesh[clip] ? animationMesh[clip].length - 0.35f : 1f);
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();

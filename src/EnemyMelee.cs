@@ -118,7 +118,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // fadeAlpha must have reached 1 and fadeDirection must be 0. The two object
                 // references are compared through UnityEngine.Object, so destroyed objects also
                 // count as null here.
-                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.vomitBox == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
+                if (!((double)this.fadeAlpha < 1.0) && this.fadeDirection == 0 && (SecureValue.Restore(vomitDamage) > 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && (!((UnityEngine.Object)this.vomitBox == (UnityEngine.Object)null) && !((UnityEngine.Object)this.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af == (UnityEngine.Object)null) && (this.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !this.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa) && (this.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedState && this.targetPlayer.activeSelf && (this.targetPlayer != null && !NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && (!NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !this.DFRR28_9bd441be36063c07b7cd65076df67bfac7073343))))))
                 {
                     this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = 0;
                     DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = 96 - DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
@@ -215,7 +215,7 @@ public partial class EnemyMelee : MonoBehaviour
                 }
                 // The same test guards the vomit method's own condition, so skipping the call here
                 // loses nothing.
-                if (SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) > 0)
+                if (SecureValue.Restore(vomitDamage) > 0)
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     this.DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();

@@ -218,7 +218,7 @@ public partial class EnemyRoot : MonoBehaviour
 
         attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
         attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
-        attackComponent.DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.vomitDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
         attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
 
         // The two calls inside run only when this stat parses to a positive number; zero or a

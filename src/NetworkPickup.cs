@@ -49,7 +49,7 @@ public partial class NetworkPickup : MonoBehaviour
 		int failedField = 0;
 		if (IsValueTampered(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf, DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19))
 			failedField = 1;
-		if (IsValueTampered(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1))
+		if (IsValueTampered(vomitDamage, DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1))
 			failedField = 2;
 		if (IsValueTampered(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c, DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0))
 			failedField = 3;
@@ -68,7 +68,7 @@ public partial class NetworkPickup : MonoBehaviour
 	// Protected values and the copies they are checked against.
 	float DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
 	float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19;
-	float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+	float vomitDamage;
 	float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1;
 	float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
 	float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0;

@@ -41,7 +41,7 @@ public partial class SpellCaster
     public static float DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658;
     public GameObject targetPlayer;
     public string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
 
     // The refresh: target and index from the movement, as the melee attack's.
     private void UpdateSpellCastSpeed()

@@ -51,7 +51,7 @@ public partial class SpellCaster : MonoBehaviour
                 }
                 // The negated comparison lets positive delays through and also NaN, which fails
                 // every comparison.
-                if (!(GameOptions.GetEffectiveDelay(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) <= 0))
+                if (!(GameOptions.GetEffectiveDelay(vomitDamage) <= 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     RecalculateSpellPriorities();

@@ -58,22 +58,22 @@ public partial class VomitBox
     // vomit boxes (DFRR28_ce814e41..., DFRR28_cd8fd521...) are switched: on clears the list of
     // bodies already hit, off leaves it.
     /// <summary>On: damage each touch deals; the bodies already hit (a ring of five) and its write index.</summary>
-    public bool DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
-    public GameObject[] DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f = new GameObject[5];
-    public int DFRR28_55385d3594381e1688ec86f66150658398661a98;
+    public bool damageActive;
+    public float vomitDamage;
+    public GameObject[] hitBodies = new GameObject[5];
+    public int hitBodyIndex;
 
     public virtual void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(object amount, object temp)
     {
-        for (int i = 0; i < 5; i++) DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] = null;
-        DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = true;
-        DFRR28_292cf08656007122e6144114b49b21561bfa7ac6 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount);
+        for (int i = 0; i < 5; i++) hitBodies[i] = null;
+        hitBodyIndex = 0;
+        damageActive = true;
+        vomitDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount);
     }
 
     public virtual void DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(object first, object second)
     {
-        DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347 = false;
+        damageActive = false;
     }
 }
 

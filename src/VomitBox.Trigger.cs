@@ -35,20 +35,20 @@ public partial class VomitBox
     public virtual void OnTriggerStay(Collider other)
     {
         if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
-        if (DFRR28_fd1a9e7bb509d67983501a6e6b91a9c155281347)
+        if (damageActive)
         {
             GameObject body = other.transform.root.gameObject;
             bool isNew = true;
-            for (int i = 0; i < 5; i++) if (DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[i] == body) { isNew = false; break; }
+            for (int i = 0; i < 5; i++) if (hitBodies[i] == body) { isNew = false; break; }
             if (isNew)
             {
-                DFRR28_a5c76c513f1043d28b4776bdb341205d7c67bf3f[DFRR28_55385d3594381e1688ec86f66150658398661a98] = body;
-                DFRR28_55385d3594381e1688ec86f66150658398661a98++;
-                if (DFRR28_55385d3594381e1688ec86f66150658398661a98 > 4) DFRR28_55385d3594381e1688ec86f66150658398661a98 = 0;
+                hitBodies[hitBodyIndex] = body;
+                hitBodyIndex++;
+                if (hitBodyIndex > 4) hitBodyIndex = 0;
                 if (body.activeSelf)
                 {
                     PlayerHandler player = (PlayerHandler)body.GetComponent(typeof(PlayerHandler));
-                    player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);
+                    player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(vomitDamage, 1, false, 0, -1, false);
                 }
             }
         }

@@ -10,7 +10,7 @@ public partial class attack_lightning_ticked
     public bool DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54;
     public bool DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf = true;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
-    public float DFRR28_292cf08656007122e6144114b49b21561bfa7ac6;
+    public float vomitDamage;
     public string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a;
     public int DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b;
     public float DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c = 1f;

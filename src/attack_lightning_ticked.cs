@@ -32,7 +32,7 @@ public partial class attack_lightning_ticked : MonoBehaviour
                     // call raised it fewer than two times.
                     if (DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b < 2) IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
-                if (!(SecureValue.Restore(DFRR28_292cf08656007122e6144114b49b21561bfa7ac6) <= 0))
+                if (!(SecureValue.Restore(vomitDamage) <= 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247 = 0;
                     DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();

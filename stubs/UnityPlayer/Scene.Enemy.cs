@@ -193,7 +193,7 @@ public static partial class Program
             // The siren's grab slows the player it strikes to walk 2 / run 3 (a zombie's does not).
             Serialized(melee, "DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c", Protect(siren ? 2f : 0f));
             Serialized(melee, "DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3", Protect(siren ? 3f : 0f));
-            Serialized(melee, "DFRR28_292cf08656007122e6144114b49b21561bfa7ac6", Protect(siren ? 20f : 0f));
+            Serialized(melee, "vomitDamage", Protect(siren ? 20f : 0f));
             Serialized(melee, "attackFollowsPlayer", true);
             Serialized(melee, "attackFollowSpeed", 5f);
             Serialized(melee, "attackWhileMoving", true);

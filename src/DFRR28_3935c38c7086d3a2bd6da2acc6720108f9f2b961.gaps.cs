@@ -1948,7 +1948,7 @@ public partial class DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
     public static string Rush() => ZoneNames.Name21();
     public static string SecondaryMaxKey() => NamedText(nameof(SecondaryMaxKey));
     public static string Separator() => NamedText(nameof(Separator));
-    // The state send (PlayerStateSender) under the handler's player field list (SmartFoxHandler.11): its
+    // The state send (PlayerStateSender) under the handler's player field list (SmartFoxHandler.ReplyHandlers.cs): its
     // fields in the order it writes them, the shared literal key aside, the counts text in the list's text
     // field (.8 reads Name22 as text and Name23 as a number); the account name, the registry's object and
     // health keys.

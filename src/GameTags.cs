@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class GameTags
 {
-    // The players' and the enemies' tags (as the explosion DelayedExplosion, whose part DelayedExplosion is, tells them).
+    // The players' and the enemies' tags (as the explosion DelayedExplosion tells them).
     public static string CharacterTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
     public static string ObjectTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
     public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));

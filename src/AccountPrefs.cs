@@ -73,7 +73,7 @@ public class AccountPrefs
 		// The list is kept as one comma-joined string. For example, "a,b" becomes two entries.
 		if (PlayerPrefs.HasKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()))
 		{
-			a = ((UnityScript.Lang.Array)(System.Array)PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()).Split(new char[]{','}));
+			a = ((UnityScript.Lang.Array)PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()).Split(new char[]{','}));
 		}
 		// A new account first has any leftover keys under its name removed. The account is then
 		// added to the list.
@@ -124,7 +124,7 @@ public class AccountPrefs
 				s = Boo.Lang.Runtime.RuntimeServices.Coerce(s, typeof(string));
 			}
 			DeleteAccount((string)s);
-			((System.Collections.CollectionBase)(a)).RemoveAt(h);
+			a.RemoveAt(h);
 		}
 		// Writes the list back even when nothing changed, so the stored order follows the array.
 		PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f(), a.ToString());
@@ -557,7 +557,7 @@ public class AccountPrefs
 			{
 				string b = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), entry.Key);
 				PlayerPrefs.DeleteKey(b);
-				Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f793a1e322f8ea277dd1da4364ab9ade51a737af(), b));
+				Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f793a1e322f8ea277dd1da4364ab9ade51a737af(), b));
 			}
 		}
 		string[] laterNames = new string[]
@@ -582,7 +582,7 @@ public class AccountPrefs
 		// for each. Slots numbered above MaxSlots stay behind.
 		for (int g = 1; g <= MaxSlots; g++)
 		{
-			string slot = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()), (object)g);
+			string slot = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()), g);
 			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf()));
 			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6d843442171ec4dc027012a9f35386227c9ec9e3f()));
 			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9adc64ac69b0a47f8e98f2f39f9104116459261f()));

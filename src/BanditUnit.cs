@@ -89,7 +89,7 @@ public partial class BanditUnit : MonoBehaviour{
 		// every 0.2 seconds and, in sync mode 1, merges the other players' reports.
 		if (this.hpSyncActive) {
 			this.hpSyncTimer -= TimeCache.deltaTime;
-			if (this.hpSyncTimer <= (float)0) {
+			if (this.hpSyncTimer <= 0) {
 				this.SetHealth(ValueGuard.Read(this.currentHP));
 				if (PlayerProgress.syncMode == 1) {
 					this.SyncHealthFromPlayers();
@@ -103,13 +103,13 @@ public partial class BanditUnit : MonoBehaviour{
 		if (ValueGuard.Read(this.weapon.wExplosive) == 1 && ValueGuard.Read(this.weapon.wFlamethrower) != 1 && this.grenadeMarker.activeSelf && this.banditAI.hasTarget) {
 			this.weapon.isAimingGrenade = true;
 			System.Single targetDistance = Vector3.Distance(this.grenadeMarker.transform.position, (Vector3)UnityRuntimeServices.GetProperty(this.banditAI.target, "position"));
-			if (targetDistance >= (float)16) {
+			if (targetDistance >= 16) {
 				this.grenadeMarker.SetActive(false);
 			}
 		}
 		// Aim visuals show only while the AI is in state 1 or higher and the bandit is alive;
 		// otherwise every visual is hidden.
-		if (this.banditAI.banditState >= 1 && ValueGuard.Read(this.currentHP) > (float)0) {
+		if (this.banditAI.banditState >= 1 && ValueGuard.Read(this.currentHP) > 0) {
 			if (ValueGuard.Read(this.weapon.wExplosive) == 0 || ValueGuard.Read(this.weapon.wFlamethrower) == 1) {
 				if (this.accuracyCone.gameObject != null) {
 					this.accuracyCone.gameObject.SetActive(true);
@@ -170,7 +170,7 @@ public partial class BanditUnit : MonoBehaviour{
 				this.grenadeMarker.SetActive(false);
 			}
 		}
-		if (this.lootEligibityAFKThresholdTimer > (float)0) {
+		if (this.lootEligibityAFKThresholdTimer > 0) {
 			this.lootEligibityAFKThresholdTimer -= Time.deltaTime;
 		}
 		return;
@@ -195,7 +195,7 @@ public partial class BanditUnit : MonoBehaviour{
 						}
 						if (this.banditAI.banditId == BanditRegistry.banditIds[banditIndex] && reportedHealth[banditIndex].Length > 0) {
 							System.Single reportedHP = UnityBuiltins.parseFloat(reportedHealth[banditIndex]);
-							if (reportedHP < lowestHP && reportedHP > (float)0) {
+							if (reportedHP < lowestHP && reportedHP > 0) {
 								lowestHP = reportedHP;
 							}
 						}
@@ -276,7 +276,7 @@ public partial class BanditUnit : MonoBehaviour{
 		// Death runs only on the step from positive to zero or below, so later calls at zero HP
 		// spawn no extra loot. Participation is updated before health is pinned at 0 and the
 		// object is destroyed.
-		if (ValueGuard.Read(previousHP) > (float)0 && newHP <= (float)0) {
+		if (ValueGuard.Read(previousHP) > 0 && newHP <= 0) {
 			if (this.grenadeMarker != null && this.grenadeMarker.activeSelf) {
 				this.grenadeMarker.SetActive(false);
 			}
@@ -289,7 +289,7 @@ public partial class BanditUnit : MonoBehaviour{
 	}
 	public virtual void ResetHealth(System.Object health) {
 		// Zero or negative health means start over from banditStartingHP.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", health, ((System.Single)(float)0)))) {
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", health, (float)0))) {
 			this.currentHP = ValueGuard.Read(this.banditStartingHP);
 		} else {
 			this.currentHP = RuntimeServices.UnboxSingle(health);
@@ -301,7 +301,7 @@ public partial class BanditUnit : MonoBehaviour{
 	}
 	private void ApplyDamage(System.Single damage) {
 		// A dead bandit takes no damage and grants no experience.
-		if (ValueGuard.Read(this.currentHP) <= (float)0) {
+		if (ValueGuard.Read(this.currentHP) <= 0) {
 			return;
 		}
 		this.damageDealt = ValueGuard.Protect(ValueGuard.Read(this.damageDealt) + damage);
@@ -354,8 +354,8 @@ public partial class BanditUnit : MonoBehaviour{
 	public virtual void UpdateTracers() {
 		// The tracers mark the cone edges: plus and minus fAccuracy degrees about the vertical
 		// axis.
-		UnityEngine.Quaternion leftRotation = UnityEngine.Quaternion.AngleAxis((float)ValueGuard.Read(this.weapon.fAccuracy), new UnityEngine.Vector3(0.0f, 1.0f, 0.0f));
-		UnityEngine.Quaternion rightRotation = UnityEngine.Quaternion.AngleAxis((float)-ValueGuard.Read(this.weapon.fAccuracy), new UnityEngine.Vector3(0.0f, 1.0f, 0.0f));
+		UnityEngine.Quaternion leftRotation = UnityEngine.Quaternion.AngleAxis(ValueGuard.Read(this.weapon.fAccuracy), new UnityEngine.Vector3(0.0f, 1.0f, 0.0f));
+		UnityEngine.Quaternion rightRotation = UnityEngine.Quaternion.AngleAxis(-ValueGuard.Read(this.weapon.fAccuracy), new UnityEngine.Vector3(0.0f, 1.0f, 0.0f));
 		// Recreates either tracer if it has been destroyed.
 		if (this.leftTracerObject == null) {
 			this.leftTracerObject = new UnityEngine.GameObject(StringTable.LeftTracerName());
@@ -427,11 +427,11 @@ public partial class BanditUnit : MonoBehaviour{
 			if (ValueGuard.Read(this.killParticipationPercentage) >= this.individualLootEligibityThreshold || ValueGuard.Read(BanditEncounter.groupParticipation) >= BanditEncounter.groupThreshold) {
 				UnityEngine.GUI.color = UnityEngine.Color.yellow;
 			}
-			if (ValueGuard.Read(this.killParticipationPercentage) >= this.individualLootEligibityAFKThreshold && this.lootEligibityAFKThresholdTimer > (float)0 || ValueGuard.Read(BanditEncounter.groupParticipation) >= BanditEncounter.groupAFKThreshold && this.lootEligibityAFKThresholdTimer > (float)0) {
+			if (ValueGuard.Read(this.killParticipationPercentage) >= this.individualLootEligibityAFKThreshold && this.lootEligibityAFKThresholdTimer > 0 || ValueGuard.Read(BanditEncounter.groupParticipation) >= BanditEncounter.groupAFKThreshold && this.lootEligibityAFKThresholdTimer > 0) {
 				UnityEngine.GUI.color = UnityEngine.Color.green;
 			}
 			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(screenPosition.x + 29, UnityEngine.Screen.height - screenPosition.y + 34, 10f, 2f), GameCache.instance.uiBarTexture);
-			if (this.lootEligibityAFKThresholdTimer > (float)0) {
+			if (this.lootEligibityAFKThresholdTimer > 0) {
 				UnityEngine.GUI.color = UnityEngine.Color.black;
 				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(screenPosition.x - 40, UnityEngine.Screen.height - screenPosition.y + 39, 80f, 5f), GameCache.instance.uiBarTexture);
 				UnityEngine.GUI.color = UnityEngine.Color.white;

@@ -2,7 +2,7 @@
 public class ParticleSoundEffect : UnityEngine.MonoBehaviour
 {
     private float timer = (float) 0.0;
-    private float delay = (float) 0.1f;
+    private float delay = 0.1f;
     private UnityEngine.AudioSource audioComponent;
     private UnityEngine.ParticleEmitter particleEmitter;
     private UnityEngine.Renderer effectRenderer;
@@ -20,9 +20,9 @@ public class ParticleSoundEffect : UnityEngine.MonoBehaviour
     {
         // Reset before and after the frame wait so Update cannot hit the two-second cutoff while
         // the restart is pending.
-        timer = (float) 0;
+        timer = 0;
         yield return null;
-        timer = (float) 0;
+        timer = 0;
         particleEmitter.enabled = true;
         particleEmitter.ClearParticles();
         particleEmitter.emit = true;

@@ -30,7 +30,7 @@ public class CagedSoldier_Flying : MonoBehaviour
 
     private void Update()
     {
-        if ((Object) enemy != (Object) null && (Object) enemy.targetPlayer != (Object) null)
+        if (enemy != null && enemy.targetPlayer != null)
         {
             // Distance is measured from the parent carrier, not this soldier.
             if (Vector3.Distance(enemy.targetPlayer.transform.position, transform.parent.position) < descentDistance)

@@ -27,7 +27,7 @@ public class CarController : MonoBehaviour
     {
         // Moves along the local forward axis, then turns about the local up axis, applying each
         // amount once per frame.
-        transform.Translate((float)0, (float)0, moveAmount);
-        transform.Rotate((float)0, turnAmount, (float)0);
+        transform.Translate(0, 0, moveAmount);
+        transform.Rotate(0, turnAmount, 0);
     }
 }

@@ -49,7 +49,7 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 
 			if (CharacterStaticData.characterPrefsArray[playerNum].Length > 0 && text.IndexOf(",", 0) > -1)
 			{
-				string[] array = text.Split(new char[] { (char)separator });
+				string[] array = text.Split(new char[] { separator });
 				// Reseeding from characterSeed before each pick makes the variant choice repeat
 				// for the same seed; characterSeed is bumped after the pick so each slot draws
 				// from a different seed.
@@ -178,9 +178,9 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 
 			agilityScalerMax = (int)Mathf.Round(agilityScalerMax * 0.5f);
             
-            HealthScalerMax = (int)Mathf.Round((float)HealthScalerMax * 0.5f);
+            HealthScalerMax = (int)Mathf.Round(HealthScalerMax * 0.5f);
 
-			offenseScalerMax = (int)Mathf.Round((float)offenseScalerMax * 0.5f);
+			offenseScalerMax = (int)Mathf.Round(offenseScalerMax * 0.5f);
 
 			weightScalerMax = (int)Mathf.Round(weightScalerMax * 0.5f);
 
@@ -194,7 +194,7 @@ public partial class CharacterPropertySetter : MonoBehaviour {
         float scaleMultiplier = 1;
 
 
-		float totalStats = (float)powerScalerMax + 2f * (float)totalPotential + (float)intelligenceScalerMax;
+		float totalStats = powerScalerMax + 2f * totalPotential + intelligenceScalerMax;
 
 
 		// powerScalerMax is an int divided by a float sum, so this is a real ratio; with power 40,
@@ -217,8 +217,8 @@ public partial class CharacterPropertySetter : MonoBehaviour {
         
 		// With strength 100 and a multiplier of 1 this is 2.3 * 1.5 * 1.35 = 4.66; attackSpeed2
 		// uses 3.6 for 7.29.
-		float attackSpeed = 2.3f*(1.1f + 0.004f * (float)strengthScalerMax)* 1.35f * PlayerPrefsWrapper2.GetMultiplier(attackSpeedMultiplier);
-		float attackSpeed2 = 3.6f*(1.1f+0.004f*(float)strengthScalerMax) * 1.35f * PlayerPrefsWrapper2.GetMultiplier(attackSpeedMultiplier);
+		float attackSpeed = 2.3f*(1.1f + 0.004f * strengthScalerMax)* 1.35f * PlayerPrefsWrapper2.GetMultiplier(attackSpeedMultiplier);
+		float attackSpeed2 = 3.6f*(1.1f+0.004f*strengthScalerMax) * 1.35f * PlayerPrefsWrapper2.GetMultiplier(attackSpeedMultiplier);
 
 		GetMouseControlHandler().ChangeTerminal(attackSpeed, 0);
 
@@ -237,7 +237,7 @@ public partial class CharacterPropertySetter : MonoBehaviour {
 
 
         // Range shrinks by 0.2 per agility point and reaches the zero floor at an agility of 124.
-        float attackRange = 24.8f - 0.2f * (float)agilityScalerMax;
+        float attackRange = 24.8f - 0.2f * agilityScalerMax;
         
         if (attackRange < 0)
             attackRange = 0;
@@ -251,14 +251,14 @@ public partial class CharacterPropertySetter : MonoBehaviour {
         
         
         // Each health point removes 0.01, so health 125 or more yields zero shakiness.
-        float shakiness = 1.25f - 0.01f * (float)HealthScalerMax;
+        float shakiness = 1.25f - 0.01f * HealthScalerMax;
 
 		if (shakiness < 0)
 			shakiness = 0;
         
         
         // Wind 60 gives 0.3.
-        float wind = 0 + (float)windScalerMax/100.0f/2;
+        float wind = 0 + windScalerMax/100.0f/2;
 
 		// Mass reaches its 0.99 cap at a weight of 660.
 		float mass = 0 + weightScalerMax * 0.0015f;

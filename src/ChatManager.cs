@@ -55,7 +55,7 @@ public class ChatManager : MonoBehaviour
 
 	Text spawnMessageObject ()
 	{
-		Text message = ((GameObject)Instantiate (messagePrefab, Vector3.zero, Quaternion.identity)).GetComponent (typeof(Text)) as Text;
+		Text message = Instantiate (messagePrefab, Vector3.zero, Quaternion.identity).GetComponent (typeof(Text)) as Text;
 		message.transform.parent = chatBoxMessageHolder;
 		message.gameObject.SetActive (false);
 		return message;

@@ -17,7 +17,7 @@ public partial class Colecter : MonoBehaviour
 		int index = DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);
 		// A miss returns -1, so a stored -1 cannot be told apart from a missing key; values must
 		// line up index for index with keys.
-		return index != -1 ? (object)values[index] : (object)(-1);
+		return index != -1 ? values[index] : -1;
 	}
 
 	public static bool IsNumeric(string @string)

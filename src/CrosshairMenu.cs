@@ -114,7 +114,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
         GUI.skin = mainSkin;
         GUI.Box(new UnityEngine.Rect(centerX - 140f, centerY - 150f, 280f, 340f), string.Empty);
         GUI.color = Color.white;
-        GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, (float)144, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d9297ebf31e719a6ee8b0bf513c4433d2796dc0f());
+        GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, 144, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d9297ebf31e719a6ee8b0bf513c4433d2796dc0f());
         // This repeats the choice made in Update, because OnGUI can run several times per frame.
         // Without it the preview could show last frame's colour.
         if (rainbowColorOverideToggle == true) {
@@ -133,7 +133,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
         rainbowColorOverideToggle = GUI.Toggle(new UnityEngine.Rect(centerX + 45f, centerY + 115f, 20f, 20f), rainbowColorOverideToggle, string.Empty);
         // Saving and then loading again rebuilds crosshairColor, crosshairSize and the texture
         // from the stored values before the menu closes.
-        if (GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, (float)100, (float)40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
+        if (GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
             CrosshairMenu.instance.SaveSettings();
             CrosshairMenu.instance.LoadSettings();
             crosshairMenuOpen = false;
@@ -165,11 +165,11 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
 
     private void DrawLabels() {
         float labelX = Screen.width / 2 - 120f;
-        GUI.color = new Color32((byte)255, (byte)50, (byte)0, (byte)255);
+        GUI.color = new Color32(255, 50, 0, 255);
         GUI.Label(new UnityEngine.Rect(labelX, centerY - 65f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd367bbbf77c4c43c57d23fbdf1a6dfe236865cbf());
-        GUI.color = new Color32((byte)50, (byte)255, (byte)0, (byte)255);
+        GUI.color = new Color32(50, 255, 0, 255);
         GUI.Label(new UnityEngine.Rect(labelX, centerY - 35f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_86ef3f9af37814c2d381dfa269f4be6e04f9ef17f());
-        GUI.color = new Color32((byte)0, (byte)160, (byte)255, (byte)255);
+        GUI.color = new Color32(0, 160, 255, 255);
         GUI.Label(new UnityEngine.Rect(labelX, centerY - 5f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf0271f30bfbe415e904c34073ef79aec5dc152f());
         GUI.color = Color.white;
         GUI.Label(new UnityEngine.Rect(labelX, centerY + 25f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2bcf81acdf4b5b5ab374b331c8c0cf7f27f5991ef());
@@ -271,12 +271,12 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
 
     private void DrawSliders() {
         float sliderX = Screen.width / 2 - 20f;
-        redValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY - 60f, 140f, 30f), (float)redValue, (float)0, 255f));
-        greenValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY - 30f, 140f, 30f), (float)greenValue, (float)0, 255f));
-        blueValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY, 140f, 30f), (float)blueValue, (float)0, 255f));
-        alphaValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY + 30f, 140f, 30f), (float)alphaValue, (float)0, 255f));
+        redValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY - 60f, 140f, 30f), redValue, 0, 255f));
+        greenValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY - 30f, 140f, 30f), greenValue, 0, 255f));
+        blueValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY, 140f, 30f), blueValue, 0, 255f));
+        alphaValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY + 30f, 140f, 30f), alphaValue, 0, 255f));
         // The size slider's range starts at 1, unlike the colour sliders, which start at 0.
-        sizeValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY + 60f, 140f, 30f), (float)sizeValue, 1f, 40f));
+        sizeValue = Mathf.RoundToInt(GUI.HorizontalSlider(new UnityEngine.Rect(sliderX, centerY + 60f, 140f, 30f), sizeValue, 1f, 40f));
     }
 
     /// <summary>

@@ -26,11 +26,11 @@ public class ErrorLogger : MonoBehaviour
             // was written this does nothing.
             if (!System.IO.File.Exists(fullPath))
                 return;
-            System.Diagnostics.Process.Start(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87cf33a2bfc27f5cd8faa2b2fda19c4397704bc1f(), string.Format("/select, \"{0}\"", (object)fullPath));
+            System.Diagnostics.Process.Start(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87cf33a2bfc27f5cd8faa2b2fda19c4397704bc1f(), string.Format("/select, \"{0}\"", fullPath));
         }
         catch (System.Exception ex)
         {
-            UnityEngine.Debug.Log((object)ex);
+            UnityEngine.Debug.Log(ex);
         }
     }
 
@@ -69,7 +69,7 @@ public class ErrorLogger : MonoBehaviour
 
     public static void LogException(System.Exception dfEx)
     {
-        UnityEngine.Debug.Log((object)RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa9d55c2f9d45404ae9211774e86c07ac86509c5f(), (object)dfEx));
+        UnityEngine.Debug.Log(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa9d55c2f9d45404ae9211774e86c07ac86509c5f(), dfEx));
     }
 
     public static void WriteLogHeader()
@@ -90,7 +90,7 @@ public class ErrorLogger : MonoBehaviour
                 architecture = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a81204c58de34166e24b9e8da3e6d942fc5a44cff();
             logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_664d31bd97e1e3697c136705006a428c550510b2f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_10faf80f0911fe887da6e9f0f9bf322146be2c92f()), architecture));
             logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d365daf0450b794d10e33f6c512c5dbdd07489c0f(), systemInfo));
-            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_98d1ada268abc668de6d15e8fa2f8603e2ab9b06f(), (object)System.DateTime.Now));
+            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_98d1ada268abc668de6d15e8fa2f8603e2ab9b06f(), System.DateTime.Now));
             logWriter.Close();
         }
         catch (System.Exception ex)

@@ -31,7 +31,7 @@ public class Flit : MonoBehaviour
 		// Ramps at 1500 per second toward the target, so reaching the 900 maximum from rest takes
 		// 0.6 seconds, and stopping takes the same.
 		this.currentSpinSpeed = Mathf.MoveTowards(this.currentSpinSpeed, targetSpinSpeed, this.spinAcceleration * Time.deltaTime);
-		this.transform.Rotate((float)0, (float)0, this.currentSpinSpeed * Time.deltaTime);
+		this.transform.Rotate(0, 0, this.currentSpinSpeed * Time.deltaTime);
 	}
 
 	public virtual void OnDisable()

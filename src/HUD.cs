@@ -88,8 +88,8 @@ public class HUD : MonoBehaviour
     public virtual void Awake()
     {
         Input.eatKeyPressOnTextFieldFocus = false;
-        screenReferenceWidth = (float)Screen.width;
-        screenReferenceHeight = (float)Screen.height;
+        screenReferenceWidth = Screen.width;
+        screenReferenceHeight = Screen.height;
         HudManager.arialFont = this.arialFont;
         HudManager.hudFont = this.hudFont;
         HudManager.miniFont = this.miniFont;
@@ -236,7 +236,7 @@ public class HUD : MonoBehaviour
     {
         string url = Strings.Concat(GameSettings.ServerUrl, Strings.ImagePath(), (string)RuntimeServices.Coerce(key, typeof(string)), Strings.ImageQuery(), GameSettings.ImageVersion.ToString());
         WWW www = new WWW(url);
-        yield return (object)www;
+        yield return www;
         // On error the texture is left unchanged and nothing is cached, so the caller's texture
         // keeps whatever it held before.
         if (string.IsNullOrEmpty(www.error))

@@ -21,7 +21,7 @@ public class Importer : MonoBehaviour
 		else
 		{
 			string season = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
-			for (int i = 0; i < ((Array)materials).Length; i++) if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !RuntimeServices.ToBool(forceDefault))
+			for (int i = 0; i < materials.Length; i++) if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !RuntimeServices.ToBool(forceDefault))
 				{
 					// The cast uses Unity's object bool, so an unassigned or destroyed texture is
 					// false. That slot is left unchanged rather than set to null.
@@ -82,7 +82,7 @@ public class Importer : MonoBehaviour
 		// defaultBiomeTextures.
 		int biome = 0;
 		WorldFlags.DFRR28_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
-		for (int i = 0; i < ((Array)biomeMaterials).Length; i++)
+		for (int i = 0; i < biomeMaterials.Length; i++)
 		{
 			if (biome == 2)
 			{

@@ -22,10 +22,10 @@ public class LookAtAimPoint : MonoBehaviour
 		temp_obj.transform.position = position3;
 		// Copying this object's height onto the helper keeps the look direction level, so the
 		// object turns only about its vertical axis and never tilts up or down.
-		float y = ((Component)this).transform.position.y;
+		float y = this.transform.position.y;
 		Vector3 position5 = temp_obj.transform.position;
 		position5.y = y;
 		temp_obj.transform.position = position5;
-		((Component)this).transform.LookAt(temp_obj.transform);
+		this.transform.LookAt(temp_obj.transform);
 	}
 }

@@ -50,13 +50,13 @@ public class Minimap : MonoBehaviour
 
         if (minimapPrefab)
         {
-            _MinimapQuad = (GameObject)Instantiate(minimapPrefab, new Vector3(9900, 10000, 9900), Quaternion.identity);
+            _MinimapQuad = Instantiate(minimapPrefab, new Vector3(9900, 10000, 9900), Quaternion.identity);
             _MinimapQuad.GetComponent<Renderer>().material.mainTexture = minimapCamera.targetTexture;
         }
 
         if (minimapMarkerPrefab)
         {
-            minimapMarker = (GameObject)Instantiate(minimapMarkerPrefab, new Vector3(9999, 10000.201f, 9999), Quaternion.identity);
+            minimapMarker = Instantiate(minimapMarkerPrefab, new Vector3(9999, 10000.201f, 9999), Quaternion.identity);
             minimapMarker.AddComponent<MinimapMarkerAnimation>();
         }
 

@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class OutlinedText : MonoBehaviour {
 	public static void DrawOutline (Rect rect, string text, Color outlineColor, Color textColor, float size) {
-		DrawOutline(rect, text, outlineColor, textColor, size, (GUIStyle)null);
+		DrawOutline(rect, text, outlineColor, textColor, size, null);
 	}
 	
 	public static void DrawOutline (Rect rect, string text, Color outlineColor, Color textColor, float size, GUIStyle style) {

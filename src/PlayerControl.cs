@@ -61,43 +61,35 @@ public partial class PlayerControl : MonoBehaviour
 			if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 == true) {
 				if (transform.position.x > 192) {
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
-					int temp61 = 192;
-					Vector3 temp71 = transform.position;
-					float temp76 = (float)(temp61);
-					temp71.x = temp76;
+					Vector3 position = transform.position;
+					position.x = 192;
 					// The rigidbody is moved to the same point so physics does not push the
 					// character back out next step.
-					transform.position = gameObject.transform.position = temp71;
+					transform.position = gameObject.transform.position = position;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
 					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.z > 192) {
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
-					int temp60 = 192;
-					Vector3 temp72 = transform.position;
-					float temp77 = (float)(temp60);
-					temp72.z = temp77;
-					transform.position = gameObject.transform.position = temp72;
+					Vector3 position = transform.position;
+					position.z = 192;
+					transform.position = gameObject.transform.position = position;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
 					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.x < 10) {
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
-					int temp63 = 10;
-					Vector3 temp73 = transform.position;
-					float temp78 = (float)(temp63);
-					temp73.x = temp78;
-					transform.position = gameObject.transform.position = temp73;
+					Vector3 position = transform.position;
+					position.x = 10;
+					transform.position = gameObject.transform.position = position;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
 					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}
 				if (transform.position.z < 10) {
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd (playerNum, wDbg);
-					int temp64 = 10;
-					Vector3 temp74 = transform.position;
-					float temp79 = (float)(temp64);
-					temp74.z = temp79;
-					transform.position = gameObject.transform.position = temp74;
+					Vector3 position = transform.position;
+					position.z = 10;
+					transform.position = gameObject.transform.position = position;
 					DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition (transform.position);
 					NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7 (playerNum, wDbg);
 				}

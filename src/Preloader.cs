@@ -64,7 +64,7 @@ public class Preloader : MonoBehaviour
     /// </summary>
     public virtual void SendVersion(object ver)
     {
-        AssetBundleVersion = Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityRuntimeServices.Invoke((object)typeof(UnityBuiltins), "parseInt", new object[] { ver },
+        AssetBundleVersion = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseInt", new object[] { ver },
             typeof(MonoBehaviour)));
     }
 
@@ -141,9 +141,9 @@ public class Preloader : MonoBehaviour
     {
         // The logo is centred horizontally with its bottom edge on the screen's middle line, and
         // the text sits just below it.
-        GUI.DrawTexture(new Rect((float)(Screen.width / 2 - this.logoImage.width / 2),
-            (float)(Screen.height / 2 - this.logoImage.height), (float) this.logoImage.width,
-            (float) this.logoImage.height), this.logoImage);
+        GUI.DrawTexture(new Rect(Screen.width / 2 - this.logoImage.width / 2,
+            Screen.height / 2 - this.logoImage.height, this.logoImage.width,
+            this.logoImage.height), this.logoImage);
         GUI.skin.label.alignment = TextAnchor.UpperCenter;
         if (null != this.loadThread)
         {
@@ -162,10 +162,10 @@ public class Preloader : MonoBehaviour
             shownProgress = Mathf.Max(0, shownProgress);
             GUI.color = new Color(1f, 0f, 0f, 1f);
             welcomeText =
-                (string)Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(
+                Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(
                     "Loading Game Data\n", Mathf.RoundToInt(shownProgress * 100).ToString()), "%");
-            GUI.Label(new Rect((float)(Screen.width / 2 - 300), (float)(Screen.height / 2 - 5), (float)600,
-                (float)200), welcomeText);
+            GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600,
+                200), welcomeText);
         }
     }
 }

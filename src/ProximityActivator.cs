@@ -17,7 +17,7 @@ public class ProximityActivator : UnityEngine.MonoBehaviour
 	/// </summary>
 	public static void Register( UnityEngine.GameObject go)
 	{
-		trackedObjects.Push((object)go);
+		trackedObjects.Push(go);
 	}
 	
 	public static void UpdateVisibility()

@@ -28,7 +28,7 @@ public class RandomTextureAssigner : MonoBehaviour
 			}
 			
 			// Index is cast to int and bounded by the last array slot.
-			rendererComp.material.mainTexture = (Texture) randomTextureArray[(int)SeededRandom.Rand (0, (randomTextureArray).Length - 1)];
+			rendererComp.material.mainTexture = randomTextureArray[(int)SeededRandom.Rand (0, (randomTextureArray).Length - 1)];
 		}
 	}
 }

@@ -275,7 +275,7 @@ public partial class RequirementCheck : MonoBehaviour
         {
             fillerP = 34 - fillerN;
             fillerW = 34 - fillerL;
-            fillerU = (int)(fillerS - fillerV);
+            fillerU = fillerS - fillerV;
         }
 
         fillerV = 45;

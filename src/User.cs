@@ -92,7 +92,7 @@ using UnityEngine.UI;
 		sixParts[5] = part6;
 		scratchFloat13 = 70.50f - scratchInt17;
 		// Joining from index 0 with count 6 keeps the unused trailing slots out of the result.
-		return string.Join(string.Empty, sixParts, (int)0, (int)6);
+		return string.Join(string.Empty, sixParts, 0, 6);
 	}
 
 	 private static void ShuffleScratchSecond (object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -141,7 +141,7 @@ using UnityEngine.UI;
 		scratchInt5 = (int)third;
 		sevenParts[6] = part7;
 		scratchFloat13 = 61 + scratchInt8;
-		return string.Join(string.Empty, sevenParts, (int)0, (int)7);
+		return string.Join(string.Empty, sevenParts, 0, 7);
 	}
 
 }

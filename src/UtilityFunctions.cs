@@ -17,7 +17,7 @@ public class UtilityFunctions : MonoBehaviour
 	public static int IndexOf( UnityScript.Lang.Array array, object value) {
 		int i = 0;
 		for (; i < array.length; i++)
-			if ( Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object) value, (object) array[i]) )
+			if ( Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, array[i]) )
 			{
 				return i;
 			}

@@ -6,7 +6,7 @@ public class WeaponHeatEffect : MonoBehaviour {
 	public WeaponHeatEffect() {
 		materialMaxAlpha = (float)0.75;
 		materialFadeInSpeed = (float)2.5;
-		materialFadeOutSpeed = (float)1;
+		materialFadeOutSpeed = 1;
 	}
 
 	private Weapon weapon;
@@ -21,12 +21,12 @@ public class WeaponHeatEffect : MonoBehaviour {
 		weapon = (Weapon)transform.root.GetComponent(typeof(Weapon));
 		if (targetRendererHeatEffect != null) {
 			// Only the first material fades; other slots are left unchanged.
-			heatMaterial = targetRendererHeatEffect.materials[(int)0];
+			heatMaterial = targetRendererHeatEffect.materials[0];
 		}
 	}
 	public void Update() {
 		if (weapon == null || heatMaterial == null) return;
-		float targetAlpha = (!weapon.isFiring ? (float)0 : materialMaxAlpha);
+		float targetAlpha = (!weapon.isFiring ? 0 : materialMaxAlpha);
 		float fadeSpeed = (!weapon.isFiring ? materialFadeOutSpeed : materialFadeInSpeed);
 		// MoveTowards caps each frame's step at speed times deltaTime, so with the defaults a full
 		// fade to 0.75 takes 0.3 seconds in and 0.75 seconds out, and alpha never overshoots the
@@ -39,10 +39,10 @@ public class WeaponHeatEffect : MonoBehaviour {
 	public void OnDisable() {
 		if (heatMaterial != null) {
 			Color color = heatMaterial.color;
-			color.a = (float)0;
+			color.a = 0;
 			heatMaterial.color = color;
 		}
 		// Resetting alpha makes the glow restart from zero on re-enable instead of jumping back.
-		currentAlpha = (float)0;
+		currentAlpha = 0;
 	}
 }

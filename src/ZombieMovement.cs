@@ -56,12 +56,12 @@ public class ZombieMovement : MonoBehaviour {
     }
     private void OnGUI() {
         if (showSpeeds) {
-            GUI.Label(new Rect((float)550, (float)10, (float)200, (float)400), speedText);
+            GUI.Label(new Rect(550, 10, 200, 400), speedText);
             for (int i = 1; i < zombies.Length; i++) if (zombies[i] != null) {
-                Vector3 screenPoint = Camera.main.WorldToScreenPoint(zombies[i].transform.position + new Vector3((float)0, 3f, (float)0));
+                Vector3 screenPoint = Camera.main.WorldToScreenPoint(zombies[i].transform.position + new Vector3(0, 3f, 0));
                 // Screen points count y upward, but IMGUI rectangles count downward, so y is
                 // flipped.
-                GUI.Label(new Rect(screenPoint.x - 25, Screen.height - screenPoint.y - 15, (float)500, (float)50), zombies[i].gameObject.name + "_  " + (speeds[i] * speedFactor).ToString("#.##"));
+                GUI.Label(new Rect(screenPoint.x - 25, Screen.height - screenPoint.y - 15, 500, 50), zombies[i].gameObject.name + "_  " + (speeds[i] * speedFactor).ToString("#.##"));
             }
         }
     }

@@ -25,7 +25,7 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 	{
 		// Wraps the position back into the table before it is read, so the sequence repeats once
 		// every entry is used.
-		if (tablePosition >= UnityScript.Lang.Extensions.get_length((System.Array)randomTable))
+		if (tablePosition >= UnityScript.Lang.Extensions.get_length(randomTable))
 		{
 			tablePosition -= randomTable.Length;
 		}
@@ -43,7 +43,7 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 	public static float Rand(int min, int max)
 	{
 		var filler = 182.75f;
-		var value = UnityEngine.Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1));
+		var value = UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
 		DFRR28_f06a380678537d75a9a0702919babf784f05c22c = (int)filler;
 		if (value == max + 1)
 		{
@@ -60,7 +60,7 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 	{
 		for (var index = 0; index < array.length; index++)
 		{
-			if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, (System.Object)array[index])))
+			if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, array[index])))
 			{
 				return index;
 			}
@@ -74,7 +74,7 @@ public partial class userLibrary : UnityEngine.MonoBehaviour
 	{
 		var index = IndexOf(keys, value);
 		// A key that is absent gives -1, the same as a stored value of -1.
-		return index != -1 ? (System.Object)values[index] : (System.Object)(-1);
+		return index != -1 ? values[index] : -1;
 	}
 
 	public static bool IsNumeric(string @string)

@@ -147,7 +147,7 @@ public static partial class Program
         if (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
         {
             var go = (GameObject)Walk(text);
-            return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
+            return type == typeof(GameObject) ? go : go.GetComponent(type);
         }
         if (typeof(Object).IsAssignableFrom(type))
         {

@@ -305,7 +305,7 @@ public static partial class Program
         Component traps = prefab.Attach(typeof(WallBoss_Traps), false);
         FillWallBoss(traps);
         FillAssets(traps);
-        GameObject boss = (GameObject)Object.Instantiate(prefab, new Vector3(x, 0, z), Quaternion.identity);
+        GameObject boss = Object.Instantiate(prefab, new Vector3(x, 0, z), Quaternion.identity);
         boss.name = "WallBoss";
     }
 

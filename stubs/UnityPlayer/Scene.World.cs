@@ -80,7 +80,7 @@ public static partial class Program
         // trigger, as the event box routines look it up; the world's event boxes are switched on (WorldFlags _ccbc73bb,
         // which the game's event data sets and no file holds), so a level places an event's boxes while its box kind
         // and count are saved.
-        foreach (GameObject seasonalBox in ((GlobalExteriorManifest)exterior).seasonalBoxes.Values)
+        foreach (GameObject seasonalBox in exterior.seasonalBoxes.Values)
         {
             GameObject search = Prefab("SearchBox");
             PlacementChecked(seasonalBox);

@@ -97,7 +97,7 @@ public class EnemyTests
         Assert.Equal(15f, SecureValue.lastExperienceReward);
         Assert.Equal(score + 30, int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText()));
         Assert.False(zombie.activeSelf);
-        Assert.Null((Object)inPlay[index]);
+        Assert.Null(inPlay[index]);
         var corpse = Assert.Single(Object.FindObjectsOfType<RagdollController>());
         // Settled, the corpse marked with its killer turns searchable and shows its loot marker (the weapon
         // effects pool's, EnemyLootMarker), which takes it as its ragdoll.

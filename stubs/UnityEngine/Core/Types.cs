@@ -12,7 +12,7 @@ namespace UnityEngine
     {
         public static implicit operator bool(TrackedReference exists)
         {
-            return (object)exists != null;
+            return exists != null;
         }
     }
 

@@ -127,7 +127,7 @@ namespace UnityEngine
         public bool IsPlaying(string name)
         {
             AnimationState state = this[name];
-            return (object)state != null && state.playing;
+            return state != null && state.playing;
         }
 
         public void AddClip(AnimationClip clip, string newName)
@@ -146,7 +146,7 @@ namespace UnityEngine
         public bool Play()
         {
             if ((object)clip == null) return false;
-            if ((object)this[clip.name] == null) AddClip(clip, clip.name);
+            if (this[clip.name] == null) AddClip(clip, clip.name);
             return Play(clip.name);
         }
 
@@ -154,9 +154,9 @@ namespace UnityEngine
         public bool Play(string animation)
         {
             AnimationState target = this[animation];
-            if ((object)target == null) return false;
+            if (target == null) return false;
             foreach (AnimationState state in states.Values)
-                if ((object)state != target && state.layer == target.layer) state.Stop();
+                if (state != target && state.layer == target.layer) state.Stop();
             target.playing = true;
             target.weight = 1f;
             target.fadeRate = 0f;
@@ -173,9 +173,9 @@ namespace UnityEngine
         public void CrossFade(string animation, float fadeLength)
         {
             AnimationState target = this[animation];
-            if ((object)target == null) return;
+            if (target == null) return;
             foreach (AnimationState state in states.Values)
-                if ((object)state != target && state.layer == target.layer && state.playing) Fade(state, 0f, fadeLength, true);
+                if (state != target && state.layer == target.layer && state.playing) Fade(state, 0f, fadeLength, true);
             if (!target.playing)
             {
                 target.playing = true;
@@ -199,7 +199,7 @@ namespace UnityEngine
         public void Blend(string animation, float targetWeight, float fadeLength)
         {
             AnimationState target = this[animation];
-            if ((object)target == null) return;
+            if (target == null) return;
             if (!target.playing)
             {
                 target.playing = true;
@@ -218,7 +218,7 @@ namespace UnityEngine
         public void Stop(string name)
         {
             AnimationState state = this[name];
-            if ((object)state != null) state.Stop();
+            if (state != null) state.Stop();
         }
 
         private static void Fade(AnimationState state, float targetWeight, float fadeLength, bool stopWhenFaded)

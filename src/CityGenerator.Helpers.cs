@@ -74,6 +74,6 @@ public partial class CityGenerator
 
     public void setupExteriorCurve(object x, object y, object first, object second, object third)
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, first, second, third);
+        SceneCache.instance.cached_loadingObject.SetupExteriorCurve(x, y, first, second, third);
     }
 }

@@ -227,13 +227,13 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156 = 2 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e;
 							BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 10.25f;
-							self.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, (object)(false), (object)(false), (object)(true));
+							self.SetupExteriorCurve(x, y, (object)(false), (object)(false), (object)(true));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = 146.25f;
 						}
 						else
 						{
 							UnityEngine.Time.maximumDeltaTime = 0.1f;
-							self.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, (object)(true), (object)(true), (object)(true));
+							self.SetupExteriorCurve(x, y, (object)(true), (object)(true), (object)(true));
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c = 90.5f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 						}
 						// Setting state 1 before returning false makes any later MoveNext land in

@@ -258,7 +258,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b target = this;
         // The start call is made on this instance, so the routines it starts belong to this
         // spawner.
-        target.DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d();
+        target.FindPlacementBounds();
         DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = ((int) (counterValue));
     }
     

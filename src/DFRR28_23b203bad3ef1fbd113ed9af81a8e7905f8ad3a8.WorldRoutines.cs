@@ -144,7 +144,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
                 if (used) inUse++;
             if (inUse >= Difficulty.DFRR28_9be477559e7f612a87b06e7d3deaae2415b90905)
                 continue;
-            SceneCache.instance.cached_globalEnemyManifest.DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(null);
+            SceneCache.instance.cached_globalEnemyManifest.SpawnBesidePlayer(null);
             RushManager.rushThreshold--;
         }
     }

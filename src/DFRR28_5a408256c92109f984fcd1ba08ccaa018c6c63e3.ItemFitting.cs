@@ -88,7 +88,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     default:
                         // The placement routine runs on the owner, so it stops if the owner is
                         // disabled or destroyed. In that case state 2 is never reached.
-                        return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform)));
+                        return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
                 }
             }
         }
@@ -159,7 +159,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         return false;
 
                     default:
-                        return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform)));
+                        return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
                 }
             }
         }
@@ -227,7 +227,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         return false;
 
                     default:
-                        return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform)));
+                        return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
                 }
             }
         }
@@ -298,7 +298,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         return false;
 
                     default:
-                        return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform)));
+                        return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
                 }
             }
         }
@@ -370,7 +370,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                         return false;
 
                     default:
-                        return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform)));
+                        return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
                 }
             }
         }

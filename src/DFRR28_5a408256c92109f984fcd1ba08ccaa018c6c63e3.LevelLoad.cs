@@ -199,7 +199,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                 SecureValue.Protect(0.1f);
             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af =
                 12.75f + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
-            DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(
+            SetupExteriorCurve(
                 x,
                 y,
                 false,
@@ -212,7 +212,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         else
         {
             Time.maximumDeltaTime = 0.1f;
-            DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(
+            SetupExteriorCurve(
                 x,
                 y,
                 true,

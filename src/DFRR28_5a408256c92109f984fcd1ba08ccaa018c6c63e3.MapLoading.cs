@@ -209,11 +209,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 12.75f + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
                     // The flagged branch calls this with false, false, true. The other branch
                     // calls it with true, true, true.
-                    owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
+                    owner.SetupExteriorCurve(x, y, false, false, true);
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 14.25f + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
                 } else {
                     UnityEngine.Time.maximumDeltaTime = 0.1f;
-                    owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, true, true, true);
+                    owner.SetupExteriorCurve(x, y, true, true, true);
                     DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)(11.5f - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c);
                 }
                 // Moves to state 1, which MoveNext treats as the default case. Returning false

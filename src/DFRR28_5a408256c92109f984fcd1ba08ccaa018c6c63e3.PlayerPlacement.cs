@@ -103,7 +103,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
 	{
 		DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 _context = this;
-		_context.DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d();
+		_context.FindPlacementBounds();
         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int) ( DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 );
 	}
 }

@@ -14,7 +14,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
 	private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(PlayerSpawnPoint obj)
 	{
 		const double num = 28.5;
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(obj.transform));
+		yield return StartCoroutine(PrepareWarp(obj.transform));
 		DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)(48 - DFRR28_ab756350fd28890541bd47326c66017cef4cafec);
 		var player = SceneCache.instance.cached_player0;
 		// The cached player may be absent or already destroyed. Placement is then skipped, but the

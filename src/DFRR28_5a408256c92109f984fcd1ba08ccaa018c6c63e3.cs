@@ -358,7 +358,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_df
         DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)pad13;
         // This last step is called directly, not awaited, so the coroutine may end before any work
         // it starts has finished.
-        DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, true, true, false);
+        SetupExteriorCurve(x, y, true, true, false);
         DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = 149;
     }
 }

@@ -91,7 +91,7 @@ float fillerL = 65.0f;
 						return Yield(6, tv.StartCoroutine_Auto(tv.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(false)));
 					case 6:
 						DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = -38;
-						tv.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(tq, ts, true, true, false);
+						tv.SetupExteriorCurve(tq, ts, true, true, false);
 						DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 24.25f;
 						// Sets state 1, so every later MoveNext returns false at once.
 						YieldDefault(1);

@@ -243,11 +243,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
             DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = 79 + DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
             BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
             DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8);
-            DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
+            SetupExteriorCurve(x, y, false, false, true);
             DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 + DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c);
         } else {
             UnityEngine.Time.maximumDeltaTime = 0.1f;
-            DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, true, true, true);
+            SetupExteriorCurve(x, y, true, true, true);
             DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 - DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42;
         }
     }

@@ -6,7 +6,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	{
 		// Yielding on the nested coroutine suspends this routine until the preparation step has
 		// fully finished. Only after that is the object linked to the player.
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
+		yield return StartCoroutine(PrepareWarp(target.transform));
 		DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = 0x40;
 		var player = SceneCache.instance.cached_player0;
 		// Unity's bool conversion treats a destroyed player object as false as well as a null one,
@@ -27,7 +27,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 	IEnumerator DFRR28_eb91c6f3d112aa6b3192600b59650b4c1c0dc952 (AltStairCheckerScript target)
 	{
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
+		yield return StartCoroutine(PrepareWarp(target.transform));
 		DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728);
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
@@ -41,7 +41,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 	IEnumerator DFRR28_4c1daa0073d8462437a4eec5535bc9d5f51cc98f (Barricade target)
 	{
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
+		yield return StartCoroutine(PrepareWarp(target.transform));
 		// This reads a field that the first routine sets to 0x40 (64). The result depends on
 		// whether that routine has already run.
 		DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 = (int)(DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c + DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689);
@@ -58,7 +58,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	IEnumerator DFRR28_8ac90056c0c8ff734f708170ae9cf676a60eb389 (DFRR28_b2e42236afd185923f1808d7646adcc73a721527 target)
 	{
 		float value = -9.25f;
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
+		yield return StartCoroutine(PrepareWarp(target.transform));
 		DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 52.75f + DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e;
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
@@ -75,7 +75,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	IEnumerator DFRR28_1b3b6ec65f484553a3ad30dce6ed3bdee188bc38 (PlayerSpawnPoint target)
 	{
 		float value = 34.25f;
-		yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(target.transform));
+		yield return StartCoroutine(PrepareWarp(target.transform));
 		DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int)(56f - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
 		var player = SceneCache.instance.cached_player0;
 		if (player) {

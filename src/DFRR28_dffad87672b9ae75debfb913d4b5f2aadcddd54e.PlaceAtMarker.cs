@@ -50,7 +50,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// equal x compare as 0, so their relative order depends on the sort used. Both arguments must
 	/// be non-null.
 	/// </summary>
-	public virtual int DFRR28_18ff394c75ee8546d95f50d60f3002e981fcf920(GameObject o1, GameObject o2)
+	public virtual int CompareObjectsByX(GameObject o1, GameObject o2)
 	{
 		// Only x is compared, so y and z have no effect on the order.
 		Vector3 position = o1.transform.position;

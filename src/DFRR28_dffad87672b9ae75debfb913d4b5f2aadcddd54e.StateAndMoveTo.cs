@@ -225,7 +225,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     // step at the target, move the cached player to it, then start the release wait.
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(Barricade obj)
     {
-        yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
         StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
@@ -233,7 +233,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(StairCheckerScript obj)
     {
-        yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
         StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
@@ -241,7 +241,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(AltStairCheckerScript obj)
     {
-        yield return StartCoroutine(DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
         StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
@@ -252,7 +252,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     /// PlayerWarp.PrepareWarp holds the steps (send the position, hold the player, wait for the
     /// acknowledgement).
     /// </summary>
-    public virtual IEnumerator DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(Transform target)
+    public virtual IEnumerator PrepareWarp(Transform target)
     {
         return PlayerWarp.PrepareWarp(target);
     }
@@ -261,7 +261,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     /// Last step of a cell load (the readable copies call it setupExteriorCurve): the curved
     /// roads of cell (x, y). No file holds its steps and no caller reads a result.
     /// </summary>
-    public virtual void DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(object x, object y, object first, object second, object third)
+    public virtual void SetupExteriorCurve(object x, object y, object first, object second, object third)
     {
     }
 
@@ -388,7 +388,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
 
     // The first step of every loader's placement entry (_7aa1a494: the base runs its bounds search
     // there, the loaders call this): the placement bounds from the scene's corner markers.
-    public virtual void DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d()
+    public virtual void FindPlacementBounds()
     {
         FindBounds();
     }

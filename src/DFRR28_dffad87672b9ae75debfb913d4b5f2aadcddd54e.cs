@@ -405,7 +405,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
         DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = -21;
         yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(false));
         DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = -38;
-        DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, true, true, false);
+        SetupExteriorCurve(x, y, true, true, false);
         DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 24.25F;
     }
 }

@@ -586,7 +586,7 @@ public partial class EffectPools : MonoBehaviour
 				bolt.gameObject.SetActive(true);
 				// The lifetime is set by component name through reflection. Renaming that
 				// component silently breaks it.
-				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("DFRR28_c46749718f5be25ae65a953c7e096086ed018aac"), "totalLifetimeSeconds", 5f);
+				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("TimedDeactivate"), "totalLifetimeSeconds", 5f);
 				bool hitHead = false;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f()}, typeof(MonoBehaviour))))
 				{

@@ -161,7 +161,7 @@ public partial class EnemyHealth
             if (!(elementalDurationTimer > 0))
             {
                 elementalEffectActive = false;
-                DFRR28_de9e9918c37d8c526297983bc2cf00ef9a08525c();
+                EndElementalSlow();
             }
         }
     }
@@ -178,7 +178,7 @@ public partial class EnemyHealth
     }
 
     /// <summary>Ends the elemental slow: full speed again, multipliers back to 1, original colour.</summary>
-    public virtual void DFRR28_de9e9918c37d8c526297983bc2cf00ef9a08525c()
+    public virtual void EndElementalSlow()
     {
         elementalBossSlowMulti = 1f;
         elementalRegularSlowMulti = 1f;

@@ -212,7 +212,7 @@ public partial class EnemyHealth : MonoBehaviour
         // threw partway through.
         boltsInsideOfMe.Clear();
         DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = 45.75f;
-        self.DFRR28_de9e9918c37d8c526297983bc2cf00ef9a08525c();
+        self.EndElementalSlow();
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int) (46.5f + DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1);
         // Knockback resistance comes from the enemy's attribute table when the key is present. The
         // string value is parsed as a float and then passed through the same conversion call as
@@ -370,7 +370,7 @@ public partial class EnemyHealth : MonoBehaviour
     {
         float scratchA = 47.75f;
         EnemyHealth self = this;
-        self.DFRR28_9e231ebcb16d45f71e7ad239d0e909e4f35ea497();
+        self.ReapplyBoneScales();
         DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int) scratchA;
     }
 
@@ -389,7 +389,7 @@ public partial class EnemyHealth : MonoBehaviour
     /// any scale change made elsewhere lasts at most one frame. Unlike the reset method, it has no
     /// null guard on the stored scales.
     /// </summary>
-    private void DFRR28_9e231ebcb16d45f71e7ad239d0e909e4f35ea497()
+    private void ReapplyBoneScales()
     {
         float scratchA = -25.25f;
         float scratchB = 71.75f;

@@ -1,12 +1,12 @@
 // EnemyManifest (the enemy manifest) as the hand-out's readable copy (ZombieManager)
 // reads it: the skin of each enemy type (an inspector list beside its blood textures) and its spawn by a state
-// (_d25c6323, the one routine taking a state).
+// (SpawnBesidePlayer, the one routine taking a state).
 public partial class EnemyManifest
 {
     public UnityEngine.Texture2D[] zombieSkins = new UnityEngine.Texture2D[0];
 
     public virtual void PrepareEnemy(object state)
     {
-        DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(state);
+        SpawnBesidePlayer(state);
     }
 }

@@ -39,7 +39,7 @@ public partial class EnemyManifest : MonoBehaviour {
     /// Works through zombieBloodTextures in order, applying the blood overlay that matches each
     /// texture's width.
     /// </summary>
-    public virtual IEnumerator DFRR28_162c0f25e63d84aa732f66dde7e78e1fbc258071() {
+    public virtual IEnumerator ApplyBloodOverlays() {
         int i = 0;
         while (i < zombieBloodTextures.Length) {
             // Each texture is matched by its width to the overlay of the same size. Because each
@@ -63,14 +63,14 @@ public partial class EnemyManifest : MonoBehaviour {
         ConfigureDecoder();
         // The coroutine only begins its work here and finishes over later frames. BuildTables
         // below runs right away, so the tables exist before the textures are done.
-        StartCoroutine_Auto(DFRR28_162c0f25e63d84aa732f66dde7e78e1fbc258071());
+        StartCoroutine_Auto(ApplyBloodOverlays());
         BuildTables();
     }
     /// <summary>
     /// Picks a side of the player weighted toward the direction of movement, looks for a spot free
     /// of solid colliders, and spawns there.
     /// </summary>
-    public virtual void DFRR28_d25c6323ab9a7655288b712d00cd26d189f01aa8(System.Object state) {
+    public virtual void SpawnBesidePlayer(System.Object state) {
         // The player is looked up again on each call until the cached reference exists. If it is
         // still missing, no spawn happens and the last position is left untouched.
         if (!mainPlayer) mainPlayer = SceneCache.instance.cached_player0;

@@ -111,7 +111,7 @@ public partial class EventSettings : MonoBehaviour
     public static UnityScript.Lang.Array DFRR28_fc256b173c9d7b6e3733b32f790a347307048d3a = new UnityScript.Lang.Array();
 
     [NonSerialized]
-    public static List<DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1> DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce = new List<DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1>();
+    public static List<EventTask> DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce = new List<EventTask>();
 
     /// <summary>
     /// Dictionary indexers throw KeyNotFoundException for a missing key, and Add throws on a
@@ -122,7 +122,7 @@ public partial class EventSettings : MonoBehaviour
     public static Dictionary<int, int> DFRR28_35994065e6b3b0b0b48cff342579004c7ad9f5ef = new Dictionary<int, int>();
 
     [NonSerialized]
-    public static Dictionary<int, DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1> DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc = new Dictionary<int, DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1>();
+    public static Dictionary<int, EventTask> DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc = new Dictionary<int, EventTask>();
 
     /// <summary>
     /// Starts as an empty string, not null.
@@ -408,5 +408,5 @@ public partial class EventSettings : MonoBehaviour
     /// <summary>
     /// Starts as null, unlike the lists and tables above, which are built when the class loads.
     /// </summary>
-    [NonSerialized] public static DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1 DFRR28_2a1e829e8ff5e9f2a005c0375d1e6be9ef34d10a;
+    [NonSerialized] public static EventTask DFRR28_2a1e829e8ff5e9f2a005c0375d1e6be9ef34d10a;
 }

@@ -392,7 +392,7 @@ public partial class GameGUI : MonoBehaviour
                     MyMinimapAlphaScript.instance.minimapTransparencyValue, 0.42f, 0.7f));
                 if (previousMinimapTransparency != MyMinimapAlphaScript.instance.minimapTransparencyValue)
                 {
-                    MyMinimapAlphaScript.instance.DFRR28_e8310855d32511b851a2f045726e3438eb4540d9(MyMinimapAlphaScript.instance.minimapTransparencyValue);
+                    MyMinimapAlphaScript.instance.SetMinimapTransparency(MyMinimapAlphaScript.instance.minimapTransparencyValue);
                 }
 
                 previousParticleTransparency = GameOptions.instance.particleTransparency;

@@ -29,7 +29,7 @@ public partial class GameSession : MonoBehaviour
 			// and hudSkin's labels end up centred.
 			GUI.skin = hudSkin;
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-			MinimapManager.instance.DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
+			MinimapManager.instance.UpdateAreaTexts();
 			string title = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText);
 			Vector2 titleSize = GUI.skin.label.CalcSize(new GUIContent(title));
 			GUI.Label(new Rect(Screen.width / 2 - titleSize.x / 2, Screen.height / 2 - 290, titleSize.x, 16), title);

@@ -74,7 +74,7 @@ public partial class GameSession : MonoBehaviour {
 				// the call changes state. The inner zero test is what gates it.
 				if(Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
 					if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) {
-					MinimapManager.instance.DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+					MinimapManager.instance.ToggleEnlargedMinimap();
 					DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)i;
 					ResetWindows();
 					DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)(DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
@@ -84,14 +84,14 @@ public partial class GameSession : MonoBehaviour {
 					// The button is always drawn. A click is acted on only while the field
 					// compared with 0 is zero, so a click at any other time is dropped.
 					if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 255, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
-						MinimapManager.instance.DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+						MinimapManager.instance.ToggleEnlargedMinimap();
 						DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a + DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e);
 						ResetWindows();
 						DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 17 - DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e;
 					}
 				}else
 				if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 205, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
-					MinimapManager.instance.DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+					MinimapManager.instance.ToggleEnlargedMinimap();
 					DFRR28_d563f1285abaae13e60662eeab606201981373fa = DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
 					ResetWindows();
 					DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)(DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 - DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819);

@@ -8,7 +8,7 @@ public partial class HUDManager : MonoBehaviour
     [System.NonSerialized()] public PlayerStatusBarsUI playerStatusBarsUI;
     [System.NonSerialized()] public PlayerCharacterInfoUI playerCharacterInfoUI;
     [System.NonSerialized()] public PlayerBoostsUI playerBoostsUI;
-    [System.NonSerialized()] public DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 playerWeaponUI;
+    [System.NonSerialized()] public PlayerWeaponUI playerWeaponUI;
     [System.NonSerialized()] public PlayerMinimapUI playerMinimapUI;
     [System.NonSerialized()] public PlayerChatUI playerChatUI;
     public bool displayHUD = true;
@@ -39,7 +39,7 @@ public partial class HUDManager : MonoBehaviour
         this.playerStatusBarsUI = (PlayerStatusBarsUI)GetComponent(typeof(PlayerStatusBarsUI));
         this.playerBoostsUI = (PlayerBoostsUI)GetComponent(typeof(PlayerBoostsUI));
         this.playerCharacterInfoUI = (PlayerCharacterInfoUI)GetComponent(typeof(PlayerCharacterInfoUI));
-        this.playerWeaponUI = (DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3)GetComponent(typeof(DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3));
+        this.playerWeaponUI = (PlayerWeaponUI)GetComponent(typeof(PlayerWeaponUI));
         this.playerMinimapUI = (PlayerMinimapUI)GetComponent(typeof(PlayerMinimapUI));
         this.playerChatUI = (PlayerChatUI)GetComponent(typeof(PlayerChatUI));
     }

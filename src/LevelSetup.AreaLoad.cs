@@ -326,7 +326,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                                     0.1F);
                             LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce =
                                 159.75F;
-                            owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(areaX, areaY, (object)false, (object)false,
+                            owner.SetupExteriorCurve(areaX, areaY, (object)false, (object)false,
                                 (object)true);
                             LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 =
                                 110;
@@ -334,7 +334,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                         else
                         {
                             Time.maximumDeltaTime = 0.1F;
-                            owner.DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(areaX, areaY, (object)true, (object)true,
+                            owner.SetupExteriorCurve(areaX, areaY, (object)true, (object)true,
                                 (object)true);
                             LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
                                 (int)

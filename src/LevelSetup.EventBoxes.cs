@@ -146,12 +146,12 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 			DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 159.75f; //159.75
 			// Argument order matters: the predefined path passes false, false, true, and the
 			// generated path passes true, true, true.
-			DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, false, false, true);
+			SetupExteriorCurve(x, y, false, false, true);
 			DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = 110; //110
 		} else {
 			// Generated squares use the tighter 0.1 s cap.
 			Time.maximumDeltaTime = 0.1f;
-			DFRR28_f6958924da4a7b11a698ec1f525f3922587797ff(x, y, true, true, true);
+			SetupExteriorCurve(x, y, true, true, true);
 			DFRR28_5a2b112a043dc576b05866496837f09170168016 = (int)finalStep; //35
 		}
 	}

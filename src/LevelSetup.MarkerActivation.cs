@@ -77,7 +77,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						// First MoveNext: starts the target routine and yields its Coroutine, so a
 						// caller that yields this generator waits for it before the state-2 body
 						// runs.
-						return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
 				}
 			}
 		}
@@ -140,7 +140,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
 				}
 			}
 		}
@@ -203,7 +203,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
 				}
 			}
 		}
@@ -261,7 +261,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
 				}
 			}
 		}
@@ -325,7 +325,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.DFRR28_f1b36d2fd283b0d34ceabc269318a490b4e3a4cf(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
 				}
 			}
 		}

@@ -70,7 +70,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
     public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
     {
         // This call comes before the field below is set.
-        DFRR28_636ccc553d1d309693f8c174f77f5d53a243eb7d();
+        FindPlacementBounds();
         DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 + DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
     }
 }

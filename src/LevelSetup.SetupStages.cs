@@ -538,7 +538,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
                             DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a + DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
                             WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 1;
                             DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 35;
-                            Hud.instance.DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
+                            Hud.instance.UpdateAreaTexts();
                             DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 101;
                             // Changing rooms happens only when the stored barricade flag equals
                             // nk, the game is not single player and the connection is up. The time

@@ -349,7 +349,7 @@ public partial class MenuScript : global::UnityEngine.MonoBehaviour
 			MyMinimapAlphaScript.instance.minimapTransparencyValue = global::UnityEngine.GUI.HorizontalSlider(new global::UnityEngine.Rect(screenHalfOfWidth - 50 + 240, screenHalfOfHeight - 120, 100f, 20f), MyMinimapAlphaScript.instance.minimapTransparencyValue, 0.1f, 1f);
 			if (num32 != MyMinimapAlphaScript.instance.minimapTransparencyValue)
 			{
-				MyMinimapAlphaScript.instance.DFRR28_e8310855d32511b851a2f045726e3438eb4540d9(MyMinimapAlphaScript.instance.minimapTransparencyValue);
+				MyMinimapAlphaScript.instance.SetMinimapTransparency(MyMinimapAlphaScript.instance.minimapTransparencyValue);
 				rowHeight = (int)(6 - subSpacerBalancer);
 			}
 			global::UnityEngine.GUI.Label(new global::UnityEngine.Rect(screenHalfOfWidth - 50 + 95, screenHalfOfHeight - 90, 200f, 40f), OptionsMenuText.DamageNumbersLabel());

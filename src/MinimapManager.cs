@@ -63,11 +63,11 @@ public partial class MinimapManager : MonoBehaviour
         // The saved value defaults to 0.7, the same as the constructor default. Start applies it
         // to the material.
         minimapTransparencyValue = PlayerPrefs.GetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), 0.7f );
-        DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
+        UpdateAreaTexts();
     }
     private void Start()
     {
-        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( minimapTransparencyValue ) );
+        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( minimapTransparencyValue ) );
         minimapOrthagraphicSize = 32f;
         minimapSize = 200f;
         // Smaller screens get a smaller map: below 1281 px the size is 180, and below 850 px it is
@@ -97,7 +97,7 @@ public partial class MinimapManager : MonoBehaviour
             }
             if ( enlargedMinimap )
             {
-                DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+                ToggleEnlargedMinimap();
             }
             else
             {
@@ -121,11 +121,11 @@ public partial class MinimapManager : MonoBehaviour
                     // The AFK path needs two presses of the map button before the timer check
                     // runs, and only while the flag checked here is set. A single press falls
                     // through to an ordinary enlarge instead.
-                    StartCoroutine_Auto( DFRR28_11182b8bd3237896a559f296b071830096aa841c() );
+                    StartCoroutine_Auto( AfkCountdown() );
                 }
                 else
                 {
-                    DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+                    ToggleEnlargedMinimap();
                 }
                 mapButtonPressCount = 0;
                 mapButtonPressTimer = 0;
@@ -133,7 +133,7 @@ public partial class MinimapManager : MonoBehaviour
         }
         if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
         {
-            DFRR28_15113efd7148627ae5ff46565c707075b7fd7bc8();
+            ToggleMapSnippet();
         }
         // While isAfk is set and no AFK countdown view is active, the map is forced back to its
         // small size every frame. The map snippet keeps minimapSize at 0 so the snippet view stays
@@ -224,7 +224,7 @@ public partial class MinimapManager : MonoBehaviour
     /// Toggles between the enlarged and the small minimap. The call does nothing while the checked
     /// state equals 1.
     /// </summary>
-    public virtual void DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011()
+    public virtual void ToggleEnlargedMinimap()
     {
         if ( GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
         {
@@ -247,7 +247,7 @@ public partial class MinimapManager : MonoBehaviour
             }
             // The area texts are refreshed each time the map is enlarged, so the names shown are
             // current.
-            DFRR28_1379d9f6e35d422a64744d146968217a815f961e();
+            UpdateAreaTexts();
             if ( enlargeMinimapAFKVersion )
             {
                 GameObject player = SceneCache.instance.cached_player0;
@@ -283,7 +283,7 @@ public partial class MinimapManager : MonoBehaviour
     /// afkCountdownCancelled is set it aborts with a different message. Otherwise it enlarges the
     /// map and sets the AFK state.
     /// </summary>
-    public virtual IEnumerator DFRR28_11182b8bd3237896a559f296b071830096aa841c()
+    public virtual IEnumerator AfkCountdown()
     {
         afkCountdownCancelled = false;
         int i = 5;
@@ -311,7 +311,7 @@ public partial class MinimapManager : MonoBehaviour
         // enlargeMinimapAFKVersion is still true, so the AFK-specific setup in the toggle method
         // applies.
         GameSession.ShowNotice( string.Empty , (object)3 );
-        DFRR28_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
+        ToggleEnlargedMinimap();
         GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
         afkCountdownCancelled = false;
     }
@@ -319,7 +319,7 @@ public partial class MinimapManager : MonoBehaviour
     /// Toggles the map snippet. It is blocked while the map is enlarged, while the same flag that
     /// allows the AFK path is set, or while the checked state equals 1.
     /// </summary>
-    public virtual void DFRR28_15113efd7148627ae5ff46565c707075b7fd7bc8()
+    public virtual void ToggleMapSnippet()
     {
         if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
         {
@@ -372,7 +372,7 @@ public partial class MinimapManager : MonoBehaviour
     /// Returns |transparency - 1|, so a stored 0.7 gives 0.3. The shader value is therefore the
     /// inverse of the saved setting.
     /// </summary>
-    public virtual float DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( float transparency )
+    public virtual float GetShaderTransparency( float transparency )
     {
         float inverted = transparency;
         inverted--;
@@ -386,9 +386,9 @@ public partial class MinimapManager : MonoBehaviour
     /// Applies the transparency to the material right away and saves the raw value, not the
     /// inverted one, to PlayerPrefs. Awake reads that raw value back.
     /// </summary>
-    public virtual void DFRR28_e8310855d32511b851a2f045726e3438eb4540d9( float transparency )
+    public virtual void SetMinimapTransparency( float transparency )
     {
-        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), DFRR28_5d075a83c010e2bde44257247622e1f1960d9fb7( transparency ) );
+        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( transparency ) );
         PlayerPrefs.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), transparency );
     }
     private void DrawPartyList()
@@ -512,7 +512,7 @@ public partial class MinimapManager : MonoBehaviour
     /// Builds the coordinate text and the area type text, and updates the rich presence details
     /// when that feature is on. A value of -1 for either coordinate clears both texts.
     /// </summary>
-    public virtual void DFRR28_1379d9f6e35d422a64744d146968217a815f961e()
+    public virtual void UpdateAreaTexts()
     {
         areaTypeText = string.Empty;
         int areaX = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );

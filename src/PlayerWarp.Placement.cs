@@ -1,5 +1,5 @@
 // PlayerWarp, the readable copy of the loading object's move-to (its Warp overloads are _a89eea43, PrepareWarp its
-// prepare step _f1b36d2f, which runs this copy's steps): the members it uses and no file holds. The placement and the
+// prepare step PrepareWarp, which runs this copy's steps): the members it uses and no file holds. The placement and the
 // release are the scene's loading object's (_6bdc792c, _90ffb7bc); the filler fields are scratch values.
 using System.Collections;
 using UnityEngine;

@@ -414,7 +414,7 @@ public partial class TPSController : MonoBehaviour  {
 			// triggers a new call, but holding the axis at one value does not.
 			if (lastWeaponAxis != weaponAxis)
 			{
-				weapons.DFRR28_4fa955292ca51b5da7b27c7ea9d71eff85506613((int) weaponAxis,0);
+				weapons.ScrollWeapon((int) weaponAxis,0);
 			}
 			lastWeaponAxis = (int) weaponAxis;
 		}
@@ -431,7 +431,7 @@ public partial class TPSController : MonoBehaviour  {
 		if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==1) return;
 		if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f()))
 		{
-			weapons.DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498();
+			weapons.StartReload();
 		}
 	}
 

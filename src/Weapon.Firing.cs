@@ -231,7 +231,7 @@ public partial class Weapon
                 com = w.CalculateKnockback(SecureValue.Decode(w.wShotsFired), coi, cof, coh, cok);
                 con = 1f;
                 if (SecureValue.Decode(w.wElementalMultiplier) != -1) con = SecureValue.Decode(w.wElementalMultiplier);
-                coo = w.gNozzAudioSource ? w.DFRR28_166244c58c0b57374d0490c718ff5ec6811caec0(w.gNozzAudioSource) : true;
+                coo = w.gNozzAudioSource ? w.SetShotPitch(w.gNozzAudioSource) : true;
                 // A damage-type bonus counts above 1, so 1 adds nothing to the damage bonus.
                 cop = coi * (SecureValue.Decode(w.wDB) + (SecureValue.Decode(w.wCDB) - 1)) * cog;
                 coq = w.playerNum;

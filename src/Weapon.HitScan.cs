@@ -9,7 +9,7 @@ public partial class Weapon : MonoBehaviour
     /// handles every collider it crosses. The boxed arguments are unboxed to float or int where
     /// they are used, so they must hold values of those types.
     /// </summary>
-    private void DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(object direction, object damage, object force, object impact, object crit, object range, object source, object layerMask)
+    private void FireHitScan(object direction, object damage, object force, object impact, object crit, object range, object source, object layerMask)
     {
         float markerA = 95.5f;
         float markerB = 74f;

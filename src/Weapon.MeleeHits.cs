@@ -10,7 +10,7 @@ public partial class Weapon : MonoBehaviour
 	/// Resolves a melee hit on a shielded target. It returns false only when the shield blocks the
 	/// hit outright, so the caller knows no damage went through.
 	/// </summary>
-	private bool DFRR28_29c68f5dca79db79b14ea64d9d1bc671b3e5aff7(RaycastHit hit, object direction, object damage, object crit, object force, object forceAmount, object hitZone, object layerMask)
+	private bool ApplyMeleeHitToShield(RaycastHit hit, object direction, object damage, object crit, object force, object forceAmount, object hitZone, object layerMask)
 	{
 		int result;
 		// The hit is blocked when the flag read here equals 1 and the weapon's element differs
@@ -97,7 +97,7 @@ public partial class Weapon : MonoBehaviour
 	/// are read from the parent; otherwise they are read from the collider's own object. This
 	/// method always returns true.
 	/// </summary>
-	private bool DFRR28_5d398563bc1e5dc0faa4ce04f17786d56d420fec(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipStats, object layerMask)
+	private bool ApplyMeleeHitToEnemy(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipStats, object layerMask)
 	{
 		Weapon self = this;
 		// A critical hit counts towards the stored crit statistic only for player 0, and only when
@@ -151,7 +151,7 @@ public partial class Weapon : MonoBehaviour
 	/// Applies a melee hit from one player to another. It returns true only when damage was
 	/// actually dealt.
 	/// </summary>
-	private bool DFRR28_a117a8b1e4733fc88675ae8b352df7b1c4489f1f(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone)
+	private bool ApplyMeleeHitToPlayer(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone)
 	{
 		NpcController ownMarker = base.gameObject.GetComponent<NpcController>();
 		bool result;

@@ -70,15 +70,15 @@ public partial class Weapon : MonoBehaviour
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
                     ? hit.collider.CompareTag(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
-                      self.DFRR28_a117a8b1e4733fc88675ae8b352df7b1c4489f1f(
+                      self.ApplyMeleeHitToPlayer(
                           hit, direction, damage, force,
                           impact, crit, shooter)
-                    : self.DFRR28_5d398563bc1e5dc0faa4ce04f17786d56d420fec(hit, direction,
+                    : self.ApplyMeleeHitToEnemy(hit, direction,
                         damage, force,
                         impact, crit,
                         shooter, penetration,
                         layerMask)
-                : self.DFRR28_29c68f5dca79db79b14ea64d9d1bc671b3e5aff7(hit, direction, damage, crit,
+                : self.ApplyMeleeHitToShield(hit, direction, damage, crit,
                     force, impact, shooter, layerMask);
     }
 
@@ -110,7 +110,7 @@ public partial class Weapon : MonoBehaviour
     {
         Weapon self = this;
         // This overload always passes false as the flag.
-        self.DFRR28_52453fc429715689d889164f3b1d23093463da26(direction, range, false);
+        self.ShowMissTracer(direction, range, false);
         DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 64.25f + DFRR28_0c43d431194307f5090308e8acb1e27cf27e060a;
     }
 
@@ -153,7 +153,7 @@ public partial class Weapon : MonoBehaviour
         float counterValue = 119.75f;
         Weapon self = this;
         // The flag is unboxed strictly, so it must be a boxed bool or the call throws.
-        self.DFRR28_52453fc429715689d889164f3b1d23093463da26(direction, range,
+        self.ShowMissTracer(direction, range,
             RuntimeServices.UnboxBoolean(flag));
         // 119.75 truncates to 119.
         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int)counterValue;

@@ -151,7 +151,7 @@ public partial class Weapon
         if (SecureValue.Decode(wFlamethrower) == 1)
             FireProjectile(direction, damage, force, impact, crit, range, globalVars.PROJ_FLAME(), wUniqueAttributes);
         else
-            DFRR28_638e3bd3ff59c8e7207e2b3747bf1daaf57eb0c9(direction, damage, force, impact, crit, range, hitMultiplier, GetLayerMask());
+            FireHitScan(direction, damage, force, impact, crit, range, hitMultiplier, GetLayerMask());
     }
 
     // Spends one round of the slot's clip (the clip counts are kept encoded).
@@ -162,7 +162,7 @@ public partial class Weapon
 
     // A shot that hit nothing: its tracer over the whole range from the weapon's charger (the readable part
     // WSRailBlaster's wRailBlasterShot).
-    public virtual void DFRR28_52453fc429715689d889164f3b1d23093463da26(object direction, object range, bool useTagged)
+    public virtual void ShowMissTracer(object direction, object range, bool useTagged)
     {
         wRailBlasterShot(direction, range, useTagged);
     }
@@ -270,7 +270,7 @@ public partial class Weapon
     public bool isAimingGrenade;
     public bool aimingGL => isAimingGrenade;
 
-    // The ammunition total the weapon panel (_bd204e00) shows after a data import: the rounds of the selected
+    // The ammunition total the weapon panel (PlayerWeaponUI) shows after a data import: the rounds of the selected
     // slot's clip (no file holds a reserve count beside it).
     public virtual int GetTotalAmmunition()
     {
@@ -280,7 +280,7 @@ public partial class Weapon
     // The weapon scroll (TPSController): one step (dir > 0 next, else previous) through slots 1..3,
     // round the end (from the unarmed slot 0, next is 1 and previous 3), to the next slot that holds a weapon,
     // which is selected as the number keys select.
-    public virtual void DFRR28_4fa955292ca51b5da7b27c7ea9d71eff85506613(int dir, int temp)
+    public virtual void ScrollWeapon(int dir, int temp)
     {
         int count = slotItems.Length - 1;
         int slot = currentSlot;
@@ -297,7 +297,7 @@ public partial class Weapon
 
     // The reload key (TPSController): the weapon reloads for its reload time (the weapon row's, kept encoded as the
     // shot time), marked reloading meanwhile: no shot is fired and the ammo panel shows its reload notice.
-    public virtual void DFRR28_721928bda6c120f1d545d8a23b2f5437ccd6f498()
+    public virtual void StartReload()
     {
         weaponIsReloading = true;
         reloading = SecureValue.Encode(SecureValue.Decode(wReloadTime));
@@ -328,7 +328,7 @@ public partial class Weapon
     public virtual UnityEngine.Color TracerEndColor() { return DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(); }
 
     // The shot pitch check and the explosive's launch, as the readable copy PlayerWeapon takes them from the weapon.
-    internal bool CheckSuppressed(UnityEngine.AudioSource source) { return DFRR28_166244c58c0b57374d0490c718ff5ec6811caec0(source); }
+    internal bool CheckSuppressed(UnityEngine.AudioSource source) { return SetShotPitch(source); }
     internal void LaunchProjectile(object direction, object damage, object shooter, object range, object layerMask) { DFRR28_209a1a0259d9435dcb2e58c98679078f831785e4(direction, damage, shooter, range, layerMask); }
 
     // The ammo entry of each slot and the slot in hand, as the readable copies of the handler's death routine

@@ -36,7 +36,7 @@ public partial class Weapon : MonoBehaviour
     /// Sets the shot pitch from the weapon type, scaled by the pitch attribute when it is present.
     /// Returns false only for a chainsaw or flamethrower.
     /// </summary>
-    private bool DFRR28_166244c58c0b57374d0490c718ff5ec6811caec0(UnityEngine.AudioSource audioSource)
+    private bool SetShotPitch(UnityEngine.AudioSource audioSource)
     {
         bool result = true;
         // Without the attribute, each step keeps its listed size and the fixed pitch below is 1.

@@ -11,7 +11,7 @@ public static partial class Program
     private static readonly string[] HudPrefab =
     {
         "HUDManager", "PlayerStatusBarsUI", "PlayerBoostsUI", "PlayerCharacterInfoUI", "Stats_MPMaster",
-        "DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3", "PlayerMinimapUI",
+        "PlayerWeaponUI", "PlayerMinimapUI",
         "MinimapManager", "GameSession",
     };
 
@@ -47,7 +47,7 @@ public static partial class Program
             scripts.Add((MonoBehaviour)component);
         }
         // The weapon panel's texts (the ammunition count and the three slot names) and its image.
-        var weaponPanel = hud.GetComponent<DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3>();
+        var weaponPanel = hud.GetComponent<PlayerWeaponUI>();
         weaponPanel.weaponAmmoCountText = Child<UnityEngine.UI.Text>(hud.transform, "WeaponAmmo");
         weaponPanel.weaponNameTexts = new[] { Child<UnityEngine.UI.Text>(hud.transform, "WeaponName1"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName2"), Child<UnityEngine.UI.Text>(hud.transform, "WeaponName3") };
         weaponPanel.weaponImage = Child<UnityEngine.UI.Image>(hud.transform, "WeaponImage");

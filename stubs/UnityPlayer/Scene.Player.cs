@@ -45,12 +45,12 @@ public static partial class Program
         MainCamera camera = component as MainCamera;
         if (camera != null)
         {
-            // The angle mover with its collision reporter (_c165be08, which finds the camera by its name): its trigger
+            // The angle mover with its collision reporter (AngleMoverCollisionReporter, which finds the camera by its name): its trigger
             // marks the camera's angle mover colliding while it touches an object of the reporter's tag.
             camera.angleMover = new GameObject("angleMover").transform;
             camera.angleMover.gameObject.AddComponent<Rigidbody>().isKinematic = true;
             camera.angleMover.gameObject.AddComponent<SphereCollider>().isTrigger = true;
-            camera.angleMover.gameObject.AddComponent<DFRR28_c165be083fd12f906cac622da94e278b19ade137>();
+            camera.angleMover.gameObject.AddComponent<AngleMoverCollisionReporter>();
             camera.enviromentSound = new GameObject("enviromentSound");
             camera.enviromentSound.AddComponent<AudioSource>();
             camera.enviromentSound.AddComponent<Light>().enabled = false;

@@ -14,7 +14,7 @@ public class EnemyTests
         body.SetActive(false);
         Material material = body.GetComponent<Renderer>().material;
         material.color = Color.white;
-        var fade = body.AddComponent<DFRR28_c46749718f5be25ae65a953c7e096086ed018aac>();
+        var fade = body.AddComponent<TimedDeactivate>();
         fade.totalLifetimeSeconds = 1f;
         fade.enableMaterialAlphaFade = true;
         fade.fadeStartSecondsBeforeDisable = 0.5f;
@@ -170,7 +170,7 @@ public class EnemyTests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        var task = new DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1();
+        var task = new EventTask();
         EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.Add(1);
         EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = task;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;

@@ -30,7 +30,7 @@ public class PlayerAndCameraTests
     }
 
     // From the start: the first scene's camera carries the scene's (hidden) name and the main camera's tag: the
-    // scene cache finds it by the tag, its angle mover's collision reporter (_c165be08) by the name, so a wall of the
+    // scene cache finds it by the tag, its angle mover's collision reporter (AngleMoverCollisionReporter) by the name, so a wall of the
     // reporter's tag touching the angle mover marks the camera's angle mover colliding (the lookup threw).
     [Fact]
     public void MainCameraIsFoundByTagAndByNameAndItsAngleMoverReportsWalls()

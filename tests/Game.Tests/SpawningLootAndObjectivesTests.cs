@@ -2,7 +2,6 @@ using UnityEngine;
 using Xunit;
 using IntPrefs = SecureValue;
 using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
-using EventTask = DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1;
 
 // Waves and spawns, loot, barricades and score.
 public class SpawningLootAndObjectivesTests

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// use.
 /// </summary>
 [Serializable]
-public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
+public class PlayerWeaponUI : MonoBehaviour
 {
     public Text[] weaponNameTexts;
 
@@ -39,7 +39,7 @@ public class DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour
     [NonSerialized]
     public int weaponIsMelee;
 
-    public DFRR28_bd204e00b3b34b3678342c7b35caf20afe761eb3()
+    public PlayerWeaponUI()
     {
         weaponNameTexts = new Text[3];
     }

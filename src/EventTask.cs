@@ -1,7 +1,7 @@
 // A task of the event settings (EventSettings' task list and its table by id),
 // written from its callers. EventSettings counts a task when an event of its type happens, tags it with
 // markers ("_3_,_7_") and saves the touched tasks as a JSON array.
-public class DFRR28_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
+public class EventTask
 {
     // The fields LitJson writes: the event type counted (-1 or lower: any type), the count and the markers.
     // The count is kept protected (IntPrefs' encoding) except between the two calls around the writing.

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [System.Serializable]
-public class DFRR28_e1f363458248616f0526b68db137eb5295d2e85a : MonoBehaviour
+public class HomingShot : MonoBehaviour
 {
     public float steerSearchRadius = 5;
 	public float steeringPower = 5;

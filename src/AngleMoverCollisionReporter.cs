@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class DFRR28_c165be083fd12f906cac622da94e278b19ade137 : MonoBehaviour {
+public class AngleMoverCollisionReporter : MonoBehaviour {
     [ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     private object mainCamera;
 

@@ -3,7 +3,7 @@ using UnityEngine;
 
 // An object that will deactivate itself after a certain number of seconds, with optional fading for the material alpha.
 [Serializable]
-public class DFRR28_c46749718f5be25ae65a953c7e096086ed018aac : MonoBehaviour {
+public class TimedDeactivate : MonoBehaviour {
   public float totalLifetimeSeconds = 10.0f;
   public bool enableMaterialAlphaFade = false;
   public float fadeStartSecondsBeforeDisable = 3.0f;

@@ -196,7 +196,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = ((int) screamSeed);
                 // The delay between pulses spreads 70% of the clip over 4 pulses, plus 0.25 s.
                 // Example: a 2 s clip gives 0.25 + 1.4 / 4 = 0.6 s.
-                var pulseDelay = 0.25f + animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / ((float) 4);
+                var pulseDelay = 0.25f + animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
                 yield return new UnityEngine.WaitForSeconds(0.15f);
                 // An opening blast fires before the loop, so the frost siren hits 5 times in
                 // total. Each blast fires only when the resolved damage is positive.

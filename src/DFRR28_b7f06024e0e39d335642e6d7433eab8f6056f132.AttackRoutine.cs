@@ -166,7 +166,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				// The speed factor is 1 minus the extra speed above 1, clamped at 0. Speed 1.5
 				// gives a factor of 0.5, so a 2 s clip lasts 1.025 s. Speed 2 or more gives only
 				// 0.025 s.
-				float speedFactor = Mathf.Max((float)0, 1 - (animationMesh[anim].speed - 1));
+				float speedFactor = Mathf.Max(0f, 1 - (animationMesh[anim].speed - 1));
 				attackDuration = animationMesh[anim].length * speedFactor + 0.025f;
 			}
 			if (isFrostbiteSiren) {
@@ -189,7 +189,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						// Distance is the sum of the x and z gaps, with height ignored.
 						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(((UnityEngine.Component)(object)this).transform.position.z -
 							lookNozzle.transform.position.z);
-						UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
+						UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
 						UnityEngine.RaycastHit rayHit;
 						rayHit = default(UnityEngine.RaycastHit);
 						// The mask is inverted, so the ray tests every layer except the bits set
@@ -219,11 +219,11 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 							if (player.playerNum == 0 && (bool)(UnityEngine.Object)(object)playerBody) {
 								player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = true;
 								DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = 139;
-								playerBody.mass = (float)99999;
+								playerBody.mass = 99999f;
 								DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f = (int)(36f + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311);
 								DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = player;
 								DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 = 4 + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311;
-								if ((bool)(UnityEngine.Object)(object)physicsBody) physicsBody.mass = (float)99999;
+								if ((bool)(UnityEngine.Object)(object)physicsBody) physicsBody.mass = 99999f;
 							}
 						}
 					}
@@ -249,7 +249,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			if ((bool)(UnityEngine.Object)(object)lookNozzle && (bool)(UnityEngine.Object)(object)targetPlayer) {
 				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(((UnityEngine.Component)(object)this).transform.position.z
 					- lookNozzle.transform.position.z);
-				UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
+				UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
 				UnityEngine.RaycastHit hit;
 				hit = default(UnityEngine.RaycastHit);
 				int layerMask = 1793024;

@@ -33,7 +33,7 @@ float fillerL = 65.0f;
 						if (Application.isLoadingLevel) {
 							return YieldDefault(2);
 						}
-						GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, (float) (0), 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(tu));
+						GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(tu));
 						if (WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8 == false) {
 							Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[tq, ts]);
 							DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int) (fillerA);
@@ -46,7 +46,7 @@ float fillerL = 65.0f;
 						}
 						// The origin falls back to zero when the layout has no marker object, so
 						// blocks are then placed around the world origin.
-						tb = new Vector3((float) (0), (float) (0), (float) (0));
+						tb = new Vector3(0f, 0f, 0f);
 						if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
 							tb = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
 							DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = -71;
@@ -167,7 +167,7 @@ float fillerL = 65.0f;
 									tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 									tn = SeededRandom.NextTableRandom(0, 3) * 90;
 									DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 = (int) (80.75f + DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
-									to = new Vector3(64.8486f, (float) (0), 136.0201f);
+									to = new Vector3(64.8486f, 0f, 136.0201f);
 									DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int) (fillerC);
 									// When the same block also fills a neighbouring slot, it is
 									// anchored at slot (0,0). It then turns a fixed amount about
@@ -178,7 +178,7 @@ float fillerL = 65.0f;
 										DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 63 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
 										tn = 0;
 										DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 - DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int) (93.5f - DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
 									}
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th) {
@@ -186,7 +186,7 @@ float fillerL = 65.0f;
 										DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = -51;
 										tn = 270;
 										DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 = 3;
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = 152;
 									}
 								}
@@ -194,20 +194,20 @@ float fillerL = 65.0f;
 									tm = new Vector3(47.61055f + tb.x, 0.03f, 21.36634f + tb.z);
 									tn = SeededRandom.NextTableRandom(0, 3) * 90;
 									DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = -5.0f;
-									to = new Vector3(136.7946f, (float) (0), 136.0201f);
+									to = new Vector3(136.7946f, 0f, 136.0201f);
 									DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = fillerI - DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int) (fillerD);
 										tn = 0;
 										DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int) (fillerE);
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
 									}
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (33.0f + DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880);
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 17;
 										tn = 90;
 										DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = (int) (fillerF);
@@ -217,12 +217,12 @@ float fillerL = 65.0f;
 									tm = new Vector3(-24.5f + tb.x, 0.03f, -50.63365f + tb.z);
 									tn = SeededRandom.NextTableRandom(0, 3) * 90;
 									DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int) (DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 - DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b);
-									to = new Vector3(64.8486f, (float) (0), 63.9866f);
+									to = new Vector3(64.8486f, 0f, 63.9866f);
 									DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int) (fillerG);
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 20 - DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25;
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int) (fillerH);
 										tn = 90;
 										DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = 38 - DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
@@ -230,7 +230,7 @@ float fillerL = 65.0f;
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 156.25f;
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = -56;
 										tn = 180;
 										DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int) (DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 + DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25);
@@ -242,12 +242,12 @@ float fillerL = 65.0f;
 									DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 63;
 									tn = 180;
 									DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (fillerI);
-									to = new Vector3(136.7946f, (float) (0), 63.9866f);
+									to = new Vector3(136.7946f, 0f, 63.9866f);
 									DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int) (80.75f - DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42);
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int) (DFRR28_72702d285455e870502de25c41a714f6b8f5273a + DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e);
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = (int) (54.25f + DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728);
 										tn = 180;
 										DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int) (fillerJ);
@@ -255,7 +255,7 @@ float fillerL = 65.0f;
 									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = 56;
-										to = new Vector3(100.6f, (float) (0), 100.1f);
+										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 27.5f;
 										tn = 90;
 										DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 83.0f;
@@ -269,7 +269,7 @@ float fillerL = 65.0f;
 									DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 + DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
 									tn = SeededRandom.NextTableRandom(0, 3) * 90;
 									DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int) (fillerK);
-									to = new Vector3(100.6f, (float) (0), 100.1f);
+									to = new Vector3(100.6f, 0f, 100.1f);
 									DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (fillerL);
 								}
 								// The loaded scene appears only after the frame ends, so
@@ -287,7 +287,7 @@ float fillerL = 65.0f;
 				if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
 					// The district is rotated about the same pivot as the blocks, after all of
 					// them are placed, so blocks and layout turn together.
-					GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, (float) (0), 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[tq, ts]));
+					GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[tq, ts]));
 					DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 16;
 				}
 				// The new parent gathers the placed geometry so CombineChildren can merge it under

@@ -24,7 +24,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
         // Without a player, the call below is skipped, but the release coroutine still starts.
         if (player)
         {
-            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, (float) (1f));
+            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
             DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de));
         }
         
@@ -39,7 +39,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
 		{
 			if (DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca <= 9)
 			{
-				DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (11));
+				DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = 11;
                 DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = (int) (DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 + DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834);
 			}
             
@@ -47,8 +47,8 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
             
 			if (!(DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c > 65.75f))
 			{
-				DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = ((float) (-1.25f));
-				DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = ((float) (54.25f));
+				DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = -1.25f;
+				DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = 54.25f;
 				DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 = (84 + DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e);
 			}
 			
@@ -68,13 +68,13 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
         // player step run while it is still in progress.
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         
-        DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = ((int) ((((float) (56f)) - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101)));
+        DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = ((int) ((56f - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101)));
         
         GameObject player = SceneCache.instance.cached_player0;
         
         if (player)
         {
-            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, (float) (1f));
+            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
             DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = ((int) (value));
         }
         
@@ -82,7 +82,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
         // background.
         StartCoroutine( DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player) );
 
-        DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = ((int) (((float) (64f)) + DFRR28_339d980c84c33e232ce1b85787584172b88f2d73));
+        DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = ((int) (64f + DFRR28_339d980c84c33e232ce1b85787584172b88f2d73));
     }
 
 private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object first, object second, object third, object fourth, object fifth) 
@@ -96,11 +96,11 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
 			if (!(DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 <= DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728))
 			{
                 DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = ((int) (DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 - DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee));
-				DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = ((float) (164f));
-				DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = ((int) (-33)) ;
+				DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = 164f;
+				DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = -33 ;
 			}
 			
-			DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = ((float) (-3f));
+			DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = -3f;
 		}
 
     /// <summary>
@@ -118,9 +118,9 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
 
         // The fixed 1.5 second pause comes before the call below and before the polling starts, so
         // the flag is never checked earlier than 1.5 seconds after the coroutine begins.
-        yield return new UnityEngine.WaitForSeconds((float) (1.5f));
+        yield return new UnityEngine.WaitForSeconds(1.5f);
         
-        DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = ((float) (153.5f));
+        DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 153.5f;
         
         GameSession.DFRR28_86f8a69ae26b97d2709b52bba83afa4cbfbf7938();
 
@@ -165,12 +165,12 @@ private static  void DFRR28_c10dd826f1f2d74d8b9fc47dd3ad34e13ae5b48f (object fir
 			if (!(DFRR28_72702d285455e870502de25c41a714f6b8f5273a <= 37.75f))
 			{
 				DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = ((int) (value));
-				DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = ((float) (92.5f));
+				DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = 92.5f;
 				DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = (DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 + DFRR28_13b95890ad24642842839d6600afeaa458f25761);
 			}
 			
 			DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 - DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8);
-            DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = ((int) (((float) (58)) + DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b));
+            DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = ((int) (58f + DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b));
 		}
 
 	/// <summary>
@@ -234,7 +234,7 @@ private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), tileFloorMaterials);
                     DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = ((int) (first));
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), woodenFloorMaterials);
-                    DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = ((float) (164.5f));
+                    DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 164.5f;
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), concreteFloorMaterials);
                     DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = ((int) ((18.25f + DFRR28_43a723890fece1b64e425eb80053cc167d3cf676)));
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), paintedWallMaterials);
@@ -252,7 +252,7 @@ private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), armchairMaterials, true);
                     DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = ((int) ((71 + DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb)));
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), doorMaterials);
-                    DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = ((float) (2.75f));
+                    DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 2.75f;
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), kitchenMaterials);
                     DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = ((float) (13f - DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689));
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), shopMaterials);
@@ -262,7 +262,7 @@ private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
                     // The other set that passes true; the option is forwarded unchanged to the
                     // worker call.
                     DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a((renderers), smallWindowMaterials, true);
-                    DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = ((float) (22f));
+                    DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 22f;
                 }
             }
         }
@@ -315,12 +315,12 @@ private static  void DFRR28_e39e0521113cf8288a7cf76600e12dc5b56872c4 (object fir
 			}
 			
 			DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = ((int) (DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 + DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25));
-			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = ((int) (((float) (40)) ));
+			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = ((int) (40f ));
 			DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 91.5f;
 			DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = ((int) (((float) (secondValue))));
 			DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = ((int) (34 + DFRR28_41386e33415972dffd22a7defee13f7e644f162a));
 			DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = ((float) (87 - DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8));
-			DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = ((float) (118.75f));
+			DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 118.75f;
 		}
 
 	/// <summary>
@@ -329,7 +329,7 @@ private static  void DFRR28_e39e0521113cf8288a7cf76600e12dc5b56872c4 (object fir
 	public virtual void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats)
 		{
 			DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(renderers, mats, false);
-			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = ((float) (44.25f));
+			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 44.25f;
 		}
 
 private static  void DFRR28_fe7d9a053fdad0c9e0789735ac255e62741e0947 (object first, object second, object third, object fourth, object fifth) 
@@ -338,7 +338,7 @@ private static  void DFRR28_fe7d9a053fdad0c9e0789735ac255e62741e0947 (object fir
             
 			DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = ((int) (value));
 			DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = ((float) (DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 + DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a));
-			DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = ((float) (-42.5f));
+			DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -42.5f;
             
 			DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = ((int) (DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101));
 			DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = ((int) (62 + DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42));
@@ -346,7 +346,7 @@ private static  void DFRR28_fe7d9a053fdad0c9e0789735ac255e62741e0947 (object fir
 			if (!((DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e == DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8)))
 			{
 				DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = ((float) (DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 + DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24));
-				DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = ((float) (13f));
+				DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 13f;
 				DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = ((int) (58 - DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e));
 			}
             
@@ -360,7 +360,7 @@ private static  void DFRR28_fe7d9a053fdad0c9e0789735ac255e62741e0947 (object fir
 				DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = ((int) (65.25f - DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee));
 			}
 			
-			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = ((float) (14f));
+			DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 14f;
 			DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = ((float) (86 + DFRR28_7d64e7895206fefe349198b63215050ecc92dbce));
 			DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = ((float) (DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c + DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c));
 		}
@@ -381,9 +381,9 @@ private static  void DFRR28_6bd7974e3c7f5bfbe1930ff18e04f06458da3e00 (object fir
 		{
 			float value = -5f;
 
-			DFRR28_72702d285455e870502de25c41a714f6b8f5273a = ((float) (43.75f));
+			DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 43.75f;
 			DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) ((DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee - DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e)));
-			DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = ((float) (42f));
+			DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = 42f;
 			DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = ((int) (((float) (value))));
 		}
 }

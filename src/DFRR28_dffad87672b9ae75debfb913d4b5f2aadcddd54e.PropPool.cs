@@ -103,7 +103,7 @@ while(placed<targetCount)
 if(available.Count<=0) {
 break;}
 int index=(int)RandomUtil.Rand(0,available.Count-1);
-available[index].transform.Rotate((float)0,RandomUtil.Rand(0,360),(float)0);
+available[index].transform.Rotate(0f,RandomUtil.Rand(0,360),0f);
 available[index].SetActive(true);
 ExteriorProp prop=available[index].GetComponentInChildren<ExteriorProp>();
 prop.eventBox=true;

@@ -178,11 +178,11 @@ public partial class MinimapManager : MonoBehaviour
                 }
                 // Each world unit moves the snippet by 0.36/78 units relative to the point (101,
                 // 100). For example, X=179 moves it 0.36 on x.
-                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
             }
             // In Update the second object sits 15 above the snippet camera. When the snippet is
             // turned on it is placed at 10 instead, so the height changes after the first frame.
-            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)15 , 0.025f );
+            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , 15f , 0.025f );
         }
         // Escape or the map button cancels a running AFK countdown. It also clears the AFK view
         // flag, so a later plain toggle shrinks the map normally.
@@ -209,7 +209,7 @@ public partial class MinimapManager : MonoBehaviour
                 // The label alignment and GUI.color are global IMGUI state. They are restored
                 // after the red footer so later GUI drawing is not affected.
                 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-                OutlinedText.DrawOutline( new Rect( (float)0 , (float)( Screen.height - 20 ) , (float)Screen.width , 20f ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f() , Color.black , Color.white , (float)2 );
+                OutlinedText.DrawOutline( new Rect( 0f , (float)( Screen.height - 20 ) , (float)Screen.width , 20f ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f() , Color.black , Color.white , 2f );
                 GUI.skin.label.alignment = TextAnchor.UpperLeft;
                 GUI.color = Color.white;
             }
@@ -349,9 +349,9 @@ public partial class MinimapManager : MonoBehaviour
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
                     playerZ = UnityBuiltins.parseFloat( mapCell ) % 1000f;
                 }
-                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , (float)0 , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
             }
-            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , (float)10 , 0.025f );
+            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , 10f , 0.025f );
             GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
         }
         else if ( ! mapSnippetToggled )
@@ -363,8 +363,8 @@ public partial class MinimapManager : MonoBehaviour
             {
                 // A zero pixelRect stops the snippet camera from drawing into any screen area
                 // while it is hidden.
-                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect( (float)0 , (float)0 , (float)0 , (float)0 );
-                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = (float)5;
+                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect( 0f , 0f , 0f , 0f );
+                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
             }
         }
     }
@@ -411,9 +411,9 @@ public partial class MinimapManager : MonoBehaviour
                 {
                     // The skull is drawn twice, black and then white with a slightly different y
                     // offset, which gives it a shadow.
-                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.572f + offsetY ) , (float)10 , (float)13 ) , GameSession.hudSkull );
+                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.572f + offsetY ) , 10f , 13f ) , GameSession.hudSkull );
                     GUI.color = GameSession.Colour_white100;
-                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.574f + offsetY ) , (float)10 , (float)13 ) , GameSession.hudSkull );
+                    GUI.DrawTexture( new Rect( (float)( Screen.width / 2 + minimapSize * 0.532f ) , (float)( Screen.height / 2 - minimapSize * 0.574f + offsetY ) , 10f , 13f ) , GameSession.hudSkull );
                 }
                 GUI.color = GameSession.Colour_status_green;
                 int statusLevel = 0;
@@ -447,9 +447,9 @@ public partial class MinimapManager : MonoBehaviour
                 }
                 string playerName = NetworkSettings.playerHandlers[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
-                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , (float)2 );
+                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , 2f );
                 GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ) );
-                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , (float)200 , (float)40 ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , (float)2 );
+                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , 200f , 40f ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , 2f );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
                 if ( ! string.IsNullOrEmpty( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )

@@ -188,15 +188,15 @@ public partial class Weapon : MonoBehaviour
         // matters. Tag C runs after tags A and B, so -103 wins when both match.
         if (ViewController.Current())
         {
-            ViewController.Current().SetLowerLimit((float)(-90));
-            ViewController.Current().SetUpperLimit((float)(-90));
+            ViewController.Current().SetLowerLimit(-90f);
+            ViewController.Current().SetUpperLimit(-90f);
             filler11 = (int)(filler09 + filler04);
         }
-        if (fireAnimation.IndexOf(Strings.FireAnimTagA(), 0) > -1 || fireAnimation.IndexOf(Strings.FireAnimTagB(), 0) > -1) if (ViewController.Current()) ViewController.Current().SetUpperLimit((float)(-80));
-        if (fireAnimation.IndexOf(Strings.FireAnimTagC(), 0) > -1 && ViewController.Current()) ViewController.Current().SetUpperLimit((float)(-103));
+        if (fireAnimation.IndexOf(Strings.FireAnimTagA(), 0) > -1 || fireAnimation.IndexOf(Strings.FireAnimTagB(), 0) > -1) if (ViewController.Current()) ViewController.Current().SetUpperLimit(-80f);
+        if (fireAnimation.IndexOf(Strings.FireAnimTagC(), 0) > -1 && ViewController.Current()) ViewController.Current().SetUpperLimit(-103f);
         // The lower limit is raised to -80 only when none of tags D, E, F, G or B appear in
         // fireAnimation.
-        if (fireAnimation.IndexOf(Strings.FireAnimTagD(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagE(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagF(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagG(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagB(), 0) == -1 && ViewController.Current()) ViewController.Current().SetLowerLimit((float)(-80));
+        if (fireAnimation.IndexOf(Strings.FireAnimTagD(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagE(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagF(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagG(), 0) == -1 && fireAnimation.IndexOf(Strings.FireAnimTagB(), 0) == -1 && ViewController.Current()) ViewController.Current().SetLowerLimit(-80f);
         if (weaponAnimator != null && weaponAnimator.isActiveAndEnabled)
         {
             // Flag A is cleared before flag B is set, so the animator never has both true at once.

@@ -201,7 +201,7 @@ public partial class Weapon : MonoBehaviour
         if (DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 != DFRR28_e412dd8937d03fcf4127be028888e267c36004e7)
             DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78 = (int)(70f - DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399);
         DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b = DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9 - DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399;
-        DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 = (float)21;
+        DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 = 21f;
         if (DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78 == 69)
             DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)offsetB;
         DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = (int)(DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 - DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b);

@@ -20,7 +20,7 @@ public partial class Weapon : MonoBehaviour
 		{
 			a = SecureValue.Encode(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Value(this.statSource, StatKeys.DamageBonusKey()))));
 		}
-		float c = SecureValue.Encode((float)0);
+		float c = SecureValue.Encode(0f);
 		if (StatReader.Read(StatKeys.Value(this.statSource, StatKeys.DexterityBonusKey())).ToString() != StatKeys.EmptyValue())
 		{
 			// The stored dexterity stat is a multiplier, and 1 is subtracted to get a bonus
@@ -49,7 +49,7 @@ public partial class Weapon : MonoBehaviour
 			this.wShotSize = SecureValue.Encode(20);
 			this.wDamage = SecureValue.Encode(0.5f);
 			this.wPenetration = SecureValue.Encode(0);
-			this.wRecoil = SecureValue.Encode((float)0);
+			this.wRecoil = SecureValue.Encode(0f);
 			this.wTurnSpeedMulti = SecureValue.Encode(1f);
 			this.wMoveSpeedMulti = SecureValue.Encode(1f);
 			// Slot 0 counts as a melee weapon, which the swing penalty and display checks rely on.
@@ -61,7 +61,7 @@ public partial class Weapon : MonoBehaviour
 			this.wKnockback = SecureValue.Encode(1f);
 			this.wAmmoType = SecureValue.Encode(0);
 			this.wAccuracyBonus = SecureValue.Encode(0);
-			this.wRange = SecureValue.Encode((float)0);
+			this.wRange = SecureValue.Encode(0f);
 			this.wRateMulti = SecureValue.Encode(0);
 			this.weaponHitAmount = SecureValue.Encode(1f);
 			this.wGunStrReqDifference = SecureValue.Encode(0);
@@ -70,11 +70,11 @@ public partial class Weapon : MonoBehaviour
 			this.wGunProfReq = SecureValue.Encode(0);
 			this.wGunClass = SecureValue.Encode(string.Empty);
 			this.wRecoilMulti = SecureValue.Encode(1f);
-			this.wAccuracyPenaltyFlat = SecureValue.Encode((float)0);
+			this.wAccuracyPenaltyFlat = SecureValue.Encode(0f);
 			this.wAccuracyPenalty = SecureValue.Encode(1f);
 			this.wTurnSpeedPenalty = SecureValue.Encode(1f);
-			this.wRunEnergyPenalty = SecureValue.Encode((float)0);
-			this.wFireRatePenalty = SecureValue.Encode((float)0);
+			this.wRunEnergyPenalty = SecureValue.Encode(0f);
+			this.wFireRatePenalty = SecureValue.Encode(0f);
 			this.wNameFlag = false;
 			this.wUniqueAttributes.Clear();
 			this.wAltFireAttributes.Clear();
@@ -82,14 +82,14 @@ public partial class Weapon : MonoBehaviour
 			this.wAltFireActive = false;
 			this.wHasAltFire = SecureValue.Encode(0);
 			this.wElementalType = SecureValue.Encode(string.Empty);
-			this.wElementalDuration = SecureValue.Encode((float)0);
-			this.wElementalAmount = SecureValue.Encode((float)0);
+			this.wElementalDuration = SecureValue.Encode(0f);
+			this.wElementalAmount = SecureValue.Encode(0f);
 			this.wSequenceValue = SecureValue.Encode(string.Empty);
 			this.wSequenceIndex = SecureValue.Encode(-1);
 			this.wSequenceSteps = new string[0];
 			this.wSelectiveFireType = SecureValue.Encode(string.Empty);
-			this.wSelectiveFireDuration = SecureValue.Encode((float)0);
-			this.wSelectiveFireAmount = SecureValue.Encode((float)0);
+			this.wSelectiveFireDuration = SecureValue.Encode(0f);
+			this.wSelectiveFireAmount = SecureValue.Encode(0f);
 			this.wSelectiveFireSplit = SecureValue.Encode(string.Empty);
 			this.wDamageFalloffAmount = SecureValue.Encode(-1f);
 			this.wDamageFalloffStartRange = SecureValue.Encode(5f);
@@ -367,7 +367,7 @@ public partial class Weapon : MonoBehaviour
 			}
 			else
 			{
-				this.wAccuracyPenaltyFlat = SecureValue.Encode((float)0);
+				this.wAccuracyPenaltyFlat = SecureValue.Encode(0f);
 			}
 			if (profDeficit > recoilThreshold)
 			{
@@ -398,7 +398,7 @@ public partial class Weapon : MonoBehaviour
 			}
 			else
 			{
-				this.wRunEnergyPenalty = SecureValue.Encode((float)0);
+				this.wRunEnergyPenalty = SecureValue.Encode(0f);
 			}
 			float turnSteps = UnityEngine.Mathf.Floor(profDeficit / turnStep);
 			float turnPenalty = UnityEngine.Mathf.Clamp(turnSteps * turnPerStep, turnMin, turnMax);
@@ -422,7 +422,7 @@ public partial class Weapon : MonoBehaviour
 			}
 			else
 			{
-				this.wFireRatePenalty = SecureValue.Encode((float)0);
+				this.wFireRatePenalty = SecureValue.Encode(0f);
 			}
 			this.wGunName = SecureValue.Encode(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.GunNameColumn())));
 			this.wGunDisplayName = this.wGunName;
@@ -459,7 +459,7 @@ public partial class Weapon : MonoBehaviour
 			if (SecureValue.Decode(this.wChainsaw) != 0)
 			{
 				this.wAimMulti = SecureValue.Encode(0.075f);
-				this.wFireRatePenalty = SecureValue.Encode((float)0);
+				this.wFireRatePenalty = SecureValue.Encode(0f);
 			}
 			this.wArenaCritical = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ArenaCriticalColumn()))));
 			this.wArenaAimLock = SecureValue.Encode(UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ArenaAimLockColumn()))));
@@ -624,13 +624,13 @@ public partial class Weapon : MonoBehaviour
 			// Rows with knockback of 0 or less show no burst figure.
 			if (!(UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.KnockbackColumn()))) > 0))
 			{
-				SecureValue.displayBurst = SecureValue.Encode((float)0);
+				SecureValue.displayBurst = SecureValue.Encode(0f);
 			}
-			SecureValue.displayBonusA = SecureValue.Encode((float)0);
+			SecureValue.displayBonusA = SecureValue.Encode(0f);
 			SecureValue.displayBonusB = SecureValue.Encode(0);
 		}
 		this.fKnockback = SecureValue.Encode(0);
-		this.fRecoil = SecureValue.Encode((float)0);
+		this.fRecoil = SecureValue.Encode(0f);
 		this.fAccuracy = SecureValue.Encode(0);
 		// Recoil stays 0 for weapons whose recoil is not above 0. The base jumps from 15 to 60
 		// with any proficiency deficit. A recoil base stat of 2, a recoil of 3 and a multiplier of

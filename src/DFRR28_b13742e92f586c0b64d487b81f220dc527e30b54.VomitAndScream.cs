@@ -291,15 +291,13 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     /// Float overload. It forwards to the same-named conversion for floats.
     /// </summary>
     public float DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(float num) {
-        var self = this;
-        return self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(num);
+        return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(num);
     }
     /// <summary>
     /// Int overload. It keeps integer values as integers.
     /// </summary>
     public int DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(int num) {
-        var self = this;
-        return self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(num);
+        return DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(num);
     }
     private static void DFRR28_95bf0a41105ead6baa8b743d2b0dbd4d936a9b79 (object arg0, object arg1, object arg2, object arg3, object arg4)
     {

@@ -3,9 +3,8 @@ using UnityEngine;
 public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehaviour{
 	
 	public virtual void DFRR28_a087a45e7d2e429855978c26ef42f45fa8d63a00(){
-		DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 self= this;
 		// Enabled before the 114 assignment below.
-		self.DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(true);
+		DFRR28_778706f24068c122b2fc0903b9bc72d633169ac8(true);
 		DFRR28_43792ad4d6b7dccf75a495c895dc7097eef5866e= 114;
 	}
 	

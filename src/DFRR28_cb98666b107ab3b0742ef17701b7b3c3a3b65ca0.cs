@@ -114,7 +114,6 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
 
     public virtual void FixedUpdate()
     {
-        var self = this;
         // Only runs while armed. Once the counter reaches zero it stays idle until the coroutine
         // sets it again.
         if (doHitTimes <= 0)
@@ -125,7 +124,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
         // Zero is written before damage starts so later OnTriggerStay calls stop adding targets.
         // Damage is started only once per arming.
         doHitTimes = 0;
-        StartCoroutine_Auto(self.ApplyExplosionDamage());
+        StartCoroutine_Auto(ApplyExplosionDamage());
     }
 
     private IEnumerator ApplyExplosionDamage()

@@ -92,8 +92,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         object temp
     )
     {
-        var self = this;
-        self.Activate(value, temp);
+        Activate(value, temp);
         DFRR28_306950f5d4e0a1c50b301b0465d6922315306850 = 0x3D - DFRR28_2a7371b01821444120a59e6da4cbce4d85b2c280;
     }
 
@@ -129,10 +128,9 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
 
     public virtual void OnTriggerStay(Collider other)
     {
-        var self = this;
         // Runs every physics step while a collider stays inside the trigger, so the handler sees
         // each contact many times.
-        self.DFRR28_66cf448be91029b7d010b58d24cde2b28cb0e467(other);
+        DFRR28_66cf448be91029b7d010b58d24cde2b28cb0e467(other);
         DFRR28_601ae65512344668e473d02501f79513f0926442 =
             (int)(DFRR28_8917e8729c1631f7bf3adfad091a91a0dffeb3c9 + DFRR28_e8e7631805547b7a0c3fb3bc86c8c703a2d0dab6);
     }

@@ -34,8 +34,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     }
     public void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(object amount, object temp)
     {
-        DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 self = this;
-        (self as DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6).Activate(amount, temp);
+        Activate(amount, temp);
         DFRR28_2c84fbe05463a9c9f57080abbdd509cdfa8b252d = (int)(8 - DFRR28_aca0742ce3123fbf9fab9ed59cd5825566a752ba);
     }
     private void Activate(object amount, object temp)
@@ -61,8 +60,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     public void OnTriggerStay(Collider other)
     {
         float value = -13F;
-        DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 self = this;
-        (self as DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6).HandleContact(other);
+        HandleContact(other);
         DFRR28_a819e30fd8dcc561c811d59ed7f1736ea53e4f6a = (int)(value);
     }
     private void HandleContact(Collider other)

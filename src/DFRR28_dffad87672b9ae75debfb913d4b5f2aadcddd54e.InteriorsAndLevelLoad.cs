@@ -13,8 +13,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
     /// scene.
     /// </summary>
     public virtual void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680() {
-        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self = this;
-        self.RefreshBuildingInteriors();
+        RefreshBuildingInteriors();
         DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -36.75f;
     }
     private static void ShuffleValuesB(object first, object second, object third, object fourth, object fifth) {
@@ -105,8 +104,6 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
     /// float, since the coroutine unboxes them later.
     /// </summary>
     public virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(object x, object y, object levelName, object rotation) {
-        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e runner = this;
-        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self = this;
         object xValue = x;
         object yValue = y;
         object levelNameValue = levelName;
@@ -115,7 +112,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngi
         if (!(levelName is string)) levelNameValue = Boo.Lang.Runtime.RuntimeServices.Coerce(levelNameValue, typeof(string));
         // The level load runs as a coroutine, so this method returns before the level exists. Code
         // that runs right after it cannot rely on the new objects yet.
-        runner.StartCoroutine_Auto(self.LoadLevelRoutine(xValue, yValue, (string) levelNameValue, rotation));
+        StartCoroutine_Auto(LoadLevelRoutine(xValue, yValue, (string) levelNameValue, rotation));
         DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)(DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 + DFRR28_339d980c84c33e232ce1b85787584172b88f2d73);
     }
     private static void ShuffleValuesD(object first, object second, object third, object fourth, object fifth) {

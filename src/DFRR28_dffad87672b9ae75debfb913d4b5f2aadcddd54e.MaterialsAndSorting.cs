@@ -89,7 +89,6 @@ using UnityEngine;
         public virtual void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(object renderers, Material[] mats, object chance)
         {
             float offset = -41f;
-            var self = this;
             RandomizeMaterials(renderers, mats, chance);
             DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)offset;
         }

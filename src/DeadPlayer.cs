@@ -29,8 +29,7 @@ public partial class DeadPlayer : MonoBehaviour
 	
 	public virtual void Die (object pass)
 	{
-		DeadPlayer _self = this;
-		StartCoroutine_Auto (_self.DieByMe (pass));
+		StartCoroutine_Auto (DieByMe (pass));
 		result = (int)(hasPlayerRefreshTimer + killedByPlayerData);
 	}
 	
@@ -224,9 +223,8 @@ public partial class DeadPlayer : MonoBehaviour
 	/// </summary>
 	private void CheckDeathStamp ()
 	{
-		DeadPlayer _self = this;
 		int mismatch = 0;
-		if (sentDeadToPlayers && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator ((object)spawnedByPlayerData, _self.MakeStamp ((object)UnityScript.Lang.UnityBuiltins.parseInt (ValueStore.GetString (GenderStuff.TimeKey ()))))) {
+		if (sentDeadToPlayers && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator ((object)spawnedByPlayerData, MakeStamp ((object)UnityScript.Lang.UnityBuiltins.parseInt (ValueStore.GetString (GenderStuff.TimeKey ()))))) {
 			mismatch = 1;
 		}
 		if (mismatch > 0) {

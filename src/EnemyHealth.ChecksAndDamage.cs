@@ -6,21 +6,20 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
 {
     void CheckValues()
     {
-        var self = this;
         var fault = 0;
         // Each check passes the live value through the same static call and then Encode, so it can
         // be compared with its hidden copy, which is expected to be stored already encoded.
-        if (self.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(self.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
+        if (this.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(this.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
             fault = 1;
         // A later failing check overwrites the fault code, so the reported code shows only the
         // last mismatch in this order (1, 1, 2, 3).
-        if (self.Encode(SecureValue.Restore(explodeDamage)) < explodeDamageGhost - 2 || !(self.Encode(SecureValue.Restore(explodeDamage)) <= explodeDamageGhost + 2))
+        if (this.Encode(SecureValue.Restore(explodeDamage)) < explodeDamageGhost - 2 || !(this.Encode(SecureValue.Restore(explodeDamage)) <= explodeDamageGhost + 2))
             fault = 1;
         // Experience gets a wider ±20 encoded margin, about 0.3 of a raw unit.
-        if (self.Encode(SecureValue.Restore(totalEnemyExp)) < expGhost - 20f || !(self.Encode(SecureValue.Restore(totalEnemyExp)) <= expGhost + 20f))
+        if (this.Encode(SecureValue.Restore(totalEnemyExp)) < expGhost - 20f || !(this.Encode(SecureValue.Restore(totalEnemyExp)) <= expGhost + 20f))
             fault = 2;
         // This value gets the tightest margin, ±0.5 encoded, under 0.01 raw.
-        if (self.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(self.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
+        if (this.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) < DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad - 0.5f || !(this.Encode(SecureValue.Restore(DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264)) <= DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad + 0.5f))
             fault = 3;
         // Zero means every value was within its margin.
         if (fault > 0)
@@ -60,8 +59,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual float DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(float value)
     {
-        var self = this;
-        return self.Encode(value);
+        return Encode(value);
     }
     /// <summary>
     /// The stored copies are compared in this encoded form, so a change to the key or the factor 66
@@ -77,8 +75,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual int DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(int value)
     {
-        var self = this;
-        return self.Encode(value);
+        return Encode(value);
     }
     /// <summary>
     /// The int form follows the same rule, but in the default unchecked context a large value wraps

@@ -31,7 +31,6 @@ public partial class EnemyHealth : MonoBehaviour
         float scratchK = 109f;
         float scratchL = 46.5f;
         float scratchM = 43.25f;
-        EnemyHealth self = this;
         DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = false;
         DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = (int) (DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 +
                                                                  DFRR28_f91184704174b765330e54fb4bec21d659ddd852);
@@ -139,16 +138,16 @@ public partial class EnemyHealth : MonoBehaviour
         DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int) (86.5f - DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3);
         // The second set of values goes through this class's own conversion method, with the same
         // 0 and 150 pattern as the first set.
-        expGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+        expGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int) scratchH;
-        DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
+        DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
         DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 = 139f;
-        explodeDamageGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+        explodeDamageGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b =
             (int) (DFRR28_f91184704174b765330e54fb4bec21d659ddd852 - DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83);
         DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
         DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = 42.75f;
-        DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+        DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b = (int) scratchI;
         // A new empty array replaces the old one, rather than clearing it in place. Any other
         // holder of the old array keeps its contents.
@@ -212,7 +211,7 @@ public partial class EnemyHealth : MonoBehaviour
         // threw partway through.
         boltsInsideOfMe.Clear();
         DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = 45.75f;
-        self.EndElementalSlow();
+        EndElementalSlow();
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int) (46.5f + DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1);
         // Knockback resistance comes from the enemy's attribute table when the key is present. The
         // string value is parsed as a float and then passed through the same conversion call as
@@ -314,8 +313,7 @@ public partial class EnemyHealth : MonoBehaviour
     /// </summary>
     public virtual void FixedUpdate()
     {
-        EnemyHealth self = this;
-        self.DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
+        DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
         DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b = 35.25f - DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
     }
 
@@ -369,8 +367,7 @@ public partial class EnemyHealth : MonoBehaviour
     public virtual void LateUpdate()
     {
         float scratchA = 47.75f;
-        EnemyHealth self = this;
-        self.ReapplyBoneScales();
+        ReapplyBoneScales();
         DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int) scratchA;
     }
 

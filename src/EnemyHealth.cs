@@ -20,7 +20,6 @@ public partial class EnemyHealth : MonoBehaviour
 		const float thresholdValue = 67.25f;
 		const float limitValue = 126f;
 		const float finalOffset = 14.75f;
-		var self = this;
 		// Reading Renderer.material gives this object its own material instance, so later edits do
 		// not touch other enemies that share the asset.
 		DFRR28_04e098929262671b534ce79f39faa3588bcfbaec = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
@@ -45,17 +44,17 @@ public partial class EnemyHealth : MonoBehaviour
 		DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04 = 47f;
 		// The ghost fields use this object's own helper rather than the one used for the non-ghost
 		// fields above.
-		expGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+		expGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
 		DFRR28_3457588c0e6c2c2074443192503dc85068396c0c = -61;
-		DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
+		DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
 		// Truncation gives -33 here, and the next assignment to this field overwrites it with -74.
 		DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int)baseOffset;
-		explodeDamageGhost = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+		explodeDamageGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
 		DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int)altOffset;
 		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
 		// (int)77.25 = 77. The lines below then compute 69 - 77 = -8 and 53.75 + 77 = 130.75.
 		DFRR28_45192262fb035748fecc3dec399d30394707f39a = (int)scaleOffset;
-		DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = self.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
+		DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
 		DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15 = 36.5f;
 		// Bone scales are captured before any helper component is added, so they hold the prefab
 		// values.

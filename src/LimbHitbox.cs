@@ -17,10 +17,9 @@ public class LimbHitbox : MonoBehaviour
 
 	public virtual void DFRR28_c79b6a5d38b6fb33db8c7b0b6d656014a8bc7927(object scaleValue)
 	{
-		LimbHitbox self_ = this;
 		// Runs the whole lifecycle as a coroutine, so the call returns at once and the steps play
 		// out over later frames.
-		StartCoroutine_Auto(self_.ScaleAndSettle(scaleValue));
+		StartCoroutine_Auto(ScaleAndSettle(scaleValue));
 	}
 	
 	private IEnumerator ScaleAndSettle(object scaleValue)

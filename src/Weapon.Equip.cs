@@ -55,7 +55,6 @@ public partial class Weapon : MonoBehaviour
     public virtual void Start()
     {
         float b = 107.5f;
-        Weapon a = this;
         // When wDbg is set, animationMesh is not read here and keeps whatever value it already
         // holds. StartFireInternal calls CrossFade on it, so it must be set some other way.
         if (!wDbg)
@@ -63,7 +62,7 @@ public partial class Weapon : MonoBehaviour
             animationMesh = ((AnimationSource)(object)gameObject.GetComponent(typeof(AnimationSource))).animationMesh;
             filler17 = 59 + filler15;
         }
-        StartCoroutine_Auto(a.MainLoop());
+        StartCoroutine_Auto(MainLoop());
         filler06 = -15;
         StartCoroutine_Auto(SecondaryLoop());
         filler09 = (int)b;
@@ -81,8 +80,7 @@ public partial class Weapon : MonoBehaviour
     public virtual void Equip(object password, object temp)
     {
         float b = -2.5f;
-        Weapon a = this;
-        a.EquipInternal(password, temp);
+        EquipInternal(password, temp);
         filler18 = (int)b;
     }
 
@@ -104,11 +102,10 @@ public partial class Weapon : MonoBehaviour
     /// </summary>
     private void EquipInternal(object password, object temp)
     {
-        Weapon a = this;
         if (!RuntimeServices.EqualityOperator(password, Strings.AccessKey())) return;
         // An empty current slot, or one with zero amount, falls back to FindSlot(1, 0). isEquipped
         // is set on either path.
-        if (slotItems[currentSlot].Length == 0 || a.GetSlotAmount(currentSlot) == 0)
+        if (slotItems[currentSlot].Length == 0 || GetSlotAmount(currentSlot) == 0)
         {
             SelectSlot(FindSlot(1, 0), 0);
             filler07 = -21.5f;
@@ -139,8 +136,7 @@ public partial class Weapon : MonoBehaviour
 
     public virtual void StartFire(object password, object temp)
     {
-        Weapon a = this;
-        a.StartFireInternal(password, temp);
+        StartFireInternal(password, temp);
         filler09 = (int)(80.5f + filler19);
     }
 
@@ -173,7 +169,6 @@ public partial class Weapon : MonoBehaviour
         float e = -13.5f;
         float g = 103.25f;
         float h = -36.25f;
-        Weapon a = this;
         if (!RuntimeServices.EqualityOperator(password, Strings.AccessKey())) return;
         // fireStarted is set only on the change from not firing to firing. Repeat calls leave it
         // as it is.
@@ -227,7 +222,7 @@ public partial class Weapon : MonoBehaviour
             // Stop before Play restarts the newly assigned clip from its beginning.
             gNozzAudioSource.Stop();
             filler11 = 35 - filler13;
-            gNozzAudioSource.volume = a.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(.4f);
+            gNozzAudioSource.volume = DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(.4f);
             filler16 = (int)(69 + filler17);
             gNozzAudioSource.Play();
             filler15 = filler13 + filler24;
@@ -248,7 +243,7 @@ public partial class Weapon : MonoBehaviour
             filler12 = 30 - filler16;
             // Scaled from 1.5, compared with 0.4 for the chainsaw. The exact result depends on
             // ScaledVolume.
-            gNozzAudioSource.volume = a.DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(1.5f);
+            gNozzAudioSource.volume = DFRR28_dfb404d86c9996294f09285d1c1415f307ae0792(1.5f);
             filler23 = 10;
             gNozzAudioSource.Play();
             filler19 = .25f + filler13;

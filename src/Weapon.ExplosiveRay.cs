@@ -13,7 +13,6 @@ public partial class Weapon : MonoBehaviour {
         float markerB = 100.5f;
         float markerC = -27.5f;
         float markerD = 134f;
-        Weapon self = this;
         RaycastHit hit;
         hit = default(RaycastHit);
         // The origin is read from gNozz.transform.position on every use, so every tracer and hit
@@ -21,7 +20,7 @@ public partial class Weapon : MonoBehaviour {
         if (Physics.Raycast(gNozz.transform.position, ((Vector3)(direction)), out hit, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(range, typeof(float)))), ((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(layerMask, typeof(int)))))) {
             // Receives the muzzle position, the direction and the exact distance to hit.point, so
             // the drawn line stops at the surface that was hit.
-            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), gNozz.transform.position, ((Vector3)(direction)), Vector3.Distance(hit.point, gNozz.transform.position), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), gNozz.transform.position, ((Vector3)(direction)), Vector3.Distance(hit.point, gNozz.transform.position), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
             DFRR28_6d6126e05533d00cecef1152deda0feed7c07b53 = 79;
             int shot;
             Vector3 spreadPoint, groundPoint;
@@ -76,7 +75,7 @@ public partial class Weapon : MonoBehaviour {
                 if (Physics.Raycast(hit.point, bounceDirection, out bounceHit, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), ((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(layerMask, typeof(int)))))) if (bounceHit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) || bounceHit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                     // The second line segment starts at the first impact and ends at the bounce
                     // target.
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, Vector3.Distance(bounceHit.point, hit.point), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, Vector3.Distance(bounceHit.point, hit.point), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 = ((int)(markerB));
                     // bounceDirection is passed in place of the original direction, so this hit
                     // carries the direction after the bounce.
@@ -103,7 +102,7 @@ public partial class Weapon : MonoBehaviour {
                     DFRR28_6d6126e05533d00cecef1152deda0feed7c07b53 = ((int)(96.5f - DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad));
                     // This segment is drawn for the full range / 2.2, not for the distance to
                     // bounceHit.point.
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = ((int)(DFRR28_91cc847746b64de3542f8323071e9dded1812286 + DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c));
                     // Unlike target hits, the second argument is wExplosive / 30, so 60 gives 2 in
                     // place of the fixed 0.01. The last three arguments are false, Vector3.zero
@@ -124,7 +123,7 @@ public partial class Weapon : MonoBehaviour {
                 else {
                     // No surface was found after the bounce, so the segment runs to the end of the
                     // shortened range.
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_1c31a3d33479b11a105330989028e7cc49fca744 = ((int)(markerD));
                     // The end point is hit.point + bounceDirection * range / 2.2. With range 44
                     // and a unit bounce, that lies 20 units past the first impact. If the bounce
@@ -150,7 +149,7 @@ public partial class Weapon : MonoBehaviour {
         else {
             // The muzzle ray hit nothing. No line or hit is sent from this method; only shotData
             // and shotIndex are passed on.
-            self.DFRR28_ee314a1fbb0f17cdbc9a2116c10d7acd5bf00d21(shotData, shotIndex);
+            DFRR28_ee314a1fbb0f17cdbc9a2116c10d7acd5bf00d21(shotData, shotIndex);
             DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78 = ((int)(10 + DFRR28_e2271849dca73f04182e8efcc590250d7db33f47));
         }
     }

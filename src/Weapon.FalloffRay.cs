@@ -15,7 +15,6 @@ public partial class Weapon : MonoBehaviour
 		float secondValue = 158.25f;
 		float thirdValue = 126.25f;
 		float fourthValue = 74.75f;
-		Weapon self = this;
 		// range and layerMask arrive as objects and are unboxed to float and int here. The ray
 		// starts at gNozz's position, not at this object.
 		RaycastHit[] hits = Physics.RaycastAll(gNozz.transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask));
@@ -90,7 +89,7 @@ public partial class Weapon : MonoBehaviour
 							if (playerNum == (0))
 								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
-							self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
+							DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 						else
 						{
@@ -100,7 +99,7 @@ public partial class Weapon : MonoBehaviour
 							if (playerNum == (0))
 								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
-							self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
+							DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 					}
 					else if (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
@@ -169,7 +168,7 @@ public partial class Weapon : MonoBehaviour
 						// An impact effect is spawned for every hit with neither tag, and the loop
 						// then carries on to farther hits. The same position, direction and range
 						// are passed for each one.
-						EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c( playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+						EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c( playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 134;
 					}
 				}

@@ -13,7 +13,6 @@ public partial class Weapon : MonoBehaviour
     {
         float markerA = 95.5f;
         float markerB = 74f;
-        Weapon self = this;
         // If the ray crosses nothing, the loop below never runs and the shot has no effect.
         RaycastHit[] hits = Physics.RaycastAll(gNozz.transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask));
         if (!RuntimeServices.EqualityOperator(hits, null))
@@ -97,7 +96,7 @@ public partial class Weapon : MonoBehaviour
                             {
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
-                            self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                            DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
                         else
                         {
@@ -122,7 +121,7 @@ public partial class Weapon : MonoBehaviour
                             {
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
-                            self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                            DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
                     }
                     else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() }, typeof(MonoBehaviour))))
@@ -198,7 +197,7 @@ public partial class Weapon : MonoBehaviour
                         // Any counted hit that is neither an enemy nor a player draws a trace from
                         // the muzzle over the full range. This happens once per such hit, so one
                         // shot can draw several traces.
-                        EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                        EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                         DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b = DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75 + DFRR28_e412dd8937d03fcf4127be028888e267c36004e7;
                     }
                 }

@@ -13,7 +13,6 @@ public partial class Weapon : MonoBehaviour
         float scratchD = -3.75f;
         float scratchE = -51.75f;
         
-        Weapon weapon = this;
         float sphereRadius = 0.1f;
         // A unique attribute can widen the sweep radius from its default of 0.1. The stored string
         // is parsed as a float.
@@ -71,7 +70,7 @@ public partial class Weapon : MonoBehaviour
             int filterIndex = 0;
             RaycastHit[] candidateHits = sphereHits;
             int candidateCount = ((System.Array)(candidateHits)).Length;
-            // In player-versus-player modes, hits whose root object is this weapon's own object
+            // In player-versus-player modes, hits whose root object is this this's own object
             // are dropped. This keeps the shooter from hitting itself, since the player layer was
             // added to the mask above.
             for (; filterIndex < candidateCount; filterIndex++)
@@ -152,7 +151,7 @@ public partial class Weapon : MonoBehaviour
             impactEffect.transform.rotation = Quaternion.LookRotation((Vector3)direction);
             DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 19 - DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972;
             // The damage for this target is applied after its impact effect has been placed.
-            weapon.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(targetHit, direction, hitDamage, force, damageType, crit, range, source, layerMask, hitInfo);
+            DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(targetHit, direction, hitDamage, force, damageType, crit, range, source, layerMask, hitInfo);
             UnityScript.Lang.UnityRuntimeServices.Update(targetEnumerator, targetHit);
             DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f - DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee;
             // Without piercing, the loop ends after the first target is handled.
@@ -171,7 +170,7 @@ public partial class Weapon : MonoBehaviour
             tracer.transform.position = origin;
             tracerComponent.ShowLine(origin, (Vector3)direction, (float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
             DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
-            weapon.Shoot(direction, range, true);
+            Shoot(direction, range, true);
             DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c = DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 - DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0;
         }
         else

@@ -99,7 +99,6 @@ public partial class Weapon : MonoBehaviour
 	/// </summary>
 	private bool ApplyMeleeHitToEnemy(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipStats, object layerMask)
 	{
-		Weapon self = this;
 		// A critical hit counts towards the stored crit statistic only for player 0, and only when
 		// skipStats is false. The stored value is decoded, incremented and re-encoded through the
 		// same helper pair used elsewhere in this class.
@@ -119,7 +118,7 @@ public partial class Weapon : MonoBehaviour
 				// this record unchanged.
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
-			self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+			DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
 		else
 		{
@@ -128,7 +127,7 @@ public partial class Weapon : MonoBehaviour
 			{
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
-			self.DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+			DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
 		// The weapon hit count only advances for weapons whose configured hit amount is positive.
 		// This keeps the count at zero for weapons that do not track hits.

@@ -55,10 +55,9 @@ public partial class Weapon : MonoBehaviour
         object penetration
     )
     {
-        Weapon self = this;
         // Falloff is applied before the tag dispatch, so every handler receives the already-scaled
         // damage, not the raw value passed in.
-        damage = self.ApplyDamageFalloff(
+        damage = ApplyDamageFalloff(
             damage, hit);
         DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 = (int)(83 + DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439);
         // Tag dispatch is checked in a fixed order: the first tag wins, then the second, then the
@@ -70,15 +69,15 @@ public partial class Weapon : MonoBehaviour
                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
                     ? hit.collider.CompareTag(
                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
-                      self.ApplyMeleeHitToPlayer(
+                      ApplyMeleeHitToPlayer(
                           hit, direction, damage, force,
                           impact, crit, shooter)
-                    : self.ApplyMeleeHitToEnemy(hit, direction,
+                    : ApplyMeleeHitToEnemy(hit, direction,
                         damage, force,
                         impact, crit,
                         shooter, penetration,
                         layerMask)
-                : self.ApplyMeleeHitToShield(hit, direction, damage, crit,
+                : ApplyMeleeHitToShield(hit, direction, damage, crit,
                     force, impact, shooter, layerMask);
     }
 
@@ -108,9 +107,8 @@ public partial class Weapon : MonoBehaviour
         object range
     )
     {
-        Weapon self = this;
         // This overload always passes false as the flag.
-        self.ShowMissTracer(direction, range, false);
+        ShowMissTracer(direction, range, false);
         DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 64.25f + DFRR28_0c43d431194307f5090308e8acb1e27cf27e060a;
     }
 
@@ -151,9 +149,8 @@ public partial class Weapon : MonoBehaviour
     )
     {
         float counterValue = 119.75f;
-        Weapon self = this;
         // The flag is unboxed strictly, so it must be a boxed bool or the call throws.
-        self.ShowMissTracer(direction, range,
+        ShowMissTracer(direction, range,
             RuntimeServices.UnboxBoolean(flag));
         // 119.75 truncates to 119.
         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = (int)counterValue;
@@ -205,9 +202,8 @@ public partial class Weapon : MonoBehaviour
         object direction
     )
     {
-        Weapon self = this;
         // This overload always takes the non-tagged path.
-        self.ShowShotEffects(hit, direction, false);
+        ShowShotEffects(hit, direction, false);
         DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 = (int)(64f + DFRR28_1c31a3d33479b11a105330989028e7cc49fca744);
     }
 
@@ -246,7 +242,6 @@ public partial class Weapon : MonoBehaviour
         object useTagged
     )
     {
-        Weapon self = this;
         // When wDbg is set, nothing is drawn at all, including the impact effect below.
         if (wDbg) return;
         // The impact effect at the hit point is always drawn first, whatever tracer branch runs
@@ -261,11 +256,11 @@ public partial class Weapon : MonoBehaviour
         // non-bool values are also accepted.
         if (RuntimeServices.ToBool(useTagged))
             EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum,
-                self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (UnityEngine.Vector3)direction,
+                DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (UnityEngine.Vector3)direction,
                 Vector3.Distance(hit.point, gNozz.transform.position),
-                self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                     .DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()),
-                self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
                     .DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()));
         else
         {
@@ -312,20 +307,20 @@ public partial class Weapon : MonoBehaviour
                 else
                 {
                     EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
-                        playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
+                        playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                         (UnityEngine.Vector3)direction, distance,
-                        self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
-                        self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                        DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
+                        DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = 9;
                 }
             }
             else
             {
                 EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
-                    playerNum, self.DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
+                    playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                     (UnityEngine.Vector3)direction, distance,
-                    self.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
-                    self.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
+                    DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                 DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 =
                     DFRR28_e412dd8937d03fcf4127be028888e267c36004e7 + DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2;
             }
@@ -375,7 +370,6 @@ public partial class Weapon : MonoBehaviour
         RaycastHit hit
     )
     {
-        Weapon self = this;
         // A falloff amount of exactly -1 turns falloff off and returns the damage unchanged. Any
         // other value, including zero, goes through the falloff call with the distance from the
         // nozzle to the hit point.
@@ -384,7 +378,7 @@ public partial class Weapon : MonoBehaviour
         {
             // Distance is measured from gNozz, not from the shooter or camera, so moving the
             // nozzle changes how far a target seems for falloff.
-            damage = self.DFRR28_eea501290e36abeccc1cc213cb746c1ae2df71a6(
+            damage = DFRR28_eea501290e36abeccc1cc213cb746c1ae2df71a6(
                 RuntimeServices.UnboxSingle(damage),
                 Vector3.Distance(gNozz.transform.position, hit.point),
                 SecureValue.Restore(
@@ -438,7 +432,6 @@ public partial class Weapon : MonoBehaviour
         RaycastHit hit
     )
     {
-        Weapon self = this;
         // Knockback falloff is gated by the damage falloff amount, not a separate force setting,
         // so turning off damage falloff with -1 also turns off force falloff.
         if (SecureValue.Restore(
@@ -446,7 +439,7 @@ public partial class Weapon : MonoBehaviour
         {
             // Uses the same amount, start range and steepness as damage falloff, so both scale
             // against one curve configuration with distance from gNozz.
-            force = self.DFRR28_be31ac40b59c1675a13d4d623da5229bc06a590e(
+            force = DFRR28_be31ac40b59c1675a13d4d623da5229bc06a590e(
                 RuntimeServices.UnboxSingle(force),
                 Vector3.Distance(gNozz.transform.position, hit.point),
                 SecureValue.Restore(

@@ -11,7 +11,6 @@ public partial class Weapon : MonoBehaviour
 	/// </summary>
 	private void RefreshWeaponStats()
 	{
-		Weapon self = this;
 		float a = SecureValue.Encode(1f);
 		float b = SecureValue.Encode(1f);
 		// An empty damage-bonus stat leaves the multiplier at 1, so a player without the stat
@@ -604,7 +603,7 @@ public partial class Weapon : MonoBehaviour
 		if (this.playerNum == 0)
 		{
 			SecureValue.Reset();
-			float damageScale = self.ScaleDamage(UnityBuiltins.parseFloat(SecureValue.Decode(this.wDamage)));
+			float damageScale = ScaleDamage(UnityBuiltins.parseFloat(SecureValue.Decode(this.wDamage)));
 			// A table rate of 10 gives 6 per second. For non-melee rows this is multiplied by
 			// shots per fire, so 2 shots give 12.
 			float shotsPerSecond = 60f / UnityBuiltins.parseFloat(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.FireRateColumn())));

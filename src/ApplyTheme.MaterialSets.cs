@@ -34,10 +34,10 @@ public partial class ApplyTheme
     // The last shuffle's order: material i of a set becomes material materialOrder[i].
     private int[] materialOrder;
 
-    // The chance redraw of the extras is the loading object's (DFRR28_dffad876's RandomizeMaterials): each renderer
+    // The chance redraw of the extras is the loading object's (LoadingObject's RandomizeMaterials): each renderer
     // whose shared material is in mats gets, with a chance of one in slotIndex, a material drawn from the whole set.
     private void ApplyMaterialSetCore(object renderers, Material[] mats, object slotIndex)
     {
-        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.RandomizeMaterials(renderers, mats, slotIndex);
+        LoadingObject.RandomizeMaterials(renderers, mats, slotIndex);
     }
 }

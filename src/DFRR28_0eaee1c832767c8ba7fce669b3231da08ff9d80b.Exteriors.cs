@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject
 {
 	/// <summary>
 	/// Coroutine that replaces the previous set of exteriors for the current map. It stops without

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UU_ = UnityScript.Lang.UnityBuiltins;
 
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject
 {
 	public virtual void Initialize ()
 	{

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject
 {
     /// <summary>
     /// Switches on randomly chosen hidden objects from the candidate list until the stored target

@@ -1,5 +1,5 @@
 #pragma warning disable 109
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject {
     [System.Serializable]
     internal sealed partial class fh : Boo.Lang.GenericGenerator<object> {
         internal object aps;
@@ -70,7 +70,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_df
                     object z,
                     object angle,
                     object extra,
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_) {
+                    LoadingObject self_) {
                 aqd = fade;
                 aqe = x;
                 aqf = z;

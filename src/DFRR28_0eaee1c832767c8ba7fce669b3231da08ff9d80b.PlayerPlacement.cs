@@ -6,7 +6,7 @@ using Boo.Lang.Runtime;
 using Boo.Lang.Runtime.DynamicDispatching;
 using UnityScript.Lang;
 
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject
 {
     internal sealed partial class fh : Boo.Lang.GenericGenerator<object>
     {

@@ -50,7 +50,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
 
         public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
         {
-            return new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.aj(argument, owner).GetEnumerator();
+            return new LoadingObject.aj(argument, owner).GetEnumerator();
         }
     }
 
@@ -80,7 +80,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.al(x, y, cars, misc, first, second, owner).GetEnumerator();
+            return new LoadingObject.al(x, y, cars, misc, first, second, owner).GetEnumerator();
         }
     }
 

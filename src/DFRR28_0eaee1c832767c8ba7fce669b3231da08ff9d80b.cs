@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Reflection;
 
 [System.Serializable]
-public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingObject {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public DFRR28_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 seasonalMaterialEdits;
     public bool cCall;

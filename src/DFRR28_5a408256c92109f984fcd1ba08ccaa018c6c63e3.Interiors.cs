@@ -1,7 +1,7 @@
 using System;
 using Boo.Lang.Runtime;
 
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject
 {
     // === Static instance methods ===
 

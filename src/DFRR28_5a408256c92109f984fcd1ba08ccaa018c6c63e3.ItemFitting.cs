@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject
 {
     /// <summary>
     /// Generator for one item type: it waits for the item's placement routine, then fits the item

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject
 {
     /// <summary>
     /// This coroutine loads sceneName additively. In the quarter mode it also loads four extra

@@ -1,4 +1,4 @@
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject {
     /// <summary>
     /// Generator for the map-loading coroutine. Each GetEnumerator call builds a new ho, so every
     /// enumeration starts again from state 0 with the captured arguments.

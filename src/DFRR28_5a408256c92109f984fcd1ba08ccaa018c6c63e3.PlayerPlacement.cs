@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityScript.Lang;
 
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject
 {
 	/// <summary>
 	/// Moves the player to position, turns it to angle and restarts its physics body there. range

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingObject
 {
 	/// <summary>
 	/// Waits for the placement coroutine on the target's transform to finish before the player is

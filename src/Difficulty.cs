@@ -9,7 +9,7 @@ using UnityEngine.UI;
 [Serializable]
 public partial class Difficulty : MonoBehaviour {
 	[NonSerialized] [ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public static EnemyManifest manifest;
+    public static GlobalEnemyManifest manifest;
 	/// <summary>
 	/// Stays null until something assigns it, so readers must check for null before the first
 	/// assignment.

@@ -117,7 +117,7 @@ public partial class EnemyHealth
     public CriticalMeleeHitbox DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5;
     public LimbHitbox DFRR28_9731dfd49e7a7593acff97bb20e9904d5f1aee69;
     public LimbHitbox DFRR28_9f8eae10e9a43e396456ff8f40582d3900840eb5;
-    public EnemyManifest manifest;
+    public GlobalEnemyManifest manifest;
     public CriticalMeleeHitbox DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1;
     public LimbHitbox DFRR28_b56ca053ab0ba8ae435e508c1470b64277c77ac6;
     public LimbHitbox DFRR28_b66a8af7f247978713a4bc0d1bfdba9717ebffb5;

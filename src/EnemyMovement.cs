@@ -289,7 +289,7 @@ public partial class EnemyMovement : MonoBehaviour {
 
 	public static string[] textTable7 = new string[7];
 
-	private EnemyManifest helper;
+	private GlobalEnemyManifest helper;
 
 	private float timerA;
 

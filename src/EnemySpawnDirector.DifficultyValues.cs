@@ -6,7 +6,7 @@
 public partial class EnemySpawnDirector
 {
     // The manifest Difficulty's pool build fetches from the scene cache as the pick does.
-    static EnemyManifest enemyManifest { get => Difficulty.manifest; set => Difficulty.manifest = value; }
+    static GlobalEnemyManifest enemyManifest { get => Difficulty.manifest; set => Difficulty.manifest = value; }
     static int waveNumber => Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c;
     static int rushSize => Difficulty.rushSize;
     // The forced type and its 1-in-N chance, which the handed-out type's row of the enemy table sets (-1 and 1 before).

@@ -374,7 +374,7 @@ global using CH_AvatarParts = GlobalPlayerManifest;
 // on its object (movement, siren part, root, parts hub) the enemy manifest its gore pieces come from, the siren part
 // and the root.
 global using CustomGhost = VomitBox;
-global using BountySelection = EnemyManifest;
+global using BountySelection = GlobalEnemyManifest;
 global using EnemyNetworkUpdater = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
 global using EnemyAI = EnemyRoot;
 // The grab's swing copy (EnemyAttack_LeaperSmall) names the player handler and the movement's state (a text) so.

@@ -83,7 +83,7 @@ public static class LevelManager
         }
         while (!request.IsFinished())
             yield return null;
-        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e loader = SceneCache.instance.cached_loadingObject;
+        LoadingObject loader = SceneCache.instance.cached_loadingObject;
         yield return loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y));
         terrainReady = 1;
         objectsReady = 1;

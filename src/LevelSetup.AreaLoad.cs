@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
     [Serializable]
     internal sealed class jo : GenericGenerator<Coroutine>
@@ -658,7 +658,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
 
         internal object thirdOption;
 
-        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+        internal LoadingObject owner;
 
         public js(
             int x,
@@ -666,7 +666,7 @@ public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54
             object optionA,
             object optionB,
             object optionC,
-            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+            LoadingObject self_)
         {
             areaX = x;
             areaY = y;

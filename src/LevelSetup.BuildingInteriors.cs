@@ -1,5 +1,5 @@
 public partial class LevelSetup
-    : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+    : LoadingObject
 {
     static void ShuffleStateA(
         object unused1,

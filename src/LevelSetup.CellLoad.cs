@@ -8,7 +8,7 @@ using Boo;
 using Boo.Lang.Runtime;
 using UnityEngine.UI;
 
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
 	internal sealed partial class jw : GenericGenerator<WaitForSeconds>
 	{

@@ -5,7 +5,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e {
+public partial class LevelSetup : LoadingObject {
 	IEnumerator LoadGeneratorLevel(object x, object y, string sceneName, object rotation) {
 		float baseOffset;
 		float loadStep;

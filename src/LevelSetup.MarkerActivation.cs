@@ -6,7 +6,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
 	[Serializable]
 	internal sealed class ActivateRoutineA : GenericGenerator<Coroutine>

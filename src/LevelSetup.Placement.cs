@@ -1,4 +1,4 @@
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, UnityEngine.GameObject player, float range)
     {

@@ -75,9 +75,9 @@ public partial class LevelSetup
             public object buu;
             public object buv;
             public object buw;
-            public DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e bux;
+            public LoadingObject bux;
 
-            public jt(int x, int y, object optionA, object optionB, object optionC, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_) {
+            public jt(int x, int y, object optionA, object optionB, object optionC, LoadingObject self_) {
                 bus = x;
                 but = y;
                 buu = optionA;

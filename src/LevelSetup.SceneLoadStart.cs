@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
     private static void InitializeCounters(object first, object second, object third, object fourth, object fifth)
     {

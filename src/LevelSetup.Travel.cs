@@ -1,4 +1,4 @@
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
     private void SwapSharedMaterials(object renderers, UnityEngine.Material[] mats, object chance)
     {

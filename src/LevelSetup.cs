@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class LevelSetup : DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LevelSetup : LoadingObject
 {
   public float aRad = 1f;
   public float vRad = 1f;

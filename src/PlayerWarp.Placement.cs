@@ -12,7 +12,7 @@ public partial class PlayerWarp
     static int filler03, filler04, filler07, filler11, filler12, filler14, filler17, filler24, filler26, filler34;
     static int filler35, filler36, filler37;
 
-    static DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e Loader
+    static LoadingObject Loader
     {
         get { return SceneCache.instance.cached_loadingObject; }
     }

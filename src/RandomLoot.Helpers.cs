@@ -21,8 +21,8 @@ public partial class RandomLoot
 
     sealed class Generator
     {
-        readonly DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.ExteriorWorld world;
-        public Generator(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.ExteriorWorld world) { this.world = world; }
+        readonly LoadingObject.ExteriorWorld world;
+        public Generator(LoadingObject.ExteriorWorld world) { this.world = world; }
         public bool useExteriorEnvironments { get { return world.exteriorPropsEnabled; } }
         public bool skipExteriorGen { get { return world.propsReady; } set { world.propsReady = value; } }
         public float exteriorXMin { get { return world.minX; } }

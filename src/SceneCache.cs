@@ -52,7 +52,7 @@ public partial class SceneCache : MonoBehaviour
     public GlobalPlayerManifest cached_globalPlayerManifest;
 
     [NonSerialized]
-    public EnemyManifest cached_globalEnemyManifest;
+    public GlobalEnemyManifest cached_globalEnemyManifest;
 
     [NonSerialized]
     public GlobalEffectManifest cached_globalEffectManifest;
@@ -82,7 +82,7 @@ public partial class SceneCache : MonoBehaviour
     public DFRR28_628b7270c668695814486a502c9110171cf66906 cached_dfSecurityChecker;
 
     [NonSerialized]
-    public DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e cached_loadingObject;
+    public LoadingObject cached_loadingObject;
 
     [NonSerialized]
     public HUD cached_hud;
@@ -208,7 +208,7 @@ public partial class SceneCache : MonoBehaviour
         cached_distanceChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f()).GetComponent<DistChecker>();
         cached_addDetail = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf()).GetComponent<u>();
         cached_globalPlayerManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af()).GetComponent<GlobalPlayerManifest>();
-        cached_globalEnemyManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f()).GetComponent<EnemyManifest>();
+        cached_globalEnemyManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f()).GetComponent<GlobalEnemyManifest>();
         cached_globalEffectManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f()).GetComponent<GlobalEffectManifest>();
         cached_globalExteriorManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f()).GetComponent<GlobalExteriorManifest>();
         // The GameObject is kept as well as its component so Update can test the object itself and
@@ -220,7 +220,7 @@ public partial class SceneCache : MonoBehaviour
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3>();
         cached_securityChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f());
         cached_dfSecurityChecker = cached_securityChecker.GetComponent<DFRR28_628b7270c668695814486a502c9110171cf66906>();
-        cached_loadingObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef()).GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>();
+        cached_loadingObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef()).GetComponent<LoadingObject>();
         cached_hud = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef()).GetComponent<HUD>();
         cached_musicAI = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f()).GetComponent<MusicAI>();
         cached_musicAIAudioListener = cached_musicAI.gameObject.GetComponent<AudioListener>();

@@ -58,7 +58,7 @@ public partial class WorldFlags
                         // routine build it (the tile, the lot, its blocks, the merge). Any other cell
                         // loads its level.
                         if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
-                            return Yield(3, qh.GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
+                            return Yield(3, qh.GetComponent<LoadingObject>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
                         SceneCache.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
                         return YieldDefault(3);
                     case 3:
@@ -66,7 +66,7 @@ public partial class WorldFlags
                         qf = UnityEngine.Time.time - qc;
                         if ((UnityEngine.Application.isLoadingLevel || !qa) && qf < 10f)
                             return YieldDefault(3);
-                        qh.GetComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().SpawnAt(qd, qj, true, true, true);
+                        qh.GetComponent<LoadingObject>().SpawnAt(qd, qj, true, true, true);
                         YieldDefault(1);
                         return false;
                     default:

@@ -8,7 +8,7 @@ using UnityEngine;
 
 public partial class ZombieManager
 {
-    static EnemyManifest enemyManifest;
+    static GlobalEnemyManifest enemyManifest;
     static GameObject[] zombies = new GameObject[100];
     static bool[] zombieDead = new bool[100];
     static EnemyMovement[] zombieControllers = new EnemyMovement[100];

@@ -88,7 +88,7 @@ public partial class StringPrefs
 }
 
 // The loading object's page batch values (held by no file): the highest page, the speed check and its points.
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LoadingObject
 {
     public int maxPage;
     public bool speedCheck;

@@ -80,7 +80,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f=DistChecker",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf=u",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af=GlobalPlayerManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=EnemyManifest",
+        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=GlobalEnemyManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f=GlobalEffectManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f=GlobalExteriorManifest",
         "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f=SFSMultiplayer",

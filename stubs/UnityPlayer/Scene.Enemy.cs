@@ -43,7 +43,7 @@ public static partial class Program
     /// </summary>
     private static void FillEnemyManifest(Component component)
     {
-        EnemyManifest manifest = component as EnemyManifest;
+        GlobalEnemyManifest manifest = component as GlobalEnemyManifest;
         if (manifest == null || manifest.zombiePrefab != null)
             return;
         manifest.zombiePrefab = new[] { EnemyPrefab("zombiePrefab", false), EnemyPrefab("sirenPrefab", true) };
@@ -62,7 +62,7 @@ public static partial class Program
     /// </summary>
     private static void FillVomitSiren(Component component)
     {
-        EnemyManifest manifest = component as EnemyManifest;
+        GlobalEnemyManifest manifest = component as GlobalEnemyManifest;
         if (manifest == null || Array.Exists(manifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab"))
             return;
         var prefabs = new List<GameObject>(manifest.zombiePrefab) { EnemyPrefab("vomitSirenPrefab", true, false) };

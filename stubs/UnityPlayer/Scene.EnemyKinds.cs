@@ -14,7 +14,7 @@ public static partial class Program
     /// <summary>The enemy manifest's other prefabs as the scene links them, after the zombie and the siren.</summary>
     private static void FillEnemyKinds(Component component)
     {
-        var manifest = component as EnemyManifest;
+        var manifest = component as GlobalEnemyManifest;
         if (manifest == null || manifest.zombiePrefab == null || manifest.zombiePrefab.Length != 2)
             return;
         var prefabs = new List<GameObject>(manifest.zombiePrefab);

@@ -37,7 +37,7 @@ public static partial class Program
         // Enemies.tsv: a row per enemy type (its index in the enemy manifest, whose name table names the type as the
         // stats step reads it), each value under the enemy table, the type's name and the column's key (the game's
         // key getter its header names).
-        EnemyManifest manifest = SceneCache.instance
+        GlobalEnemyManifest manifest = SceneCache.instance
             ? SceneCache.instance.cached_globalEnemyManifest : null;
         rows = File.ReadAllLines(Path.Combine(folder, "Enemies.tsv"));
         columns = rows[0].Split('\t');

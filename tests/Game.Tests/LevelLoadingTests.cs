@@ -20,7 +20,7 @@ public class LevelLoadingTests
         GameObject kept = new GameObject("Kept");
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
-        var loader = (DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e)Object.FindObjectOfType(typeof(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e));
+        var loader = (LoadingObject)Object.FindObjectOfType(typeof(LoadingObject));
         loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(3, 4, "Level7", 90f);
         PlayerLoop.RunFrames(30);
         Assert.Contains("Level7", loads);

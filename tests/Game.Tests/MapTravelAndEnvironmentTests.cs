@@ -361,7 +361,7 @@ public class MapTravelAndEnvironmentTests
         var cache = host.AddComponent<SceneCache>();
         SceneCache.instance = cache;
         cache.cached_mainLoop = host.AddComponent<DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8>();
-        cache.cached_loadingObject = host.AddComponent<DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e>();
+        cache.cached_loadingObject = host.AddComponent<LoadingObject>();
         cache.cached_seasonalMaterialEdits = host.AddComponent<Importer>();
         cache.cached_seasonalMaterialEdits.materials = new Material[0];
         cache.cached_mainLoop.StartCoroutine(loadJSON.LoadTileAt(x, y));

@@ -1,5 +1,5 @@
 [System.Serializable]
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
+public partial class LoadingObject : UnityEngine.MonoBehaviour {
     public virtual void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0() {
         FindBounds();
     }

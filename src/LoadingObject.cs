@@ -5,7 +5,7 @@ using UnityScript.Lang;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using Object = UnityEngine.Object;
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+public partial class LoadingObject : MonoBehaviour
 {
     /// <summary>
     /// Coroutine that builds one map tile at grid cell (x, y): loads the tile scene named by

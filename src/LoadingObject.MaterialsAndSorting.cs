@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
-    public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+    public partial class LoadingObject : MonoBehaviour
     {
         private void ShuffleMaterials(object renderers, Material[] mats, object keepOrder)
         {
@@ -167,9 +167,9 @@ using UnityEngine;
             internal object z;
             internal object angle;
             internal object extra;
-            internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+            internal LoadingObject owner;
 
-            public FadeGenerator(object fade, object x, object z, object angle, object extra, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+            public FadeGenerator(object fade, object x, object z, object angle, object extra, LoadingObject self_)
             {
                 this.fade = fade;
                 this.x = x;
@@ -194,9 +194,9 @@ using UnityEngine;
                 internal object z;
                 internal object angle;
                 internal object extra;
-                internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+                internal LoadingObject owner;
 
-                public Enumerator(object fade, object x, object z, object angle, object extra, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+                public Enumerator(object fade, object x, object z, object angle, object extra, LoadingObject self_)
                 {
                     this.fade = fade;
                     this.x = x;

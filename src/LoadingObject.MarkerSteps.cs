@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour {
+public partial class LoadingObject : MonoBehaviour {
 	IEnumerator DFRR28_7d4fe01db58a72c3b387e2a204777c3012ceca18 (StairCheckerScript target)
 	{
 		// Yielding on the nested coroutine suspends this routine until the preparation step has

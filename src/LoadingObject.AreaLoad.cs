@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+public partial class LoadingObject : MonoBehaviour
 {
     /// <summary>
     /// This is a generator for the area-loading coroutine. The caller's x, y, scene name and
@@ -21,9 +21,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
         internal object y;
         internal string sceneName;
         internal object rotationAngle;
-        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+        internal LoadingObject owner;
 
-        public ad(object x, object y, string sceneName, object rotationAngle, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+        public ad(object x, object y, string sceneName, object rotationAngle, LoadingObject self_)
         {
             this.x = x;
             this.y = y;
@@ -50,9 +50,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
             internal object y;
             internal string sceneName;
             internal object rotationAngle;
-            internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+            internal LoadingObject owner;
 
-            public ae(object x, object y, string sceneName, object rotationAngle, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+            public ae(object x, object y, string sceneName, object rotationAngle, LoadingObject self_)
             {
                 this.x = x;
                 this.y = y;
@@ -76,7 +76,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         return false;
                     case 2:
                         {
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 4 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
+                            LoadingObject.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 4 - LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
                             // Placement is skipped while a level is still loading, because
                             // GameObject.Find could miss pieces that have not appeared yet. A
                             // skipped piece is not retried later.
@@ -89,25 +89,25 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                     // two-by-two layout. The x values fall around 67 and 136 to
                                     // 139, and the z values around 61 to 64 and 135.
                                     quadrantOne.transform.position = new Vector3(67.4f, 0.03f, 135.4f);
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 32f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8;
+                                    LoadingObject.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 32f - LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8;
                                 }
                                 quadrantTwo = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                                 if (quadrantTwo)
                                 {
                                     quadrantTwo.transform.position = new Vector3(139.4f, 0.03f, 135.7f);
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -0.5f;
+                                    LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -0.5f;
                                 }
                                 quadrantThree = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                                 if (quadrantThree)
                                 {
                                     quadrantThree.transform.position = new Vector3(67.4f, 0.03f, 63.7f);
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 82.25f;
+                                    LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 82.25f;
                                 }
                                 quadrantFour = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                                 if (quadrantFour)
                                 {
                                     quadrantFour.transform.position = new Vector3(136.4f, 0.03f, 61f);
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)b;
+                                    LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)b;
                                 }
                             }
                             sceneRoot = null;
@@ -115,7 +115,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         }
                     case 3:
                         {
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 52 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
+                            LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 52 + LoadingObject.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
                             // This state yields back to itself every frame until
                             // Application.isLoadingLevel turns false. Only after that does it look
                             // for the new root.
@@ -124,16 +124,16 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 return YieldDefault(3);
                             }
                             sceneRoot = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
+                            LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
                             // If no root is found, the renaming and tagging are skipped. The
                             // rotation below still dereferences sceneRoot, so a nonzero angle with
                             // a missing root throws.
                             if (sceneRoot != null)
                             {
                                 sceneRoot.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 10 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
+                                LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 10 - LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                                 sceneRoot.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
+                                LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 + LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
                             }
                             // rotationAngle arrives boxed. The Boo runtime compares it with 0 and
                             // unboxes it as a float, so the caller must pass a numeric value.
@@ -152,7 +152,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // minimap texture is made again for the new area.
                             owner.madeMinimapTexture = false;
                             GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)c;
+                            LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)c;
                             // This step waits for the started coroutine (with true) to finish
                             // before moving to state 4. Yielding a Coroutine makes Unity resume
                             // only after it completes.
@@ -160,7 +160,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         }
                     case 4:
                         {
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(27 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13);
+                            LoadingObject.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(27 + LoadingObject.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13);
                             if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
                                 return Yield(5, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
@@ -182,23 +182,23 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 // between the two paths.
                                 Time.maximumDeltaTime = 0.33f;
                                 GameSession.DFRR28_456c6f777efab822f972d81a4ac005320d0c462e = true;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
+                                LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 20.5f;
                                 BarricadeStore.DFRR28_33bcb63a7d0ae8eb441786217af8afa7ed959191 = RuntimeServices.UnboxInt32(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(1));
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)(29.75f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
+                                LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)(29.75f - LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
                                 BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466 = SecureValue.Protect(1);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = -63;
+                                LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = -63;
                                 BarricadeStore.DFRR28_cf4b250e85a6354519f001874805c586949343bc = RuntimeServices.UnboxSingle(BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0.1f));
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = 79 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
+                                LoadingObject.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = 79 + LoadingObject.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
                                 BarricadeStore.DFRR28_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = SecureValue.Protect(0.1f);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8);
+                                LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8);
                                 owner.SetupExteriorCurve(x, y, false, false, true);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c);
+                                LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 + LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c);
                             }
                             else
                             {
                                 Time.maximumDeltaTime = 0.1f;
                                 owner.SetupExteriorCurve(x, y, true, true, true);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42;
+                                LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 - LoadingObject.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42;
                             }
                             // The state is set to 1 and false is returned, so the enumerator ends
                             // here and any later MoveNext returns false at once.
@@ -208,25 +208,25 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     default:
                         {
                             owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 84 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
+                            LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 84 - LoadingObject.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
                             // Setting the owner's scene field before LoadLevelAdditive means code
                             // that runs while the load is in progress already sees the new scene
                             // name.
                             Application.LoadLevelAdditive(sceneName);
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = 58 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
+                            LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = 58 + LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
                             // Neighbouring pieces are loaded only when the world-map flag is set
                             // and the requested scene matches this one name. Any other scene skips
                             // them and goes straight to state 3.
                             if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
                             {
                                 Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
+                                LoadingObject.DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
                                 Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 38.75f;
+                                LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 38.75f;
                                 Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 177;
+                                LoadingObject.DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 177;
                                 Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e;
+                                LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e - LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e;
                                 // The four neighbour loads are additive, so they are still pending
                                 // here. State 2 runs one frame later and places them once they
                                 // exist.
@@ -247,9 +247,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
     [Serializable]
     internal sealed class af : GenericGenerator<object>
     {
-        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+        internal LoadingObject owner;
 
-        public af(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+        public af(LoadingObject self_)
         {
             owner = self_;
         }
@@ -274,9 +274,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
             internal int pick;
             internal SearchableItemScript box;
             internal int cleanupIndex;
-            internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+            internal LoadingObject owner;
 
-            public ag(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+            public ag(LoadingObject self_)
             {
                 owner = self_;
             }
@@ -296,7 +296,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         return false;
                     case 2:
                         {
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)(21.75f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
+                            LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)(21.75f - LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
                             // The coroutine stops without doing anything if the key is null or
                             // empty, equals the excluded value, or the feature flag is off. The
                             // same happens below if the manifest has no prefab under this key.
@@ -315,7 +315,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 return false;
                             }
                             prefab = SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2[prefabKey];
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 2 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a;
+                            LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 2 - LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a;
                             // Exactly 700 instances are created, since the loop counts from 1 to
                             // 700 inclusive. Every one of them is made in this single frame.
                             for (spawnIndex = 1; spawnIndex <= 700; spawnIndex++)
@@ -338,9 +338,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                     continue;
                                 }
                                 candidates.Add(spawned[candidateIndex]);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = (int)b;
+                                LoadingObject.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = (int)b;
                                 spawned[candidateIndex].SetActive(false);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(28f + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96);
+                                LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(28f + LoadingObject.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96);
                                 // The check is <= 40, so the reserve list can reach 41 entries. It
                                 // is filled in spawn order, before any box is chosen.
                                 if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
@@ -361,17 +361,17 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 pick = (int)SeededRandom.Rand(0, candidates.Count - 1);
                                 candidates[pick].transform.Rotate(0f, SeededRandom.Rand(0, 360), 0f);
                                 candidates[pick].SetActive(true);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(38 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6);
+                                LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(38 + LoadingObject.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6);
                                 // This assumes every prefab instance has the box component in its
                                 // children. A missing component would make the next line throw.
                                 box = candidates[pick].GetComponentInChildren<SearchableItemScript>();
                                 box.eventBox = true;
                                 box.exemptFromChecks = true;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98);
+                                LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + LoadingObject.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98);
                                 box.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)c;
+                                LoadingObject.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)c;
                                 owner.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pick]);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
+                                LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 = LoadingObject.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 + LoadingObject.DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
                                 // An activated box is taken out of the reserve list. Otherwise the
                                 // cleanup below, or the next run's clearing, could destroy a box
                                 // that is in use.
@@ -382,9 +382,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 // Removing the chosen candidate means the same instance can never
                                 // be picked twice.
                                 candidates.RemoveAt(pick);
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
+                                LoadingObject.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)(LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c - LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                                 owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)(1 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
+                                LoadingObject.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)(1 + LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
                                 placed++;
                             }
                             // Unpicked candidates are destroyed unless they are in the reserve
@@ -400,12 +400,12 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         }
                     case 4:
                         {
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)e;
+                            LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)e;
                             // This flag is raised only after the pool has been built and the
                             // unused instances removed, so it marks that the whole setup is
                             // complete.
                             WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = -27;
+                            LoadingObject.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = -27;
                             YieldDefault(1);
                             return false;
                         }
@@ -428,7 +428,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 }
                             }
                             owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
+                            LoadingObject.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 - LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                             return YieldDefault(2);
                         }
                 }
@@ -444,6 +444,6 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
         internal object vc;
         internal object vd;
         internal object ve;
-        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e vf;
+        internal LoadingObject vf;
     }
 }

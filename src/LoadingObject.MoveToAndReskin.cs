@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+public partial class LoadingObject : MonoBehaviour
 {
     /// <summary>
     /// Overload for one placed-object type; its twin below is identical apart from filler

@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+public partial class LoadingObject : MonoBehaviour
 {
 	[Serializable]
 	internal sealed class aj : Boo.Lang.GenericGenerator<object>
 	{
 		internal object randomSpawn;
 
-		internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self;
+		internal LoadingObject self;
 
-		public aj(object randomSpawn, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+		public aj(object randomSpawn, LoadingObject self_)
 		{
 			this.randomSpawn = randomSpawn;
 			self = self_;
@@ -69,9 +69,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 			internal object randomSpawn;
 
-			internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self;
+			internal LoadingObject self;
 
-			public ak(object randomSpawn, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+			public ak(object randomSpawn, LoadingObject self_)
 			{
 				this.randomSpawn = randomSpawn;
 				self = self_;
@@ -94,13 +94,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 				case 1:
 					return false;
 				case 2:
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)num2;
+					LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)num2;
 					return YieldDefault(3);
 				case 3:
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(16.25f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
+					LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(16.25f - LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
 					return YieldDefault(4);
 				case 4:
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)num3;
+					LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)num3;
 					placed = false;
 					force = 0f;
 					if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
@@ -122,9 +122,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 								force = 1f;
 								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, force);
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
-								DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(20 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
+								LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(20 - LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
 								placed = true;
-								DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 88f;
+								LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 88f;
 							}
 						}
 					}
@@ -142,9 +142,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 							{
 								force = 1f;
 								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, force);
-								DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 49 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351;
+								LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 49 - LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351;
 								placed = true;
-								DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 7 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb;
+								LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 7 + LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb;
 							}
 							entranceIndex++;
 						}
@@ -179,14 +179,14 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 										force = 0.5f;
 									}
 									placed = true;
-									DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = 18;
+									LoadingObject.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = 18;
 									self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(pointArray[pointIndex], player, force);
-									DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -33.75f;
+									LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -33.75f;
 									// The loop stops at the first match so only one spawn point
 									// places the vehicle.
 									break;
 								}
-								DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)num5;
+								LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)num5;
 								pointIndex++;
 								spawnIndex++;
 							}
@@ -195,7 +195,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					// The calls with 0 before and after the move bracket the placement, matching
 					// the pair used when the vehicle is hidden.
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)num6;
+					LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)num6;
 					if (!placed)
 					{
 						// When the shared flag is set and nothing was placed, the vehicle goes to
@@ -205,35 +205,35 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 						if (BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 == num4)
 						{
 							player.transform.position = new Vector3(22f, 0.5f, 28f + (SeededRandom.Rand(1, 1000) - 500) * 0.006f);
-							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
+							LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 + LoadingObject.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
 							// The new spot replaces the saved position, so a later restore goes
 							// here rather than to where the vehicle stood before hiding.
 							savedPosition = player.transform.position;
-							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7;
+							LoadingObject.DFRR28_41386e33415972dffd22a7defee13f7e644f162a = LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7;
 							BarricadeStore.DFRR28_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
-							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)num7;
+							LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)num7;
 						}
 						else
 						{
 							// Otherwise the vehicle returns to where it stood before it was
 							// hidden, with the clamped height.
 							player.transform.position = savedPosition;
-							DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9);
+							LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(LoadingObject.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 + LoadingObject.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9);
 						}
 					}
 					// The body is synced after every path, because each placement branch moves
 					// only the transform.
 					body.position = player.transform.position;
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1);
+					LoadingObject.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)(LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1);
 					NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84;
+					LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e - LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84;
 					// The coroutine ends here. Its state moves to 1, and any later MoveNext
 					// returns false at once.
 					YieldDefault(1);
 					return false;
 				default:
 					NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int)(94f + (float)DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb);
+					LoadingObject.DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int)(94f + (float)LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb);
 					player = SceneCache.instance.cached_player0;
 					savedPosition = player.transform.position;
 					// The saved height is clamped to at least 0.2 so a restore never drops the
@@ -245,15 +245,15 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 					// The vehicle is parked at (50, 999, 50), far above the scene, so nothing
 					// collides with it while the destination is chosen in later frames.
 					player.transform.position = new Vector3(50f, 999f, 50f);
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 75 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
+					LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 75 - LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
 					body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 = (int)num;
+					LoadingObject.DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 = (int)num;
 					// The rigidbody is moved together with the transform; otherwise the physics
 					// step would pull the vehicle back to its old body position.
 					body.position = player.transform.position;
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 73;
+					LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 73;
 					NetworkSettings.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(0);
-					DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = 32.75f + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
+					LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = 32.75f + LoadingObject.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
 					return YieldDefault(2);
 				}
 			}
@@ -275,9 +275,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 		internal object second;
 
-		internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self;
+		internal LoadingObject self;
 
-		public al(int x, int y, object cars, object misc, object first, object second, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+		public al(int x, int y, object cars, object misc, object first, object second, LoadingObject self_)
 		{
 			this.x = x;
 			this.y = y;
@@ -390,9 +390,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 
 			internal object second;
 
-			internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self;
+			internal LoadingObject self;
 
-			public am(int x, int y, object cars, object misc, object first, object second, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_)
+			public am(int x, int y, object cars, object misc, object first, object second, LoadingObject self_)
 			{
 				this.x = x;
 				this.y = y;

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=false)]
 [ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
 [System.Serializable()]
-public partial class EnemyManifest : MonoBehaviour {
+public partial class GlobalEnemyManifest : MonoBehaviour {
     public bool cCall = false;
     public float aRad = 1f;
     public float vRad = 1f;

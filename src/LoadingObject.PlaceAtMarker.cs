@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityScript.Lang;
 using UnityEngine;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
+public partial class LoadingObject : MonoBehaviour
 {
 	private static void DFRR28_39a8e8cefb799be31a4c3e554300caf613dac4e2(object first, object second, object third, object fourth, object fifth)
 	{
@@ -31,7 +31,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// </summary>
 	private IEnumerator DFRR28_14653db6878138fdfac3f11d6e784a1efab67c95(int x, int y, object items, object extras, object options)
 	{
-		return new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.ah(x, y, items, extras, options, this).GetEnumerator();
+		return new LoadingObject.ah(x, y, items, extras, options, this).GetEnumerator();
 	}
 
 	private static void DFRR28_05005712fc3d7f1289d1c10f8d1d628ca3acbaca(object first, object second, object third, object fourth, object fifth)
@@ -329,7 +329,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// </summary>
 	public virtual IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(object data)
 	{
-		return new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.aj(data, this).GetEnumerator();
+		return new LoadingObject.aj(data, this).GetEnumerator();
 	}
 
 	private static void DFRR28_54772066f5d99468ae0c70537590ef8dbbebf8c8(object first, object second, object third, object fourth, object fifth)
@@ -358,6 +358,6 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
 	/// </summary>
 	public virtual IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object items, object extras, object spare)
 	{
-		return new DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.al(x, y, cars, misc, items, extras, this).GetEnumerator();
+		return new LoadingObject.al(x, y, cars, misc, items, extras, this).GetEnumerator();
 	}
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 // the loading object: the fields its code uses (counters and scratch values
 // the code only writes and reads back, and the state fields of its coroutine enumerators), typed from their use.
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
+public partial class LoadingObject
 {
     public bool madeMinimapTexture;
     // Spawn-type searchables placed and not yet opened; each one opened takes one off, never below 0.
@@ -75,9 +75,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
         internal object rotation;
         internal int cellX;
         internal int cellY;
-        internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e owner;
+        internal LoadingObject owner;
 
-        public ab(string levelName, object rotation, int cellX, int cellY, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_) {
+        public ab(string levelName, object rotation, int cellX, int cellY, LoadingObject self_) {
             this.levelName = levelName;
             this.rotation = rotation;
             this.cellX = cellX;
@@ -98,9 +98,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
             internal GlobalExteriorManifest te;
             internal string ti;
             internal string tk;
-            internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e tv;
+            internal LoadingObject tv;
 
-            public ac(string levelName, object rotation, int cellX, int cellY, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_) {
+            public ac(string levelName, object rotation, int cellX, int cellY, LoadingObject self_) {
                 tt = levelName;
                 tu = rotation;
                 tq = cellX;
@@ -176,7 +176,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
             internal bool aad { get { return Boo.Lang.Runtime.RuntimeServices.ToBool(first); } set { first = value; } }
             internal bool aae { get { return Boo.Lang.Runtime.RuntimeServices.ToBool(second); } set { second = value; } }
             /// <summary>The loading object that started the fill.</summary>
-            internal DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e aaf { get { return self; } }
+            internal LoadingObject aaf { get { return self; } }
         }
     }
 
@@ -272,7 +272,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e
     }
 
     internal sealed partial class ah {
-        public ah(int x, int y, object items, object extras, object options, DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_) {
+        public ah(int x, int y, object items, object extras, object options, LoadingObject self_) {
             va = x;
             vb = y;
             vc = items;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e:MonoBehaviour {
+public partial class LoadingObject:MonoBehaviour {
 	internal sealed partial class ab:Boo.Lang.GenericGenerator<Coroutine> {
 		internal sealed partial class ac:Boo.Lang.GenericGeneratorEnumerator<Coroutine>, System.Collections.IEnumerator {
 			/// <summary>

@@ -1,11 +1,11 @@
-// EnemyManifest (the enemy manifest): its type tables under the names the type pick
+// GlobalEnemyManifest (the enemy manifest): its type tables under the names the type pick
 // (EnemySpawnDirector) reads, matched by their use: the basic table is the identity map of ids under 22 and 61 and the
 // tough one ids 22-25 and 62 (the spawn rules' bands to level 10 and 15); the early elite table holds 28 (the pick
 // swaps it for 29, which the elite table holds); the mid table the transition pair 59 and 68; the rush elite table
 // ends in 151 (the pick's rare) and the rush table, read at 0 and 1, holds the event table's two common ids. The rest
 // follow the order the pick reads them in: late and its rare pair, special and its rares, the event's single-id
 // tables, the four zone tables, the nightmare table (ids 136 and 137, beside its own 138).
-public partial class EnemyManifest
+public partial class GlobalEnemyManifest
 {
     public int[] basicEnemies => DFRR28_8fb3aede683597b59a3ffd1d0b8e639103a0f6e8;
     public int[] toughEnemies => DFRR28_2b9db43aaecca59be440d9c44491af4a6932e44e;

@@ -1,4 +1,4 @@
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
+public partial class LoadingObject : UnityEngine.MonoBehaviour {
     private static void ShuffleValuesA(object first, object second, object third, object fourth, object fifth) {
         float startValue = -30.25f;
         DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 145.25f;

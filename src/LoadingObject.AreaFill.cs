@@ -8,7 +8,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour {
+public partial class LoadingObject : MonoBehaviour {
     internal sealed partial class al : GenericGenerator<WaitForSeconds>
     {
         internal sealed partial class am : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
@@ -48,7 +48,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 var presetK = 122.5f;
 
                 aaf.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
-                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
+                LoadingObject.DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 + LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
                 yk = SceneCache.instance.cached_globalExteriorManifest;
                 // yl is a distance-style score: |zz| plus |aaa - 20|, kept within 30..70. For
                 // example, zz = 5 and aaa = 50 give 5 + 30 = 35. Later it sets the vehicle mix,
@@ -76,7 +76,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 if (yl > 50) yo = SeededRandom.NextTableRandom(1, 2);
                 if (yl > 55) yo = 2;
                 WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
-                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 131;
+                LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = 131;
                 // yp, yq and yr are passed to every listed-object placement and stay 0 unless an
                 // anchor is chosen below. ys and yt hold the position of the last listed object
                 // that was placed.
@@ -110,7 +110,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         for (zf = 0; zf < 100; zf++)
                         {
                             WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 38;
+                            LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 38;
                             zg = WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
                             zh = string.Empty;
                             zi = string.Empty;
@@ -122,14 +122,14 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             // Waits 3.5 fixed time steps before the placed object's position is
                             // read. This gives it time to settle after being created.
                             yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f);
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 30.75f;
+                            LoadingObject.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 30.75f;
                             // Uses Unity's object truth test, so a missing or already destroyed
                             // result leaves ys and yt at the previous object's position.
                             if (zj)
                             {
                                 ys = zj.transform.position.x;
                                 yt = zj.transform.position.z;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a=70.25f;
+                                LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a=70.25f;
                             }
                             // When za is set, the first entry's position becomes the anchor, with
                             // 15 as the third value, for every later entry. Later entries do not
@@ -138,9 +138,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             {
                                 yp = ys;
                                 yq = yt;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (48.0f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a);
+                                LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (48.0f - LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a);
                                 yr = 15;
-                                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13;
+                                LoadingObject.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 + LoadingObject.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13;
                             }
                             if (zg == WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f) break;
                         }
@@ -157,17 +157,17 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     {
                         yp = ys;
                         yq = yt;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535=98.0f;
+                        LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535=98.0f;
                         yr = 20;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(34 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676);
+                        LoadingObject.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(34 + LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676);
                     }
                     else
                     {
                         yp = 0;
                         yq = 0;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a=123.25f;
+                        LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a=123.25f;
                         yr = 0;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 37;
+                        LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 37;
                     }
                     // Each round recomputes how many objects are still missing and tries to place
                     // that many. It stops once none are missing or after 100 rounds, so repeated
@@ -193,18 +193,18 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                                 if (zm)
                                 {
                                     yp = zm.transform.position.x;
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(22.5f + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
+                                    LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(22.5f + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                                     yq = zm.transform.position.z;
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 25 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
+                                    LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 = 25 + LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
                                     yr = 20;
-                                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (48 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
+                                    LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (48 - LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
                                 }
                             }
                         }
                         // The pause between rounds lets counts that change after placement show up
                         // before the missing count is recomputed.
                         yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f);
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = 86;
+                        LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = 86;
                     }
                 }
                 // Each area-type flag below switches off some of the shared passes (aab, aac, aad,
@@ -215,11 +215,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // The vehicle pass is off here. The body pass is on, and the interior misc
                     // pass is on only in the branch that keeps aae true.
                     aab = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689);
+                    LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int)(LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c + LoadingObject.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689);
                     aad = true;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = -38.75f;
+                    LoadingObject.DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = -38.75f;
                     aae = true;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = -4.75f;
+                    LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = -4.75f;
                     // The first branch places 35 misc objects and 100 bodies. The other branch
                     // turns off the interior misc pass and places larger batches of vehicles,
                     // bodies, misc and shared bodies.
@@ -233,7 +233,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     else
                     {
                         aae = false;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 180.75f;
+                        LoadingObject.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = 180.75f;
                         ze = 1;
                         for (;ze <= 205;ze++) WorldFlags.SpawnObject(yk.randomDeathRowVehicles[SeededRandom.NextTableRandom(0, yk.randomDeathRowVehicles.Length - 1)], 1, false);
                         ze = 1;
@@ -249,13 +249,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
                 {
                     aab = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(24.5f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9);
+                    LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(24.5f - LoadingObject.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9);
                     aad = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)presetA;
+                    LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)presetA;
                     aae = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_41386e33415972dffd22a7defee13f7e644f162a = -46.5f;
+                    LoadingObject.DFRR28_41386e33415972dffd22a7defee13f7e644f162a = -46.5f;
                     aac = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = -9;
+                    LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = -9;
                     ze = 1;
                     for (;ze <= 15;ze++) zn = WorldFlags.SpawnObject(yk.randomWastelandsScenary[SeededRandom.NextTableRandom(0, yk.randomWastelandsScenary.Length - 1)], 0, false);
                     yield return null;
@@ -274,17 +274,17 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
                 {
                     aab = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 93;
+                    LoadingObject.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 93;
                     aad = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
+                    LoadingObject.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e + LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
                     aac = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5;
+                    LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = LoadingObject.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 - LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5;
                     if (WorldFlags.DFRR28_39a8ec028ed245279413834e0f79e9a6ac95a325 || WorldFlags.DFRR28_e52b0b26db497792983ff7c587233b38c8f25573)
                     {
                         aad = true;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)presetB;
+                        LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)presetB;
                         aac = true;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetC;
+                        LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetC;
                     }
                     else if (WorldFlags.DFRR28_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b)
                     {
@@ -296,7 +296,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     else if (!WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                     {
                         aae = false;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)presetD;
+                        LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)presetD;
                         // Saves the random state, seeds it with zz + aaa, draws the counts and
                         // then restores the state on line 254. This gives the same area
                         // coordinates the same big-object counts and cabin count, while later
@@ -313,26 +313,26 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                         if (zr >= 70)
                         {
                             zs = 2;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = 43 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
+                            LoadingObject.DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = 43 - LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
                         }
                         if (zr >= 80)
                         {
                             zs = 3;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = 73 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e;
+                            LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = 73 + LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e;
                         }
                         if (zr >= 90)
                         {
                             zs = 6;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = 31.75f;
+                            LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = 31.75f;
                         }
                         SeededRandom.SeedTable(zo);
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
+                        LoadingObject.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                         ze = 1;
                         for (;ze <= zs;ze++) WorldFlags.SpawnObject(yk.ashwoodsCabins[SeededRandom.NextTableRandom(0, yk.ashwoodsCabins.Length - 1)], 0, false);
                         aaf.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
+                        LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - LoadingObject.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                         yield return null;
-                        DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int)(83 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
+                        LoadingObject.DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int)(83 + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                         // zt selects the variant. Each variant uses its own prefab sets, and the
                         // two seeded counts zp and zq size the big-object batches. Any unmatched
                         // value falls back to the plain forest batches.
@@ -342,15 +342,15 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             ze = 1;
                             for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[SeededRandom.NextTableRandom(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)presetE;
+                            LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)presetE;
                             ze = 1;
                             for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsForestHazardsBig.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = (24 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
+                            LoadingObject.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = (24 - LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                             ze = 1;
                             for (;ze <= 220;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
+                            LoadingObject.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b - LoadingObject.DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
                             ze = 1;
                             for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
@@ -371,11 +371,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             ze = 1;
                             for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 0.75f;
+                            LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 0.75f;
                             ze = 1;
                             for (;ze <= 100;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsFrozenTrees.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
+                            LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)(LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
                             for (;ze <= 25;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenDeadTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
                             ze = 1;
@@ -394,15 +394,15 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             ze = 1;
                             for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningBigRocks[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 61.5f;
+                            LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = 61.5f;
                             ze = 1;
                             for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = 6.75f;
+                            LoadingObject.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = 6.75f;
                             ze = 1;
                             for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningTrees.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = -43;
+                            LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = -43;
                             ze = 1;
                             for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningDeadTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
                             ze = 1;
@@ -421,11 +421,11 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             ze = 1;
                             for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
+                            LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(LoadingObject.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095 + LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             ze = 1;
                             for (;ze <= 150;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsToxicTrees.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetF;
+                            LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetF;
                             ze = 1;
                             for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicDeadTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
                             ze = 1;
@@ -440,13 +440,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                             ze = 1;
                             for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[SeededRandom.NextTableRandom(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (7 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
+                            LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5 = (7 - LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)presetG;
+                            LoadingObject.DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)presetG;
                             ze = 1;
                             for (;ze <= 200;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsForestTrees.Length - 1)], 0, false);
                             yield return null;
-                            DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -54;
+                            LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -54;
                             ze = 1;
                             for (;ze <= 45;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestDeadTrees[SeededRandom.NextTableRandom(0, yk.ashwoodsForestDeadTrees.Length - 1)], 0, false);
                             ze = 1;
@@ -467,13 +467,13 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
                 {
                     aab = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834);
+                    LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = (int)(LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 - LoadingObject.DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834);
                     aad = false;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_72702d285455e870502de25c41a714f6b8f5273a);
+                    LoadingObject.DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = (int)(LoadingObject.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 - LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a);
                     aae = true;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573);
+                    LoadingObject.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)(LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 + LoadingObject.DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573);
                     aac = true;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)presetA;
+                    LoadingObject.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)presetA;
                 }
                 // Shared vehicle pass. zu adds extra vehicles when the percentages are low. For
                 // example, ym = yn = 30 gives 100 - 60 / 1.5 = 60, a yl above 50 raises that to
@@ -557,9 +557,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // 600 when yl = 70. That value then goes through aaf to give the final number
                     // of iterations.
                     zy = 250 + yl * 5;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de + DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
+                    LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
                     zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetH;
+                    LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetH;
                     for (ze = 1; ze <= zy; ze++)
                     {
                         if (SeededRandom.NextTableRandom(1, 50) == 1)
@@ -573,9 +573,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 {
                     // Same base count as the misc pass, 250 + 5 * yl, also passed through aaf.
                     zy = 250 + yl * 5;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)(43.25f - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e);
+                    LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)(43.25f - LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e);
                     zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)presetI;
+                    LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)presetI;
                     for (ze = 1; ze <= zy; ze++)
                     {
                         if (SeededRandom.NextTableRandom(1, 50) == 1)
@@ -590,9 +590,9 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                     // The body pass starts from a smaller base, 100 + 5 * yl, which is 250 when yl
                     // = 30 and 450 when yl = 70, before the aaf adjustment.
                     zy = 100 + yl * 5;
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetJ;
+                    LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetJ;
                     zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
-                    DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a);
+                    LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a);
                     for (ze = 1; ze <= zy; ze++)
                     {
                         if (SeededRandom.NextTableRandom(1, 50) == 1)
@@ -604,7 +604,7 @@ public partial class DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehav
                 }
                 // A final frame is yielded after all passes have run.
                 yield return null;
-                DFRR28_dffad87672b9ae75debfb913d4b5f2aadcddd54e.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)presetK;
+                LoadingObject.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)presetK;
             }
         }
     }

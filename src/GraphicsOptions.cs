@@ -114,7 +114,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 		// is applied.
 		if ( DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825 ) DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
 		if ( changed ) {
-			DFRR28_c94283ffb5edcb83a5005c885beb3771c4282dc9( runtimeChange );
+			ApplyLighting( runtimeChange );
 			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f(),DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85);
 			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6);
 		}
@@ -153,7 +153,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	}
 	[NonSerialized]
 	public static int DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = 3;
-	public static void DFRR28_c94283ffb5edcb83a5005c885beb3771c4282dc9 (bool runtimeChange ){
+	public static void ApplyLighting (bool runtimeChange ){
 		// Caches the light found on the player handler once, the first time the handler exists. A
 		// later call will retry if the handler is still missing.
 		if ( !DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b && SceneCache.instance.cached_player0Handler){
@@ -195,7 +195,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
 		}
 	}
-	public static void DFRR28_63efcdc164f49ad712c9c9afa54930ea38b9e0b3 (){
+	public static void AdjustToFrameRate (){
 		// Skips the adjustment when either external condition holds. The samples and the countdown
 		// are then left unchanged, so the next frame calls this again straight away.
 		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
@@ -254,12 +254,12 @@ public partial class GraphicsOptions : MonoBehaviour {
 		if ( DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 && DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72 && DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 ) if ( !DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551.isSupported || !DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72.isSupported ) {
 			DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
 			DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825 = true;
-			DFRR28_c94283ffb5edcb83a5005c885beb3771c4282dc9 (true);
+			ApplyLighting (true);
 		}
 		DFRR28_58fb23da1bb9476e83cd6e88ebf270881f290a4f += 1;
 		DFRR28_639143f32eaa2745c4907d4472c4bf3e626851f3+=fps;
 		DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 -= time;
-		if ( !(DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 > 0) ) DFRR28_63efcdc164f49ad712c9c9afa54930ea38b9e0b3();
+		if ( !(DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 > 0) ) AdjustToFrameRate();
 	}
 	/// <summary>
 	/// Shows or hides the camera noise effect to match the film-grain option. It does nothing while

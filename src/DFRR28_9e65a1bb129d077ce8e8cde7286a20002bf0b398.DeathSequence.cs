@@ -32,7 +32,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)
         {
-            IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object) mismatch), string.Empty);
+            IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object) mismatch), string.Empty);
             DFRR28_31a71d9d134bf3873b4798971952e6bac9bd72c0 = 23.25f + DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a;
             IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             DFRR28_a2f7359ac4cf376b5dbdce3e46b870c88cfb2079 = 80.75f - DFRR28_5f8a3cf633d96458d34b1c0af67b7d90d1803934;

@@ -228,7 +228,7 @@ public partial class DeadPlayer : MonoBehaviour
 			mismatch = 1;
 		}
 		if (mismatch > 0) {
-			DebugLog.Err (Boo.Lang.Runtime.RuntimeServices.op_Addition ("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object)mismatch), string.Empty);
+			DebugLog.Err (Boo.Lang.Runtime.RuntimeServices.op_Addition ("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object)mismatch), string.Empty);
 			hitDirectionRotationDC = 27;
 			DebugLog.PlaySfx (GenderStuff.CorpseCantCopySfx ());
 			dlAlphaFloat = 87.25f;

@@ -239,7 +239,7 @@ if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.Equalit
 mismatch = 1;
 }
 if ((mismatch > 0)) {
-IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 PlayerHandler ", (object)mismatch), string.Empty);
+IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object)mismatch), string.Empty);
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) firstFiller;
 IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) secondFiller;

@@ -36,9 +36,9 @@ public class AIBehavior : ScriptableObject
 	{
 		var state = UnityRuntimeServices.GetProperty(controller, "attackBehaviorState");
 
-		if (RuntimeServices.EqualityOperator(state, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5f6f9b670473130fd17c197a1a797320238bf11f())) BeginBehavior(controller);
-		else if (RuntimeServices.EqualityOperator(state, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7474982010909a3cfbeb27bb2a39f2a13371f4eef())) UpdateBehavior(controller);
-		else if (RuntimeServices.EqualityOperator(state, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f2957161d8a3e07f317e78b153385ceb85b7a98f())) EndBehavior(controller);
+		if (RuntimeServices.EqualityOperator(state, Keys.DFRR28_d5f6f9b670473130fd17c197a1a797320238bf11f())) BeginBehavior(controller);
+		else if (RuntimeServices.EqualityOperator(state, Keys.DFRR28_7474982010909a3cfbeb27bb2a39f2a13371f4eef())) UpdateBehavior(controller);
+		else if (RuntimeServices.EqualityOperator(state, Keys.DFRR28_2f2957161d8a3e07f317e78b153385ceb85b7a98f())) EndBehavior(controller);
 	}
 
 	public virtual void BeginBehavior(EnemyRoot controller) {}

@@ -13,9 +13,9 @@ public class AccountPrefs
 	{
 	}
 	[NonSerialized]
-	private static string currentAccount = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
+	private static string currentAccount = Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 	[NonSerialized]
-	private static string accountPrefix = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
+	private static string accountPrefix = Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 	[NonSerialized]
 	public static int MaxSlots = 30;
 	[NonSerialized]
@@ -35,11 +35,11 @@ public class AccountPrefs
 		if (!((KeyCache.TryGetValue(prefix, out PrefixCache))))
 		{
 			KeyCache[prefix] = new Dictionary<string,string>();
-			a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(prefix, tKey);
+			a = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(prefix, tKey);
 		}
 		else if (!((KeyCache[prefix].TryGetValue(tKey, out LastKey))))
 		{
-			LastKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(prefix, tKey);
+			LastKey = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(prefix, tKey);
 			KeyCache[prefix][tKey] = LastKey;
 			a = LastKey;
 		}
@@ -55,25 +55,25 @@ public class AccountPrefs
 	/// </summary>
 	public static void SetAccount(string account)
 	{
-		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff(), account);
+		SecureValue.SetAndCommit(Keys.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff(), account);
 		currentAccount = account;
 		// Every per-account key is resolved under this prefix, so it must be set before any read,
 		// write or checksum below.
-		accountPrefix = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(account, "$");
+		accountPrefix = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(account, "$");
 		UnityScript.Lang.Array a = new UnityScript.Lang.Array();
-		string b = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d25f0ceacd77516416d9afcb044cec257ac1120f();
-		string c = PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a6f545b1ffbec218823093739a2a184d730cee06f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
+		string b = Keys.DFRR28_0d25f0ceacd77516416d9afcb044cec257ac1120f();
+		string c = PlayerPrefs.GetString(Keys.DFRR28_a6f545b1ffbec218823093739a2a184d730cee06f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
 		// A missing version entry reads as the default and counts as a mismatch. The whole store
 		// is wiped and only the new version is written back.
 		if (c != b)
 		{
 			PlayerPrefs.DeleteAll();
-			PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a6f545b1ffbec218823093739a2a184d730cee06f(), b);
+			PlayerPrefs.SetString(Keys.DFRR28_a6f545b1ffbec218823093739a2a184d730cee06f(), b);
 		}
 		// The list is kept as one comma-joined string. For example, "a,b" becomes two entries.
-		if (PlayerPrefs.HasKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()))
+		if (PlayerPrefs.HasKey(Keys.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()))
 		{
-			a = ((UnityScript.Lang.Array)PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()).Split(new char[]{','}));
+			a = ((UnityScript.Lang.Array)PlayerPrefs.GetString(Keys.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f()).Split(new char[]{','}));
 		}
 		// A new account first has any leftover keys under its name removed. The account is then
 		// added to the list.
@@ -84,7 +84,7 @@ public class AccountPrefs
 			// The checksum is stored before the hashed write below. That write verifies first, and
 			// without a matching checksum it would wipe the account again.
 			UpdateChecksum();
-			SetAccountValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 1, true);
+			SetAccountValue(Keys.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 1, true);
 			UpdateChecksum();
 		}
 		else
@@ -103,7 +103,7 @@ public class AccountPrefs
 			h = -1;
 			for (int r = 0; r < a.length; r++)
 			{
-				i = Convert.ToDateTime(GetAccountString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(), true));
+				i = Convert.ToDateTime(GetAccountString(Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(), true));
 				// The first entry seeds the minimum, and later entries replace it only when
 				// strictly earlier. On a tie, the lowest index wins.
 				if (h == -1)
@@ -127,7 +127,7 @@ public class AccountPrefs
 			a.RemoveAt(h);
 		}
 		// Writes the list back even when nothing changed, so the stored order follows the array.
-		PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f(), a.ToString());
+		PlayerPrefs.SetString(Keys.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f(), a.ToString());
 	}
 	/// <summary>
 	/// Returns false without writing when WriteLocked is 1 or no account is set. Every successful
@@ -143,7 +143,7 @@ public class AccountPrefs
 		else
 		{
 			string a = currentAccount;
-			if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+			if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 			{
 				h = 0;
 			}
@@ -159,7 +159,7 @@ public class AccountPrefs
 				}
 				string b = ResolveKey(accountPrefix, key);
 				PlayerPrefs.SetInt(b, value);
-				string c = ResolveKey(accountPrefix, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
+				string c = ResolveKey(accountPrefix, Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
 				PlayerPrefs.SetString(c, DateTime.Now.ToString());
 				if (hash)
 				{
@@ -177,7 +177,7 @@ public class AccountPrefs
 	{
 		string a = currentAccount;
 		int b;
-		if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+		if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			b = 0;
 		}
@@ -202,7 +202,7 @@ public class AccountPrefs
 		else
 		{
 			string a = currentAccount;
-			if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+			if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 			{
 				h = 0;
 			}
@@ -214,7 +214,7 @@ public class AccountPrefs
 				}
 				string b = ResolveKey(accountPrefix, key);
 				PlayerPrefs.SetFloat(b, value);
-				string c = ResolveKey(accountPrefix, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
+				string c = ResolveKey(accountPrefix, Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
 				PlayerPrefs.SetString(c, DateTime.Now.ToString());
 				if (hash)
 				{
@@ -238,7 +238,7 @@ public class AccountPrefs
 		else
 		{
 			string a = currentAccount;
-			if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+			if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 			{
 				h = 0;
 			}
@@ -250,7 +250,7 @@ public class AccountPrefs
 				}
 				string b = ResolveKey(accountPrefix, key);
 				PlayerPrefs.SetString(b, value);
-				string c = ResolveKey(accountPrefix, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
+				string c = ResolveKey(accountPrefix, Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
 				PlayerPrefs.SetString(c, DateTime.Now.ToString());
 				if (hash)
 				{
@@ -269,7 +269,7 @@ public class AccountPrefs
 	{
 		string a = currentAccount;
 		string c;
-		if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+		if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			c = null;
 		}
@@ -292,7 +292,7 @@ public class AccountPrefs
 	{
 		string a = currentAccount;
 		int c;
-		if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+		if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			c = -1;
 		}
@@ -315,7 +315,7 @@ public class AccountPrefs
 	{
 		string a = currentAccount;
 		float c;
-		if (a == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+		if (a == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
 			c = -1f;
 		}
@@ -336,12 +336,12 @@ public class AccountPrefs
 	/// </summary>
 	public static void SetGlobal(string key, int value)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		PlayerPrefs.SetInt(a, value);
 	}
 	public static void SetGlobal(string key, string value)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		PlayerPrefs.SetString(a, value);
 	}
 	/// <summary>
@@ -350,7 +350,7 @@ public class AccountPrefs
 	public static void SetGlobal(string key, bool value)
 	{
 		bool c = true;
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		int b = default(int);
 		if (value == c)
 		{
@@ -364,22 +364,22 @@ public class AccountPrefs
 	}
 	public static void SetGlobal(string key, float value)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		PlayerPrefs.SetFloat(a, value);
 	}
 	public static int GetGlobalInt(string key)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		return PlayerPrefs.GetInt(a, -1);
 	}
 	public static string GetGlobalString(string key, string defaultValue)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		return PlayerPrefs.GetString(a, defaultValue);
 	}
 	public static bool GetGlobalBool(string key, bool defaultValue)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		int b = PlayerPrefs.GetInt(a, -1);
 		// -1 (missing) gives defaultValue and 1 gives true. Any other stored int gives false.
 		return b != -1 ? b != 1 ? b == 0 && false : true : defaultValue;
@@ -387,12 +387,12 @@ public class AccountPrefs
 	public static float GetGlobalFloat(string key)
 	{
 		// This overload joins prefix and key directly instead of going through ResolveKey.
-		string a = Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		return PlayerPrefs.GetFloat(a, -1f);
 	}
 	public static float GetGlobalFloat(string key, float defaultValue)
 	{
-		string a = ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
+		string a = ResolveKey(Keys.DFRR28_22b9f2aa5b7217bb3519832d26bb2fdc26eea483f(), key);
 		return PlayerPrefs.GetFloat(a, defaultValue);
 	}
 	/// <summary>
@@ -405,7 +405,7 @@ public class AccountPrefs
 	}
 	private static void StoreChecksum()
 	{
-		string a = ResolveKey(accountPrefix, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f());
+		string a = ResolveKey(accountPrefix, Keys.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f());
 		PlayerPrefs.SetString(a, ComputeChecksum());
 	}
 	/// <summary>
@@ -418,7 +418,7 @@ public class AccountPrefs
 		{
 			DeleteAccount(currentAccount);
 			UpdateChecksum();
-			SetAccountValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 1, true);
+			SetAccountValue(Keys.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 1, true);
 			UpdateChecksum();
 		}
 	}
@@ -428,7 +428,7 @@ public class AccountPrefs
 	/// </summary>
 	private static bool ChecksumMatches()
 	{
-		string a = ResolveKey(accountPrefix, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f());
+		string a = ResolveKey(accountPrefix, Keys.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f());
 		int b;
 		if (ComputeChecksum() != PlayerPrefs.GetString(a))
 		{
@@ -474,42 +474,42 @@ public class AccountPrefs
 	{
 		List<string> e = new List<string>();
 		List<string> g = new List<string>();
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_db4d16bbf5b5c617056e94930920bfa17b3eebbbf(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dd216fdc3e9b1b58105d536b7947143090134051f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f2fc1d34b437d6dca8cd55bba51679af8cc46adf(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b9f1af5d20675ed932748b466ce1a47427c2ae14f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_231cb59f20d635fea4e6e5a6ca042c1ddf88e43bf(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0a21ef8086608eab1e5c79a4b0180d47ce53d31af(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d7e7dda7f0d48c58d6b07795595eda8f9d3273cf(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d191e30206e47c0e71f05659c5b44ce5769f7c7af(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5cfb155e2f5ba0767eb94dcd08386811da202166f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f2ec750312cf811c82c0b18c351fa2fc38f07433f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 'f');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 'f');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a68b1f3b939db5a4da30e31cece314b286676203f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_913a2aef83fdd1cff3c141eb3cc95b6f5a253c40f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05c366b836c2ce12a7dffaf8efd083e28f583810f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9f91a7a160c2fb13d5aa1057e44765dac111f0e4f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_122b720a5e56e2bec7185af1f564673e3804d127f(), 'i');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), 's');
-		CollectValue(e, g, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa790ae4a765e1b023a5963f5e459ad53cd5913ef(), 's');
+		CollectValue(e, g, Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(), 's');
+		CollectValue(e, g, Keys.DFRR28_db4d16bbf5b5c617056e94930920bfa17b3eebbbf(), 's');
+		CollectValue(e, g, Keys.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_dd216fdc3e9b1b58105d536b7947143090134051f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_3f2fc1d34b437d6dca8cd55bba51679af8cc46adf(), 'i');
+		CollectValue(e, g, Keys.DFRR28_b9f1af5d20675ed932748b466ce1a47427c2ae14f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_231cb59f20d635fea4e6e5a6ca042c1ddf88e43bf(), 'i');
+		CollectValue(e, g, Keys.DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), 'i');
+		CollectValue(e, g, Keys.DFRR28_0a21ef8086608eab1e5c79a4b0180d47ce53d31af(), 'i');
+		CollectValue(e, g, Keys.DFRR28_0d7e7dda7f0d48c58d6b07795595eda8f9d3273cf(), 's');
+		CollectValue(e, g, Keys.DFRR28_d191e30206e47c0e71f05659c5b44ce5769f7c7af(), 'i');
+		CollectValue(e, g, Keys.DFRR28_5cfb155e2f5ba0767eb94dcd08386811da202166f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_f2ec750312cf811c82c0b18c351fa2fc38f07433f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), 's');
+		CollectValue(e, g, Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 'f');
+		CollectValue(e, g, Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 'f');
+		CollectValue(e, g, Keys.DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_a68b1f3b939db5a4da30e31cece314b286676203f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), 's');
+		CollectValue(e, g, Keys.DFRR28_913a2aef83fdd1cff3c141eb3cc95b6f5a253c40f(), 's');
+		CollectValue(e, g, Keys.DFRR28_05c366b836c2ce12a7dffaf8efd083e28f583810f(), 's');
+		CollectValue(e, g, Keys.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(), 's');
+		CollectValue(e, g, Keys.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_9f91a7a160c2fb13d5aa1057e44765dac111f0e4f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_122b720a5e56e2bec7185af1f564673e3804d127f(), 'i');
+		CollectValue(e, g, Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), 's');
+		CollectValue(e, g, Keys.DFRR28_fa790ae4a765e1b023a5963f5e459ad53cd5913ef(), 's');
 		// Keys and values are joined separately with "-". For example, present keys k1 and k2 with
 		// values 5 and x give "k1-k2" and "5-x".
 		string i = string.Join("-", e.ToArray());
 		string r = string.Join("-", g.ToArray());
-		string s = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(r, i);
-		s = DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(s, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35695a2bb13e978ece7e1ed9f469fd8bc34d3041f());
+		string s = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(r, i);
+		s = DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(s, Keys.DFRR28_35695a2bb13e978ece7e1ed9f469fd8bc34d3041f());
 		s = HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(s);
 		return s;
 	}
@@ -525,26 +525,26 @@ public class AccountPrefs
 	{
 		string[] firstNames = new string[]
 		{
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_db4d16bbf5b5c617056e94930920bfa17b3eebbbf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dd216fdc3e9b1b58105d536b7947143090134051f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f2fc1d34b437d6dca8cd55bba51679af8cc46adf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b9f1af5d20675ed932748b466ce1a47427c2ae14f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_231cb59f20d635fea4e6e5a6ca042c1ddf88e43bf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0a21ef8086608eab1e5c79a4b0180d47ce53d31af(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d7e7dda7f0d48c58d6b07795595eda8f9d3273cf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d191e30206e47c0e71f05659c5b44ce5769f7c7af(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5cfb155e2f5ba0767eb94dcd08386811da202166f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f2ec750312cf811c82c0b18c351fa2fc38f07433f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f()
+			Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(),
+			Keys.DFRR28_db4d16bbf5b5c617056e94930920bfa17b3eebbbf(),
+			Keys.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f(),
+			Keys.DFRR28_dd216fdc3e9b1b58105d536b7947143090134051f(),
+			Keys.DFRR28_a68f7d81c9918536475cead6e4b5e28e62e39c16f(),
+			Keys.DFRR28_c880ef905c4d9cd3e38bfdf05bccf45b3b6999e7f(),
+			Keys.DFRR28_3f2fc1d34b437d6dca8cd55bba51679af8cc46adf(),
+			Keys.DFRR28_b9f1af5d20675ed932748b466ce1a47427c2ae14f(),
+			Keys.DFRR28_231cb59f20d635fea4e6e5a6ca042c1ddf88e43bf(),
+			Keys.DFRR28_66c53c31dbae5ee9772c4ae7f820a62ce97bd084f(),
+			Keys.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(),
+			Keys.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(),
+			Keys.DFRR28_0a21ef8086608eab1e5c79a4b0180d47ce53d31af(),
+			Keys.DFRR28_0d7e7dda7f0d48c58d6b07795595eda8f9d3273cf(),
+			Keys.DFRR28_d191e30206e47c0e71f05659c5b44ce5769f7c7af(),
+			Keys.DFRR28_5cfb155e2f5ba0767eb94dcd08386811da202166f(),
+			Keys.DFRR28_f2ec750312cf811c82c0b18c351fa2fc38f07433f(),
+			Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(),
+			Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),
+			Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f()
 		};
 		foreach (string name in firstNames)
 		{
@@ -557,22 +557,22 @@ public class AccountPrefs
 			{
 				string b = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), entry.Key);
 				PlayerPrefs.DeleteKey(b);
-				Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f793a1e322f8ea277dd1da4364ab9ade51a737af(), b));
+				Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_8f793a1e322f8ea277dd1da4364ab9ade51a737af(), b));
 			}
 		}
 		string[] laterNames = new string[]
 		{
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a68b1f3b939db5a4da30e31cece314b286676203f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_913a2aef83fdd1cff3c141eb3cc95b6f5a253c40f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05c366b836c2ce12a7dffaf8efd083e28f583810f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9f91a7a160c2fb13d5aa1057e44765dac111f0e4f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8ff4f2633a3ee74897eff07990933384b46effcff(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_122b720a5e56e2bec7185af1f564673e3804d127f(),
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()
+			Keys.DFRR28_ed360f8743fa60c47804da09137ee5e475375d36f(),
+			Keys.DFRR28_a68b1f3b939db5a4da30e31cece314b286676203f(),
+			Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),
+			Keys.DFRR28_913a2aef83fdd1cff3c141eb3cc95b6f5a253c40f(),
+			Keys.DFRR28_05c366b836c2ce12a7dffaf8efd083e28f583810f(),
+			Keys.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(),
+			Keys.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(),
+			Keys.DFRR28_9f91a7a160c2fb13d5aa1057e44765dac111f0e4f(),
+			Keys.DFRR28_8ff4f2633a3ee74897eff07990933384b46effcff(),
+			Keys.DFRR28_122b720a5e56e2bec7185af1f564673e3804d127f(),
+			Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()
 		};
 		foreach (string name in laterNames)
 		{
@@ -582,13 +582,13 @@ public class AccountPrefs
 		// for each. Slots numbered above MaxSlots stay behind.
 		for (int g = 1; g <= MaxSlots; g++)
 		{
-			string slot = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()), g);
-			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf()));
-			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6d843442171ec4dc027012a9f35386227c9ec9e3f()));
-			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9adc64ac69b0a47f8e98f2f39f9104116459261f()));
+			string slot = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(account, "$"), Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f()), g);
+			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, Keys.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf()));
+			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, Keys.DFRR28_6d843442171ec4dc027012a9f35386227c9ec9e3f()));
+			PlayerPrefs.DeleteKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(slot, Keys.DFRR28_d9adc64ac69b0a47f8e98f2f39f9104116459261f()));
 		}
-		DeleteAccountKey(account, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04624588764df04384229d8c07332a7e52d2db35f());
-		DeleteAccountKey(account, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa790ae4a765e1b023a5963f5e459ad53cd5913ef());
+		DeleteAccountKey(account, Keys.DFRR28_04624588764df04384229d8c07332a7e52d2db35f());
+		DeleteAccountKey(account, Keys.DFRR28_fa790ae4a765e1b023a5963f5e459ad53cd5913ef());
 	}
 	// The hashed names under which the obfuscated callers use this class (DFRR28_57cc3375..., a
 	// global using in GlobalUsings.cs).

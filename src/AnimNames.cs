@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class AnimNames
 {
-    public static string Attack = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Attack));
-    public static string AttackLeft = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackLeft));
-    public static string AttackRight = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AttackRight));
+    public static string Attack = Keys.NamedText(nameof(Attack));
+    public static string AttackLeft = Keys.NamedText(nameof(AttackLeft));
+    public static string AttackRight = Keys.NamedText(nameof(AttackRight));
 }

@@ -49,7 +49,7 @@ public class AssemblyScanner : MonoBehaviour {
 	public virtual void Update() {
 	}
 	public virtual void DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed () {
-		trustedAssemblyHashes = (new string [] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257a117e967c66ed788d2a31442011e083166396f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f ()});
+		trustedAssemblyHashes = (new string [] {Keys.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf (), Keys.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf (), Keys.DFRR28_257a117e967c66ed788d2a31442011e083166396f (), Keys.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f (), Keys.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f ()});
 	}
 	public virtual Dictionary<string, int> GetDetectedAssemblies () {
 		return detectedAssemblies;
@@ -102,7 +102,7 @@ public class AssemblyScanner : MonoBehaviour {
 		byte[] hash = md5.ComputeHash (bytes);
 		System.Text.StringBuilder builder = new System.Text.StringBuilder ();
 		for (int i = 0; i < hash.Length; i++)
-			builder.Append (hash[i].ToString (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
+			builder.Append (hash[i].ToString (Keys.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
 		return builder.ToString ();
 	}
 	/// <summary>
@@ -114,19 +114,19 @@ public class AssemblyScanner : MonoBehaviour {
 		try {
 			MethodBody body = method.GetMethodBody ();
 			if ( body == null )
-				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f ();
+				return Keys.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f ();
 			byte[] il = body.GetILAsByteArray ();
 			if ( il == null || il.Length == 0 )
-				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f ();
+				return Keys.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f ();
 			byte[] hash = sha1.ComputeHash (il);
 			// Reused builder is cleared, otherwise the previous hash would stay in front.
 			hashBuilder.Length = 0;
 			for (int i = 0; i < hash.Length; i++)
-				hashBuilder.Append (hash[i].ToString (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
+				hashBuilder.Append (hash[i].ToString (Keys.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff ()));
 			return hashBuilder.ToString ();
 		}
 		catch (Exception ex) {
-			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ff3886ff473647a223a2260eb93970bc76673c0f () + ex.Message;
+			return Keys.DFRR28_1ff3886ff473647a223a2260eb93970bc76673c0f () + ex.Message;
 		}
 	}
 	/// <summary>
@@ -138,7 +138,7 @@ public class AssemblyScanner : MonoBehaviour {
 		try {
 			Type declaringType = method.DeclaringType;
 			if ( declaringType == null )
-				return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ed173bd27d9d3031c172aa4ccad4ef2c79c8dd78f () + method.Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
+				return Keys.DFRR28_ed173bd27d9d3031c172aa4ccad4ef2c79c8dd78f () + method.Name + Keys.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
 			System.Text.StringBuilder signature = new System.Text.StringBuilder ();
 			signature.Append (declaringType.FullName);
 			signature.Append (".");
@@ -147,20 +147,20 @@ public class AssemblyScanner : MonoBehaviour {
 			ParameterInfo[] parameters = method.GetParameters ();
 			for (int i = 0; i < parameters.Length; i++) {
 				Type parameterType = parameters[i].ParameterType;
-				signature.Append (parameterType == null ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19da5897372c3a1862a4e9ce7c9d71e020a19667f () : parameterType.FullName);
+				signature.Append (parameterType == null ? Keys.DFRR28_19da5897372c3a1862a4e9ce7c9d71e020a19667f () : parameterType.FullName);
 				if ( i < parameters.Length - 1 )
 					signature.Append (",");
 			}
 			signature.Append (")");
 			Type returnType = method.ReturnType;
 			if ( returnType != null )
-				signature.Append (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe2c22b9874fe2d363a260e8aa69ed68deeabed8f ()).Append (returnType.FullName);
+				signature.Append (Keys.DFRR28_fe2c22b9874fe2d363a260e8aa69ed68deeabed8f ()).Append (returnType.FullName);
 			else
-				signature.Append (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b6f4e59bed50537c741f049b28c2b20138aafab3f ());
+				signature.Append (Keys.DFRR28_b6f4e59bed50537c741f049b28c2b20138aafab3f ());
 			return signature.ToString ();
 		}
 		catch (Exception) {
-			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec298b6151cb5154f6a4c6c051b4aee1ad21d056f () + method.Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
+			return Keys.DFRR28_ec298b6151cb5154f6a4c6c051b4aee1ad21d056f () + method.Name + Keys.DFRR28_2a030b86af4051ead1fc53b86b3ccaa3b4490336f ();
 		}
 	}
 	/// <summary>
@@ -175,7 +175,7 @@ public class AssemblyScanner : MonoBehaviour {
 			Assembly assembly = assemblies[i];
 			string assemblyName = null;
 			try {
-				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+				assemblyName = assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 			}
 			catch (Exception) {
 				continue;
@@ -219,7 +219,7 @@ public class AssemblyScanner : MonoBehaviour {
 					}
 					string declaringAssemblyName = null;
 					try {
-						declaringAssemblyName = declaringType.Assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+						declaringAssemblyName = declaringType.Assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 					}
 					catch (Exception) {
 						continue;
@@ -250,7 +250,7 @@ public class AssemblyScanner : MonoBehaviour {
 			Assembly assembly = assemblies[i];
 			string assemblyName = null;
 			try {
-				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+				assemblyName = assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 			}
 			catch (Exception) {
 				continue;
@@ -269,7 +269,7 @@ public class AssemblyScanner : MonoBehaviour {
 			Assembly assembly = assemblies[i];
 			string assemblyName = null;
 			try {
-				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+				assemblyName = assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 			}
 			catch (Exception) {
 				continue;
@@ -307,14 +307,14 @@ public class AssemblyScanner : MonoBehaviour {
 					if ( !registeredMethods.ContainsKey (signature) ) {
 						string declaringAssemblyName = null;
 						try {
-							declaringAssemblyName = method.DeclaringType.Assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+							declaringAssemblyName = method.DeclaringType.Assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 						}
 						catch (Exception) {
 							continue;
 						}
 						string declaringAssemblyHash = Md5Hex (declaringAssemblyName);
 						if ( Array.IndexOf (trustedAssemblyHashes, declaringAssemblyHash) != -1 )
-							SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
+							SecureValue.SetAndCommit (Keys.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 2);
 					}
 					else {
 						string bodyHash = GetMethodBodyHash (method);
@@ -322,13 +322,13 @@ public class AssemblyScanner : MonoBehaviour {
 						// Methods whose body hash was recorded or is now read as one of the two
 						// placeholder results (no body, or empty IL) are skipped, since those
 						// strings are fixed markers that say nothing about a change in the IL.
-						if ( registeredHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || registeredHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () || bodyHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || bodyHash == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () ) {
+						if ( registeredHash == Keys.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || registeredHash == Keys.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () || bodyHash == Keys.DFRR28_845056da58c83c101d37c30bba61f21a9798e279f () || bodyHash == Keys.DFRR28_80e1e5d90bc034508ad8b13699357860d0e06830f () ) {
 							continue;
 						}
 						// A different SHA-1 of the IL for a known signature is reported with code
 						// 1.
 						if ( bodyHash != registeredHash ) {
-							SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
+							SecureValue.SetAndCommit (Keys.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 1);
 						}
 					}
 				}
@@ -343,7 +343,7 @@ public class AssemblyScanner : MonoBehaviour {
 			string signature = entry.Key;
 			UnityRuntimeServices.Update (enumerator, (object) entry);
 			if ( !currentMethods.ContainsKey (signature) ) {
-				SecureValue.SetAndCommit (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
+				SecureValue.SetAndCommit (Keys.DFRR28_233b97982d3f20945907e9f96cd74c8f59f6ce66f (), 3);
 			}
 		}
 	}
@@ -359,7 +359,7 @@ public class AssemblyScanner : MonoBehaviour {
 			Assembly assembly = assemblies[i];
 			string assemblyName = null;
 			try {
-				assemblyName = assembly.GetName ().Name + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
+				assemblyName = assembly.GetName ().Name + Keys.DFRR28_16530580012508f28ceef0101b9f1019c129ab1ff ();
 			}
 			catch (Exception) {
 				continue;
@@ -368,7 +368,7 @@ public class AssemblyScanner : MonoBehaviour {
 			// the known set even when its name prefix causes it to be skipped.
 			if ( !knownAssemblies.ContainsKey (assemblyName) ) {
 				knownAssemblies[assemblyName] = true;
-				if ( assemblyName.StartsWith (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76b02bd687ce09e57b8432e357edcc1290c5facdf ()) || assemblyName.StartsWith (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5662c25d997523cf77e1136b2c4fe99ed191af2ef ()) ) {
+				if ( assemblyName.StartsWith (Keys.DFRR28_76b02bd687ce09e57b8432e357edcc1290c5facdf ()) || assemblyName.StartsWith (Keys.DFRR28_5662c25d997523cf77e1136b2c4fe99ed191af2ef ()) ) {
 					continue;
 				}
 				// Keys are the encoded names; a new entry starts at 0, meaning not yet

@@ -30,9 +30,9 @@ public partial class BarricadeStore : MonoBehaviour
                 if (UnityRuntimeServices
                     .GetProperty(entry, "Key")
                     .ToString()
-                    .IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(
-                        SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
-                        SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
+                    .IndexOf(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(
+                        SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_",
+                        SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1)
                 {
                     filtered[UnityRuntimeServices.GetProperty(entry, "Key")] = UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityRuntimeServices.Update(entries, entry);
@@ -70,7 +70,7 @@ public partial class BarricadeStore : MonoBehaviour
         // "a" and "b" give "a,b" followed by 98 more commas. The loader skips the empty parts.
         string joined = string.Join(",", keys);
         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), joined, true);
+            Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), joined, true);
         DFRR28_8f9d2fcf7898c69d1a63b69247095b21603624c1 = (int)fillerC;
     }
 
@@ -141,10 +141,10 @@ public partial class BarricadeStore : MonoBehaviour
     private static void RestoreBarricadeLog()
     {
         string saved = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
+            Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
         // Nothing is restored when the saved text equals the value from that call or is empty. In
         // that case the log keeps whatever it already held.
-        if (saved != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && saved
+        if (saved != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && saved
                 .Length > 0)
         {
             string separator = ",";
@@ -369,7 +369,7 @@ public partial class BarricadeStore : MonoBehaviour
                     DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0)
                 {
                     GameSession.ShowNotice(
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(),
+                        Keys.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(),
                         1.35f);
                     DFRR28_34c2133b37b30c984567a13ef0b4711929c973c2 = -76.25f;
                     // The finish steps run only if DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6
@@ -392,7 +392,7 @@ public partial class BarricadeStore : MonoBehaviour
                         // Stores "0" under that key with the flag false. This differs from the
                         // barricade record, which is saved with true.
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),
+                            Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),
                             "0", false);
                         DFRR28_d0a6d8d0b4cd38a85fd4de6a614f8e80fa7fdae4 = 163;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
@@ -404,7 +404,7 @@ public partial class BarricadeStore : MonoBehaviour
                         DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 1;
                         DFRR28_651acd2cd2f80c03867114167643df73b9e27789 = (int)fillerG;
                         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0,
+                            Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0,
                             100);
                         DFRR28_aec5325b2a33821c17532e401aa69bb72717ce2d =
                             DFRR28_88643ae3816376f947ce6753982aeb265b965810 + DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b;

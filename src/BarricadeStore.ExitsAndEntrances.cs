@@ -187,7 +187,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
                 {
                     // The log key joins three map location parts and the exit number with
                     // underscores, so two exits share a key only when all four parts match.
-                    object logEntry = barricadeLog[(object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exit.exitNum.ToString())];
+                    object logEntry = barricadeLog[(object)Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exit.exitNum.ToString())];
                     // An exit with no log entry is left untouched; only a present entry sets its
                     // state, open or barricaded.
                     if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(logEntry, (object)null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", logEntry, (object)0)))
@@ -282,7 +282,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
                 // Entrance keys use two map location parts, then the building ID and the entrance
                 // number, unlike exit keys, which use three location parts and the exit number.
                 // For example, building 4, entrance 2 gives a key ending in "_4_2".
-                logEntry = barricadeLog[(object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", entrances[index].buildingID.ToString(), "_", entrances[index].entranceNum.ToString())];
+                logEntry = barricadeLog[(object)Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", entrances[index].buildingID.ToString(), "_", entrances[index].entranceNum.ToString())];
                 // A missing entry leaves the entrance flag as it was; an entry above zero sets it
                 // and any other entry clears it.
                 if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(logEntry, (object)null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", logEntry, (object)0)))

@@ -16,11 +16,11 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         // x and z are boxed and compared through Boo runtime operators, so they can hold any
         // numeric type. The edges sit at 189 and 13, not at the clamp bounds 20 and 180, so a
         // position between an edge and its clamp bound triggers nothing on the first pass.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (WorldFlags.DFRR28_131ad6353650b8e4a7c10952060bbe70fd1270e6 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (WorldFlags.DFRR28_131ad6353650b8e4a7c10952060bbe70fd1270e6 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
             DFRR28_075e2387b30263636de29f193db5b1a34d5a9c1d = (int)valueA;
-        } else if (WorldFlags.DFRR28_051eb913f0af3f223e59811f7f81482d98b1c1d2 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_89b7dfe4a15210c9ee258cb9e13fe94870eba1d5f(), (object)1.35f);
+        } else if (WorldFlags.DFRR28_051eb913f0af3f223e59811f7f81482d98b1c1d2 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_89b7dfe4a15210c9ee258cb9e13fe94870eba1d5f(), (object)1.35f);
             DFRR28_651acd2cd2f80c03867114167643df73b9e27789 = (int)(DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 + DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b);
         } else {
             // In the crossing branches the coordinate along the edge snaps to 172 or 28 depending
@@ -34,8 +34,8 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             // Leaving past x 189 enters the next area at x 20, facing 90.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)1, (object)0, (object)20, z, (object)90);
             DFRR28_cab77907e0c3a0fc3e21cc709081728ba7d7f08b = 15.25f + DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (WorldFlags.DFRR28_4bb081cc1b8bc01d7fbbf72b1796d9d5a5883765 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (WorldFlags.DFRR28_4bb081cc1b8bc01d7fbbf72b1796d9d5a5883765 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
             DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0 = DFRR28_0837586d42a6733b56fad69fe5073c54e7182b2d - DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
@@ -44,8 +44,8 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             // just inside the far edge at 189, so it does not trigger straight back.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)(-1), (object)0, (object)182, z, (object)270);
             DFRR28_979302242f4c331991e5569057ae697a9fb6b434 = 0;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (WorldFlags.DFRR28_4d0ec485c4f7bbd0f5c40c16c4323f00b3758b24 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (WorldFlags.DFRR28_4d0ec485c4f7bbd0f5c40c16c4323f00b3758b24 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_c49bddaafbbf055c934a95a7ddd085d4aa9df3ddf(), (object)1.35f);
             DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff = 85.75f - DFRR28_3210473909e285971909d95710af2f345d1c92f1;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
@@ -54,11 +54,11 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
             // 20, facing 0. Past z 13 the player enters at z 182, facing 180.
             DFRR28_1364a67f5b47b400189da0c7899738d6ace1c492((object)0, (object)(-1), x, (object)20, (object)0);
             DFRR28_cdb2ebc48783ac1f8c4a5d0ca7218f7ef148f21f = (int)valueB;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0da1b72aa8bec14623adff3352d5995e3ccfca3f(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_c0da1b72aa8bec14623adff3352d5995e3ccfca3f(), (object)1.35f);
             DFRR28_643f6edfbdd31bc7435a9406a54d39c56598b5ca = (int)(90f + DFRR28_e705cc609f5277d29443e0ffe9d4b77f467d7b0d);
-        } else if (WorldFlags.DFRR28_d47b5e6046d268802e5b724480a9b7233921ff11 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23043c994e799f8b6a7f9f3ee8c090f1c84aa447f(), (object)1.35f);
+        } else if (WorldFlags.DFRR28_d47b5e6046d268802e5b724480a9b7233921ff11 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+            GameSession.ShowNotice(Keys.DFRR28_23043c994e799f8b6a7f9f3ee8c090f1c84aa447f(), (object)1.35f);
             DFRR28_642bfbc510e91341d17d99e0e8a35d585d1d6e8b = DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 - DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;

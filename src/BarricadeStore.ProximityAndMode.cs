@@ -27,8 +27,8 @@ public partial class BarricadeStore : MonoBehaviour {
 		return weight;
 	}
 	public static void DFRR28_7b93cde4dda784afcc85a6a7b87ee6e55714224a() {
-        string firstSetting = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f());
-        string secondSetting = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
+        string firstSetting = StringPrefs.GetSavedValue(Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f());
+        string secondSetting = StringPrefs.GetSavedValue(Keys.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
         // Each object is added to the list at most once; the Contains check keeps repeated calls
         // from adding duplicates.
         if ((bool)DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 && !DFRR28_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c.Contains(DFRR28_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6.gameObject)) {
@@ -111,8 +111,8 @@ public partial class BarricadeStore : MonoBehaviour {
                 // Scans every active GameObject in the scene, so this costs more the larger the
                 // scene; it happens only when the mode changes or on the first pass.
                 var sceneObjects = FindObjectsOfType(typeof(GameObject)) as GameObject[];
-                for (int count = sceneObjects.Length; index < count; index++) if (sceneObjects[index].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
-                    sceneObjects[index].layer = LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f5fab06f1c8e86c02b5d538d4b9a61abbedc62bf());
+                for (int count = sceneObjects.Length; index < count; index++) if (sceneObjects[index].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+                    sceneObjects[index].layer = LayerMask.NameToLayer(Keys.DFRR28_1f5fab06f1c8e86c02b5d538d4b9a61abbedc62bf());
                     DFRR28_0837586d42a6733b56fad69fe5073c54e7182b2d = (int)layerValue;
                 }
             } else {
@@ -120,7 +120,7 @@ public partial class BarricadeStore : MonoBehaviour {
                 var sceneObjects = FindObjectsOfType(typeof(GameObject)) as GameObject[];
                 // Tagged objects that have the given component keep their layer. Of the rest, the
                 // object with the matching name gets one layer and all others get a second.
-                for (int count = sceneObjects.Length; index < count; index++) if (sceneObjects[index].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(bool)sceneObjects[index].GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34))) if (sceneObjects[index].name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af()) sceneObjects[index].layer = LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()); else sceneObjects[index].layer = LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf());
+                for (int count = sceneObjects.Length; index < count; index++) if (sceneObjects[index].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(bool)sceneObjects[index].GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34))) if (sceneObjects[index].name == Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af()) sceneObjects[index].layer = LayerMask.NameToLayer(Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()); else sceneObjects[index].layer = LayerMask.NameToLayer(Keys.DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf());
             }
             DFRR28_4bf0468fac34d9c8e88259c22d308d42bc8283d7 = true;
             DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0 = DFRR28_637965e9fbbc69d39edd765600e26c9f665083f9 + DFRR28_88643ae3816376f947ce6753982aeb265b965810;
@@ -145,10 +145,10 @@ public partial class BarricadeStore : MonoBehaviour {
         // The whole array is saved as one comma-joined string, with empty slots included, so keys
         // containing commas would split wrongly when read back.
         string joinedKeys = string.Join(",", DFRR28_b0926775806812b7d135838af3e57b40ec82fd96);
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(), joinedKeys, true);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_03e0420c5f1778cac9e797afa8468fa56c7fdfa6f(), joinedKeys, true);
         // The next write index is saved as well, so after loading, writing continues at the right
         // slot.
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(), DFRR28_702fa2093328cef389f4d0d430892cfbc6661b2f, true);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_125287378887145fe3aafd7cc7de3177865ac195f(), DFRR28_702fa2093328cef389f4d0d430892cfbc6661b2f, true);
         DFRR28_fe6c60c53da349c00b1b235c430ae16b0321a37d = 130.25f;
 	}
 }

@@ -66,12 +66,12 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
 			if (target != null) {
 				SearchableItemScript component = target.GetComponent<SearchableItemScript>();
 				UnityEngine.Vector3 position = target.transform.position;
-				string record = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()) + " "
-					+ SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()) + " "
-					+ SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()) + " "
-					+ position.x.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
-					+ position.y.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
-					+ position.z.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
+				string record = SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()) + " "
+					+ SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()) + " "
+					+ SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()) + " "
+					+ position.x.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
+					+ position.y.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()) + " "
+					+ position.z.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
 				DFRR28_35379b1595a394552693812dd5e037d7c27a6a6b(record);
 				// This assumes every tracked object carries the component. Without it, the call
 				// throws partway through, before the list is cleared.

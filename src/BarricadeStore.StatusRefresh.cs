@@ -104,7 +104,7 @@ public partial class BarricadeStore : MonoBehaviour
     {
         // GetButton is true on every frame the button is held. This method only sets the flag to
         // true and never clears it.
-        if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1fece3a35d3771c69fc7a9d45ea4e65300cd63eaf())
+        if (Input.GetButton(Keys.DFRR28_1fece3a35d3771c69fc7a9d45ea4e65300cd63eaf())
             && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
             DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
     }

@@ -222,7 +222,7 @@ public partial class BarricadeStore : MonoBehaviour
 	[System.NonSerialized]
 	public static string DFRR28_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
 	[System.NonSerialized]
-	public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
+	public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = Keys.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
 	[System.NonSerialized]
 	public static string DFRR28_69f48092922133ca2370246039efe74dd26de072 = string.Empty;
 	[System.NonSerialized]
@@ -401,11 +401,11 @@ public partial class BarricadeStore : MonoBehaviour
 			return;
 		// The player's current progress is read as text and parsed to an integer before it is
 		// compared against the band limits below.
-		int current = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+		int current = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
 		float multiplier;
 		// The band limit grows with the second stored value: 50 plus that value times 1.5, rounded
 		// down. For example, a stored value of 20 gives 50 + 30 = 80.
-		float threshold = 50 + Mathf.Floor(UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())) * 1.5f);
+		float threshold = 50 + Mathf.Floor(UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())) * 1.5f);
 		// The bands are tested in rising order and the first match wins, so each band is bounded
 		// above by its own test. With a limit of 80, progress below 20 gives 0.6, below 40 gives
 		// 0.9, below 60 gives 1.2, and 60 or more gives 1.5. Reordering these tests would change
@@ -447,7 +447,7 @@ public partial class BarricadeStore : MonoBehaviour
 			// The new value, an underscore and the previous value are passed together to the
 			// store. The previous value is read here, before the store call, so it is still the
 			// old amount.
-			SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+			SecureValue.SetAndCommit(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
 			DFRR28_0837586d42a6733b56fad69fe5073c54e7182b2d = DFRR28_a43102346d7dd4698aefd37b00d2d3041b3788e0 - DFRR28_dc24bb5e186a030ffa51b48cbb48b18a819fe60a;
 		}
 		DFRR28_c5150cfb4302c4a2c5d5bdd67c70c25c6e777afb = 91;

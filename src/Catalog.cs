@@ -10,11 +10,11 @@ public static class Catalog
 
     public static string GetLevelName(int index)
     {
-        return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetLevelName) + index);
+        return Keys.NamedText(nameof(GetLevelName) + index);
     }
 
     public static string GetValue(string key)
     {
-        return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetValue) + key);
+        return Keys.NamedText(nameof(GetValue) + key);
     }
 }

@@ -114,7 +114,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
         GUI.skin = mainSkin;
         GUI.Box(new UnityEngine.Rect(centerX - 140f, centerY - 150f, 280f, 340f), string.Empty);
         GUI.color = Color.white;
-        GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, 144, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d9297ebf31e719a6ee8b0bf513c4433d2796dc0f());
+        GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, 144, 50f), Keys.DFRR28_5d9297ebf31e719a6ee8b0bf513c4433d2796dc0f());
         // This repeats the choice made in Update, because OnGUI can run several times per frame.
         // Without it the preview could show last frame's colour.
         if (rainbowColorOverideToggle == true) {
@@ -133,7 +133,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
         rainbowColorOverideToggle = GUI.Toggle(new UnityEngine.Rect(centerX + 45f, centerY + 115f, 20f, 20f), rainbowColorOverideToggle, string.Empty);
         // Saving and then loading again rebuilds crosshairColor, crosshairSize and the texture
         // from the stored values before the menu closes.
-        if (GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
+        if (GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, 100, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
             CrosshairMenu.instance.SaveSettings();
             CrosshairMenu.instance.LoadSettings();
             crosshairMenuOpen = false;
@@ -166,16 +166,16 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     private void DrawLabels() {
         float labelX = Screen.width / 2 - 120f;
         GUI.color = new Color32(255, 50, 0, 255);
-        GUI.Label(new UnityEngine.Rect(labelX, centerY - 65f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd367bbbf77c4c43c57d23fbdf1a6dfe236865cbf());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY - 65f, 100f, 50f), Keys.DFRR28_bd367bbbf77c4c43c57d23fbdf1a6dfe236865cbf());
         GUI.color = new Color32(50, 255, 0, 255);
-        GUI.Label(new UnityEngine.Rect(labelX, centerY - 35f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_86ef3f9af37814c2d381dfa269f4be6e04f9ef17f());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY - 35f, 100f, 50f), Keys.DFRR28_86ef3f9af37814c2d381dfa269f4be6e04f9ef17f());
         GUI.color = new Color32(0, 160, 255, 255);
-        GUI.Label(new UnityEngine.Rect(labelX, centerY - 5f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf0271f30bfbe415e904c34073ef79aec5dc152f());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY - 5f, 100f, 50f), Keys.DFRR28_2cf0271f30bfbe415e904c34073ef79aec5dc152f());
         GUI.color = Color.white;
-        GUI.Label(new UnityEngine.Rect(labelX, centerY + 25f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2bcf81acdf4b5b5ab374b331c8c0cf7f27f5991ef());
-        GUI.Label(new UnityEngine.Rect(labelX, centerY + 55f, 100f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d7f6ff215bdf4d82f718319b06d36b9bbf786964f());
-        GUI.Label(new UnityEngine.Rect(labelX, centerY + 95f, 400f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67f56609f89b3f9f23f4263e76763937e935bf35f());
-        GUI.Label(new UnityEngine.Rect(labelX, centerY + 120f, 400f, 50f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_14afcf4834a1f2cf50843142061c9008d1afeedff());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY + 25f, 100f, 50f), Keys.DFRR28_2bcf81acdf4b5b5ab374b331c8c0cf7f27f5991ef());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY + 55f, 100f, 50f), Keys.DFRR28_d7f6ff215bdf4d82f718319b06d36b9bbf786964f());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY + 95f, 400f, 50f), Keys.DFRR28_67f56609f89b3f9f23f4263e76763937e935bf35f());
+        GUI.Label(new UnityEngine.Rect(labelX, centerY + 120f, 400f, 50f), Keys.DFRR28_14afcf4834a1f2cf50843142061c9008d1afeedff());
     }
 
     private void DrawTextFields() {
@@ -222,24 +222,24 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     /// </summary>
     private void ClampFieldValues(float fieldX) {
         if (int.Parse(DigitsOnly(redText)) > 255) {
-            redText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 65f, 35f, 22f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
+            redText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 65f, 35f, 22f), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
         }
 
         if (int.Parse(DigitsOnly(greenText)) > 255) {
-            greenText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 35f, 35f, 22f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
+            greenText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 35f, 35f, 22f), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
         }
 
         if (int.Parse(DigitsOnly(blueText)) > 255) {
-            blueText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 5f, 35f, 22f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
+            blueText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 5f, 35f, 22f), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
         }
 
         if (int.Parse(DigitsOnly(alphaText)) > 255) {
-            alphaText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 25f, 35f, 22f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
+            alphaText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 25f, 35f, 22f), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f(), 3);
         }
 
         // Size has a different ceiling here (50) than the size slider's range (1 to 40).
         if (int.Parse(DigitsOnly(sizeText)) > 50) {
-            sizeText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 55f, 35f, 22f), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f660f9697621ea7e6d075837004873d7115fc9b4f(), 3);
+            sizeText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 55f, 35f, 22f), Keys.DFRR28_f660f9697621ea7e6d075837004873d7115fc9b4f(), 3);
         }
     }
 
@@ -323,16 +323,16 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     public virtual void SaveSettings() {
         // The key prefix is built from a per-player value, so each player keeps their own
         // settings.
-        string keyPrefix = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), savedCrosshairPath);
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), redValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), greenValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d48b2bcfb104783da419f563ea9cb0c88890770f()), blueValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c918f6934df01d26ec255ad5fdf938c72394bcbf()), alphaValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_466465a26f2d3f2d3e7f6d578aa490f67979fdd4f()), sizeValue.ToString());
-        UnityEngine.PlayerPrefs.SetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72621cd926a745b5782367edd615a69375da4b16f()), BoolToInt(weaponSelectionColorToggle));
-        UnityEngine.PlayerPrefs.SetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3c6e8756390210b1f00432e9c7d2210d263cfae9f()), BoolToInt(rainbowColorOverideToggle));
-        UnityEngine.PlayerPrefs.SetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf()), crosshairIndex);
+        string keyPrefix = SecureValue.GetSavedValue(Keys.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), savedCrosshairPath);
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), redValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), greenValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_7d48b2bcfb104783da419f563ea9cb0c88890770f()), blueValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_0c918f6934df01d26ec255ad5fdf938c72394bcbf()), alphaValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_466465a26f2d3f2d3e7f6d578aa490f67979fdd4f()), sizeValue.ToString());
+        UnityEngine.PlayerPrefs.SetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_72621cd926a745b5782367edd615a69375da4b16f()), BoolToInt(weaponSelectionColorToggle));
+        UnityEngine.PlayerPrefs.SetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_3c6e8756390210b1f00432e9c7d2210d263cfae9f()), BoolToInt(rainbowColorOverideToggle));
+        UnityEngine.PlayerPrefs.SetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf()), crosshairIndex);
     }
 
     /// <summary>
@@ -340,16 +340,16 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     /// defaults given here.
     /// </summary>
     public virtual void LoadSettings() {
-        string keyPrefix = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
-        savedCrosshairPath = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), string.Empty);
-        redText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
-        greenText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
-        blueText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d48b2bcfb104783da419f563ea9cb0c88890770f()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
-        alphaText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c918f6934df01d26ec255ad5fdf938c72394bcbf()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
-        sizeText = UnityEngine.PlayerPrefs.GetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_466465a26f2d3f2d3e7f6d578aa490f67979fdd4f()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a8eaf217da5a86ea969c7181c35f12ad7697e97f());
-        weaponSelectionColorToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72621cd926a745b5782367edd615a69375da4b16f()), 0));
-        rainbowColorOverideToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3c6e8756390210b1f00432e9c7d2210d263cfae9f()), 0));
-        crosshairIndex = UnityEngine.PlayerPrefs.GetInt(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf()), 0);
+        string keyPrefix = SecureValue.GetSavedValue(Keys.DFRR28_e2671a650e5db4cca8806955c4f70b343d93902ff()).ToString();
+        savedCrosshairPath = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_af0d41bf2fe5725910e47fa5282b78756ff48227f()), string.Empty);
+        redText = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_c3a1437ee926f06d9fa7702fad685a58028ecf6bf()), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
+        greenText = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
+        blueText = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_7d48b2bcfb104783da419f563ea9cb0c88890770f()), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
+        alphaText = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_0c918f6934df01d26ec255ad5fdf938c72394bcbf()), Keys.DFRR28_62d1eacbb428aaceb2c942a3e2dec21b754fc388f());
+        sizeText = UnityEngine.PlayerPrefs.GetString(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_466465a26f2d3f2d3e7f6d578aa490f67979fdd4f()), Keys.DFRR28_3a8eaf217da5a86ea969c7181c35f12ad7697e97f());
+        weaponSelectionColorToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_72621cd926a745b5782367edd615a69375da4b16f()), 0));
+        rainbowColorOverideToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_3c6e8756390210b1f00432e9c7d2210d263cfae9f()), 0));
+        crosshairIndex = UnityEngine.PlayerPrefs.GetInt(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18("$", keyPrefix, "$", Keys.DFRR28_3510beeb46ca89775775fbcea32ccdf3c8f02abdf()), 0);
         // The stored text is parsed directly, without DigitsOnly, so every stored colour string
         // must be a plain number from 0 to 255.
         crosshairColor = new Color32(byte.Parse(redText), byte.Parse(greenText), byte.Parse(blueText), byte.Parse(alphaText));

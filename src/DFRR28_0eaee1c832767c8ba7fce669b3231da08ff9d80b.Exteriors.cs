@@ -14,7 +14,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 	{
 		var num = 45f;
 		var num2 = 44.75f;
-		var mapId = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+		var mapId = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 		DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
 		var list = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995;
 		if (list.Count > 0)
@@ -30,11 +30,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		// frame, finish before new copies are made.
 		yield return null;
 		DFRR28_3baaf84d8f8ecf55668f07e6d41a4404868e7a6f = -4.5f;
-		if (string.IsNullOrEmpty(mapId) || mapId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) yield break;
+		if (string.IsNullOrEmpty(mapId) || mapId == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) yield break;
 		if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) yield break;
 		// Number of exteriors to show, parsed from a looked-up string; zero or a negative value
 		// leaves every copy hidden.
-		var num3 = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+		var num3 = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 		var spawned = new List<GameObject>();
 		GameObject gameObject = null;
 		if (

@@ -23,12 +23,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             result = 0;
         else
         {
-            string storedValue = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+            string storedValue = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
             // parseInt turns the stored text into the target count. If the target is at or below
             // the running total, nothing happens.
-            int targetCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+            int targetCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
             int activated = 0;
-            if (string.IsNullOrEmpty(storedValue) || storedValue == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+            if (string.IsNullOrEmpty(storedValue) || storedValue == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 result = 0;
             else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef)
                 result = 0;
@@ -164,15 +164,15 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // Only under the gate flag and for one particular scene name are the four corner scenes
         // loaded as well. They are queued here, after the main scene.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
-            sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
+            sceneName == Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
         {
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+            Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
             DFRR28_79c7c3cb0016d52ece4f15ccd0c13a47e3b8989b = 73.75f;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+            Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
             DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 57 + DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+            Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
             DFRR28_61853169b35efa3f2349491ffb29e00456e766f2 = 66;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+            Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
             DFRR28_75f1971abb08f7164ea46c5eeaa12d5dcc98620a = -10;
             // This loop runs exactly once, because of the unconditional break. If loading is still
             // running after one frame, the corner pieces are left where they are and never moved.
@@ -183,7 +183,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                 if (!Application.isLoadingLevel)
                 {
                     GameObject northWest =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                        GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                     // Each corner is moved only if GameObject.Find located it by name. The y of
                     // 0.03 keeps the pieces just above the ground plane.
                     if (northWest)
@@ -194,7 +194,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     }
 
                     GameObject northEast =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                        GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                     if (northEast)
                     {
                         northEast.transform.position =
@@ -203,7 +203,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     }
 
                     GameObject southWest =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                        GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                     if (southWest)
                     {
                         southWest.transform.position =
@@ -212,7 +212,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     }
 
                     GameObject southEast =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                        GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                     if (southEast)
                     {
                         southEast.transform.position =
@@ -235,16 +235,16 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             if (!Application.isLoadingLevel)
             {
                 levelRoot =
-                    GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                    GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                 DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)(77.75f + DFRR28_4671ed795797079af875b6ed408fdc5950837dc5);
                 // The root is renamed and tagged so that later name and tag lookups can find it.
                 if (levelRoot != null)
                 {
                     levelRoot.name =
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                        Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                     DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_64159ca7026420a1832ba5ceba26fb278bdb293b - DFRR28_ede433c19da8223dbd26293f0b306432c00875ce;
                     levelRoot.tag =
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                        Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                     DFRR28_7fe9c890ee70836c14c86f42cc5132cf1766c709 = -79.75f;
                 }
 
@@ -278,7 +278,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             int savedValue =
                 UnityBuiltins.parseInt(
                     SecureValue.GetSavedValue(
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                        Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,
                 false, true, true, savedValue));

@@ -92,18 +92,18 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// The four quarter scenes are only loaded when the static flag is set and
 						// the requested scene matches the name from the string table. Otherwise
 						// this jumps straight to state 3 and skips the placement step.
-						if (!(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()))
+						if (!(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()))
 						{
 							loadedRoot = null;
 							return YieldDefault(3);
 						}
-						UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+						UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_79c7c3cb0016d52ece4f15ccd0c13a47e3b8989b = 73.75f;
-						UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+						UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 57 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece;
-						UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+						UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_61853169b35efa3f2349491ffb29e00456e766f2 = 66;
-						UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+						UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_75f1971abb08f7164ea46c5eeaa12d5dcc98620a = -10;
 						return YieldDefault(2);
 					}
@@ -119,7 +119,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// pieces keep their authored positions.
 						if (!UnityEngine.Application.isLoadingLevel)
 						{
-							firstPart = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+							firstPart = UnityEngine.GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
 							// GameObject.Find returns null for a missing object, and the Unity
 							// bool conversion also treats a destroyed object as false. A quarter
 							// that is absent is skipped rather than moved.
@@ -131,19 +131,19 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 								firstPart.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 135.4f);
 								DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_61853169b35efa3f2349491ffb29e00456e766f2 = 70 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf;
 							}
-							secondPart = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+							secondPart = UnityEngine.GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
 							if ((bool)secondPart)
 							{
 								secondPart.transform.position = new UnityEngine.Vector3(139.4f, 0.03f, 135.7f);
 								DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e = (int)(48f + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a);
 							}
-							thirdPart = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+							thirdPart = UnityEngine.GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
 							if ((bool)thirdPart)
 							{
 								thirdPart.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 63.7f);
 								DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_533102d6c2c8ccdbf6a9b5f2a506fc953549398d - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2;
 							}
-							fourthPart = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+							fourthPart = UnityEngine.GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
 							if ((bool)fourthPart)
 							{
 								fourthPart.transform.position = new UnityEngine.Vector3(136.4f, 0.03f, 61f);
@@ -163,13 +163,13 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						{
 							return YieldDefault(3);
 						}
-						loadedRoot = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+						loadedRoot = UnityEngine.GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 = (int)(77.75f + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5);
 						if (loadedRoot != null)
 						{
-							loadedRoot.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+							loadedRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_64159ca7026420a1832ba5ceba26fb278bdb293b - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_ede433c19da8223dbd26293f0b306432c00875ce;
-							loadedRoot.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+							loadedRoot.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_7fe9c890ee70836c14c86f42cc5132cf1766c709 = -79.75f;
 						}
 						// The rotation arrives boxed, so it is compared through the Boo runtime
@@ -202,7 +202,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						}
 						// parseInt comes from UnityScript. What it returns for missing or
 						// non-numeric text is defined there.
-						savedCount = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+						savedCount = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
 						return Yield(6, self.StartCoroutine_Auto(self.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(false), (object)(true), (object)(true), (object)(savedCount))));
 					}
 					case 5:
@@ -308,7 +308,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 				{
 					default:
 					{
-						exteriorKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+						exteriorKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 						// The placed counter is reset here and counts up once per object placed in
 						// state 3.
 						self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
@@ -344,7 +344,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// string-table value, when the static flag is false, or when the cached
 						// exterior catalogue has no entry for the key. In every one of these cases
 						// the finished flag in state 4 is never set.
-						if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+						if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 						{
 							return false;
 						}
@@ -352,7 +352,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						{
 							return false;
 						}
-						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+						spawnLimit = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 						spawned = new List<UnityEngine.GameObject>();
 						prefab = null;
 						if (!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(exteriorKey))

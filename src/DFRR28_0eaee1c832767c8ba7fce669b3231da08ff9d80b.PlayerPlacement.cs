@@ -53,7 +53,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                         // string leaves it false, which lets the stored position be used below.
                         if ( SecureValue
                             .GetSavedValue(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()
+                                Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()
                             )
                             .Length
                          > 0 )
@@ -164,31 +164,31 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     if ( Boo.Lang.Runtime.RuntimeServices.EqualityOperator( aqe, (object) 0 )
                       && Boo.Lang.Runtime.RuntimeServices.EqualityOperator( aqf, (object) 0 )
                       && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(
-                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(),
+                             Keys.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(),
                              false
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
                                  SecureValue
                         .GetSavedValue(
-                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                                     Keys
                             .DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
                         )
                              )
                       && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(
-                             DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(),
+                             Keys.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(),
                              false
                          )
                           == UnityScript.Lang.UnityBuiltins.parseInt(
                                  SecureValue
                         .GetSavedValue(
-                                     DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                                     Keys
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
                         )
                              )
                       && !apy )
                     {
-                        aqa = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false );
-                        aqb = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false );
+                        aqa = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0( Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false );
+                        aqb = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0( Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_f3f25e1e609d1cf5735cd974818d9485c8d509e4 = 88 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6443d0c0918eb572fdacb2ebfc77cc9d5c0a4608;
                     }
                     else
@@ -268,13 +268,13 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     aqe = (object) UnityScript.Lang.UnityBuiltins.parseInt(
                         SecureValue
                         .GetSavedValue(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
+                            Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()
                         )
                     );
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) parsedValue;
                     aqc = UnityScript.Lang.UnityBuiltins.parseInt(
                         SecureValue.GetSavedValue(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                    Keys
                             .DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()
                 )
                     );
@@ -285,7 +285,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                       && aqc == 0 )
                     {
                         UnityEngine.Application.LoadLevel(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f()
+                            Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f()
                         );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = -2;
                         return false;
@@ -300,7 +300,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                         BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
                         BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = (int) waitValue;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0 );
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( (object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0 );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) waitOffset;
                     }
                 }

@@ -44,7 +44,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			// skipped.
 			for (int i = 1; i <= 20; i++)
 			{
-				GameObject roomObj = GameObject.Find(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_735679067b138163aa30718c211b7f77244d31b2f(), (object)i));
+				GameObject roomObj = GameObject.Find(RuntimeServices.op_Addition(Keys.DFRR28_735679067b138163aa30718c211b7f77244d31b2f(), (object)i));
 				if ((bool)(UnityEngine.Object)roomObj)
 				{
 					Component[] repls = roomObj.GetComponentsInChildren(typeof(Renderer));
@@ -71,7 +71,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			}
 		}
 		// The shared area is processed even when skipRooms is true.
-		GameObject childObj = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
+		GameObject childObj = GameObject.Find(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
 		if ((bool)(UnityEngine.Object)childObj)
 		{
 			Component[] childRepls = childObj.GetComponentsInChildren(typeof(Renderer));

@@ -57,13 +57,13 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
         // Outside the hit window (before the blast, or after the hits start) trigger contacts are
         // ignored.
         if (doHitTimes == 0)	return;
-        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) && !other.isTrigger) {
+        if (other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) && !other.isTrigger) {
             // OnTriggerStay fires every physics step, so the list check keeps each object to one
             // entry.
             if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
                 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
             }
-        } else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) && !other.isTrigger) {
+        } else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) && !other.isTrigger) {
             PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
             // A bandit explosion skips targets that carry this component.
             if (isABandit && (bool) (DFRR28_c785f090268eab564da435ca6a279e1449a3ed34) target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34)))	return;

@@ -10,8 +10,8 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
         // A unique attribute can override the split with a colon-separated list, read at index
         // (target count - 1). For example "1:0.6" gives 0.6 with two targets. An entry "e", or a
         // count past the end of the list, means an even 1/n split.
-        if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && multiPlayers >= 1) {
-            string[] multiSplit = wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split(":"[0]);
+        if (wUniqueAttributes.ContainsKey(Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && multiPlayers >= 1) {
+            string[] multiSplit = wUniqueAttributes[Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split(":"[0]);
             if (multiPlayers <= multiSplit.Length) {
                 string multiUse = multiSplit[multiPlayers - 1];
                 if (multiUse=="e") multi = 1.0f/multiPlayers;
@@ -34,7 +34,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
             if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] && DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].activeSelf) {
                 // Tagged objects go down the player branch; everything else is treated as an enemy
                 // and must have the enemy stats component.
-                if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+                if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                     Vector3 dirTo = new Vector3();
                     float explodeDam = new float();
                     if (!explodeAltFire) {
@@ -71,20 +71,20 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     if (!(maxDamStamp <= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1-0.1f) && !(maxDamStamp >= SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1+0.1f)) shouldBeReturning = true;
                     EnemyHealth enemyStatsScript = (EnemyHealth)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(EnemyHealth));
                     string elementalType = wElementalType;
-                    if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()) {
+                    if (elementalType == Keys.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()) {
                         enemyStatsScript.elementalEffectActive = true;
                         enemyStatsScript.elementalDurationTimer = wElementalDuration;
                         enemyStatsScript.movementComp.cryoSpeedMulti = wElementalAmount;
                     }
-                    else if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf()) {
+                    else if (elementalType == Keys.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf()) {
                         enemyStatsScript.elementalEffectActive = true;
                         enemyStatsScript.elementalDurationTimer = wElementalDuration;
                     }
-                    else if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf()) {
+                    else if (elementalType == Keys.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf()) {
                         enemyStatsScript.elementalEffectActive = true;
                         enemyStatsScript.elementalDurationTimer = wElementalDuration;
                     }
-                    else if (elementalType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f()) {
+                    else if (elementalType == Keys.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f()) {
                         enemyStatsScript.elementalEffectActive = true;
                         enemyStatsScript.elementalDurationTimer = wElementalDuration;
                     }
@@ -93,7 +93,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                     // target when two are hit.
                     damagePlus *= 5;
                     damagePlus *= multi; //Multiply by multi
-                    enemyStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damagePlus, impactForce, grantExp, 0, false, 1, 1f, shouldBeReturning, false, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), wElementalDuration, wElementalAmount, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), 0f);
+                    enemyStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damagePlus, impactForce, grantExp, 0, false, 1, 1f, shouldBeReturning, false, Keys.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), wElementalDuration, wElementalAmount, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), 0f);
                 } else {
                     PlayerHandler targetPlayerStatsScript = (PlayerHandler)DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].GetComponent(typeof(PlayerHandler));
                     if (targetPlayerStatsScript.playerNum==0 && playerNum != 0) {

@@ -77,7 +77,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 	void RegisterHit(Collider other)
 	{
 		if (doHitTimes == 0) return;
-		if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
+		if (other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
 		{
 			// OnTriggerStay fires on every physics step while the colliders overlap, so this check
 			// keeps each object from being listed more than once.
@@ -86,7 +86,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 				DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
 			}
 		}
-		else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
+		else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
 		{
 			PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
 			// A bandit's blast never adds a player that carries this component.

@@ -36,7 +36,7 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 		if (!RuntimeServices.ToBool(gridRoot))
 		{
 			gridRoot = GameObject.Find(
-				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
+				Keys.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
 			if (!RuntimeServices.ToBool(gridRoot)) DFRR28_ec3de11834b0fc8a262ea676233ed951ece4b65e();
 		}
 
@@ -114,7 +114,7 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 		// Cells are spaced 20 units apart and offset by 8. The static array is filled at [column,
 		// row] so the tile lookup can reach them.
 		gridRoot = new GameObject();
-		RuntimeServices.SetProperty(gridRoot, "name", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+		RuntimeServices.SetProperty(gridRoot, "name", Keys
 			.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
 
 		for (int column = 0; column < 21; column++)
@@ -125,7 +125,7 @@ public class DFRR28_1721f931cc21aec689cef787c6ed8bbe30560090 : MonoBehaviour
 				cell.name = (
 					(
 						(
-							DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+							Keys
 								.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f() + column) + "_") + row);
 				cell.transform.parent = (Transform)UnityRuntimeServices.GetProperty(gridRoot, "transform");
 				cell.transform.position = new Vector3(

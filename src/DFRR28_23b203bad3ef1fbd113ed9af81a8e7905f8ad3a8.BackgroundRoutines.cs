@@ -110,7 +110,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // not stop this timer.
                         if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime < (float)30) && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
                         {
-                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
+                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8 = 31.5f;
                             handled = true;
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f3c5835c088223adaf5c142c4a20da8cff52c05a = (int)(7.75f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_1cd62708489255ebe5843e8f6ad286f95f6bde8e);
@@ -165,11 +165,11 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // The gate needs the other stored value, parsed as an integer, to be below
                         // 1, plus three flags. If any of these fail, the counter is left unchanged
                         // for that cycle.
-                        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
+                        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
                         {
                             // The counter is read back as text and parsed on every tick. Example:
                             // stored "5" becomes 4, and stored "0" becomes -1.
-                            remaining = UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df())) - 1;
+                            remaining = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df())) - 1;
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_28999478c9dccb1ea41a14cd1663185d144a765d = (int)(89.25f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8);
                             // Going below zero triggers the call below once and clamps the
                             // counter. Example: 0 → -1 → call made, and 0 is stored. Each later
@@ -185,7 +185,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
 
                             // The write-back always happens inside the gate, clamped or not, so
                             // the stored value never goes negative from this path.
-                            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), remaining);
+                            SecureValue.SetAndCommit(Keys.DFRR28_1dbb6039a9bf919d6d5b7a14f7f22c1c6733a35df(), remaining);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ae265492b1de4445ee0e5d245d311a5580801d72 + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_8ba80d0746e036f0b6b7bc10df4545ad1eac7316);
                             GameSession.DFRR28_b77acc06c675b4690ab1fd0d2b4994841de22501();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_0c121e0157f1d8058406ed429f6af720a6a802aa = (int)b;
@@ -227,7 +227,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_6200bd1451ee059e74f4df5389f4b667f949ddad = DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f90a38cf2973ab3f1cf474718059f06d6d42b178 - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_13c3aa7ad41c0d560729ca0e1d83372b6df0d289;
                         // The gate is identical to the countdown gate. If one changes, compare it
                         // with the other.
-                        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
+                        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) < 1 && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0)
                         {
                             // The UI refresh needs the panel owner. The call after this block runs
                             // even when the owner is missing.

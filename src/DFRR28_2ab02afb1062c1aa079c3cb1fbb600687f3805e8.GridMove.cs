@@ -40,9 +40,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             return;
         }
         // a and b are the current cell, parsed from stored strings through the key getters.
-        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(h);
-        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 - DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f;
         // The reset happens only when mx is -1 and the stored cell is exactly (1000, 1000). An mx
         // of -1 from any other cell is an ordinary step and takes the else branch. The equality
@@ -84,21 +84,21 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // The reset writes fixed starting values for three entries through the same setter
             // used for the arrival point on the move path, but with false instead of true as the
             // last argument.
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), UnityScript.Lang.UnityBuiltins.parseFloat(20f), false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), UnityScript.Lang.UnityBuiltins.parseFloat(20f), false);
             DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = -57;
             // The value is 28 shifted by (Rand - 500) * 0.006. Rand(1, 1000) = 1 gives 28 - 2.994
             // = 25.006, and 1000 gives 28 + 3.0 = 31.0, so the offset stays within about ±3.
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityBuiltins.parseFloat(28 + (SeededRandom.Rand(1, 1000) - 500) * 0.006f), false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityBuiltins.parseFloat(28 + (SeededRandom.Rand(1, 1000) - 500) * 0.006f), false);
             DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 + DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024;
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), "0", false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), "0", false);
             DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 72 - DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2 - DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a);
             // Both coordinate entries read at the top are written as 0 here. The method is invoked
             // by its name as a string, so renaming it breaks this at runtime, not at compile time.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 0 }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 0 }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 51.75f + DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 0 }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 0 }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 32 - DFRR28_24df98abfaedc279d056c1439fe5200985016b3b;
             SecureValue.Commit();
             DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(r);
@@ -106,7 +106,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // it can no longer take the integer 1, fails only at runtime.
             Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571", 1);
             DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(31 + DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f);
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0);
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0);
             DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = 52 + DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
         }
         else
@@ -173,7 +173,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                    SecureValue.
                                                                                                                                      GetSavedValue
                                                                                                                                        (
-                                                                                                                                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
+                                                                                                                                         Keys.
                                                                                                                                                                                           DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f
                                                                                                                                                                                             (
                                                                                                                                                                                             )
@@ -183,7 +183,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                    SecureValue.
                                                                                                                                      GetSavedValue
                                                                                                                                        (
-                                                                                                                                         DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
+                                                                                                                                         Keys.
                                                                                                                                                                                           DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef
                                                                                                                                                                                             (
                                                                                                                                                                                             )
@@ -204,9 +204,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             }
             // The new cell is stored only after the boundary flag has been computed from the old
             // one.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), a }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), a }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), b }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), b }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 66f;
             // A non-empty targetScene sends entranceNum to the first entrance field. An empty one
             // records the previous spawn and sends entranceNum to the second field instead.
@@ -231,7 +231,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                                                                                         SecureValue.
                                                                                                                                                                                                           GetSavedValue
                                                                                                                                                                                                             (
-                                                                                                                                                                                                              DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
+                                                                                                                                                                                                              Keys.
                                                                                                                                                                                                                                                                DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf
                                                                                                                                                                                                                                                                  (
                                                                                                                                                                                                                                                                  )
@@ -242,11 +242,11 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             }
             // targetScene, targetSpawn and targetExtra are stored on both paths, including when
             // targetScene is empty.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(), targetScene }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(), targetScene }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 = DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(), targetSpawn }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(), targetSpawn }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 59 + DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(), targetExtra }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(), targetExtra }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = DFRR28_24df98abfaedc279d056c1439fe5200985016b3b + DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31;
             // This call comes after every stored write in both branches. Writes added after it in
             // either branch would fall outside it.
@@ -254,12 +254,12 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea - DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570);
             // x and z arrive as object, so parseFloat is chosen and called at runtime.
             UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518", 
-                                                            new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 
+                                                            new object[] { Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 
                                                             UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),  "parseFloat", new object[] { x }, typeof(UnityEngine.MonoBehaviour)), true }, 
                                             typeof(UnityEngine.MonoBehaviour));
 
             DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f = 45.5f;
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] { z }, typeof(UnityEngine.MonoBehaviour)), true }, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] { Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] { z }, typeof(UnityEngine.MonoBehaviour)), true }, typeof(UnityEngine.MonoBehaviour));
             DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 25 + DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a;
             DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b = true;
             DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = 166;

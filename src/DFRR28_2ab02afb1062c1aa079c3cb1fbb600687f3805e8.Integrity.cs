@@ -76,7 +76,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // message.
             IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_4839cf493f9e2c849a6c93081c0452461ee4159f ", failedCheck), String.Empty);
             DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = -17.75f;
-            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());    
+            IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());    
             DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f - DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206;
         }
     }
@@ -215,7 +215,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
     [DuckTyped]
     public static Object Encode(Boolean @bool)
     {
-        return !@bool ? ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3) : ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
+        return !@bool ? ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3) : ApplyKey(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
     }
 
     private static void ScrambleE(Object first, Object second, Object third, Object fourth, Object fifth)

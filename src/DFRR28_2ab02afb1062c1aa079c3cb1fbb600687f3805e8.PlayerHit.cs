@@ -63,8 +63,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
         // The stored modifier applies to player 0 only, and only when it differs from its default
         // string. It is parsed as a float and multiplies the damage, so 15 at 0.8 becomes 12.
-        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0) {
-            float val = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+        if (StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0) {
+            float val = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
             hurtDamage *= UnityScript.Lang.UnityBuiltins.parseFloat(val);
         }
 
@@ -74,22 +74,22 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         // Because && binds tighter than ||, any hurtDamage that is zero, negative or NaN after
         // scaling resets all three keys below to 0, whatever damageTag is. The tag only matters
         // when scaled damage is still positive and baseDamage was zero or less.
-        if ((damageTag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && baseDamage <= 0 || !(hurtDamage > 0))) {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
+        if ((damageTag == Keys.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && baseDamage <= 0 || !(hurtDamage > 0))) {
+            SecureValue.SetAndCommit(Keys.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
         }
-        if ((damageTag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && baseDamage <= 0 || !(hurtDamage > 0))) {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), 0);
+        if ((damageTag == Keys.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && baseDamage <= 0 || !(hurtDamage > 0))) {
+            SecureValue.SetAndCommit(Keys.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), 0);
         }
-        if ((damageTag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && baseDamage <= 0 || !(hurtDamage > 0))) {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), 0);
+        if ((damageTag == Keys.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && baseDamage <= 0 || !(hurtDamage > 0))) {
+            SecureValue.SetAndCommit(Keys.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), 0);
         }
         // The stored ratio keeps the lowest scaled-to-base ratio seen, and is written only when
         // the new one is smaller. For example, base 10 scaled to 15 stores 1.5 if the stored value
         // was above 1.5.
-        if (damageTag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(baseDamage <= 0) && !(hurtDamage <= 0)) {
+        if (damageTag == Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(baseDamage <= 0) && !(hurtDamage <= 0)) {
             float damageRatio = hurtDamage / baseDamage;
-            if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f())))) {
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), damageRatio);
+            if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f())))) {
+                SecureValue.SetAndCommit(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), damageRatio);
                 DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(37.75f + DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024);
             }
         }
@@ -102,8 +102,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
             // Both values are read before any write in this call. The differences taken near the
             // end therefore measure only this hit.
-            int oldHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-            int oldDepleteLine = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+            int oldHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            int oldDepleteLine = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
             // The damage is rounded, then floored at 1. So 0.4 becomes 1, and NaN also becomes 1
             // because the comparison fails.
             hurtDamage = UnityEngine.Mathf.Round(hurtDamage);
@@ -115,7 +115,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             int absorbed = 0;
 
             if (!ignoreShield) {
-                var shieldChance = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
+                var shieldChance = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
                 // For hits below 4, a percentage cut would truncate to nothing, so the chance
                 // becomes all-or-nothing instead. A roll not above shieldChance absorbs the whole
                 // hit; any other roll absorbs none. For example, 3 damage at a 30 percent chance
@@ -134,7 +134,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 // 0. The cap below still limits this to what the shield holds.
                 if (absorbed < 1) absorbed = 1;
 
-                var shieldLeft = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                var shieldLeft = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                 // The draw is capped at the shield that is left. shieldDepleted is set only when
                 // the cap applies and the shield was not already empty. For example, 5 shield
                 // against an absorb of 15 gives absorbed 5, new shield 0 and depleted true. With 0
@@ -147,7 +147,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 var newShield = shieldLeft - absorbed;
                 // The write goes through Invoke by method name. Renaming that method fails at run
                 // time, not at compile time. The same holds for every Invoke call below.
-                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), UnityScript.Lang.UnityBuiltins.parseInt(newShield) }, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), UnityScript.Lang.UnityBuiltins.parseInt(newShield) }, typeof(UnityEngine.MonoBehaviour));
 
                 DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 - DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261;
                 // This can leave 0 when the shield took the whole hit.
@@ -158,17 +158,17 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
             DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = 75.5f;
 
-            var damageScale = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+            var damageScale = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
             // The scaled damage is truncated toward zero. For example, 7 times 1.5 gives 10.
             var scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(hurtDamage) * damageScale);
 
-            var currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-            var maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+            var currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            var maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
             // From here on, finalDamage is the integer that health loses.
             var finalDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
 
-            var chanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
-            var reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+            var chanceKey = SecureValue.Protect(Keys.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+            var reductionKey = SecureValue.Protect(Keys.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
 
             if (playerHandler) {
                 // The reduction roll happens only on the hit that breaks the shield, and only if
@@ -210,7 +210,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = 1.25f;
 
             int linearEstimate = 0;
-            string surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+            string surviveKey = SecureValue.Protect(Keys.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
 
             // The last stand is tried only on a lethal hit and only when the handler has the
             // survive key. A roll below chance times 100 leaves the player at 1 health.
@@ -242,9 +242,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // reset.
             if (!(newHealth > 0)) {
                 newHealth = 0;
-                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), UnityScript.Lang.UnityBuiltins.parseInt(newHealth) }, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), UnityScript.Lang.UnityBuiltins.parseInt(newHealth) }, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)(DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206 + DFRR28_af15155f1b1f0b8889bbee379755addf29020f95);
-                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), attackerId }, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), attackerId }, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f = (int)fillerD;
 
                 int topAttackerId = -1;
@@ -271,7 +271,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     }
                 }
 
-                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), topAttackerId }, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), topAttackerId }, typeof(UnityEngine.MonoBehaviour));
 
                 DFRR28_026099af742c8fa1da0c8e6156c179aa03036229 = DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 + DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7;
                 SecureValue.Commit();
@@ -289,9 +289,9 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 111.5f;
                 DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                 DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e + DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
-                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
+                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
                 DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f + DFRR28_026099af742c8fa1da0c8e6156c179aa03036229;
-                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
+                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
                 DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(2.5f + DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
                 DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                 DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = -13.5f;
@@ -323,7 +323,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 153.75f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = 47.75f - DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), 0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), 0);
                 DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 71f - DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2;
 
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -331,7 +331,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             } else {
                 // Surviving path: newHealth is at least 1 here, either from the hit or from a last
                 // stand.
-                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), UnityScript.Lang.UnityBuiltins.parseInt(newHealth) }, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValue), "SetPendingValue", new object[] { Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), UnityScript.Lang.UnityBuiltins.parseInt(newHealth) }, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_1e7839a8ad7dc4adbac84f68a3516d62130b9c31 = (int)(DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 - DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b);
                 SecureValue.Commit();
                 DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e = (int)(fillerI);
@@ -368,8 +368,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
                 // The lost health is measured against the value read back after the write. It is
                 // divided by the same stored value used as damageScale.
-                var healthLostRatio = UnityScript.Lang.UnityBuiltins.parseFloat(oldHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
-                var shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(oldDepleteLine - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
+                var healthLostRatio = UnityScript.Lang.UnityBuiltins.parseFloat(oldHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                var shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(oldDepleteLine - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
 
                 // This accumulates only while the field set at the early return is nonzero. For
                 // example, 100 to 80 health at scale 2 with 5 shield lost adds 10 plus 5 plus 0

@@ -27,7 +27,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     public static float DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
     public static bool DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883;
     public static float DFRR28_24df98abfaedc279d056c1439fe5200985016b3b;
-    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
+    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = Keys.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
     public static int DFRR28_26a79b0fb39db433aa87e816601a803d4650d466;
     // The stage-ended flag (the barricade store's, which the controls read), set by name when the player leaves the start area west.
     public static int DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 { get { return BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571; } set { BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = value; } }

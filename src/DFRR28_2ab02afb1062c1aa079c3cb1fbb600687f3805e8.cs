@@ -10,7 +10,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
     /// written as given, with no check against its current value.
     /// </summary>
     private static void StoreFlag(bool flag) {
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), flag);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), flag);
         DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570 = -71f;
     }
 
@@ -67,8 +67,8 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : UnityEngi
             // At the z < 13 edge, when the checked setting is on and the parsed stored value is
             // under 75, a warning is shown with a 1.35 argument instead of a transition, and the
             // player stays in this area.
-            if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
-                GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
+            if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75) {
+                GameSession.ShowNotice(Keys.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), (object)1.35f);
                 DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(58.25f - DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f);
             } else {
                 // Same lane snapping and jitter as the other edges, applied to x because this edge

@@ -154,7 +154,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
                 if (exit) {
                     // The lookup key is built from three location values and the exit number, with
                     // "_" between each part. This gives each exit at a location its own record.
-                    var logEntry = barricadeLog[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exit.exitNum.ToString())];
+                    var logEntry = barricadeLog[Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", exit.exitNum.ToString())];
                     // With no record the exit keeps whatever state it already has. Only recorded
                     // exits are changed.
                     if (logEntry != null) {
@@ -243,7 +243,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
                 // Unlike the exit key, this one uses two location values followed by buildingID
                 // and entranceNum, again separated by "_". Entrances are therefore told apart by
                 // building as well as by number.
-                var logEntry = barricadeLog[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", entrance.buildingID.ToString(), "_", entrance.entranceNum.ToString())];
+                var logEntry = barricadeLog[Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_", entrance.buildingID.ToString(), "_", entrance.entranceNum.ToString())];
                 // Entrances without a record keep their current flag.
                 if (logEntry != null) {
                     // The rule is the same as for exits: positive means barricaded, and zero or

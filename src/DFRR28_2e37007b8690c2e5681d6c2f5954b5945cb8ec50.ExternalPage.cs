@@ -20,16 +20,16 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         // Both the in-memory flag and the stored value are checked, so the reward is skipped if it
         // was granted earlier in this session or in an earlier one. parseInt is applied to the
         // stored value, and only a result of 1 counts as already granted.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1) return;
         // The in-memory flag is set before the stored value is written, so any later call in this
         // session returns at the guard without reading storage again.
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
         // Stores 1 under this key so the guard above also holds after a restart.
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(),1);
+        SecureValue.SetAndCommit(Keys.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(),1);
         DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = (int)a;
         GameSession.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
         DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f + DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(),0);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(),0);
         DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 76.25F - DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8;
     }
 
@@ -52,19 +52,19 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 + DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;
         // The stored value is joined with a suffix, then passed through the same transform used
         // for b.
-        string a = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4abf12ab4ec5860533f9633c6bdda83942312d90f());
+        string a = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, StringPrefs.GetSavedValue(Keys.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())), Keys.DFRR28_4abf12ab4ec5860533f9633c6bdda83942312d90f());
         DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 + DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f);
         a = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(a);
         DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)e;
-        string b = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(Boo.Lang.Runtime.RuntimeServices.op_Addition(ServerConnectionData.session, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8aa442845639f329662ab5e82231782082da175ff()));
+        string b = HashHelper.DFRR28_6a05168eaa7038377117f695716eed507bbfcc62(Boo.Lang.Runtime.RuntimeServices.op_Addition(ServerConnectionData.session, Keys.DFRR28_8aa442845639f329662ab5e82231782082da175ff()));
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 -= DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99;
         // c is the shared prefix. Each branch below appends b after it.
-        string c = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_be58879005e741e68cfeecf27618edbc581689c8f()), a), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa931c15e94dd3244b95d34b4374b4059513145f()),ServerConnectionData.userId);
+        string c = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), Keys.DFRR28_be58879005e741e68cfeecf27618edbc581689c8f()), a), Keys.DFRR28_2aa931c15e94dd3244b95d34b4374b4059513145f()),ServerConnectionData.userId);
         DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f - DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e;
         // Web player and editor builds open the address directly. Every other platform hands it to
         // the page as script text.
         if (Application.platform == RuntimePlatform.WindowsWebPlayer || Application.platform == RuntimePlatform.OSXWebPlayer || Application.isEditor) {
-            Application.OpenURL (Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(c, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0fc3c9d45ff2bef35fee80c8d7235d73ed753eb2f()), b));
+            Application.OpenURL (Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(c, Keys.DFRR28_0fc3c9d45ff2bef35fee80c8d7235d73ed753eb2f()), b));
             DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 = (int)(81.25F - DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162);
             // The inventory screen is told "0" only when its instance exists. Otherwise the other
             // handler runs instead.
@@ -77,7 +77,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
                 DFRR28_4fd70ec94ca0b460cd659818224d77c9f00e0584 = 1 - DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b;
             }
         }
-        else Application.ExternalEval(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_abc966277ecfc91ae87e74772d553d45afa0bb94f(), c), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ec11bf4733f1ba120063c58beee29650ffa6703f()), b), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22b429030db642588c1666f845a84bc97cc71f4cf()));
+        else Application.ExternalEval(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_abc966277ecfc91ae87e74772d553d45afa0bb94f(), c), Keys.DFRR28_4ec11bf4733f1ba120063c58beee29650ffa6703f()), b), Keys.DFRR28_22b429030db642588c1666f845a84bc97cc71f4cf()));
     }
 
     public static void DFRR28_a7f7978aa1888beb0ddaa45680527ff8a7bcc25e() {
@@ -87,7 +87,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     }
 
     private static void RunExternalCallback() {
-        Application.ExternalEval(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ab4352ba8fc54dc8687b315064118e364df62fef());
+        Application.ExternalEval(Keys.DFRR28_1ab4352ba8fc54dc8687b315064118e364df62fef());
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5 = 1;
         DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 39F + DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8;
         // Clearing this stops OpenExternalPage from running again.
@@ -95,7 +95,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 - DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b;
         DFRR28_55780ddd9d34316c3ce010a5dcd6f0a0b1192fc0 = true;
         DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9 = 33.25F + DFRR28_4fd70ec94ca0b460cd659818224d77c9f00e0584;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(0,0,StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()),true,true);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(0,0,StringPrefs.GetSavedValue(Keys.DFRR28_8a027f881ed1c031a91e61a57cc1732f14343fdff()),true,true);
         DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 67F + DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99;
     }
 

@@ -41,9 +41,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // Nothing moves when either of the two fields is 0 or when the flag on that object equals
         // g, which is always true here.
         if ( DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0 ) return;
-        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = ( int ) ( 31f - DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf );
-        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+        int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = 11;
         // The reset runs only when mx is -1 and both stored coordinates are exactly 1000; my is
         // not checked. With any other stored position, mx = -1 is an ordinary one-step offset,
@@ -81,27 +81,27 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f = ( int ) r;
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
             DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 28f;
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),UnityScript.Lang.UnityBuiltins.parseFloat(20f),false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),UnityScript.Lang.UnityBuiltins.parseFloat(20f),false);
             DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = ( int ) s;
             // This draws a random value around 28: a draw of 1 gives 28 + (-499 × 0.006) = 25.006,
             // and a draw of 1000 gives 28 + 500 × 0.006 = 31.0.
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityBuiltins.parseFloat(28f + ( SeededRandom.Rand(1,1000) - 500) * 0.006f),false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityBuiltins.parseFloat(28f + ( SeededRandom.Rand(1,1000) - 500) * 0.006f),false);
             DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f = ( int ) t;
-            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),"0",false);
+            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(),"0",false);
             DFRR28_00ca7cae9576e9d36623cd10c34356bcf4986de6 = ( int ) ( DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8 - DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 );
             DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
             DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e + DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e;
             // Both stored coordinates are written as 0 here, so later calls no longer match the
             // 1000,1000 condition until 1000 is stored again.
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(),0},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(),0},typeof(UnityEngine.MonoBehaviour));
             DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 = 32;
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(),0},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(),0},typeof(UnityEngine.MonoBehaviour));
             DFRR28_1a59a8671ab198369e934efe148637fc3eba4c9a = -33.75f;
             SecureValue.Commit();
             DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = -95;
             Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571",1);
             DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 = DFRR28_00ca7cae9576e9d36623cd10c34356bcf4986de6 - DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(),0);
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(),0);
             DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = ( int ) v;
         } else {
             // mx and my are added through Boo's dynamic operator, so any boxed number works as
@@ -148,13 +148,13 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             // rectangle x 1026..1039, y 981..990, in either direction. For example, (1025,985) to
             // (1026,985) gives 1, while a move between two tiles inside it gives 0. Done after the
             // writes, it would compare the new position with itself and always give 0.
-            if (  IsInRect(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()))) != IsInRect(1026, 1039, 981, 990, a, b) ) DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 1;
+            if (  IsInRect(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())), UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()))) != IsInRect(1026, 1039, 981, 990, a, b) ) DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 1;
                     else DFRR28_5b733fd93bfebcbd288dcde33b89ff24472b4347 = 0;
             // The new a and b are stored only after the tile check and the boundary comparison
             // above have used the old values.
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(),a},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(),a},typeof(UnityEngine.MonoBehaviour));
             DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9 = DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf - DFRR28_9e53c943c5d421ff79944c8490470a096d499a96;
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(),b},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(),b},typeof(UnityEngine.MonoBehaviour));
             DFRR28_1a59a8671ab198369e934efe148637fc3eba4c9a = 125.25f;
             // A non-empty sceneName stores entranceNum in one field. An empty one instead keeps
             // the previous scene id in a second field and stores entranceNum in a third.
@@ -162,15 +162,15 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // This reads the value stored under the same key that sceneId overwrites further
                 // down, so it captures the previous value. Moved after that write, it would copy
                 // the new sceneId instead.
-                WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                 WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
                 DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = -35.25f;
             }
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(),sceneName},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(),sceneName},typeof(UnityEngine.MonoBehaviour));
             DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 = ( int ) by;
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(),sceneId},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(),sceneId},typeof(UnityEngine.MonoBehaviour));
             DFRR28_fab2ae077d656851630d1364fc26dea928c8343e = ( int ) ( 36.75f + DFRR28_96ae997442823b48ce2797e6d624cd050d189212 );
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(),sceneData},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_b3c59c7affbcde1b717e44933ad1584b7458d51bf(),sceneData},typeof(UnityEngine.MonoBehaviour));
             DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = 92 + DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e;
             // This runs only after both coordinates and the scene values have been written; the
             // reset path calls it after its own writes in the same way.
@@ -178,9 +178,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_9e2021d2446ea43e17b87373df0c78850f67e6f8 = 91f - DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904;
             // Here the third argument is true, while the reset path passes false for the same
             // keys.
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(UnityScript.Lang.UnityBuiltins),"parseFloat" , new object[]  {x},typeof(UnityEngine.MonoBehaviour)),true},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518" , new object[]  {Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(),UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(UnityScript.Lang.UnityBuiltins),"parseFloat" , new object[]  {x},typeof(UnityEngine.MonoBehaviour)),true},typeof(UnityEngine.MonoBehaviour));
             DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = ( int ) @do;
-            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518" , new object[]  {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(UnityScript.Lang.UnityBuiltins),"parseFloat" , new object[]  {z},typeof(UnityEngine.MonoBehaviour)),true},typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518" , new object[]  {Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(),UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(UnityScript.Lang.UnityBuiltins),"parseFloat" , new object[]  {z},typeof(UnityEngine.MonoBehaviour)),true},typeof(UnityEngine.MonoBehaviour));
             DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = ( int ) ( 64f + DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 );
             DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b = true;
             DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = ( int ) ( 11.5f - DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e );

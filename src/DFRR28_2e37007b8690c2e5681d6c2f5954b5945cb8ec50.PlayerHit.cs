@@ -85,41 +85,41 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // the setting differs from the value it is compared against. The string is parsed twice;
         // the first result is kept in multiplier but only the second parse is applied to damage. A
         // value of 1.5 turns 10 damage into 15.
-        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
+        if (StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
         {
-            multiplier = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
-            damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+            multiplier = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+            damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
         }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = (int)filler2;
         // Because && binds tighter than ||, this reads as (type matches and originalDamage <= 0)
         // or (damage <= 0). Any hit whose damage has been scaled to zero or below therefore resets
         // all three of these stored values to 0, whatever the damage type.
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
+        if (damageType == Keys.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
         {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
+            SecureValue.SetAndCommit(Keys.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
         }
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
+        if (damageType == Keys.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
         {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
+            SecureValue.SetAndCommit(Keys.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
         }
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
+        if (damageType == Keys.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
         {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
+            SecureValue.SetAndCommit(Keys.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
         }
         float ratio;
         // For this damage type, records the ratio of scaled to original damage when it is lower
         // than the stored one. Both damages must be positive, so there is no division by zero.
         // Example: 30 original scaled to 15 gives a ratio of 0.5, stored if the previous value was
         // higher.
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0))
+        if (damageType == Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0))
         {
             if (!(damage <= 0))
             {
                 ratio = damage / originalDamage;
-                if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
+                if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
                 {
-                    SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)ratio);
+                    SecureValue.SetAndCommit(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)ratio);
                     DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 = -38.5f;
                 }
             }
@@ -134,8 +134,8 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             // Health and shield are read before any change so the loss from this hit can be
             // measured after the store is written.
             PlayerHandler playerHandler = SceneCache.instance.cached_player0Handler;
-            int previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-            int previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+            int previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            int previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
             // Damage is rounded, then raised to at least 1, so every hit on player 0 costs
             // something. Example: 0.4 rounds to 0 and becomes 1.
             damage = UnityEngine.Mathf.Round(damage);
@@ -150,7 +150,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             int absorbed = 0;
             if (!ignoreShield)
             {
-                int shieldPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
+                int shieldPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
                 // Small hits (under 4) use the shield percent as a chance instead: the shield
                 // absorbs either all of the hit or none of it. Example: 30 percent means roughly a
                 // 30 in 100 roll gives full absorption. Larger hits always absorb the fixed
@@ -174,7 +174,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 {
                     absorbed = 1;
                 }
-                float shieldValue = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                float shieldValue = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                 // Absorption cannot exceed the remaining shield. The shield only counts as broken
                 // if there was some shield to lose; an empty shield does not trigger the break
                 // perk.
@@ -190,7 +190,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // The new shield is written back as an integer and the absorbed part is removed
                 // from the hit. Example: 12 shield, 4 absorbed leaves 8 shield and 6 damage from
                 // 10.
-                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_9e2021d2446ea43e17b87373df0c78850f67e6f8 = 42 - DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe;
                 damage -= absorbed;
                 DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)filler4;
@@ -199,13 +199,13 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_fab2ae077d656851630d1364fc26dea928c8343e = DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f - DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904;
             // The remaining damage is multiplied by a stored factor and truncated to int. Example:
             // 6 x 0.5 gives 3.
-            float damageFactor = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+            float damageFactor = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
             int scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(damage) * damageFactor);
-            int currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-            int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+            int currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
             int finalDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
-            string chanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
-            string reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+            string chanceKey = SecureValue.Protect(Keys.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+            string reductionKey = SecureValue.Protect(Keys.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
             float reductionChance;
             // The damage-reduction perk only applies on the hit that breaks the shield and only if
             // the handler has the reduction key. The chance defaults to 1, which is certain,
@@ -245,7 +245,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = SecureValue.Protect(attackerId);
             DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2 = (int)(35.25f - DFRR28_9e53c943c5d421ff79944c8490470a096d499a96);
             int bonus = 0;
-            string surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+            string surviveKey = SecureValue.Protect(Keys.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
             // Last-stand perk: a lethal hit leaves the player on 1 HP if the roll in 0..99 falls
             // under the survive chance x 100. Example: chance 0.2 survives on 0 to 19.
             if (hp <= 0 && (bool)(UnityEngine.Object)playerHandler && playerHandler.DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
@@ -278,9 +278,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             if (hp <= 0)
             {
                 hp = 0;
-                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(hp)}, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(hp)}, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = 7f;
-                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = (int)filler6;
                 // Picks the attacker with the largest total. Ties are broken by a coin flip each
                 // time, so with three equal attackers later ones are favoured over the first. With
@@ -309,7 +309,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                         DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932 = (int)filler7;
                     }
                 }
-                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 = 43.25f;
                 SecureValue.Commit();
                 DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 27f;
@@ -325,9 +325,9 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2 + DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9;
                 DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                 DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = 136f;
-                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
+                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
                 DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038 = DFRR28_bb6283e2f7dd031f27f80562b97cbd36fe598904 + DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76;
-                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
+                DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
                 DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 99 - DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6;
                 DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                 DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = 48.25f;
@@ -359,14 +359,14 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 = DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea + DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
                 DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = -11;
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = (int)filler10;
             }
             else
             {
-                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(hp)}, typeof(UnityEngine.MonoBehaviour));
+                UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(hp)}, typeof(UnityEngine.MonoBehaviour));
                 DFRR28_9e2021d2446ea43e17b87373df0c78850f67e6f8 = -55.25f;
                 SecureValue.Commit();
                 DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b + DFRR28_1bb4804e405eb721e2d14f0a89b80af8b81374c2;
@@ -404,8 +404,8 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // Health lost is re-read from the store after the write, so a last-stand save
                 // counts only the loss down to 1. It is divided by the same stored value used as
                 // the damage factor, not by max health.
-                float healthLostRatio = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
-                float shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
+                float healthLostRatio = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                float shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
                 // When this value is non-zero, the accumulator is raised by health lost, shield
                 // lost and 3. The bonus is always 0 here.
                 if (SecureValue.Restore(SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0)

@@ -250,15 +250,15 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
 					UnityScript.Lang.UnityRuntimeServices.Update(e, (object)a);
 					// The line starts with three fields, each followed by one space. The
 					// coordinates come after, giving "f1 f2 f3 x y z".
-					string s = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), " "), SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), " "), SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())), " ");
+					string s = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), " "), SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), " "), SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())), " ");
 					UnityEngine.Vector3 g = a.transform.position;
 					// All three coordinates use the same format string, so x, y and z share one
 					// precision.
-					string t = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(s, g.x.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
+					string t = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(s, g.x.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
 					UnityEngine.Vector3 h = a.transform.position;
-					string v = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(t, h.y.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
+					string v = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(t, h.y.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
 					UnityEngine.Vector3 i = a.transform.position;
-					c = Boo.Lang.Runtime.RuntimeServices.op_Addition(v, i.z.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
+					c = Boo.Lang.Runtime.RuntimeServices.op_Addition(v, i.z.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
 					UnityScript.Lang.UnityRuntimeServices.Update(e, (object)a);
                     // The log is written before the removal call, so the position is read while
                     // the object still exists.
@@ -317,16 +317,16 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
 			// The comparison is strict, so only a larger count is written. For example, a count of
 			// 12 against a stored 10 stores 12, and 12 against 12 writes nothing. A null stored
 			// value converts to 0, so the first non-exempt object sets a record.
-			if (b > System.Convert.ToInt64(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e))))
+			if (b > System.Convert.ToInt64(SecureValue.GetSavedValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e))))
 			{
-				SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e), (object)b);
+				SecureValue.SetAndCommit(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e), (object)b);
                 DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99 = (int)(DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6 + DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28);
 			}
 			// The second record is kept only while the static flag is true. It is tested
 			// independently of the first, so one call can raise both records.
-			if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && b > System.Convert.ToInt64(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902))))
+			if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && b > System.Convert.ToInt64(SecureValue.GetSavedValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902))))
 			{
-				SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902), (object)b);
+				SecureValue.SetAndCommit(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902), (object)b);
                 DFRR28_bc9633aa48d37416858eebde0009e311113e6c80 = DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf - DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea;
 			}
         }

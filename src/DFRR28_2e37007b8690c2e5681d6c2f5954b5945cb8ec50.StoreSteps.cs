@@ -42,7 +42,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
     {
         if (barricadeLog.Keys.Count > 10)
         {
-            string area = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_");
+            string area = Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_");
             Hashtable filtered = new Hashtable();
             foreach (DictionaryEntry entry in barricadeLog)
                 if (entry.Key.ToString().IndexOf(area) > -1) filtered[entry.Key] = entry.Value;
@@ -56,6 +56,6 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50
             keys[count++] = entry.Key.ToString();
             if (count > 99) break;
         }
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), string.Join(",", keys), true);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), string.Join(",", keys), true);
     }
 }

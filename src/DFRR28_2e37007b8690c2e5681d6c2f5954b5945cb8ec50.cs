@@ -314,7 +314,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
     [NonSerialized]
     public static string DFRR28_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
     [NonSerialized]
-    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
+    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = Keys.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
     [NonSerialized]
     public static string DFRR28_69f48092922133ca2370246039efe74dd26de072 = string.Empty;
     [NonSerialized]
@@ -390,7 +390,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         if (!DFRR28_a3a9041e299466ad676ed81ead8401485d13a4e0) return;
         // The tier is read as a whole number from the text returned by these calls. It then picks
         // one of four multipliers.
-        int level = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+        int level = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
         float factor;
         factor = default(float);
         // The tiers are half-open. Below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74 gives 1.2, and
@@ -432,8 +432,8 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         {
             // When the values differ, both are sent as one string, joined by an underscore: the
             // scaled value first, then the stored value. For example, 4 and 5 are sent as "4_5".
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
-            (), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
+            SecureValue.SetAndCommit(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef
+            (), Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
             (scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe = 6;
         }

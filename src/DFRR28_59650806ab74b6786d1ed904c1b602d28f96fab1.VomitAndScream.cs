@@ -63,7 +63,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             if (attackWhileMoving && (UnityEngine.Object)(movementComp))
             {
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef = ((int)attackValue);
@@ -108,7 +108,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                     // vomit radius. The mask is inverted on the line above, so the listed layers
                     // are skipped and every other layer can block. Trigger colliders and the two
                     // tagged kinds of collider never count as blockers.
-                    if ((Physics.Raycast(lookNozzle.transform.position, forward, out hit, (theVomitRadius * 1.5f), layerMask) && !((bool)hit.collider.isTrigger) && !(hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())) && !(hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))))
+                    if ((Physics.Raycast(lookNozzle.transform.position, forward, out hit, (theVomitRadius * 1.5f), layerMask) && !((bool)hit.collider.isTrigger) && !(hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())) && !(hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))))
                     {
                         hitDistance = (Mathf.Abs((hit.point.x - lookNozzle.transform.position.x)) + Mathf.Abs((hit.point.z - lookNozzle.transform.position.z)));
                         DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_00888c28a3b513626d940d9bd9524b651900fe5c = -16;

@@ -318,7 +318,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 	/// This initializer runs when Unity constructs the component, before Awake and before any scene
 	/// references are assigned, so the called method cannot rely on fields set later.
 	/// </summary>
-	string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+	string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
 
 	bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
 

@@ -230,189 +230,189 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // The fixed list is checked by exact, case-sensitive name equality. Entrances
                 // whose GameObject names differ in any way, including the " (1)" suffixes Unity
                 // adds to copies, do not match.
-                if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff()))
+                if ((interiorName == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f()))
+                else if ((interiorName == Keys.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f()))
+                else if ((interiorName == Keys.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf()))
+                else if ((interiorName == Keys.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf()))
+                else if ((interiorName == Keys.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef()))
+                else if ((interiorName == Keys.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af()))
+                else if ((interiorName == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f()))
+                else if ((interiorName == Keys.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f()))
+                else if ((interiorName == Keys.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f()))
+                else if ((interiorName == Keys.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f()))
+                else if ((interiorName == Keys.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f()))
+                else if ((interiorName == Keys.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f()))
+                else if ((interiorName == Keys.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f()))
+                else if ((interiorName == Keys.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_030faec53f4478b378352ae9e2319462f8245847f()))
+                else if ((interiorName == Keys.DFRR28_030faec53f4478b378352ae9e2319462f8245847f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf()))
+                else if ((interiorName == Keys.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f()))
+                else if ((interiorName == Keys.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f()))
+                else if ((interiorName == Keys.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf()))
+                else if ((interiorName == Keys.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf()))
+                else if ((interiorName == Keys.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f()))
+                else if ((interiorName == Keys.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f()))
+                else if ((interiorName == Keys.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f()))
+                else if ((interiorName == Keys.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f()))
+                else if ((interiorName == Keys.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef()))
+                else if ((interiorName == Keys.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf()))
+                else if ((interiorName == Keys.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf()))
                 {
                     isListed = true;
 
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                         = ((int)hp);
                 }
-                else if ((interiorName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff()))
+                else if ((interiorName == Keys.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff()))
                 {
                     isListed = true;
 

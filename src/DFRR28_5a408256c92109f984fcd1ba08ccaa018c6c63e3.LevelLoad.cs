@@ -28,17 +28,17 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             - DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
             sceneName ==
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
+            Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
         {
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+            Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
             DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 =
                 DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+            Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
             DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 72;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+            Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
             DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f =
                 DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040;
-            Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+            Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
             DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd =
                 73 - DFRR28_b4318df4837d8c095707ad080074e627ec0138e4;
             // The loop waits one frame at a time until no level is loading. Every quarter scene
@@ -51,7 +51,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 if (!Application.isLoadingLevel)
                 {
                     GameObject topLeftPiece =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                        GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                     if (topLeftPiece)
                     {
                         // Every quarter piece sits at the same small height of 0.03. The left pair
@@ -62,7 +62,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 172;
                     }
                     GameObject topRightPiece =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                        GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                     if (topRightPiece)
                     {
                         topRightPiece.transform.position =
@@ -70,7 +70,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = 83.5f;
                     }
                     GameObject bottomLeftPiece =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                        GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                     if (bottomLeftPiece)
                     {
                         bottomLeftPiece.transform.position =
@@ -79,7 +79,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             7 + DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
                     }
                     GameObject bottomRightPiece =
-                        GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                        GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                     if (bottomRightPiece)
                     {
                         bottomRightPiece.transform.position =
@@ -100,7 +100,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             if (!Application.isLoadingLevel)
             {
                 levelRoot =
-                    GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                    GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                 DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = (int)(
                     DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
                     - DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd
@@ -108,10 +108,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 if (levelRoot != null)
                 {
                     levelRoot.name =
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                        Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                     DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = 69;
                     levelRoot.tag =
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                        Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                     DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)(
                         DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b
                         - DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8
@@ -159,7 +159,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         {
             int storedValue = UnityBuiltins.parseInt(
                 SecureValue.GetSavedValue(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()
+                    Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()
                 )
             );
             yield return StartCoroutine(
@@ -277,20 +277,20 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         else
         {
             string savedFlag = StringPrefs.GetSavedValue(
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f()
+                Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f()
             );
             // parseInt turns the saved text into the target count. A missing or non-numeric value
             // never produces a count above the running total, so that case switches nothing on.
             int targetCount = UnityBuiltins.parseInt(
                 StringPrefs.GetSavedValue(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()
+                    Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()
                 )
             );
             int activated = 0;
             // No boxes are switched on when the saved flag is missing, empty, or equal to the
             // "off" value, when the target is already reached, or when no candidates are left.
             // Each of these cases returns 0.
-            if (string.IsNullOrEmpty(savedFlag) || savedFlag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+            if (string.IsNullOrEmpty(savedFlag) || savedFlag == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 r = 0;
             else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef)
                 r = 0;

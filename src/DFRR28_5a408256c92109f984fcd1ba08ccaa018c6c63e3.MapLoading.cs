@@ -75,14 +75,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // The four corner scenes load only when the flag is set and the level
                         // matches the name from the lookup. Otherwise the quadrant placement in
                         // state 2 is skipped and the run goes straight to the state 3 wait.
-                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
-                            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+                        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && levelName == Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
+                            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff;
-                            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+                            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int)firstValue;
-                            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+                            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040;
-                            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+                            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 73 - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b4318df4837d8c095707ad080074e627ec0138e4;
                             // Yields one frame so the queued corner loads can begin before state 2
                             // looks for their roots.
@@ -94,24 +94,24 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // While a load is still running, the quadrants are not searched for on
                         // this pass. Control still moves on to state 3.
                         if (!UnityEngine.Application.isLoadingLevel) {
-                            topLeftQuadrant = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                            topLeftQuadrant = UnityEngine.GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                             // Each quadrant is moved only if it was found, so a missing corner
                             // scene leaves the others in place. All four share y = 0.03.
                             if (topLeftQuadrant) {
                                 topLeftQuadrant.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 135.4f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 172;
                             }
-                            topRightQuadrant = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                            topRightQuadrant = UnityEngine.GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                             if (topRightQuadrant) {
                                 topRightQuadrant.transform.position = new UnityEngine.Vector3(139.4f, 0.03f, 135.7f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = 83.5f;
                             }
-                            bottomLeftQuadrant = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                            bottomLeftQuadrant = UnityEngine.GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                             if (bottomLeftQuadrant) {
                                 bottomLeftQuadrant.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 63.7f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 7 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
                             }
-                            bottomRightQuadrant = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                            bottomRightQuadrant = UnityEngine.GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                             if (bottomRightQuadrant) {
                                 bottomRightQuadrant.transform.position = new UnityEngine.Vector3(136.4f, 0.03f, 61f);
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)secondValue;
@@ -124,14 +124,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // State 3 repeats once per frame until no level is loading. Only then are
                         // the map root and the minimap handled.
                         if (!UnityEngine.Application.isLoadingLevel) {
-                            mapRoot = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                            mapRoot = UnityEngine.GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = (int)(DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd);
                             // The root is renamed and tagged only when found. This lets later
                             // lookups by name or tag locate it.
                             if (mapRoot != null) {
-                                mapRoot.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                                mapRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)fourthValue;
-                                mapRoot.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                                mapRoot.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)(DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b - DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8);
                             }
                             // Once loading has ended, the map root lookup in state 3 happens only
@@ -149,7 +149,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         }
                         // The last argument here comes from a stored setting read through
                         // parseInt, unlike the fixed 0 in the branch above.
-                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                        parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, parsedSetting)));
                     // Both follow-up paths end the same way, through FinishLoading.
                     case 5:
@@ -271,7 +271,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     case 0:
                         // The key is read once at the start, and the same key is used by every
                         // later state of this run.
-                        exteriorKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                        exteriorKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
                         // Props from an earlier run are destroyed, skipping entries that are
                         // already destroyed, and the list is then emptied.
@@ -291,12 +291,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)firstValue;
                         // Nothing is spawned when the key is null or empty, equals the value from
                         // the lookup, or the flag is unset.
-                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
+                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
                             return false;
                         }
                         // parseInt sets how many props will be activated. A value of zero or less
                         // activates none.
-                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                        activeCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
                         prefab = null;
                         // A key missing from the manifest ends the coroutine before anything is

@@ -131,7 +131,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 			// is skipped, not treated as an error.
 			for (int i = 1; i <= 20; i++)
 			{
-				var obj = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_735679067b138163aa30718c211b7f77244d31b2f() + i);
+				var obj = GameObject.Find(Keys.DFRR28_735679067b138163aa30718c211b7f77244d31b2f() + i);
 				if (!obj)
 				{
 					continue;
@@ -178,7 +178,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		}
 		// The main room is dressed even when the numbered rooms are skipped. If it is absent, the
 		// method returns without doing anything more.
-		var obj2 = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
+		var obj2 = GameObject.Find(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
 		if (!obj2)
 		{
 			return;

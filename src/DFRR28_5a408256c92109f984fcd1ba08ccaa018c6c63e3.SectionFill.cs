@@ -300,7 +300,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // Each variant yields between its heaviest batches to keep frame time down. Frozen
                 // and toxic use bigHazardCount instead of the fixed 15 big hazards used by the
                 // first variant.
-                if (carType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
+                if (carType == Keys.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
                 {
                     SpawnRandom(manifest.ashwoodsForestBigRocks, bigRockCount, 0);
                     yield return null;
@@ -319,7 +319,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     SpawnRandom(manifest.ashwoodsForestSmallRocks, 50, 0);
                     SpawnRandom(manifest.ashwoodsForestHazardsSmall, 10, 0);
                 }
-                else if (carType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
+                else if (carType == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
                 {
                     SpawnRandom(manifest.ashwoodsFrozenHazardsBig, bigHazardCount, 0);
                     yield return null;
@@ -334,7 +334,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     SpawnRandom(manifest.randomBodies, 250, 0);
                     SpawnRandom(manifest.ashwoodsFrozenHazardsSmall, 20, 0);
                 }
-                else if (carType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
+                else if (carType == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
                 {
                     SpawnRandom(manifest.ashwoodsBurningBigRocks, bigRockCount, 0);
                     yield return null;
@@ -352,7 +352,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     SpawnRandom(manifest.ashwoodsBurningSmallRocks, 50, 0);
                     SpawnRandom(manifest.ashwoodsBurningHazardsSmall, 15, 0);
                 }
-                else if (carType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+                else if (carType == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
                 {
                     SpawnRandom(manifest.ashwoodsToxicHazardsBig, bigHazardCount, 0);
                     yield return null;

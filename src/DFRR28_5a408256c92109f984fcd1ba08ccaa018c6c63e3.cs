@@ -38,7 +38,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // The cell is turned about the same pivot, (100.6, 0, 100.1), that the
                 // single-block placements below use, so cell and blocks share one centre of
                 // rotation.
-                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotationAngle));
+                GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotationAngle));
                 // Leave the wait loop on the first frame the load is done; the rotation above runs
                 // exactly once.
                 break;
@@ -62,9 +62,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // basePosition stays at the origin when the anchor object is absent, so every
                 // block offset below is then taken from world zero.
                 basePosition = new Vector3(0f, 0f, 0f);
-                if ((bool)GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
+                if ((bool)GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
                 {
-                    basePosition = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
+                    basePosition = GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
                     DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad2;
                 }
                 break;
@@ -97,7 +97,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         int blockSize = 0;
                         // These four ids are used directly as scene names and leave blockSize at
                         // 0, so they never take the size-4 placement below.
-                        if (blockId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || blockId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || blockId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || blockId == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f())
+                        if (blockId == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || blockId == Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || blockId == Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || blockId == Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f())
                             blockScene = blockId; else
                         {
                             // Other ids carry their index before the first underscore; an id with
@@ -110,36 +110,36 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             // The first two kinds are exclusive, but the later checks are separate
                             // ifs, so when an id contains more than one marker the last match
                             // decides blockScene and blockSize.
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1)
                             {
                                 blockScene = manifest.suburbanBlocks[(blockIndex)];
                                 blockSize = manifest.suburbanBlocksSize[(blockIndex)];
-                            } else if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1)
+                            } else if (blockId.IndexOf(Keys.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1)
                             {
                                 blockScene = manifest.urbanBlocks[(blockIndex)];
                                 blockSize = manifest.urbanBlocksSize[(blockIndex)];
                             }
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1)
                             {
                                 blockScene = manifest.miscBlocks[(blockIndex)];
                                 blockSize = manifest.miscBlocksSize[(blockIndex)];
                             }
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1)
                             {
                                 blockScene = manifest.newBlocks[(blockIndex)];
                                 blockSize = manifest.newBlocksSize[(blockIndex)];
                             }
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1)
                             {
                                 blockScene = manifest.industrialBlocks[(blockIndex)];
                                 blockSize = manifest.industrialBlocksSize[(blockIndex)];
                             }
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1)
                             {
                                 blockScene = manifest.officeBlocks[(blockIndex)];
                                 blockSize = manifest.officeBlocksSize[(blockIndex)];
                             }
-                            if (blockId.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1)
+                            if (blockId.IndexOf(Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1)
                             {
                                 blockScene = manifest.retailBlocks[(blockIndex)];
                                 blockSize = manifest.retailBlocksSize[(blockIndex)];
@@ -292,7 +292,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 + DFRR28_7a40d3da791242040c5b27a62975500f62aca580;
                             if (!Application.isLoadingLevel)
                             {
-                                temp = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
+                                temp = GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
                                 // The found object is moved, turned and then renamed and retagged;
                                 // the rename matters because the next block's scene brings an
                                 // object with the same name, and GameObject.Find must not return
@@ -305,9 +305,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                     temp.transform.position = new Vector3(blockPosition.x, blockPosition.y, blockPosition.z);
                                     temp.transform.RotateAround(rotationPivot, Vector3.up, (float)rotationAmount);
                                     DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 57.25f;
-                                    temp.name = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
+                                    temp.name = (Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
                                     DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)(DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325);
-                                    temp.tag = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
+                                    temp.tag = (Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
                                     DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa - DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
                                 }
                                 break;
@@ -317,11 +317,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 }
             }
         }
-        if ((bool)GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
+        if ((bool)GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
         {
             // The cell-wide turn for this x and y is applied to the anchor object last, after the
             // blocks were placed from its unturned position.
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, (float)WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[(x), (y)]);
+            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, (float)WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[(x), (y)]);
             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
         }
         // New empty parent for the combined pieces; the two objects found below become its
@@ -330,16 +330,16 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 11 - DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
         // The name tested here is fetched by a different call from the one that is reparented, so
         // the existence check and the reparented object may differ.
-        if ((bool)GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
-        if ((bool)GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = temp.transform;
+        if ((bool)GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
+            GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
+        if ((bool)GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))
+            GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = temp.transform;
 
         // CombineChildren is added only after the children are attached, so that it works on the
         // gathered pieces.
         temp.AddComponent(typeof(CombineChildren));
         DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = -40.25f;
-        temp.name = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
+        temp.name = (Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
         DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = (int)(88.5f + DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc);
         EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad10;

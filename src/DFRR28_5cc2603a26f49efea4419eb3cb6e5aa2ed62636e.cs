@@ -54,13 +54,13 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public virtual string GetIdentity() {
 		string first = GameSession.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df.ToString();
 		string second = GameSession.DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString();
-		return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7262e30804a8f4f2f8b95e4d05ee4f584f909079f() + first + "^" + second;
+		return Keys.DFRR28_7262e30804a8f4f2f8b95e4d05ee4f584f909079f() + first + "^" + second;
 	}
 	
 	public virtual string BuildReport() {
 		// The middle coordinate is the constant 2, not the player's height; x and z come from the
 		// cached player's transform, which must exist or this throws.
-		string report = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_86e79cc9e05d78fb26d9b43340a0ee01400a4a74f() + pendingAmount + "^" + "(" + SceneCache.instance.cached_player0.transform.position.x + "," + 2 + "," + SceneCache.instance.cached_player0.transform.position.z + ")";
+		string report = Keys.DFRR28_86e79cc9e05d78fb26d9b43340a0ee01400a4a74f() + pendingAmount + "^" + "(" + SceneCache.instance.cached_player0.transform.position.x + "," + 2 + "," + SceneCache.instance.cached_player0.transform.position.z + ")";
 		// Clearing after building means each pending total is reported once; a second call reports
 		// 0.
 		pendingAmount = 0;

@@ -24,7 +24,7 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
             // The URL counts as approved only if it starts with one of the three prefixes (IndexOf
             // from 0 must return 0). A prefix found later in the URL still marks the host as
             // foreign.
-            if (UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a94a5f09693cda67e3d2d363fdb94d5a90f421df(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e33c945134ebfe452739f6f86a7e2a90ef960fb4f(), 0) != 0)
+            if (UnityEngine.Application.absoluteURL.IndexOf(Keys.DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(Keys.DFRR28_8a94a5f09693cda67e3d2d363fdb94d5a90f421df(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(Keys.DFRR28_e33c945134ebfe452739f6f86a7e2a90ef960fb4f(), 0) != 0)
                 isForeignHost = true;
             // A foreign host does not stop startup. The initialisation below still runs after the
             // error is shown.
@@ -34,13 +34,13 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
                 // Disconnect only when both the cached multiplayer object and its smartFox client
                 // exist. Boo's equality operator is used for the smartFox null test.
                 if (multiplayer != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplayer.smartFox, null)) multiplayer.DisconnectFromMP();
-                IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
-                IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+                IntegrityGuard.Err(Keys.DFRR28_f5a93e3f207fbee4f6e320d33801374fc1295a97f(), string.Empty);
+                IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             }
 
             // This runs on every web-player start, whether or not the host was approved, because
             // it sits outside the foreign-host branch.
-            UnityEngine.Application.ExternalEval(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_254dd6eec2d0566c6a9c828a7b57a743a7f21a3cf());
+            UnityEngine.Application.ExternalEval(Keys.DFRR28_254dd6eec2d0566c6a9c828a7b57a743a7f21a3cf());
         }
 
         IntegrityGuard.ResetReports();
@@ -49,11 +49,11 @@ public partial class DFRR28_628b7270c668695814486a502c9110171cf66906 : UnityEngi
         // same name directly on another type with an extra argument.
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof (SecureValue), "SetPendingValue", new object[]
         {
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(),
+            Keys.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(),
             1
         }, typeof (UnityEngine.MonoBehaviour));
         SecureValue.Commit();
-        StringPrefs.SetPendingValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
+        StringPrefs.SetPendingValue(Keys.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf(), 1, 1);
         StringPrefs.Commit();
     }
 

@@ -33,7 +33,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
         {
             yield break;
         }
-        ((global::UnityEngine.Component) this).SendMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
+        ((global::UnityEngine.Component) this).SendMessage(Keys.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
         DFRR28_f07641ba6be2bfd0ff4efd1c18a3aca0bc3fdc83 = 41;
         if (((global::UnityEngine.Object) ((global::UnityEngine.AudioSource) ((global::UnityEngine.Component) this).GetComponent(typeof(global::UnityEngine.AudioSource))) != (global::UnityEngine.Object) null))
         {
@@ -61,7 +61,7 @@ public partial class DFRR28_65e2875c778d1a022426688184bd9bba40832ea0 : global::U
             return;
         // Only solid colliders with the matching tag count, and each object is added once. The
         // lookup returns -1 when the object is not yet in the list.
-        if (((((bool) other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) && ((bool) !(bool) other.isTrigger)) && System.Convert.ToBoolean((int) SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, ((object) ((global::UnityEngine.Component) other).gameObject)) == -1f)))
+        if (((((bool) other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) && ((bool) !(bool) other.isTrigger)) && System.Convert.ToBoolean((int) SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, ((object) ((global::UnityEngine.Component) other).gameObject)) == -1f)))
         {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Push(((object) ((global::UnityEngine.Component) other).gameObject));
             DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Push(((object) true));

@@ -21,7 +21,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     DFRR28_e3a85b2d7e0608036a4a69767494dd0730f90e97 = (int) (DFRR28_3734a5bec71ecc475d58218addde7e5467205783 + DFRR28_f42e81c326b3c73fadd9532336ee5735a291780d);
     // Only the parent's targetPlayer counts, and only through its non-trigger collider, so the
     // player's own trigger volumes do not switch the flags.
-    if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
+    if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_2c518593eb796e588bf483c542bba4b9c3afd28f = -51;
         DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = true;
@@ -44,7 +44,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     float secondValue = -18.25f;
     DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e = 0;
     DFRR28_3be83a2b7ad58ea70b270a9a4a6e7e3e7c9dcc95 = 5 + DFRR28_42a84cd50e0da1c5075a0fb1054cd6565582790a;
-    if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
+    if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_6f07a3884b0e62bdddcc82436f171b5f82e3067b = (int) firstValue;
         DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;

@@ -82,24 +82,24 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		Material[] _buffmats = quadRenderer.materials;
 		for(int i = 0; i < entries.Count; i++)
 		{
-			if(!entries[i].Key){Debug.LogWarning(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5ac61d1dfa3243669ca32067bad979de3b3dfe50f());
+			if(!entries[i].Key){Debug.LogWarning(Keys.DFRR28_5ac61d1dfa3243669ca32067bad979de3b3dfe50f());
 			}else{
 				_buffmats[i] = (Material) GameObject.Instantiate(entries[i].Key);
 				_buffmats[i].shader = GlobalPlayerManifest.FindOpaque(entries[i].Key);
 
 				if(entries[i].Value == null){
 
-	                _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
-				}else if(!_buffmats[i].HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f())){
-		            _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
+	                _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
+				}else if(!_buffmats[i].HasProperty(Keys.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f())){
+		            _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
 				}else {
                     // Index 3 holds alpha. Zero or a negative value falls back to the shared
                     // default.
                     if(entries[i].Value[3] > 0)
-                        _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), entries[i].Value[3]);
+                        _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), entries[i].Value[3]);
                     else
-                        _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), GlobalPlayerManifest.DefaultAlpha);
-		            _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DataTables.MakeColor(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
+                        _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), GlobalPlayerManifest.DefaultAlpha);
+		            _buffmats[i].SetColor(Keys.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), DataTables.MakeColor(entries[i].Value[0], entries[i].Value[1], entries[i].Value[2]));
 				}
 			}
 		}
@@ -114,7 +114,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		texite.ReadPixels(new Rect(0,0,256,256),0,0);
 		texite.Apply();
 		RenderTexture.active = _active;
-		texite.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3d413964daa73fb10570af70257112fee3b99cef();
+		texite.name = Keys.DFRR28_e3d413964daa73fb10570af70257112fee3b99cef();
 		yield return texite;
 	}
 	
@@ -145,7 +145,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		Material[] _buffmats = quadRenderer.materials;
 		for(int j = 0; j < entries.Count; j++)
 		{
-			if(!entries[j].Key){Debug.LogWarning(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5ac61d1dfa3243669ca32067bad979de3b3dfe50f());
+			if(!entries[j].Key){Debug.LogWarning(Keys.DFRR28_5ac61d1dfa3243669ca32067bad979de3b3dfe50f());
 			}else{
 				_buffmats[j] = new Material(entries[j].Key);
 			}
@@ -164,19 +164,19 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 			// 0..1.
 			float alpha = 0;
 			float _touse = 0;
-			if(_buffmats[i].HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46f324a101c5603a1d96d99fdc1acde1441a682af())){
-				    _touse = _buffmats[i].GetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46f324a101c5603a1d96d99fdc1acde1441a682af());
+			if(_buffmats[i].HasProperty(Keys.DFRR28_46f324a101c5603a1d96d99fdc1acde1441a682af())){
+				    _touse = _buffmats[i].GetFloat(Keys.DFRR28_46f324a101c5603a1d96d99fdc1acde1441a682af());
 					alpha -= _touse;
 				}
 			// A null entry, a missing texture property or an unset texture all fall back to the
 			// plain shader with zero alpha.
 			if(entries[i].Value == null ||
-				!_buffmats[i].HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f()) ||
-				(_buffmats[i].HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f()) && !_buffmats[i].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f())))
+				!_buffmats[i].HasProperty(Keys.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f()) ||
+				(_buffmats[i].HasProperty(Keys.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f()) && !_buffmats[i].GetTexture(Keys.DFRR28_23a388e407e6cc2b22dec12c0cf04cf6d76a72d2f())))
 			{
 				_buffmats[i].shader = plainShader;
 
-		        _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
+		        _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), 0);
                 
 			    // Each slot is pushed one step later than the one before, so later entries draw
 			    // over earlier ones.
@@ -189,7 +189,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
                     alpha += GlobalPlayerManifest.DefaultAlpha;
 	         	if(alpha < 0)alpha = 0;
                 if(alpha > 1f)alpha = 1f;
-		        _buffmats[i].SetFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), alpha);
+		        _buffmats[i].SetFloat(Keys.DFRR28_314374755aa30a460912aceea1bd6a7c860f2739f(), alpha);
 		        // Channels arrive on a 0..255 scale and are doubled, then capped at 1. For
 		        // example, 100 becomes about 0.78 and 200 is capped at 1.
 		        float colorScale = 2;
@@ -199,7 +199,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		        if(red > 1f)red = 1f;
 		        if(green > 1f)green = 1f;
 		        if(blue > 1f)blue = 1f;
-		        _buffmats[i].SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), new Color(red, green, blue));
+		        _buffmats[i].SetColor(Keys.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf(), new Color(red, green, blue));
 		        
 			    _buffmats[i].renderQueue = _buffmats[i].renderQueue+(1+i);
 			}
@@ -213,7 +213,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		texite.ReadPixels(new Rect(0,0,256,256),0,0);
 		texite.Apply();
 		RenderTexture.active = _active;
-		texite.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3d413964daa73fb10570af70257112fee3b99cef();
+		texite.name = Keys.DFRR28_e3d413964daa73fb10570af70257112fee3b99cef();
 		if(target){
 			target.SetTexture(texite, false);
 			target.SetAlternateTexture(false);
@@ -229,7 +229,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		DFRR28_2962882ebf52920e866d6b00b37a080f46cde812 = new RenderTexture(128, 128, 24);
 		DFRR28_2962882ebf52920e866d6b00b37a080f46cde812.Create();
 		cam = new GameObject ();
-		cam.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a40f60f98e574ad824fc3630ec16fb399bd8b36f();
+		cam.name = Keys.DFRR28_7a40f60f98e574ad824fc3630ec16fb399bd8b36f();
 		DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270 = (Camera) cam.AddComponent (typeof(Camera));
 		// The camera sits 0.11 above the quad. That gap lies between the near plane of 0.1 and the
 		// far plane of 10.
@@ -250,7 +250,7 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		// The camera is disabled, so it renders only when Render() is called.
 		DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270.enabled = false;
 		quad = (GameObject)GameObject.Instantiate(SceneCache.instance.cached_hud.textureQuad , new Vector3(30000,30000,30000), Quaternion.identity);
-		 quad.gameObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a4cf35815b32176f6b1e810bfac592255410e16f();
+		 quad.gameObject.name = Keys.DFRR28_3a4cf35815b32176f6b1e810bfac592255410e16f();
 		quad.transform.localScale = new Vector3 (1, 1, 1);
 		// Moves the quad half a unit on x and z relative to the camera position.
 		float shiftedX = quad.transform.position.x - 0.5f;

@@ -17,15 +17,15 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		float seedE = -17.25F;
 		UnityScript.Lang.Array keys = new UnityScript.Lang.Array();
 		UnityScript.Lang.Array values = new UnityScript.Lang.Array();
-		keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
+		keys.Push(Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df());
 		DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = 55 - DFRR28_f0039378765609babc01cc2a84620933827dfbff;
 		// The time since startup makes each request's text differ, so two identical calls still
 		// yield different signatures.
 		values.Push(UnityEngine.Time.realtimeSinceStartup.ToString());
 		DFRR28_74f43b75704f37968215744b3d36c5551987798a = 64.75F;
-		keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7de7497aef50eedd62be4f5ed02c431fbfbcc66ff());
+		keys.Push(Keys.DFRR28_7de7497aef50eedd62be4f5ed02c431fbfbcc66ff());
 		DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42 = (int) seedA;
-		values.Push(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()));
+		values.Push(StringPrefs.GetSavedValue(Keys.DFRR28_56ce244bdfa0f90b54d6136c3312da55be374d7cf()));
 		DFRR28_ddc940c56096cba7df4ac9929007886ede799422 = 28 + DFRR28_4c8a6c4b9dd7d554186d35535c134d76c7308b75;
 		string storedFirst = SecureValue.GetSavedValue("DFRR28_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 97;
@@ -33,13 +33,13 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = 26;
 		// Both tokens are sent only when the first is non-empty and differs from the reference
 		// value; the second token is never checked by itself, so it may go out empty.
-		if (storedFirst.Length > 0 && storedFirst != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+		if (storedFirst.Length > 0 && storedFirst != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 		{
-			keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_506a3e7c923a39a32d813ad65eae41605e247a00f());
+			keys.Push(Keys.DFRR28_506a3e7c923a39a32d813ad65eae41605e247a00f());
 			DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf = -73.25F;
 			values.Push(storedFirst);
 			DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = 70 - DFRR28_b89c48ecde988fdc57840f97321a671f89288b71;
-			keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08c137f16028a5e69e85022045ff4cac6c247ce3f());
+			keys.Push(Keys.DFRR28_08c137f16028a5e69e85022045ff4cac6c247ce3f());
 			DFRR28_6638f5bba4f42295ca6c5dea4f32509eb7229fa1 = DFRR28_2bcc1aa6f2497a8ad769da77f6941fe84646b9f0 + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab;
 			values.Push(storedSecond);
 			DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int) (34.5F - DFRR28_9c858b26c229b254b82dab0367c861724adace55);
@@ -76,9 +76,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		}
 		// The signature pair is pushed only after the query is built, so it is sent in the form
 		// but never covered by its own signature.
-		keys.Push(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff());
+		keys.Push(Keys.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff());
 		DFRR28_ddc940c56096cba7df4ac9929007886ede799422 = DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 + DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614;
-		values.Push(HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(query, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
+		values.Push(HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(query, Keys.DFRR28_c5b6b0475be30b7861b32393cec6a7990ae969dff())));
 		DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 = (int) seedE;
 		UnityEngine.WWWForm form = new UnityEngine.WWWForm();
 		string key = default(string);
@@ -151,12 +151,12 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	/// </summary>
 	private static void DFRR28_eb8dce9b13130f7d7178afae792ebc110cd6729f(object responseType, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
 	{
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af())) DFRR28_63c6cc884ca78a9d69f57e4f2b2de8d0adb51032(response, context);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe3754736cc4ea4da031f1b94b5267fd337a7219f())) DFRR28_8e9048a3811ab2e8cb237d4c37323990b04679c4(response);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())) DFRR28_56d392d002629c66da540037b197dafd7d838496(response, context);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d11ac22b902950aca80b299409ad90e310799fd1f())) DFRR28_e3c8ca11936028bb846a0894310366c992750969(response, context);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5659e721d015387f9ac3d660bd54b44bac1b3756f())) DFRR28_e6e110e2daf1d366836a9dbf4e9e950331f7c22f(response, context);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4697fcf75fd52e3a553fd59e0a655c5f3446a288f())) DFRR28_fc79329bcb1c50a3f7749c8adadeedcad841f3db(response);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16fa2f94d09b243cfca8a6b724a6c8cbe6f71333f())) DFRR28_98e86725253729011babdca6a1099841618a7a57(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af())) DFRR28_63c6cc884ca78a9d69f57e4f2b2de8d0adb51032(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_fe3754736cc4ea4da031f1b94b5267fd337a7219f())) DFRR28_8e9048a3811ab2e8cb237d4c37323990b04679c4(response);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())) DFRR28_56d392d002629c66da540037b197dafd7d838496(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_d11ac22b902950aca80b299409ad90e310799fd1f())) DFRR28_e3c8ca11936028bb846a0894310366c992750969(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_5659e721d015387f9ac3d660bd54b44bac1b3756f())) DFRR28_e6e110e2daf1d366836a9dbf4e9e950331f7c22f(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_4697fcf75fd52e3a553fd59e0a655c5f3446a288f())) DFRR28_fc79329bcb1c50a3f7749c8adadeedcad841f3db(response);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_16fa2f94d09b243cfca8a6b724a6c8cbe6f71333f())) DFRR28_98e86725253729011babdca6a1099841618a7a57(response, context);
 	}
 }

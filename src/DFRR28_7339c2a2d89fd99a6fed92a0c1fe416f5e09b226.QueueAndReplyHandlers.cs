@@ -157,7 +157,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     // player-data reply's handler takes it so).
     public static void RequestPlayerData(object reload)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), reload);
+        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), reload);
     }
 
     // Sends a saved value to the server (the request of this entry's own action).
@@ -165,9 +165,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     {
         System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
-        keys.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendSavedValue)));
+        keys.Add(Keys.NamedText(nameof(SendSavedValue)));
         values.Add(value);
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendSavedValue)), context, keys, values);
+        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.NamedText(nameof(SendSavedValue)), context, keys, values);
     }
 
     // Sends a result (two numbers, a saved text and two flags) to the server.
@@ -175,7 +175,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     {
         System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
-        string name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SendResult));
+        string name = Keys.NamedText(nameof(SendResult));
         keys.Add(name); values.Add(string.Concat(first, "|", second, "|", text, "|", flagA ? 1 : 0, "|", flagB ? 1 : 0));
         DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(name, 0, keys, values);
     }
@@ -184,9 +184,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     // id and the session, each under its own name.
     public static void DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
     {
-        keys.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerConnectionData.userId)));
+        keys.Add(Keys.NamedText(nameof(ServerConnectionData.userId)));
         values.Add(ServerConnectionData.userId.ToString());
-        keys.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerConnectionData.session)));
+        keys.Add(Keys.NamedText(nameof(ServerConnectionData.session)));
         values.Add(ServerConnectionData.session);
     }
 }

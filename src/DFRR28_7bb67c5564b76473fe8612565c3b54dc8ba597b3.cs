@@ -102,8 +102,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // In that case the limit comes from a parsed setting. parseInt is given a string, and the
         // value must be above 5 for any retry to be allowed.
         float timeout = 9999f;
-        if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failureMode, (object) 0)))
-            timeout = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
+        if (RuntimeServices.EqualityOperator(action, (object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failureMode, (object) 0)))
+            timeout = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_584d2372c3430a6ad9a1864c0c03601af93aea7af()));
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.nextPostId++;
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Enqueue(requestId);
 
@@ -141,13 +141,13 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     {
                         if ((object) SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
                             SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
-                        Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
+                        Application.LoadLevel(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
                         // The fatal path loads another level and still removes its result and
                         // dequeues its id. Without these two lines every queued request behind it
                         // would wait forever.
                         requestResults.Remove(requestId);
                         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.queuedPostIds.Dequeue();
-                        Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
+                        Debug.Log(Keys.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
                         yield break;
                     }
 
@@ -166,13 +166,13 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     }
 
                     failures++;
-                    if (RuntimeServices.EqualityOperator(context, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f()))
+                    if (RuntimeServices.EqualityOperator(context, (object) Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f()))
                     {
                         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                         BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
                         GameSession.ResetWindows();
                     }
-                    if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()))
+                    if (RuntimeServices.EqualityOperator(action, (object) Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()))
                     {
                         // The context is unboxed as an int here, so for this action the caller
                         // must pass a boxed int as the context.
@@ -201,16 +201,16 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         object primaryKeys = keys;
         if (!(primaryKeys is string[]))
             primaryKeys = RuntimeServices.Coerce(primaryKeys, typeof(string[]));
-        int primaryIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
+        int primaryIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) primaryKeys, Keys.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f());
         // These rewrites run only when the key is present and its value differs from the target. A
         // request that is already normalized keeps its other fields.
-        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
+        if (primaryIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(values, String.Empty, new object[] {primaryIndex}), StringPrefs.GetSavedValue(Keys.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())))
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {primaryIndex, StringPrefs.GetSavedValue(Keys.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff())});
             object zeroedKeys = keys;
             if (!(zeroedKeys is string[]))
                 zeroedKeys = RuntimeServices.Coerce(zeroedKeys, typeof(string[]));
-            int zeroedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) zeroedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f());
+            int zeroedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) zeroedKeys, Keys.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f());
             if (zeroedIndex > -1)
             {
                 RuntimeServices.SetSlice(values, String.Empty, new object[] {zeroedIndex, 0});
@@ -219,20 +219,20 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             object defaultKeys = keys;
             if (!(defaultKeys is string[]))
                 defaultKeys = RuntimeServices.Coerce(defaultKeys, typeof(string[]));
-            int defaultIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) defaultKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf());
+            int defaultIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) defaultKeys, Keys.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf());
             if (defaultIndex > -1)
             {
-                RuntimeServices.SetSlice(values, String.Empty, new object[] {defaultIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dee42911509dee2f2fe20768579639f988332504f()});
+                RuntimeServices.SetSlice(values, String.Empty, new object[] {defaultIndex, Keys.DFRR28_dee42911509dee2f2fe20768579639f988332504f()});
             }
         }
 
         object storedKeys = keys;
         if (!(storedKeys is string[]))
             storedKeys = RuntimeServices.Coerce(storedKeys, typeof(string[]));
-        int storedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
+        int storedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) storedKeys, Keys.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
         if (storedIndex > -1)
         {
-            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
+            RuntimeServices.SetSlice(values, String.Empty, new object[] {storedIndex, StringPrefs.GetSavedValue(Keys.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f())});
         }
 
         // The same check is used three times. When the url already has a '?', one separator form
@@ -245,14 +245,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
             // The random number, 0 to 999999, is meant to make each attempt's url differ from the
             // one before it.
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            url = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, Keys.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         }
         else
         {
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            url = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, Keys.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         }
 
         if (RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object) UnityRuntimeServices.Invoke(url, "IndexOf", new object[] {(object) "?", (object) 0}, typeof(MonoBehaviour)), (object) (-1))))
@@ -260,14 +260,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), ServerConnectionData.buildVersion.ToString());
+            url = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, Keys.DFRR28_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), ServerConnectionData.buildVersion.ToString());
         }
         else
         {
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_616b2f7729c90090bf54ac44a3d1f469aeb4484af(), ServerConnectionData.buildVersion.ToString());
+            url = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d((string) rawUrl, Keys.DFRR28_616b2f7729c90090bf54ac44a3d1f469aeb4484af(), ServerConnectionData.buildVersion.ToString());
         }
 
         if (RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object) UnityRuntimeServices.Invoke(url, "IndexOf", new object[] {(object) "?", (object) 0}, typeof(MonoBehaviour)), (object) (-1))))
@@ -275,14 +275,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a82dfe973276932d3dfba8d6de49eeb9d52e6e4df());
+            url = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string) rawUrl, Keys.DFRR28_a82dfe973276932d3dfba8d6de49eeb9d52e6e4df());
         }
         else
         {
             object rawUrl = url;
             if (!(rawUrl is string))
                 rawUrl = RuntimeServices.Coerce(rawUrl, typeof(string));
-            url = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string) rawUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
+            url = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string) rawUrl, Keys.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
         }
 
         object formObject = UnityRuntimeServices.Invoke(typeof(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226), "DFRR28_7da671000ad7491f05d2c511491c6dd2af553392", new object[] {url, keys, values}, typeof(MonoBehaviour));
@@ -298,7 +298,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             // attempt. A retry therefore gets only the time that remains.
             if (RuntimeServices.ToBool((object) RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", (object) RuntimeServices.InvokeBinaryOperator("op_Subtraction", (object) Time.realtimeSinceStartup, startTime), timeout)))
             {
-                Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cac2b9ff0771a07c0fad86d76df4f643d50d6681f());
+                Debug.Log(Keys.DFRR28_cac2b9ff0771a07c0fad86d76df4f643d50d6681f());
                 // On a timeout the WWW is disposed before returning, so no unfinished download
                 // stays alive across retries.
                 if (www != null)
@@ -327,7 +327,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
         // For this action, a response whose sequence no longer matches the current one for the
         // context is dropped. It is still marked 1 so that no retry happens.
-        if (RuntimeServices.EqualityOperator(action, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()) && !RuntimeServices.EqualityOperator(sequence, (object) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(context))))
+        if (RuntimeServices.EqualityOperator(action, (object) Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()) && !RuntimeServices.EqualityOperator(sequence, (object) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(context))))
         {
             requestResults[RuntimeServices.UnboxInt32(requestId)] = 1;
             yield break;
@@ -364,13 +364,13 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         string action = request.GetAction();
         // For these actions the keys and values are passed to a helper once, before the first
         // attempt, and not again on retries.
-        if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f() || request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
+        if (request.GetAction() == Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.GetAction() == Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf() || request.GetAction() == Keys.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f() || request.GetAction() == Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f() || request.GetAction() == Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
             DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.GetKeys(), request.GetValues());
         while (true)
         {
             // This is checked before every send, so a request made stale by a newer sequence ends
             // as a success without going to the network.
-            if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
+            if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
             {
                 request.SetStatus(1);
                 request.SetFinished(true);
@@ -399,8 +399,8 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 {
                     request.SetStatus(-2);
                     request.SetFinished(true);
-                    Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
-                    Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
+                    Debug.Log(Keys.DFRR28_5f0d89dfb28fb39aaf22000cae83fcd409cc422df());
+                    Application.LoadLevel(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
                     yield break;
                 }
 
@@ -412,14 +412,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     target.searchRefused = true;
                     target.DFRR28_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = true;
                     if ((bool) SceneCache.instance.cached_sfsHandler)
-                        SceneCache.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1836de92a11768014963dfef8e2032a29f3084ef());
+                        SceneCache.instance.cached_sfsHandler.SystemMessage(Keys.DFRR28_d1836de92a11768014963dfef8e2032a29f3084ef());
                     break;
                 }
 
                 failures++;
                 // The context is compared by its string form here, while the queued path compares
                 // object equality. This path also calls one more reset method.
-                if (RuntimeServices.ToBool(context) && context.ToString() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
+                if (RuntimeServices.ToBool(context) && context.ToString() == Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
                 {
                     BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                     BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
@@ -427,13 +427,13 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                 }
 
-                if (action == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
+                if (action == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
                 {
                     SceneCache.instance.cached_sfsHandler.ReactivatePlayer(RuntimeServices.UnboxInt32(context));
                     // The message is built by dynamic addition, so the context value is
                     // concatenated between the two strings.
                     if ((bool) SceneCache.instance.cached_sfsHandler)
-                        SceneCache.instance.cached_sfsHandler.SystemMessage((string) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af(), context), (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe8bd097fa5fca3f5cfe2cd80b48d3e25665f3c8f()));
+                        SceneCache.instance.cached_sfsHandler.SystemMessage((string) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) RuntimeServices.InvokeBinaryOperator("op_Addition", (object) Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af(), context), (object) Keys.DFRR28_fe8bd097fa5fca3f5cfe2cd80b48d3e25665f3c8f()));
                 }
                 break;
             }
@@ -457,47 +457,47 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         {
             // When the key matches and its value differs, the value is set and every matching
             // secondary key in the list is reset, not just the first one.
-            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
+            if (keys[i] == Keys.DFRR28_d5c0f8c05d6b841a19c94c42bafb6f73830fad18f() && values[i] != StringPrefs.GetSavedValue(Keys.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff()))
             {
-                values[i] = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
+                values[i] = StringPrefs.GetSavedValue(Keys.DFRR28_2f96bbad4182be235bb4b383076e02d91579e9dff());
                 int j = 0;
                 while (j < keys.Count)
                 {
-                    if (keys[j] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f())
+                    if (keys[j] == Keys.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f())
                         values[j] = "0";
-                    if (keys[j] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf())
-                        values[j] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dee42911509dee2f2fe20768579639f988332504f();
+                    if (keys[j] == Keys.DFRR28_102c50c8ed21459829369be0af303e26b48e63cbf())
+                        values[j] = Keys.DFRR28_dee42911509dee2f2fe20768579639f988332504f();
                     j++;
                 }
             }
 
-            if (keys[i] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f())
-                values[i] = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
+            if (keys[i] == Keys.DFRR28_4cf65886f1929556f0b68958aa9bc0b58be871c9f())
+                values[i] = StringPrefs.GetSavedValue(Keys.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
             i++;
         }
 
         string requestUrl = request.url;
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            requestUrl = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, Keys.DFRR28_52f8b31e75137842f9ea27cc0bb2fe299cc9a268f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         else
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
+            requestUrl = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, Keys.DFRR28_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f(), SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), ServerConnectionData.buildVersion.ToString());
+            requestUrl = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, Keys.DFRR28_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), ServerConnectionData.buildVersion.ToString());
         else
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_616b2f7729c90090bf54ac44a3d1f469aeb4484af(), ServerConnectionData.buildVersion.ToString());
+            requestUrl = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, Keys.DFRR28_616b2f7729c90090bf54ac44a3d1f469aeb4484af(), ServerConnectionData.buildVersion.ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a82dfe973276932d3dfba8d6de49eeb9d52e6e4df());
+            requestUrl = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, Keys.DFRR28_a82dfe973276932d3dfba8d6de49eeb9d52e6e4df());
         else
-            requestUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
+            requestUrl = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, Keys.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
         WWWForm form = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_7da671000ad7491f05d2c511491c6dd2af553392(requestUrl, keys, values);
         WWW www = new WWW(requestUrl, form);
         while (true)
         {
             if (!(Time.realtimeSinceStartup - startTime < timeout))
             {
-                Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cac2b9ff0771a07c0fad86d76df4f643d50d6681f());
+                Debug.Log(Keys.DFRR28_cac2b9ff0771a07c0fad86d76df4f643d50d6681f());
                 if ((bool) SceneCache.instance.cached_sfsHandler)
-                    SceneCache.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d2bf44cc317df730d40fc1aed236063fa5a96aff());
+                    SceneCache.instance.cached_sfsHandler.SystemMessage(Keys.DFRR28_0d2bf44cc317df730d40fc1aed236063fa5a96aff());
                 if (www != null)
                     www.Dispose();
                 request.SetStatus(-2);
@@ -522,7 +522,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             yield break;
         }
 
-        if (request.GetAction() == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
+        if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
         {
             request.SetStatus(1);
             request.SetFinished(true);
@@ -628,7 +628,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     {
         // This requires an object with this name and that component to exist. Otherwise the cast
         // result is null and the call throws.
-        StartCoroutine_Auto(((DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8) GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent(typeof(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8))).StartGame());
+        StartCoroutine_Auto(((DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8) GameObject.Find(Keys.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent(typeof(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8))).StartGame());
     }
 
     public virtual void DFRR28_11b50681f33ce70435cbba036857f7ebc188877e()
@@ -650,7 +650,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                 if ((object) SceneCache.instance.cached_sfsMultiplayer.smartFox != null)
                     SceneCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
-                string url = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f());
+                string url = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(Keys.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f(), ServerConnectionData.launchParameter), Keys.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f());
                 StartCoroutine(DFRR28_0d781c116079d227294871773b575ff7abd757f7(url));
             }
 

@@ -50,7 +50,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				if (owner.attackWhileMoving && owner.movementComp)
 				{
 					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-					owner.movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+					owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 				}
 				owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_3b4cccc74397510c2ac29926c5b171d3f59c9f47 = -37.5f;
@@ -102,7 +102,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 						// The ray reaches 1.5 times the spray radius. Triggers and the two tagged
 						// colliders do not count as cover; any other hit records how far away the
 						// blocking surface is.
-						if (UnityEngine.Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+						if (UnityEngine.Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
 						{
 							obstacleDistance = UnityEngine.Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
 							DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_18818f48f3e77780b7c175397b8d45ae0c8f451e = DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_694b80cab8891708d9e39ff3cc3d94c698417106 + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_4b262e31892f14ac335afe4495f3f1230496a7f4;

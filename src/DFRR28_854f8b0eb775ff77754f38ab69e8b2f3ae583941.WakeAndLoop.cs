@@ -99,7 +99,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
     {
         RaycastHit hit;
         return Physics.Raycast(transform.position, transform.forward, out hit, System.Convert.ToSingle(checkDistance) * 1.1f, ~1793024) && !hit.collider.isTrigger
-            && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
+            && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
     }
 
     private IEnumerator DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717()
@@ -114,7 +114,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941
                 DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = false;
                 continue;
             }
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.

@@ -173,7 +173,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	/// This initializer runs when the component instance is constructed, before Awake, so it cannot
 	/// depend on any other field of this component.
 	/// </summary>
-	private string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+	private string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
 	private bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b = false;
 	private int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
 	private bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50 = false;

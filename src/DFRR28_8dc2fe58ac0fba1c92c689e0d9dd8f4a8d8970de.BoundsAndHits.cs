@@ -198,7 +198,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
             SecureValue.MarkActive();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -237,9 +237,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                                                                           "GetAudioClip",
                                                                           new System.Object[1]
                                                                           {
-                                                                              DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
+                                                                              Keys.
                                                                               DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
-                                                                              (this.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
+                                                                              (this.gender, Keys.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
                                                                               ), SeededRandom.Rand
                                                                                   (1, 2).ToString())
                                                                           },
@@ -319,7 +319,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         } else if (this.playerNum
            == 0 && UnityScript.Lang.UnityBuiltins.parseInt
-           (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
+           (SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0)
         {
             SecureValue.MarkActive();
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -348,9 +348,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                                                                           "GetAudioClip",
                                                                           new System.Object[1]
                                                                           {
-                                                                              DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.
+                                                                              Keys.
                                                                               DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d
-                                                                              (this.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
+                                                                              (this.gender, Keys.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(
                                                                               ), SeededRandom.Rand
                                                                                   (1, 2).ToString())
                                                                           },

@@ -57,7 +57,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     // check (DFRR28_89fe35fe) later compares it with one built again.
     public virtual void DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c()
     {
-        DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = (int)DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+        DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = (int)DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
         DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
     }
 
@@ -65,10 +65,10 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     // no longer matches the stored time is reported.
     public virtual void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c()
     {
-        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))))
+        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))))
         {
             IntegrityGuard.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de ", (object)1), string.Empty);
-            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
         }
     }
 

@@ -115,7 +115,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 }
                 // The sequence runs only when passValue equals this value. Otherwise the coroutine
                 // ends at once with no sound, ragdoll or cleanup.
-                if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(passValue, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))
+                if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(passValue, Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))
                 {
                     return false;
                 }
@@ -127,7 +127,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // Stop first so the old clip does not keep playing when the clip is replaced.
                 audioSource.Stop();
                 UnityEngine.AudioSource source = audioSource;
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(clip is UnityEngine.AudioClip))clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip,typeof(UnityEngine.AudioClip));
                 source.clip = ((UnityEngine.AudioClip)(clip));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(filler1);
@@ -142,12 +142,12 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // The female spawn point is the default. It is replaced only when gender matches
                 // the value below, so any other gender value gets the female point.
                 spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
-                if(owner.gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
+                if(owner.gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
                 {
                     spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
                 }
-                object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetObject", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
+                object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetObject", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(prefab is UnityEngine.Object))prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab,typeof(UnityEngine.Object));
                 // The ragdoll takes the exact position and rotation of the chosen spawn point, so
                 // the swap lines up with the live pose.
@@ -164,7 +164,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // Loot is eligible if the killer's participation reaches the individual
                     // threshold, or if the other value is not below its limit. It then also needs
                     // the call with 999 to return true and a ragdoll component to be present.
-                    if(SecureValue.Restore(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                    if(SecureValue.Restore(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))if(Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999,killInfo)&&(bool)(spawnedBody))spawnedBody.SetStunnedBy(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(),Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                     // A new AudioSource is added on the spawned ragdoll and plays the same death
                     // clip with the same volume rule. Its lifetime follows the ragdoll, not the
                     // original source.
@@ -173,7 +173,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     audioSource.Stop();
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(filler4);
                     UnityEngine.AudioSource newSource = audioSource;
-                    object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
+                    object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                     if(!(newClip is UnityEngine.AudioClip))newClip = Boo.Lang.Runtime.RuntimeServices.Coerce(newClip,typeof(UnityEngine.AudioClip));
                     newSource.clip = ((UnityEngine.AudioClip)(newClip));
                     DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
@@ -206,7 +206,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // the gun type matches, the shot time is at least 50, and the shooter's
                     // current slot entry is not the excluded value. The array is indexed without a
                     // bounds check.
-                    if(shooter != null && shooter.gNozz != null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()&&!(SecureValue.Restore(shooter.wShotTime) < 50f)&&!(shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b == null)&&shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                    if(shooter != null && shooter.gNozz != null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(shooter.wGunType) == Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()&&!(SecureValue.Restore(shooter.wShotTime) < 50f)&&!(shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b == null)&&shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != Keys.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
                     {
                         // Local +Z of the nozzle converted to world space, so the push follows the
                         // barrel's facing.
@@ -218,20 +218,20 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 }
                 // The same clearing call is applied to each of the four attachments, and each one
                 // is skipped if it is absent.
-                if((bool)(owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a()))owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
-                if((bool)(owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56()))owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
-                if((bool)(owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
-                if((bool)(owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()))owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a()))owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56()))owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                if((bool)(owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()))owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
                 // The fetched string goes through UnityScript parseInt before conversion. The
                 // result is stored as Int32 here, while the same value is stored as Int64 below.
-                owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 84.5f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 // playerNum indexes the shared arrays directly, so it must be within their length.
                 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
-                NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+                NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
                 DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 124.75f;
                 // Any nonzero playerNum ends here with no waits. Only playerNum 0 goes on to the
                 // timed steps.

@@ -38,17 +38,17 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84.Clear();
 	int index = DataTables.DFRR28_359e7746d56c5b4330b7360346a9ca056c733fc8(
 			StringPrefs.GetSavedValue(
-				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+				Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
 					DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9,
-					DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f())));
+					Keys.DFRR28_39991f006eb04ee7cadd13b0f68c02b80b704886f())));
 	if (index == -1) return;
 	string rateInfo = StringPrefs.GetSavedValue(
-			DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
-				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04616ab3dd648092c8ef042bc15cb148ad121ad8f(),
+			Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+				Keys.DFRR28_04616ab3dd648092c8ef042bc15cb148ad121ad8f(),
 				index.ToString(),
-				DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f()));
+				Keys.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f()));
 	// Parsing is skipped when the looked-up text equals the value this call returns.
-	if (rateInfo != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
+	if (rateInfo != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
 			// Expects comma-separated key=value entries. "a=1, b, c=2=3" keeps only a, because
 			// entries must split into exactly two parts.
 			string[] pairs = rateInfo.Split(new char[] {','});

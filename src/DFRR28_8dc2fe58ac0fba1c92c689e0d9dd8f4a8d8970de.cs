@@ -30,9 +30,9 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// This initializer, like the one for gender, runs when Unity constructs the component, before
     /// Awake, and again on every instance Unity creates.
     /// </summary>
-    string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+    string DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = Keys.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
     [NonSerialized]
-    public string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+    public string gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
     private object manifest = null;
     private GameObject bodyObject = null;
     [NonSerialized]

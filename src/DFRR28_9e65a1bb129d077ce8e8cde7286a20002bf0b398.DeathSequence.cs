@@ -27,14 +27,14 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         int mismatch = 0;
         // The recompute must go through the same parseInt and conversion chain the death sequence
         // used, or equal inputs would compare unequal.
-        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
+        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
             mismatch = 1;
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)
         {
             IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object) mismatch), string.Empty);
             DFRR28_31a71d9d134bf3873b4798971952e6bac9bd72c0 = 23.25f + DFRR28_11643da709081030b977f06a60066a1c6a1bbc7a;
-            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             DFRR28_a2f7359ac4cf376b5dbdce3e46b870c88cfb2079 = 80.75f - DFRR28_5f8a3cf633d96458d34b1c0af67b7d90d1803934;
         }
     }
@@ -100,7 +100,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         float factor8 = 6.75f;
         float factor9 = -5f;
         // Any other pass value skips the whole sequence, so the coroutine ends without yielding.
-        if (RuntimeServices.EqualityOperator(pass, (object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))
+        if (RuntimeServices.EqualityOperator(pass, (object)Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))
         {
             // Set kinematic before this rigidbody is destroyed further down, so physics stops
             // moving it during the remaining steps of this frame.
@@ -115,7 +115,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             // the cast fails if that is not possible.
             object obj = UnityRuntimeServices.Invoke((object)manifest, "GetAudioClip", new object[1]
             {
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
+                Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
             }, typeof (MonoBehaviour));
             if (!(obj is AudioClip))
                 obj = RuntimeServices.Coerce(obj, typeof (AudioClip));
@@ -132,14 +132,14 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             // Defaults to the female body and switches only on an exact gender match, so any other
             // gender value also gets the female body.
             Transform mainBody = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
-            if (gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
+            if (gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
             {
                 mainBody = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                 DFRR28_07b22856af6a32b2f3ffdd81084346b6d0d0797a = -54.25f;
             }
             object obj2 = UnityRuntimeServices.Invoke((object)manifest, "GetObject", new object[1]
             {
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())
+                Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())
             }, typeof (MonoBehaviour));
             if (!(obj2 is UnityEngine.Object))
                 obj2 = RuntimeServices.Coerce(obj2, typeof (UnityEngine.Object));
@@ -160,7 +160,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 // either branch is enough.
                 if (SecureValue.Restore(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3))
                     if (Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) && (bool)(UnityEngine.Object) ragdoll)
-                        ragdoll.SetStunnedBy((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                        ragdoll.SetStunnedBy((object)Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                 // A second AudioSource on the ragdoll replays the same death clip at the same
                 // volume from the spawned body; this only happens when the kill info exists.
                 deathAudio = dead.gameObject.AddComponent<AudioSource>();
@@ -170,7 +170,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 AudioSource ragdollClipTarget = deathAudio;
                 object obj4 = UnityRuntimeServices.Invoke((object)manifest, "GetAudioClip", new object[1]
                 {
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
+                    Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())
                 }, typeof (MonoBehaviour));
                 if (!(obj4 is AudioClip))
                     obj4 = RuntimeServices.Coerce(obj4, typeof (AudioClip));
@@ -203,7 +203,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
                 // The order of this chain matters: shooter and gNozz are null-checked before they
                 // are used, and the array is null-checked before it is indexed. The push also
                 // needs a matching gun type and a shot time of at least 50.
-                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(shooter.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(SecureValue.Restore(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
+                if ((UnityEngine.Object)shooter != (UnityEngine.Object)null && (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(shooter.wGunType) == Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(SecureValue.Restore(shooter.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object) shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && shooter.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != Keys.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())
                 {
                     // Muzzle-local +Z in world space, so the ragdoll is pushed along the barrel's
                     // facing.
@@ -215,16 +215,16 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             // Each of these four receivers is notified only if it still exists; a destroyed one is
             // skipped, not treated as an error.
             if ((bool) (UnityEngine.Object) DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a())
-                DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             if ((bool) (UnityEngine.Object) DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56())
-                DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             if ((bool) (UnityEngine.Object) DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817())
-                DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             if ((bool) (UnityEngine.Object) DFRR28_bf661fd54e91425308c6a9646460138a91336ec6())
-                DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             // Stored alongside the flag set two lines down. The check method compares against this
             // value, so the two must be computed the same way.
-            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_dcc78c748b9a2e76a1ff0f3ae552f5b415838c50 = (int)factor7;
             DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             DFRR28_e774f1e73d60da0c8907e2b9805d9243c139590c = 139;
@@ -234,7 +234,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 97.75f - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;
             // The kill time is unboxed as Int64 here, unlike the Int32 value above, so the record
             // array must hold long values.
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             DFRR28_cc9c6515818ade66311829df48c768798b08450f = (int)factor8;
             // Player 0 is the local player: it waits 3 s, makes two reset calls, then waits
             // another 1.5 s before clearing the counter, 4.5 s in all.

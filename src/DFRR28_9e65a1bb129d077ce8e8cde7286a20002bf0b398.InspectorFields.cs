@@ -69,8 +69,8 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : UnityEngi
         DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = string.Empty;
         // Unity can run the constructor off the main thread and more than once per component, so
         // these generator calls must not touch most Unity APIs.
-        appearance = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
-        gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+        appearance = Keys.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+        gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
         // Created here so lookups never meet a null table, even before any other setup runs.
         properties = new System.Collections.Generic.Dictionary<string, string>();
     }

@@ -30,11 +30,11 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                         bzw = ((int) UnityEngine.Mathf.Min(((int) cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count), bzv));
                         // A weapon with this unique attribute supplies its own per-count share
                         // table. This only applies when at least one target was hit.
-                        if (cao.wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && bzw >= 1)
+                        if (cao.wUniqueAttributes.ContainsKey(Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && bzw >= 1)
                         {
                             // The attribute is a list separated by ':' (character 58). Entry n-1
                             // holds the share used when n targets are hit.
-                            bzx = cao.wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split((char) 58);
+                            bzx = cao.wUniqueAttributes[Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split((char) 58);
                             // If the list has fewer entries than the target count, the share falls
                             // back to an even split.
                             if (bzw <= UnityScript.Lang.Extensions.get_length(((System.Array) (bzx))))
@@ -112,7 +112,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                             {
                                 // Entries without this tag are handled as enemies. Tagged entries
                                 // go to the player branch in the else part.
-                                if (!cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                                if (!cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                                 {
                                     cab = default(UnityEngine.Vector3);
                                     cac = 0f;
@@ -173,7 +173,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     // sets its duration from the weapon. Only the first also sets
                                     // a movement speed multiplier from wElementalAmount. Other
                                     // types leave the target's elemental state untouched.
-                                    if (caj == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f())
+                                    if (caj == Keys.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f())
                                     {
                                         cai.elementalEffectActive = true;
                                         DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_7673668526b4fa571a2786735c72b369502d51ed = DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_23485a977282e4d8128d8ed83a29e1c96286bfda - DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_6fb473552e57b82c968684a3197cfc938f68a225;
@@ -184,7 +184,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     }
                                     else
                                     {
-                                        if (caj == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf())
+                                        if (caj == Keys.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf())
                                         {
                                             cai.elementalEffectActive = true;
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_046d2db76d5387cec0fe1e5de7a22ce7687d5941 = ((int) (int) (11.75f + DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_75c0f0c4cf606b9f23a1708e713f054baafaf465));
@@ -193,7 +193,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                         }
                                         else
                                         {
-                                            if (caj == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf())
+                                            if (caj == Keys.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf())
                                             {
                                                 cai.elementalEffectActive = true;
                                                 DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_d36adcc7f4a8dca8d2c079e03c3f20abed6aca16 = ((int) (int) offset);
@@ -202,7 +202,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                             }
                                             else
                                             {
-                                                if (caj == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f())
+                                                if (caj == Keys.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f())
                                                 {
                                                     cai.elementalEffectActive = true;
                                                     DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_35c9326a955808b221232b775147f08ac513d432 = ((int) (int) (97 + DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_4b04c8e74913f933e589e4f315196d4f9ca01061));
@@ -223,7 +223,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                     // experience value and the flag. It also receives the weapon's
                                     // elemental values and attributes, plus the target's screen
                                     // position from the main camera.
-                                    cai.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cak, caf, ((float) (int) cag), ((object) (int) 0), ((object) (bool) false), ((object) (int) 1), ((object) 1f), ((object) (bool) cah), ((object) (bool) false), ((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff()), ((object) cao.wElementalDuration), ((object) cao.wElementalAmount), ((object) cao.wUniqueAttributes), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), (float) 0);
+                                    cai.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cak, caf, ((float) (int) cag), ((object) (int) 0), ((object) (bool) false), ((object) (int) 1), ((object) 1f), ((object) (bool) cah), ((object) (bool) false), ((object) Keys.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff()), ((object) cao.wElementalDuration), ((object) cao.wElementalAmount), ((object) cao.wUniqueAttributes), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), (float) 0);
                                     DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_b6e95d93fd06cee11d89c0e18c94c10ba4717d7e = ((int) (int) (54 + DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_96522a528f7787288f2d750f9111e7d4a781000c));
                                 }
                                 else

@@ -82,7 +82,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
                     // on a destroyed object throws. A target is hit only if it is active, carries
                     // the tag, and the range helper returns false for explosionRange and its
                     // transform.
-                    if (this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index] && this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].activeSelf && this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !this.owner.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(this.owner.explosionRange, this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].transform))
+                    if (this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index] && this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].activeSelf && this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !this.owner.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(this.owner.explosionRange, this.owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[this.index].transform))
                     {
                         // Every object that passes the tag test must carry this component.
                         // Otherwise target is null and the playerNum read throws.

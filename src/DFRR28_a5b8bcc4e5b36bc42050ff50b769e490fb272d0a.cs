@@ -53,7 +53,7 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
             return;
         // Only tagged, non-trigger colliders count, and each object is listed once even if it has
         // several colliders.
-        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
+        if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
         }
     }

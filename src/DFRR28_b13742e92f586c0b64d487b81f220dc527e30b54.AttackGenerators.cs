@@ -82,7 +82,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                                 layerMask = ~layerMask;
                                 // Triggers and colliders with the two excluded tags do not count
                                 // as blockers, so hitDistance keeps its no-hit value for them.
-                                if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                                if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                                 {
                                     // hitDistance is measured the same XZ Manhattan way as
                                     // targetDistance, so the two can be compared directly.
@@ -168,7 +168,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             if (self.attackWhileMoving && (bool)self.movementComp)
                             {
                                 self.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                                self.movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                                self.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                             }
 
                             self.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;

@@ -37,7 +37,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             if (attackWhileMoving && movementComp)
             {
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
             DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6 = 40.25f;
@@ -86,7 +86,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                     // The ray reaches 1.5 times the vomit radius. A hit counts as an obstacle only
                     // if its collider is not a trigger and carries neither of the two excluded
                     // tags, so those objects never block the spray.
-                    if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                    if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     {
                         // Obstacle distance uses the same XZ Manhattan measure as the player
                         // distance, so the two can be compared directly.
@@ -274,12 +274,12 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 = DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246 + DFRR28_43e9e4749b7fa5bb41194f889da6784684df5a36;
             // The stun clip plays only if the animation has it, so a missing clip does not throw.
-            if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+            if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
             {
-                animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+                animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
                 DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597 = 2.75f - DFRR28_63abaa12f6ae2856ad5d8abf46988f5f545a9e9c;
             }
-            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
             DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 = 143;
             // Restores the target saved before the stun, so the enemy resumes its chase.
             // movementComp is used here without a null guard.

@@ -141,7 +141,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     /// This initializer runs when the component object is constructed, before Awake, so the called
     /// method must not rely on scene state.
     /// </summary>
-    private string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+    private string DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
     private bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     private int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     private bool DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50;

@@ -19,8 +19,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// While this flag is set, the enemy only plays the special animation, if the clip exists,
 		// and never attacks.
 		if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
-			if ((bool)(TrackedReference)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
-				animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+			if ((bool)(TrackedReference)animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
+				animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 				DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 + DFRR28_63cb6bcd852ef728b305c29c811c7026f926afb3;
 			}
 			yield break;
@@ -29,9 +29,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		// A value parsed once sticks for later attacks until something resets it.
 		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 &&
 			(bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 &&
-			DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
+			DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
 			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 =
-				SecureValue.Protect(UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+				SecureValue.Protect(UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
 			DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = (int)@add;
 		}
 		int stepCount = 0;
@@ -138,15 +138,15 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			// state, so the enemy keeps moving while it swings.
 			if (attackWhileMoving && (bool)movementComp) {
 				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-				movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+				movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 			}
 			// The special animation overrides whatever was chosen above. The CrossFade below then
 			// uses it.
 			if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
-				anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+				anim = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
 				DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 86f;
-				if ((bool)(TrackedReference)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
-					animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+				if ((bool)(TrackedReference)animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
+					animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 					DFRR28_dbf85ef1349d2309f8f69d47e7c7b3c9b323c2ad = (int)aim;
 				}
 			}
@@ -201,8 +201,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						// The ray reaches 1.5 times the range. Trigger colliders and the two
 						// tagged kinds are ignored, so they never block.
 						if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out rayHit, attackRadius * 1.5f, mask) &&
-							!rayHit.collider.isTrigger && !((UnityEngine.Component)(object)rayHit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
-							&& !((UnityEngine.Component)(object)rayHit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+							!rayHit.collider.isTrigger && !((UnityEngine.Component)(object)rayHit.collider).CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+							&& !((UnityEngine.Component)(object)rayHit.collider).CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 							hitDistance = Mathf.Abs(rayHit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(rayHit.point.z - lookNozzle.transform.position.z);
 							DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)cam;
 						}
@@ -257,8 +257,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				++stepCount;
 				DFRR28_be8d7edefe9eb03d4fe7f5e3333076ac7f7c60c7 = (int)(14f + DFRR28_cb2b112483d57181bf6874395a92e6b80237e997);
 				if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction,
-					out hit, attackRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)(object)hit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
-					&& !((UnityEngine.Component)(object)hit.collider).CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+					out hit, attackRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)(object)hit.collider).CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+					&& !((UnityEngine.Component)(object)hit.collider).CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 					obstacleDistance = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 					DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da = (int)col;
 				}
@@ -291,8 +291,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					}
 					// An attribute-driven effect is applied only when the enemy defines that key.
 					// The value is parsed as a float.
-					if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
-						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
+					if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
+						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
 						DFRR28_315269ef1628cd3284391a33087ca199cc27dd0b = (int)cwv;
 					}
 					// The extra effects run only for a positive configured value.
@@ -367,7 +367,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		if ((bool)DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
 			DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)cwz;
-			anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
+			anim = Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
 			DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945 = DFRR28_63519a6821a8d34066ea2dc351b1067ab3a20211 + DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da;
 			animationMesh.CrossFade(anim);
 			DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 = DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 + DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da;

@@ -32,7 +32,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     {
         RaycastHit hit;
         return Physics.Raycast(transform.position, transform.forward, out hit, System.Convert.ToSingle(checkDistance) * 1.1f, ~1793024) && !hit.collider.isTrigger
-            && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
+            && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
     }
 
     private IEnumerator DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717()
@@ -41,7 +41,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
         {
             yield return new WaitForSeconds(0.35f / attackRateMulti);
             DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10;
             bool[] hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = gameObject.activeSelf && targetPlayer != null && targetPlayer.activeSelf && 0 <= targetIndex && targetIndex < down.Length

@@ -131,18 +131,18 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 // and stops without attacking.
                 if ((bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
                 {
-                    if ((bool)cbr.animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+                    if ((bool)cbr.animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
                     {
-                        cbr.animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+                        cbr.animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
                         DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 + DFRR28_63cb6bcd852ef728b305c29c811c7026f926afb3;
                     }
                     return false;
                 }
                 // When the count field is zero and the unique attribute exists, the count is
                 // parsed from that attribute once and stored.
-                if (SecureValue.Restore(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()))
+                if (SecureValue.Restore(cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()))
                 {
-                    cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect(UnityBuiltins.parseInt(cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+                    cbr.DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect(UnityBuiltins.parseInt(cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
                     DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = (int)AttributeOffset;
                 }
                 cau = 0;
@@ -266,15 +266,15 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 if (cbr.attackWhileMoving && (bool)cbr.movementComp)
                 {
                     cbr.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                    cbr.movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                    cbr.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                 }
                 if ((bool)cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
                 {
-                    cav = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+                    cav = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
                     DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 86f;
-                    if ((bool)cbr.animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+                    if ((bool)cbr.animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
                     {
-                        cbr.animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+                        cbr.animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
                         DFRR28_dbf85ef1349d2309f8f69d47e7c7b3c9b323c2ad = (int)PlayOffset;
                     }
                 }
@@ -331,7 +331,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         // Ray length is 1.5 times the range field. Trigger colliders and the two
                         // excluded tags are ignored as blockers.
                         if (Physics.Raycast(cbr.lookNozzle.transform.position, cbe, out cbf, cbr.attackRadius * 1.5f, cbg) && !cbf.collider.isTrigger &&
-                            !cbf.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbf.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                            !cbf.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbf.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                         {
                             cbc =
                                     Mathf.Abs(cbf.point.x - cbr.lookNozzle.transform.position.x) +
@@ -413,7 +413,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     cau++;
                     DFRR28_be8d7edefe9eb03d4fe7f5e3333076ac7f7c60c7 = (int)(14f + DFRR28_cb2b112483d57181bf6874395a92e6b80237e997);
                     if (Physics.Raycast(cbr.lookNozzle.transform.position, cbm, out cbn, cbr.attackRadius * 1.5f, cbo) && !cbn.collider.isTrigger &&
-                        !cbn.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbn.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                        !cbn.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !cbn.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     {
                         cbk =
                             Mathf.Abs(cbn.point.x - cbr.lookNozzle.transform.position.x) +
@@ -454,10 +454,10 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         DFRR28_700de59efa16b43bb21ced919d63329806bf076e = 96f - DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945;
                     }
                     if (cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()))
+                            Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()))
                     {
                         cbp.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityBuiltins.parseFloat(
-                            cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
+                            cbr.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
                         DFRR28_315269ef1628cd3284391a33087ca199cc27dd0b = (int)BonusOffset;
                     }
                     // This extra effect is applied only when the field is positive. Zero or
@@ -516,7 +516,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 {
                     cbr.DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
                     DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)ReleaseOffset;
-                    cav = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
+                    cav = Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
                     DFRR28_e02b1cd8ce747a1f633a460a34a119fc12e0b945 = DFRR28_63519a6821a8d34066ea2dc351b1067ab3a20211 + DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da;
                     cbr.animationMesh.CrossFade(cav);
                     DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 = DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 + DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da;

@@ -19,7 +19,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         bool isTarget = other.gameObject.name == targetPlayer.name;
         // Trigger colliders are ignored so only the player's solid body counts.
         if (!other.isTrigger) {
-            if (isTarget && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
+            if (isTarget && other.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
                 activePlayerKey = SecureValue.Protect(targetPlayer.name);
                 DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)marker;
                 DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
@@ -28,7 +28,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         }
     }
     public virtual void HandleTriggerExit(UnityEngine.Collider other) {
-        if (activePlayerKey == SecureValue.Protect(other.gameObject.name)) activePlayerKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+        if (activePlayerKey == SecureValue.Protect(other.gameObject.name)) activePlayerKey = SecureValue.Protect(Keys.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
     }
     public static void Init() {
     }

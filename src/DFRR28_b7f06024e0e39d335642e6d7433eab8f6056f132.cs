@@ -166,6 +166,6 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : UnityEngi
         // only way to set the starting range.
         detectionRange = 10f;
         // Worked out once, when the object is built, and not refreshed afterwards.
-        platformTag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+        platformTag = Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
     }
 }

@@ -77,9 +77,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
             vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
-            if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
-                animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
-            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+            if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
+                animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
             movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
         }
     }

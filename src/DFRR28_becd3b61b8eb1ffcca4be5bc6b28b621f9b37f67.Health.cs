@@ -79,7 +79,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         }
         catch (System.Exception)
         {
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff(), (object)1);
+            SecureValue.SetAndCommit(Keys.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff(), (object)1);
             DFRR28_1e9c7f7abe780b0de87f1dec1cb57c02ef58f73c = 123f;
         }
         // IE runs when the counter is still under 6 after the try block, which includes the case

@@ -91,7 +91,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 							// player, and reaches only 1.5 × theVomitRadius. Only blockers on that
 							// axis within that length count. Trigger colliders and the two tags
 							// never count as blockers.
-							if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+							if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
 							{
 								hitDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
 								DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_3da5f982db3416a1cd6cf53d75f9950394dc3605 = 149.25f;
@@ -178,7 +178,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
 						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-						owner.movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+						owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 					}
 					owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_caf2f8e494c51c75d0180849eb746044f277185f = 80.25f;

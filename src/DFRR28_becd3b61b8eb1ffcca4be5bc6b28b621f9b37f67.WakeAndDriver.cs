@@ -126,7 +126,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     {
         RaycastHit hit;
         return Physics.Raycast(transform.position, transform.forward, out hit, System.Convert.ToSingle(checkDistance) * 1.1f, ~1793024) && !hit.collider.isTrigger
-            && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
+            && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
     }
 
     private IEnumerator DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717()
@@ -141,7 +141,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
                 DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = false;
                 continue;
             }
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
             bool[] down = NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10, hidden = NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe;
             bool chosen = targetPlayer != null && 0 <= DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 && DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 < down.Length;
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
@@ -167,13 +167,13 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     // the grab let go, the rest of the clip, movement back.
     private System.Collections.Generic.IEnumerator<WaitForSeconds> SwingSteps()
     {
-        string stunClip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+        string stunClip = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
         {
             if (animationMesh[stunClip]) animationMesh.Play(stunClip);
             yield break;
         }
-        string comboKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f();
+        string comboKey = Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f();
         if (SecureValue.Decode(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(comboKey))
             DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Encode(UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[comboKey]));
         if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !(SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
@@ -216,7 +216,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
                 Vector3 nozzle = lookNozzle.transform.position;
                 target = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(transform.position.z - nozzle.z);
                 RaycastHit hit;
-                if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, attackRadius * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, attackRadius * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     wall = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
             return wall > target && target < attackRadius * 2.5f && targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
@@ -230,7 +230,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
             if (attackWhileMoving && movementComp)
             {
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
             {
@@ -268,7 +268,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
                     SecureValue.DFRR28_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = SecureValue.Encode(Time.realtimeSinceStartup);
                     SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = SecureValue.Encode(SecureValue.Decode(SecureValue.DFRR28_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf));
                 }
-                string effect = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f();
+                string effect = Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f();
                 if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(effect))
                     player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[effect]));
                 if (SecureValue.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)
@@ -302,7 +302,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         if (DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3)
         {
             DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
-            anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
+            anim = Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
             animationMesh.CrossFade(anim);
             yield return new WaitForSeconds(0.5f - attAnimWait);
         }

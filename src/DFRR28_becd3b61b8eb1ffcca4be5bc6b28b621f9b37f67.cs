@@ -145,7 +145,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     /// object is constructed, before Awake or Start run. It is not refreshed when the component is
     /// re-enabled.
     /// </summary>
-    private string generatedKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+    private string generatedKey = Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
     private bool flag5;
     private int intValue8;
     private bool flag6;

@@ -32,9 +32,9 @@ public partial class DFRR28_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBehav
     /// Runs in the field initializer, when the component object is constructed, before Awake or
     /// Start.
     /// </summary>
-    private String appearance = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+    private String appearance = Keys.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
     [NonSerialized]
-    public String gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+    public String gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
     private object storedObject;
     private GameObject spawnedObject;
     [NonSerialized]

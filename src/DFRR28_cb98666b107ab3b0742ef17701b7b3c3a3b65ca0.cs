@@ -66,7 +66,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
         // the wait.
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object) explodeNum))
             yield break;
-        SendMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
+        SendMessage(Keys.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
         DFRR28_9d266a435fd678a062182208718d2d37748f109a = 25.5f;
         // The AudioSource is optional. Without one the explosion still arms its hit window, just
         // silently.
@@ -101,7 +101,7 @@ public partial class DFRR28_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBehav
             return;
         // Only solid colliders with the expected tag are collected, and each GameObject at most
         // once. The -1 result from the lookup marks "not yet in the list".
-        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
+        if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
 		    !other.isTrigger && SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, other.gameObject) == -1)
         {
             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Push(other.gameObject);

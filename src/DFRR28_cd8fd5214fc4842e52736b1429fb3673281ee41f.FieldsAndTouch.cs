@@ -49,7 +49,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     /// </summary>
     public virtual void DFRR28_66cf448be91029b7d010b58d24cde2b28cb0e467(Collider other)
     {
-        if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
+        if (!other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
         if (!damageActive) return;
         for (int i = 0; i < 5; i++) if (hitBodies[i] == other.gameObject) return;
         hitBodies[hitBodyIndex] = other.gameObject;

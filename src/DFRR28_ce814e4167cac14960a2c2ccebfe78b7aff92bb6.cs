@@ -66,7 +66,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     private void HandleContact(Collider other)
     {
         // Other triggers are skipped so only a solid player collider counts as a touch.
-        if (other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
+        if (other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger)
         {
             if (damageActive)
             {

@@ -26,20 +26,20 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
 
     public static void DFRR28_0d7508ab689beaff365354115a7e24ee5be7d2ed()
     {
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257a117e967c66ed788d2a31442011e083166396f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72800f6772e31ef144a68255b08a7528d62b8402f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8b37626b8a558851bb3c3cff8f5c76124ddd405ff());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5df480c7a0bead874acf980628fd61261f9e39a2f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73094cd4b4cff144f1fc1cc307e242304f66101af());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ac388cf72d99ca745590b0ca88811d61eaaa0e80f());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f3fe8bad736e5ef3aefe9d53fe1f22a72d5ac3fbf());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2439bace537df5a2ea6cf003daaa015ba8bdd6eff());
-        expectedFileHashes.Add(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bc1b6be653ba093b6f966ad541b55a277f431c74f());
+        expectedFileHashes.Add(Keys.DFRR28_8fae18d157fce9a4092b067e21d6805070adf4ccf());
+        expectedFileHashes.Add(Keys.DFRR28_ff6e9b7d2c7d20087742e086fdb2392f7aa423abf());
+        expectedFileHashes.Add(Keys.DFRR28_257a117e967c66ed788d2a31442011e083166396f());
+        expectedFileHashes.Add(Keys.DFRR28_5fa975faa968c9c9400a2b71a0b364c6dab76154f());
+        expectedFileHashes.Add(Keys.DFRR28_72800f6772e31ef144a68255b08a7528d62b8402f());
+        expectedFileHashes.Add(Keys.DFRR28_8b37626b8a558851bb3c3cff8f5c76124ddd405ff());
+        expectedFileHashes.Add(Keys.DFRR28_028c8c753a50afe9dd3a31fee4ae3882a3a37acaf());
+        expectedFileHashes.Add(Keys.DFRR28_b184c61893bbf4f60b230f7a1cc48aee5bead1a9f());
+        expectedFileHashes.Add(Keys.DFRR28_5df480c7a0bead874acf980628fd61261f9e39a2f());
+        expectedFileHashes.Add(Keys.DFRR28_73094cd4b4cff144f1fc1cc307e242304f66101af());
+        expectedFileHashes.Add(Keys.DFRR28_ac388cf72d99ca745590b0ca88811d61eaaa0e80f());
+        expectedFileHashes.Add(Keys.DFRR28_f3fe8bad736e5ef3aefe9d53fe1f22a72d5ac3fbf());
+        expectedFileHashes.Add(Keys.DFRR28_2439bace537df5a2ea6cf003daaa015ba8bdd6eff());
+        expectedFileHashes.Add(Keys.DFRR28_bc1b6be653ba093b6f966ad541b55a277f431c74f());
     }
 
     public static string DFRR28_084b37dedd0a43f27e696e6c5e1a1741e0e32dfc()
@@ -108,7 +108,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
     {
         // The resulting directory is normalized through GetFullPath relative to
         // Application.dataPath before being passed on.
-        assemblyDirectoryPath = SecureValue.Protect(System.IO.Path.GetFullPath(System.IO.Path.Combine(Application.dataPath, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf())));
+        assemblyDirectoryPath = SecureValue.Protect(System.IO.Path.GetFullPath(System.IO.Path.Combine(Application.dataPath, Keys.DFRR28_060a70860f2dc99d6a1efd154ce5b264f7bc9d4bf())));
     }
 
     public static string DFRR28_7814c09f646fcdc6699df372ad941b36ed55bcc9(string text)
@@ -119,7 +119,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         StringBuilder builder = new StringBuilder();
         // The per-byte format string comes from the shared string source; it must give two hex
         // digits per byte for the result to be a fixed 32 characters.
-        for (int index = 0; index < hash.Length; index++) builder.Append(hash[index].ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff()));
+        for (int index = 0; index < hash.Length; index++) builder.Append(hash[index].ToString(Keys.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff()));
         return builder.ToString();
     }
 
@@ -133,7 +133,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         byte[] data = Encoding.UTF8.GetBytes(text);
         byte[] hash = hasher.ComputeHash(data);
         StringBuilder builder = new StringBuilder();
-        for (int index = 0; index < hash.Length; index++) builder.Append(hash[index].ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff()));
+        for (int index = 0; index < hash.Length; index++) builder.Append(hash[index].ToString(Keys.DFRR28_1ae405e63e6a8789b300429e10ef38ec49d4da8ff()));
         return builder.ToString();
     }
 
@@ -142,7 +142,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         string result;
         // A missing file yields the fixed value below instead of throwing, so it still affects the
         // combined result.
-        if (!File.Exists(filePath)) result = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50d3b727c2ef11edba1c731864a56e760048e0c9f(); else
+        if (!File.Exists(filePath)) result = Keys.DFRR28_50d3b727c2ef11edba1c731864a56e760048e0c9f(); else
         {
             string contentHash = string.Empty;
             MD5CryptoServiceProvider hasher = new MD5CryptoServiceProvider();
@@ -173,7 +173,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
     private static string DescribeFileSize(string filePath)
     {
         // For a file of 1024 bytes this produces {"size":1024}.
-        return File.Exists(filePath) ? RuntimeServices.op_Addition(RuntimeServices.op_Addition("{\"size\":", new FileInfo(filePath).Length), "}") : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50d3b727c2ef11edba1c731864a56e760048e0c9f();
+        return File.Exists(filePath) ? RuntimeServices.op_Addition(RuntimeServices.op_Addition("{\"size\":", new FileInfo(filePath).Length), "}") : Keys.DFRR28_50d3b727c2ef11edba1c731864a56e760048e0c9f();
     }
 
     private static string ToBase64(string text)
@@ -205,7 +205,7 @@ public class DFRR28_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         // Only files whose MD5-hashed name is in expectedFileHashes contribute, appended in the
         // order Directory.GetFiles returns them. That order is not guaranteed to be sorted, so the
         // fingerprint depends on it.
-        string[] files = Directory.GetFiles(SecureValue.Restore(assemblyDirectoryPath), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5c94d28fcdafe8a260f18500a6180871b4cbd5ef());
+        string[] files = Directory.GetFiles(SecureValue.Restore(assemblyDirectoryPath), Keys.DFRR28_f5c94d28fcdafe8a260f18500a6180871b4cbd5ef());
         StringBuilder combined = new StringBuilder();
         for (int index = 0; index < files.Length; index++)
         {

@@ -75,9 +75,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
                         // The special event replaces the south exit only when the flag is set and
                         // the parsed value is under 75. In that case no move is started and the
                         // player stays in this area.
-                        if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)) {
+                        if (WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 && (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) < 75)) {
                             // 1.35f is passed through unchanged as the second argument.
-                            GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), 1.35f);
+                            GameSession.ShowNotice(Keys.DFRR28_220f475a7e47a3f3a742b1ce3d802d79afb283eff(), 1.35f);
                             DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = (DFRR28_f31185a48c95c3cba8fee005fe3841a60af6c65d + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8);
                             return;
                         }

@@ -18,7 +18,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 entry = entries.Current;
                 // The match uses IndexOf, so the built text may sit anywhere inside the key, not
                 // only at its start.
-                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
+                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(Keys.DFRR28_1d23e6c1691d25943946a9f6005491d56d635f18(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), "_", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()), "_")) > -1) {
                     filtered[(object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(entries, entry);
                 }
@@ -55,7 +55,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         string joined = string.Join(",", keys);
         // The same key is read back by the loader below, so these two calls must keep using the
         // same key text.
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), joined, true);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), joined, true);
         DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945 = 84 - DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7;
     }
     private static void DFRR28_e4a2771da5f2618e8dcef5fe61a3994341114b43(object first, object second, object third, object fourth, object fifth) {
@@ -96,10 +96,10 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
     /// 9999), so the original values are not kept.
     /// </summary>
     private static void RestoreBarricadeLog() {
-        string stored = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
+        string stored = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(Keys.DFRR28_e4c8a3e23ca4800499d277aee077e052096cb1ebf(), true);
         // A stored string equal to the sentinel value, or an empty one, leaves the record
         // untouched.
-        if (stored != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && stored.Length > 0) {
+        if (stored != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && stored.Length > 0) {
             string separatorText = ",";
             char[] separatorChars = separatorText.ToCharArray();
             char separator = separatorChars[0];
@@ -262,7 +262,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // counters are exactly zero. Otherwise it falls through and waits for a later
                 // call.
                 if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0 && DFRR28_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0 && DFRR28_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0 && DFRR28_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0) {
-                    GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
+                    GameSession.ShowNotice(Keys.DFRR28_fe39bffdf353996f6e436a08cbacb8bbc3a55442f(), (object)1.35f);
                     DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = 40 - DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7;
                     // This flag gates the finish sequence. It is cleared before the return, so the
                     // sequence runs at most once per time the flag is set.
@@ -279,7 +279,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int)finishValue1;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = (int)finishValue2;
-                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), "0", false);
+                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_18e3f08d4635732ef704ebeb69a5c4121dbcaf20f(), "0", false);
                         DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8 = 67;
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 - DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38;
@@ -289,7 +289,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // breaks this only at run time, not at compile time.
                         Boo.Lang.Runtime.RuntimeServices.SetProperty((object)typeof(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571", (object)1);
                         DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945 = 19.75f + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), (object)0, (object)100);
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), (object)0, (object)100);
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = 12 + DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843;
                         // Clearing the flag here stops a later call from finishing the stage a
                         // second time.

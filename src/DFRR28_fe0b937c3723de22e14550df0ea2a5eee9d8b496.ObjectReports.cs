@@ -32,17 +32,17 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
                 UnityRuntimeServices.Update(enumerator, obj);
                 // The command starts with three resolved tokens, each followed by a space, and the
                 // x, y and z values are appended after them.
-                string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(SecureValue.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), " "), SecureValue.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), " "), SecureValue.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())), " ");
+                string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(SecureValue.GetSavedValue(global::Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()), " "), SecureValue.GetSavedValue(global::Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())), " "), SecureValue.GetSavedValue(global::Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())), " ");
                 Vector3 positionX = obj.transform.position;
                 // Each coordinate is formatted with the same argument, so all three use one
                 // consistent number format.
-                string withX = RuntimeServices.op_Addition(RuntimeServices.op_Addition(prefix, positionX.x.ToString(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
+                string withX = RuntimeServices.op_Addition(RuntimeServices.op_Addition(prefix, positionX.x.ToString(global::Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
                 Vector3 positionY = obj.transform.position;
-                string withY = RuntimeServices.op_Addition(RuntimeServices.op_Addition(withX, positionY.y.ToString(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
+                string withY = RuntimeServices.op_Addition(RuntimeServices.op_Addition(withX, positionY.y.ToString(global::Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af())), " ");
                 Vector3 positionZ = obj.transform.position;
                 // The position is read three times, once per coordinate; each read returns the
                 // transform's current world position.
-                message = RuntimeServices.op_Addition(withY, positionZ.z.ToString(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
+                message = RuntimeServices.op_Addition(withY, positionZ.z.ToString(global::Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
                 UnityRuntimeServices.Update(enumerator, obj);
                 // The command is sent before the object is switched off, so it carries the
                 // position the object had while still live.
@@ -92,18 +92,18 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         // The limit is text converted with Convert.ToInt64, so a value that is not a whole number
         // throws here. The test is strictly greater, so a count equal to the limit is not
         // reported. For example, with a limit of 50, 50 objects pass and 51 are reported.
-        if (count > Convert.ToInt64(SecureValue.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e))))
+        if (count > Convert.ToInt64(SecureValue.GetSavedValue(global::Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e))))
         {
             // The report passes the same setting key that was used for the limit, along with the
             // actual count.
-            SecureValue.SetAndCommit(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e), count);
+            SecureValue.SetAndCommit(global::Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_73112d07f51ef68ac1def081e61a063161a0687e), count);
             DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945 = 58f - DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15;
         }
         // The second limit is checked only while the static flag is set. It is independent of the
         // first check, so one call can report both limits.
-        if (global::WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && count > Convert.ToInt64(SecureValue.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902))))
+        if (global::WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 && count > Convert.ToInt64(SecureValue.GetSavedValue(global::Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902))))
         {
-            SecureValue.SetAndCommit(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902), count);
+            SecureValue.SetAndCommit(global::Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_a996fff58c00649583e2c0b2e0b7d81e0345366c, DFRR28_0f196b9822f4567bbb1e345de93d7f76a9b3e902), count);
             DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int) (86 + DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4);
         }
     }
@@ -162,7 +162,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// </summary>
     private static void DFRR28_b1433740faf7ef5bf833bd70b369937a4da77acf(bool state)
     {
-        global::DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), state);
+        global::DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(global::Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), state);
         DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4 = 37f;
     }
 

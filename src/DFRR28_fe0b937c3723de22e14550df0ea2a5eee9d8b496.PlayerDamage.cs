@@ -86,31 +86,31 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         // A setting other than its default scales player 0's damage by the stored number; a stored
         // "0.5" halves a 10-point hit to 5. This runs after the tier multiplier, so the two
         // multiply together.
-        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
+        if (StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() && playerNum == 0)
             {
-                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+                damage *= UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
             }
         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
         DFRR28_6502ceb90e21cefe1bb28d9f9ffa820ddc379dc0 = (int)value5;
         // && binds tighter than ||. A scaled damage of zero or less therefore resets all three
         // stats whatever the damage type; the type match only matters when the input itself was
         // zero or below.
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
+        if (damageType == Keys.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f() && originalDamage <= 0 || !(damage > 0))
+            SecureValue.SetAndCommit(Keys.DFRR28_ebb413350453687087c9ed239669d9fd86ea6636f(), (object)0);
+        if (damageType == Keys.DFRR28_58f43170008991d5fc0456b9aac47c0ba59ce38ff() && originalDamage <= 0 || !(damage > 0))
+            SecureValue.SetAndCommit(Keys.DFRR28_c846b83f541d7a1bed3804563e564c89d4784831f(), (object)0);
+        if (damageType == Keys.DFRR28_a480fb612716af1ff97b5d5b47c30466acc9900ef() && originalDamage <= 0 || !(damage > 0))
+            SecureValue.SetAndCommit(Keys.DFRR28_d035e8fa19b56aabc4fa32df1da72ea8080fa6fcf(), (object)0);
         float damageRatio;
         // Both damages must be positive before dividing, so this never divides by zero. The ratio
         // is only written when it beats the stored value from below. Example: input 10 scaled to 5
         // gives 0.5, which replaces a stored 0.8.
-        if (damageType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0) && !(damage <= 0))
+        if (damageType == Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalDamage <= 0) && !(damage <= 0))
             {
                 damageRatio = damage / originalDamage;
-                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
+                if (!(damageRatio >= UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
                     {
-                        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
+                        SecureValue.SetAndCommit(Keys.DFRR28_7e4e871f218b7bfee824a375aa92691efc3a1645f(), (object)damageRatio);
                         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)value6;
                     }
             }
@@ -133,8 +133,8 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 playerHandler = SceneCache.instance.cached_player0Handler;
                 // Health and shield are read before anything is written. They are used at the end
                 // to measure what this hit actually removed.
-                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
-                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                previousHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                previousShield = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                 // Rounding happens before the floor of 1. A scaled 0.4 rounds to 0 and is then
                 // raised to 1, so a hit that gets this far always costs at least 1 point.
                 damage = UnityEngine.Mathf.Round(damage);
@@ -146,7 +146,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 shieldBroken = false;
                 if (!ignoreShield)
                     {
-                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
+                        shieldAbsorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_476d7658ee43320ed4b04240f619df01b14cce7af()));
                         // Below 4 damage, a partial percentage would truncate to almost nothing.
                         // Instead the absorb percent becomes all or nothing. With 30 percent and a
                         // 3-point hit, a roll of 1 to 30 sends all 3 to the shield; otherwise the
@@ -163,7 +163,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         if (absorbedDamage < 1)
                             absorbedDamage = 1;
                         float shield;
-                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
+                        shield = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df()));
                         // Absorption is capped at what the shield holds. A shield of 0 absorbs
                         // nothing and is not counted as broken. Only a non-empty shield drained by
                         // this hit sets shieldBroken, which gates the reduction perk.
@@ -177,7 +177,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         remainingShield = shield - absorbedDamage;
                         // This write goes through a runtime call by method name. Renaming that
                         // method does not fail to compile; it fails only when this line runs.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df(), (object)UnityScript.Lang.UnityBuiltins.parseInt(remainingShield)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 23.25f;
                         // Only the part the shield did not take goes on toward health.
                         damage -= absorbedDamage;
@@ -186,21 +186,21 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int)(DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8);
                 float damageMultiplier;
-                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                 int scaledDamage;
                 // The multiplier applies after shield absorption, so the shield always works in
                 // unscaled points. parseInt truncates: 7 × 1.5 gives 10.
                 scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(damage) * damageMultiplier);
                 int currentHealth;
-                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+                currentHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
                 int maxHealth;
-                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+                maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
                 int healthDamage;
                 healthDamage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
                 string reductionChanceKey;
-                reductionChanceKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
+                reductionChanceKey = SecureValue.Protect(Keys.DFRR28_158fee77578a3956178eb2c3d179d9d8cf642b55f());
                 string reductionKey;
-                reductionKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
+                reductionKey = SecureValue.Protect(Keys.DFRR28_c0f4191b42306b6d5833be91ed171a01581652f7f());
                 float reductionChance;
                 // The reduction perk only runs on the hit that breaks the shield, and only while
                 // the handler object is alive.
@@ -246,7 +246,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                 // Never changed in this method, so it adds nothing to the sum further down.
                 extraTime = 0;
                 string surviveKey;
-                surviveKey = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+                surviveKey = SecureValue.Protect(Keys.DFRR28_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
                 // The survive perk is only rolled on a lethal hit and only while the handler is
                 // alive. Success leaves 1 health. The damage report and attacker tally below still
                 // count the full hit.
@@ -280,11 +280,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         newHealth = 0;
                         // Health is clamped to 0 before it is written, so a negative value is
                         // never stored.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)(DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a + DFRR28_72f21bbee45661d8b7838b3a514e54e0fc1a9a0c);
                         // The attacker who landed the final hit is stored separately from the top
                         // damage dealer found below. The two can differ.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_b4ec813aefee3653162c54e1fbb773a90969e804f(), (object)attackerId}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574 + DFRR28_ec8ee40cf76fb8f1125613eb10559840879b83a7;
                         int topAttacker;
                         // Stays -1 when the tally is empty, for example when no attacker with a
@@ -321,7 +321,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                             }
                         // Written through the same call by name as health and shield, so the same
                         // rename rule applies.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_6a15727de3c72c406096ff94b4d26417552d413df(), (object)topAttacker}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 21.5f + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610;
                         SecureValue.Commit();
                         DFRR28_bc386d43a27acd70cf9274ed731c3d72e168d4d7 = (int)value10;
@@ -338,9 +338,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_737496de773e1675b8725d9e04d349bef2125e6b = (int)(DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de + DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610);
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)value12;
-                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
+                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
                         DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de = 101;
-                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
+                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), 0f, false);
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = (int)(9.75f - DFRR28_d35ebe4957b5bdeabf5d319f21505189de48e4de);
                         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                         DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)value13;
@@ -372,7 +372,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -87;
                         DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 55.75f;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
                         DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 = (int)value14;
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 93.75f;
@@ -381,7 +381,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                     {
                         // Alive path: the new health, possibly 1 from the survive perk, is written
                         // before the fractions and losses below are read.
-                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
+                        UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SecureValue), "SetPendingValue", new object[]{Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), (object)UnityScript.Lang.UnityBuiltins.parseInt(newHealth)}, typeof(UnityEngine.MonoBehaviour));
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 2.25f + DFRR28_fceb09e7afdacd8d2c8595095391ecbe831e0ab0;
                         SecureValue.Commit();
                         DFRR28_7f2a7cf9edbc109db4535ef1d16c860af604a01a = 69 - DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656;
@@ -417,11 +417,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // now, divided by the multiplier, so it is back in unscaled points. From
                         // 100 to 90 with a multiplier of 2 it gives 5. A multiplier of 0 would
                         // give infinity here.
-                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
+                        healthLossTime = UnityScript.Lang.UnityBuiltins.parseFloat(previousHealth - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()))) / UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff()));
                         float shieldLoss;
                         // The shield loss is taken from stored values, not from absorbedDamage, so
                         // it is 0 when the shield was ignored.
-                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
+                        shieldLoss = UnityScript.Lang.UnityBuiltins.parseFloat(previousShield - UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_2a06dfcb6e3d425ca3d8d41c7faccb934ebffa6df())));
                         // The accumulated value only grows while this other stored value is
                         // non-zero. Each counted hit adds the health loss, the shield loss and a
                         // fixed 3.

@@ -29,7 +29,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         }
         else
         {
-            int num3 = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+            int num3 = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
             float num4 = 1.5f;
             // The multiplier starts at 1.5 and the three checks run in descending order so the
             // lowest matching band wins: 75 and above gives 1.5, 50-74 gives 1.2, 25-49 gives 0.9,

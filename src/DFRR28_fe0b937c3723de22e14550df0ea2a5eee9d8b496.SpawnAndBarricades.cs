@@ -163,7 +163,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
             if(!exit)continue;
             // The key is three location values and exitNum joined by underscores. Changing the
             // separator or order makes every saved entry unreachable.
-            object logEntry = barricadeLog[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()),"_",SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()),"_",SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()),"_",exit.exitNum.ToString())];
+            object logEntry = barricadeLog[Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()),"_",SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()),"_",SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()),"_",exit.exitNum.ToString())];
             // No saved entry leaves the exit's current state untouched; it is neither barricaded
             // nor opened.
             if(logEntry==null)continue;
@@ -246,7 +246,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         for(int i=0;i<entrances.Length;i++) if((bool)entrances[i]){
             // Unlike the exit key, this uses only the first two location values, followed by
             // buildingID and entranceNum. It must match the format used when the log is written.
-            logEntry = barricadeLog[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()),"_",SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()),"_",entrances[i].buildingID.ToString(),"_",entrances[i].entranceNum.ToString())];
+            logEntry = barricadeLog[Keys.DFRR28_380232530fcec3958b9029040f6668e3a2df7a66(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()),"_",SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()),"_",entrances[i].buildingID.ToString(),"_",entrances[i].entranceNum.ToString())];
             // A missing entry leaves isBarricaded as it was.
             if(logEntry==null)continue;
             // Same Boo runtime comparison as for exits: above zero means barricaded, anything else

@@ -468,7 +468,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     public static string DFRR28_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
+    public static string DFRR28_25d8fd3ea040852ea919b740bcc539857be5cc23 = Keys.DFRR28_ce272bb84889705419b970fb91de28765522f72ff();
 
     [NonSerialized]
     public static string DFRR28_69f48092922133ca2370246039efe74dd26de072 = string.Empty;
@@ -560,7 +560,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         {
             return;
         }
-        int tier = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+        int tier = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
         float factor;
         factor = default(float);
         // Bands are half-open. Below 25 the factor is 0.6, from 25 to 49 it is 0.9, from 50 to 74
@@ -598,7 +598,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
         {
             // The record is built only on mismatch, in the order scaled value, then underscore,
             // then expected value. Swapping the order would change what the record reads as.
-            SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+            SecureValue.SetAndCommit(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef(), Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", SecureValue.DFRR28_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             DFRR28_b90a0e28b8514e20362c9a0b891e6183ad30bc42 = (int)paddingB;
         }
         factor /= scaled + offset;

@@ -52,7 +52,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 if (owner.attackWhileMoving && owner.movementComp)
                 {
                     owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                    owner.movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                    owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                 }
                 owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = 30 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133;
@@ -99,7 +99,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                         // The ray follows the nozzle's forward axis, not the line to the target,
                         // and reaches only 1.5 × theVomitRadius. Trigger colliders and colliders
                         // with either of the two tags never count as blockers.
-                        if (Physics.Raycast(owner.lookNozzle.transform.position, direction, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                        if (Physics.Raycast(owner.lookNozzle.transform.position, direction, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                         {
                             obstacleDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
                             DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c = (int)hitMarker;

@@ -79,7 +79,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 
 		// Trigger colliders are skipped so that only the player's solid body counts as entering.
 		// The tag is compared as a plain string, so it must match exactly.
-		if (!other.isTrigger && isTargetPlayer && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())
+		if (!other.isTrigger && isTargetPlayer && other.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())
 		{
 			// The stored value is derived from the target's name, not taken from the collider that
 			// entered. The exit handler compares against this same lookup.
@@ -98,7 +98,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 	{
 		// The reset value is itself a lookup of the helper's string. Code that tests for "no
 		// player" must compare against that lookup, not against zero or null.
-		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(other.gameObject.name)) DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(other.gameObject.name)) DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
 	}
 
     #region FuncCamel: StandaloneGarbage

@@ -41,7 +41,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             if (attackWhileMoving && movementComp != null)
             {
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-                movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
             DFRR28_2b9f91d52118722dc1c6dae981bf9216e290182f = 30 - DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133;
@@ -94,7 +94,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     layerMask = ~layerMask;
                     // The ray reaches 1.5 times the vomit radius along the nozzle's forward axis.
                     // Trigger colliders and the two excluded tags do not count as obstacles.
-                    if (Physics.Raycast(lookNozzle.transform.position, direction, out hitInfo, theVomitRadius * 1.5f, layerMask) && !hitInfo.collider.isTrigger && !hitInfo.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hitInfo.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+                    if (Physics.Raycast(lookNozzle.transform.position, direction, out hitInfo, theVomitRadius * 1.5f, layerMask) && !hitInfo.collider.isTrigger && !hitInfo.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hitInfo.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     {
                         // Obstacle distance uses the same XZ Manhattan measure so it can be
                         // compared directly with playerDistance.
@@ -320,12 +320,12 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = 90.25f - DFRR28_400b5f0ff23fa8559c7b052271fb45cfef2fe7e4;
             // The recovery clip plays only when it exists. The target is restored either way.
-            if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()] != null)
+            if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()] != null)
             {
-                animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+                animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
                 DFRR28_88d043bf6874d83b04bd709313f2d8a436555ff9 = (int)playedValue;
             }
-            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+            DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
             DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = 59;
             // Uses movementComp without a null check, unlike the coroutine that calls this helper.
             movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;

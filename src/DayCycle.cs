@@ -175,7 +175,7 @@ public class DayCycle : MonoBehaviour
             Light[] lights = foundLights;
             for (int lightCount = lights.Length; lightIndex < lightCount; lightIndex++)
             {
-                if (!(lights[lightIndex] == SceneCache.instance.cached_sunLight) && !(lights[lightIndex].gameObject.transform.root.gameObject.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(lights[lightIndex].gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()))
+                if (!(lights[lightIndex] == SceneCache.instance.cached_sunLight) && !(lights[lightIndex].gameObject.transform.root.gameObject.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !(lights[lightIndex].gameObject.name == Keys.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == Keys.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af()) && !(lights[lightIndex].gameObject.transform.root.gameObject.name == Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()))
                 {
                     lights[lightIndex].enabled = false;
                 }
@@ -213,30 +213,30 @@ public class DayCycle : MonoBehaviour
         string text = weather;
         if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435 || WorldFlags.DFRR28_7747b05bc926e9e47d1e12616bbd7043654d2185 || WorldFlags.DFRR28_f7794dc5d022d0f44d91b514a5d3a7c6765c20d0 || WorldFlags.DFRR28_a2651facce03606fc20309afc83f99e664ace418)
         {
-            if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
+            if (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
             {
-                text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
+                text = Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
             }
         }
-        if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
+        if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && weather == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
         {
-            text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f();
+            text = Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f();
         }
-        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f() && (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()))
+        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f() && (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()))
         {
-            text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
+            text = Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
         }
-        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f() && weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
+        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f() && weather == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
         {
-            text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f();
+            text = Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f();
         }
-        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f() && (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af()))
+        if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef && WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f() && (weather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() || weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f() || weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af()))
         {
-            text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
+            text = Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f();
         }
-        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
+        if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
         {
-            text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
+            text = Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af();
         }
         return text;
     }
@@ -312,7 +312,7 @@ public class DayCycle : MonoBehaviour
         DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
         SceneCache.instance.cached_sunLight.shadowStrength = 0.8f;
         string text = timeOfDay;
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
+        if (text == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
@@ -322,7 +322,7 @@ public class DayCycle : MonoBehaviour
             // Daytime sun intensity drops from 0.9 to 0.6 when the stored setting equals the
             // compared value and the indoor flag is off. The clamp at 0 cannot trigger from 0.9
             // but keeps the value non-negative if the base changes.
-            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -349,14 +349,14 @@ public class DayCycle : MonoBehaviour
                 DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+        else if (text == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 1f, 0.7f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -385,14 +385,14 @@ public class DayCycle : MonoBehaviour
                 DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.15f;
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+        else if (text == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
         {
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.37f, 0f, 1f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-            if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+            if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
                 if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
@@ -421,7 +421,7 @@ public class DayCycle : MonoBehaviour
         {
             // An unknown time value returns here with both flags false and no sun, fog or clip
             // targets set, apart from the resets done before the call.
-            if (!(text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f()))
+            if (!(text == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f()))
             {
                 return;
             }
@@ -454,7 +454,7 @@ public class DayCycle : MonoBehaviour
     public static bool IsDaytime()
     {
         bool result = false;
-        if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+        if (appliedTimeOfDay == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f() || appliedTimeOfDay == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
         {
             result = true;
         }
@@ -468,11 +468,11 @@ public class DayCycle : MonoBehaviour
     public static bool DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3()
     {
         bool result = false;
-        if (appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef() || appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+        if (appliedWeather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef() || appliedWeather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || appliedWeather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
         {
             result = true;
         }
-        if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+        if (appliedTimeOfDay == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
         {
             result = false;
         }
@@ -486,12 +486,12 @@ public class DayCycle : MonoBehaviour
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
         {
             string text = weather;
-            if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
+            if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
                 object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
                 DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
             }
-            else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+            else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
             {
                 object property2 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
                 DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property2, typeof(AudioClip));
@@ -500,17 +500,17 @@ public class DayCycle : MonoBehaviour
         else
         {
             string text = weather;
-            if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
+            if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
                 object property3 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
                 DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property3, typeof(AudioClip));
             }
-            else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+            else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
             {
                 object property4 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
                 DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property4, typeof(AudioClip));
             }
-            else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+            else if (text == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
                 object property5 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "fogAmbient");
                 DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property5, typeof(AudioClip));
@@ -518,7 +518,7 @@ public class DayCycle : MonoBehaviour
             // At night the weather offsets are divided by 2.5. For example, rain adds 0.007 / 2.5
             // = 0.0028 to fog density instead of 0.007.
             float nightFactor = 1f;
-            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+            if (appliedTimeOfDay == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
             {
                 nightFactor = 2.5f;
             }
@@ -528,12 +528,12 @@ public class DayCycle : MonoBehaviour
             DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36;
             DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99;
             DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059 = DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0;
-            if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+            if (text == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
                 DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.015f;
                 DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.2f;
             }
-            else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
+            else if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
                 DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.007f / nightFactor;
                 if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
@@ -548,11 +548,11 @@ public class DayCycle : MonoBehaviour
             {
                 // Wind returns with the live targets equal to the base, so it has no visual
                 // offset.
-                if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
+                if (text == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
                 {
                     return;
                 }
-                if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
+                if (text == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
                 {
                     DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 + 0.2f;
                     // Heat adds red and removes green and blue from the sun colour. For example,
@@ -560,7 +560,7 @@ public class DayCycle : MonoBehaviour
                     // clamped here.
                     DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059 = DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 + new Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0f);
                 }
-                else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+                else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
                 {
                     DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.012f / nightFactor;
                     if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
@@ -569,7 +569,7 @@ public class DayCycle : MonoBehaviour
                     }
                     DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.4f / nightFactor;
                 }
-                else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
+                else if (text == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
                 {
                     DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.01f;
                     // Snow lightens the base fog colour by 0.1 on each channel and dims the sun by
@@ -633,37 +633,37 @@ public class DayCycle : MonoBehaviour
     public static void ApplyMapOverrides()
     {
         string text = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f83e043a3438056e266ab5e565f439eaab04b1f2f())
+        if (text == Keys.DFRR28_f83e043a3438056e266ab5e565f439eaab04b1f2f())
         {
             return;
         }
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aad6718c67cd38e920854d5d87e64a2477176c4f())
+        if (text == Keys.DFRR28_5aad6718c67cd38e920854d5d87e64a2477176c4f())
         {
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+            if (appliedTimeOfDay == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
             {
                 DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0.15f;
             }
-            else if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+            else if (appliedTimeOfDay == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
             {
                 DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.3f;
             }
             DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(0.3f, 0.1f, 0.1f, 1f);
             DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.025f;
             DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.5f, 0.1f, 0.15f, 0f);
-            if (appliedTimeOfDay == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+            if (appliedTimeOfDay == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
             {
                 DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
                 DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.4f, 0.1f, 0.25f, 0f);
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0e5f2edd7ce7db0194e198f520bf41c8cca54f8cf())
+        else if (text == Keys.DFRR28_0e5f2edd7ce7db0194e198f520bf41c8cca54f8cf())
         {
             DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
             DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.1f, 0.1f, 0f, 0f);
             DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 += 0.2f;
-            if (appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+            if (appliedWeather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
                 DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.06f;
                 DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.48f, 0.4f, 0.25f, 1f);
@@ -671,16 +671,16 @@ public class DayCycle : MonoBehaviour
         }
         else
         {
-            if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
+            if (text == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
             {
                 return;
             }
-            if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
+            if (text == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
             {
                 DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
                 DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.015f, 0.01f, 0.01f, 0f);
             }
-            else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+            else if (text == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 // The current eased sun red and blue are kept and green is forced to 1, so the
                 // result depends on when the apply happens.
@@ -712,20 +712,20 @@ public class DayCycle : MonoBehaviour
 
     public static void DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103()
     {
-        string text = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7771da35b2267893917283179a8ab8332eb752f8f())
+        string text = StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        if (text == Keys.DFRR28_7771da35b2267893917283179a8ab8332eb752f8f())
         {
             return;
         }
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())
+        if (text == Keys.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())
         {
             return;
         }
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a92dac837919cea2a4f94b8c2a04d01343a4121af())
+        if (text == Keys.DFRR28_a92dac837919cea2a4f94b8c2a04d01343a4121af())
         {
             return;
         }
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
+        if (text == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df())
         {
             return;
         }
@@ -753,19 +753,19 @@ public class DayCycle : MonoBehaviour
     {
         string result = string.Empty;
         string text = appliedTimeOfDay;
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
+        if (text == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
         {
             result = "Morning:\nDecreases infected spawn rate by -30%";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+        else if (text == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
         {
             result = "Afternoon:\nIncreases Special Infected spawn rate by +100%\n\nDecreases Horde rates by -30%";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+        else if (text == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
         {
             result = "Evening:\nIncreases infected spawn rate by +30%";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+        else if (text == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
         {
             result = "Night:\nIncreases Horde rates by +30%";
         }
@@ -787,47 +787,47 @@ public class DayCycle : MonoBehaviour
             return GetIndoorWeatherText();
         }
         string weather = appliedWeather;
-        if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+        if (weather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
         {
             text = "Fog:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of fog.";
             if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
             {
                 text = "Dust Storm:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of dust.";
             }
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
             {
                 text = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
             }
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
+        else if (weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
         {
             text = "Rain:\nDecreases Infected hearing range by -25%";
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 text = "Toxic Rain:\nDecreases Infected hearing range by -25%";
             }
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
+        else if (weather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
         {
             text = "Wind:\nIncreases knockback effects on Infected by +25%\n\nInfected have swaying movement due to gusts of wind.";
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
+        else if (weather == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
         {
             text = "Heatwave:\nIncreases hunger levels for survivors by -25%";
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+        else if (weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
         {
             text = "Thunderstorm:\nDecreases Infected hearing range by -30%";
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 text = "Toxicstorm:\nDecreases Infected hearing range by -30%";
             }
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
+        else if (weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
         {
             text = "Snow:\nDecreases movement speed of survivors by -10%";
         }
-        else if (weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef())
+        else if (weather == Keys.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef())
         {
             text = "Frenzy:\nIncreases Infected sight range by +25%\n\nIncreases Infected hearing range by +25%\n\nIncreases Horde rates by +25%\n\nDecreases knockback effects on Infected by -25%";
         }
@@ -846,47 +846,47 @@ public class DayCycle : MonoBehaviour
     {
         string result = string.Empty;
         string text = appliedWeather;
-        if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
+        if (text == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
         {
             result = "Fog:\nNo effect while inside a building.";
             if (WorldFlags.DFRR28_1bb5239bdc52597b5125e335646931d7322d9435)
             {
                 result = "Dust Storm:\nNo effect while inside a building.";
             }
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
             {
                 result = "Smoke:\nNo effect while inside a building.";
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
+        else if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
         {
             result = "Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 result = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
+        else if (text == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f())
         {
             result = "Wind:\nNo effect while inside a building.";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
+        else if (text == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
         {
             result = "Heatwave:\nIncreases hunger levels for survivors by -25%";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
+        else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
         {
             result = "Thunderstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
-            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+            if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 result = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
             }
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
+        else if (text == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
         {
             result = "Snow:\nNo effect while inside a building.";
         }
-        else if (text == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef())
+        else if (text == Keys.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef())
         {
             result = "Frenzy:\nIncreases Infected sight range by +50%\n\nIncreases Infected hearing range by +50%\n\nIncreases Horde rates by +50%\n\nDecreases knockback effects on Infected by -50%";
         }

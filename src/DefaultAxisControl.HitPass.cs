@@ -15,8 +15,8 @@ public partial class DefaultAxisControl
     /// <summary>The two tags the zone tells apart, as the obfuscated copy of this zone (SwipeHitBox) reads them.</summary>
     private static class GameControl
     {
-        public static string PlayerTag() { return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f(); }
-        public static string FistHitboxTag() { return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf(); }
+        public static string PlayerTag() { return Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f(); }
+        public static string FistHitboxTag() { return Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf(); }
     }
 
     /// <summary>Whether a player may be hit under the versus rules: the network settings' rule.</summary>

@@ -50,9 +50,9 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 				// A unique attribute under this key can hold colon-separated shares indexed by hit
 				// count. For example, "0.8:0.5:e" gives 0.8 for one hit, 0.5 for two, and an even
 				// split (1/3) for three. With more hits than entries, it falls back to 1/bng.
-				if (bnx.wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && bng >= 1)
+				if (bnx.wUniqueAttributes.ContainsKey(Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()) && bng >= 1)
 				{
-					bnh = bnx.wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split(new char[] { ':' });
+					bnh = bnx.wUniqueAttributes[Keys.DFRR28_27492e07f87ba229b77e3cbebd95ffbcb7fdc917f()].Split(new char[] { ':' });
 					if (bng <= bnh.Length)
 					{
 						bni = bnh[bng - 1];
@@ -118,7 +118,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 					}
 					// Anything without this tag is treated as an enemy. The tagged branch below
 					// handles other players.
-					if (!bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+					if (!bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
 					{
 						bnl = default(UnityEngine.Vector3);
 						bnm = default(float);
@@ -182,7 +182,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						bnt = bnx.wElementalType;
 						// Each elemental type sets the effect flag and duration. Only the first
 						// type also applies wElementalAmount as a movement speed multiplier.
-						if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f())
+						if (bnt == Keys.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f())
 						{
 							bns.elementalEffectActive = true;
 							DelayedExplosion.DFRR28_fb485fe3a968d3c098aae2341c1af8df2b18b9cd = (int)(DelayedExplosion.DFRR28_27ea90f72561d14770494784dc550653fa1d9a6d - DelayedExplosion.DFRR28_2eba1a9b1a97610b1c5787eafbd8e9a3fa83c763);
@@ -191,21 +191,21 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 							bns.movementComp.cryoSpeedMulti = bnx.wElementalAmount;
 							DelayedExplosion.DFRR28_5d0338d12fb4231dba3807777e1351aa4cc7876d = DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 - DelayedExplosion.DFRR28_6d0abc39cf35fe7034019b895406de7ff361eeb3;
 						}
-						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf())
+						else if (bnt == Keys.DFRR28_347d0cbdff7d5bebae705cdcb38936df00e4da3bf())
 						{
 							bns.elementalEffectActive = true;
 							DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb = (int)fillerD;
 							bns.elementalDurationTimer = bnx.wElementalDuration;
 							DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(3.75f + DelayedExplosion.DFRR28_fac376f20c3a9cf4319ec7909bdb6f29dd19a08d);
 						}
-						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf())
+						else if (bnt == Keys.DFRR28_0bd095d6cb04a19ba2da5d35576c1caf303996dcf())
 						{
 							bns.elementalEffectActive = true;
 							DelayedExplosion.DFRR28_8c56270d5c785071e5d53b2263a15bc702f12165 = (int)(DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 - DelayedExplosion.DFRR28_28aa8e59237323168a8ff13dd38a32dc632f9cd8);
 							bns.elementalDurationTimer = bnx.wElementalDuration;
 							DelayedExplosion.DFRR28_1ca4086dc2676e751dadf268f67ecfaa63ef6c11 = 11f - DelayedExplosion.DFRR28_bd8290ea98031fef983d28cff712b73e583f2530;
 						}
-						else if (bnt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f())
+						else if (bnt == Keys.DFRR28_3550e916f013f68e180635d588eec495ef2fa845f())
 						{
 							bns.elementalEffectActive = true;
 							DelayedExplosion.DFRR28_7895b9e1b23ee367a6143e85d00f6fea0e5d75dd = (int)fillerE;
@@ -218,7 +218,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						bnu *= 5;
 						bnu *= bne;
 						DelayedExplosion.DFRR28_d0bcf07d656bb9fddec6149be1166c31554f1f7f = (int)(8.75f + DelayedExplosion.DFRR28_a52e3d7f1d7ff679b7cd4b0de1569d4d780b62fb);
-						bns.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnu, bnp, (float)bnq, (object)0, (object)false, (object)1, (object)1f, (object)bnr, (object)false, (object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), (object)bnx.wElementalDuration, (object)bnx.wElementalAmount, (object)bnx.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), 0f);
+						bns.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnu, bnp, (float)bnq, (object)0, (object)false, (object)1, (object)1f, (object)bnr, (object)false, (object)Keys.DFRR28_f7eb4cb5a11dd7cd318acff38d02d699fa35a98ff(), (object)bnx.wElementalDuration, (object)bnx.wElementalAmount, (object)bnx.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), 0f);
 						DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)fillerG;
 					}
 					else

@@ -67,7 +67,7 @@ public partial class Difficulty : MonoBehaviour
                 EnemyMovement zombie = DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i];
                 // Enemies already in the state compared here are left alone, as are those whose
                 // flag is set, so repeated alerts do not restart them.
-                if (((zombie.state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) && !zombie.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd))
+                if (((zombie.state != Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) && !zombie.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd))
                 {
                     Vector3 other = DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i].transform.position;
                     float magnitude = (other - position).sqrMagnitude;
@@ -76,7 +76,7 @@ public partial class Difficulty : MonoBehaviour
                     {
                         // Only enemies in this state get a new target and player number; enemies
                         // in other states keep whatever target they had.
-                        if ((zombie.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()))
+                        if ((zombie.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()))
                         {
                             ((DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i].GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54))).DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
                             zombie.targetPlayer = player;
@@ -87,24 +87,24 @@ public partial class Difficulty : MonoBehaviour
                         // Either of these two states moves on to the state checked on the
                         // animation table when the enemy has an entry there, and otherwise to the
                         // fallback state.
-                        if (((zombie.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) || (zombie.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f())))
+                        if (((zombie.state == Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) || (zombie.state == Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f())))
                         {
-                            if ((bool)zombie.animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()])
+                            if ((bool)zombie.animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()])
                             {
-                                zombie.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+                                zombie.state = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
                                 DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3 = 56;
                             }
                             else
                             {
-                                zombie.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                                zombie.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                                 DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada = 5;
                             }
                         }
                         // This check runs after the block above, so an enemy that entered this
                         // state earlier in the same pass also ends in the fallback state.
-                        if ((zombie.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()))
+                        if ((zombie.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()))
                         {
-                            zombie.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                            zombie.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                         }
                         // Runs for every enemy within range that passed the filter, whatever state
                         // it was in.

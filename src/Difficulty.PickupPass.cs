@@ -145,15 +145,15 @@ public partial class Difficulty : MonoBehaviour
                     if (
                         DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(
                             DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13b822738c7aa9cf11ba5920d26b4eac3d4f70a2f()
+                            Keys.DFRR28_13b822738c7aa9cf11ba5920d26b4eac3d4f70a2f()
                         ) == -1
                         || DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(
                             DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f()
+                            Keys.DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f()
                         ) == -1
                         || DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(
                             DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b67e9c9beffdce691e0f96d7b6896e50f583f942f()
+                            Keys.DFRR28_b67e9c9beffdce691e0f96d7b6896e50f583f942f()
                         )
                         < 1
                     )
@@ -187,13 +187,13 @@ public partial class Difficulty : MonoBehaviour
                         float storedX = UnityScript.Lang.UnityBuiltins.parseFloat(
                             DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(
                                 DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13b822738c7aa9cf11ba5920d26b4eac3d4f70a2f()
+                                Keys.DFRR28_13b822738c7aa9cf11ba5920d26b4eac3d4f70a2f()
                             )
                         ) * 0.1f;
                         float storedZ = UnityScript.Lang.UnityBuiltins.parseFloat(
                             DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(
                                 DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f()
+                                Keys.DFRR28_f64ac33e282a2ce78a4f1a0587d779e3d76686d6f()
                             )
                         ) * 0.1f;
                         Vector3 synced = itemTransform.position;
@@ -404,16 +404,16 @@ public partial class Difficulty : MonoBehaviour
                         if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                             pickupLimit = 40;
                         string mode = DayCycle.appliedTimeOfDay;
-                        if (mode == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
+                        if (mode == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
                         {
                             DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a +=
                                 DFRR28_221e013b8ea0f9b9d8e10f9ad1f545b303571b2e;
                         }
-                        else if (mode == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
+                        else if (mode == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
                         {
                             DFRR28_c697927f2720f7778fc35f664a8ac5cf4423fde4 = 108.25f;
                         }
-                        else if (mode == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
+                        else if (mode == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
                         {
                             DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c = 65;
                         }
@@ -456,7 +456,7 @@ public partial class Difficulty : MonoBehaviour
                             {
                                 DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(
                                     DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(),
+                                    Keys.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(),
                                     -1
                                 );
                                 DFRR28_cda3cba97ab7bf9cfe530fa84ddbd18009cffa50 = 145;
@@ -465,7 +465,7 @@ public partial class Difficulty : MonoBehaviour
                             {
                                 DFRR28_acb1869e7117799f093649b127bea33adacd858e(
                                     DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8[index],
-                                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(),
+                                    Keys.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(),
                                     -1
                                 );
                                 DFRR28_2f58431891ba2b2e9a33c2392776251c6a7e3030 = (int)(
@@ -526,7 +526,7 @@ public partial class Difficulty : MonoBehaviour
                     continue;
                 if (
                     !colliders[i].isTrigger
-                    || colliders[i].tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f()
+                    || colliders[i].tag == Keys.DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f()
                 )
                 {
                     result = 1;

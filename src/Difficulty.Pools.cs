@@ -27,7 +27,7 @@ public partial class Difficulty : MonoBehaviour
         for (; index < DFRR28_32a8cbe7c813fcacc298427779fbd73559426880.Length; index++)
         {
             DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index] = new GameObject();
-            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_397450e2d84b79a7915524a9a311946174ca2acbf();
+            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].name = Keys.DFRR28_397450e2d84b79a7915524a9a311946174ca2acbf();
             DFRR28_c7cb3430f13325ef8a7e143e477651a1175d9f31 = ((int)(constantA));
             DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(false);
             DFRR28_3dcc898cdfc4267aeb3e39aa9c87f63794301b72 = ((int)(constantB));
@@ -127,21 +127,21 @@ public partial class Difficulty : MonoBehaviour
         }
         // The object table and the piece table are stored under the same key for each kind. The
         // getter looks up both with one key, so these keys must stay paired.
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armObjects;
+        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armObjects;
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 47;
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legObjects;
+        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legObjects;
         DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = DFRR28_aa276c9014ad11d0b987fdd79865e30d33b26368 - DFRR28_cda3cba97ab7bf9cfe530fa84ddbd18009cffa50;
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoObjects;
+        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoObjects;
         DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74 = ((int)constantE);
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headObjects;
+        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headObjects;
         DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50 = ((int)constantF);
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armPieces;
+        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armPieces;
         DFRR28_b8c7f789c12931fc20edf35b40a75b8fbd61238f = 82.75F;
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legPieces;
+        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legPieces;
         DFRR28_184e7aa29333338e624e39dca4fd98fa6629de0b = ((int)(53f + DFRR28_52fd6d9cd3d1c7226217508c3fa0b120c6428217));
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoPieces;
+        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoPieces;
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 56;
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headPieces;
+        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headPieces;
         DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 64.25F;
         BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
         DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4 = 87.0F;

@@ -66,7 +66,7 @@ public partial class Difficulty : MonoBehaviour
             // The string == operator compares by value, ordinal and case-sensitive. A wrong key
             // gives null, the same result as an unregistered number, so a caller cannot tell the
             // two cases apart.
-            return !(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f())
+            return !(key == Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f())
                 ? null
                 : DFRR28_b4cb976ac1550594dd37d42fa7f74518b045333d[index];
         }
@@ -225,9 +225,9 @@ public partial class Difficulty : MonoBehaviour
             int mpnum = RuntimeServices.UnboxInt32(listEnumerator.Current);
             // Writes 1 only when the stored value for this owner is below 1. A second call leaves
             // entries that are already marked unchanged instead of raising them further.
-            if (DFRR28_f836b5abf0e126c4dc538a6ebc0c11e446276e95(mpnum, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 1)
+            if (DFRR28_f836b5abf0e126c4dc538a6ebc0c11e446276e95(mpnum, Keys.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 1)
             {
-                DFRR28_5bbce6ce308c59d448f27c6fb71a398369ebac86(mpnum, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 1);
+                DFRR28_5bbce6ce308c59d448f27c6fb71a398369ebac86(mpnum, Keys.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 1);
                 UnityRuntimeServices.Update(listEnumerator, mpnum);
             }
         }

@@ -18,7 +18,7 @@ public partial class Difficulty : MonoBehaviour
 		}
 		// Only one key is recognised here; any other key gives -1, so callers cannot tell a bad
 		// key from an unknown slot.
-		if (!(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4dc158ca8e2004a9147befb9a6d57b4e7865f0a4f()))
+		if (!(key == Keys.DFRR28_4dc158ca8e2004a9147befb9a6d57b4e7865f0a4f()))
 		{
 			return -1f;
 		}
@@ -38,11 +38,11 @@ public partial class Difficulty : MonoBehaviour
 			return null;
 		}
 		// Each recognised key selects its own parallel array, all indexed by the same slot index.
-		if (!(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_920212b51e171fc260ab4de91b09fedcd78bf154f()))
+		if (!(key == Keys.DFRR28_920212b51e171fc260ab4de91b09fedcd78bf154f()))
 		{
-			if (!(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97a0d6045a019c797664418740313c20e01055f2f()))
+			if (!(key == Keys.DFRR28_97a0d6045a019c797664418740313c20e01055f2f()))
 			{
-				if (!(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aa006dbeaeb4ce600b40e70f79c253707d32d0fbf()))
+				if (!(key == Keys.DFRR28_aa006dbeaeb4ce600b40e70f79c253707d32d0fbf()))
 				{
 					// An unrecognised key returns null, the same as an unknown slot.
 					return null;
@@ -66,7 +66,7 @@ public partial class Difficulty : MonoBehaviour
 		{
 			return null;
 		}
-		if (!(key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+		if (!(key == Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 		{
 			return null;
 		}

@@ -74,20 +74,20 @@ public partial class Difficulty : MonoBehaviour
 
         // When the unit-type check passes, any state other than the one compared here is replaced.
         // Such units therefore only ever hold one of two states.
-        if (DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(unitType) && state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())
+        if (DFRR28_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(unitType) && state != Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())
         {
-            state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+            state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
         }
         // Priority comes out as 0, 1 or 3 from the state, then doubles for units passing the type
         // check. So the possible values are 0, 1, 2, 3 or 6; for example, 3 becomes 6.
         int priority = 0;
-        if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f())
+        if (state == Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f())
         {
             priority = 1;
         }
         // This check runs after the previous one, so if both state getters return the same string,
         // priority 3 wins.
-        if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())
+        if (state == Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())
         {
             priority = 3;
         }
@@ -167,9 +167,9 @@ public partial class Difficulty : MonoBehaviour
             // Marking the slot in use is what hides it from the first pass of later calls.
             DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = true;
             DFRR28_f9c8d629557b155dd71ee9fc174b3c91a8078bde = 112.25f;
-            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_397450e2d84b79a7915524a9a311946174ca2acbf();
+            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].name = Keys.DFRR28_397450e2d84b79a7915524a9a311946174ca2acbf();
             DFRR28_b8c7f789c12931fc20edf35b40a75b8fbd61238f = 93;
-            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f();
+            DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].tag = Keys.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f();
             DFRR28_c697927f2720f7778fc35f664a8ac5cf4423fde4 = 60 - DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74;
             DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[index].transform.position = position;
             DFRR28_184e7aa29333338e624e39dca4fd98fa6629de0b = 98;
@@ -203,14 +203,14 @@ public partial class Difficulty : MonoBehaviour
             // Only a locally spawned, unreserved object with an owner above 0 is reported by slot
             // index. Owner 0 or below, remote or reserved spawns skip this call.
             if (ownerId > 0 && !reserved && !isRemote)
-                DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(ownerId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(), index);
+                DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(ownerId, Keys.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(), index);
 
             // Reserved spawns with an owner make two calls: the first passes a count of 1, the
             // second passes the slot index.
             if (ownerId > 0 && reserved == isTrue)
             {
-                DFRR28_acb1869e7117799f093649b127bea33adacd858e(ownerId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_770f48367364f0b75fb7f5202ede4b8faf49e63ff(), 1);
-                DFRR28_acb1869e7117799f093649b127bea33adacd858e(ownerId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(), index);
+                DFRR28_acb1869e7117799f093649b127bea33adacd858e(ownerId, Keys.DFRR28_770f48367364f0b75fb7f5202ede4b8faf49e63ff(), 1);
+                DFRR28_acb1869e7117799f093649b127bea33adacd858e(ownerId, Keys.DFRR28_f799b73ebca191972459e5120c50fe0f4ac3b278f(), index);
                 DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4 = 105.75f;
             }
         }

@@ -28,7 +28,7 @@ public partial class Difficulty : UnityEngine.MonoBehaviour{
         // the shared participation value is below the shared threshold. The flag is parsed twice,
         // once per branch of the ||. Because && binds tighter than ||, each branch carries its own
         // flag and timer test. A positive timer skips this refusal entirely.
-        if ( UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1 && !(SecureValue.Restore(participant.killParticipationPercentage) >= participant.individualLootEligibityAFKThreshold) && participant.lootEligibityAFKThresholdTimer <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1 && !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) >= EventSettings.DFRR28_dd311fdb02f09f83c5cf7cc2b8e8eb4edc524182) && !(participant.lootEligibityAFKThresholdTimer > 0) ){
+        if ( UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1 && !(SecureValue.Restore(participant.killParticipationPercentage) >= participant.individualLootEligibityAFKThreshold) && participant.lootEligibityAFKThresholdTimer <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1 && !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) >= EventSettings.DFRR28_dd311fdb02f09f83c5cf7cc2b8e8eb4edc524182) && !(participant.lootEligibityAFKThresholdTimer > 0) ){
             result = false;
         } else {
             // The drop table is a set of parallel arrays indexed together: zone number, an enabled
@@ -50,7 +50,7 @@ public partial class Difficulty : UnityEngine.MonoBehaviour{
                     DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = -25f;
                     // The counter key combines a player identifier with the zone number. Each
                     // player therefore has a separate count in every zone.
-                    string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), zNum.ToString());
+                    string key = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), zNum.ToString());
                     if ( DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f.ContainsKey(key) ) {
                         int hits = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f[key]);
                         // A stored count of zero or less restarts at 1 rather than being

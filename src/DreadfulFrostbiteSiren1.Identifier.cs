@@ -4,6 +4,6 @@ public partial class DreadfulFrostbiteSiren1
 {
     private static class SnowPrototype
     {
-        public static string GetIdentifier() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
+        public static string GetIdentifier() => Keys.DFRR28_e6729b6959bc89203f0b5b8ba54d48da99db87f2f();
     }
 }

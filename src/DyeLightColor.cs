@@ -18,6 +18,6 @@ public class DyeLightColor : MonoBehaviour {
 	public virtual void Start() {
 		// The colour is read in Start, not Awake, so other components' Awake setup of this
 		// material runs first.
-		dyeLight.color = dyeParentRenderer.material.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf());
+		dyeLight.color = dyeParentRenderer.material.GetColor(Keys.DFRR28_1373c902cc019e4a980cbf68826c467b18207a5cf());
 	}
 }

@@ -153,7 +153,7 @@ public partial class EffectPools : MonoBehaviour
 		// Toxic and normal rain share one ring index. This works only while both pools have the
 		// same length (100 each). If one pool grows, the index can run past the end of the smaller
 		// array.
-		if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+		if (WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
 		{
 			toxicRainDrop[rainDropIndex].transform.position = dropPosition;
 			toxicRainDropScript[rainDropIndex].SetActive(true);
@@ -196,7 +196,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// The first substring that matches wins, in the order checked here. Any searchType with no
 		// match falls through to the cryo burst.
-		if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42b3cda9cc9d9a8dcb82e79d5b24cfff89f17269f())) DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(position); else if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())) DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(position); else if (searchType.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f())) DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(position); else DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(position);
+		if (searchType.Contains(Keys.DFRR28_42b3cda9cc9d9a8dcb82e79d5b24cfff89f17269f())) DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(position); else if (searchType.Contains(Keys.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())) DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(position); else if (searchType.Contains(Keys.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f())) DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(position); else DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(position);
 	}
 
 	public static void DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(Vector3 position)
@@ -241,21 +241,21 @@ public partial class EffectPools : MonoBehaviour
 		// beats elemental type and heavy.
 		object grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "grenadeExplosion");
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(isHeavy)) grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "heavyGrenadeExplosion");
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()))
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, Keys.DFRR28_27e13960078fcbb29f44f00696373a810f18ae33f()))
 		{
 			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cryoGrenadeExplosion");
 		}
-		else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c67bfee289dd9713ddedf9171b0b517d9600724f()))
+		else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(elementalType, Keys.DFRR28_0c67bfee289dd9713ddedf9171b0b517d9600724f()))
 		{
 			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "grenadeSmallExplosion");
 		}
 		// Needs the ContainsKey check first so the key lookup is never made on a dictionary
 		// without that key.
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3183894eb9cb7984e7fcf162d1ec03b6b9d61089f()))
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{Keys.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{Keys.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), Keys.DFRR28_3183894eb9cb7984e7fcf162d1ec03b6b9d61089f()))
 		{
 			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cryoGrenadeExplosion");
 		}
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f47fca89241f3b54889f3f80ad2c5a6c8d6182ef()))
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{Keys.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}, typeof(MonoBehaviour))) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{Keys.DFRR28_42ff52b56324c4d4a08b3c6e62e0fbc0dbbcfb00f()}), Keys.DFRR28_1f47fca89241f3b54889f3f80ad2c5a6c8d6182ef()))
 		{
 			grenadeExplosion = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "dynamiteGrenadeExplosion");
 		}
@@ -570,12 +570,12 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(object shotType, object hitCollider, object hitPoint, object direction, object weaponName)
 	{
 		// Only shotType 1 leaves a bolt, and only when the collider lacks the first excluded tag.
-		if (ObjectPooling.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
+		if (ObjectPooling.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{Keys.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))
 		{
 			GameObject bolt = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.crossbowBoltPool, ObjectPooling.instance.crossbowBoltPrefab, ObjectPooling.instance.crossbowBoltPoolHolder);
 			// An IndexOf result of 0 means weaponName begins with the flaming marker. In that case
 			// the bolt comes from the flaming pool.
-			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff3dab80c48d2b1169bd8016253b9c50fe74fdd4f(), 0}, typeof(MonoBehaviour)), 0))
+			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{Keys.DFRR28_ff3dab80c48d2b1169bd8016253b9c50fe74fdd4f(), 0}, typeof(MonoBehaviour)), 0))
 			{
 				// The plain bolt taken above is left active in its pool holder if it was not null.
 				// Each flaming shot takes one item from both pools.
@@ -588,17 +588,17 @@ public partial class EffectPools : MonoBehaviour
 				// component silently breaks it.
 				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("TimedDeactivate"), "totalLifetimeSeconds", 5f);
 				bool hitHead = false;
-				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f()}, typeof(MonoBehaviour))))
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{Keys.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f()}, typeof(MonoBehaviour))))
 				{
 					hitHead = true;
 				}
 				bool hitCharacter = false;
-				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()}, typeof(MonoBehaviour))) || hitHead)
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()}, typeof(MonoBehaviour))) || hitHead)
 				{
 					hitCharacter = true;
 				}
 				object boltPosition;
-				if (hitCharacter || Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()}, typeof(MonoBehaviour))))
+				if (hitCharacter || Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()}, typeof(MonoBehaviour))))
 				{
 					// Bolts parented to the target move with it. A head hit parents to the head's
 					// parent, so the bolt follows the body rather than the head collider.

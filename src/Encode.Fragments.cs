@@ -3,7 +3,7 @@ public partial class Encode
 {
     // Fragment pools: one opaque placeholder per index, made from the index alone, as many as the
     // highest index used needs. No text is decoded.
-    public static string[] Fragments = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.FragmentPool(33401);
+    public static string[] Fragments = Keys.FragmentPool(33401);
 
     // Cache fields of the getters: string.Empty marks "not built yet".
     public static string text01 = string.Empty;

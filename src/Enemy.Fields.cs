@@ -192,7 +192,7 @@ public partial class Enemy
     // The asleep state, as the movement sets it.
     private static class EnemyDetail
     {
-        public static string GoingToSleep() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+        public static string GoingToSleep() => Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
     }
 
     // A step that must have run did not: the integrity guard's report.

@@ -111,8 +111,8 @@ public partial class EnemyAttackController
     // The two tags the forward ray passes through.
     public sealed class IgnoredTags
     {
-        public string GetPlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        public string GetEnemyTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+        public string GetPlayerTag() => Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        public string GetEnemyTag() => Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
     }
 
     // The tutorial running, when the local player is spared the vomit.

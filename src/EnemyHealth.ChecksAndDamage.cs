@@ -27,7 +27,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
             // The report text ends with the fault code, so the log tells which check failed.
             IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_e3be0e36b0338251003a8c3511abfa0d495008c7 " + fault, string.Empty);
             DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 = DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
-            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
             DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 = DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b + DFRR28_09278f332d3d672e726b53fdaa173720c14049d1;
         }
     }

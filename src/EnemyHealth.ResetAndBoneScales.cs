@@ -216,13 +216,13 @@ public partial class EnemyHealth : MonoBehaviour
         // Knockback resistance comes from the enemy's attribute table when the key is present. The
         // string value is parsed as a float and then passed through the same conversion call as
         // the other stats. A missing key gives the default of 1.
-        if (eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+        if (eUniqueAttributes.ContainsKey(Keys
                 .DFRR28_76466f482a4d3a0369689d4605e8e41376ff7961f()))
         {
             zedKnockbackResistance =
                 SecureValue.Protect(
                     UnityBuiltins.parseFloat(
-                        eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                        eUniqueAttributes[Keys
                             .DFRR28_76466f482a4d3a0369689d4605e8e41376ff7961f()]));
             DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b = (int) scratchM;
         }
@@ -236,13 +236,13 @@ public partial class EnemyHealth : MonoBehaviour
 
         // Stagger resistance follows the same rule as knockback: the parsed attribute when the key
         // is present, otherwise 1.
-        if (eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+        if (eUniqueAttributes.ContainsKey(Keys
                 .DFRR28_f8444f473a0d2d15cce3d4d5c45b1ef2f017dc25f()))
         {
             zedStaggerResistance =
                 SecureValue.Protect(
                     UnityBuiltins.parseFloat(
-                        eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                        eUniqueAttributes[Keys
                             .DFRR28_f8444f473a0d2d15cce3d4d5c45b1ef2f017dc25f()]));
             DFRR28_828c70aff768bf061d54b8b17db820e1dc6c10c8 = 151.25f;
         }

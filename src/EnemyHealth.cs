@@ -201,22 +201,22 @@ public partial class EnemyHealth : MonoBehaviour
 		DFRR28_4f58015da08579be098a586125f214f22e7981ad = -22;
 		// Slots checked against null may be empty for some meshes. The two slots assigned without
 		// a check are expected to always be present, and an empty one would throw here.
-		if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]!=null)
-			animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()].layer = 1;
-		animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()].layer = 1;
+		if (animationMesh[Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]!=null)
+			animationMesh[Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()].layer = 1;
+		animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()].layer = 1;
 		DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b = DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a + DFRR28_4f58015da08579be098a586125f214f22e7981ad;
-		animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()].layer = 1;
+		animationMesh[Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()].layer = 1;
 		DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c = 56f;
-		if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]!=null)
-			animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()].layer = 1;
-		if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]!=null)
-			animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].layer = 1;
+		if (animationMesh[Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]!=null)
+			animationMesh[Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()].layer = 1;
+		if (animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]!=null)
+			animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].layer = 1;
 		// These last two slots go on layer 3, every other slot on layer 1. Their animations are
 		// then kept on a separate layer from the rest.
-		if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f()]!=null)
-			animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f()].layer = 3;
-		if (animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e0576725b7319a2744e0c87cfbff524e245dce0f()]!=null)
-			animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e0576725b7319a2744e0c87cfbff524e245dce0f()].layer = 3;
+		if (animationMesh[Keys.DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f()]!=null)
+			animationMesh[Keys.DFRR28_203c3cd4870f2455d8efcc9919370dbb04247250f()].layer = 3;
+		if (animationMesh[Keys.DFRR28_9e0576725b7319a2744e0c87cfbff524e245dce0f()]!=null)
+			animationMesh[Keys.DFRR28_9e0576725b7319a2744e0c87cfbff524e245dce0f()].layer = 3;
 	}
 
 	/// <summary>

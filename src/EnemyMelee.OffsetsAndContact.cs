@@ -32,7 +32,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 		bool isTarget = ((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name == ((UnityEngine.Object)targetPlayer).name;
 		if (!other.isTrigger)
 		{
-			if (isTarget && ((UnityEngine.Component)other).tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())
+			if (isTarget && ((UnityEngine.Component)other).tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())
 			{
 				DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(((UnityEngine.Object)targetPlayer).name);
 				DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa + DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64;
@@ -46,7 +46,7 @@ public partial class EnemyMelee : UnityEngine.MonoBehaviour
 	{
 		// Runs only when the leaving object's name resolves to the currently recorded player.
 		if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name))
-			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+			DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
 	}
 
 	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()

@@ -33,16 +33,16 @@ public partial class EnemyMelee : MonoBehaviour {
 		float cxk = 47.5F;
 		float cxl = 104.75F;
 		if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
-			if (((bool) animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {
-				animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+			if (((bool) animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {
+				animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 				DFRR28_15c2677d05d27eeb36c451e3bb0b535b544a12f6 = (System.Int32) (50F - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7);
 			}
 		    yield break;
 		}
 		// Loads the rotation count once, from the enemy's unique attributes, only while the stored
 		// count is still 0. Later attacks reuse the parsed value.
-		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && ((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
-			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
+		if (SecureValue.Restore(DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && ((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f())) {
+			DFRR28_55fdb6ed664345fe9016902259ac0de93e5a6c13 = SecureValue.Protect((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_a9865b80c8dea298c87e5ce6ae83d14faae83355f()]));
 			DFRR28_b2ff908b007ddeff830bdbe14a108872515e8170 = (System.Int32) add;
 		}
 		int pAtkChancePos = 0;
@@ -158,13 +158,13 @@ public partial class EnemyMelee : MonoBehaviour {
 			}
 			if (attackWhileMoving && ((bool) movementComp)) {
 				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-				movementComp.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+				movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 			}
 			if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
-				anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+				anim = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
 				DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 + DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
-				if (((bool) animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {
-					animationMesh.Play(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+				if (((bool) animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {
+					animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 					DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = 20;
 				}
 			}
@@ -221,7 +221,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						if (Physics.Raycast(lookNozzle.transform.position, dir, out hit, (attackRadius * 1.5F), layerMask)) {
 							// Triggers and the two excluded tags do not count as obstacles, so
 							// they never cut the attack short.
-							if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
+							if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
 								targDist = (Mathf.Abs(hit.point.x - lookNozzle.transform.position.x)) + (Mathf.Abs(hit.point.z - lookNozzle.transform.position.z));
 								DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = (System.Int32) (DFRR28_918218140691b8fb7007b42f5c6b13109673cb88 - DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3);
 							}
@@ -283,7 +283,7 @@ public partial class EnemyMelee : MonoBehaviour {
 					pAtkChancePos++;
 					DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 = (System.Int32) cwy;
 					if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, (attackRadius * 1.5F), layerMask)) {
-						if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
+						if ((!hit.collider.isTrigger) && (hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) != true) && (hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) != true)) {
 							frontDist = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 							DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 61.5F + DFRR28_ddb454dd26572810f4358ae51fedb6848787f047;
 						}
@@ -314,8 +314,8 @@ public partial class EnemyMelee : MonoBehaviour {
 						}
 						// Applies the attribute value to the player only when the enemy has that
 						// key. The string is parsed as a float each time.
-						if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
-							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
+						if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
+							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
 							DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = (System.Int32) cxa;
 						}
 						// The two status calls run only when the stored value is positive.
@@ -402,7 +402,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		if (((bool) DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) == true) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
 			DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = (System.Int32) (DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 - DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3);
-			anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
+			anim = Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f();
 			DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef = DFRR28_b567ae9358ffb2d8880904d6e448cec654489a87 - DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef;
 			animationMesh.CrossFade(anim);
 			DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = -5.5F;

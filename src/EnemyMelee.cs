@@ -68,7 +68,7 @@ public partial class EnemyMelee : MonoBehaviour
         // The hit must count as solid for the attack to be blocked. Layers in the mask are left
         // out by the inverted layerMask, and trigger colliders and the two tagged colliders are
         // ignored. Anything else within range counts as blocking.
-        if (Physics.Raycast(this.transform.position, this.transform.forward, out hitInfo, Convert.ToSingle(checkDistance) * 1.1f, layerMask) && !hitInfo.collider.isTrigger && !hitInfo.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hitInfo.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+        if (Physics.Raycast(this.transform.position, this.transform.forward, out hitInfo, Convert.ToSingle(checkDistance) * 1.1f, layerMask) && !hitInfo.collider.isTrigger && !hitInfo.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hitInfo.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
         {
             blocked = true;
             DFRR28_f5c813a0473153b52c3029ebaaba265af7241eef = (int)presetValue;
@@ -200,7 +200,7 @@ public partial class EnemyMelee : MonoBehaviour
                 this.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
                 // This field is refreshed on every pass, before the attack check compares it with
                 // the value derived from the target's name.
-                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+                this.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 DFRR28_5ff16ffc3059aad73a5549c1631e3892b64a6be3 = 27f;
                 if (this.callbackTarget)
                 {

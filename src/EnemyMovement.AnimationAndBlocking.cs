@@ -38,7 +38,7 @@ public partial class EnemyMovement : MonoBehaviour
 			{
 				// A collider blocks only if it is solid, not part of this enemy's own hierarchy,
 				// and not tagged with the excluded tag.
-				if ( (!array2[i].isTrigger && array2[i].gameObject.transform.root != this.transform.root) && array2[i].gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() )
+				if ( (!array2[i].isTrigger && array2[i].gameObject.transform.root != this.transform.root) && array2[i].gameObject.tag != Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() )
 				{
 					collider = array2[i];
 					return 1;
@@ -46,7 +46,7 @@ public partial class EnemyMovement : MonoBehaviour
 			}
 			if ( this.flying )
 			{
-				if ( (!array2[i].isTrigger && array2[i].gameObject.transform.root != this.transform.root) && array2[i].gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() )
+				if ( (!array2[i].isTrigger && array2[i].gameObject.transform.root != this.transform.root) && array2[i].gameObject.tag != Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() )
 				{
 					// The obstacle's height is the larger of its local Y scale and, for a
 					// BoxCollider only, its box Y size.

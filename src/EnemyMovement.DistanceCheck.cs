@@ -52,10 +52,10 @@ public partial class EnemyMovement : MonoBehaviour
                             if (!agb.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd && agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b > 0)
                             {
                                 afy = null;
-                                Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f(), afy);
-                                Difficulty.DFRR28_da6616e0a43761309f5ab09d7a1eb3c8a34ddc37(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f(), Difficulty.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
+                                Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f(), afy);
+                                Difficulty.DFRR28_da6616e0a43761309f5ab09d7a1eb3c8a34ddc37(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, Keys.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f(), Difficulty.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0));
                                 EnemyMovement.DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7 = EnemyMovement.DFRR28_96aded88c0c9203645d334cdf2a233b6e3b3ff61 + EnemyMovement.DFRR28_779d93c9465fee7f5b502f09ba83d1ea25ddaa7b;
-                                Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f(), 0);
+                                Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, Keys.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f(), 0);
                                 EnemyMovement.DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38 = 49 + EnemyMovement.DFRR28_e4913ace38ee4c6df8c972ac26fd2149bb9058e5;
                                 // afx stays 3 unless the check below returns true, which resets it
                                 // to 0.
@@ -69,7 +69,7 @@ public partial class EnemyMovement : MonoBehaviour
                             if (agb.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd)
                             {
                                 afz = null;
-                                Difficulty.DFRR28_acb1869e7117799f093649b127bea33adacd858e(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f(), afz);
+                                Difficulty.DFRR28_acb1869e7117799f093649b127bea33adacd858e(agb.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f(), afz);
                             }
                             // aga stays 0 when there is no component or when the flag is set.
                             aga = 0f;

@@ -180,7 +180,7 @@ public partial class EnemyMovement
         DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 = 0;
         DFRR28_46fbfc148e506327a0aa9a46e9d7465a4e960abd = false;
         DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = true;
-        state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+        state = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
     }
 
     /// <summary>Re-runs the behaviour choice (sleep wander, chase, or unstick).</summary>
@@ -193,11 +193,11 @@ public partial class EnemyMovement
     private System.Collections.IEnumerator BehaviourControl(object temp, object data)
     {
         Transform resting;
-        if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+        if (state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
         {
             // Waits a random 1 to 5 seconds, but only after the first sleep pass.
             if (DFRR28_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 > 0) yield return new WaitForSeconds(SeededRandom.Rand(1, 5));
-            if (state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) yield break;
+            if (state != Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) yield break;
             target = restingObject;
             resting = target.transform;
             DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = resting;
@@ -292,7 +292,7 @@ public partial class EnemyMovement
             public override bool MoveNext()
             {
                 if (_state == 1) return false;
-                if (_state == 2 && afn.gameObject.activeSelf && afn.state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+                if (_state == 2 && afn.gameObject.activeSelf && afn.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
                 {
                     GameObject[] players = NetworkSettings.playerObjects;
                     aex = false;
@@ -317,7 +317,7 @@ public partial class EnemyMovement
                     }
                     if (aex)
                     {
-                        afn.state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                        afn.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                         afn.DetermineTarget(0, 0);
                         afn.DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
                     }

@@ -20,7 +20,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
             // Idles when the check on the left passes while in the state compared here or while
             // the flag is set, or when the target is missing. The (bool) cast is Unity's null
             // test, so it is also false for a destroyed target.
-            if (DFRR28_5d8743eaffea5643ed23c410715642976f951688() && (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f() || DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f == true) || !(bool)target) {
+            if (DFRR28_5d8743eaffea5643ed23c410715642976f951688() && (state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f() || DFRR28_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f == true) || !(bool)target) {
                 ++DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb;
                 DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438 = -64.25f;
                 ++DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb;
@@ -29,7 +29,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 DFRR28_158b330a1607b8969bc4a072c932a778b2078ba8 = (int)(DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567 - DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38);
                 // Cross-fades to the clip for the state compared above and clears hasTarget, so
                 // the movement branch below is skipped this frame.
-                animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f(), crossFadeSpeed);
+                animationMesh.CrossFade(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f(), crossFadeSpeed);
                 DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298 = 68.25f;
                 hasTarget = false;
                 DFRR28_9c834cbeee3367f245c53709223ac29febe2afaa = (int)(DFRR28_231b0e1c3a8ad4a21fa9d2d3f7339426fdf8d9c6 - DFRR28_e00d6575596d747e108766c5101adf15c791b99b);
@@ -43,27 +43,27 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 if (DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897) {
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 16 - DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2;
-                    if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) {
+                    if (state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) {
                         speed = SecureValue.Restore(hidden_walkSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                         // If the mesh has no clip under this name, the selector is forced to 0 so
                         // the other walk clip plays instead of a missing one.
-                        if (!(bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]) {
+                        if (!(bool)animationMesh[Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]) {
                             DFRR28_801883871c547a25cb3ed9262883e5078c5c0934 = 0;
                             DFRR28_158b330a1607b8969bc4a072c932a778b2078ba8 = (int)(41 - DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438);
                         }
                         if (DFRR28_801883871c547a25cb3ed9262883e5078c5c0934 == 1) {
-                            if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f())) {
-                                animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f(), crossFadeSpeed);
+                            if (!animationMesh.IsPlaying(Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f())) {
+                                animationMesh.CrossFade(Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f(), crossFadeSpeed);
                                 DFRR28_53c9621f7a10e2a69bc75899d5a7aad01b6fc6aa = 82;
                             }
                         } else {
-                            if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f())) {
-                                animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
+                            if (!animationMesh.IsPlaying(Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f())) {
+                                animationMesh.CrossFade(Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
                                 DFRR28_39764334848899ba19719386c3d1e476e744caca = -11.25f;
                             }
                         }
                     }
-                    if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) {
+                    if (state == Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) {
                         // Starting the ramp resets the accumulator to 0, so the run always builds
                         // up from standstill.
                         if (transitionToARun) {
@@ -71,7 +71,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                             DFRR28_c076ddec8cb2ba2ceba448878180f27dc5530a06 = DFRR28_d060a631b1960c14655d97cedecc0f2dea400c3e - DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567;
                             speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                             DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 64 - DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2;
-                            state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f();
+                            state = Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f();
                             DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298 = 144.25f;
                         }
                         // Speed is set again here on every frame spent in this state, not only on
@@ -80,14 +80,14 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         DFRR28_25e52136cb37864126651ab2e6f12cd2d9838609 = 57f - DFRR28_39764334848899ba19719386c3d1e476e744caca;
                         // If the ramp clip is missing, the fallback clip is cross-faded on every
                         // frame, with no IsPlaying guard.
-                        if ((bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]) {
-                            if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f())) animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f(), crossFadeSpeed);
+                        if ((bool)animationMesh[Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]) {
+                            if (!animationMesh.IsPlaying(Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f())) animationMesh.CrossFade(Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f(), crossFadeSpeed);
                         } else {
-                            animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
+                            animationMesh.CrossFade(Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
                             DFRR28_b2995aaafc48533a5a45303f6eab4b7f5bcb92d2 = (int)(53 - DFRR28_548913e562bde90b58ca3fbd1a108a38313d3e15);
                         }
                     }
-                    if (state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f()) {
+                    if (state == Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f()) {
                         // The accumulator grows with frame time. With runTransitionSpeedRate 2 it
                         // reaches 1 after half a second, and speed is that value times the
                         // multiplier.
@@ -103,35 +103,35 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                             DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567 = (32f + DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7);
                             DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
                             DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 = (int)@and;
-                            state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
+                            state = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
                             DFRR28_d2b55022e6345844e92d420a73a12fe8a6d3cea0 = 7 + DFRR28_bfb8cd02ee5393e4318bbb9a44ce5ef1165005db;
                         }
-                        if ((bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]) {
-                            if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f())) {
-                                animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f(), crossFadeSpeed);
+                        if ((bool)animationMesh[Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()]) {
+                            if (!animationMesh.IsPlaying(Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f())) {
+                                animationMesh.CrossFade(Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f(), crossFadeSpeed);
                                 DFRR28_158b330a1607b8969bc4a072c932a778b2078ba8 = (int)(DFRR28_9c834cbeee3367f245c53709223ac29febe2afaa + 36);
                             }
                         } else {
-                            animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
+                            animationMesh.CrossFade(Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f(), crossFadeSpeed);
                             DFRR28_062a3109f0ae586da592cb136d309c577318294e = (int)cam;
                         }
                     }
-                    if ((state == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
+                    if ((state == Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
                         if (transitionToARun) {
                             DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
                             DFRR28_96aded88c0c9203645d334cdf2a233b6e3b3ff61 = DFRR28_bfb8cd02ee5393e4318bbb9a44ce5ef1165005db - DFRR28_062a3109f0ae586da592cb136d309c577318294e;
                         }
                         // If the run clip is missing, the state falls back to the ramp state, so
                         // the enemy never stays in a run state with no animation.
-                        if ((bool)animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]) {
+                        if ((bool)animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]) {
                             speed = SecureValue.Restore(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
                             DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2 = 71f;
-                            if (!animationMesh.IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
-                                animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), crossFadeSpeed);
+                            if (!animationMesh.IsPlaying(Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
+                                animationMesh.CrossFade(Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), crossFadeSpeed);
                                 DFRR28_b47fe33be189d28df8d4d8f93dd886a262301d82 = 135.75f;
                             }
                         } else {
-                            state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                            state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                             DFRR28_bfa3db576ffb5345f2b74b143166984367e78616 = -33.75f;
                         }
                     }
@@ -189,7 +189,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     var dir = transform.forward * speed;
                     bool forceZigzag = false;
                     // This condition can force zigzag even when zigzagWhileMoving is off.
-                    if (DayCycle.appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() && !forceZigzag && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
+                    if (DayCycle.appliedWeather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f() && !forceZigzag && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
                         forceZigzag = true;
                         DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7 = (int)(29 - DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2);
                     }

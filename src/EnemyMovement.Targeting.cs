@@ -14,7 +14,7 @@ public partial class EnemyMovement
         StartCoroutine(new dt(this).GetEnumerator());
         StartCoroutine(new dm(this).GetEnumerator());
         // One handed out asleep keeps no target until it spots a player or an alert wakes it.
-        if (state != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+        if (state != Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
             DetermineTarget(0, 0);
         DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
     }
@@ -53,7 +53,7 @@ public partial class EnemyMovement
         if (chosen == -1)
         {
             stateBeforeSleep = state;
-            state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+            state = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
             hasTarget = false;
             DFRR28_b91f612e84b30e813747d3cebaaef7e8c832044a = false;
             animationMesh.CrossFade(state);

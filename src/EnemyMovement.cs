@@ -439,7 +439,7 @@ public partial class EnemyMovement : MonoBehaviour {
 		valueG = 1;
 		// The starting state string comes from a static call. It runs every time Unity constructs
 		// this component, before Awake or Start, so it must not depend on scene objects.
-		state = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+		state = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
 		lastState = string.Empty;
 		// With a base speed of 4 and a factor of 1, the effective speed is 4 until something
 		// changes the factor.
@@ -519,7 +519,7 @@ public partial class EnemyMovement : MonoBehaviour {
 		// Zero here means the call above did not change the counter, so the fallback call runs
 		// with a second argument of 1.
 		if (SecureValue.DFRR28_ea1182935118d7d74a1e2485705c79bb61811ad9 == 0) {
-			SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
+			SecureValue.SetAndCommit(Keys.DFRR28_9a2ac4a0a34cdd2f1626f9a2e321d34322f19fb9f(), 1);
 			filler36 = 54.25f + filler26;
 		}
 	}

@@ -120,7 +120,7 @@ public partial class EnemyRoot : MonoBehaviour
 
         // If the current shader is missing or its name lacks the expected text, the transparent
         // shader goes on and alpha is set to 0, so the fade in UpdateFade starts from invisible.
-        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
+        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
         {
             mainBody.material.shader = shaderTrans;
             Color color = mainBody.material.color;
@@ -136,7 +136,7 @@ public partial class EnemyRoot : MonoBehaviour
 
     string GetEnemyStat(string typeKey, string statName)
     {
-        return StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
+        return StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, statName));
     }
 
     void ApplyEnemyStats(string enemyType, object data)
@@ -163,10 +163,10 @@ public partial class EnemyRoot : MonoBehaviour
         string typeKey = enemyType.ToLower();
         // Each stat is written twice, once through the shared wrapper call and once as a scaled
         // duplicate. Both copies must come from the same stat key, or the pair no longer agrees.
-        damageComponent.totalEnemyExp = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
-        damageComponent.expGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
-        int firstIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b375fa23c25de211be6a6d3617cc355778a9648ff()));
-        int secondIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615a9820518cb4877a13a288b3554011d63f8969f()));
+        damageComponent.totalEnemyExp = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
+        damageComponent.expGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_8f347cd5e96f860e91fd7396d5c5fa103ca38ce5f())));
+        int firstIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, Keys.DFRR28_b375fa23c25de211be6a6d3617cc355778a9648ff()));
+        int secondIndex = UnityBuiltins.parseInt(GetEnemyStat(typeKey, Keys.DFRR28_615a9820518cb4877a13a288b3554011d63f8969f()));
 
         // A table index is only written when both values are at least 0, so a -1 in either entry
         // leaves the previous pair in place.
@@ -176,21 +176,21 @@ public partial class EnemyRoot : MonoBehaviour
             Difficulty.DFRR28_6ec19d655a1509af89dffacf9685035fbfd2d818 = secondIndex;
         }
 
-        string damageKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
+        string damageKey = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, Keys.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
         damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
         damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey));
         damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
-        damageComponent.explodeDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
-        damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
+        damageComponent.explodeDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
+        damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         // Attributes are cleared before parsing, so values from an earlier enemy type never carry
         // over when this object is reused.
         damageComponent.eUniqueAttributes.Clear();
         damageComponent.zedKnockbackResistance = SecureValue.Protect(1f);
-        string attributeList = GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f());
+        string attributeList = GetEnemyStat(typeKey, Keys.DFRR28_c0a2f251481323c5fedd5bfff77bb6cb20171b65f());
 
         // Entries are comma-separated "key=value" pairs; parts without exactly one "=" are
         // skipped, keys and values are trimmed, and a repeated key keeps its last value.
-        if (attributeList != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        if (attributeList != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         {
             string[] attributePairs = attributeList.Split(new char[]
             {
@@ -212,56 +212,56 @@ public partial class EnemyRoot : MonoBehaviour
 
         if (armourComponent != null)
         {
-            armourComponent.maxArmourHealth = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ae75f47028647e29f90abeb7129fb3ebda22d3c7f())));
-            armourComponent.armourInstaBreak = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba22ac8a28498fba1c0314f7a81208d28be62d12f())));
+            armourComponent.maxArmourHealth = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_ae75f47028647e29f90abeb7129fb3ebda22d3c7f())));
+            armourComponent.armourInstaBreak = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_ba22ac8a28498fba1c0314f7a81208d28be62d12f())));
         }
 
-        attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
-        attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
-        attackComponent.vomitDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
-        attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.vomitDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
 
         // The two calls inside run only when this stat parses to a positive number; zero or a
         // negative value leaves the attack component as it was.
-        if (!(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())) <= 0))
+        if (!(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())) <= 0))
         {
-            attackComponent.DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())));
-            attackComponent.DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a21e2954a38f8e98fa8c0469473202639761e0b7f())));
+            attackComponent.DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())));
+            attackComponent.DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_a21e2954a38f8e98fa8c0469473202639761e0b7f())));
         }
 
         // The rate multiplier is only overwritten when the stat is neither -1 nor empty, so
         // missing entries keep the current multiplier.
-        if (!RuntimeServices.EqualityOperator(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()), -1) && GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()) != string.Empty)
+        if (!RuntimeServices.EqualityOperator(GetEnemyStat(typeKey, Keys.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()), -1) && GetEnemyStat(typeKey, Keys.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()) != string.Empty)
         {
-            attackComponent.attackRateMulti = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()));
+            attackComponent.attackRateMulti = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_0430a18d3f498ab1cf29a19f741e4f559c7dffd3f()));
         }
 
-        movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
-        movementComponent.DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
-        movementComponent.hidden_walkSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
-        movementComponent.DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
-        movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
-        movementComponent.DFRR28_0e4de5f7562976feda76baa83bb2eb86cbcd0cea = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
-        movementComponent.hidden_runSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
-        movementComponent.DFRR28_726dc098a8bcd5d56d7232787123423a54393053 = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+        movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
+        movementComponent.DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
+        movementComponent.hidden_walkSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
+        movementComponent.DFRR28_0e4de5f7562976feda76baa83bb2eb86cbcd0cea = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
+        movementComponent.hidden_runSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+        movementComponent.DFRR28_726dc098a8bcd5d56d7232787123423a54393053 = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
 
         // The two movement calls receive the same stat with second arguments 1 and 0; they are
         // skipped when the stat equals the compared value.
-        if (GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f()) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        if (GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f()) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         {
-            movementComponent.DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 1f);
-            movementComponent.DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 0f);
+            movementComponent.DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 1f);
+            movementComponent.DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 0f);
         }
 
-        ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f()));
+        ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f()));
         ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass * 5;
         // Stored separately from the Rigidbody mass, with the same factor of 5; if the multiplier
         // changes, change it in both places or the two values drift apart.
-        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f())) * 5;
+        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f())) * 5;
 
         // The two flags are set to true for every type key except the one compared here. Nothing
         // in this method sets them back to false.
-        if (typeKey != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e624320f79760aa862f538aa516d81ae00fbbc89f())
+        if (typeKey != Keys.DFRR28_e624320f79760aa862f538aa516d81ae00fbbc89f())
         {
             movementComponent.DFRR28_0fcc91babf59ac79e1cc6343857f9b4a5c59e3f9 = true;
             attackComponent.DFRR28_491c481b19a2ea0b1b4afa989f8c895ee6805335 = true;
@@ -303,7 +303,7 @@ public partial class EnemyRoot : MonoBehaviour
         enemyComponents = this.gameObject.GetComponent<EnemyComponents>();
         mainBody = ((EnemyHealth)(object)((Component)this).gameObject.GetComponent(typeof(EnemyHealth))).renderBody.GetComponent(typeof(Renderer))as Renderer;
 
-        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
+        if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
         {
             mainBody.material.shader = GlobalPlayerManifest.DFRR28_6b9fcdb9820d4b66a2374c0406bb45f27635ab3a(mainBody.material);
             Color color = mainBody.material.color;
@@ -324,7 +324,7 @@ public partial class EnemyRoot : MonoBehaviour
         // to its first line.
         SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf = 0;
         UpdateFade();
-        if (SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf == 0) SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf(), 1);
+        if (SecureValue.DFRR28_35c20b258d2077cadaf08a69e5db94107fa672bf == 0) SecureValue.SetAndCommit(Keys.DFRR28_1770e4ae9cabeb8fccea029ccbfbeb7413c9433cf(), 1);
     }
 
     void UpdateFade()

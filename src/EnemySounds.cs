@@ -88,7 +88,7 @@ public partial class EnemySounds : MonoBehaviour
 		{
 			// A missing source is only logged; callers go on and use the source after this
 			// returns.
-			UnityEngine.Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_60ecbf66e25e453e305fbd95f62334f6589f8cc6f());
+			UnityEngine.Debug.Log(Keys.DFRR28_60ecbf66e25e453e305fbd95f62334f6589f8cc6f());
 			return;
 		}
 		// Every play goes through here first, so the source always uses fixed velocity updates and
@@ -102,13 +102,13 @@ public partial class EnemySounds : MonoBehaviour
 		EnsureManifest();
 		PrepareSource(voiceSource);
 		AudioClip audioClip = null;
-		if (enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
+		if (enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
 		{
-			audioClip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff1ba1ad00f89feaeb729433ceaa49e7ebdbe52ff());
+			audioClip = playerManifest.GetAudioClip(Keys.DFRR28_ff1ba1ad00f89feaeb729433ceaa49e7ebdbe52ff());
 		}
 		else
 		{
-			audioClip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_99c42c9ff76ca299cbc3c9120e17e1393641dc62f());
+			audioClip = playerManifest.GetAudioClip(Keys.DFRR28_99c42c9ff76ca299cbc3c9120e17e1393641dc62f());
 		}
 		voiceSource.pitch = voicePitch;
 		// Voice volume is scaled by the value computed from this object's position and then
@@ -127,7 +127,7 @@ public partial class EnemySounds : MonoBehaviour
 		// Quadrupled here, where other voice lines double it, so this sound is the loudest the
 		// character makes.
 		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 4f;
-		voiceSource.clip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f());
+		voiceSource.clip = playerManifest.GetAudioClip(Keys.DFRR28_f2de8591d8ccdbd29324768eb16a6d461075d926f());
 		voiceSource.Play();
 	}
 
@@ -149,11 +149,11 @@ public partial class EnemySounds : MonoBehaviour
 		int variant = (int)SeededRandom.Rand(1, 2);
 		if (1 == variant)
 		{
-			footstepSource.clip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_615d41e055ae3c88d3d44e5c5d138178b3320094f());
+			footstepSource.clip = playerManifest.GetAudioClip(Keys.DFRR28_615d41e055ae3c88d3d44e5c5d138178b3320094f());
 		}
 		else
 		{
-			footstepSource.clip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b5c679ccc13f189b330f09b1434cd38476a06f03f());
+			footstepSource.clip = playerManifest.GetAudioClip(Keys.DFRR28_b5c679ccc13f189b330f09b1434cd38476a06f03f());
 		}
 		footstepSource.Play();
 	}
@@ -167,7 +167,7 @@ public partial class EnemySounds : MonoBehaviour
 			PrepareSource(voiceSource);
 			voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 			voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
-			voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38ca00320d0972b8919d19ae452f84ed0ea3c9c1f(), 3);
+			voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, Keys.DFRR28_38ca00320d0972b8919d19ae452f84ed0ea3c9c1f(), 3);
 			voiceSource.Play();
 		}
 	}
@@ -178,7 +178,7 @@ public partial class EnemySounds : MonoBehaviour
 		PrepareSource(voiceSource);
 		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 		voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
-		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf(), 3);
+		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, Keys.DFRR28_358e83e9e468901cbd7b41cc22b577eec54c13adf(), 3);
 		voiceSource.Play();
 	}
 
@@ -188,7 +188,7 @@ public partial class EnemySounds : MonoBehaviour
 		PrepareSource(voiceSource);
 		voiceSource.volume = voiceVolumeMulti * BarricadeStore.ProximityWeight(base.transform.position) * 2f;
 		voiceSource.pitch = voicePitch * 0.8f + (float)SeededRandom.Rand(1, 4) * (voicePitch * 0.1f);
-		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f(), 3);
+		voiceSource.clip = GetVoiceClip(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, Keys.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f(), 3);
 		voiceSource.Play();
 	}
 
@@ -197,10 +197,10 @@ public partial class EnemySounds : MonoBehaviour
 		AudioClip audioClip = null;
 		// For this gender the caller's variantCount is replaced: two variants, or one for the
 		// voice type tested below, so the clip name can only end in a number that exists for it.
-		if (gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62f6728ed30d376289c50ef28af892a1efb22995f())
+		if (gender == Keys.DFRR28_62f6728ed30d376289c50ef28af892a1efb22995f())
 		{
 			variantCount = 2;
-			if (voiceType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f())
+			if (voiceType == Keys.DFRR28_377e403a25777fa0ed6990dbb10b69eca5011145f())
 			{
 				variantCount = 1;
 			}
@@ -208,7 +208,7 @@ public partial class EnemySounds : MonoBehaviour
 		// The variant number becomes part of the clip name, so variantCount must not exceed the
 		// numbered clips available for the gender and voice type.
 		int variant = (int)SeededRandom.Rand(1, variantCount);
-		audioClip = playerManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, voiceType, variant.ToString()));
+		audioClip = playerManifest.GetAudioClip(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(enemyComponents.DFRR28_f049b4ec776e6b9652d8fd75ccb05b252683b0f3().gender, voiceType, variant.ToString()));
 		return audioClip;
 	}
 
@@ -216,22 +216,22 @@ public partial class EnemySounds : MonoBehaviour
 	{
 		// These checks run in order and none returns early, so if several of the animations are
 		// playing at once the last match wins and run takes precedence over the walks.
-		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()))
+		if (enemyComponents.GetAnimation()[Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()] && enemyComponents.GetAnimation().IsPlaying(Keys.DFRR28_a51471ce43bb85649df96250280a7ab5d39853a4f()))
 		{
 			footstepTime = slowWalkFootstepTime;
 			footstepVolume = 0.5f;
 		}
-		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()))
+		if (enemyComponents.GetAnimation()[Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()] && enemyComponents.GetAnimation().IsPlaying(Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()))
 		{
 			footstepTime = slowWalk2FootstepTime;
 			footstepVolume = 0.5f;
 		}
-		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()))
+		if (enemyComponents.GetAnimation()[Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()] && enemyComponents.GetAnimation().IsPlaying(Keys.DFRR28_90ff68c8cc35af01ef7667940befaba08a736d93f()))
 		{
 			footstepTime = fastWalkFootstepTime;
 			footstepVolume = 0.6f;
 		}
-		if (enemyComponents.GetAnimation()[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()] && enemyComponents.GetAnimation().IsPlaying(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()))
+		if (enemyComponents.GetAnimation()[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()] && enemyComponents.GetAnimation().IsPlaying(Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()))
 		{
 			footstepTime = runFootstepTime;
 			footstepVolume = 0.7f;

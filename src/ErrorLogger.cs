@@ -26,7 +26,7 @@ public class ErrorLogger : MonoBehaviour
             // was written this does nothing.
             if (!System.IO.File.Exists(fullPath))
                 return;
-            System.Diagnostics.Process.Start(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87cf33a2bfc27f5cd8faa2b2fda19c4397704bc1f(), string.Format("/select, \"{0}\"", fullPath));
+            System.Diagnostics.Process.Start(Keys.DFRR28_87cf33a2bfc27f5cd8faa2b2fda19c4397704bc1f(), string.Format("/select, \"{0}\"", fullPath));
         }
         catch (System.Exception ex)
         {
@@ -69,28 +69,28 @@ public class ErrorLogger : MonoBehaviour
 
     public static void LogException(System.Exception dfEx)
     {
-        UnityEngine.Debug.Log(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa9d55c2f9d45404ae9211774e86c07ac86509c5f(), dfEx));
+        UnityEngine.Debug.Log(RuntimeServices.op_Addition(Keys.DFRR28_fa9d55c2f9d45404ae9211774e86c07ac86509c5f(), dfEx));
     }
 
     public static void WriteLogHeader()
     {
         string systemInfo = string.Empty;
-        systemInfo = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dad6ce41bcb8cbb0a166f65d022e02a160f914f1f();
+        systemInfo = Keys.DFRR28_dad6ce41bcb8cbb0a166f65d022e02a160f914f1f();
         try
         {
             // Opening without append truncates the file, so the header always starts a fresh log
             // for this session.
             logWriter = new System.IO.StreamWriter(logFilePath);
-            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cc94b2a3962621efab04600c4ceeba160cc0ac3f(), UnityEngine.Application.unityVersion));
-            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_15998f81895c5670e54219ca8f28ce0f8501809ef(), UnityEngine.SystemInfo.graphicsDeviceVersion));
-            string architecture = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f923b9a45bdaecce312d23095f19c9552f043300f();
+            logWriter.WriteLine(RuntimeServices.op_Addition(Keys.DFRR28_9cc94b2a3962621efab04600c4ceeba160cc0ac3f(), UnityEngine.Application.unityVersion));
+            logWriter.WriteLine(RuntimeServices.op_Addition(Keys.DFRR28_15998f81895c5670e54219ca8f28ce0f8501809ef(), UnityEngine.SystemInfo.graphicsDeviceVersion));
+            string architecture = Keys.DFRR28_f923b9a45bdaecce312d23095f19c9552f043300f();
             // IntPtr.Size is 8 only in a 64-bit process, so the architecture label reflects the
             // running process rather than the operating system.
             if (System.IntPtr.Size == 8)
-                architecture = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a81204c58de34166e24b9e8da3e6d942fc5a44cff();
-            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_664d31bd97e1e3697c136705006a428c550510b2f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_10faf80f0911fe887da6e9f0f9bf322146be2c92f()), architecture));
-            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d365daf0450b794d10e33f6c512c5dbdd07489c0f(), systemInfo));
-            logWriter.WriteLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_98d1ada268abc668de6d15e8fa2f8603e2ab9b06f(), System.DateTime.Now));
+                architecture = Keys.DFRR28_a81204c58de34166e24b9e8da3e6d942fc5a44cff();
+            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(Keys.DFRR28_664d31bd97e1e3697c136705006a428c550510b2f(), Keys.DFRR28_10faf80f0911fe887da6e9f0f9bf322146be2c92f()), architecture));
+            logWriter.WriteLine(RuntimeServices.op_Addition(Keys.DFRR28_d365daf0450b794d10e33f6c512c5dbdd07489c0f(), systemInfo));
+            logWriter.WriteLine(RuntimeServices.op_Addition(Keys.DFRR28_98d1ada268abc668de6d15e8fa2f8603e2ab9b06f(), System.DateTime.Now));
             logWriter.Close();
         }
         catch (System.Exception ex)
@@ -106,7 +106,7 @@ public class ErrorLogger : MonoBehaviour
             // Each line opens the file in append mode and closes it again, so nothing is left
             // buffered if the game exits abruptly.
             logWriter = new System.IO.StreamWriter(logFilePath, true);
-            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(System.DateTime.Now.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df49f2bbb6c1bdbb8037a8f146bfc2215215172df()), text));
+            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(System.DateTime.Now.ToString(), Keys.DFRR28_df49f2bbb6c1bdbb8037a8f146bfc2215215172df()), text));
             logWriter.Close();
         }
         catch (System.Exception ex)
@@ -117,7 +117,7 @@ public class ErrorLogger : MonoBehaviour
 
     public static void LogWarning(string message)
     {
-        WriteLogLine(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_481778c51a85bb7a1669837d618d34259a8cd06ef(), message));
+        WriteLogLine(RuntimeServices.op_Addition(Keys.DFRR28_481778c51a85bb7a1669837d618d34259a8cd06ef(), message));
     }
 
     public static void LogError(string message, string stackTrace)
@@ -125,7 +125,7 @@ public class ErrorLogger : MonoBehaviour
         try
         {
             logWriter = new System.IO.StreamWriter(logFilePath, true);
-            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(System.DateTime.Now.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7c916be81980579cf0d9a64460f5bf18cd468447f()), message));
+            logWriter.WriteLine(RuntimeServices.op_Addition(RuntimeServices.op_Addition(System.DateTime.Now.ToString(), Keys.DFRR28_7c916be81980579cf0d9a64460f5bf18cd468447f()), message));
             // The stack trace goes on its own line or lines directly after the timestamped
             // message.
             logWriter.WriteLine(stackTrace);
@@ -157,7 +157,7 @@ public class ErrorLogger : MonoBehaviour
             {
                 // The player notice is sent before the duplicate check, so every error or
                 // exception raises a message even when its text is already in the log file.
-                GameController.instance.cached_sfsHandler.SystemMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f605e4f548afee78cf1316c12e200817c0b6bf6f());
+                GameController.instance.cached_sfsHandler.SystemMessage(Keys.DFRR28_3f605e4f548afee78cf1316c12e200817c0b6bf6f());
                 if (loggedMessages.Contains(logString))
                     return;
                 loggedMessages.Add(logString);

@@ -15,7 +15,7 @@ public partial class EventSettings : MonoBehaviour
         {
             // Each stored id is parsed with int.Parse, so a missing or non-numeric entry throws
             // instead of ending the search.
-            storedId = int.Parse(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
+            storedId = int.Parse(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
             if (storedId < 0)
             {
                 break;
@@ -23,7 +23,7 @@ public partial class EventSettings : MonoBehaviour
             if (id == storedId)
             {
                 // The value comes from the same index as the matching id.
-                value = int.Parse(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf())));
+                value = int.Parse(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf())));
                 return value;
             }
             index++;

@@ -14,7 +14,7 @@ public partial class EventSettings : MonoBehaviour
         // missing, so a stale cached player is looked up again by name.
         if (!(bool)(Object)DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f)
         {
-            GameObject playerObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3812e6c381aa7a98a264326bef2ac8fc33572809f());
+            GameObject playerObject = GameObject.Find(Keys.DFRR28_3812e6c381aa7a98a264326bef2ac8fc33572809f());
             if ((bool)(Object)playerObject) DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f = (MusicPlayer)(object)playerObject.GetComponent(typeof(MusicPlayer));
         }
         if (!(bool)(Object)DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f) return;
@@ -52,24 +52,24 @@ public partial class EventSettings : MonoBehaviour
         int index = 0;
         for (;;)
         {
-            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
+            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
             if (storedId < 0) return;
             // The id is compared through Boo's equality operator, so entryId may arrive as a
             // non-int object and still match the stored int.
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(entryId, (object)storedId))
             {
-                string prefix = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf();
+                string prefix = Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf();
                 string indexText = index.ToString();
                 object fieldName = field;
                 if (!(field is string)) fieldName = Boo.Lang.Runtime.RuntimeServices.Coerce(fieldName, typeof(string));
-                string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(prefix, indexText, (string)fieldName);
-                string readPrefix = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf();
+                string key = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(prefix, indexText, (string)fieldName);
+                string readPrefix = Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf();
                 string readIndex = index.ToString();
                 object readField = field;
                 if (!(field is string)) readField = Boo.Lang.Runtime.RuntimeServices.Coerce(readField, typeof(string));
                 // Reads the field's current text, parses it and writes it back plus one, under the
                 // same key as the read. For example, a stored "3" becomes 4.
-                StringPrefs.SetAndCommit(key, (object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(readPrefix, readIndex, (string)readField))) + 1));
+                StringPrefs.SetAndCommit(key, (object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(readPrefix, readIndex, (string)readField))) + 1));
                 DFRR28_e508856d390ee93f41b613c41cfae6cbbb63d875 = 88.75f + DFRR28_546c890e0f7104823d7bc4e91ec1bcbae65d8370;
                 break;
             }
@@ -92,12 +92,12 @@ public partial class EventSettings : MonoBehaviour
         int index = 0;
         for (;;)
         {
-            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
+            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
             if (storedId < 0) return;
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(entryId, (object)storedId))
             {
                 // Writes into the same field that MarkEntry sets, so the two overwrite each other.
-                StringPrefs.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf()), value);
+                StringPrefs.SetAndCommit(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf()), value);
                 DFRR28_8524438484c2b396c195a07a915241461b13d698 = 77.75f - DFRR28_56322ed73e002b6e119f74b750671949b8bc8606;
                 break;
             }
@@ -118,12 +118,12 @@ public partial class EventSettings : MonoBehaviour
         int index = 0;
         for (;;)
         {
-            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
+            int storedId = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_7a78e762fcd08bb2633984894e8f55281dcb50bcf())));
             if (storedId < 0) return;
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(entryId, (object)storedId))
             {
                 // Marking stores 2 in that shared field and replaces any value set there earlier.
-                StringPrefs.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf()), (object)2);
+                StringPrefs.SetAndCommit(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_e945d702181ff809fb6ea152fca4b9988c2119ddf(), index.ToString(), Keys.DFRR28_fd3be649bebd3d95acef8a5eb982d14d466b487bf()), (object)2);
                 DFRR28_45c0a21fcd0e939d65a682b95bb4f442f4164596 = 126;
                 break;
             }

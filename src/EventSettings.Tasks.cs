@@ -99,7 +99,7 @@ public partial class EventSettings : MonoBehaviour
     {
         bool expected = true;
         // Returns before any count changes when the looked-up value parses to 1.
-        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
+        if (UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1)return;
         // A false force stops here while the flag field is true. A true force always gets past
         // this check.
         if (RuntimeServices.EqualityOperator(force, (object)false) && DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773==expected)return;
@@ -211,15 +211,15 @@ public partial class EventSettings : MonoBehaviour
             {
                 // The underscores around the tag keep one tag from being found inside a longer
                 // one, so looking for _1_ does not hit _12_.
-                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e().IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d("_", tag.ToString(), "_"))==-1)
+                if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e().IndexOf(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d("_", tag.ToString(), "_"))==-1)
                 {
-                    marker = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d("_", tag.ToString(), "_");
+                    marker = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d("_", tag.ToString(), "_");
                     // The comma goes in only when the task already has markers, so the list never
                     // starts with a comma. For example, an empty string becomes "_3_", and a later
                     // tag 7 makes it "_3_,_7_".
-                    if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e().Length > 0) marker = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(",", marker);
+                    if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e().Length > 0) marker = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(",", marker);
 
-                    DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_3a9428e8d58e1cb2bbcad2ce4e498523ffc37aab(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e(), marker));
+                    DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_3a9428e8d58e1cb2bbcad2ce4e498523ffc37aab(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[current].DFRR28_1cc85f12952206798b9a23006cddcfaf4377918e(), marker));
                     UnityRuntimeServices.Update(enumerator, current);
                     // Stops after one task is tagged, so if the same id appears twice in the list,
                     // only its first entry gets the marker.
@@ -283,10 +283,10 @@ public partial class EventSettings : MonoBehaviour
         // and task B with count 0 and no markers give "[{A}," and then "[{A}]". An empty list or
         // one with nothing written gives "[]".
         string json = DFRR28_b3f44f98118d23d6c1961ec7fea924ab1b4dd198.ToString().TrimEnd(new char[] { ","[0] });
-        json = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(json, "]");
+        json = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(json, "]");
         // Writes the array under the key returned by the call, passing false as the third
         // argument.
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), json, false);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_650e8ec7e7782531d7e64b772ee90ccc6d54e518(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), json, false);
         DFRR28_cd3e6059c985ac59500171e156fd85d3bb309a17 = 24.25f;
         if (RuntimeServices.ToBool(hash))DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
     }

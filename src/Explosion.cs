@@ -10,7 +10,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
         // A later Explode call bumps explodeNum during the delay, so only the most recent call
         // goes on; earlier ones stop here.
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, explodeNum)) yield break;
-        SendMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
+        SendMessage(Keys.DFRR28_e62b8a3456b54eed114f27e812436312eccd1c90f());
         if (GetComponent<UnityEngine.AudioSource>()) {
             GetComponent<UnityEngine.AudioSource>().volume = SoundManager.GetVolume(transform.position);
             GetComponent<UnityEngine.AudioSource>().pitch = 0.8f + Utils.Rand(0, 4) * 0.1f;
@@ -26,7 +26,7 @@ public partial class Explosion : UnityEngine.MonoBehaviour {
         if (doHitTimes == 0) return;
         // Each enemy object is recorded once, so staying in the trigger over several steps does
         // not add duplicates.
-        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && Utils.IndexOf(hitTargets, other.gameObject) == -1) {
+        if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && Utils.IndexOf(hitTargets, other.gameObject) == -1) {
             hitTargets.Push(other.gameObject);
             hitFlags.Push(true);
         }

@@ -19,7 +19,7 @@ public class FadeOnTrigger : MonoBehaviour
 		// Renderer.material gives this renderer its own material instance, so fading here leaves
 		// other objects sharing the asset untouched.
 		fadeMaterial = rendererToFade.material;
-		originalColor = fadeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff());
+		originalColor = fadeMaterial.GetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff());
 		fadedColor = new Color(originalColor.r, originalColor.g, originalColor.b, 0.15f);
 	}
 
@@ -28,7 +28,7 @@ public class FadeOnTrigger : MonoBehaviour
 	/// </summary>
 	void OnDisable()
 	{
-		fadeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), originalColor);
+		fadeMaterial.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), originalColor);
 		fadeTimer = 0;
 		fadeState = 0;
 	}
@@ -48,13 +48,13 @@ public class FadeOnTrigger : MonoBehaviour
 			{
 				// Lerping from the current colour gives an eased approach: at 60 fps each frame
 				// closes about 8% of the gap to alpha 0.15.
-				fadeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.Lerp(fadeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()), fadedColor, Time.deltaTime * 5f));
+				fadeMaterial.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.Lerp(fadeMaterial.GetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()), fadedColor, Time.deltaTime * 5f));
 			}
 			else if (fadeState == 1)
 			{
-				if (fadeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()).a < 1)
+				if (fadeMaterial.GetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()).a < 1)
 				{
-					fadeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.Lerp(fadeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()), originalColor, Time.deltaTime * 3f));
+					fadeMaterial.SetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff(), Color.Lerp(fadeMaterial.GetColor(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()), originalColor, Time.deltaTime * 3f));
 				}
 			}
 		}
@@ -72,7 +72,7 @@ public class FadeOnTrigger : MonoBehaviour
 
 	void OnTriggerEnter(Collider other)
 	{
-		if (other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
+		if (other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
 		{
 			fadeState = 2;
 			fadeTimer = 0;
@@ -82,7 +82,7 @@ public class FadeOnTrigger : MonoBehaviour
 
 	void OnTriggerStay(Collider other)
 	{
-		if (other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
+		if (other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
 		{
 			fadeState = 2;
 			currentOccupant = other.gameObject;
@@ -92,7 +92,7 @@ public class FadeOnTrigger : MonoBehaviour
 
 	void OnTriggerExit(Collider other)
 	{
-		if (other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
+		if (other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.gameObject.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
 		{
 			// Exit only stops the refresh: fadeState is set to 1 at once, yet the timer is also
 			// reset to 2, so the restore runs now while Update forces state 1 after two seconds.

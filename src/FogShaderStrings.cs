@@ -2,6 +2,6 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class FogShaderStrings
 {
-    public static string FogRadius() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FogRadius));
-    public static string PlayerPosition() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerPosition));
+    public static string FogRadius() => Keys.NamedText(nameof(FogRadius));
+    public static string PlayerPosition() => Keys.NamedText(nameof(PlayerPosition));
 }

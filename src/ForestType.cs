@@ -3,8 +3,8 @@
 // cell-props routine compares WorldFlags' forest kind with, in the same order.
 public partial class ForestType
 {
-    public static string Burning() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f();
-    public static string Frozen() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f();
-    public static string Normal() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf();
-    public static string Toxic() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f();
+    public static string Burning() => Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f();
+    public static string Frozen() => Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f();
+    public static string Normal() => Keys.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf();
+    public static string Toxic() => Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f();
 }

@@ -12,7 +12,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         float filler10 = 35f;
         float filler11 = 149.25f;
         float filler12 = -60.75f;
-        DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4f512ea469b4c41d3e7b9fbc5334f2facab78882f());
+        DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 = StringPrefs.GetSavedValue(Keys.DFRR28_4f512ea469b4c41d3e7b9fbc5334f2facab78882f());
         DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 74 + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
         DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = 100;
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)filler1;
@@ -22,9 +22,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 15;
         float multiplier = 1f;
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = (int)(15 + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);
-        string keyName = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df()).ToLower();
+        string keyName = StringPrefs.GetSavedValue(Keys.DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df()).ToLower();
         DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)(93 + DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110);
-        string storedValue = StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f(), keyName), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b56c808a2ce9dda3900b4cf3ebc2dd30989aa16bf()));
+        string storedValue = StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f(), keyName), Keys.DFRR28_b56c808a2ce9dda3900b4cf3ebc2dd30989aa16bf()));
         DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = 96;
         float bonusPercent = 0;
         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 107;
@@ -45,7 +45,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // bonus multiplier and is scaled in step with every later factor.
         DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 = 1f * multiplier;
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 + DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd;
-        storedValue = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b530639dc20ca66952446f0d576a56eedcec89ecf());
+        storedValue = StringPrefs.GetSavedValue(Keys.DFRR28_b530639dc20ca66952446f0d576a56eedcec89ecf());
         DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 + DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
         // Only a non-empty stored value that parses to 1 earns the 1.5 factor. A different number
         // or an empty string both fall to the 0.75 factor, so the two else branches must stay
@@ -73,40 +73,40 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         float stat19, stat20, stat21, stat22, stat23, stat24, stat25, stat26, stat27;
         // The stat block is loaded only when this stored value differs from the comparison string.
         // Otherwise every stat local stays unassigned and none of the fields below are written.
-        if (StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()).ToString() != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
-            stat1 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bc3ce25261cc89beb53c914060ccabd22301d028f()));
-            stat2 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7167f1c0fed584d42f845287062e0eb838106847f()));
-            stat3 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()));
-            stat4 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
-            stat5 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f3d8c72484a76fa68eff58a92c590156cf63725f()));
-            stat6 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_be5ae7a89b1173aa5b7529f4790115e83f89f076f()));
-            stat7 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dd2d3b05e4ecafff743a7b5f33ea75add5eeeaa3f()));
-            stat8 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d00b6046e4d403a7e5468040b8b4d901b3c24a3af()));
-            stat9 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_47b0997cd419ccac11033b647f719b827be997c2f()));
-            stat10 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6ceb056e1d354c6b87e585e037909decb9aff333f()));
-            stat11 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_107aff9726ad1cbdd7410e3c188a228c86651544f()));
-            stat12 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_def7c1dd1d1065cbba3efae0039bdc468a2bf3c3f()));
-            stat13 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e820cf894cbfdbe17f05c1f97530973cf18de9ff()));
-            stat14 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05bba15b552060baaf3662c68b99c4575f045ac0f()));
-            stat15 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c676a6d295d78b94ffc87ca0f82c6e53bfd81d5f()));
-            stat16 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fa3a4cb9e647ada1e8c70ee9d0ec0cf765cba59bf()));
-            stat17 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab84808a1d37898eff512feb4d1f365d72676146f()));
+        if (StringPrefs.GetSavedValue(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()).ToString() != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
+            stat1 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_bc3ce25261cc89beb53c914060ccabd22301d028f()));
+            stat2 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_7167f1c0fed584d42f845287062e0eb838106847f()));
+            stat3 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef()));
+            stat4 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()));
+            stat5 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_2f3d8c72484a76fa68eff58a92c590156cf63725f()));
+            stat6 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_be5ae7a89b1173aa5b7529f4790115e83f89f076f()));
+            stat7 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_dd2d3b05e4ecafff743a7b5f33ea75add5eeeaa3f()));
+            stat8 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_d00b6046e4d403a7e5468040b8b4d901b3c24a3af()));
+            stat9 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_47b0997cd419ccac11033b647f719b827be997c2f()));
+            stat10 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_6ceb056e1d354c6b87e585e037909decb9aff333f()));
+            stat11 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_107aff9726ad1cbdd7410e3c188a228c86651544f()));
+            stat12 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_def7c1dd1d1065cbba3efae0039bdc468a2bf3c3f()));
+            stat13 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_1e820cf894cbfdbe17f05c1f97530973cf18de9ff()));
+            stat14 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_05bba15b552060baaf3662c68b99c4575f045ac0f()));
+            stat15 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9c676a6d295d78b94ffc87ca0f82c6e53bfd81d5f()));
+            stat16 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_fa3a4cb9e647ada1e8c70ee9d0ec0cf765cba59bf()));
+            stat17 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_ab84808a1d37898eff512feb4d1f365d72676146f()));
             // This stat is the only one parsed as an integer. The field it is copied to must stay
             // int-typed to match.
-            stat18 = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3c2307022c3550c52400c6dbe04ed7b07efae877f()));
-            stat19 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_394e88948f752f0766c7b29f32a3983de804b4aaf()));
-            stat20 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_412e196ed09da0fae6c27d260e6ca30380d44cbff()));
-            stat21 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_527ec7d4b4506491e7312d80aad7b3abee92abeff()));
-            stat22 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8025c2d58e0e362bb83ddb6a881753c5636a4805f()));
-            stat23 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56652884b718bd25acde8c20ffff98761244007bf()));
-            stat24 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8744fbb39978a2cd3c4ba7f2f202224f911aac68f()));
-            stat25 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_47e714a0e8a3b4f19b3991a09445aeb2e67deb6cf()));
-            stat26 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_85c04705208222cd341252a0fd9217751c0bbab2f()));
-            stat27 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9b7cc72f02b2b9c825becccaf592fcfeefbe38c1f()));
+            stat18 = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_3c2307022c3550c52400c6dbe04ed7b07efae877f()));
+            stat19 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_394e88948f752f0766c7b29f32a3983de804b4aaf()));
+            stat20 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_412e196ed09da0fae6c27d260e6ca30380d44cbff()));
+            stat21 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_527ec7d4b4506491e7312d80aad7b3abee92abeff()));
+            stat22 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_8025c2d58e0e362bb83ddb6a881753c5636a4805f()));
+            stat23 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_56652884b718bd25acde8c20ffff98761244007bf()));
+            stat24 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_8744fbb39978a2cd3c4ba7f2f202224f911aac68f()));
+            stat25 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_47e714a0e8a3b4f19b3991a09445aeb2e67deb6cf()));
+            stat26 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_85c04705208222cd341252a0fd9217751c0bbab2f()));
+            stat27 = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_9b7cc72f02b2b9c825becccaf592fcfeefbe38c1f()));
             // The scale is recomputed from the same stored value that was read into stat3 and used
             // in the gating test above. The recomputation reads the raw stored string, so the
             // increments applied to stat3 below do not affect it.
-            scale = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
+            scale = SecureValue.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_a5727e2df8d20fd9df159533109526e9b3349f6ef())));
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 - DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
             // When this flag string equals "1", five stats get +1 and one gets +0.6 before being
             // copied out. The increments must come before the copy lines below, or the fields
@@ -187,17 +187,17 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         float requiredXp = default, progressPercent;
         // A stored level of 9999 or more takes this branch. There the progress field is set to -1
         // and no target experience is read.
-        if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) >= 9999) {
+        if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) >= 9999) {
             DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = -1;
             DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = 44;
         } else {
             // The target experience is looked up by concatenating a key prefix with level + 1. For
             // example, a level of 7 reads the entry keyed with 8.
-            requiredXp = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f(), (object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) + 1))));
+            requiredXp = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_023ee4456fc4f9ebbd87754e19cafa73ecae0be8f(), (object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) + 1))));
             DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)(42 + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
             // Progress is (stored experience + this round's reward) / target × 100. For example,
             // (450 + 50) / 800 × 100 = 62.5.
-            progressPercent = (UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward) / UnityScript.Lang.UnityBuiltins.parseFloat(requiredXp) * 100f;
+            progressPercent = (UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward) / UnityScript.Lang.UnityBuiltins.parseFloat(requiredXp) * 100f;
             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a + DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46);
             // RoundToInt handles the rounding, and the Floor around it has no further effect on an
             // integer value. RoundToInt rounds halves to the even neighbour, so 62.5 becomes 62
@@ -220,31 +220,31 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         }
         // The total shown includes this round's reward on top of the stored experience. The stored
         // value itself is not updated here.
-        float totalXp = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward;
+        float totalXp = UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward;
         DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = 54.75f;
-        string levelText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_136fa483791f670f41440b1f2b46c5a12e2d8d29f(), StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f95db5aa5ace61177dc9d567559cd9f09df569bf());
+        string levelText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_136fa483791f670f41440b1f2b46c5a12e2d8d29f(), StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f()), Keys.DFRR28_1f95db5aa5ace61177dc9d567559cd9f09df569bf());
         DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(68.5f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48);
-        DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_729b362393c36deb48607a03b015797bfdcf73cff(), DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7dab6469ab75cfced2a37784d5669780caa3d54df());
+        DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_729b362393c36deb48607a03b015797bfdcf73cff(), DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6.ToString(), Keys.DFRR28_7dab6469ab75cfced2a37784d5669780caa3d54df());
         DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)filler12;
         string totalText = null;
         // The same format string is used for the total, the target and the fallback text, so all
         // of them render alike.
-        totalText = totalXp.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
+        totalText = totalXp.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
         // A formatted total longer than 8 characters is shortened by dividing by 1000 and
         // appending "K". For example, a nine-character total of 123456789 is shown as its value
         // divided by 1000 in the same format, followed by "K".
         if (UnityScript.Lang.Extensions.get_length(totalText) > 8) {
-            DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = Boo.Lang.Runtime.RuntimeServices.op_Addition((totalXp / 1000).ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
+            DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = Boo.Lang.Runtime.RuntimeServices.op_Addition((totalXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
             DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = 78.5f + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c;
         } else {
             DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = totalText;
             DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = 35;
         }
         string requiredText = null;
-        requiredText = requiredXp.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
+        requiredText = requiredXp.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
         // The target experience follows the same length rule as the total experience.
         if (UnityScript.Lang.Extensions.get_length(requiredText) > 8) {
-            DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = Boo.Lang.Runtime.RuntimeServices.op_Addition((requiredXp / 1000).ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
+            DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = Boo.Lang.Runtime.RuntimeServices.op_Addition((requiredXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
             DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed - DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
         } else {
             DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = requiredText;
@@ -252,7 +252,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         }
         // The level text, total, separator, target and progress text are combined into one display
         // string. The fallback below may overwrite it.
-        DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e(levelText, DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f(), DFRR28_54785423b4b94928adbd099204c3f068419cd7a7, DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a);
+        DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = Keys.DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e(levelText, DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5, Keys.DFRR28_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f(), DFRR28_54785423b4b94928adbd099204c3f068419cd7a7, DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a);
         DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = -76;
         string fallbackText;
         // The progress field is -1 only after the max-level branch above. In that case the display
@@ -260,7 +260,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         if (requiredXp == -1 || DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 == -1) {
             // The total is recomputed from the stored value plus the reward, unshortened, so the
             // max-level display never uses the "K" suffix.
-            fallbackText = (UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward).ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
+            fallbackText = (UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
             DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = Boo.Lang.Runtime.RuntimeServices.op_Addition(levelText, fallbackText);
         }
         // This call runs after every display field has been assigned, so it sees the final values.

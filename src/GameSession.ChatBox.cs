@@ -249,7 +249,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = (float)-56;
             // The same name is passed to FocusControl below, so the field takes keyboard focus
             // again every pass.
-            UnityEngine.GUI.SetNextControlName(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
+            UnityEngine.GUI.SetNextControlName(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
             DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 75 + DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
             // The field holds at most 200 characters and starts from the text stored last pass.
             string text = UnityEngine.GUI.TextField(new UnityEngine.Rect(UnityEngine.Screen.width - 255, UnityEngine.Screen.height - 32, 250, 20), DFRR28_92551b508eb0ab2874b538570a6d28851d531eec, 200);
@@ -260,7 +260,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)174;
             DFRR28_92551b508eb0ab2874b538570a6d28851d531eec = text;
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_95150ec799ea996387c42d783669bde414d42026 + DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049;
-            UnityEngine.GUI.FocusControl(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
+            UnityEngine.GUI.FocusControl(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
             DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)((float)67.25 + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
             // An empty message greys out the controls that follow. GUI.enabled is set back to true
             // after the Return handling.

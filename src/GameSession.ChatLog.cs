@@ -10,7 +10,7 @@ public partial class GameSession : MonoBehaviour  {
         float valueE = -2.25F;
         if (hideHud) return;
         Color previousColor = GUI.color;
-        GUIStyle style = HUDManager.GetHUDStyle(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f97650f3e8356425d0f06f3f7bf5e7982f0ae62ff());
+        GUIStyle style = HUDManager.GetHUDStyle(Keys.DFRR28_f97650f3e8356425d0f06f3f7bf5e7982f0ae62ff());
         float totalHeight = 0;
         float lineHeight = 0;
         bool previousRichText = style.richText;
@@ -132,7 +132,7 @@ public partial class GameSession : MonoBehaviour  {
         float valueB = 40.25F;
         float valueC = -12.0F;
         Color previousColor = GUI.color;
-        GUIStyle style = HUDManager.GetHUDStyle(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_286e7f15cf1bb43a9c533eb1c09613bb1451fa16f());
+        GUIStyle style = HUDManager.GetHUDStyle(Keys.DFRR28_286e7f15cf1bb43a9c533eb1c09613bb1451fa16f());
         TextAnchor previousAlignment = style.alignment;
         bool previousRichText = style.richText;
         style.richText = false;
@@ -248,7 +248,7 @@ public partial class GameSession : MonoBehaviour  {
         DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 62.25F;
         // Default connection text in green; each later check replaces both the text and the
         // colour.
-        string statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c975f2c8d78468bc476f1362be8fe7c9e7749e91f();
+        string statusText = Keys.DFRR28_c975f2c8d78468bc476f1362be8fe7c9e7749e91f();
         DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
         GUI.color = Colour_status_green;
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 63;
@@ -256,19 +256,19 @@ public partial class GameSession : MonoBehaviour  {
         // check calls the lookup again rather than reading a saved result.
         if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 1)
         {
-            statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a60c050941f52d28447c79b3918e0f57a99492f();
+            statusText = Keys.DFRR28_29a60c050941f52d28447c79b3918e0f57a99492f();
             GUI.color = Colour_status_brightorange;
             DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = (DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 - DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
         }
         if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 2)
         {
-            statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d627e3c3d907339e290fee506961ed8c94424448f();
+            statusText = Keys.DFRR28_d627e3c3d907339e290fee506961ed8c94424448f();
             GUI.color = Colour_status_orange;
             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = 11;
         }
         if (SecureValue.Restore(BarricadeStore.DFRR28_26a79b0fb39db433aa87e816601a803d4650d466) == 3)
         {
-            statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c2798c38ba2cbf89311c79ed3434832540bcd14ef();
+            statusText = Keys.DFRR28_c2798c38ba2cbf89311c79ed3434832540bcd14ef();
             GUI.color = Colour_status_red;
             DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)valueC;
         }
@@ -277,7 +277,7 @@ public partial class GameSession : MonoBehaviour  {
         // check instead of throwing.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && ((Object)DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance != (Object)null) && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance.IsShown())
         {
-            statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
+            statusText = Keys.DFRR28_efef7585cc3725c9f7ae68986c6531009848403ff();
             DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)valueD;
             GUI.color = Colour_status_red;
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = 14;

@@ -28,7 +28,7 @@ public partial class GameSession : MonoBehaviour
         else
             QualitySettings.vSyncCount = 0;
         // The setting is saved only after it has been applied, using the unboxed bool.
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2);
         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 69.75f - DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
     }
 
@@ -57,7 +57,7 @@ public partial class GameSession : MonoBehaviour
         // unchecked value is saved.
         Application.targetFrameRate = DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1;
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = -68;
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_92e9fe543383ee55a441278fa54bf0c51ef0316af(), DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_92e9fe543383ee55a441278fa54bf0c51ef0316af(), DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1);
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 47;
     }
 
@@ -102,7 +102,7 @@ public partial class GameSession : MonoBehaviour
         AudioListener.volume = RuntimeServices.UnboxSingle(vol);
         DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = RuntimeServices.UnboxSingle(vol);
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 80.5f;
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f);
         DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)(27.25f + DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
     }
 
@@ -149,7 +149,7 @@ public partial class GameSession : MonoBehaviour
         if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
             RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
         DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = brightness;
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 50.25f;
     }
 
@@ -198,7 +198,7 @@ public partial class GameSession : MonoBehaviour
         // This saves the original boxed argument, not the unboxed bool. The late-bound call picks
         // the overload from the runtime type of that object.
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFRR28_57cc3375b3793076523d248dc0149411252da9fd), "DFRR28_d100ee480a7b0118befbeed2098a93209113e599", new object[] {
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),
+            Keys.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),
             noiseOn
         }, typeof(MonoBehaviour));
         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 6 + DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351;
@@ -236,7 +236,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)value;
             // The counter call with 1 happens only when this flag is false.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             // State 1 is what the draw method checks before showing anything. It is set after the
             // flag so both are in place before the next GUI pass.
@@ -288,13 +288,13 @@ public partial class GameSession : MonoBehaviour
             // The box is centred with integer division. On 1920x1080 its top-left is (630, 310),
             // size 660x460. The image below sits 10 px in from the sides and 20 px down, at
             // 640x400.
-            GUI.Box(new Rect((float)(Screen.width / 2 - 330), (float)(Screen.height / 2 - 230), (float)660, (float)460), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef());
+            GUI.Box(new Rect((float)(Screen.width / 2 - 330), (float)(Screen.height / 2 - 230), (float)660, (float)460), Keys.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef());
             GUI.DrawTexture(new Rect((float)(Screen.width / 2 - 320), (float)(Screen.height / 2 - 210), (float)640, (float)400), instructionsImage);
             DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = -25.5f;
             // The button is 100x40, with its top 180 px below the screen centre. That puts it 50
             // px above the box's bottom edge (centre + 230), leaving a 10 px margin under it. The
             // button path does not set the key latch.
-            if (GUI.Button(new Rect((float)(Screen.width / 2 - 50), (float)(Screen.height / 2 + 230 - 50), (float)100, (float)40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
+            if (GUI.Button(new Rect((float)(Screen.width / 2 - 50), (float)(Screen.height / 2 + 230 - 50), (float)100, (float)40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
             {
                 // The close action runs only when this field is 0. Otherwise the button is drawn
                 // but clicking it does nothing.
@@ -312,7 +312,7 @@ public partial class GameSession : MonoBehaviour
                     else
                     {
                         BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
-                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
+                        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
                         ResetWindows();
                         DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0;
@@ -338,7 +338,7 @@ public partial class GameSession : MonoBehaviour
                         else
                         {
                             BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 1;
-                            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
+                            DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f(), 1);
                             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = 65;
                             ResetWindows();
                             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = 111;

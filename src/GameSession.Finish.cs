@@ -38,7 +38,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 114f;
         // ToString is resolved at runtime with one argument taken from the other class, so the
         // value's type decides which overload runs.
-        System.Object firstText = UnityScript.Lang.UnityRuntimeServices.Invoke(firstValue, "ToString", new System.Object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()}, typeof(UnityEngine.MonoBehaviour));
+        System.Object firstText = UnityScript.Lang.UnityRuntimeServices.Invoke(firstValue, "ToString", new System.Object[] {Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()}, typeof(UnityEngine.MonoBehaviour));
         // A non-string result is coerced through Boo so the field below always holds a string.
         if (!(firstText is string))
             firstText = ((string) (Boo.Lang.Runtime.RuntimeServices.Coerce(firstText, typeof(string))));
@@ -48,7 +48,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c - DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
         // The difference is worked out as secondValue minus firstValue through Boo's runtime
         // operator, then formatted the same way. For example, 12 and 30 give 18 before formatting.
-        System.Object differenceText = UnityScript.Lang.UnityRuntimeServices.Invoke(((System.Object) (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", secondValue, firstValue))), "ToString", new System.Object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()}, typeof(UnityEngine.MonoBehaviour));
+        System.Object differenceText = UnityScript.Lang.UnityRuntimeServices.Invoke(((System.Object) (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", secondValue, firstValue))), "ToString", new System.Object[] {Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()}, typeof(UnityEngine.MonoBehaviour));
         if (!(differenceText is string))
             differenceText = ((string) (Boo.Lang.Runtime.RuntimeServices.Coerce(differenceText, typeof(string))));
         DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734 = ((string) (differenceText));
@@ -149,7 +149,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // local done flag is still set either way, so a skipped signal is not retried by a
             // later call.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
+                SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
             // Set after the call above, so the method counts as finished only once every step
             // before it has run.
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -196,7 +196,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             UnlockCursor();
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 86.25f + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
+                SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_37b5301af580163160684eff9dc2d31f705b29cc = 1;
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c = -64.5f;

@@ -31,7 +31,7 @@ public partial class GameSession : MonoBehaviour
             UnlockCursor();
             DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 19.5f;
             // Shows the overlay only when that flag is false, so a second one is not stacked.
-            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             // Set after the steps above, so every step runs before later calls are ignored.
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;

@@ -24,7 +24,7 @@ public partial class GameSession : MonoBehaviour {
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)(0 + offset);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.SetAndCommit(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
+                    Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -80,7 +80,7 @@ public partial class GameSession : MonoBehaviour {
             // Screen.width / 2 is integer division, so odd widths round down.
             GUI.Box(
                 new Rect(Screen.width / 2 - 150, Screen.height / 2 - 100, 300, 200),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ef9c569c43a781d502546a598f3dd1f9bead8d9f()
+                Keys.DFRR28_4ef9c569c43a781d502546a598f3dd1f9bead8d9f()
             );
 
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b + DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee;
@@ -92,7 +92,7 @@ public partial class GameSession : MonoBehaviour {
             DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = (int)(DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 + DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
             // The control must be named right before the TextField it belongs to. FocusControl
             // below uses the same name and keeps the keyboard focus in this field on every pass.
-            GUI.SetNextControlName(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
+            GUI.SetNextControlName(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
 
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 17.25f;
             // Entry is capped at 200 characters. The result is stored back into the field, or
@@ -106,14 +106,14 @@ public partial class GameSession : MonoBehaviour {
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = 44;
             DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6 = tmpInstance;
             DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (int)(41 + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
-            GUI.FocusControl(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
+            GUI.FocusControl(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
 
             DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(42 - DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3);
             // Case-insensitive match, so "Bob" and "bob" count as the same name. On a match, the
             // confirm button below is drawn disabled.
             if (DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6.ToLower() ==
                 StringPrefs.GetSavedValue(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()
+                    Keys.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()
                 ).ToLower())
             {
                 GUI.enabled = false;
@@ -125,7 +125,7 @@ public partial class GameSession : MonoBehaviour {
             if (
                 GUI.Button(
                     new Rect(Screen.width / 2 - 50, Screen.height / 2 + 50 - 100 + 100, 100, 40),
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ba8c2d0db7d9d26113195bf5a1d6be8de236a82f()
+                    Keys.DFRR28_0ba8c2d0db7d9d26113195bf5a1d6be8de236a82f()
                 )
                 || (Input.GetKey(KeyCode.Return) && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
             ) {
@@ -136,7 +136,7 @@ public partial class GameSession : MonoBehaviour {
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
                     SceneCache.instance.cached_sfsMultiplayer.JoinInstance(
                         StringPrefs.GetSavedValue(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
+                            Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
                         NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f
                     );
@@ -230,7 +230,7 @@ public partial class GameSession : MonoBehaviour {
         // 1060.
         OutlinedText.DrawOutline(
             new Rect(0, Screen.height - 20, Screen.width, 20),
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e84ca675b3e5d2671227907dcd37e04cceb7801ef(),
+            Keys.DFRR28_e84ca675b3e5d2671227907dcd37e04cceb7801ef(),
             Color.black,
             Color.white,
             2
@@ -287,7 +287,7 @@ public partial class GameSession : MonoBehaviour {
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.SetAndCommit(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
+                    Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -344,20 +344,20 @@ public partial class GameSession : MonoBehaviour {
         if (DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f == 1) {
             GUI.Box(
                 new Rect(windowX, windowY, wWidth, wHeight),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff()
+                Keys.DFRR28_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff()
             );
 
             DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)newPos;
 
             GUI.Label(
                 new Rect(windowX + 30, windowY + 20, 280, 20),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de3e950297a6484df81dda6959405fa174e3f77bf()
+                Keys.DFRR28_de3e950297a6484df81dda6959405fa174e3f77bf()
             );
 
             DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = -47.5f;
             // Gives the name field a name so the focus can be moved to it elsewhere. The name has
             // to be set right before the TextField call.
-            GUI.SetNextControlName(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cf5e7ceccee2e350dc927e3509c515882368a7f6f());
+            GUI.SetNextControlName(Keys.DFRR28_cf5e7ceccee2e350dc927e3509c515882368a7f6f());
             DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 =
                 DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 + DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23;
 
@@ -373,12 +373,12 @@ public partial class GameSession : MonoBehaviour {
 
             GUI.Label(
                 new Rect(windowX + 30, windowY + 70, 280, 20),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f996127b8798660270142dc94bd78683eb7a5bdbf()
+                Keys.DFRR28_f996127b8798660270142dc94bd78683eb7a5bdbf()
             );
 
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c = 118.25f;
             // Same naming rule, this time for the password field.
-            GUI.SetNextControlName(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fda505dfe1a789338012f083fbd0532fd60f9d14f());
+            GUI.SetNextControlName(Keys.DFRR28_fda505dfe1a789338012f083fbd0532fd60f9d14f());
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 =
                 34 + DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
 
@@ -395,19 +395,19 @@ public partial class GameSession : MonoBehaviour {
 
             if (GUI.Button(
                 new Rect(windowX + 100, windowY + 120, 100, 40),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7b33a95429ebd050aa7823d9e6efbeced33b2c15f()
+                Keys.DFRR28_7b33a95429ebd050aa7823d9e6efbeced33b2c15f()
             )) {
             }
 
             if (GUI.Button(
                 new Rect(windowX + 75, windowY + 180, 150, 20),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f29a9884eee55b43f59f1a12ee294d63fe7d664cf()
+                Keys.DFRR28_f29a9884eee55b43f59f1a12ee294d63fe7d664cf()
             )) {
             }
 
             if (GUI.Button(
                 new Rect(windowX + 75, windowY + 210, 150, 20),
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_68871450efe55f422d0f3d44025a2ef9c0dd2001f()
+                Keys.DFRR28_68871450efe55f422d0f3d44025a2ef9c0dd2001f()
             )) {
             }
         }
@@ -463,7 +463,7 @@ public partial class GameSession : MonoBehaviour {
 
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.SetAndCommit(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
+                    Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;

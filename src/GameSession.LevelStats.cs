@@ -53,14 +53,14 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = -73;
 		int missingCount = 0;
 		string entry = (string.Empty) as string;
-		string levelState = (string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eb91bdbd63025e876ca9202939d5419efa8cf8cdf());
+		string levelState = (string)StringPrefs.GetSavedValue(Keys.DFRR28_eb91bdbd63025e876ca9202939d5419efa8cf8cdf());
 		// The field below receives this value before any shortfall is deducted, so it keeps the
 		// starting amount while the local goes on to track what remains.
-		int extraCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a17e779161ced346b5cf9154749c269ad5d95e31f()))));
+		int extraCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_a17e779161ced346b5cf9154749c269ad5d95e31f()))));
 		DFRR28_bf47e068ae0b0f28b6f6f32776ec4966ae333a46 = (int)(extraCount);
-		string colour = (string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
+		string colour = (string)StringPrefs.GetSavedValue(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
 		int colourIndex = (int)(DataTables.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
-		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
+		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
 
 		// A negative chest count is clamped because it is added into the slot total later. Left
 		// negative, it would shrink the divisor and inflate the percentage.
@@ -71,7 +71,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 
 		// An exact match on the level state clears the flag, even before the special-level check
 		// runs.
-		if (levelState == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee7c06d7bfb173a2ac9c898c9fc8083a57b204acf())
+		if (levelState == Keys.DFRR28_ee7c06d7bfb173a2ac9c898c9fc8083a57b204acf())
 		{
 			DFRR28_5240d074e34740d1194fff9d506ca74379857d8e = 0;
 		}
@@ -82,11 +82,11 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 
 		// The special-level branch runs whenever the state merely contains the marker, not only
 		// when it is equal to it.
-		if (levelState.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_10e10d1a9316b73499d3fe2ff53ca77e0a0e9f64f()) > -1)
+		if (levelState.IndexOf(Keys.DFRR28_10e10d1a9316b73499d3fe2ff53ca77e0a0e9f64f()) > -1)
 		{
 			required = 1600;
 			int levelIndex = (int)(DataTables.DFRR28_7b925419df108cef62891ebaa7928af60585c89f(levelState));
-			requiredText = (string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3622a14ca5a11a56abf3a4c7ddcf60299cfe23aaf(), levelIndex.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_153b3f6c5acd87f524f7b651d7ee0909f90488c7f()));
+			requiredText = (string)StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_3622a14ca5a11a56abf3a4c7ddcf60299cfe23aaf(), levelIndex.ToString(), Keys.DFRR28_153b3f6c5acd87f524f7b651d7ee0909f90488c7f()));
 			// Int32.Parse throws on empty or non-numeric text, so the stored required value must
 			// always be a plain integer.
 			required = (int)(Int32.Parse(requiredText));
@@ -94,11 +94,11 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			int amount;
 
 			// The loop bound is looked up and parsed again on every pass, not once.
-			for (slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
+			for (slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
 			{
-				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 				DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(valueB);
-				amount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0089144510d0c1768075ce0dffad2495de41ae3df())))));
+				amount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), Keys.DFRR28_0089144510d0c1768075ce0dffad2495de41ae3df())))));
 				DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = (float)(DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c + DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2);
 
 				// Only a slot whose entry names this level and whose amount falls short of the
@@ -117,9 +117,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			{
 				for (slot = 1; slot <= chestCount; slot++)
 				{
-					entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+					entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 					DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (float)(DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd + DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049);
-					amount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0089144510d0c1768075ce0dffad2495de41ae3df())))));
+					amount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), Keys.DFRR28_0089144510d0c1768075ce0dffad2495de41ae3df())))));
 					DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = (int)(55 + DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351);
 					// Chest slots apply the same shortfall rule as score slots and draw from the
 					// same extraCount.
@@ -133,9 +133,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		}
 
 		// Empty score slots are counted on every level, after the special-level check.
-		for (slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
+		for (slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
 		{
-			entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+			entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 			DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(valueC);
 
 			// A slot counts as empty when its entry is the empty string or when the Boo runtime
@@ -151,12 +151,12 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		{
 			for (slot = 1; slot <= chestCount; slot++)
 			{
-				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 				DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 46.25f;
 
 				// A chest slot counts as empty when its entry is the empty string or equals the
 				// looked-up marker value.
-				if (entry == string.Empty || entry == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+				if (entry == string.Empty || entry == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 				{
 					missingCount++;
 					DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = -32;
@@ -171,7 +171,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// The total is the parsed score slot count plus the clamped chest count, truncated to int.
 		// With 6 score slots and 2 chests, the total is 8. Chest slots are included here even when
 		// the colour index skipped counting them.
-		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
+		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
 		DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 71;
 		DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73.ToString();
 		DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0);
@@ -208,9 +208,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		string entry = (string.Empty) as string;
 		int slot = 1;
 
-		for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
+		for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))); slot++)
 		{
-			entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+			entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_09276ed7ae50b197bd5871889fa1ab38111266c0f(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 			DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)((68) + DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1);
 
 			if (entry == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)entry, (object)(-1)))
@@ -220,9 +220,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			}
 		}
 
-		string colour = (string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
+		string colour = (string)StringPrefs.GetSavedValue(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef());
 		int colourIndex = (int)(DataTables.DFRR28_e720a18fc8db56a3314d181154fe0aeb98ae54da(colour));
-		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
+		int chestCount = UnityScript.Lang.UnityBuiltins.parseInt((((string)StringPrefs.GetSavedValue(Keys.DFRR28_c6d2fdf391a13c783cf74fd65cab3423ad9613f0f()))));
 
 		// The clamp keeps a negative chest count from reducing the total used as the divisor
 		// below.
@@ -235,10 +235,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		{
 			for (slot = 1; slot <= chestCount; slot++)
 			{
-				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
+				entry = (string)StringPrefs.GetSavedValue(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Keys.DFRR28_1de0340134b40659abfaa688d39cb1840ae95c6ef(), (object)slot), Keys.DFRR28_468b2dccad8f07ac44fed54ebc9173059bafbb52f()));
 				DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c + DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39);
 
-				if (entry == string.Empty || entry == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+				if (entry == string.Empty || entry == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
 				{
 					missingCount++;
 					DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = 2;
@@ -252,7 +252,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)((43) + DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2);
 		// The slot total is formed the same way as in the method above, so both leave the
 		// percentage fields in the same form.
-		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
+		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
 		DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(valueA);
 		DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73.ToString();
 		DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)(valueB);
@@ -340,7 +340,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		UnlockCursor();
 		DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)((DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351) - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
 		// The call with the key and the value 1 runs only while that flag is false.
-		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
+		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
 		DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = (bool)(true);
 		DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = 1;
 		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)(108.25f);

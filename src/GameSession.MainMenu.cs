@@ -48,7 +48,7 @@ public partial class GameSession
         float x = Screen.width / 2 - 100;
         float y = Screen.height / 2 - 110;
         GUI.Box(new Rect(x - 10, y - 10, 220, 210), string.Empty);
-        if (GUI.Button(new Rect(x, y, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
+        if (GUI.Button(new Rect(x, y, 200, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
         {
             ResetWindows();
             return;
@@ -58,13 +58,13 @@ public partial class GameSession
             ResetWindows();
             DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94();
         }
-        if (GUI.Button(new Rect(x, y + 100, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
+        if (GUI.Button(new Rect(x, y + 100, 200, 40), Keys.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
         {
             ResetWindows();
             OpenInstructions();
             DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
         }
-        if (GUI.Button(new Rect(x, y + 150, 200, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))
+        if (GUI.Button(new Rect(x, y + 150, 200, 40), Keys.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))
         {
             DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
             Window_x = 1;

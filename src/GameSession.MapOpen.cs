@@ -16,7 +16,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             if ((bool)(UnityEngine.Object)player && (bool)(UnityEngine.Object)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
             UnlockCursor();
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 24 + DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819;
-            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
+            if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
             // Marks the map as open. It is set before any marker placement, so the placement steps
             // below run once per opening.
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
@@ -38,7 +38,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 2f;
                 // A positive stored value packs a cell as x * 1000 + z. Zero or a negative value
                 // means there is no stored cell, and the player's position is used instead.
-                int storedCell = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                int storedCell = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                 DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(33f + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
                 if (storedCell > 0) {
                     // Decodes the packed cell. For example, 123045 gives x = floor(123.045) = 123

@@ -140,7 +140,7 @@ public partial class GameSession : MonoBehaviour
 		DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 94.5f - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
 		GameObject templight = new GameObject();
 		DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int) scratchC;
-		templight.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f();
+		templight.name = Keys.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f();
 		DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 6.25f;
 		Light templightLight = templight.AddComponent<Light>();
 		int lightX = 101;

@@ -184,7 +184,7 @@ public partial class GameSession : MonoBehaviour
                     lightObject = new GameObject();
                     GameSession.DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 =
                         (int) valueC;
-                    lightObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f();
+                    lightObject.name = Keys.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f();
                     GameSession.DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 =
                         6.25f;
                     // A temporary directional light at the same spot, pitched 75 and turned 45,

@@ -44,7 +44,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         UnityEngine.GameObject tile = null;
         UnityEngine.Renderer tileRenderer = null;
         DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548 = new UnityEngine.GameObject();
-        DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e484394d98bf90f94a9491703c0300e48e19e866f();
+        DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.name = Keys.DFRR28_e484394d98bf90f94a9491703c0300e48e19e866f();
         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1.75f + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
         HUD hud = SceneCache.instance.cached_hud;
         DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = 113;
@@ -228,7 +228,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 // Outer shape comes from the four neighbour links. The cases below are mutually
                 // exclusive. When all four links, or none, are set, no case matches and this
                 // default shape stays.
-                outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f();
+                outerShape = Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f();
                 DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = 43 + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
                 outerAngle = 0;
                 DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 12.5f;
@@ -236,85 +236,85 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 // links are missing. Changing one angle changes which sides of the tile appear
                 // open.
                 if (linkPrevRow == 1 && linkNextColumn == 1 && linkNextRow == 1 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
+                    outerShape = Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 41.5f;
                     outerAngle = 0;
                     DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = (int)scratch7;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 1 && linkNextRow == 1 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
+                    outerShape = Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
                     DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c - DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);
                     outerAngle = 90;
                     DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)scratch8;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 0 && linkNextRow == 1 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
+                    outerShape = Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
                     DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)(87.75f + DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
                     outerAngle = 180;
                     DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)scratch9;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 1 && linkNextRow == 0 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
+                    outerShape = Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f();
                     DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c = (int)scratch10;
                     outerAngle = 270;
                     DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)scratch11;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 1 && linkNextRow == 0 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
+                    outerShape = Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
                     DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)(DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);
                     outerAngle = 0;
                     DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)scratch12;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 1 && linkNextRow == 1 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
+                    outerShape = Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
                     DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 159.25f;
                     outerAngle = 90;
                     DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = -70.75f;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 0 && linkNextRow == 1 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
+                    outerShape = Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
                     DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)scratch13;
                     outerAngle = 180;
                     DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = -10.25f;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 0 && linkNextRow == 0 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
+                    outerShape = Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f();
                     DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = 49;
                     outerAngle = 270;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)scratch14;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 0 && linkNextRow == 1 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f();
+                    outerShape = Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = -72f;
                     outerAngle = 0;
                     DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)(DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec - DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee);
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 1 && linkNextRow == 0 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f();
+                    outerShape = Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f();
                     DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 58 + DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
                     outerAngle = 90;
                     DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = -39.5f;
                 }
                 if (linkPrevRow == 1 && linkNextColumn == 0 && linkNextRow == 0 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
+                    outerShape = Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
                     DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)scratch15;
                     outerAngle = 0;
                     DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 1 && linkNextRow == 0 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
+                    outerShape = Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
                     DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)(DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc - DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee);
                     outerAngle = 90;
                     DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)scratch16;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 0 && linkNextRow == 1 && linkPrevColumn == 0) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
+                    outerShape = Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
                     DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(99.25f + DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1);
                     outerAngle = 180;
                     DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b + DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
                 }
                 if (linkPrevRow == 0 && linkNextColumn == 0 && linkNextRow == 0 && linkPrevColumn == 1) {
-                    outerShape = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
+                    outerShape = Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df();
                     DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 45.5f;
                     outerAngle = 270;
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
@@ -323,22 +323,22 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 86;
                 innerAngle = WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[column, row];
                 DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)scratch17;
-                if (innerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f()) innerMaterial = hud.InnerPlan2Double;
-                if (innerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af()) innerMaterial = hud.InnerPlan2Single1Double;
-                if (innerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f()) innerMaterial = hud.InnerPlan4Single;
-                if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.OuterPlan1;
-                if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.OuterPlan3;
-                if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.OuterPlan4;
-                if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.OuterPlan2Corner;
-                if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.OuterPlan2Straight;
+                if (innerShape == Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f()) innerMaterial = hud.InnerPlan2Double;
+                if (innerShape == Keys.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af()) innerMaterial = hud.InnerPlan2Single1Double;
+                if (innerShape == Keys.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f()) innerMaterial = hud.InnerPlan4Single;
+                if (outerShape == Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.OuterPlan1;
+                if (outerShape == Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.OuterPlan3;
+                if (outerShape == Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.OuterPlan4;
+                if (outerShape == Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.OuterPlan2Corner;
+                if (outerShape == Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.OuterPlan2Straight;
                 // Rows past 39 swap in the wasteland set of outer materials. The Ashwoods check
                 // runs after this and overrides it inside its box.
                 if (row > 39) {
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.WastelandsOuterPlan1;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.WastelandsOuterPlan3;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.WastelandsOuterPlan4;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.WastelandsOuterPlan2Corner;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.WastelandsOuterPlan2Straight;
+                    if (outerShape == Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.WastelandsOuterPlan1;
+                    if (outerShape == Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.WastelandsOuterPlan3;
+                    if (outerShape == Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.WastelandsOuterPlan4;
+                    if (outerShape == Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.WastelandsOuterPlan2Corner;
+                    if (outerShape == Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.WastelandsOuterPlan2Straight;
                 }
                 inAshwoods = false;
                 // The Ashwoods box covers columns 27 to 39 and rows 1 to 10. It splits into
@@ -346,11 +346,11 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column >= 27 && column <= 39 && row >= 1 && row <= 10) {
                     inAshwoods = true;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)scratch18;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.AshwoodsOuterPlan1;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.AshwoodsOuterPlan3;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.AshwoodsOuterPlan4;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.AshwoodsOuterPlan2Corner;
-                    if (outerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.AshwoodsOuterPlan2Straight;
+                    if (outerShape == Keys.DFRR28_390c625d6b56590cb115511c8e166706bf6a8c5df()) outerMaterial = hud.AshwoodsOuterPlan1;
+                    if (outerShape == Keys.DFRR28_df408a084c318f28d24008c802fd79aa71d3d1e7f()) outerMaterial = hud.AshwoodsOuterPlan3;
+                    if (outerShape == Keys.DFRR28_472a911b6cd0d1ef9fbecc4759f3b62d74f865b1f()) outerMaterial = hud.AshwoodsOuterPlan4;
+                    if (outerShape == Keys.DFRR28_cdb8181bacba55768fdb99962e4f2dc0af1ac588f()) outerMaterial = hud.AshwoodsOuterPlan2Corner;
+                    if (outerShape == Keys.DFRR28_72f6e1f63cf4763775645ab5eaf1b8fdf5c80d33f()) outerMaterial = hud.AshwoodsOuterPlan2Straight;
                     if (column >= 27 && column <= 33 && row >= 1 && row <= 5) {
                         areaColor = new UnityEngine.Color(0.15f, 0.35f, 0.35f, 1f);
                         DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = 65;
@@ -383,7 +383,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 }
                 // A background quad is laid only outside the wastelands and Ashwoods. It sits
                 // 0.002 below the outer tile so the outer tile draws on top.
-                if (innerShape == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f() || outerShape.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f())) if (row <= 39 && !inAshwoods) {
+                if (innerShape == Keys.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f() || outerShape.Contains(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f())) if (row <= 39 && !inAshwoods) {
                     backgroundTile = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(hud.bigMapQuad);
                     backgroundRenderer = backgroundTile.GetComponent<UnityEngine.Renderer>();
                     backgroundTile.transform.position = new UnityEngine.Vector3(posX, posY - 0.002f, posZ);
@@ -403,7 +403,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 }
                 // The inner tile sits 0.001 above the outer tile and turns by the cell's own
                 // stored angle, not by the neighbour angle.
-                if (innerShape != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f() && row <= 39 && !inAshwoods) {
+                if (innerShape != Keys.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f() && row <= 39 && !inAshwoods) {
                     tile = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(hud.bigMapQuad);
                     DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 + DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1;
                     tileRenderer = tile.GetComponent<UnityEngine.Renderer>();
@@ -471,7 +471,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 // pointer aim is shifted by -1 in X to match.
                 if (column == 1 && row == 20) {
                     outpostMaterial = hud.nastyasHoldoutMat;
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f83cab8b6c5d703f1d1f640e9bcdf7636849435f();
+                    outpostKey = Keys.DFRR28_3f83cab8b6c5d703f1d1f640e9bcdf7636849435f();
                     DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = (int)scratch23;
                     DFRR28_3b4e54164ea1e0229cad6ad4e3d780f76c2622f1 = posX + 0.525f - 1;
                     DFRR28_a91893e7b29499b4b848c035414f549da695d92c = 99f + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
@@ -494,7 +494,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column == WorldFlags.DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && row == WorldFlags.DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101) {
                     outpostMaterial = hud.fortPastorMat;
                     DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)scratch25;
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
+                    outpostKey = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 71 - DFRR28_d563f1285abaae13e60662eeab606201981373fa;
                     DFRR28_cd9b5b91edb6e9f1b447dc73d95bcdeb96fdb907 = posX + 0.525f;
                     DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 110.25f;
@@ -515,7 +515,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column == WorldFlags.DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && row == WorldFlags.DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429) {
                     outpostMaterial = hud.precinct13Mat;
                     DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3);
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
+                    outpostKey = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
                     DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 + DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
                     DFRR28_95b4d7962a0a4b4547899b3b36b00f0f2d9f4d23 = posX + 0.525f;
                     DFRR28_2854a4088a404891dd541d7571916f4636317a9f = 24 + DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
@@ -536,7 +536,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column == WorldFlags.DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && row == WorldFlags.DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f) {
                     outpostMaterial = hud.doggsStockadeMat;
                     DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 43 + DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383;
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
+                    outpostKey = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                     DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = 115f;
                     DFRR28_71b0e0f50209b9037c3c89e505d3c480e6f5a909 = posX + 0.525f;
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 41 - DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351;
@@ -557,7 +557,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column == WorldFlags.DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 && row == WorldFlags.DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69) {
                     outpostMaterial = hud.secronomMat;
                     DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)scratch30;
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
+                    outpostKey = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
                     DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 + DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2;
                     DFRR28_c25ac54526cdedbd5b5a1a012b56daa81400420b = posX + 0.525f;
                     DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 + DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39;
@@ -578,7 +578,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 if (column == 33 && row == 5) {
                     outpostMaterial = hud.ashwoodsMat;
                     DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = -30;
-                    outpostKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70486caa1b4a2b9b33a58a748c1f8023200dd73df();
+                    outpostKey = Keys.DFRR28_70486caa1b4a2b9b33a58a748c1f8023200dd73df();
                     DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 24 - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
                     DFRR28_0ddc34351b009fe09df6f7487a22ef259d9a5c7b = posX + 0.525f;
                     DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)scratch31;
@@ -600,7 +600,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 // laid.
                 if (outpostKey.Length > 0) {
                     markerAngle = 0;
-                    if (outpostKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f83cab8b6c5d703f1d1f640e9bcdf7636849435f()) {
+                    if (outpostKey == Keys.DFRR28_3f83cab8b6c5d703f1d1f640e9bcdf7636849435f()) {
                         tile = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(hud.bigMapQuad);
                         tileRenderer = tile.GetComponent<UnityEngine.Renderer>();
                         DFRR28_a91893e7b29499b4b848c035414f549da695d92c = 135;
@@ -669,7 +669,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = 33 + DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee;
         DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 = new UnityEngine.GameObject();
         DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 99.25f - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_21b22da2ddee24264bf4a8cd7cfe48d1fead1be5f();
+        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.name = Keys.DFRR28_21b22da2ddee24264bf4a8cd7cfe48d1fead1be5f();
         DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e);
         DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.AddComponent<UnityEngine.Camera>();
         DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 56.5f;

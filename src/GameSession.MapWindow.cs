@@ -15,7 +15,7 @@ public partial class GameSession : MonoBehaviour
 			DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = GUI.HorizontalSlider(new Rect(Screen.width / 2 - 150, Screen.height / 2 + 300, 300, 20), DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize, 3f, 15f);
 			// A positive wheel value lowers the orthographic size, which zooms in, by 0.2 per axis
 			// unit.
-			float scroll = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
+			float scroll = Input.GetAxis(Keys.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
 			if (scroll != 0)
 			{
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize - scroll * 0.2f;
@@ -30,7 +30,7 @@ public partial class GameSession : MonoBehaviour
 			GUI.skin = hudSkin;
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 			MinimapManager.instance.UpdateAreaTexts();
-			string title = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText);
+			string title = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, Keys.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText);
 			Vector2 titleSize = GUI.skin.label.CalcSize(new GUIContent(title));
 			GUI.Label(new Rect(Screen.width / 2 - titleSize.x / 2, Screen.height / 2 - 290, titleSize.x, 16), title);
 			GUI.skin = mainSkin;
@@ -47,7 +47,7 @@ public partial class GameSession : MonoBehaviour
 			Rect view = new Rect(viewLeft, viewTop, 600, 450);
 
 			// Close button.
-			if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 275 - 50, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
+			if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 275 - 50, 100, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
 				// The close button resets the map zoom and puts the minimap back at size 32.
 				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
@@ -153,10 +153,10 @@ public partial class GameSession : MonoBehaviour
 						int first = int.Parse(keyParts[0]);
 						int second = int.Parse(keyParts[1]);
 						string labelText = WorldFlags.GetCellLabel(first, second);
-						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf()))
-							labelText = labelText.Replace(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf(), string.Empty);
-						if (labelText.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f()))
-							labelText = labelText.Replace(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f(), string.Empty);
+						if (labelText.Contains(Keys.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf()))
+							labelText = labelText.Replace(Keys.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf(), string.Empty);
+						if (labelText.Contains(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f()))
+							labelText = labelText.Replace(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f(), string.Empty);
 						labelText = labelText.Trim();
 						Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(labelText));
 						screenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(entry.Value);
@@ -164,7 +164,7 @@ public partial class GameSession : MonoBehaviour
 						// and then lifted 20 pixels so the label sits above the point.
 						screenPos.y = Screen.height - screenPos.y - 20;
 						// One specific label text is drawn 100 pixels higher than the rest.
-						if (labelText == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2390a57b1a39999d4f54a237773a60f82eadccc0f())
+						if (labelText == Keys.DFRR28_2390a57b1a39999d4f54a237773a60f82eadccc0f())
 							screenPos.y = screenPos.y - 100;
 
 						// Only labels well inside the viewport are drawn.
@@ -217,19 +217,19 @@ public partial class GameSession : MonoBehaviour
 			// Marker labels are only shown when zoomed in far enough.
 			if (!(DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize > 7f))
 			{
-				DrawMarkerLabels(DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), subtitleColour, view);
-				DrawMarkerLabels(DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_007f449f023b093b0cdd5baeb14e653fdcc4f3d1f(), subtitleColour, view);
-				DrawMarkerLabels(DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d74b02112e305d377b06c6836e6de3121c1be971f(), subtitleColour, view);
-				DrawMarkerLabels(DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9b332dc1fe39da4e2f44f610e0f038d9001c9ff2f(), subtitleColour, view);
-				DrawMarkerLabels(DFRR28_411f433018e277ca5f6a7caaa647729df036563f.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e22b2d0bbeebd2e3bd935ad86f5544a39aba94e5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af(), subtitleColour, view);
-				DrawMarkerLabels(DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0a82e8925ff884a9e442337750738c76ca6630bff(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform, Keys.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f(), Keys.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.transform, Keys.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef(), Keys.DFRR28_007f449f023b093b0cdd5baeb14e653fdcc4f3d1f(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564.transform, Keys.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f(), Keys.DFRR28_d74b02112e305d377b06c6836e6de3121c1be971f(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform, Keys.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df(), Keys.DFRR28_9b332dc1fe39da4e2f44f610e0f038d9001c9ff2f(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_411f433018e277ca5f6a7caaa647729df036563f.transform, Keys.DFRR28_e22b2d0bbeebd2e3bd935ad86f5544a39aba94e5f(), Keys.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af(), subtitleColour, view);
+				DrawMarkerLabels(DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform, Keys.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef(), Keys.DFRR28_0a82e8925ff884a9e442337750738c76ca6630bff(), subtitleColour, view);
 			}
 			GUI.color = Colour_white100;
 
 			// Recentre the map on the tracked target.
 			int centreButtonX = Screen.width / 2 - 325 + 20;
 			int centreButtonY = Screen.height / 2 + 110;
-			if (GUI.Button(new Rect(centreButtonX, centreButtonY, 100, 25), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c2259d12d15a49e31e3d998dafac10b5557e42bf()))
+			if (GUI.Button(new Rect(centreButtonX, centreButtonY, 100, 25), Keys.DFRR28_0c2259d12d15a49e31e3d998dafac10b5557e42bf()))
 			{
 				Vector3 targetPosition = DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position;
 				float rigHeight = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.y;
@@ -241,8 +241,8 @@ public partial class GameSession : MonoBehaviour
 			int helpX = Screen.width / 2 - 325 + 20;
 			int helpY = Screen.height / 2 + 140;
 			GUI.skin.label.alignment = TextAnchor.UpperLeft;
-			OutlinedText.DrawOutline(new Rect(helpX, helpY, 300, 20), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51c76eb36bdaa32e3e23888a415cf71682bd1467f(), Color.black, Color.white, 2f);
-			OutlinedText.DrawOutline(new Rect(helpX, helpY + 18, 300, 20), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_550a19faf6a1caf39a96390e5c93a1706c4da548f(), Color.black, Color.white, 2f);
+			OutlinedText.DrawOutline(new Rect(helpX, helpY, 300, 20), Keys.DFRR28_51c76eb36bdaa32e3e23888a415cf71682bd1467f(), Color.black, Color.white, 2f);
+			OutlinedText.DrawOutline(new Rect(helpX, helpY + 18, 300, 20), Keys.DFRR28_550a19faf6a1caf39a96390e5c93a1706c4da548f(), Color.black, Color.white, 2f);
 			GUI.skin.label.alignment = TextAnchor.UpperLeft;
 			GUI.color = Colour_white100;
 			GUI.skin.font = previousFont;
@@ -254,7 +254,7 @@ public partial class GameSession : MonoBehaviour
 			int swatchWidth = 25;
 			int swatchHeight = 25;
 			int swatchGap = 2;
-			if (GUI.Button(new Rect(keyX, keyY - 40, 80, 30), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1103214a9bb28efb78b7b98cd414c39912ea983af()))
+			if (GUI.Button(new Rect(keyX, keyY - 40, 80, 30), Keys.DFRR28_1103214a9bb28efb78b7b98cd414c39912ea983af()))
 				DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124 = !DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124;
 			if (DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124)
 			{

@@ -52,10 +52,10 @@ public partial class GameSession : MonoBehaviour {
 			DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)h;
 			// The label is measured with the same composed string it draws. The width is needed to
 			// centre it, so the composition runs twice per frame.
-			Vector2 textSize = GUI.skin.label.CalcSize (new GUIContent(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText)));
+			Vector2 textSize = GUI.skin.label.CalcSize (new GUIContent(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, Keys.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText)));
 			// The label y is 0.55 of the minimap size above the centre. For a size of 400 that is
 			// H/2 - 220, which is the top edge of the box (H/2 - 200 - 20).
-			GUI.Label(new Rect(Screen.width/2f - MinimapManager.instance.minimapSize /2f - 10 + (MinimapManager.instance.minimapSize + 20f)/2 - textSize.x/2, Screen.height/2f - MinimapManager.instance.minimapSize*0.55f, textSize.x, 20), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText));
+			GUI.Label(new Rect(Screen.width/2f - MinimapManager.instance.minimapSize /2f - 10 + (MinimapManager.instance.minimapSize + 20f)/2 - textSize.x/2, Screen.height/2f - MinimapManager.instance.minimapSize*0.55f, textSize.x, 20), Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(MinimapManager.instance.areaTypeText, Keys.DFRR28_2b704accd8bda5fd28a81a7287f8ace3c38f2fccf(), MinimapManager.instance.areaCoordinateText));
 			GUI.skin = mainSkin;
 			DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 58 + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
 			
@@ -83,14 +83,14 @@ public partial class GameSession : MonoBehaviour {
 				{
 					// The button is always drawn. A click is acted on only while the field
 					// compared with 0 is zero, so a click at any other time is dropped.
-					if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 255, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
+					if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 255, 100, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
 						MinimapManager.instance.ToggleEnlargedMinimap();
 						DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a + DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e);
 						ResetWindows();
 						DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 17 - DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e;
 					}
 				}else
-				if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 205, 100, 40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
+				if(GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 205, 100, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0){
 					MinimapManager.instance.ToggleEnlargedMinimap();
 					DFRR28_d563f1285abaae13e60662eeab606201981373fa = DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
 					ResetWindows();
@@ -199,16 +199,16 @@ public partial class GameSession : MonoBehaviour {
 	DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 155;
 	// Strings are compared by value with ==. An exact match is required, including case.
 	string time = DayCycle.appliedTimeOfDay;
-	if(time == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f()){
+	if(time == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f()){
 		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.morningDayTimeIcon;
 		DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 63;
-	}else if(time == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f()){
+	}else if(time == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f()){
 		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.afternoonDayTimeIcon;
 		DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 29.25f;
-	}else if(time == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f()){
+	}else if(time == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f()){
 		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.eveningDayTimeIcon;
 		DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(51.50f - DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
-	}else if(time == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f()){
+	}else if(time == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f()){
 		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.nightDayTimeIcon;
 		DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 63.25f + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
 	}else{
@@ -220,25 +220,25 @@ public partial class GameSession : MonoBehaviour {
 	// The weather is matched independently of the time. The first matching branch wins, so if two
 	// comparison strings were equal the later icon could never be chosen.
 	string weather = DayCycle.appliedWeather;
-	if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()){
+	if(weather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.fogWeatherIcon;
 		DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 69f + DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f()){
+	}else if(weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.rainWeatherIcon;
 		DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = -55;
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
+	}else if(weather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.windyWeatherIcon;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 + DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383);
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f()){
+	}else if(weather == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.heatwaveWeatherIcon;
 		DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)g;
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f()){
+	}else if(weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.thunderstormWeatherIcon;
 		DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 29f + DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af()){
+	}else if(weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.snowWeatherIcon;
 		DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 + DFRR28_2854a4088a404891dd541d7571916f4636317a9f);
-	}else if(weather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef()){
+	}else if(weather == Keys.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef()){
 		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.frenzyWeatherIcon;
 		DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 15.50f;
 	}else{

@@ -17,7 +17,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         if (DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c == 1)
         {
             // Screen.width / 2 is integer division, so an odd width such as 1025 gives 512.
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 100), (float)300, (float)200), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc46348f268750c46beaaa5f2039a9d1615ac5ebf());
+            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 100), (float)300, (float)200), Keys.DFRR28_cc46348f268750c46beaaa5f2039a9d1615ac5ebf());
             UnityEngine.GUI.Label(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 130), (float)((UnityEngine.Screen.height / 2) - 80), (float)260, (float)100), "In order to open your inventory you must first set your browser to allow popups from 'game.example'. Once you have done this click the 'Retry' button below. \n\nIf you get still this message you may need to reload/refresh the page before the changes take effect.");
             DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = ((int)firstValue);
             if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 1)
@@ -27,7 +27,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // Disabling the GUI greys out this button but does not stop the keyboard path through
             // Input.GetButtonDown, so the flag check inside is what actually blocks a retry once a
             // cancel has happened.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(((UnityEngine.Screen.width / 2) - 150) + 35), (float)(((UnityEngine.Screen.height / 2) - 100) + 140), (float)100, (float)40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241d33f1854488f8646c386003b3b1207854e494f()) || UnityEngine.Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a3e4ae516c8670d1045ebd35c8a05006942b3dbf()))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(((UnityEngine.Screen.width / 2) - 150) + 35), (float)(((UnityEngine.Screen.height / 2) - 100) + 140), (float)100, (float)40), Keys.DFRR28_241d33f1854488f8646c386003b3b1207854e494f()) || UnityEngine.Input.GetButtonDown(Keys.DFRR28_5a3e4ae516c8670d1045ebd35c8a05006942b3dbf()))
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
@@ -36,7 +36,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
                     DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = ((int)secondValue);
                 }
             }
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((((UnityEngine.Screen.width / 2) - 150) + 300) - 135), (float)(((UnityEngine.Screen.height / 2) - 100) + 140), (float)100, (float)40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8f05e6f822bfeeb8bd9b7a7079364721599dac1f()) || UnityEngine.Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d21cd5ffa91f26086e4c33b65e2acad74093f53f()))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((((UnityEngine.Screen.width / 2) - 150) + 300) - 135), (float)(((UnityEngine.Screen.height / 2) - 100) + 140), (float)100, (float)40), Keys.DFRR28_d8f05e6f822bfeeb8bd9b7a7079364721599dac1f()) || UnityEngine.Input.GetButtonDown(Keys.DFRR28_3d21cd5ffa91f26086e4c33b65e2acad74093f53f()))
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
@@ -80,7 +80,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = (DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 1;
@@ -96,8 +96,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         float buttonValue = new float();
         if (DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc == 1)
         {
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 80), (float)300, (float)160), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dac0b671f7e71d170f9bdd3663a875d15de82d75f());
-            UnityEngine.GUI.Label(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 130), (float)((UnityEngine.Screen.height / 2) - 60), (float)260, (float)100), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c71b8e678aeef147e1916359c22231f573e8490f());
+            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 80), (float)300, (float)160), Keys.DFRR28_dac0b671f7e71d170f9bdd3663a875d15de82d75f());
+            UnityEngine.GUI.Label(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 130), (float)((UnityEngine.Screen.height / 2) - 60), (float)260, (float)100), Keys.DFRR28_0c71b8e678aeef147e1916359c22231f573e8490f());
             DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = ((int)(75 - DFRR28_a91893e7b29499b4b848c035414f549da695d92c));
             if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 1)
             {
@@ -105,7 +105,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             }
             // This button has no keyboard shortcut, so GUI.enabled alone covers it; the inner
             // check stays in case the state changes mid-frame.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 50), (float)(((UnityEngine.Screen.height / 2) - 80) + 100), (float)100, (float)40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 50), (float)(((UnityEngine.Screen.height / 2) - 80) + 100), (float)100, (float)40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()))
             {
                 if (DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                 {
@@ -139,7 +139,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b);
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+                SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
             DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
             DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 1;
@@ -156,7 +156,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         if (DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d == 1)
         {
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 50), (float)300, (float)100), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35567404b047fd6407439804d4ee2db28751cc38f());
+            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 50), (float)300, (float)100), Keys.DFRR28_35567404b047fd6407439804d4ee2db28751cc38f());
             UnityEngine.GUI.Label(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 130), (float)(((UnityEngine.Screen.height / 2) - 50) + 20), (float)260, (float)100), "Please wait while the inventory window loads...\n\nIf nothing happens after 10 seconds you may need to set your browser to allow popups from 'game.example' and refresh the page.");
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 56;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)

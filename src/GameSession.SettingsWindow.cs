@@ -40,11 +40,11 @@ public partial class GameSession : MonoBehaviour {
 				float Window_page_height = Window_height -15;
 
 				//here we make the window background
-				UnityEngine.GUI.Box (new Rect (Window_pos_x, Window_pos_y, Window_width, Window_height), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf());
+				UnityEngine.GUI.Box (new Rect (Window_pos_x, Window_pos_y, Window_width, Window_height), Keys.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf());
 				//here we make objects define the area we will use
 				Column_width = 2.75f;
 				//we make a style reference for the scrollbar
-				UnityEngine.GUIStyle Scrollbar_Styler = HUDManager.GetHUDStyle(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df()) as UnityEngine.GUIStyle;
+				UnityEngine.GUIStyle Scrollbar_Styler = HUDManager.GetHUDStyle(Keys.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df()) as UnityEngine.GUIStyle;
 				//here we begin our area
 				UnityEngine.GUILayout.BeginArea (new Rect (Window_pos_x+15, Window_pos_y+15, Window_page_width, Window_page_height), string.Empty);
 				//we start a scroll view that will allow you to scroll down if there is to much content or the window is resized successfully
@@ -78,7 +78,7 @@ public partial class GameSession : MonoBehaviour {
 				// set back before the value labels, or they inherit yellow.
 				UnityEngine.GUI.color = UnityEngine.Color.yellow;
 				Message_total_toggle = 98 - (Message_total);
-				UnityEngine.GUILayout.Label (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_926acf042684fc7f60acf9a40f9d8cf2f2bf3193f(), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label (Keys.DFRR28_926acf042684fc7f60acf9a40f9d8cf2f2bf3193f(), new GUILayoutOption[0]);
 				Window_option_history_bool = (int)(77 - (Window_option_history));
 				UnityEngine.GUI.color = Colour_white100;
 				Option_unit_name = (Message_level - (Column_max));
@@ -87,22 +87,22 @@ public partial class GameSession : MonoBehaviour {
 				var temp25 = UnityEngine.GUI.color;
 				// Each value row formats a label text together with a converted value, one row per
 				// player value.
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d5526d7b87ca65ad8aa755c677a01dd722feec9f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4d8cc53d59adee0fca190ef36cef28b8c0b5e7bef())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_7d5526d7b87ca65ad8aa755c677a01dd722feec9f(),StringPrefs.GetSavedValue(Keys.DFRR28_4d8cc53d59adee0fca190ef36cef28b8c0b5e7bef())), new GUILayoutOption[0]);
 				Total_line = (Line_count - (Line_row));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee530e6d58b962fcc83592fd484e122373c5ce11f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_ee530e6d58b962fcc83592fd484e122373c5ce11f(),StringPrefs.GetSavedValue(Keys.DFRR28_3a66d8f73ee47b74b9e64332dff394977c32cc04f())), new GUILayoutOption[0]);
 				Message_total = Option_unlocks_total + (Window_brightness);
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65d1befd6010f34fc59032fe1e5b813ce644827df(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3b0fe635cf484579f084952ff926310f20f5ce37f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_65d1befd6010f34fc59032fe1e5b813ce644827df(),StringPrefs.GetSavedValue(Keys.DFRR28_3b0fe635cf484579f084952ff926310f20f5ce37f())), new GUILayoutOption[0]);
 				Option_header_level = 91+ (Option_mode_name_length);
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b30e09b6a7ae4955f9ce74da396fe55726111ddef(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_b30e09b6a7ae4955f9ce74da396fe55726111ddef(),StringPrefs.GetSavedValue(Keys.DFRR28_67635dc0d2a60971a169a4ead3957b38c4d11af7f())), new GUILayoutOption[0]);
 
 				Window_option_speed_increase = (int)(Column_max - (Column_width));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de47c36a9a59db612474ada116478cdecf504701f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_de47c36a9a59db612474ada116478cdecf504701f(),StringPrefs.GetSavedValue(Keys.DFRR28_b200a0d1d45b7a439a6f951061f23dc3cb297420f())), new GUILayoutOption[0]);
 				Window_brightness = (int)(67.50f - (Option_mode_content));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97b704a27eccd319b686f5787de032a3e51b3fccf(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_97b704a27eccd319b686f5787de032a3e51b3fccf(),StringPrefs.GetSavedValue(Keys.DFRR28_23f890a1f8e80c54af0e0b38fc7b0c6b05d0c1c2f())), new GUILayoutOption[0]);
 				Message_unit_line = 4;
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_69e874ebcb14fe491a9630441f1602654f17c16bf(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_69e874ebcb14fe491a9630441f1602654f17c16bf(),StringPrefs.GetSavedValue(Keys.DFRR28_95cbb7e6775a0e1da511cfb4ba16772fe49ffab3f())), new GUILayoutOption[0]);
 				Total_line = (48.00f - (Column_height));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7ef1efdbe7e8f47a91d6020cd09538956c2b078f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_f7ef1efdbe7e8f47a91d6020cd09538956c2b078f(),StringPrefs.GetSavedValue(Keys.DFRR28_87469ccf5fcdf5758f1f9a48b823f8d5ba73e762f())), new GUILayoutOption[0]);
 				Window_option_history = 103f;
 				// This restores the colour saved before the value rows, so the next heading starts
 				// from a known state.
@@ -115,7 +115,7 @@ public partial class GameSession : MonoBehaviour {
 				UnityEngine.GUI.color = UnityEngine.Color.yellow;
 				Option_header_background = (Window_option_history_amount_current + (Line_row));
 				// This is the heading of the second column, drawn while GUI.color is still yellow.
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7cca1b90d0ba00a2d0579faa642c1b83c0954150f(), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_7cca1b90d0ba00a2d0579faa642c1b83c0954150f(), new GUILayoutOption[0]);
 				Option_total_name_total = (Message_max + (Center_width));
 				UnityEngine.GUI.color = Colour_white100;
 				Message_total = (int)(Message_option_selection + ((Window_slider_width_ratio_label)));
@@ -123,18 +123,18 @@ public partial class GameSession : MonoBehaviour {
 				// first save.
 				temp25 = UnityEngine.GUI.color;
 				Option_total_name = 148.75f;
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_769bff1d76dfd343319e72e74444f7c919b6702ff(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_769bff1d76dfd343319e72e74444f7c919b6702ff(),StringPrefs.GetSavedValue(Keys.DFRR28_20fe903601d0a976239c67aaead33fdf9a2b8d5cf())), new GUILayoutOption[0]);
 				Option_option_amount = (56f - (Option_mode_name_length));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_872ebaebb2d5b3bbb9508b29d83d0291e54df2a4f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_872ebaebb2d5b3bbb9508b29d83d0291e54df2a4f(),StringPrefs.GetSavedValue(Keys.DFRR28_fd3e313aaf46f0a15789bf90c87f430c772f4b5bf())), new GUILayoutOption[0]);
 				Column_max = (int)temp66;
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2813ef40ae8321a784a579b22ae643e8246b3eb7f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_2813ef40ae8321a784a579b22ae643e8246b3eb7f(),StringPrefs.GetSavedValue(Keys.DFRR28_e2d398eaefefe8c60a68de886dfe1fc5e9c1a891f())), new GUILayoutOption[0]);
 				Window_option_history_bool = (int)(Message_max + (Option_total_name_total));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4adbf24defe77a6a2ed3b5ed9eb913e5cb8f6e0cf(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_4adbf24defe77a6a2ed3b5ed9eb913e5cb8f6e0cf(),StringPrefs.GetSavedValue(Keys.DFRR28_032eb5a135eb0f82b4cff1019553889ccb201094f())), new GUILayoutOption[0]);
 				Option_option_amount = (89f - (Option_option_name));
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7506117ed18117fb2fd0dccde3c2a16c24e9f784f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_7506117ed18117fb2fd0dccde3c2a16c24e9f784f(),StringPrefs.GetSavedValue(Keys.DFRR28_f5c8e73bbf67e04fcc5dd4cf7b07d0deaa020d84f())), new GUILayoutOption[0]);
 
 				Option_speed_increase = -23.75f;
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_10eeecb3a8a882726aa08e8854de87ef9dccf827f(),StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f())), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_10eeecb3a8a882726aa08e8854de87ef9dccf827f(),StringPrefs.GetSavedValue(Keys.DFRR28_8a7218559841d552631caafd69cbf68414e3f6d5f())), new GUILayoutOption[0]);
 				Total_name_unit = (7.50f - (Option_mode_content));
 				UnityEngine.GUI.color = temp25;
 				Message_option_selection = 51 + (Line_row);
@@ -146,7 +146,7 @@ public partial class GameSession : MonoBehaviour {
 				Center_width = (Window_height_local + (Option_option_speed));
 				// This is the heading of the status column. The colour then switches to
 				// Colour_status_green for every status line below it.
-				UnityEngine.GUILayout.Label(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_758d63d7282798db071f0b85b8e5bb3fd5d38317f(), new GUILayoutOption[0]);
+				UnityEngine.GUILayout.Label(Keys.DFRR28_758d63d7282798db071f0b85b8e5bb3fd5d38317f(), new GUILayoutOption[0]);
 				Option_total_name_total = (Window_brightness + (Option_header_level));
 				UnityEngine.GUI.color = Colour_status_green;
 				Option_speed_increase = (Window_fontsize - (Window_option_history));
@@ -450,7 +450,7 @@ public partial class GameSession : MonoBehaviour {
 
 			// The button is centred on Center_x, since 180 wide and offset by -90. It sits 205
 			// below Center_y, so it is placed independently of the window rectangle.
-			if (UnityEngine.GUI.Button (new Rect (Center_x-(90), Center_y+(205), 180,40), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
+			if (UnityEngine.GUI.Button (new Rect (Center_x-(90), Center_y+(205), 180,40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf())) {
 				// A press has effect only while Block_disable is 0. Otherwise the click is
 				// consumed and nothing happens.
 				if (Block_disable == 0){

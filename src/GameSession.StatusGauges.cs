@@ -23,7 +23,7 @@ public partial class GameSession : MonoBehaviour
         // whatever draws after this method keeps its own tint.
         Color previousColor = GUI.color;
         // Default label for the green band, used when no threshold below matches.
-        string label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_77f12251ee6da3784d3a46bf091fce2dc99d683cf();
+        string label = Keys.DFRR28_77f12251ee6da3784d3a46bf091fce2dc99d683cf();
         DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = -7;
         GUI.color = Colour_status_green;
         DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)initialOffset;
@@ -33,7 +33,7 @@ public partial class GameSession : MonoBehaviour
         // would let a higher band overwrite a lower one.
         if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 75)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51fad86d7b04ef8e8806764ab0c32968ad77b5e7f();
+            label = Keys.DFRR28_51fad86d7b04ef8e8806764ab0c32968ad77b5e7f();
             DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)
                 (DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);
             GUI.color = Colour_status_yellow;
@@ -42,7 +42,7 @@ public partial class GameSession : MonoBehaviour
 
         if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 50)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_620a26a91391605d4e3e0a857a2fd58dd9229107f();
+            label = Keys.DFRR28_620a26a91391605d4e3e0a857a2fd58dd9229107f();
             DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 143f;
             GUI.color = Colour_status_orange;
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 63.25f;
@@ -50,7 +50,7 @@ public partial class GameSession : MonoBehaviour
 
         if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 25)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8079ff0afa3d2a70b7674b3c0dbd5af5b39b5ba9f();
+            label = Keys.DFRR28_8079ff0afa3d2a70b7674b3c0dbd5af5b39b5ba9f();
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)criticalOffset;
             GUI.color = Colour_status_red;
             DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = 29;
@@ -60,7 +60,7 @@ public partial class GameSession : MonoBehaviour
         // from a merely critical one.
         if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df <= 0)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_84d022f767abf822bd37d1fc0388fbf180420008f();
+            label = Keys.DFRR28_84d022f767abf822bd37d1fc0388fbf180420008f();
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 150f;
             GUI.color = Colour_status_red;
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)emptyOffset;
@@ -72,7 +72,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050,
             (float)DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df, DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6);
         DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(99f - DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86);
-        label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1817571e2af88036cfdbd8482401a9a7a49869b0f();
+        label = Keys.DFRR28_1817571e2af88036cfdbd8482401a9a7a49869b0f();
         DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c +
                                                           DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
         GUI.color = Colour_status_green;
@@ -82,7 +82,7 @@ public partial class GameSession : MonoBehaviour
         // label as 24.
         if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 75)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4d90eb6207eed4fb4dfdaaa8419121940ab01ff1f();
+            label = Keys.DFRR28_4d90eb6207eed4fb4dfdaaa8419121940ab01ff1f();
             DFRR28_95150ec799ea996387c42d783669bde414d42026 = (int)(DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 -
                                                                     DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46);
             GUI.color = Colour_status_yellow;
@@ -92,7 +92,7 @@ public partial class GameSession : MonoBehaviour
 
         if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 50)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6af94f14643b9c0d56ddbe17d301cbee43cba371f();
+            label = Keys.DFRR28_6af94f14643b9c0d56ddbe17d301cbee43cba371f();
             DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(39.5f - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18);
             GUI.color = Colour_status_orange;
             DFRR28_d563f1285abaae13e60662eeab606201981373fa = 109;
@@ -100,7 +100,7 @@ public partial class GameSession : MonoBehaviour
 
         if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 25)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7c20fff1390897383aaf56866b13e0a9ab27465cf();
+            label = Keys.DFRR28_7c20fff1390897383aaf56866b13e0a9ab27465cf();
             DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)foodCriticalOffset;
             GUI.color = Colour_status_red;
             DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = DFRR28_95150ec799ea996387c42d783669bde414d42026 -
@@ -117,7 +117,7 @@ public partial class GameSession : MonoBehaviour
         // object. A value of -1 or lower means the stat is absent.
         if (DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 > -1 && DFRR28_a50f8f0755a588f8d87854d88d610317eac558a3)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a3f36d77817ab3ff9b32681bea731a25e929812af();
+            label = Keys.DFRR28_a3f36d77817ab3ff9b32681bea731a25e929812af();
             DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 23;
             GUI.color = Colour_status_green;
             DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 57.5f + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
@@ -125,7 +125,7 @@ public partial class GameSession : MonoBehaviour
             // and red appears only at 0 or below.
             if (DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 < 75)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a928d4633e0eb87a5f3df32678dcb5c71c87307f();
+                label = Keys.DFRR28_2a928d4633e0eb87a5f3df32678dcb5c71c87307f();
                 DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)extraLowOffset;
                 GUI.color = Colour_status_yellow;
                 DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 17.75f;
@@ -133,7 +133,7 @@ public partial class GameSession : MonoBehaviour
 
             if (DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 < 40)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d5af1bf1d7c7db59f1768b5394d63e5558975fbf();
+                label = Keys.DFRR28_5d5af1bf1d7c7db59f1768b5394d63e5558975fbf();
                 DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = 71 + DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c;
                 GUI.color = Colour_status_orange;
                 DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e =
@@ -142,7 +142,7 @@ public partial class GameSession : MonoBehaviour
 
             if (DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 <= 0)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b3f3004a4c01a64fdcba91a55cc8f7d4ae9fd68bf();
+                label = Keys.DFRR28_b3f3004a4c01a64fdcba91a55cc8f7d4ae9fd68bf();
                 DFRR28_d563f1285abaae13e60662eeab606201981373fa = 33 + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e;
                 GUI.color = Colour_status_red;
                 DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = -6.75f;
@@ -175,7 +175,7 @@ public partial class GameSession : MonoBehaviour
         // inventoryCountHUDOn is read.
         if (SettingsManager.instance && SettingsManager.instance.inventoryCountHUDOn)
         {
-            label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_12b023020a47db76b813bd7a41c09cc740505673f();
+            label = Keys.DFRR28_12b023020a47db76b813bd7a41c09cc740505673f();
             DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 -
                                                               DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1;
             GUI.color = Colour_status_green;
@@ -183,7 +183,7 @@ public partial class GameSession : MonoBehaviour
                 (int)(57.25f - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c);
             if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 75)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2208f7c64a63c2b95196b839ac7991dc2b304a2ef();
+                label = Keys.DFRR28_2208f7c64a63c2b95196b839ac7991dc2b304a2ef();
                 DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)backpackLowOffset;
                 GUI.color = Colour_status_yellow;
                 DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)backpackLowAdjust;
@@ -191,7 +191,7 @@ public partial class GameSession : MonoBehaviour
 
             if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 50)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19f55913fc2f7891d4bb02339d4669624daf824bf();
+                label = Keys.DFRR28_19f55913fc2f7891d4bb02339d4669624daf824bf();
                 DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 16.5f;
                 GUI.color = Colour_status_orange;
                 DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 65 + DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
@@ -199,7 +199,7 @@ public partial class GameSession : MonoBehaviour
 
             if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 25)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13cced2bec866f46dacc689190a9bc63c8e662bbf();
+                label = Keys.DFRR28_13cced2bec866f46dacc689190a9bc63c8e662bbf();
                 DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c -
                                                                   DFRR28_a91893e7b29499b4b848c035414f549da695d92c;
                 GUI.color = Colour_status_red;
@@ -208,7 +208,7 @@ public partial class GameSession : MonoBehaviour
 
             if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 <= 0)
             {
-                label = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6d3177e84d9342ce619d6960a36edd31537217bef();
+                label = Keys.DFRR28_6d3177e84d9342ce619d6960a36edd31537217bef();
                 DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 -= DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
                 GUI.color = Colour_status_red;
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 13;
@@ -344,7 +344,7 @@ public partial class GameSession : MonoBehaviour
             if (!MinimapManager.instance.enlargedMinimap)
             {
                 HUDLoader.Draw((Vector3) new Vector2(Screen.width - margin, margin), new Texture2D(0, 0),
-                    new Vector2((float)1, (float)1), GUI.color, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
+                    new Vector2((float)1, (float)1), GUI.color, Keys.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
                     Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
                     DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
                 DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1 - DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c;
@@ -356,7 +356,7 @@ public partial class GameSession : MonoBehaviour
                         Screen.width / 2 + (MinimapManager.instance.minimapSize / 2 - 150f),
                         Screen.height / 2 - (MinimapManager.instance.minimapSize / 2 + 65)),
                     new Texture2D(0, 0), new Vector2((float)1, (float)1), GUI.color,
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
+                    Keys.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
                     Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
                     DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)enlargedOffset;

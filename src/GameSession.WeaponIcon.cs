@@ -20,8 +20,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		}
 		if (DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 == 0)
 		{
-			string statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_1dc2b237ed834048b56c0ebbffedab56c45e8a90, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734);
-			if (DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 == 1) statusText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
+			string statusText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_1dc2b237ed834048b56c0ebbffedab56c45e8a90, Keys.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734);
+			if (DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 == 1) statusText = Keys.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
 			// The centred alignment applies only to the status line. It is set back to UpperLeft
 			// right after that draw.
 			UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.UpperCenter;
@@ -84,7 +84,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				// restored right after the draw.
 				UnityEngine.Color colorBeforeAltFire = UnityEngine.GUI.color;
 				UnityEngine.GUI.color = Colour_status_green;
-				OutlinedText.DrawOutline(new UnityEngine.Rect(135, UnityEngine.Screen.height - 44, weaponIcon.width, weaponIcon.height), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dba69d90931e7d137cdea87e8c1f360d98f529bff(), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
+				OutlinedText.DrawOutline(new UnityEngine.Rect(135, UnityEngine.Screen.height - 44, weaponIcon.width, weaponIcon.height), Keys.DFRR28_dba69d90931e7d137cdea87e8c1f360d98f529bff(), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
 				DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)(DFRR28_d563f1285abaae13e60662eeab606201981373fa + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3);
 				UnityEngine.GUI.color = colorBeforeAltFire;
 				DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 99.5f + DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049;
@@ -110,7 +110,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 					DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)seedTwo;
 					// The rows sit 20 px apart, starting from Screen.height - 140. For example, on
 					// a 720 px screen, slot 1 is at y = 580 and slot 3 is at y = 620.
-					OutlinedText.DrawOutline(new UnityEngine.Rect(10, UnityEngine.Screen.height - 70 + slot * 20 - 90, 600, 50), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7dbe8b93750062b9fd19213da26b572948210b4bf(), DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
+					OutlinedText.DrawOutline(new UnityEngine.Rect(10, UnityEngine.Screen.height - 70 + slot * 20 - 90, 600, 50), Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), Keys.DFRR28_7dbe8b93750062b9fd19213da26b572948210b4bf(), DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
 					DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);
 					// The colour is reset to white after each row, so a highlighted slot does not
 					// tint the rows that follow it.
@@ -192,7 +192,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	{
 		float seed = 137.5f;
 		// The style is built once per call and shared by all message lines.
-		UnityEngine.GUIStyle messageStyle = HUDManager.GetHUDStyle(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df());
+		UnityEngine.GUIStyle messageStyle = HUDManager.GetHUDStyle(Keys.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df());
 		// Each message line takes its colour from the matching index of the colour array, so that
 		// array must be at least as long as the message array. Null or empty lines are skipped,
 		// but their slot still takes up vertical space.

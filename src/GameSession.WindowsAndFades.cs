@@ -46,7 +46,7 @@ public partial class GameSession
         Window_x = 0;
         DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
         DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+        SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
         GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
         LockCursor();
@@ -61,7 +61,7 @@ public partial class GameSession
     {
         ResetWindows();
         HUDManager.SetupHUD();
-        bool seen = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1;
+        bool seen = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(Keys.DFRR28_065d1fac3455503d5b9dd28c065246e0186e8570f()) == 1;
         BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = seen ? 1 : 0;
         if (!seen)
             OpenInstructions();

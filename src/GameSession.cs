@@ -272,7 +272,7 @@ public partial class GameSession : MonoBehaviour
     public static float DFRR28_f8eb4f8cdbc9783f552532c69db52c060477bd58 = 1f;
 
     /// <summary>
-    /// This and the other fields filled by calls on DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+    /// This and the other fields filled by calls on Keys
     /// are set while the type initializes, before any static member is first used. Initializers in
     /// this file run top to bottom, but their order against initializers in other files of this
     /// partial class is not defined, so none of them can rely on a static field declared in another
@@ -280,7 +280,7 @@ public partial class GameSession : MonoBehaviour
     /// TypeInitializationException, and every later access to the type throws again.
     /// </summary>
     [NonSerialized]
-    public static string DFRR28_6657642293c201ffa9072e761b0f5b229299679a = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
+    public static string DFRR28_6657642293c201ffa9072e761b0f5b229299679a = Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 
     [NonSerialized]
     public static string DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = string.Empty;
@@ -473,7 +473,7 @@ public partial class GameSession : MonoBehaviour
     public static string DFRR28_35942467ff3245e411f5bb46a39be3cbcc69afb9 = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_8aeb146d0ab02c9d820e63d0d7aa776b230711f9 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_14fa193ff4405ae4319398ca1e46e0ee88555fe7f();
+    public static string DFRR28_8aeb146d0ab02c9d820e63d0d7aa776b230711f9 = Keys.DFRR28_14fa193ff4405ae4319398ca1e46e0ee88555fe7f();
 
     /// <summary>
     /// Starts as the text "0" rather than empty. int.Parse or float.Parse turn it into 0, whereas
@@ -517,13 +517,13 @@ public partial class GameSession : MonoBehaviour
     public static int DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = 100;
 
     [NonSerialized]
-    public static string DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static float DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c = 100f;
 
     [NonSerialized]
-    public static string DFRR28_beac2813c34c31863b1fc84612b13254268e2a79 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_beac2813c34c31863b1fc84612b13254268e2a79 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static int DFRR28_c4e9e4fa14724ba1272324b52f038887e87c496c = 100;
@@ -538,7 +538,7 @@ public partial class GameSession : MonoBehaviour
     public static int DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = 100;
 
     [NonSerialized]
-    public static string DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static int DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 = 1;
@@ -654,16 +654,16 @@ public partial class GameSession : MonoBehaviour
     public static float DFRR28_62994744ee6a73d5232f0cc3585478831435bb40 = 100f;
 
     [NonSerialized]
-    public static string DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static float DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c = 100f;
 
     [NonSerialized]
-    public static string DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static string DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static string DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779 = "0";
@@ -678,16 +678,16 @@ public partial class GameSession : MonoBehaviour
     public static float DFRR28_c9b2c2ad856eb2644446266c0b39c8361da8f291 = 100f;
 
     [NonSerialized]
-    public static string DFRR28_26cd5bcb84614d442433890b6df83c07d63c7f76 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_26cd5bcb84614d442433890b6df83c07d63c7f76 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
     public static float DFRR28_2fb1112fb45b3a0f34c7ecd56d78b255d3202f44 = 100f;
 
     [NonSerialized]
-    public static string DFRR28_40212443754ea626a63e93578cce9b25e7cdec30 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_40212443754ea626a63e93578cce9b25e7cdec30 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static string DFRR28_15c0ab6774bac51aaa70eb38f87f192033dc8da2 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string DFRR28_15c0ab6774bac51aaa70eb38f87f192033dc8da2 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     /// <summary>
     /// Eight opaque colours, indices 0 to 7; any index outside that range throws
@@ -714,16 +714,16 @@ public partial class GameSession : MonoBehaviour
     [NonSerialized]
     private static string[] DFRR28_157924b66646da1edc8d667393d330f5fbfd2f69 =
      {
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3997c1e919ebe770a2a92b7419ecfd15b82e993f(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a541dae3e473ae2478df805bf04fea85c4ed79ff(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8227cf8a0da906b4d6d3ea3f4aa408f50e56bb4df(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9959a2476c67cb1a6681908e44a5c651bba56ce7f(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_197198c6a9239616f8afea6a5273b16925cce66ff(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9b332dc1fe39da4e2f44f610e0f038d9001c9ff2f(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f9998985a3de673afbf72d670eb482c6f0613b8af(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af(), 
-       DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af()
+       Keys.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), 
+       Keys.DFRR28_c3997c1e919ebe770a2a92b7419ecfd15b82e993f(), 
+       Keys.DFRR28_9a541dae3e473ae2478df805bf04fea85c4ed79ff(), 
+       Keys.DFRR28_8227cf8a0da906b4d6d3ea3f4aa408f50e56bb4df(), 
+       Keys.DFRR28_9959a2476c67cb1a6681908e44a5c651bba56ce7f(), 
+       Keys.DFRR28_197198c6a9239616f8afea6a5273b16925cce66ff(), 
+       Keys.DFRR28_9b332dc1fe39da4e2f44f610e0f038d9001c9ff2f(), 
+       Keys.DFRR28_f9998985a3de673afbf72d670eb482c6f0613b8af(), 
+       Keys.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af(), 
+       Keys.DFRR28_96ccd1b6f5c6a8fd4afddd623f8d4893e28f671af()
      };
 
     /// <summary>

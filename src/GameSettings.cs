@@ -27,7 +27,7 @@ public partial class GameSettings
     // The game server's address (a hidden text; a setting, which the host points at this machine) and the
     // version of the item images (the page sends it to ServerConnectionData.SendInvItemImageVer): the web
     // requests go there and HUDManager loads images from there.
-    public static string ServerUrl = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerUrl));
+    public static string ServerUrl = Keys.NamedText(nameof(ServerUrl));
     public static int ImageVersion;
 
     // The profile settings StartGame loads (_23b203ba.Startup).

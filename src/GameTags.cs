@@ -3,9 +3,9 @@
 public partial class GameTags
 {
     // The players' and the enemies' tags (as the explosion DelayedExplosion tells them).
-    public static string CharacterTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
-    public static string ObjectTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
-    public static string TagArmour() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TagArmour));
-    public static string WeaponTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponTag));
+    public static string CharacterTag() => Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+    public static string ObjectTag() => Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+    public static string PlayerTag() => Keys.NamedText(nameof(PlayerTag));
+    public static string TagArmour() => Keys.NamedText(nameof(TagArmour));
+    public static string WeaponTag() => Keys.NamedText(nameof(WeaponTag));
 }

@@ -6,12 +6,12 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 	public virtual AudioClip GetAudioClip(string key)
 	{
 		// Audio entries are stored under a prefixed key; both lookups must get the same prefix.
-		if (!objectVars.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_909549142e86c44e4b60216e71c04c96b258ddc2f() + key))
+		if (!objectVars.ContainsKey(Keys.DFRR28_909549142e86c44e4b60216e71c04c96b258ddc2f() + key))
 		{
 			return null;
 		}
 		// "as" gives null when the entry is not an AudioClip.
-		return objectVars[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_909549142e86c44e4b60216e71c04c96b258ddc2f() + key] as AudioClip;
+		return objectVars[Keys.DFRR28_909549142e86c44e4b60216e71c04c96b258ddc2f() + key] as AudioClip;
 	}
 
 	public virtual Material GetMaterial(string key)

@@ -67,11 +67,11 @@ public partial class GlobalPlayerManifest : MonoBehaviour
             result = false;
         else
         {
-            string salt = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f11c928b6748fa1cf087c88ebb0f53041e5d5aef();
+            string salt = Keys.DFRR28_1f11c928b6748fa1cf087c88ebb0f53041e5d5aef();
             // ToLower uses the current culture, so stored entries must be lowered the same way or
             // a match can be missed.
             string lowered = name.ToLower();
-            result = stringList8.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(salt, lowered));
+            result = stringList8.Contains(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(salt, lowered));
         }
 
         return result;

@@ -2,7 +2,7 @@
 // made from its own name.
 public class GlobalSettings
 {
-    public static string shaderArg() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(shaderArg));
-    public static string scrollWheel() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(scrollWheel));
-    public static string horizontalAxis() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(horizontalAxis));
+    public static string shaderArg() => Keys.NamedText(nameof(shaderArg));
+    public static string scrollWheel() => Keys.NamedText(nameof(scrollWheel));
+    public static string horizontalAxis() => Keys.NamedText(nameof(horizontalAxis));
 }

@@ -1,6 +1,5 @@
 // The readable aliases of the obfuscated classes, kept here so every file sees them.
 global using IntPrefs = SecureValue;
-global using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 global using SearchBox = SearchableItemScript;
 global using Hud = MinimapManager;
 // Joins of one name to the class it means (a readable name to the obfuscated or written class, an obfuscated name to
@@ -235,7 +234,7 @@ global using ObscuredValue = SecureValue;
 global using EnemyRegistry = Difficulty;
 // The distance check's copy (BaseEnemyAnimations) names the unit registry, its value keys and the value protector so.
 global using NetworkOps = Difficulty;
-global using NetworkConstants = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+global using NetworkConstants = Keys;
 global using EnemyHealthOps = SecureValue;
 // The melee attack's readable copies (TransientHeat, EnemyController ...) name the enemy's root, its body, the players'
 // flags, the attack clip names and the integrity guard so.
@@ -317,7 +316,7 @@ global using InfectedDirector = Difficulty;
 global using ExplosionDamage = EffectPools;
 global using DecoratorValfloat = SecureValue;
 global using revenantAttacks = Difficulty;
-global using movementState = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+global using movementState = Keys;
 global using longStunState = GameSettings;
 global using tentacleLungeParticleParent = EffectPools;
 global using ValueConvert = SecureValue;

@@ -115,8 +115,8 @@ public partial class GraphicsOptions : MonoBehaviour {
 		if ( DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825 ) DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
 		if ( changed ) {
 			ApplyLighting( runtimeChange );
-			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f(),DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85);
-			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6);
+			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f(),DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6);
 		}
 	}
 	[NonSerialized]
@@ -143,9 +143,9 @@ public partial class GraphicsOptions : MonoBehaviour {
 	/// lights.
 	/// </summary>
 	public static void LoadAndApply (){
-		DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),false);
-		int savedLevel = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f());
-		DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),true);
+		DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),false);
+		int savedLevel = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f());
+		DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),true);
 		if (savedLevel == -1) savedLevel = 4;
 		ApplyLevel(savedLevel,false);
 		DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = savedLevel;
@@ -184,7 +184,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 				UnityEngine.Light[] list = lights;
 				// A light is disabled only if all four exclusions fail. Lights kept at level 0 are
 				// never switched back on by a later level change in this class.
-				for (int count = list.Length;index<count;++index) if ( list[index] != SceneCache.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
+				for (int count = list.Length;index<count;++index) if ( list[index] != SceneCache.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != Keys.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != Keys.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
 			}
 			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
 			DayCycle.ApplyTimeAndWeather(DayCycle.appliedTimeOfDay,DayCycle.appliedWeather,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);

@@ -61,8 +61,8 @@ public partial class Hitbox : MonoBehaviour {
         // throw.
         playerName = String.Empty;
         playerId = String.Empty;
-        appearance = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
-        gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+        appearance = Keys.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+        gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
         // Starts empty and is never null, so lookups need no null check.
         stringTable = new Dictionary<String, String>();
     }

@@ -109,7 +109,7 @@ public class HsvColor : MonoBehaviour {
 	}
 	
 	public override string ToString() {
-		return string.Format(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f8f880b3c60177bfffc131f39a6816018793ed9f(), h, s, v, a);
+		return string.Format(Keys.DFRR28_6f8f880b3c60177bfffc131f39a6816018793ed9f(), h, s, v, a);
 	}
 	
 }

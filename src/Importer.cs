@@ -20,8 +20,8 @@ public class Importer : MonoBehaviour
 		if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef) ApplyBiomeTextures(forceDefault);
 		else
 		{
-			string season = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
-			for (int i = 0; i < materials.Length; i++) if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !RuntimeServices.ToBool(forceDefault))
+			string season = StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+			for (int i = 0; i < materials.Length; i++) if (season == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !RuntimeServices.ToBool(forceDefault))
 				{
 					// The cast uses Unity's object bool, so an unassigned or destroyed texture is
 					// false. That slot is left unchanged rather than set to null.
@@ -29,34 +29,34 @@ public class Importer : MonoBehaviour
 					{
 						continue;
 					}
-					materials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), winterTextures[i]);
+					materials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), winterTextures[i]);
 				}
 
-				else if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4621cb53e52989c31252de899ed2180ee8219d1f() && !RuntimeServices.ToBool(forceDefault))
+				else if (season == Keys.DFRR28_e4621cb53e52989c31252de899ed2180ee8219d1f() && !RuntimeServices.ToBool(forceDefault))
 				{
 					if (!(bool)scorchingSandsTextures[i])
 					{
 						continue;
 					}
-					materials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), scorchingSandsTextures[i]);
+					materials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), scorchingSandsTextures[i]);
 				}
 
-				else if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_db184a425569a279b863f47821945d0db8d47c30f() && !RuntimeServices.ToBool(forceDefault))
+				else if (season == Keys.DFRR28_db184a425569a279b863f47821945d0db8d47c30f() && !RuntimeServices.ToBool(forceDefault))
 				{
 					if (!(bool)summerDesertTextures[i])
 					{
 						continue;
 					}
-					materials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), summerDesertTextures[i]);
+					materials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), summerDesertTextures[i]);
 				}
 
-				else if (season == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f() && !RuntimeServices.ToBool(forceDefault))
+				else if (season == Keys.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f() && !RuntimeServices.ToBool(forceDefault))
 				{
 					if (!(bool)halloweenTextures[i])
 					{
 						continue;
 					}
-					materials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), halloweenTextures[i]);
+					materials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), halloweenTextures[i]);
 				}
 
 				else
@@ -67,7 +67,7 @@ public class Importer : MonoBehaviour
 					{
 						continue;
 					}
-					materials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), defaultTextures[i]);
+					materials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), defaultTextures[i]);
 				}
 		}
 	}
@@ -86,27 +86,27 @@ public class Importer : MonoBehaviour
 		{
 			if (biome == 2)
 			{
-				biomeMaterials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), toxicBiomeTextures[i]);
+				biomeMaterials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), toxicBiomeTextures[i]);
 			}
 
 			else if (biome == 3)
 			{
-				biomeMaterials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), burningBiomeTextures[i]);
+				biomeMaterials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), burningBiomeTextures[i]);
 			}
 
 			else if (biome == 4)
 			{
-				biomeMaterials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), snowBiomeTextures[i]);
+				biomeMaterials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), snowBiomeTextures[i]);
 			}
 
 			else if (biome == 5)
 			{
-				biomeMaterials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), forestBiomeTextures[i]);
+				biomeMaterials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), forestBiomeTextures[i]);
 			}
 
 			else
 			{
-				biomeMaterials[i].SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), defaultBiomeTextures[i]);
+				biomeMaterials[i].SetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f(), defaultBiomeTextures[i]);
 			}
 		}
 	}

@@ -30,7 +30,7 @@ public partial class IntegrityGuard : MonoBehaviour
 	/// <summary>A control-flow guard tripped: a step that must have run did not.</summary>
 	public static void DFRR28_bfafd687e7772b839232099a18be085da3147f0d()
 	{
-		Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_bfafd687e7772b839232099a18be085da3147f0d)), string.Empty);
+		Err(Keys.NamedText(nameof(DFRR28_bfafd687e7772b839232099a18be085da3147f0d)), string.Empty);
 	}
 	public static void IE() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }
 	public static void Report() { DFRR28_bfafd687e7772b839232099a18be085da3147f0d(); }

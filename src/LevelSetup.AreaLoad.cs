@@ -102,23 +102,23 @@ public partial class LevelSetup : LoadingObject
                         // and places map blocks; every other path jumps straight to state 3.
                         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
                             sceneName ==
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
+                            Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
                         {
                             Application.LoadLevelAdditive(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+                                Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
                             LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                                 147.25F;
                             Application.LoadLevelAdditive(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+                                Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
                             LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 =
                                 (int) (fillerB);
                             Application.LoadLevelAdditive(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+                                Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
                             LevelSetup.DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 =
                                 LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c -
                                 LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
                             Application.LoadLevelAdditive(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+                                Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
                             LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a =
                                 7.75F +
                                 LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df;
@@ -141,7 +141,7 @@ public partial class LevelSetup : LoadingObject
                         if (!Application.isLoadingLevel)
                         {
                             firstBlock =
-                                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                                GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                             // GameObject.Find returns null when nothing active has that name. Each
                             // block is placed only if it was found, so a missing block leaves the
                             // others unaffected.
@@ -158,7 +158,7 @@ public partial class LevelSetup : LoadingObject
                                         .DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5);
                             }
                             secondBlock =
-                                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                                GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                             if (secondBlock)
                             {
                                 secondBlock.transform.position = new Vector3(139.4F, 0.03F, 135.7F);
@@ -166,7 +166,7 @@ public partial class LevelSetup : LoadingObject
                                     65.5F;
                             }
                             thirdBlock =
-                                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                                GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                             if (thirdBlock)
                             {
                                 thirdBlock.transform.position = new Vector3(67.4F, 0.03F, 63.7F);
@@ -176,7 +176,7 @@ public partial class LevelSetup : LoadingObject
                                         .DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                             }
                             fourthBlock =
-                                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                                GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                             if (fourthBlock)
                             {
                                 fourthBlock.transform.position = new Vector3(136.4F, 0.03F, 61.0F);
@@ -206,7 +206,7 @@ public partial class LevelSetup : LoadingObject
                             return YieldDefault(3);
                         }
                         sceneRoot =
-                            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                            GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                         LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                             64;
                         // The rename and retag happen only when the root was found. A root that is
@@ -215,11 +215,11 @@ public partial class LevelSetup : LoadingObject
                         if (sceneRoot != null)
                         {
                             sceneRoot.name =
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                                Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                             LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 =
                                 (int) (fillerE);
                             sceneRoot.tag =
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                                Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                             LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                                 58.25F;
                         }
@@ -274,7 +274,7 @@ public partial class LevelSetup : LoadingObject
                         savedSeed =
                             UnityBuiltins.parseInt(
                                 SecureValue.GetSavedValue(
-                                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                                    Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6,
                             owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
                                 RuntimeServices.UnboxInt32(areaX), RuntimeServices.UnboxInt32(areaY), (object)false,
@@ -419,7 +419,7 @@ public partial class LevelSetup : LoadingObject
                     {
                         prefabKey =
                             StringPrefs.GetSavedValue(
-                                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                                Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                         owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
                             0;
                         // Destroyed entries compare false under Unity's bool conversion, so they
@@ -457,7 +457,7 @@ public partial class LevelSetup : LoadingObject
                         // stays at 0.
                         if (string.IsNullOrEmpty(prefabKey) ||
                             prefabKey ==
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+                            Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                         {
                             return false;
                         }
@@ -468,7 +468,7 @@ public partial class LevelSetup : LoadingObject
                         spawnCount =
                             UnityBuiltins.parseInt(
                                 StringPrefs.GetSavedValue(
-                                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                                    Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                         spawned =
                             new System.Collections.Generic.List<GameObject>();
                         prefab =

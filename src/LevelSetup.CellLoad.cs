@@ -534,7 +534,7 @@ public partial class LevelSetup : LoadingObject
 								// bxm is compared in order against the variant values, and each
 								// match resumes at its own chain of states. An unmatched value
 								// falls back to the forest rocks and resumes at state 17.
-								if ((bxm == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf()))
+								if ((bxm == Keys.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf()))
 								{
 									bwx = 1;
 									for (; bwx <= bxi; bwx++)
@@ -547,7 +547,7 @@ public partial class LevelSetup : LoadingObject
 									return YieldDefault(7);
 								}
 								else
-									if ((bxm == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f()))
+									if ((bxm == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f()))
 									{
 										bwx = 1;
 										for (; bwx <= bxj; bwx++)
@@ -557,7 +557,7 @@ public partial class LevelSetup : LoadingObject
 										return YieldDefault(10);
 									}
 									else
-										if ((bxm == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f()))
+										if ((bxm == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f()))
 										{
 											bwx = 1;
 											for (; bwx <= bxi; bwx++)
@@ -567,7 +567,7 @@ public partial class LevelSetup : LoadingObject
 											return YieldDefault(12);
 										}
 										else
-											if ((bxm == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f()))
+											if ((bxm == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f()))
 											{
 												bwx = 1;
 												for (; bwx <= bxj; bwx++)

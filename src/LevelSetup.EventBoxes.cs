@@ -26,14 +26,14 @@ public partial class LevelSetup : LoadingObject {
 		// Only a predefined square whose scene name matches the expected generator scene loads the
 		// extra scenes and places the slam doors; every other call skips straight to waiting for
 		// the generator.
-		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true) && RuntimeServices.EqualityOperator(sceneName, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())) {
-			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true) && RuntimeServices.EqualityOperator(sceneName, Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())) {
+			Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
 			DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 147.25f;
-			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+			Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
 			DFRR28_5a2b112a043dc576b05866496837f09170168016 = (int) baseOffset;
-			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f()); // Initial decorations scene with slam doors, bridges, ground story background, etc.
+			Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f()); // Initial decorations scene with slam doors, bridges, ground story background, etc.
 			DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c - DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
-			Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+			Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
 			DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 7.75f + DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df; //7.75
 			// The loop runs at most once: it yields one frame, then breaks whether or not loading
 			// has finished. If the additive loads are still in progress after that frame, the door
@@ -44,7 +44,7 @@ public partial class LevelSetup : LoadingObject {
 				if (!Application.isLoadingLevel) {
 					// SlamDoor
 					GameObject slamDoor;
-					slamDoor = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+					slamDoor = GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
 					// GameObject.Find returns null when a door is absent, so each door is moved
 					// only if its scene provided it; a missing door is not an error.
 					if (slamDoor) {
@@ -55,21 +55,21 @@ public partial class LevelSetup : LoadingObject {
 					}
 					// SlamDoor2
 					GameObject slamDoor2;
-					slamDoor2 = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+					slamDoor2 = GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
 					if (slamDoor2) {
 						slamDoor2.transform.position = new Vector3(139.4f, 0.03f, 135.7f);
 						DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 65.5f; //65.5
 					}
 					// SlamDoor3
 					GameObject slamDoor3;
-					slamDoor3 = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+					slamDoor3 = GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
 					if (slamDoor3) {
 						slamDoor3.transform.position = new Vector3(67.4f, 0.03f, 63.7f);
 						DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 22f - DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504; //22
 					}
 					// SlamDoor4
 					GameObject slamDoor4;
-					slamDoor4 = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+					slamDoor4 = GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
 					if (slamDoor4) {
 						slamDoor4.transform.position = new Vector3(136.4f, 0.03f, 61f);
 						DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 91.5f - DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c; //91.5
@@ -86,17 +86,17 @@ public partial class LevelSetup : LoadingObject {
 			yield return null;
 			DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)loadStep;
 			if (!Application.isLoadingLevel) {
-				generator = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+				generator = GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
 				DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = 64;
 				// Set a unique name for the generator object, to be able to check for changes (or just ensure one per level)
 				if (generator !=  null) {
 					// Renaming must come before the tag change and before any later load, because
 					// the next GameObject.Find with the original name would otherwise find this
 					// generator again.
-					generator.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+					generator.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
 					DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)nameStep;
 					// Remove the Generator tag to avoid destroying that object on load
-					generator.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+					generator.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
 					DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 58.25f;
 				}
 				break;
@@ -123,7 +123,7 @@ public partial class LevelSetup : LoadingObject {
 			int squareIndex;
 			// The square index is parsed from a stored string. The build call that follows uses
 			// this index to choose a generated layout.
-			squareIndex = UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+			squareIndex = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
 			yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, squareIndex));
 		}
 		// Frame timing is set only after the build coroutine has finished, so the build runs with
@@ -201,12 +201,12 @@ public partial class LevelSetup : LoadingObject {
 			string eventName;
 			int targetCount;
 			int activated;
-			eventName = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+			eventName = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 			// parseInt yields the target total; a bad or missing value makes the count check below
 			// fail, so no boxes are enabled.
-			targetCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+			targetCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
 			activated = 0;
-			if (string.IsNullOrEmpty(eventName) || eventName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
+			if (string.IsNullOrEmpty(eventName) || eventName == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
 				result = 0;
 			} else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef) {
 				result = 0;

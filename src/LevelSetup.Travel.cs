@@ -146,7 +146,7 @@ public partial class LevelSetup : LoadingObject
                 hasStoredValue = false;
                 // A non-empty stored string sets hasStoredValue. That blocks the saved-coordinate
                 // branch in PlacePlayer, so the spot passed in as x and z is used instead.
-                if (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0) hasStoredValue = true;
+                if (SecureValue.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0) hasStoredValue = true;
                 // The block below runs only when more than 15 real-time seconds have passed since
                 // the previous restart and the owner's bool is false. realtimeSinceStartup ignores
                 // Time.timeScale, so a paused or slowed game still counts time.
@@ -240,10 +240,10 @@ public partial class LevelSetup : LoadingObject
                 // Saved coordinates are used only when x and z were both passed as 0, both pairs
                 // of stored values match, and hasStoredValue is false. In every other case the
                 // passed x and z are used as given.
-                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasStoredValue)
+                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(Keys.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(Keys.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasStoredValue)
                 {
-                    spawnX = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
-                    spawnZ = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
+                    spawnX = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+                    spawnZ = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
                     LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int) ((((4.125e1f)) + LevelSetup.DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25));
                 }
                 else
@@ -296,14 +296,14 @@ public partial class LevelSetup : LoadingObject
                     NetworkSettings.CreatePlayerObject(0, (object) spawnX, (object) spawnZ, angle);
                 // x is overwritten with the stored value, parsed as an int. From here on,
                 // StartFollowUp receives the stored coordinates, not the ones passed in.
-                x = (object) UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+                x = (object) UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
                 LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = (1.015e2f);
-                storedZ = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+                storedZ = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
                 // When both stored values parse to 0, the start level is loaded. Returning false
                 // ends the coroutine for Unity without starting the follow-up routine.
                 if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object) 0) && storedZ == 0)
                 {
-                    UnityEngine.Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
+                    UnityEngine.Application.LoadLevel(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
                     LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int) levelCode;
                     return false;
                 }
@@ -320,7 +320,7 @@ public partial class LevelSetup : LoadingObject
                 BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
                 BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                 LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 84.25f + LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
                 LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -23;
                 return WaitForFlagsCleared();
             }

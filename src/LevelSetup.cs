@@ -178,7 +178,7 @@ public partial class LevelSetup : LoadingObject
     bool hasPendingInterior = false;
     // Recorded before any yield, so the decision uses the value as it was when the routine
     // started, even if it changes during the fade wait.
-    if (SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0)
+    if (SecureValue.GetSavedValue(Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f()).Length > 0)
       hasPendingInterior = true;
 
     // Penalty branch runs only when more than 15 seconds of real time have passed since the
@@ -258,10 +258,10 @@ public partial class LevelSetup : LoadingObject
     // Saved coordinates are used only when both x and z equal 0, the two stored values match the
     // parsed ones, and no interior is pending. In every other case the passed x and z are unboxed
     // as floats.
-    if (RuntimeServices.EqualityOperator(x, (object) 0) && RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasPendingInterior)
+    if (RuntimeServices.EqualityOperator(x, (object) 0) && RuntimeServices.EqualityOperator(z, (object) 0) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(Keys.DFRR28_549fdc5d0e18e19746b67e89d52b3a4b8c9c88e2f(), false) == UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f())) && DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_03942ed3ff15341a31d49cc0a20a39f88e73c86e(Keys.DFRR28_91b6249f072faaefe562fd7625124edc7a46d4edf(), false) == UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef())) && !hasPendingInterior)
     {
-      tx = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
-      tz = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
+      tx = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(Keys.DFRR28_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+      tz = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(Keys.DFRR28_a5f691cde6a5e05406ba31e932373d26a3542771f(), false);
       scratchInt6 = (int) (41.25 + (double) scratchInt10);
     }
     else
@@ -308,13 +308,13 @@ public partial class LevelSetup : LoadingObject
       NetworkSettings.CreatePlayerObject(0, (object) tx, (object) tz, angle);
     // x is reused to hold the parsed stored value. The map-area load below depends on these parsed
     // values, not on the teleport coordinates.
-    x = (object) UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+    x = (object) UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
     scratchFloat8 = 101.5f;
-    int y = UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
+    int y = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
     // When both parsed values are 0, the start scene is reloaded and no area is loaded.
     if (RuntimeServices.EqualityOperator(x, (object) 0) && y == 0)
     {
-      Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
+      Application.LoadLevel(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
       scratchInt4 = (int) num7;
     }
     else
@@ -328,7 +328,7 @@ public partial class LevelSetup : LoadingObject
         BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
         BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
         scratchFloat3 = 84.25f + scratchFloat7;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
         scratchInt8 = -23;
         // This wait has no timeout; it continues only once other code clears both flags.
         while (BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd == 1 || BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 1)

@@ -337,7 +337,7 @@ public partial class LoadingObject : MonoBehaviour {
                         // two seeded counts zp and zq size the big-object batches. Any unmatched
                         // value falls back to the plain forest batches.
                         zt = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
-                        if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
+                        if (zt == Keys.DFRR28_715f65037cfaf409b9c89736a8cf2a354fa6213cf())
                         {
                             ze = 1;
                             for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestBigRocks[SeededRandom.NextTableRandom(0, yk.ashwoodsForestBigRocks.Length - 1)], 0, false);
@@ -366,7 +366,7 @@ public partial class LoadingObject : MonoBehaviour {
                             ze = 1;
                             for (;ze <= 10;ze++) WorldFlags.SpawnObject(yk.ashwoodsForestHazardsSmall[SeededRandom.NextTableRandom(0, yk.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
                         }
-                        else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
+                        else if (zt == Keys.DFRR28_29db231e431814765d2007539fa8f94fd30d3a36f())
                         {
                             ze = 1;
                             for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
@@ -389,7 +389,7 @@ public partial class LoadingObject : MonoBehaviour {
                             ze = 1;
                             for (;ze <= 20;ze++) WorldFlags.SpawnObject(yk.ashwoodsFrozenHazardsSmall[SeededRandom.NextTableRandom(0, yk.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
                         }
-                        else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
+                        else if (zt == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
                         {
                             ze = 1;
                             for (;ze <= zp;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningBigRocks[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningBigRocks.Length - 1)], 0, false);
@@ -416,7 +416,7 @@ public partial class LoadingObject : MonoBehaviour {
                             ze = 1;
                             for (;ze <= 15;ze++) WorldFlags.SpawnObject(yk.ashwoodsBurningHazardsSmall[SeededRandom.NextTableRandom(0, yk.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
                         }
-                        else if (zt == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
+                        else if (zt == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
                         {
                             ze = 1;
                             for (;ze <= zq;ze++) WorldFlags.SpawnObject(yk.ashwoodsToxicHazardsBig[SeededRandom.NextTableRandom(0, yk.ashwoodsToxicHazardsBig.Length - 1)], 0, false);

@@ -82,7 +82,7 @@ public partial class LoadingObject : MonoBehaviour
                             // skipped piece is not retried later.
                             if (!Application.isLoadingLevel)
                             {
-                                quadrantOne = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                                quadrantOne = GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                                 if (quadrantOne)
                                 {
                                     // Each piece is moved to a fixed position at y 0.03 in a
@@ -91,19 +91,19 @@ public partial class LoadingObject : MonoBehaviour
                                     quadrantOne.transform.position = new Vector3(67.4f, 0.03f, 135.4f);
                                     LoadingObject.DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 32f - LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8;
                                 }
-                                quadrantTwo = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                                quadrantTwo = GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                                 if (quadrantTwo)
                                 {
                                     quadrantTwo.transform.position = new Vector3(139.4f, 0.03f, 135.7f);
                                     LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -0.5f;
                                 }
-                                quadrantThree = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                                quadrantThree = GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                                 if (quadrantThree)
                                 {
                                     quadrantThree.transform.position = new Vector3(67.4f, 0.03f, 63.7f);
                                     LoadingObject.DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 82.25f;
                                 }
-                                quadrantFour = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                                quadrantFour = GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                                 if (quadrantFour)
                                 {
                                     quadrantFour.transform.position = new Vector3(136.4f, 0.03f, 61f);
@@ -123,16 +123,16 @@ public partial class LoadingObject : MonoBehaviour
                             {
                                 return YieldDefault(3);
                             }
-                            sceneRoot = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                            sceneRoot = GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                             LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
                             // If no root is found, the renaming and tagging are skipped. The
                             // rotation below still dereferences sceneRoot, so a nonzero angle with
                             // a missing root throws.
                             if (sceneRoot != null)
                             {
-                                sceneRoot.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                                sceneRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                                 LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 10 - LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
-                                sceneRoot.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                                sceneRoot.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                                 LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 + LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
                             }
                             // rotationAngle arrives boxed. The Boo runtime compares it with 0 and
@@ -168,7 +168,7 @@ public partial class LoadingObject : MonoBehaviour
                             // Off the world-map path, the value read through the key helper is
                             // parsed with parseInt and passed as the last argument of the section
                             // builder. The other branch passes 0 in that position instead.
-                            loadedValue = UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                            loadedValue = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                             return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, loadedValue)));
                         }
                     case 5:
@@ -217,15 +217,15 @@ public partial class LoadingObject : MonoBehaviour
                             // Neighbouring pieces are loaded only when the world-map flag is set
                             // and the requested scene matches this one name. Any other scene skips
                             // them and goes straight to state 3.
-                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
+                            if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && sceneName == Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f())
                             {
-                                Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+                                Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
                                 LoadingObject.DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
-                                Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+                                Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
                                 LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 38.75f;
-                                Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+                                Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
                                 LoadingObject.DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 177;
-                                Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+                                Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
                                 LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e - LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e;
                                 // The four neighbour loads are additive, so they are still pending
                                 // here. State 2 runs one frame later and places them once they
@@ -300,14 +300,14 @@ public partial class LoadingObject : MonoBehaviour
                             // The coroutine stops without doing anything if the key is null or
                             // empty, equals the excluded value, or the feature flag is off. The
                             // same happens below if the manifest has no prefab under this key.
-                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
                             {
                                 return false;
                             }
                             // This is the number of boxes to activate. If it is larger than the
                             // number of live instances, the while loop below stops once the
                             // candidates run out.
-                            activeCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
+                            activeCount = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
                             spawned = new List<GameObject>();
                             prefab = null;
                             if (!SceneCache.instance.cached_globalExteriorManifest.DFRR28_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(prefabKey))
@@ -413,7 +413,7 @@ public partial class LoadingObject : MonoBehaviour
                         {
                             // The pool counter is reset to 0 before the rebuild, and it counts up
                             // once for each box that gets activated in state 3.
-                            prefabKey = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
+                            prefabKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                             owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
                             if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
                             {

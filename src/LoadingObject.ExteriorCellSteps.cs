@@ -33,7 +33,7 @@ float fillerL = 65.0f;
 						if (Application.isLoadingLevel) {
 							return YieldDefault(2);
 						}
-						GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(tu));
+						GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(tu));
 						if (WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8 == false) {
 							Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[tq, ts]);
 							DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int) (fillerA);
@@ -47,8 +47,8 @@ float fillerL = 65.0f;
 						// The origin falls back to zero when the layout has no marker object, so
 						// blocks are then placed around the world origin.
 						tb = new Vector3(0f, 0f, 0f);
-						if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
-							tb = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
+						if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
+							tb = GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
 							DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = -71;
 						}
 						// Blocks are placed only for ts up to 39 and while both flags are false.
@@ -72,14 +72,14 @@ float fillerL = 65.0f;
 						// The new block's root is found by name, moved and turned. It is then
 						// renamed and retagged so that the next block, which loads a root under
 						// the same name, is the one found.
-						tp = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
+						tp = GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
 						if (tp) {
 							tp.transform.position = new Vector3(tm.x, tm.y, tm.z);
 							tp.transform.RotateAround(to, Vector3.up, tn);
 							DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = 82 - DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25;
-							tp.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f();
+							tp.name = Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f();
 							DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -44.0f;
-							tp.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+							tp.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
 							DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c - DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
 						}
 						// Steps past the slot that was just loaded before the loop resumes.
@@ -115,7 +115,7 @@ float fillerL = 65.0f;
 								td.Push(th);
 								ti = null;
 								tj = 0;
-								if (th == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || th == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || th == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || th == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f()) {
+								if (th == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || th == Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || th == Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || th == Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f()) {
 									ti = th;
 								}
 								else {
@@ -125,34 +125,34 @@ float fillerL = 65.0f;
 									tk = th.Substring(0, th.IndexOf("_"));
 									tl = UnityScript.Lang.UnityBuiltins.parseInt(tk);
 									te = SceneCache.instance.cached_globalExteriorManifest;
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1) {
 										ti = te.suburbanBlocks[tl];
 										tj = te.suburbanBlocksSize[tl];
 									}
-									else if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1) {
+									else if (th.IndexOf(Keys.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1) {
 										ti = te.urbanBlocks[tl];
 										tj = te.urbanBlocksSize[tl];
 									}
 									// These checks are separate ifs, so when a name matches
 									// several categories the last one wins. If none match, ti
 									// stays null and tj stays 0.
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1) {
 										ti = te.miscBlocks[tl];
 										tj = te.miscBlocksSize[tl];
 									}
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1) {
 										ti = te.newBlocks[tl];
 										tj = te.newBlocksSize[tl];
 									}
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1) {
 										ti = te.industrialBlocks[tl];
 										tj = te.industrialBlocksSize[tl];
 									}
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1) {
 										ti = te.officeBlocks[tl];
 										tj = te.officeBlocksSize[tl];
 									}
-									if (th.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1) {
+									if (th.IndexOf(Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1) {
 										ti = te.retailBlocks[tl];
 										tj = te.retailBlocksSize[tl];
 									}
@@ -284,25 +284,25 @@ float fillerL = 65.0f;
 						tg = 0;
 					}
 				}
-				if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
+				if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
 					// The district is rotated about the same pivot as the blocks, after all of
 					// them are placed, so blocks and layout turn together.
-					GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[tq, ts]));
+					GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[tq, ts]));
 					DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 16;
 				}
 				// The new parent gathers the placed geometry so CombineChildren can merge it under
 				// one object.
 				tp = (new GameObject());
 				DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int) (DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 + DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
-				if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f())) {
-					GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = tp.transform;
+				if (GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f())) {
+					GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = tp.transform;
 				}
-				if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff())) {
-					GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = tp.transform;
+				if (GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff())) {
+					GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = tp.transform;
 				}
 				tp.AddComponent(typeof(CombineChildren));
 				DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 118f;
-				tp.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff();
+				tp.name = Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff();
 				DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 27.25f;
 				EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 				DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 48f;

@@ -78,7 +78,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
             bool isAlwaysOpen = false;
             // A building whose name matches any entry in this list counts as always open, whatever
             // interiorsComplete holds or its key is.
-            if (((string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf() || (string) buildingName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff())) {
+            if (((string) buildingName == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() || (string) buildingName == Keys.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() || (string) buildingName == Keys.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() || (string) buildingName == Keys.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || (string) buildingName == Keys.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() || (string) buildingName == Keys.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef() || (string) buildingName == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af() || (string) buildingName == Keys.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f() || (string) buildingName == Keys.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f() || (string) buildingName == Keys.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f() || (string) buildingName == Keys.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f() || (string) buildingName == Keys.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f() || (string) buildingName == Keys.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f() || (string) buildingName == Keys.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f() || (string) buildingName == Keys.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || (string) buildingName == Keys.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || (string) buildingName == Keys.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || (string) buildingName == Keys.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || (string) buildingName == Keys.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || (string) buildingName == Keys.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || (string) buildingName == Keys.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || (string) buildingName == Keys.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || (string) buildingName == Keys.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || (string) buildingName == Keys.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f() || (string) buildingName == Keys.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef() || (string) buildingName == Keys.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf() || (string) buildingName == Keys.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff())) {
                 isAlwaysOpen = true;
                 DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 + DFRR28_43a723890fece1b64e425eb80053cc167d3cf676;
             }
@@ -143,14 +143,14 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880 = 58 + DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca;
         // In edit mode, loading this particular level also loads four district scenes on top of
         // it, and they are placed once all loads are done.
-        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (string) levelName == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
-            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (string) levelName == Keys.DFRR28_46362bd62c88122b4b1b749624478b54a21a82a4f()) {
+            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_56073b89eb1b51257a1cae8c8332f8b853f33755f());
             DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -50.25f;
-            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
+            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_027c97ad85a78700f724190dc0aa7c7bdb0cf9fbf());
             DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 38.75f;
-            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
+            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_858e505a2317a16fd1efed60d866c9a295240097f());
             DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 177;
-            UnityEngine.Application.LoadLevelAdditive(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
+            UnityEngine.Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
             DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c = DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e - DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e;
             // Waits at least one frame and then runs once. The break sits outside the
             // isLoadingLevel check, so if loading is still going on after that frame, the
@@ -159,24 +159,24 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
                 yield return null;
                 DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 4 - DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de;
                 if (!UnityEngine.Application.isLoadingLevel) {
-                    UnityEngine.GameObject firstQuarter = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
+                    UnityEngine.GameObject firstQuarter = UnityEngine.GameObject.Find(Keys.DFRR28_9acafa702d5b8892b7154105ede8eff56efc1d7ef());
                     if ((bool) firstQuarter) {
                         // Each district piece is placed at a fixed world position, only if it
                         // exists. The y of 0.03 lifts it slightly above ground level.
                         firstQuarter.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 135.4f);
                         DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 = 32f - DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8;
                     }
-                    UnityEngine.GameObject secondQuarter = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
+                    UnityEngine.GameObject secondQuarter = UnityEngine.GameObject.Find(Keys.DFRR28_b2b94e31f592a0d28e80397654b2d6bdb8f69454f());
                     if ((bool) secondQuarter) {
                         secondQuarter.transform.position = new UnityEngine.Vector3(139.4f, 0.03f, 135.7f);
                         DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -0.5f;
                     }
-                    UnityEngine.GameObject thirdQuarter = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
+                    UnityEngine.GameObject thirdQuarter = UnityEngine.GameObject.Find(Keys.DFRR28_54da706c1e414659614afa164575b325e762c7f4f());
                     if ((bool) thirdQuarter) {
                         thirdQuarter.transform.position = new UnityEngine.Vector3(67.4f, 0.03f, 63.7f);
                         DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 82.25f;
                     }
-                    UnityEngine.GameObject fourthQuarter = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
+                    UnityEngine.GameObject fourthQuarter = UnityEngine.GameObject.Find(Keys.DFRR28_6cbf0161f257eda31ec4757398391721f63a64e9f());
                     if ((bool) fourthQuarter) {
                         fourthQuarter.transform.position = new UnityEngine.Vector3(136.4f, 0.03f, 61f);
                         DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = (int)firstValue;
@@ -192,14 +192,14 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
             yield return null;
             DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 52 + DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
             if (!UnityEngine.Application.isLoadingLevel) {
-                levelRoot = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
+                levelRoot = UnityEngine.GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                 DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
                 // The rename and retag run only when the root is found. If it is not found,
                 // levelRoot stays null, and a rotation other than zero below then dereferences it.
                 if (levelRoot != null) {
-                    levelRoot.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
+                    levelRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                     DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 10 - DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
-                    levelRoot.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                    levelRoot.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                     DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 + DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
                 }
                 break;
@@ -222,7 +222,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         // value. In normal play, it gets the stored setting parsed with parseInt instead, and the
         // boolean flags differ.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)); else {
-            int storedValue = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+            int storedValue = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
             yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue));
         }
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {

@@ -221,7 +221,7 @@ private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
                 // The room name is the returned prefix with the index appended by string
                 // concatenation, for example prefix + 7. GameObject.Find returns only active
                 // objects and picks one of them if several share a name.
-                GameObject room = GameObject.Find((DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_735679067b138163aa30718c211b7f77244d31b2f() + index));
+                GameObject room = GameObject.Find((Keys.DFRR28_735679067b138163aa30718c211b7f77244d31b2f() + index));
 
                 if (room)
                 {
@@ -269,7 +269,7 @@ private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
         
         // The fixed scene object is looked up even when rooms were skipped. Only active objects
         // are found, so an inactive one is left unchanged.
-        GameObject house = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
+        GameObject house = GameObject.Find(Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f());
 
         if (house)
         {

@@ -46,7 +46,7 @@ public partial class LoadingObject : MonoBehaviour
                 // caller's angle. rotation arrives boxed and must hold a float; any other boxed
                 // type fails in UnboxSingle. If no object with that name exists, Find returns null
                 // and this line throws.
-                GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, RuntimeServices.UnboxSingle(rotation));
+                GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, RuntimeServices.UnboxSingle(rotation));
                 break;
             }
         }
@@ -75,9 +75,9 @@ public partial class LoadingObject : MonoBehaviour
                 // below are then taken from (0, 0, 0).
                 basePosition = new Vector3(0, 0, 0);
 
-                if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
+                if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
                 {
-                    basePosition = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
+                    basePosition = GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.position;
                     DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = -71;
                 }
 
@@ -121,7 +121,7 @@ public partial class LoadingObject : MonoBehaviour
 
                         // These four keys are scene names used as-is, with no manifest lookup and
                         // blockSize left at 0.
-                        if (blockKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || blockKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || blockKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || blockKey == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f())
+                        if (blockKey == Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f() || blockKey == Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f() || blockKey == Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f() || blockKey == Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f())
                             sceneName = blockKey;
                         else
                         {
@@ -135,42 +135,42 @@ public partial class LoadingObject : MonoBehaviour
                             // Only suburban and urban form an else-if pair; the later checks are
                             // independent ifs, so when a key matches several markers the last
                             // matching check decides both sceneName and blockSize.
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f()) > -1)
                             {
                                 sceneName = manifest.suburbanBlocks[blockIndex];
                                 blockSize = manifest.suburbanBlocksSize[blockIndex];
                             }
-                            else if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1)
+                            else if (blockKey.IndexOf(Keys.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f()) > -1)
                             {
                                 sceneName = manifest.urbanBlocks[blockIndex];
                                 blockSize = manifest.urbanBlocksSize[blockIndex];
                             }
 
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf()) > -1)
                             {
                                 sceneName = manifest.miscBlocks[blockIndex];
                                 blockSize = manifest.miscBlocksSize[blockIndex];
                             }
 
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f()) > -1)
                             {
                                 sceneName = manifest.newBlocks[blockIndex];
                                 blockSize = manifest.newBlocksSize[blockIndex];
                             }
 
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f()) > -1)
                             {
                                 sceneName = manifest.industrialBlocks[blockIndex];
                                 blockSize = manifest.industrialBlocksSize[blockIndex];
                             }
 
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f()) > -1)
                             {
                                 sceneName = manifest.officeBlocks[blockIndex];
                                 blockSize = manifest.officeBlocksSize[blockIndex];
                             }
 
-                            if (blockKey.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1)
+                            if (blockKey.IndexOf(Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af()) > -1)
                             {
                                 sceneName = manifest.retailBlocks[blockIndex];
                                 blockSize = manifest.retailBlocksSize[blockIndex];
@@ -339,7 +339,7 @@ public partial class LoadingObject : MonoBehaviour
                                 // The block scene is expected to bring in a root with a fixed
                                 // name. It is renamed and retagged right after placement, so the
                                 // next block's Find does not pick up this one again.
-                                temp = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
+                                temp = GameObject.Find(Keys.DFRR28_fcd967bea38b3ba3a161eb778ed4f20e8c5d283df());
 
                                 if (temp)
                                 {
@@ -348,9 +348,9 @@ public partial class LoadingObject : MonoBehaviour
                                     temp.transform.position = new Vector3(blockPosition.x, blockPosition.y, blockPosition.z);
                                     temp.transform.RotateAround(pivot, Vector3.up, blockRotation);
                                     DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = 82 - DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25;
-                                    temp.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f();
+                                    temp.name = Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f();
                                     DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c = -44F;
-                                    temp.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
+                                    temp.tag = Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f();
                                     DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c - DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                                 }
 
@@ -368,9 +368,9 @@ public partial class LoadingObject : MonoBehaviour
 
         // The base scene is turned by the per-cell angle only after all blocks are placed, so
         // blocks keep the orientation given above and do not follow this turn.
-        if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
+        if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
         {
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, (float) WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
+            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, (float) WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
             DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 16;
         }
 
@@ -379,16 +379,16 @@ public partial class LoadingObject : MonoBehaviour
         temp = new GameObject();
         DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = ((int) (DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 + DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5));
 
-        if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
+        if (GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
+            GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
 
-        if (GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))
-            GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = temp.transform;
+        if (GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))
+            GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = temp.transform;
 
         // CombineChildren merges the meshes of whatever was reparented under temp.
         temp.AddComponent(typeof(CombineChildren));
         DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 118F;
-        temp.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff();
+        temp.name = Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff();
         DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 27.25F;
         EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 48F;

@@ -12,18 +12,18 @@ public partial class MeleeHitBox : MonoBehaviour
 		int nearestIndex = -1;
 		List<GameObject> targets = new List<GameObject> ();
 		int maxTargets = 3;
-		if( DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f (), 0) >= 0 )
+		if( DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf (Keys.DFRR28_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f (), 0) >= 0 )
 		{
 			// The cap drops to 2 when the lookup finds the key. The attribute check below can
 			// still replace it.
 			maxTargets = 2;
 			DFRR28_2261bddc3fb41edf30bf8d31896dc6871073fc1b -= DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6;
 		}
-		if( wUniqueAttributes.ContainsKey (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af ()) )
+		if( wUniqueAttributes.ContainsKey (Keys.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af ()) )
 		{
 			// The attribute text is parsed as a float and floored, so "2.9" allows 2 targets. This
 			// runs after the check above, so it overrides the cap of 2 set there.
-			maxTargets = Mathf.FloorToInt (UnityScript.Lang.UnityBuiltins.parseFloat (wUniqueAttributes [DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af ()]));
+			maxTargets = Mathf.FloorToInt (UnityScript.Lang.UnityBuiltins.parseFloat (wUniqueAttributes [Keys.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af ()]));
 			DFRR28_85c8cbc31b98493987fb754b818eaf6307d5cee8 = 31 + DFRR28_5d75f671378b606ce3e4012cf2adf7ffc77e8413;
 		}
 		for( int i = 0; i < DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count ; i ++ )
@@ -69,7 +69,7 @@ public partial class MeleeHitBox : MonoBehaviour
 				// The ray length is the object's local z scale. A solid, untagged collider in the
 				// way aborts the strike before the SetActive(false) at the end, so the object
 				// stays active in that case.
-				if( Physics.Raycast ((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty (wallCheckOrigin, "position"), (Vector3)direction, out hit, transform.localScale.z, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
+				if( Physics.Raycast ((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty (wallCheckOrigin, "position"), (Vector3)direction, out hit, transform.localScale.z, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
 					return;
 			}
 			// The flag list is indexed with the same index as the object list, so it must be at
@@ -83,7 +83,7 @@ public partial class MeleeHitBox : MonoBehaviour
 				if( target .isABandit )
 				{
 					int hitFlag = crit;
-					if( wUniqueAttributes.ContainsKey (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f ()) )
+					if( wUniqueAttributes.ContainsKey (Keys.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f ()) )
 					{
 						hitFlag = 1;
 						DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = 56;
@@ -130,7 +130,7 @@ public partial class MeleeHitBox : MonoBehaviour
 						// The ray starts 0.4 units behind the weapon along its forward axis and
 						// reaches 0.1 past the target point. This lets cover near either end still
 						// be seen. A blocking solid, untagged collider skips only this target.
-						if( Physics.Raycast (rayOrigin - pWeapon.transform.TransformDirection (new Vector3 (0f, 0f, 1f)) * 0.4f, offset.normalized, out hit, distance + 0.1f, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
+						if( Physics.Raycast (rayOrigin - pWeapon.transform.TransformDirection (new Vector3 (0f, 0f, 1f)) * 0.4f, offset.normalized, out hit, distance + 0.1f, layerMask) && !( hit.collider.isTrigger ) && !( hit.collider.CompareTag (Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()) ) && !( hit.collider.CompareTag (Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) ) )
 							continue;
 						// Only entry 0 uses the full factor of 1. Every later entry gets 0.125,
 						// even when entry 0 was skipped as blocked. Once lowered, the factor is

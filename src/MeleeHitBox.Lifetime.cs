@@ -105,7 +105,7 @@ public partial class MeleeHitBox
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
         UnityEngine.GameObject touched = other.gameObject;
-        if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
+        if (other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
         {
             if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
             {
@@ -113,7 +113,7 @@ public partial class MeleeHitBox
                 DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(false);
             }
         }
-        else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && touched.transform != transform.parent.parent)
+        else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && touched.transform != transform.parent.parent)
         {
             var player = touched.GetComponent<PlayerHandler>();
             if (NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))

@@ -124,20 +124,20 @@ public partial class MeleeHitBox : MonoBehaviour
         float length = startScale.z;
         // Attribute values are strings and are turned into numbers with parseFloat. A missing key
         // keeps the default width from the stored scale.
-        if(wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
+        if(wUniqueAttributes.ContainsKey(Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
         {
-            width = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
+            width = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
             DFRR28_54a5531cadcdec25659c7a727bd739c97a7c8562 = (int)(DFRR28_54a5531cadcdec25659c7a727bd739c97a7c8562 + DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947);
         }
-        if(wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+        if(wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
         {
-            length = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
+            length = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
             DFRR28_90392e8daa4efd464207b83ed93bb83e8871505d = 6 - DFRR28_aa0abae12ad8a73a84f187f6dded24c5fde979e6;
         }
         // When the chainsaw field is non-zero, both sides become a fixed 1.65 square, overriding
         // any width from attributes. This is skipped whenever the weapon defines its own length
         // attribute, so a defined length always wins.
-        if(chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+        if(chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
         {
             width = 1.65F;
             DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947 = 36 + DFRR28_ef6f52e398bb261323a533ae733098f50df2b0d2;

@@ -62,12 +62,12 @@ public partial class MinimapManager : MonoBehaviour
         }
         // The saved value defaults to 0.7, the same as the constructor default. Start applies it
         // to the material.
-        minimapTransparencyValue = PlayerPrefs.GetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), 0.7f );
+        minimapTransparencyValue = PlayerPrefs.GetFloat( Keys.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), 0.7f );
         UpdateAreaTexts();
     }
     private void Start()
     {
-        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( minimapTransparencyValue ) );
+        GameSession.mapMaterial.SetFloat( Keys.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( minimapTransparencyValue ) );
         minimapOrthagraphicSize = 32f;
         minimapSize = 200f;
         // Smaller screens get a smaller map: below 1281 px the size is 180, and below 850 px it is
@@ -86,7 +86,7 @@ public partial class MinimapManager : MonoBehaviour
     private void Update()
     {
         bool isAfk = GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
-        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 )
+        if ( Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 )
         {
             // The AFK enlarged map ignores the map button here. It is closed by Escape or the map
             // button through the cancel check at the end of Update, which clears
@@ -131,7 +131,7 @@ public partial class MinimapManager : MonoBehaviour
                 mapButtonPressTimer = 0;
             }
         }
-        if ( Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
+        if ( Input.GetButtonDown( Keys.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
         {
             ToggleMapSnippet();
         }
@@ -170,7 +170,7 @@ public partial class MinimapManager : MonoBehaviour
                 // A positive stored value overrides the player position. It packs X and Z as
                 // X*1000+Z, for example 101100 gives X=101 and Z=100. Zero or a parse failure
                 // keeps the live transform position.
-                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -188,7 +188,7 @@ public partial class MinimapManager : MonoBehaviour
         // flag, so a later plain toggle shrinks the map normally.
         if ( GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 )
         {
-            if ( Input.GetKeyDown( KeyCode.Escape ) || Input.GetButtonDown( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) )
+            if ( Input.GetKeyDown( KeyCode.Escape ) || Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) )
             {
                 enlargeMinimapAFKVersion = false;
                 afkCountdownCancelled = true;
@@ -209,7 +209,7 @@ public partial class MinimapManager : MonoBehaviour
                 // The label alignment and GUI.color are global IMGUI state. They are restored
                 // after the red footer so later GUI drawing is not affected.
                 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-                OutlinedText.DrawOutline( new Rect( 0f , (float)( Screen.height - 20 ) , (float)Screen.width , 20f ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f() , Color.black , Color.white , 2f );
+                OutlinedText.DrawOutline( new Rect( 0f , (float)( Screen.height - 20 ) , (float)Screen.width , 20f ) , Keys.DFRR28_5a02251fa54cff62bec5a406d4ca7067faa52910f() , Color.black , Color.white , 2f );
                 GUI.skin.label.alignment = TextAnchor.UpperLeft;
                 GUI.color = Color.white;
             }
@@ -254,7 +254,7 @@ public partial class MinimapManager : MonoBehaviour
                 if ( (bool)player )
                 player.GetComponent<Rigidbody>().mass = 99999;
                 GameSession.UnlockCursor();
-                SecureValue.SetAndCommit( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
+                SecureValue.SetAndCommit( Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1 );
             }
         }
         else if ( ! enlargedMinimap )
@@ -293,15 +293,15 @@ public partial class MinimapManager : MonoBehaviour
             // second to take effect.
             if ( afkCountdownCancelled )
             {
-                GameSession.ShowNotice( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
+                GameSession.ShowNotice( Keys.DFRR28_29f6c2cd0bdc525d9dcb3ef4e3c2b4a98a1dc88df(), (object)2 );
                 afkCountdownCancelled = false;
                 yield break;
             }
-            string message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() );
+            string message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( Keys.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() );
             // The last step, i == 1, uses a different ending string from the earlier steps.
             if ( i == 1 )
             {
-                message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef() );
+                message = RuntimeServices.op_Addition( RuntimeServices.op_Addition( Keys.DFRR28_5c7e98fce7972d11953ab97b9d6a2e49b5d87469f() , (object)i ) , Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef() );
             }
             GameSession.ShowNotice( message , (object)3 );
             yield return new WaitForSeconds(1);
@@ -343,7 +343,7 @@ public partial class MinimapManager : MonoBehaviour
             {
                 float playerX = player.transform.position.x;
                 float playerZ = player.transform.position.z;
-                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+                int mapCell = UnityBuiltins.parseInt( SecureValue.GetSavedValue( Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
                 if ( mapCell > 0 )
                 {
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
@@ -388,8 +388,8 @@ public partial class MinimapManager : MonoBehaviour
     /// </summary>
     public virtual void SetMinimapTransparency( float transparency )
     {
-        GameSession.mapMaterial.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( transparency ) );
-        PlayerPrefs.SetFloat( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), transparency );
+        GameSession.mapMaterial.SetFloat( Keys.DFRR28_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), GetShaderTransparency( transparency ) );
+        PlayerPrefs.SetFloat( Keys.DFRR28_73bccae13af951684cedb4bbeabb66c0ceb903bef(), transparency );
     }
     private void DrawPartyList()
     {
@@ -449,10 +449,10 @@ public partial class MinimapManager : MonoBehaviour
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , 2f );
                 GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ) );
-                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , 200f , 40f ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ).ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , 2f );
+                OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , 200f , 40f ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ).ToString() , Keys.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , 2f );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
-                if ( ! string.IsNullOrEmpty( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
+                if ( ! string.IsNullOrEmpty( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 ) && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != string.Empty && NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() )
                 {
                     offsetY += 15;
                     if ( NetworkSettings.playerHandlers[slot].DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == GameSession.DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 )
@@ -515,8 +515,8 @@ public partial class MinimapManager : MonoBehaviour
     public virtual void UpdateAreaTexts()
     {
         areaTypeText = string.Empty;
-        int areaX = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
-        int areaY = UnityBuiltins.parseInt( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
+        int areaX = UnityBuiltins.parseInt( SecureValue.GetSavedValue( Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f() ) );
+        int areaY = UnityBuiltins.parseInt( SecureValue.GetSavedValue( Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef() ) );
         if ( areaX == -1 || areaY == -1 )
         {
             areaCoordinateText = string.Empty;
@@ -524,93 +524,93 @@ public partial class MinimapManager : MonoBehaviour
         }
         else
         {
-            areaCoordinateText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaX.ToString() , DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e1a3b536806e1a4f2f1511f7024ecf0fff407941f() , areaY.ToString() );
-            areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04c4e2fb81e44f71bdce9d08a0e8d5785b9e5c9bf();
+            areaCoordinateText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaX.ToString() , Keys.DFRR28_e1a3b536806e1a4f2f1511f7024ecf0fff407941f() , areaY.ToString() );
+            areaTypeText = Keys.DFRR28_04c4e2fb81e44f71bdce9d08a0e8d5785b9e5c9bf();
             if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-            RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
+            RichPresence.instance.activity.Details = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             // Each check below overrides the general lookup. They run in order, so the last match
             // wins. The check on the last flag replaces everything before it with the key-based
             // name.
             areaTypeText = WorldFlags.GetCellLabel( areaX , areaY );
             if ( areaX == 1000 && areaY == 1000 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
+                areaTypeText = Keys.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f();
             }
             if ( areaX == 1005 && areaY == 985 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
+                areaTypeText = Keys.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
+                RichPresence.instance.activity.Details = Keys.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef();
             }
             if ( areaX == 1012 && areaY == 1019 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
+                areaTypeText = Keys.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
+                RichPresence.instance.activity.Details = Keys.DFRR28_1edec234860dfc0a3bfca4ff1486d070329917eef();
             }
             if ( areaX == 1029 && areaY == 1003 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
+                areaTypeText = Keys.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_64d1b2bfe905f086597a5b51357b20b8ced1d818f();
             }
             if ( areaX == 1054 && areaY == 987 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
+                areaTypeText = Keys.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
+                RichPresence.instance.activity.Details = Keys.DFRR28_824ebfa978999b7c3e6f4285148dd0c42620ab6df();
             }
             if ( areaY == 2000 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
+                areaTypeText = Keys.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_b397b73a6df79ce9b0d7e1adcdc02e4d000fef79f();
             }
             if ( areaY == 2001 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
+                areaTypeText = Keys.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_d3c506872ff146edd44f6ea7ca7f5f9d4c0408c1f();
             }
             if ( areaY == 2002 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
+                areaTypeText = Keys.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
+                RichPresence.instance.activity.Details = Keys.DFRR28_e7f69a80409bd1e1c0ae85d651b224438932250ff();
             }
             if ( areaY == 2003 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b52193bb479240ba485b82ae4c1a42d946148f65f();
+                areaTypeText = Keys.DFRR28_b52193bb479240ba485b82ae4c1a42d946148f65f();
                 // In this branch and the next, the rich presence text uses a different string from
                 // the one stored in areaTypeText.
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70e41f38dac7108e69792bda5f6536c8b5475330f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_70e41f38dac7108e69792bda5f6536c8b5475330f();
             }
             if ( areaY == 2004 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9df937572e520abde38d4c2fb4bf528e763f3f93f();
+                areaTypeText = Keys.DFRR28_9df937572e520abde38d4c2fb4bf528e763f3f93f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43a76a7db1efb49d1db0badf9412164869d55b09f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_43a76a7db1efb49d1db0badf9412164869d55b09f();
             }
             if ( areaY == 2005 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
+                areaTypeText = Keys.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
+                RichPresence.instance.activity.Details = Keys.DFRR28_ace0b67dd546a8b43fb5a35ced285cdde77feecdf();
             }
             if ( areaY == 2006 )
             {
-                areaTypeText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
+                areaTypeText = Keys.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
+                RichPresence.instance.activity.Details = Keys.DFRR28_724cab39d19902265437d9b3cd315149a0012784f();
             }
             if ( WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && ! WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
             {
-                areaTypeText = ResolveAreaTypeText( SecureValue.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
+                areaTypeText = ResolveAreaTypeText( SecureValue.GetSavedValue( Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f() ) );
                 if ( RichPresence.instance != (UnityEngine.Object)null && RichPresence.instance.richPresenceIsEnabled )
-                RichPresence.instance.activity.Details = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
+                RichPresence.instance.activity.Details = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d( areaTypeText , " " , areaCoordinateText );
             }
         }
     }
@@ -621,29 +621,29 @@ public partial class MinimapManager : MonoBehaviour
     private string ResolveAreaTypeText( string areaKey )
     {
         string key = areaKey;
-        return ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a0c2550350ab28f978f8d02cbdf856e9f50beebbf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90b62afe802736ef9b86f1ba4b0cb95af0e32606f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6a03765a39af40252673b36f064807a2aee0418df() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8e34dfb9cacb2f8776f4dadb70b403d1ba3162c3f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_33c1734221ae9879b4419e5263e93bf5c57591dff() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cac8acb114792bff13ae03e616cbb895158dc64bf() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_92a5af8591952a74d7e09a492e8f2a48964fcfdff()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dd869485b8eadb44b43db2ff4f34c2d459f86d99f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8e57423f16c40c8c1481874b8c6cce852039c41ff() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d34675951ee0b2706ea22ff1c39e809e3f248047f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ce28bb73579b0c596cccf2737b6ecf9bfee7e176f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_617b80364e28a28a70c19749ba90b089d1ea3608f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_abb6159149e9eb47f2dcc35dfd62b535d1ec67c7f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e716ea3a3c3b9a9bdedc2cf796d7819f75d8929f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_825d8758c95d1a5237c1719f2e1e421325f58b18f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afab01cc81562229b6ed05900a58a8725ed05817f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_501ea1d585290c93f49d0918ad522c2d5d278453f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6fdbfdbd122b5777efcc4b9f3b7f352e9e453d97f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_85d1e2cdc728d658770451c77f0014de1549a7d1f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74d19bfd9b29bfd8da4914d619792ca07415bb49f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e0890c980b726b43df3301c29b0f4593b757e96ff() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8a60c0338d332caa4b797c69abffe7e91f35c38ef()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_946dc0612c17c6e854e85d72a9b1c1b243778ab7f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62a9e04ffe4bdd56d62a0aee14e5af9a18f030aaf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e882acbc09698a6ea696cb4dcf51a51ed899a3f4f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_31801f0f6790d18e532fde0782c0cbd9e9b88a4bf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76bf3251326267e0614f8a6b15f1014109c27a0af() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab2777781534f0ad4cee377c7f1fe35b1b71a48ff()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1f6a5d439f96b45055d7231453d0874843f996cbf()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4a94d4d27fcdb1e63a4c52760dd02939674b12f5f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2283b7c15b47546d800f3aa332f29716450cc19ff()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2ae2aab8b1559ac74d473c47f961ebb7fdf2129bf()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c3298d17d99d70665b2d33a266930c61286680ccf()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b852111aa43bcfc0cde6c24a1fa986fe01cd3366f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a212f595130698853fa31cd8202a4f16961af977f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_85d872a521247b2249d7c2ba275869cd6eb5175ff()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9662187cdfa4b29a0c1c6c3ceb7de22a71644a42f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bc052050bc5d0d25bb4c96a7aa68d52dd2a03f1ff()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2ba7ed533b90c4eac8fe06537d8813c2651b7f53f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_93e0f723f0d354dc2a27faf7595cc29c3936ca29f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ccd8c2576c48f0dd4a49a1b67989e8376c50b157f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f9b44ab40aa095ee5ba1647544161439b86cfeb8f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f89987038cdf7d2841cef9fde9b0f56ed618ead1f()
-            : ( key == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f() ) ? DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f64f68d0c25b577cd9f53d55a4a9f7139711c035f()
-            : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dd8d13b1c480684ef83b587f52def0195dc9bc5f();
+        return ( key == Keys.DFRR28_a0c2550350ab28f978f8d02cbdf856e9f50beebbf() || key == Keys.DFRR28_90b62afe802736ef9b86f1ba4b0cb95af0e32606f() || key == Keys.DFRR28_6a03765a39af40252673b36f064807a2aee0418df() || key == Keys.DFRR28_8e34dfb9cacb2f8776f4dadb70b403d1ba3162c3f() || key == Keys.DFRR28_33c1734221ae9879b4419e5263e93bf5c57591dff() || key == Keys.DFRR28_cac8acb114792bff13ae03e616cbb895158dc64bf() ) ? Keys.DFRR28_92a5af8591952a74d7e09a492e8f2a48964fcfdff()
+            : ( key == Keys.DFRR28_dd869485b8eadb44b43db2ff4f34c2d459f86d99f() || key == Keys.DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f() || key == Keys.DFRR28_8e57423f16c40c8c1481874b8c6cce852039c41ff() ) ? Keys.DFRR28_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f()
+            : ( key == Keys.DFRR28_d34675951ee0b2706ea22ff1c39e809e3f248047f() || key == Keys.DFRR28_ce28bb73579b0c596cccf2737b6ecf9bfee7e176f() || key == Keys.DFRR28_617b80364e28a28a70c19749ba90b089d1ea3608f() || key == Keys.DFRR28_abb6159149e9eb47f2dcc35dfd62b535d1ec67c7f() ) ? Keys.DFRR28_1e716ea3a3c3b9a9bdedc2cf796d7819f75d8929f()
+            : ( key == Keys.DFRR28_825d8758c95d1a5237c1719f2e1e421325f58b18f() || key == Keys.DFRR28_afab01cc81562229b6ed05900a58a8725ed05817f() ) ? Keys.DFRR28_501ea1d585290c93f49d0918ad522c2d5d278453f()
+            : ( key == Keys.DFRR28_6fdbfdbd122b5777efcc4b9f3b7f352e9e453d97f() || key == Keys.DFRR28_85d1e2cdc728d658770451c77f0014de1549a7d1f() || key == Keys.DFRR28_74d19bfd9b29bfd8da4914d619792ca07415bb49f() || key == Keys.DFRR28_e0890c980b726b43df3301c29b0f4593b757e96ff() ) ? Keys.DFRR28_8a60c0338d332caa4b797c69abffe7e91f35c38ef()
+            : ( key == Keys.DFRR28_946dc0612c17c6e854e85d72a9b1c1b243778ab7f() || key == Keys.DFRR28_62a9e04ffe4bdd56d62a0aee14e5af9a18f030aaf() || key == Keys.DFRR28_e882acbc09698a6ea696cb4dcf51a51ed899a3f4f() || key == Keys.DFRR28_31801f0f6790d18e532fde0782c0cbd9e9b88a4bf() || key == Keys.DFRR28_76bf3251326267e0614f8a6b15f1014109c27a0af() ) ? Keys.DFRR28_ab2777781534f0ad4cee377c7f1fe35b1b71a48ff()
+            : ( key == Keys.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || key == Keys.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() ) ? Keys.DFRR28_1f6a5d439f96b45055d7231453d0874843f996cbf()
+            : ( key == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af() ) ? Keys.DFRR28_4a94d4d27fcdb1e63a4c52760dd02939674b12f5f()
+            : ( key == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() ) ? Keys.DFRR28_2283b7c15b47546d800f3aa332f29716450cc19ff()
+            : ( key == Keys.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() ) ? Keys.DFRR28_2ae2aab8b1559ac74d473c47f961ebb7fdf2129bf()
+            : ( key == Keys.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() ) ? Keys.DFRR28_c3298d17d99d70665b2d33a266930c61286680ccf()
+            : ( key == Keys.DFRR28_9384614b05af53709f1a689727cbe1f02f3b8c0ef() ) ? Keys.DFRR28_b852111aa43bcfc0cde6c24a1fa986fe01cd3366f()
+            : ( key == Keys.DFRR28_dcc103f96316a8d27e72bb5c00006d21530d3303f() ) ? Keys.DFRR28_a212f595130698853fa31cd8202a4f16961af977f()
+            : ( key == Keys.DFRR28_4773009f508d81a8de84db0a9b1c916a200d97a4f() ) ? Keys.DFRR28_85d872a521247b2249d7c2ba275869cd6eb5175ff()
+            : ( key == Keys.DFRR28_bec6937aea57f7ca26cc4714aa0a122d6fd51d79f() ) ? Keys.DFRR28_9662187cdfa4b29a0c1c6c3ceb7de22a71644a42f()
+            : ( key == Keys.DFRR28_a0abb992cb9e55449d1342dd1c4cdd5fea318a41f() ) ? Keys.DFRR28_bc052050bc5d0d25bb4c96a7aa68d52dd2a03f1ff()
+            : ( key == Keys.DFRR28_3a5652ca313888ef97a81efd1b576307af782419f() ) ? Keys.DFRR28_2ba7ed533b90c4eac8fe06537d8813c2651b7f53f()
+            : ( key == Keys.DFRR28_bdc3c1dd54b6950455209ba5d4ee7c385eb09665f() ) ? Keys.DFRR28_93e0f723f0d354dc2a27faf7595cc29c3936ca29f()
+            : ( key == Keys.DFRR28_030faec53f4478b378352ae9e2319462f8245847f() || key == Keys.DFRR28_e32dea017351c64310e18fb2ccf684db40cdff2bf() || key == Keys.DFRR28_b30957a94917cadfcddae007612bfb8f0a9d11d7f() || key == Keys.DFRR28_62d9e459a3c0007a2ab9470dd84cb7501a849e77f() || key == Keys.DFRR28_29a085e4b287a6336df78ffc541c3e39055685ebf() || key == Keys.DFRR28_bacd16f79bce0209ee22b9ebc97d9b7cab7eb03cf() || key == Keys.DFRR28_4383163d32bbb32caf98ee377bf9e4ef19159e03f() || key == Keys.DFRR28_f623ec2fde53ba83614994ed4a6d01f5bddd55d9f() || key == Keys.DFRR28_45e31d987b3ed9de232a26f772b17d41fbc814f0f() || key == Keys.DFRR28_5a9729987475e1b76abe6cf7e89065cad7cfe3c9f() ) ? Keys.DFRR28_ccd8c2576c48f0dd4a49a1b67989e8376c50b157f()
+            : ( key == Keys.DFRR28_e91434f2000d23dea61f3d7a56d6770c8807fb1ef() ) ? Keys.DFRR28_f9b44ab40aa095ee5ba1647544161439b86cfeb8f()
+            : ( key == Keys.DFRR28_c783cfc792392e459245fb2b201dca5952e210cbf() ) ? Keys.DFRR28_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()
+            : ( key == Keys.DFRR28_1b8d050dcdb525795b8fae0ae42f881eb8bcdd7ff() ) ? Keys.DFRR28_f89987038cdf7d2841cef9fde9b0f56ed618ead1f()
+            : ( key == Keys.DFRR28_c89ce78e75928fceec53cbd9f148f1796ca51435f() ) ? Keys.DFRR28_f64f68d0c25b577cd9f53d55a4a9f7139711c035f()
+            : Keys.DFRR28_6dd8d13b1c480684ef83b587f52def0195dc9bc5f();
     }
 }

@@ -2,5 +2,5 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class MinimapNames
 {
-    public static string CameraObjectName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CameraObjectName));
+    public static string CameraObjectName() => Keys.NamedText(nameof(CameraObjectName));
 }

@@ -79,7 +79,7 @@ public class NPC_eventhandler : MonoBehaviour
     {
         // Runs only while the active window is open. Contact counts only with a solid collider
         // that is outside this object's root hierarchy and whose tag passes the three tag checks.
-        if (isActive > 0 && !other.isTrigger && !other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_950c48b35b8a7831704a13bc05261c2934422934f()) && other.transform.root.gameObject != this.transform.root.gameObject && other.tag.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) == -1 && other.tag.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
+        if (isActive > 0 && !other.isTrigger && !other.CompareTag(Keys.DFRR28_950c48b35b8a7831704a13bc05261c2934422934f()) && other.transform.root.gameObject != this.transform.root.gameObject && other.tag.IndexOf(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) == -1 && other.tag.IndexOf(Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
         {
             WorldFlags.DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f--;
             Destroy(this.gameObject);

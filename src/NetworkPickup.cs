@@ -57,7 +57,7 @@ public partial class NetworkPickup : MonoBehaviour
 			failedField = 4;
 		if (failedField > 0) {
 			IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 " + failedField, string.Empty);
-			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 

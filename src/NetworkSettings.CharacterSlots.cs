@@ -37,7 +37,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
     {
         // The two branches differ only by "* 3" before scaling. For a parsed 4 and a factor of 2:
         // flag false gives 2*(4*3)+5 = 29, and flag true gives 2*4+5 = 13.
-        return !@bool ? ScaleValue((object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3)) : ScaleValue((object)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
+        return !@bool ? ScaleValue((object)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())) * 3)) : ScaleValue((object)UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())));
     }
 
     /// <summary>

@@ -52,14 +52,14 @@ public partial class NetworkSettings : MonoBehaviour
 					if(DFRR28_2593e97448292502a76cf48af757eb7699f43e94(playerNum))
 					{
 						IntegrityGuard.Err(
-							"" + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff() + playerNum, 
-							"" + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43bba13b4d455c798fcf683c6e9dbe5a4ad5011ef() + 
-							body.position.x + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3fbf7b9011b753e1245543b1a76596cdc52b097ef() + 
+							"" + Keys.DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff() + playerNum, 
+							"" + Keys.DFRR28_43bba13b4d455c798fcf683c6e9dbe5a4ad5011ef() + 
+							body.position.x + Keys.DFRR28_3fbf7b9011b753e1245543b1a76596cdc52b097ef() + 
 							body.position.z + " DFRR28_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=" + SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + " DFRR28_5af05cda92416043d83f78a12b940915d2b74011=" + 
 							SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
 						);
 						DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c = 67.5f;
-						IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+						IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 						DFRR28_1f4ab9b5d61f19e09ed8fac18391baa2c40880ea = 42.75f;
 					}
 				}

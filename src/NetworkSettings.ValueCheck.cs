@@ -21,7 +21,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		// inactive. A missing or destroyed object in the slot leads to no call at all.
 		if ( (UnityEngine.Object) playerObjects[slot] ) if ( playerObjects[slot].activeSelf )
 		{
-			playerHandlers[slot].StartDeathSequence( (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df() );
+			playerHandlers[slot].StartDeathSequence( (object) Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df() );
 			DFRR28_3072fa13bbbb073194d38836befc18b7ef51c025 = 26f;
 		}
 		else
@@ -75,7 +75,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 				{
 					continue;
 				}
-				if ( !colliders[index].isTrigger && !(UnityEngine.Object) ((UnityEngine.Component) colliders[index]).GetComponent<UnityEngine.Rigidbody>() && !((UnityEngine.Component) colliders[index]).CompareTag( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() ) )
+				if ( !colliders[index].isTrigger && !(UnityEngine.Object) ((UnityEngine.Component) colliders[index]).GetComponent<UnityEngine.Rigidbody>() && !((UnityEngine.Component) colliders[index]).CompareTag( Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() ) )
 				{
 					result = 1;
 					// One solid hit decides the result, so the remaining colliders are not
@@ -242,11 +242,11 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 		int index = 0;
 		// Indexes the paired long array with the flag array's length, so the long array must be at
 		// least as long as the flag array. Entries whose flag is false are never checked.
-		for ( ; index < ((System.Array) DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10).Length; index++ ) if ( DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 1000 + index;
+		for ( ; index < ((System.Array) DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10).Length; index++ ) if ( DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 1000 + index;
 		index = 0;
-		for ( ; index < ((System.Array) DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019).Length; index++ ) if ( DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_40edb6be2941721e2e65eaaae877ec51c1d0bdd8[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 4000 + index;
+		for ( ; index < ((System.Array) DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019).Length; index++ ) if ( DFRR28_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_40edb6be2941721e2e65eaaae877ec51c1d0bdd8[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 4000 + index;
 		index = 0;
-		for ( ; index < ((System.Array) DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe).Length; index++ ) if ( DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 2000 + index;
+		for ( ; index < ((System.Array) DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe).Length; index++ ) if ( DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[index] && !RuntimeServices.EqualityOperator( (object) DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[index], DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67( UnityBuiltins.parseInt( StringPrefs.GetSavedValue( Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f() ) ) ) ) ) errorCode = 2000 + index;
 		index = 0;
 		// Loops over the length of the first float array but reads both float arrays, so the
 		// second must be at least as long. A reference of exactly 0 marks an unused slot and is
@@ -261,7 +261,7 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
 			// index.
 			IntegrityGuard.Err( ( RuntimeServices.op_Addition( "SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_2761e409935fc13f0018946b25faac5dacffce36 ", (object) errorCode ) ), System.String.Empty );
 			DFRR28_e49ca56689a13de31352c81abdf6b58c4af1eaf2 = (int) ( 71 + DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 );
-			IntegrityGuard.LogNotice( DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
+			IntegrityGuard.LogNotice( Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f() );
 			DFRR28_303099bdbc7d8c2fdceb081c1dcc38b861fd1331 = 37;
 		}
 	}

@@ -122,7 +122,7 @@ public partial class NpcController : MonoBehaviour
     }
     
     void DeactivateIfKeyMatches( System.Object password ) {
-            if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))) {
+            if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))) {
                 return;
             }
             isDisabled = true;
@@ -167,7 +167,7 @@ public partial class NpcController : MonoBehaviour
     public virtual void SetLayerRecursively( GameObject obj, int layer ) {
         // Children with the three excluded names keep their current layer. Their descendants are
         // still visited.
-        if ((obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_118807d022eeed650b153b19942cf1b86d7f26aff() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97853fcaecefc43ec62086426745a99b99491e1af() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())) obj.layer = layer;
+        if ((obj.name != Keys.DFRR28_118807d022eeed650b153b19942cf1b86d7f26aff() && obj.name != Keys.DFRR28_97853fcaecefc43ec62086426745a99b99491e1af() && obj.name != Keys.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())) obj.layer = layer;
         Transform child;
         System.Collections.IEnumerator children = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(obj.transform);
         while (children.MoveNext()) {
@@ -190,7 +190,7 @@ public partial class NpcController : MonoBehaviour
         UpdateAI();
             if ((SecureValue.DFRR28_1b39960807d92d1877cef3060adfc98c693a5a82 == 0))
             {
-                SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
+                SecureValue.SetAndCommit(Keys.DFRR28_aba72c530a8e314beffd507e44b076672505adf7f(), 1);
             }
     }
     
@@ -363,7 +363,7 @@ public partial class NpcController : MonoBehaviour
                                 // A line is only delivered after the character has been idle for
                                 // 0.35 s. dialogueIndex moves forward only when a line is actually
                                 // sent.
-                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
+                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
                                     GameSession.SayLine(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;
@@ -448,7 +448,7 @@ public partial class NpcController : MonoBehaviour
         UpdateTargetMemory();
             if ((banditState == 0))
             {
-                weaponComponent.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+                weaponComponent.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
                 SetAttackMode(0);
                 SweepLook();
                 // This is re-rolled on every idle pass, so each alert phase starts with a fresh
@@ -482,19 +482,19 @@ public partial class NpcController : MonoBehaviour
                 TrackTarget();
                     // The turn or track speed depends on the kind of gun, checked in this order.
                     // The first match wins.
-                    if ((((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
+                    if ((((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1))))
                     {
                         banditTrackTargetPositionSpeed = banditTrackSpeed1;
                     }
                     else
                     {
-                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
+                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1)))
                         {
                             banditTrackTargetPositionSpeed = banditTrackSpeed2;
                         }
                         else
                         {
-                            if ((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 banditTrackTargetPositionSpeed = banditTrackSpeed3;
                             }
@@ -560,7 +560,7 @@ public partial class NpcController : MonoBehaviour
                         FindTarget(isBandit);
                     }
                     // This weapon kind aims at banditGrenadePosition unless it is a flamethrower.
-                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.Restore(weaponComponent.wFlamethrower) != 1)))
+                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.Restore(weaponComponent.wFlamethrower) != 1)))
                     {
                         movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(banditGrenadePosition, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
                     }
@@ -584,7 +584,7 @@ public partial class NpcController : MonoBehaviour
             if ((HasValidTarget() && weaponComponent))
             {
                 // This weapon group moves 3–4.5 units toward the target on each axis.
-                if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
+                if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_2e5e55222632e77eaa0de5773c13251dd40eadb1f(), 0) > -1)))
                 {
                     if ((target.transform.position.x > transform.position.x))
                     {
@@ -607,7 +607,7 @@ public partial class NpcController : MonoBehaviour
                 {
                     // This weapon group, or any explosive, backs off 3–4.5 units away from the
                     // target on each axis.
-                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || SecureValue.Restore(weaponComponent.wExplosive) == 1))
+                    if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df(), 0) > -1) || SecureValue.Restore(weaponComponent.wExplosive) == 1))
                     {
                         if ((target.transform.position.x > transform.position.x))
                         {
@@ -628,7 +628,7 @@ public partial class NpcController : MonoBehaviour
                     }
                     else
                     {
-                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
+                        if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_0990eaeb948250fac2b78ac0c37bde68ce47085cf(), 0) > -1) || (SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_2482d417a39a0af21541f0f0572ad0fccfb0d6cef(), 0) > -1)))
                         {
                             offsetX = UnityEngine.Random.Range((-3), 3);
                             offsetZ = UnityEngine.Random.Range((-3), 3);
@@ -666,7 +666,7 @@ public partial class NpcController : MonoBehaviour
                 int index = 0;
                 while ((index < (hits.Length - 1)))
                 {
-                    if (!(hits[index] && hits[index].gameObject && hits[index].gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0f3da93b6a9bac40543d36debd6fc0b6a89bbb34f() || hits[index].gameObject.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f()))
+                    if (!(hits[index] && hits[index].gameObject && hits[index].gameObject.name == Keys.DFRR28_0f3da93b6a9bac40543d36debd6fc0b6a89bbb34f() || hits[index].gameObject.name == Keys.DFRR28_18bd03b95889213700402483ab3824beb2ce1d84f()))
                     {
                         blocked = true;
                         break;
@@ -694,11 +694,11 @@ public partial class NpcController : MonoBehaviour
                 {
                     weaponComponent.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 = true;
                 }
-            weaponComponent.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+            weaponComponent.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
         }
             if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mode, 0) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mode, lastAttackMode)))
             {
-                weaponComponent.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+                weaponComponent.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
             }
         lastAttackMode = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mode);
     }
@@ -712,7 +712,7 @@ public partial class NpcController : MonoBehaviour
                 yield return new WaitForSeconds(5);
                 isLeaving = true;
                 yield return new WaitForSeconds(3);
-                gameObject.name = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff();
+                gameObject.name = Keys.DFRR28_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff();
                 gameObject.GetComponent<PlayerEffects>().DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(0, 0);
             }
         yield break;
@@ -793,7 +793,7 @@ public partial class NpcController : MonoBehaviour
                         Vector3 forward = new Vector3((float) 0, (float) 0, (float) 1);
                         forward = sightProbe.transform.TransformDirection(forward);
                             // This weapon kind accepts targets without a line-of-sight check.
-                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && SecureValue.Restore(weaponComponent.wGunType).IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
+                            if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode) && SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1))
                             {
                                 range = distance;
                                 best = index;

@@ -59,7 +59,7 @@ public partial class ObjectCacheMethods
         CharacterPropertySetter stats = playerObjects[playerIndex].GetComponent<CharacterPropertySetter>();
         stats.playerNum = playerIndex;
         stats.keyPrefix = SlotKeyPrefix(playerIndex);
-        if (PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(stats.keyPrefix, StorageCommand.PowerCommand())) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        if (PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(stats.keyPrefix, StorageCommand.PowerCommand())) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
             stats.SendMessage("SetCharacterValues", false);
     }
 

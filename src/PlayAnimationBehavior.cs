@@ -30,11 +30,11 @@ public class PlayAnimationBehavior : AIBehavior
 			controller.attackComponent.animationMesh[aiBehaviorName].layer = 2;
 		}
 
-		Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_256b65086e678dd06876e32a10c9d944cd476014f());
+		Debug.Log(Keys.DFRR28_256b65086e678dd06876e32a10c9d944cd476014f());
 
 		// Switching the state means the next Execute goes to UpdateBehavior instead of starting
 		// again.
-		RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f47c7b0c6e9667d36316484d005c63f8121807fcf());
+		RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", Keys.DFRR28_f47c7b0c6e9667d36316484d005c63f8121807fcf());
 	}
 
 	public override void UpdateBehavior(EnemyRoot controller)
@@ -43,7 +43,7 @@ public class PlayAnimationBehavior : AIBehavior
 		// example, a 2 s clip at factor 2 with 0.5 s extra waits 1.5 s.
 		if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(controller.attackComponent, "CheckIfAttackBehaviorCountdownElasped", new object[] { (aiBehaviorAnimation.length / aiBehaviorSpeedMultiplier) + aiBehaviorAdditionalLength }, typeof(MonoBehaviour))))
 		{
-			RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_809d423dfd390feff29d52b0fb25b925392fc8e9f());
+			RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", Keys.DFRR28_809d423dfd390feff29d52b0fb25b925392fc8e9f());
 
 			controller.attackComponent.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 			controller.attackComponent.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
@@ -54,7 +54,7 @@ public class PlayAnimationBehavior : AIBehavior
 
 		controller.attackComponent.animationMesh.CrossFade(aiBehaviorName);
 
-		Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8b902e105ff50cc51cb6bb0cfd03af10fa093a45f());
+		Debug.Log(Keys.DFRR28_8b902e105ff50cc51cb6bb0cfd03af10fa093a45f());
 	}
 
 	public override void EndBehavior(EnemyRoot controller)
@@ -62,8 +62,8 @@ public class PlayAnimationBehavior : AIBehavior
 		// Gives movement back only when a movement component exists, mirroring BeginBehavior.
 		if (controller.movementComponent) controller.movementComponent.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
 
-		Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c52a8d9fd40560afaf3504d0d529bc4a0df34135f());
+		Debug.Log(Keys.DFRR28_c52a8d9fd40560afaf3504d0d529bc4a0df34135f());
 
-		RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_20bafd054e13c6c97c495a872d7968abecc41fcaf());
+		RuntimeServices.SetProperty(controller.attackComponent, "attackBehaviorState", Keys.DFRR28_20bafd054e13c6c97c495a872d7968abecc41fcaf());
 	}
 }

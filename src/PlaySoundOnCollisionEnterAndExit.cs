@@ -25,7 +25,7 @@ public class PlaySoundOnCollisionEnterAndExit : MonoBehaviour {
 
 	public virtual void OnTriggerEnter (Collider other) {
 		// Only solid colliders with either tag count; other triggers are ignored.
-		if (isActive) if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) || other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()))
+		if (isActive) if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf ()) || other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f ()))
 		if (!other.isTrigger && audioSource && !audioSource.isPlaying)
 		{
 			audioSource.Play ();

@@ -18,7 +18,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 	/// <summary>
 	/// The starting value equals the one SetGender's first branch tests for.
 	/// </summary>
-	public string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+	public string gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
 
     public UnityEngine.Transform mainMale;
 
@@ -103,7 +103,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 
     private System.Boolean isMoving;
 
-    private System.String moveAnimation = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+    private System.String moveAnimation = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 
     private System.Int32 flipRequested;
 
@@ -140,7 +140,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         AddMixingTransformRecursive(anim, animationTorsoMix);
         // For any gender other than the default value, the cloak bones are taken back out of the
         // upper-body mix after the torso subtree is added.
-        if (gender != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) RemoveMixingTransformRecursive(anim, animationCloak);
+        if (gender != Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) RemoveMixingTransformRecursive(anim, animationCloak);
     }
 
     public virtual void Awake()
@@ -223,7 +223,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
     public virtual void SetGender(System.String newGender)
     {
         gender = newGender;
-        if (gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) 
+        if (gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) 
         {
             animationMesh = animationMeshMale;
             // The character's own reference is switched to the same Animation component, so both
@@ -247,51 +247,51 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         }
         // These clips are given layers without mixing transforms, so they affect the whole body.
         // Clips on layers 2 to 4 below are limited to the torso subtree.
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()].layer = 1;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].layer = 1;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].layer = 1;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf()].layer = 1;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f()].layer = 1;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59de75f6750229ee8e4f4cf05eec4132afd246adf()].layer = 5;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2ffa85b7f36d7536f0b52006c9f7e0ce689e9ec5f()].layer = 5;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26243154cdcf31ecc919d42802e6991d96fe323cf()].layer = 5;
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_49714366fe189abc0081686fe7c8c95a2f62b1b4f(), 2);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7c533e5b6765414f971d1dfb48db188d856db335f(), 2);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3bfe9083d2ead8444ef82287c3353b81bd663075f(), 2);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_17b4b8828c29174d05057ef79267d44b0f494ea6f(), 2, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba79f1bb9566aefe0c568d22f1d732f6ed8f6649f(), 2, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b2f7c9335c799485ec610a09f56cf2af2312af0f(), 2, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2c1b45b73b56fd236ff12d19ef10284194fd967bf(), 2);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_17d474e771a3fbeda7462dfde342beb37ab6148ef(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4ee756426180c42a3b3055dfee6c45cd59c75763f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_09759c982cfea2c245ba25ab39cdc222ae6f0964f(), 3, 0.5f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a0bd2bf4aaca2ef9b4319eda0b0aea71a301889df(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4710ac139def0561fc7887bd0e3a695502259686f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b48008fd5021cff79801c9d7a64231bdfab45af4f(), 3, 0.5f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_321ddc6c82c3ae740e38c4be1dee46508c6b2c28f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_21fb7b1b8ac2a5b0b640eaffb414acf247ce98bdf(), 3, 0.5f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5438b0db0700108470e0f665f16e044d5f815a63f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddd25fda85bf06e7c83833729e580e92bcf58304f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e72724eed0a012768d5eb2d47e803dcef45b86def(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_24da1b4ed40889de86de702434a669f078023473f(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3906a7c4b8706f3c952ae522140177f6711c8a88f(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dfbeb31a5f885c01b673d02e64ee4fcf81ddb495f(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_596c6d650f4f9f84cfbb86eaf43953059c779a2ff(), 3, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f70e04b673cd9dcab7eb8de43dbfd5b65da3073f(), 3, 0.5f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_566cbcdccc5d42cea138ff3510fd00ce46d02d90f(), 3, 0.5f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c6b09107093748fd39a79ecd0a15990db117b058f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d76d49aad75a1cd692689c9b8987121e8537221f(), 3, 1f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ba5d7cf2a2d1bf8aa280857dec2bdd68efec56a0f(), 4, 0.005f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_127c507855af1afe065b172eb8954ae5db55db2df(), 4, 0.005f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9ecb004e09ab630606165f95359b66f25b280867f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dbf7bca3f55eca3cef08ee5cd09a77bc48caf8a3f(), 4);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_aa9ab4829e2405bfadb3c286f57bd7cdcdf70a5df(), 4, 0.01f);
-        SetupUpperBodyLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0d066d63ea56a237fd7411d12275a9565af5b6f0f(), 4, 0.01f);
+        animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()].layer = 1;
+        animationMesh[Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].layer = 1;
+        animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].layer = 1;
+        animationMesh[Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf()].layer = 1;
+        animationMesh[Keys.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f()].layer = 1;
+        animationMesh[Keys.DFRR28_59de75f6750229ee8e4f4cf05eec4132afd246adf()].layer = 5;
+        animationMesh[Keys.DFRR28_2ffa85b7f36d7536f0b52006c9f7e0ce689e9ec5f()].layer = 5;
+        animationMesh[Keys.DFRR28_26243154cdcf31ecc919d42802e6991d96fe323cf()].layer = 5;
+        SetupUpperBodyLayer(Keys.DFRR28_49714366fe189abc0081686fe7c8c95a2f62b1b4f(), 2);
+        SetupUpperBodyLayer(Keys.DFRR28_7c533e5b6765414f971d1dfb48db188d856db335f(), 2);
+        SetupUpperBodyLayer(Keys.DFRR28_3bfe9083d2ead8444ef82287c3353b81bd663075f(), 2);
+        SetupUpperBodyLayer(Keys.DFRR28_17b4b8828c29174d05057ef79267d44b0f494ea6f(), 2, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_ba79f1bb9566aefe0c568d22f1d732f6ed8f6649f(), 2, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_5b2f7c9335c799485ec610a09f56cf2af2312af0f(), 2, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_2c1b45b73b56fd236ff12d19ef10284194fd967bf(), 2);
+        SetupUpperBodyLayer(Keys.DFRR28_17d474e771a3fbeda7462dfde342beb37ab6148ef(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_4ee756426180c42a3b3055dfee6c45cd59c75763f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_09759c982cfea2c245ba25ab39cdc222ae6f0964f(), 3, 0.5f);
+        SetupUpperBodyLayer(Keys.DFRR28_a0bd2bf4aaca2ef9b4319eda0b0aea71a301889df(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_4710ac139def0561fc7887bd0e3a695502259686f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_b48008fd5021cff79801c9d7a64231bdfab45af4f(), 3, 0.5f);
+        SetupUpperBodyLayer(Keys.DFRR28_321ddc6c82c3ae740e38c4be1dee46508c6b2c28f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_21fb7b1b8ac2a5b0b640eaffb414acf247ce98bdf(), 3, 0.5f);
+        SetupUpperBodyLayer(Keys.DFRR28_5438b0db0700108470e0f665f16e044d5f815a63f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_ddd25fda85bf06e7c83833729e580e92bcf58304f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_e72724eed0a012768d5eb2d47e803dcef45b86def(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_24da1b4ed40889de86de702434a669f078023473f(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_3906a7c4b8706f3c952ae522140177f6711c8a88f(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_dfbeb31a5f885c01b673d02e64ee4fcf81ddb495f(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_596c6d650f4f9f84cfbb86eaf43953059c779a2ff(), 3, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_6f70e04b673cd9dcab7eb8de43dbfd5b65da3073f(), 3, 0.5f);
+        SetupUpperBodyLayer(Keys.DFRR28_566cbcdccc5d42cea138ff3510fd00ce46d02d90f(), 3, 0.5f);
+        SetupUpperBodyLayer(Keys.DFRR28_c6b09107093748fd39a79ecd0a15990db117b058f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_1d76d49aad75a1cd692689c9b8987121e8537221f(), 3, 1f);
+        SetupUpperBodyLayer(Keys.DFRR28_ba5d7cf2a2d1bf8aa280857dec2bdd68efec56a0f(), 4, 0.005f);
+        SetupUpperBodyLayer(Keys.DFRR28_127c507855af1afe065b172eb8954ae5db55db2df(), 4, 0.005f);
+        SetupUpperBodyLayer(Keys.DFRR28_9ecb004e09ab630606165f95359b66f25b280867f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_dbf7bca3f55eca3cef08ee5cd09a77bc48caf8a3f(), 4);
+        SetupUpperBodyLayer(Keys.DFRR28_aa9ab4829e2405bfadb3c286f57bd7cdcdf70a5df(), 4, 0.01f);
+        SetupUpperBodyLayer(Keys.DFRR28_0d066d63ea56a237fd7411d12275a9565af5b6f0f(), 4, 0.01f);
     }
 
     public virtual void Move(UnityEngine.Vector3 moveDirection)
     {
-        System.String anim = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_21b588b644af9c468d4ee1cc4d0ba8ff0f7d5be6f(), moveAnimation);
+        System.String anim = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_21b588b644af9c468d4ee1cc4d0ba8ff0f7d5be6f(), moveAnimation);
         flipRequested = 0;
         // With facingSign 1 the direction is reversed and the plain move clip is used. Otherwise
         // the combined clip name built above is played.
@@ -305,7 +305,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         if (moveDirection.x == 0 && moveDirection.z == 0) 
         {
             moveDirection = lastMoveDirection;
-            animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
+            animationMesh.CrossFade(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
             isMoving = false;
             // When idle and the facing changed, the held direction is reversed and a flip is
             // requested for LateUpdate.
@@ -330,7 +330,7 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
         targetRotation.eulerAngles = new UnityEngine.Vector3(0f, angle, 0f);
         // While standing, a body more than 30 degrees off its target plays this clip instead of
         // the one just crossfaded above.
-        if (!(UnityEngine.Quaternion.Angle(animationBody.rotation, targetRotation) <= 30f) && !isMoving) animationMesh.CrossFade(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf());
+        if (!(UnityEngine.Quaternion.Angle(animationBody.rotation, targetRotation) <= 30f) && !isMoving) animationMesh.CrossFade(Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf());
     }
 
     public virtual void SetAimTransform(UnityEngine.Transform aim)
@@ -413,35 +413,35 @@ public partial class PlayerAnimator : UnityEngine.MonoBehaviour
 
     public virtual void SetWalkSpeed(System.Single speed)
     {
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf()].speed = speed / baseWalkSpeed;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].speed = speed / baseWalkSpeed;
+        animationMesh[Keys.DFRR28_6f020e18989db65f7fd20eb9ad6f428121dcf7cdf()].speed = speed / baseWalkSpeed;
+        animationMesh[Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].speed = speed / baseWalkSpeed;
         // Footstep interval for walking is half a cycle of the walk clip at its scaled playback
         // rate, so two steps sound per cycle. For example, a 1.2 s clip at speed 3.9 (rate 1)
         // gives 0.6 s; at speed 7.8 (rate 2) it gives 0.3 s. A speed of 0 makes the rate 0 and the
         // interval float infinity, so no step would ever fire.
-        walkFootstepTime = animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].length / (speed / baseWalkSpeed) * 0.5f;
+        walkFootstepTime = animationMesh[Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()].length / (speed / baseWalkSpeed) * 0.5f;
     }
 
     public virtual void SetRunSpeed(System.Single speed)
     {
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f()].speed = speed / baseRunSpeed;
-        animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].speed = speed / baseRunSpeed;
+        animationMesh[Keys.DFRR28_9835631bd71ac97d9d1a4a507f5b877cc011c097f()].speed = speed / baseRunSpeed;
+        animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].speed = speed / baseRunSpeed;
         // Same rule for running, scaled against baseRunSpeed. For example, a 0.8 s clip at speed 4
         // (rate 0.5) gives 0.8 / 0.5 * 0.5 = 0.8 s between steps.
-        runFootstepTime = animationMesh[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].length / (speed / baseRunSpeed) * 0.5f;
+        runFootstepTime = animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()].length / (speed / baseRunSpeed) * 0.5f;
     }
 
     public virtual void SetMoveAnimation(System.String anim)
     {
         moveAnimation = anim;
-        if (anim == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) 
+        if (anim == Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f()) 
         {
             // The interval is copied here, not referenced, so a later SetWalkSpeed or SetRunSpeed
             // only takes effect once SetMoveAnimation is called again.
             footstepTime = walkFootstepTime;
             footstepVolume = 0.75f;
         }
-        if (anim == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) 
+        if (anim == Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) 
         {
             footstepTime = runFootstepTime;
             footstepVolume = 1f;

@@ -6,7 +6,7 @@ public partial class PlayerDataSync
     // An imported key under its section, as the other section keys are made.
     static string CombineKey(string section, string key)
     {
-        return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(section, key);
+        return Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(section, key);
     }
 
     // The plain storage of the totals and stats: the current account's values (AccountPrefs), written
@@ -65,7 +65,7 @@ public partial class PlayerDataSync
     static class SettingsLoader
     {
         public static void ApplyGameplaySettings() { if (SettingsManager.instance != null) SettingsManager.instance.LoadSettings(); }
-        public static void ApplyAudioSettings() { GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93(AccountPrefs.GetGlobalFloat(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), 1f)); }
+        public static void ApplyAudioSettings() { GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93(AccountPrefs.GetGlobalFloat(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), 1f)); }
         public static void ApplyVideoSettings() { GraphicsOptions.LoadAndApply(); }
     }
 

@@ -10,7 +10,7 @@ public partial class PlayerEffects : MonoBehaviour
     {
         if (!keepMaterial)
         {
-            Renderer bodyRenderer = this.manifest.GetGameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>();
+            Renderer bodyRenderer = this.manifest.GetGameObject(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>();
             bodyRenderer.material = this.DFRR28_3e03f9921eb49ed7a67b86b9feab4c7c39ab3cb4;
             bodyRenderer.material.mainTexture = this.liveTexture;
         }
@@ -55,7 +55,7 @@ public partial class PlayerEffects : MonoBehaviour
             // Unity's object test is false for both a null and a destroyed texture.
             if (this.deadTexture)
             {
-                this.manifest.GetGameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>().material.mainTexture = this.deadTexture;
+                this.manifest.GetGameObject(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>().material.mainTexture = this.deadTexture;
             }
         }
         if (!useAlternate && this.DFRR28_b99a807c65de49d05d51ce5430889519591261bc)
@@ -63,7 +63,7 @@ public partial class PlayerEffects : MonoBehaviour
             this.DFRR28_b99a807c65de49d05d51ce5430889519591261bc = useAlternate;
             if (this.liveTexture)
             {
-                this.manifest.GetGameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>().material.mainTexture = this.liveTexture;
+                this.manifest.GetGameObject(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_7d9efecfec330b8242b530537efd50e3cc24a620f())).GetComponent<Renderer>().material.mainTexture = this.liveTexture;
             }
         }
     }

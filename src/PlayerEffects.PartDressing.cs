@@ -71,7 +71,7 @@ public partial class PlayerEffects : MonoBehaviour
                     key,
                     RuntimeServices.op_Addition(
                         gender,
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f()
+                        Keys.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f()
                     )
                 )
                 && manifest.objectVars[key]
@@ -105,13 +105,13 @@ public partial class PlayerEffects : MonoBehaviour
             part = itemName.Substring(0, separatorIndex);
         }
 
-        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+        string objectName = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
             gender,
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f(),
+            Keys.DFRR28_5370e904e717310d68fe12e55d54739e9fad9907f(),
             part
         );
         // This part name is skipped before any lookup, so no object is shown for it.
-        if (part == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        if (part == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         return;
         GameObject partObject = manifest.GetGameObject(
             objectName
@@ -130,7 +130,7 @@ public partial class PlayerEffects : MonoBehaviour
         if (variant.Length > 0)
         {
             material = globalManifest.GetMaterial(
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+                Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
                     part,
                     "_",
                     variant
@@ -179,18 +179,18 @@ public partial class PlayerEffects : MonoBehaviour
 
     public virtual void DFRR28_d3661ec6cb83be9ea9b55d4dc701ee4eded1fdf0()
     {
-        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+        string objectName = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
             gender,
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
+            Keys.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
         manifest.GetGameObject(objectName).SetActive(false);
     }
 
     public virtual void DFRR28_83df2dbf04030cfcaadeed0093794f39819f334b()
     {
-        string objectName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+        string objectName = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
             gender,
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
+            Keys.DFRR28_b2f922e395f174dc6acfc593e3756175e864e075f()
         );
         manifest.GetGameObject(objectName).SetActive(true);
     }

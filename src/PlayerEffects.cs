@@ -17,7 +17,7 @@ public partial class PlayerEffects : MonoBehaviour {
     private Texture2D liveTexture;
 	private Texture2D deadTexture;
 	private Material material;
-	private string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+	private string gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
 	private object profileObject;
 	private bool flagPrimary;
 	private bool flagSecondary;
@@ -126,7 +126,7 @@ shaderDetail = GlobalPlayerManifest.DFRR28_2166172538ef159388d37889bc0b4f59634c9
 shaderTrans = GlobalPlayerManifest.DFRR28_b47c30fc79f7ac329c876a65a61bf0710da62a17;
 // Unlike the other shaders, this one is looked up by name at runtime. Shader.Find returns null if
 // no shader with that name is included in the build, so shaderAdd can be null.
-shaderAdd = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f6087ad88e2202f623f46da164c72829cf6c54f());
+shaderAdd = Shader.Find(Keys.DFRR28_b2f6087ad88e2202f623f46da164c72829cf6c54f());
 shaderDetailDye = GlobalPlayerManifest.DFRR28_937561b33c06cabfafe2ca7ada68481a7d56799f;
 shaderTransDye = GlobalPlayerManifest.DFRR28_dc8778463ea5259e35dff0a2b8ddffcb7c3dc169;
 // GetComponent looks only on this GameObject, not its children or parents, and returns null when

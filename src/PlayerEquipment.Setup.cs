@@ -15,7 +15,7 @@ public partial class PlayerEquipment
             GlobalPlayerManifestSerialized.SHIRT_KEY, GlobalPlayerManifestSerialized.PANTS_KEY, GlobalPlayerManifestSerialized.ARMOUR_KEY, GlobalPlayerManifestSerialized.PRIMARY_HAND_KEY })
         {
             string code = PlayerPrefsWrapper.GetValue(prefix + key);
-            equipmentTypeToAssetBundle[key] = code == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() ? string.Empty : code;
+            equipmentTypeToAssetBundle[key] = code == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() ? string.Empty : code;
         }
         foreach (string slot in new[] { GlobalPlayerManifestSerialized.HAT, GlobalPlayerManifestSerialized.MASK, GlobalPlayerManifestSerialized.COAT,
             GlobalPlayerManifestSerialized.SHIRT, GlobalPlayerManifestSerialized.PANTS, GlobalPlayerManifestSerialized.ARMOUR })

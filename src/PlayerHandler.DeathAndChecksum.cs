@@ -59,7 +59,7 @@ const float seventhFiller = 119.5f;
 const float eighthFiller = -97.25f;
 // Only a pass value equal to the expected key continues. Any other value ends the coroutine before
 // anything is changed, so a mismatched call leaves the character alive and untouched.
-if ((!RuntimeServices.EqualityOperator(pass, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))) {
+if ((!RuntimeServices.EqualityOperator(pass, Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df()))) {
 yield break;
 }
 // Making the body kinematic first stops physics from moving the live model while the corpse is
@@ -72,7 +72,7 @@ audioSource.Stop();
 UnityEngine.AudioSource clipTarget = audioSource;
 // The clip is looked up by name through a dynamic call, so the result has to be coerced to
 // AudioClip before it is assigned.
-object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
+object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
 if (!(clipObject is AudioClip)) clipObject = RuntimeServices.Coerce(clipObject, typeof(AudioClip));
 clipTarget.clip = ((AudioClip)(clipObject));
 DFRR28_93d75230329d23f850a74d786903bc6e483ec305 =  (int) firstFiller;
@@ -86,11 +86,11 @@ DFRR28_6eaa01cf0b8628449481f93a466a71768c806258 =  (int) thirdFiller;
 // The female model is the default. It is replaced only when gender matches the value checked
 // below.
 UnityEngine.Transform liveModel = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
-if ((gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())) {
+if ((gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())) {
 liveModel = DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
 DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa = 8;
 }
-object prefabObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(MonoBehaviour));
+object prefabObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetObject", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(MonoBehaviour));
 if (!(prefabObject is UnityEngine.Object)) prefabObject = RuntimeServices.Coerce(prefabObject, typeof(UnityEngine.Object));
 // The corpse takes the live model's position and rotation so the swap happens in place. It has to
 // be spawned before the live model is hidden, because it reads that transform.
@@ -111,7 +111,7 @@ if (((SecureValue.Restore(damageTracker.killParticipationPercentage) >= damageTr
 // The roll must succeed and a corpse must exist, otherwise no loot is attached.
 if ((Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, damageTracker) && ((bool)(UnityEngine.Object)corpse)))
 {
-corpse.SetStunnedBy(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+corpse.SetStunnedBy(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
 }
 }
 // A fresh AudioSource is added to the corpse so the death clip plays on the object that stays in
@@ -121,7 +121,7 @@ DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 23.75f;
 audioSource.Stop();
 DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 =  (int) fourthFiller;
 UnityEngine.AudioSource corpseSource = audioSource;
-object corpseClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
+object corpseClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(MonoBehaviour));
 if (!(corpseClipObject is AudioClip)) corpseClipObject = RuntimeServices.Coerce(corpseClipObject, typeof(AudioClip));
 corpseSource.clip = ((AudioClip)(corpseClipObject));
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) (DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a);
@@ -152,7 +152,7 @@ Weapon attackerWeapon = lastHitByPlayerGO.GetComponent<Weapon>();
 // of at least 50, and a non-null slot array whose current slot is not the excluded value. All
 // conditions must hold, and they are checked in this order so the array index runs only after the
 // null test.
-if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (SecureValue.Restore(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(SecureValue.Restore(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
+if ((((UnityEngine.Object)attackerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)attackerWeapon.gNozz != (UnityEngine.Object)null) && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (SecureValue.Restore(attackerWeapon.wGunType) == Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df()) && !(SecureValue.Restore(attackerWeapon.wShotTime) < 50f) && !(RuntimeServices.EqualityOperator((object)attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) && (attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != Keys.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f())))
 {
 // Local +Z of the nozzle, meaning the direction the barrel points, in world space.
 UnityEngine.Vector3 shotDirection = attackerWeapon.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
@@ -167,23 +167,23 @@ corpse.AddRagdollForce(shotDirection, 26000f);
 // one is skipped without error.
 if (((bool)(UnityEngine.Object)DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a()))
 {
-DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
 }
 if (((bool)(UnityEngine.Object)DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56()))
 {
-DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
 }
 if (((bool)(UnityEngine.Object)DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))
 {
-DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
 }
 if (((bool)(UnityEngine.Object)DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()))
 {
-DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
 }
 // Stores the checksum of the current score, parsed as an int. The check method later recomputes it
 // and compares the two.
-DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32(DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
 // Arms that check. Before this flag is set, no comparison is made.
 DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
@@ -191,7 +191,7 @@ DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
 // Marks this player slot as dead, then stores its own checksum copy as an Int64.
 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
 DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 =  (int) (DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa);
-NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
+NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))))));
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) (DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644);
 // Player 0 is the local player, who gets the respawn sequence. All other numbers are remote.
 if ((playerNum == 0)) {
@@ -235,13 +235,13 @@ const float secondFiller = -54.5f;
 int         mismatch = 0;
 // The recompute must use exactly the same parse and formula as the store step, or every comparison
 // would mismatch.
-if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
+if ((DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))))) {
 mismatch = 1;
 }
 if ((mismatch > 0)) {
 IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_48bd24209627bab5522c49ab1ed5f018cefce1a8 ", (object)mismatch), string.Empty);
 DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 =  (int) firstFiller;
-IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 =  (int) secondFiller;
 }
 }

@@ -63,7 +63,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // The coroutine runs only when the passed value equals this state value; any other
             // value ends it at once, so nothing below happens and no death sound or corpse
             // appears.
-            if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.pass, (object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df())) {
+            if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.pass, (object) Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df())) {
                 yield break;
             }
             // The body is made kinematic before the corpse swap so physics stops moving it while
@@ -74,7 +74,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // The sound already playing is stopped first, so the death clip replaces it instead of
             // overlapping it.
             audioSource.Stop();
-            object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
+            object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
             audioSource.clip = (deathClip as UnityEngine.AudioClip) ?? ((UnityEngine.AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(deathClip, typeof(UnityEngine.AudioClip)));
             PlayerHandler.DFRR28_93d75230329d23f850a74d786903bc6e483ec305 = (-81);
             // Fixed velocity updates keep Doppler effects in step with the physics timestep.
@@ -90,11 +90,11 @@ public partial class PlayerHandler : MonoBehaviour {
             // gender matches the tested value. Both the corpse's spawn pose and the body that gets
             // hidden come from this choice.
             UnityEngine.Transform bodyModel = this.owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
-            if(this.owner.gender == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) {
+            if(this.owner.gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()) {
                 bodyModel = this.owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
                 PlayerHandler.DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa = 8;
             }
-            object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetObject", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(UnityEngine.MonoBehaviour));
+            object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetObject", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())}, typeof(UnityEngine.MonoBehaviour));
             // The corpse appears at the chosen body model's position and rotation, so it shows up
             // where the live body stood.
             object corpseObject = UnityEngine.Object.Instantiate((corpsePrefab as UnityEngine.Object) ?? ((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.Coerce(corpsePrefab, typeof(UnityEngine.Object))), bodyModel.position, bodyModel.rotation);
@@ -106,7 +106,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // threshold, or when the compared global value is not below its limit. In both
                 // cases the check with 999 must also pass and the corpse must carry its script.
                 if((SecureValue.Restore(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(SecureValue.Restore(EventSettings.DFRR28_6e50f477aad0c8588ecb68f8255196016de6e66c) < EventSettings.DFRR28_806a3ccba986ac947dd64697df17efd65fe770e3)) && Difficulty.DFRR28_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, lootInfo) && (bool) corpseScript) {
-                    corpseScript.SetStunnedBy((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
+                    corpseScript.SetStunnedBy((object) Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()));
                 }
                 // The corpse gets a new AudioSource of its own, and the death sound is set up
                 // again on it. This only happens when the loot info exists.
@@ -114,7 +114,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 PlayerHandler.DFRR28_b63197250c27f0bf913e296c85b460a13dad7aec = 23.75f;
                 audioSource.Stop();
                 PlayerHandler.DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 = ((int) -14.25f);
-                object corpseClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
+                object corpseClip = UnityScript.Lang.UnityRuntimeServices.Invoke(this.owner.manifest, "GetAudioClip", new object[] {Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.gender, Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f())}, typeof(UnityEngine.MonoBehaviour));
                 audioSource.clip = (corpseClip as UnityEngine.AudioClip) ?? ((UnityEngine.AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(corpseClip, typeof(UnityEngine.AudioClip)));
                 PlayerHandler.DFRR28_b4092865d5e298f59bd17865c1182b9ff1608d02 = ((int) (PlayerHandler.DFRR28_b78447e44072dc4e2893c17790e80336bc3ab4bf - PlayerHandler.DFRR28_3216278b1d7b36f8124350ca2e21d5f1bc41296a));
                 audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
@@ -145,7 +145,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // tested here, the shot time is at least 50, and the weapon's selected slot entry
                 // is not the excluded value. If any check fails, the corpse falls without the
                 // extra push.
-                if((UnityEngine.Object) attackerWeapon != (UnityEngine.Object) null && (UnityEngine.Object) attackerWeapon.gNozz != (UnityEngine.Object) null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(attackerWeapon.wGunType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(SecureValue.Restore(attackerWeapon.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object) attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f()) {
+                if((UnityEngine.Object) attackerWeapon != (UnityEngine.Object) null && (UnityEngine.Object) attackerWeapon.gNozz != (UnityEngine.Object) null && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && SecureValue.Restore(attackerWeapon.wGunType) == Keys.DFRR28_74758e353a9f60ab749ef1da080e65c59ea33a6df() && !(SecureValue.Restore(attackerWeapon.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object) attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object) null) && attackerWeapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != Keys.DFRR28_9a2463981ffd2d375a5f99d2618b727702774709f()) {
                     // The push follows the muzzle's local forward axis (0, 0, 1) turned into world
                     // space, so the corpse is thrown along the line the gun was pointing.
                     Vector3 pushDirection = attackerWeapon.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
@@ -159,21 +159,21 @@ public partial class PlayerHandler : MonoBehaviour {
             // Each of the four optional parts gets the same call, and a part is skipped if it is
             // missing or already destroyed.
             if((bool) this.owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a()) {
-                this.owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                this.owner.DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             }
             if((bool) this.owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56()) {
-                this.owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                this.owner.DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             }
             if((bool) this.owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()) {
-                this.owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                this.owner.DFRR28_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             }
             if((bool) this.owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6()) {
-                this.owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
+                this.owner.DFRR28_bf661fd54e91425308c6a9646460138a91336ec6().DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c((object) Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f());
             }
             // The stored text is read as an integer and passed through the owner's method, and the
             // result is kept as an Int32. The same read feeds the per-player table below as an
             // Int64.
-            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            this.owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object) UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_b2562766a2cbf3577f599a3aa2248fbe92bd8ea6 = 113;
             this.owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
             PlayerHandler.DFRR28_e9300cafaadabc72362b4f5157a75a4400c455eb = 66;
@@ -181,7 +181,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // the table's bounds.
             NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[this.owner.playerNum] = true;
             PlayerHandler.DFRR28_2b67094d17fc082359caa797174c61f35c7cc2f0 = ((int) (PlayerHandler.DFRR28_9e381b0e74b25321ac9dd919b2095ba86c6b7bd6 + PlayerHandler.DFRR28_2fc5b7e13046af6c94ae6172aa5a025050be8afa));
-            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+            NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[this.owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
             PlayerHandler.DFRR28_bdcb63fa30b3623cb36d979016f37c9e16a223b1 = ((int) (PlayerHandler.DFRR28_df0568ca950b3cf3f55c9fc3a679fa9730daa5fb + PlayerHandler.DFRR28_3b02bb4136495c54ea7b51773e2d4825c6e4f644));
             if(this.owner.playerNum != 0) {
                 // Only player numbers 1 to 19 are reported to the handler; negative numbers or

@@ -56,7 +56,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public static float DFRR28_f12f8d8cc614a3958c2a07981e0870d01bb79f47;
     public static float DFRR28_f80727172bac514178454ba6b49ab4c32fd48ec1;
     // The default gender, as the player class (_9e65a1bb) sets it when built.
-    public string gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+    public string gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
     public bool isABandit;
     public GameObject lastHitByPlayerGO;
     public int playerNum;
@@ -134,7 +134,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     // and money readout) runs here, once the import has put the money in: the spawn comes before the first import.
     public virtual void ResetState(bool first, bool second)
     {
-        if (PlayerPrefsWrapper2.GetValue(StorageCommand.PlayerCurrencyCommand()) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
+        if (PlayerPrefsWrapper2.GetValue(StorageCommand.PlayerCurrencyCommand()) == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
             IntPrefs.SetAndCommit(StorageCommand.PlayerCurrencyCommand(), UnityScript.Lang.UnityBuiltins.parseInt(PlayerPrefsWrapper.GetValue(StorageCommand.BuildKey(ObjectCacheMethods.SlotKeyPrefix(playerNum), StorageCommand.CurrencyCommand()))));
         ObjectCacheMethods.UpdatePlayer(playerNum);
         GetComponent<PlayerEquipment>().Setup(playerNum, 0);

@@ -150,7 +150,7 @@ public partial class PlayerHandler : MonoBehaviour
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
                 SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -182,7 +182,7 @@ public partial class PlayerHandler : MonoBehaviour
                     // The method is looked up by name at run time. Renaming it breaks only when
                     // this line executes.
                     object clip = UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[]
-			{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), SeededRandom.Rand(1, 2).ToString())}
+			{Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, Keys.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), SeededRandom.Rand(1, 2).ToString())}
 			, typeof(MonoBehaviour));
                     // A late-bound result is not always typed as AudioClip, so it is coerced
                     // before the cast below.
@@ -258,7 +258,7 @@ public partial class PlayerHandler : MonoBehaviour
             DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else
-            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
+            if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) > 0 )
             {
                 SecureValue.MarkActive();
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -280,7 +280,7 @@ public partial class PlayerHandler : MonoBehaviour
                     DFRR28_8322422fdece7b6bcf7f002f5c2c6c6106a29ab9 = 4;
                     AudioSource source = bodyAudio;
                     object clip = UnityRuntimeServices.Invoke(manifest, "GetAudioClip", new object[]
-			{DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), SeededRandom.Rand(1, 2).ToString())}
+			{Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(gender, Keys.DFRR28_de288699b0419b4264312955cfa71722e18b2857f(), SeededRandom.Rand(1, 2).ToString())}
 			, typeof(MonoBehaviour));
                     if (!(clip is AudioClip))
                         clip = RuntimeServices.Coerce(clip, typeof(AudioClip));

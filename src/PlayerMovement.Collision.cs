@@ -128,7 +128,7 @@ public partial class PlayerMovement : MonoBehaviour
 				// outside this object's own hierarchy (different root), not on layers 11, 12, 14,
 				// 16, 17, 19 or 20, and carries neither of the two tags. The first match ends the
 				// scan.
-				if (!((UnityEngine.Object)colliders[num] == (UnityEngine.Object)null) && !colliders[num].isTrigger && !((UnityEngine.Object)colliders[num].gameObject.transform.root == (UnityEngine.Object)((Component)this).transform.root) && colliders[num].gameObject.layer != 11 && colliders[num].gameObject.layer != 12 && colliders[num].gameObject.layer != 14 && colliders[num].gameObject.layer != 16 && colliders[num].gameObject.layer != 17 && colliders[num].gameObject.layer != 19 && colliders[num].gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() && colliders[num].gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && colliders[num].gameObject.layer != 20)
+				if (!((UnityEngine.Object)colliders[num] == (UnityEngine.Object)null) && !colliders[num].isTrigger && !((UnityEngine.Object)colliders[num].gameObject.transform.root == (UnityEngine.Object)((Component)this).transform.root) && colliders[num].gameObject.layer != 11 && colliders[num].gameObject.layer != 12 && colliders[num].gameObject.layer != 14 && colliders[num].gameObject.layer != 16 && colliders[num].gameObject.layer != 17 && colliders[num].gameObject.layer != 19 && colliders[num].gameObject.tag != Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() && colliders[num].gameObject.tag != Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && colliders[num].gameObject.layer != 20)
 				{
 					result = true;
 					break;
@@ -179,7 +179,7 @@ public partial class PlayerMovement : MonoBehaviour
 				// This filter is looser than the one in IsSpaceBlocked. Layers 12 and 19 and the
 				// second tag are not excluded here, so this check reports a spot as blocked in
 				// every case the other one does, and in more.
-				if (!((UnityEngine.Object)colliders[num] == (UnityEngine.Object)null) && !colliders[num].isTrigger && !((UnityEngine.Object)colliders[num].gameObject.transform.root == (UnityEngine.Object)((Component)this).transform.root) && colliders[num].gameObject.layer != 11 && colliders[num].gameObject.layer != 14 && colliders[num].gameObject.layer != 16 && colliders[num].gameObject.layer != 17 && colliders[num].gameObject.tag != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() && colliders[num].gameObject.layer != 20)
+				if (!((UnityEngine.Object)colliders[num] == (UnityEngine.Object)null) && !colliders[num].isTrigger && !((UnityEngine.Object)colliders[num].gameObject.transform.root == (UnityEngine.Object)((Component)this).transform.root) && colliders[num].gameObject.layer != 11 && colliders[num].gameObject.layer != 14 && colliders[num].gameObject.layer != 16 && colliders[num].gameObject.layer != 17 && colliders[num].gameObject.tag != Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() && colliders[num].gameObject.layer != 20)
 				{
 					result = true;
 					break;
@@ -224,7 +224,7 @@ public partial class PlayerMovement : MonoBehaviour
 		}
 		// Only objects carrying one of the two tags, or having exactly the given name, are
 		// candidates for ignoring.
-		if (collision.gameObject.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() || collision.gameObject.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() || ((UnityEngine.Object)collision.gameObject).name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())
+		if (collision.gameObject.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() || collision.gameObject.tag == Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf() || ((UnityEngine.Object)collision.gameObject).name == Keys.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())
 		{
 			// If either object has this component, the collision is left active. The check covers
 			// both the other object and this one.

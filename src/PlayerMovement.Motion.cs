@@ -197,7 +197,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
         if (mismatch > 0)
         {
             IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_105e90d177461df0343ad162956a4386a4e42da6 " + mismatch, string.Empty);
-            IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+            IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
         }
         yield break;
     }

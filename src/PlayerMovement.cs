@@ -66,14 +66,14 @@ public partial class PlayerMovement : MonoBehaviour
 		// Components and child objects are looked up once here; a missing child makes Find return
 		// null and the following gameObject access throws.
 		animationComponent=(PlayerAnimator)GetComponent(typeof(PlayerAnimator));
-		primaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f()).gameObject;
+		primaryAudioObject=transform.Find(Keys.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f()).gameObject;
 		primaryAudio=(UnityEngine.AudioSource)primaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
-		secondaryAudioObject=transform.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f()).gameObject;
+		secondaryAudioObject=transform.Find(Keys.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f()).gameObject;
 		secondaryAudio=(UnityEngine.AudioSource)secondaryAudioObject.GetComponent(typeof(UnityEngine.AudioSource));
 		// Requires the shared instance to already exist with its manifest cached when this player
 		// wakes.
 		globalManifest=SceneCache.instance.cached_globalPlayerManifest;
-		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
+		settingB=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_29f06d5f487545bd7a537e9d378ccb95ab407a92f()));
 		playerRigidBody=GetComponent<Rigidbody>();
 		playerCollider=GetComponent<Collider>();
 		linkedComponent=GetComponent<PlayerHandler>();
@@ -85,7 +85,7 @@ public partial class PlayerMovement : MonoBehaviour
 	{
 		// Read in Start rather than Awake, so it may use settings prepared by other objects'
 		// Awake; until then it keeps the default of 0.2.
-		settingA=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5554a1943104069fd56d01cf201388a0bdc44b84f()));
+		settingA=UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_5554a1943104069fd56d01cf201388a0bdc44b84f()));
 	}
 
 	public bool cCall;
@@ -116,7 +116,7 @@ public partial class PlayerMovement : MonoBehaviour
 		// The clip name is built from a base name plus a random variant number from Rand(1, 2),
 		// then looked up in the global manifest; the manifest must be set by Awake before this
 		// runs.
-		primaryAudio.clip=globalManifest.GetAudioClip(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e95a774d633d74df09200ab4671a008737309da2f(),SeededRandom.Rand(1, 2).ToString()));
+		primaryAudio.clip=globalManifest.GetAudioClip(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_e95a774d633d74df09200ab4671a008737309da2f(),SeededRandom.Rand(1, 2).ToString()));
 		primaryAudio.Play();
 	}
 

@@ -5,6 +5,6 @@ public class PlayerPrefsWrapper
 {
     public static string GetValue(string key)
     {
-        return SecurePrefs.GetValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), key));
+        return SecurePrefs.GetValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), key));
     }
 }

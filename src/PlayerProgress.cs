@@ -8,7 +8,7 @@ public static class PlayerProgress
     public static int syncMode;
     // The progress the rush roll reads (element 0: the player's level): the account's level, which the import of the
     // server's data keeps under its key (the HUD's level line reads it there), 0 until it is imported.
-    public static float[] gameElements { get { return new float[] { UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) }; } }
+    public static float[] gameElements { get { return new float[] { UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) }; } }
 
     public static float ExperienceReward(int amount)
     {

@@ -3,5 +3,5 @@
 public partial class PlayerTags
 {
     // The players' tag (the one the siren vomit box VomitBox, whose readable copy SlimeTrap is, checks).
-    public static string GetTagPlayerTemp() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+    public static string GetTagPlayerTemp() => Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
 }

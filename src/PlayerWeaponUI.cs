@@ -90,12 +90,12 @@ public class PlayerWeaponUI : MonoBehaviour
                 // Reserve is shown as total minus loaded, so SetWeaponAmmunition expects the total
                 // to include the rounds in the magazine; for example, total 90 and loaded 30 shows
                 // 60 in reserve.
-                weaponAmmoCountText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(currentWeaponAmmunitionCount.ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), (totalWeaponAmmunitionCount - currentWeaponAmmunitionCount).ToString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
+                weaponAmmoCountText.text = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(currentWeaponAmmunitionCount.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), Keys.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), (totalWeaponAmmunitionCount - currentWeaponAmmunitionCount).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()));
                 // Runs after the count is written, so while reloading the notice replaces the
                 // count within the same frame.
                 if (playerWeaponScriptUI.weaponIsReloading)
                 {
-                    weaponAmmoCountText.text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
+                    weaponAmmoCountText.text = Keys.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
                 }
             }
             else
@@ -141,7 +141,7 @@ public class PlayerWeaponUI : MonoBehaviour
                     if (playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot].Length > 0)
                     {
                         weaponNameTexts[slot - 1].gameObject.SetActive(true);
-                        weaponNameTexts[slot - 1].text = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b640528be4d2412d017a51073b5af7546018dca9f(), playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]);
+                        weaponNameTexts[slot - 1].text = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(slot.ToString(), Keys.DFRR28_b640528be4d2412d017a51073b5af7546018dca9f(), playerWeaponScriptUI.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[slot]);
                         weaponNameTexts[slot - 1].color = HUDManager.instance.Colour_white100;
                         // The selected slot starts white, turns red, and then takes the crosshair
                         // colour only when that settings instance exists and its toggle is on.

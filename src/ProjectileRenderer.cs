@@ -53,7 +53,7 @@ public class ProjectileRenderer : MonoBehaviour
     public virtual void DFRR28_dbd9286c11bc26ce5c030a3589b5ce4a69cab65c(Dictionary<string, string> settings, Weapon weapon)
     {
         // Only the presence of the key matters. Its value is never read.
-        if (settings.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e5c86f43689b571bd94ef0f1054684f30ace373ff()))
+        if (settings.ContainsKey(Keys.DFRR28_e5c86f43689b571bd94ef0f1054684f30ace373ff()))
         {
             // The alpha is written inside the loop, so an empty renderer array leaves the
             // material's alpha unchanged. With more renderers the same value is written again each
@@ -62,36 +62,36 @@ public class ProjectileRenderer : MonoBehaviour
             {
                 // The first property is preferred when a material has both. If it has neither,
                 // only the alpha step is skipped and the renderers still get the material.
-                if (frostMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (frostMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = frostMaterial.color;
                     color.a = transparency;
                     frostMaterial.color = color;
                 }
-                else if (frostMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (frostMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = frostMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = frostMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    frostMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    frostMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = frostMaterial;
             }
 
             for (int j = 0, count = projectileSmokeRenderers.Length; j < count; j++)
             {
-                if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (smokeMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = smokeMaterial.color;
                     color.a = transparency;
                     smokeMaterial.color = color;
                 }
-                else if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (smokeMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = smokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = smokeMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    smokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    smokeMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = smokeMaterial;
             }
@@ -100,40 +100,40 @@ public class ProjectileRenderer : MonoBehaviour
             if (projectileLight)
                 projectileLight.color = new Color(frostColor.r, frostColor.g, frostColor.b);
         }
-        else if (weapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[weapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1a6cb2ee40b692a14d71c36fc9280831723852bdf())
+        else if (weapon.DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[weapon.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] == Keys.DFRR28_1a6cb2ee40b692a14d71c36fc9280831723852bdf())
         {
             for (int i = 0, count = projectileRenderers.Length; i < count; i++)
             {
-                if (sandMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (sandMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = sandMaterial.color;
                     color.a = transparency;
                     sandMaterial.color = color;
                 }
-                else if (sandMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (sandMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = sandMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = sandMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    sandMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    sandMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = sandMaterial;
             }
 
             for (int j = 0, count = projectileSmokeRenderers.Length; j < count; j++)
             {
-                if (sandSmokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (sandSmokeMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = sandSmokeMaterial.color;
                     color.a = transparency;
                     sandSmokeMaterial.color = color;
                 }
-                else if (sandSmokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (sandSmokeMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = sandSmokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = sandSmokeMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    sandSmokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    sandSmokeMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = sandSmokeMaterial;
             }
@@ -145,36 +145,36 @@ public class ProjectileRenderer : MonoBehaviour
         {
             for (int i = 0, count = projectileRenderers.Length; i < count; i++)
             {
-                if (flameMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (flameMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = flameMaterial.color;
                     color.a = transparency;
                     flameMaterial.color = color;
                 }
-                else if (flameMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (flameMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = flameMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = flameMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    flameMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    flameMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileRenderers[i].material = flameMaterial;
             }
 
             for (int j = 0, count = projectileSmokeRenderers.Length; j < count; j++)
             {
-                if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
+                if (smokeMaterial.HasProperty(Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff()))
                 {
                     float transparency = SettingsManager.instance.particleTransparency;
                     Color color = smokeMaterial.color;
                     color.a = transparency;
                     smokeMaterial.color = color;
                 }
-                else if (smokeMaterial.HasProperty(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
+                else if (smokeMaterial.HasProperty(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()))
                 {
-                    Color tint = smokeMaterial.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f());
+                    Color tint = smokeMaterial.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f());
                     tint.a = SettingsManager.instance.particleTransparency;
-                    smokeMaterial.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
+                    smokeMaterial.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), tint);
                 }
                 projectileSmokeRenderers[j].material = smokeMaterial;
             }

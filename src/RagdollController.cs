@@ -49,7 +49,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
         for( int i = 0 ; i < bones.Count ; i++ ){
             if( bones[i] ){
                 bones[i].mass = bones[i].mass * boneMassMulti;
-                bones[i].gameObject.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf();
+                bones[i].gameObject.tag = Keys.DFRR28_22c539903bfab98cd8f00bd39c85d3452d88efecf();
             }
         }
         haltComponent = (DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf)GetComponent(typeof(DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf));
@@ -112,7 +112,7 @@ public partial class RagdollController : UnityEngine.MonoBehaviour
             if( haltComponent != null ){
                 haltComponent.rigidbodiesToHalt = bones;
             }
-            else if( stunnedBy != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_496a126bd922b6c1401ebd6c30be7e9ba88b17e3f() ){
+            else if( stunnedBy != Keys.DFRR28_496a126bd922b6c1401ebd6c30be7e9ba88b17e3f() ){
                 DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf addedHalt = gameObject.AddComponent<DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf>();
                 bones[ 0 ].gameObject.AddComponent<DFRR28_3e8ec9f556615c258e1a88fa8f1217745cbe9adf>();
                 addedHalt.rigidbodiesToHalt = bones;

@@ -7,7 +7,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
     /// test compares against. It runs first on every enter.
     /// </summary>
     public virtual void DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636(){
-        if (!targetPlayer) targetPlayer = UnityEngine.GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
+        if (!targetPlayer) targetPlayer = UnityEngine.GameObject.FindWithTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf());
     }
     // Scratch fields of the filler routines (declared nowhere else).
     static float DFRR28_167f043b0a48b1e99cf695ed276ee2fc2877ba44;
@@ -97,7 +97,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
         // Trigger colliders are ignored, so overlapping trigger volumes do not count as the player
         // entering.
         if(!other.isTrigger) {
-            if(isSameName && (other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+            if(isSameName && (other.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                 // The state is taken from the lookup keyed by the player's name. It is therefore
                 // only as specific as that name.
                 DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(((UnityEngine.Object) targetPlayer).name);
@@ -118,7 +118,7 @@ public partial class RegularArrowShooter : UnityEngine.MonoBehaviour
         if((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(other.gameObject.name))) {
             // The reset value comes from the same lookup, keyed by the name returned from the
             // helper.
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
             return;
         }
         return;

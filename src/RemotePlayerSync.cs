@@ -57,7 +57,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	/// </summary>
 	void CheckPassword(object password)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))
 			return;
 		syncDisabled = true;
 	}
@@ -94,7 +94,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 	/// </summary>
 	public virtual void SetLayerRecursively(GameObject obj, int layer)
 	{
-		if (obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_118807d022eeed650b153b19942cf1b86d7f26aff() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97853fcaecefc43ec62086426745a99b99491e1af() && obj.name != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())
+		if (obj.name != Keys.DFRR28_118807d022eeed650b153b19942cf1b86d7f26aff() && obj.name != Keys.DFRR28_97853fcaecefc43ec62086426745a99b99491e1af() && obj.name != Keys.DFRR28_ee5e75c14624b780887a2c6b983977885b33b739f())
 			obj.layer = layer;
 		Transform child;
 		IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(obj.transform);
@@ -188,7 +188,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 				isDead = true;
 				NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerNum] = true;
 				NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[playerNum] =
-					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+					Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 				DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.DFRR28_3516dd5218b85130e38b81102c50a7919e0c27c6((object)(0), (object)(0));
 			}
 			else if ((int)SecureValue.Restore(MPScript.slotDeadFlags[playerNum]) == 0 &&
@@ -239,19 +239,19 @@ public partial class RemotePlayerSync : MonoBehaviour
 						}
 						else if (objectTargetIndex > -1 &&
 							SecureValue.Restore(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon) == 1)
-							if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+							if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 							{
 								targetX =
-									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
+									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
 								targetZ =
-									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
+									Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
 							}
-							else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+							else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 							{
 								targetX =
-									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
+									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.x;
 								targetZ =
-									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
+									Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position.z;
 							}
 					}
 					// Applied before the snap check, so it also takes effect on steps that snap
@@ -337,11 +337,11 @@ public partial class RemotePlayerSync : MonoBehaviour
 		if (actionState > 0L &&
 			!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33))
 		{
-			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
+			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
 		}
 		if ((int)actionState == 0 &&
 			!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33))
-			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae((object)DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
+			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
 		// Store the state only after both edge checks, because both compare against the previous
 		// value.
 		DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33 = (object)(actionState);
@@ -367,16 +367,16 @@ public partial class RemotePlayerSync : MonoBehaviour
 		}
 		else if (objectTargetIndex > -1)
 			if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(
-				objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+				objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}
 			else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(
-				objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
+				objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
+				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}

@@ -74,5 +74,5 @@ public static class StartScreen
 // UserProfile: the player's login name, as the server connection saves it.
 public static class UserProfile
 {
-    public static string username { get { return StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.PlayerName()); } }
+    public static string username { get { return StringPrefs.GetSavedValue(Keys.PlayerName()); } }
 }

@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class SaveKeys
 {
-    public static string ExteriorPropCountKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExteriorPropCountKey));
-    public static string ExteriorPropKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExteriorPropKey));
-    public static string NoneValue() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoneValue));
+    public static string ExteriorPropCountKey() => Keys.NamedText(nameof(ExteriorPropCountKey));
+    public static string ExteriorPropKey() => Keys.NamedText(nameof(ExteriorPropKey));
+    public static string NoneValue() => Keys.NamedText(nameof(NoneValue));
 }

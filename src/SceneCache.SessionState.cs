@@ -22,7 +22,7 @@ public partial class SceneCache
     // A search held to the end found nothing to take (no reward): the empty notice shows.
     public static void HandleEmptySearch()
     {
-        HUDManager.ShowMessage(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HandleEmptySearch)), 2);
+        HUDManager.ShowMessage(Keys.NamedText(nameof(HandleEmptySearch)), 2);
     }
 
     // The game's phase: a new local character sets it to 1 (ObjectCacheMethods); it is the in-play flag that the

@@ -151,7 +151,7 @@ public partial class SceneCache : MonoBehaviour
         // Rigidbody, Collider and handler are cached together only once the object exists.
         if (cached_player0 == null)
         {
-            cached_player0 = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af());
+            cached_player0 = GameObject.Find(Keys.DFRR28_ff2568e47965dc381e14a841ac86b4192a213c3af());
 
             if (cached_player0 != null)
             {
@@ -165,7 +165,7 @@ public partial class SceneCache : MonoBehaviour
         // the GetComponent call throws.
         if (cached_smartFoxObject == null)
         {
-            cached_smartFoxObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f());
+            cached_smartFoxObject = GameObject.Find(Keys.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f());
             cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
         }
 
@@ -173,12 +173,12 @@ public partial class SceneCache : MonoBehaviour
         // object is found again here.
         if (cached_distanceChecker == null)
         {
-            cached_distanceChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f()).GetComponent<DistChecker>();
+            cached_distanceChecker = GameObject.Find(Keys.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f()).GetComponent<DistChecker>();
         }
 
         if (cached_dfSecurityChecker == null)
         {
-            cached_dfSecurityChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f()).GetComponent<DFRR28_628b7270c668695814486a502c9110171cf66906>();
+            cached_dfSecurityChecker = GameObject.Find(Keys.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f()).GetComponent<DFRR28_628b7270c668695814486a502c9110171cf66906>();
         }
 
         // The rush rule runs only once a player is cached, the flag equals 1, rushSize is above 12
@@ -205,29 +205,29 @@ public partial class SceneCache : MonoBehaviour
 
         // Every lookup chains GetComponent onto GameObject.Find with no null check, so a missing
         // object aborts the rest of this method and later fields stay unset.
-        cached_distanceChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f()).GetComponent<DistChecker>();
-        cached_addDetail = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf()).GetComponent<u>();
-        cached_globalPlayerManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af()).GetComponent<GlobalPlayerManifest>();
-        cached_globalEnemyManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f()).GetComponent<GlobalEnemyManifest>();
-        cached_globalEffectManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f()).GetComponent<GlobalEffectManifest>();
-        cached_globalExteriorManifest = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f()).GetComponent<GlobalExteriorManifest>();
+        cached_distanceChecker = GameObject.Find(Keys.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f()).GetComponent<DistChecker>();
+        cached_addDetail = GameObject.Find(Keys.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf()).GetComponent<u>();
+        cached_globalPlayerManifest = GameObject.Find(Keys.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af()).GetComponent<GlobalPlayerManifest>();
+        cached_globalEnemyManifest = GameObject.Find(Keys.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f()).GetComponent<GlobalEnemyManifest>();
+        cached_globalEffectManifest = GameObject.Find(Keys.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f()).GetComponent<GlobalEffectManifest>();
+        cached_globalExteriorManifest = GameObject.Find(Keys.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f()).GetComponent<GlobalExteriorManifest>();
         // The GameObject is kept as well as its component so Update can test the object itself and
         // re-find it when it is gone.
-        cached_smartFoxObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f());
+        cached_smartFoxObject = GameObject.Find(Keys.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f());
         cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
-        cached_sfsHandler = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f()).GetComponent<SmartFoxHandler>();
-        cached_dfServerObjectGO = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf());
+        cached_sfsHandler = GameObject.Find(Keys.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f()).GetComponent<SmartFoxHandler>();
+        cached_dfServerObjectGO = GameObject.Find(Keys.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf());
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3>();
-        cached_securityChecker = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f());
+        cached_securityChecker = GameObject.Find(Keys.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f());
         cached_dfSecurityChecker = cached_securityChecker.GetComponent<DFRR28_628b7270c668695814486a502c9110171cf66906>();
-        cached_loadingObject = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef()).GetComponent<LoadingObject>();
-        cached_hud = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef()).GetComponent<HUD>();
-        cached_musicAI = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f()).GetComponent<MusicAI>();
+        cached_loadingObject = GameObject.Find(Keys.DFRR28_7d902431863006d2185080032fb2841e7fc784eef()).GetComponent<LoadingObject>();
+        cached_hud = GameObject.Find(Keys.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef()).GetComponent<HUD>();
+        cached_musicAI = GameObject.Find(Keys.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f()).GetComponent<MusicAI>();
         cached_musicAIAudioListener = cached_musicAI.gameObject.GetComponent<AudioListener>();
-        cached_sun = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff());
+        cached_sun = GameObject.Find(Keys.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff());
         cached_sunLight = cached_sun.GetComponent<Light>();
-        cached_testNPCPlayerHandler = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f());
-        cached_mainLoop = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent<DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8>();
+        cached_testNPCPlayerHandler = GameObject.Find(Keys.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f());
+        cached_mainLoop = GameObject.Find(Keys.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent<DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8>();
     }
 
     /// <summary>

@@ -2,6 +2,6 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class SceneNames
 {
-    public static string ExtrasName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ExtrasName));
-    public static string RoomPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(RoomPrefix));
+    public static string ExtrasName() => Keys.NamedText(nameof(ExtrasName));
+    public static string RoomPrefix() => Keys.NamedText(nameof(RoomPrefix));
 }

@@ -23,7 +23,7 @@ public class SeasonTextureHandler : UnityEngine.MonoBehaviour
     /// </summary>
     private void ApplySeasonTexture()
     {
-        string season = StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        string season = StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
         int index = System.Array.IndexOf(seasonalTypes, season);
         seasonalRenderer.material.mainTexture = index >= 0 && index < seasonalTextures.Length ? seasonalTextures[index] : seasonalDefaultTexture;
     }

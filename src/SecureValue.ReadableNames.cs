@@ -56,8 +56,8 @@ public partial class SecureValue
 	{
 		if (DFRR28_ff339487b034baa99524152da49ba949e9c0c252 != string.Empty && CommittedChecksum() != DFRR28_ff339487b034baa99524152da49ba949e9c0c252)
 		{
-			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(Keys.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
+			IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 
@@ -93,8 +93,8 @@ public partial class SecureValue
 	{
 		if (DFRR28_6d2b6f893411eb59d6d564d2940e6613470cf976[which] != ProtectorParameter(which))
 		{
-			IntegrityGuard.Err(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), which.ToString());
-			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(Keys.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), which.ToString());
+			IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
 	}
 	static int ProtectorParameter(int which)
@@ -189,12 +189,12 @@ public partial class SecureValue
 	{
 		string value = null;
 		if (!DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192.TryGetValue(key, out value))
-			return DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
+			return Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 		if (SeededRandom.IsNumeric(value))
 			value = ((Convert.ToDouble(value) - DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db) / DFRR28_f8fb19dd0598d9b9210c7db2982c0a2e9c95e7db).ToString();
 		else
 			value = Restore(value);
-		return value != null ? value : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
+		return value != null ? value : Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 	}
 
 	// Readable names of the text restorers.

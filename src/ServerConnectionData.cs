@@ -27,7 +27,7 @@ public class ServerConnectionData : object
 	public static bool mpServersReceived;
 
 	[NonSerialized]
-	public static string launchParameter = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf();
+	public static string launchParameter = Keys.DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf();
     
 	[NonSerialized]
 	public static string contentUrl = "https://files.gamehost.example/content/";
@@ -46,7 +46,7 @@ public class ServerConnectionData : object
     
 	public static bool HasDefaultLaunchParameter()
 	{
-		return launchParameter == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf();
+		return launchParameter == Keys.DFRR28_8ae7b3ab85cae0b533e8d53f589d6c556e85df2cf();
 	}
 
 	public static bool TryGetCrossDomain(string temp)
@@ -97,7 +97,7 @@ public class ServerConnectionData : object
 		}
 		userId = RuntimeServices.UnboxInt32(newUserId);
 		// The user is the account the multiplayer server logs in (ConnectToServer reads its name).
-		StringPrefs.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
+		StringPrefs.SetAndCommit(Keys.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf(), userId.ToString());
 		// It is also the account whose values the game keeps (AccountPrefs: the barricade log, the searched
 		// boxes, the task counters): its barricade log is read back (BarricadeManager's reload at start).
 		AccountPrefs.SetAccount(userId.ToString());
@@ -221,7 +221,7 @@ public class ServerConnectionData : object
 
 	public static void StartGame()
 	{
-		((DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8)(object)UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent(typeof(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8))).StartGame();
+		((DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8)(object)UnityEngine.GameObject.Find(Keys.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f()).GetComponent(typeof(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8))).StartGame();
 	}
 
 	public static bool ConnectToServer()
@@ -247,13 +247,13 @@ public class ServerConnectionData : object
 			{
 				// A failed policy load is reported through the handler's connection callback and
 				// no connect is attempted.
-				handler.HandleConnection(false, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef());
+				handler.HandleConnection(false, Keys.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef());
 				return false;
 			}
 		}
 		if(policyLoaded)
 		{
-			multiplayer.Connect(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.serverIndex);
+			multiplayer.Connect(StringPrefs.GetSavedValue(Keys.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()), handler.serverIndex);
 		}
 		// The return value is false on every path; the outcome of the connect arrives through the
 		// handler instead.

@@ -2,15 +2,15 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class SettingsKeys
 {
-    public static string BossHealthBars() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BossHealthBars));
-    public static string ConfineCursorToWindow() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ConfineCursorToWindow));
-    public static string CpuAffinity() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CpuAffinity));
-    public static string DamageNumbers() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DamageNumbers));
-    public static string DisplayBoostsInHUD() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DisplayBoostsInHUD));
-    public static string FilmGrain() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FilmGrain));
-    public static string InventoryCountHUD() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InventoryCountHUD));
-    public static string ParticleTransparency() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ParticleTransparency));
-    public static string ProgressBars() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ProgressBars));
-    public static string Tracers() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Tracers));
-    public static string WeaponScroll() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WeaponScroll));
+    public static string BossHealthBars() => Keys.NamedText(nameof(BossHealthBars));
+    public static string ConfineCursorToWindow() => Keys.NamedText(nameof(ConfineCursorToWindow));
+    public static string CpuAffinity() => Keys.NamedText(nameof(CpuAffinity));
+    public static string DamageNumbers() => Keys.NamedText(nameof(DamageNumbers));
+    public static string DisplayBoostsInHUD() => Keys.NamedText(nameof(DisplayBoostsInHUD));
+    public static string FilmGrain() => Keys.NamedText(nameof(FilmGrain));
+    public static string InventoryCountHUD() => Keys.NamedText(nameof(InventoryCountHUD));
+    public static string ParticleTransparency() => Keys.NamedText(nameof(ParticleTransparency));
+    public static string ProgressBars() => Keys.NamedText(nameof(ProgressBars));
+    public static string Tracers() => Keys.NamedText(nameof(Tracers));
+    public static string WeaponScroll() => Keys.NamedText(nameof(WeaponScroll));
 }

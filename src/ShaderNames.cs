@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class ShaderNames
 {
-    public static string Fallback() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Fallback));
-    public static string GetFallbackShader() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetFallbackShader));
-    public static string GetFallbackShaderName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetFallbackShaderName));
+    public static string Fallback() => Keys.NamedText(nameof(Fallback));
+    public static string GetFallbackShader() => Keys.NamedText(nameof(GetFallbackShader));
+    public static string GetFallbackShaderName() => Keys.NamedText(nameof(GetFallbackShaderName));
 }

@@ -34,7 +34,7 @@ public class SingleInstanceLock : MonoBehaviour
 			UnityEngine.Object.Destroy(base.gameObject);
 			return;
 		}
-		lockFilePath = Path.Combine(Application.persistentDataPath, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf());
+		lockFilePath = Path.Combine(Application.persistentDataPath, Keys.DFRR28_e83c5ca6a29298f0100f8bc2fe3fb0130f43bfcaf());
 		try
 		{
 			// FileShare.None makes this open fail with an IOException while another running copy
@@ -48,10 +48,10 @@ public class SingleInstanceLock : MonoBehaviour
 		}
 		catch (IOException)
 		{
-			Debug.LogWarning(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d61073ca7c7d10856067a8d0920a713ed548854af());
-			Application.LoadLevel(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
-			CE.overrideSceneText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50feb00036bcf34dcfdef59638a4f9cbd7fc6f5df();
-			CE.overrideSceneAdditionalText = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e7316567f1490c2f3abfc2abfa6f4a0afc1adcff();
+			Debug.LogWarning(Keys.DFRR28_d61073ca7c7d10856067a8d0920a713ed548854af());
+			Application.LoadLevel(Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f());
+			CE.overrideSceneText = Keys.DFRR28_50feb00036bcf34dcfdef59638a4f9cbd7fc6f5df();
+			CE.overrideSceneAdditionalText = Keys.DFRR28_7e7316567f1490c2f3abfc2abfa6f4a0afc1adcff();
 		}
 	}
 
@@ -70,7 +70,7 @@ public class SingleInstanceLock : MonoBehaviour
 			}
 			catch (Exception ex)
 			{
-				Debug.LogWarning(RuntimeServices.op_Addition(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cfdf1d138698b6d063781787f21714586dc23f3ef(), ex.Message));
+				Debug.LogWarning(RuntimeServices.op_Addition(Keys.DFRR28_cfdf1d138698b6d063781787f21714586dc23f3ef(), ex.Message));
 			}
 		}
 	}

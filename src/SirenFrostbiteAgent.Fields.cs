@@ -55,7 +55,7 @@ public partial class SirenFrostbiteAgent : DFRR28_becd3b61b8eb1ffcca4be5bc6b28b6
 // beside it start at 0), and the three attack clips whose speed the reset sets (the enemy manager's swing clips).
 public static class SirenConstants
 {
-    public static string FallbackKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff();
+    public static string FallbackKey() => Keys.DFRR28_7014ac4899f8bfbf963fa4b4629f6289c997b43ff();
     public static int InitialValue() => 0;
     public static string FirstClipName() => Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
     public static string SecondClipName() => Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;

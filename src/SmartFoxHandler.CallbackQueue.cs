@@ -60,28 +60,28 @@ callbackType = callback.callbackType;
 // A null or empty callback type matches no branch and the entry is discarded silently.
 if( callbackType ==null){
 }
-else if(callbackType.Length >0)if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c88cfe36fe4a00fbfe26b873487f1ffa196442fef ())HandleConnection (callback.callbackSuccess, callback.callbackError);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ef5b98177bbcfa2980bb25295436962cf1308e09f ())HandleConnectionLost ();
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7a32f8538717851be85f5d71c96a038668dbcadcf ())HandleLogin (callback.callbackSuccess, callback.callbackName, callback.callbackError);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aeb89431bb8853557854efddecea2bfb2e4b7ddf ())HandleLogout ();
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2f7fc329ba158b99f004ec2b8e4ecf54f36e630f ())HandleRoomListUpdate (callback.callbackRoomList);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_882397591ef7224cfe6ca54c3b06d0789edd8328f ())HandleRoomAdded (callback.callbackRoom);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9dfda92439cb02d3ec8151a45906b5e7a6749dfff ())HandlePublicMessage (callback.callbackMessage, callback.callbackSender, callback.callbackRoomId);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51bea4f98a3d1d21a2be3c746a5c901d89fcfb62f ())HandleAdminMessage (callback.callbackMessage);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_72b5c5d459906e3af780aad6eac2fab497d5998bf ())HandleModeratorMessage (callback.callbackMessage, callback.callbackSender);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d10a7e8f1654e6c8ac194ce88447eb386037bdb6f ())HandleJoinRoomError (callback.callbackError);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bada6594a2a3109fba63d6f61cb06e63e2a67d58f ())HandleCreateRoomError (callback.callbackError);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f ())HandleJoinRoom (callback.callbackRoom);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2db3f72522b9cee829326f183e801927989fb183f ())HandleRoomLeft (callback.callbackRoomId);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8390ae369dcf89e05371030738d508de3af96caef ())HandleUserVariablesUpdate (callback.callbackSender);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c07a4ddae662f12a1c3ace2fb65b596ac99fa4e0f ()){
+else if(callbackType.Length >0)if( callbackType == Keys.DFRR28_c88cfe36fe4a00fbfe26b873487f1ffa196442fef ())HandleConnection (callback.callbackSuccess, callback.callbackError);
+else if( callbackType == Keys.DFRR28_ef5b98177bbcfa2980bb25295436962cf1308e09f ())HandleConnectionLost ();
+else if( callbackType == Keys.DFRR28_7a32f8538717851be85f5d71c96a038668dbcadcf ())HandleLogin (callback.callbackSuccess, callback.callbackName, callback.callbackError);
+else if( callbackType == Keys.DFRR28_2aeb89431bb8853557854efddecea2bfb2e4b7ddf ())HandleLogout ();
+else if( callbackType == Keys.DFRR28_b2f7fc329ba158b99f004ec2b8e4ecf54f36e630f ())HandleRoomListUpdate (callback.callbackRoomList);
+else if( callbackType == Keys.DFRR28_882397591ef7224cfe6ca54c3b06d0789edd8328f ())HandleRoomAdded (callback.callbackRoom);
+else if( callbackType == Keys.DFRR28_9dfda92439cb02d3ec8151a45906b5e7a6749dfff ())HandlePublicMessage (callback.callbackMessage, callback.callbackSender, callback.callbackRoomId);
+else if( callbackType == Keys.DFRR28_51bea4f98a3d1d21a2be3c746a5c901d89fcfb62f ())HandleAdminMessage (callback.callbackMessage);
+else if( callbackType == Keys.DFRR28_72b5c5d459906e3af780aad6eac2fab497d5998bf ())HandleModeratorMessage (callback.callbackMessage, callback.callbackSender);
+else if( callbackType == Keys.DFRR28_d10a7e8f1654e6c8ac194ce88447eb386037bdb6f ())HandleJoinRoomError (callback.callbackError);
+else if( callbackType == Keys.DFRR28_bada6594a2a3109fba63d6f61cb06e63e2a67d58f ())HandleCreateRoomError (callback.callbackError);
+else if( callbackType == Keys.DFRR28_f57846b2d8ccfefd9c3820ca9458f9180a70cbb2f ())HandleJoinRoom (callback.callbackRoom);
+else if( callbackType == Keys.DFRR28_2db3f72522b9cee829326f183e801927989fb183f ())HandleRoomLeft (callback.callbackRoomId);
+else if( callbackType == Keys.DFRR28_8390ae369dcf89e05371030738d508de3af96caef ())HandleUserVariablesUpdate (callback.callbackSender);
+else if( callbackType == Keys.DFRR28_c07a4ddae662f12a1c3ace2fb65b596ac99fa4e0f ()){
 // The whole holder is passed as well as sender and message, so the object handler can read fields
 // beyond those two.
 HandleObjectReceived (callback.callbackSender, callback.callbackMessage, callback);
 DFRR28_204648288870891f0de05ca0d25ed1c2834e7c79=(int)(95.5f+DFRR28_fdcc10e5dbab249c0366330a9f624c43b5531c05);
 }
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9141f5d5d88bc96700c51ad8b3d3b4b7f4467b0ff ())HandleUserLeaveRoom (callback.callbackRoomId, callback.callbackUserId, callback.callbackName);
-else if( callbackType == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_decb8e67f2aa7aac50e2591713993563a40d6e80f ())HandleUserEnterRoom (callback.callbackRoomId, callback.callbackSender);
+else if( callbackType == Keys.DFRR28_9141f5d5d88bc96700c51ad8b3d3b4b7f4467b0ff ())HandleUserLeaveRoom (callback.callbackRoomId, callback.callbackUserId, callback.callbackName);
+else if( callbackType == Keys.DFRR28_decb8e67f2aa7aac50e2591713993563a40d6e80f ())HandleUserEnterRoom (callback.callbackRoomId, callback.callbackSender);
 }
 }
 public virtual  void DFRR28_4ae52ba72e14b75bcd6b8c68e52c5a87b6ecc997(int playerNum)

@@ -60,7 +60,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 					valueParts[index] = values[DFRR28_b3bf43cb35393a7f528612633d4e4a4bca4b3f45[index]].ToString();                            
 
 			joined = string.Join("$", valueParts);
-			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0940c80ca31f24d90a8126e3cf048ad3d084bfebf(), joined);
+			message = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, Keys.DFRR28_0940c80ca31f24d90a8126e3cf048ad3d084bfebf(), joined);
 			DFRR28_425e706e832721b0773b487459869f04edcc57ab = 120f;
 		}
 		Dictionary<int, int> entries = Difficulty.DFRR28_78c629e2059fca9785d30d61a4440e2afbe8d330;
@@ -82,13 +82,13 @@ public partial class SmartFoxHandler : MonoBehaviour
                                 entryId = RuntimeServices.UnboxInt32(keys.Current);
 				// Only entries whose lookup on this field returns something above -1 contribute
 				// fields. Every other entry leaves its block of slots empty.
-				if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) > -1)
+				if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, Keys.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) > -1)
 				{
 					// A value below 2 is written back as 0 before the fields are read, so the
 					// fields below see the adjusted value.
-					if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 2)
+					if (Difficulty.DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, Keys.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f()) < 2)
 					{
-						Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(entryId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 0);
+						Difficulty.DFRR28_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa(entryId, Keys.DFRR28_65c79db53c156f4c7cf567a2f39ae1b0096e9418f(), 0);
 						UnityRuntimeServices.Update(keys, entryId);
 					}
 					index = 0;
@@ -98,7 +98,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 						// For these two field ids the value is read as a string and written only
 						// when it is non-empty. Every other field id is read as a number and
 						// written only when it is not -1.
-						if (DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_920212b51e171fc260ab4de91b09fedcd78bf154f() || DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_97a0d6045a019c797664418740313c20e01055f2f())
+						if (DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == Keys.DFRR28_920212b51e171fc260ab4de91b09fedcd78bf154f() || DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index] == Keys.DFRR28_97a0d6045a019c797664418740313c20e01055f2f())
 						{
 							if (!string.IsNullOrEmpty(Difficulty.DFRR28_f9c827b1670422d49f9e5bd44564cc2c74dfc512(entryId, DFRR28_cedeedfe46406dad369cccc0d2d30cb59713070b[index])))
 							{
@@ -125,7 +125,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			}
 			joined = entryValues.Join("$");
 			DFRR28_826960f9a586f71fc9f08d308a52ffbdfa00ea90 = DFRR28_98f2a18c70ccf2c0c1c4f7e3dc5459a8d4377dd2 + DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
-			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f9af7b7f5661becf8dcd317934eadd2a4769048f(), joined);
+			message = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, Keys.DFRR28_5f9af7b7f5661becf8dcd317934eadd2a4769048f(), joined);
 			DFRR28_d8868e4e06ef207e8ad3eb50f14beb1522d06bec = 34.5f;
 			nextAgentRow++;
 			DFRR28_1f2135164a35418e858dda546b7573e3279f6d93 = 21 - DFRR28_24eba4c2ae1b4b9f1c1bdf51ca96887c9dc426aa;
@@ -137,10 +137,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// The leave marker is added after both data sections and before the counter, so it is
 		// covered by the checksum below.
 		if (leave)
-			message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff1deca4b24757d683c070e2123c452d56e0cbb3f());
+			message = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(message, Keys.DFRR28_ff1deca4b24757d683c070e2123c452d56e0cbb3f());
 		// The sequence counter is appended before the checksum is taken, so a receiver can detect
 		// both a changed message and a reordered one.
-		message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ea252e004ed8558592cab201213621ec35258f9bf(), updateSequence.ToString());
+		message = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, Keys.DFRR28_ea252e004ed8558592cab201213621ec35258f9bf(), updateSequence.ToString());
 		DFRR28_425e706e832721b0773b487459869f04edcc57ab = -45;
 		// The checksum covers everything built so far. Any field appended after this line would
 		// not be protected by it.
@@ -148,7 +148,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 		// The checksum is always the last "$"-separated field, so a receiver can split it off from
 		// the end.
-		message = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, "$", checksum);
+		message = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(message, "$", checksum);
 		// The counter is incremented only after it has been written into the message. Each message
 		// therefore carries the value from before the increment: the first message sends 0, the
 		// next sends 1.
@@ -275,7 +275,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		{
 			IntegrityGuard.Err(RuntimeServices.op_Addition("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 SmartFoxHandler ", mismatch), string.Empty);
 			DFRR28_a894befed8390ad474858abde39265570dce1d19 = 120.5f;
-			IntegrityGuard.LogNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 			DFRR28_3542a3e245da1e88f87398cf69cd1380dc911c1c = (int)penalty;
 		}
 	}

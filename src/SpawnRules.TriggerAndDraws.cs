@@ -52,7 +52,7 @@ public partial class SpawnRules : MonoBehaviour {
         // Only solid colliders count. Triggers touching this one are ignored, even when their name
         // matches.
         if (!other.isTrigger)
-            if (isTarget && other.tag == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
+            if (isTarget && other.tag == Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) {
                 // Records the entered player. Matching needs both the same object name and the
                 // expected tag, so a renamed or retagged player is not recorded.
                 DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(targetPlayer.name);
@@ -69,7 +69,7 @@ public partial class SpawnRules : MonoBehaviour {
     public virtual void DFRR28_addcda893dceff73ae5cb7a96c1f6f972b486411(Collider other) {
         if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
             SecureValue.Protect(other.gameObject.name))
-            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
+            DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_240123c6edc0dfd3c6ff67e48658797ba2a639a1f());
     }
 
     private static void DFRR28_1d421b2917572a29c69880f5222d83cc00738f82(object arg1,

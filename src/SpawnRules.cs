@@ -79,8 +79,8 @@ public partial class SpawnRules : MonoBehaviour {
                 var index = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(DFRR28_94cc2ff36531c7ce70d45576cd6283410181e9b8, spawnId);
                 if (index > -1 && DFRR28_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] == flagValue)
                     flagged = true;
-                if (DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(spawnId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(spawnId, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && !flagged) {
-                    DFRR28_d70752200494e7db0fdbcdf615f270ce06f3ab15(1, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i], spawnId, true, false);
+                if (DFRR28_e3eff5be36af9d73771084a27903b3733f40ecf5(spawnId, Keys.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && DFRR28_421035d6d8aefaff06a75a51732a54b9b744c30a(spawnId, Keys.DFRR28_d9ffaace0e7f25411c2fb06740211a07b336ab44f()) == -1 && !flagged) {
+                    DFRR28_d70752200494e7db0fdbcdf615f270ce06f3ab15(1, Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), DFRR28_927f113a2ad3e5431aa3d95f3993adaf0ac9caf2[i], spawnId, true, false);
                     DFRR28_aa276c9014ad11d0b987fdd79865e30d33b26368 = DFRR28_9a0333ac0d129b7793f5c71ddfac65acdd5615a2 - DFRR28_e078f864c2ff882ef52129bbc68e55150b7911bb;
                     // At most one copy of an entry is spawned per call. The first copy that is not
                     // already present in either lookup and is not flagged wins.
@@ -106,7 +106,7 @@ public partial class SpawnRules : MonoBehaviour {
     public static bool TryUse(int zNum) => RollUse(zNum);
     public static bool TryUse(int zNum, DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 options) => DFRR28_38ffb23072ae7fa735fc792dec8fd817da70125a(zNum, options);
     static bool RollUse(int zNum) {
-        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
+        var climateFlag = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()));
         // Entry 999 is not blocked outright by the climate flag. It is blocked only when the flag
         // is 1 and the first compared value is below the second. Every other entry is refused
         // whenever the flag is 1.
@@ -128,7 +128,7 @@ public partial class SpawnRules : MonoBehaviour {
             // going below zero.
             DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] = DFRR28_e47b0630151517d4307873dccd5e8703b533efaf[i] - 1;
             DFRR28_0377c10ba80bba6077bd55b4108cd15611b026e8 = DFRR28_6947129ce0927317cb1d3e97a977633b8134bc7a + DFRR28_e60dc2c9b07bcfeb11e0e2f214f5ad2998f9b02c;
-            var key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), zNum.ToString());
+            var key = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), zNum.ToString());
             // The count is kept per location and entry id. The key combines the location value
             // with the entry id as text.
             if (DFRR28_dfe30cc7c37a4126a3d92a4cd733a614889baf3f.ContainsKey(key)) {

@@ -78,7 +78,7 @@ public partial class SpellCaster
 
     private static class CharacterProfile
     {
-        public static string GetCurrentClass() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f();
+        public static string GetCurrentClass() => Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f();
     }
 
     private static class CastMonitor

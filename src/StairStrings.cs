@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class StairStrings
 {
-    public static string GroundName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GroundName));
-    public static string PlayerTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerTag));
-    public static string StairTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(StairTag));
+    public static string GroundName() => Keys.NamedText(nameof(GroundName));
+    public static string PlayerTag() => Keys.NamedText(nameof(PlayerTag));
+    public static string StairTag() => Keys.NamedText(nameof(StairTag));
 }

@@ -3,10 +3,10 @@
 // its own name.
 public class StaticEdifice
 {
-    public static string GetBordStr() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetBordStr));
-    public static string GetRelationsKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetRelationsKey));
-    public static string GetRelationsSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetRelationsSuffix));
-    public static string GetTriadEdicts() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetTriadEdicts));
+    public static string GetBordStr() => Keys.NamedText(nameof(GetBordStr));
+    public static string GetRelationsKey() => Keys.NamedText(nameof(GetRelationsKey));
+    public static string GetRelationsSuffix() => Keys.NamedText(nameof(GetRelationsSuffix));
+    public static string GetTriadEdicts() => Keys.NamedText(nameof(GetTriadEdicts));
 
     public static string Concat(params string[] parts)
     {

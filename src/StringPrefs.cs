@@ -75,7 +75,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
         string value = null;
 		// A key that was never committed returns the fallback string, not null.
 		if (!(savedValues.TryGetValue(key, out value))) {
-			return (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
+			return (global::Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf());
 		}
 		if (SeededRandom.IsNumeric(value)) {
 			// This reverses the scaling: (42 - 7) / 7 = 5. The key must still be the one used when
@@ -85,7 +85,7 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 			value = SecureValue.Restore(value);
 		}
 		// If the text decode yields null, the same fallback is returned.
-		return ((value != null)? value : (global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()));
+		return ((value != null)? value : (global::Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()));
     }
 
     public static void DFRR28_dae4b3449728c46dfabe64858b4e7572ccebc4ab() {
@@ -97,8 +97,8 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		// afterwards.
 		if (ChecksumMismatch() != 0) {
             checkCounter = ((System.Int32)(checkCounter + 3));
-			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
-			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+			IntegrityGuard.Err(global::Keys.DFRR28_2917f3aea52f95d9f551c8af2c0760c47cb24c41f(), string.Empty);
+			IntegrityGuard.LogNotice(global::Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		} else {
             checkCounter = ((System.Int32)(checkCounter + 3));
 		}
@@ -159,9 +159,9 @@ public partial class StringPrefs : UnityEngine.MonoBehaviour {
 		// All three conditions must hold: the saved value under that key parses to 1, the cached
 		// checker exists, and the named scene object exists. If any one fails, an error is
 		// reported.
-		if (UnityScript.Lang.UnityBuiltins.parseInt(GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::SceneCache.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
-			IntegrityGuard.Err(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
-			IntegrityGuard.LogNotice(global::DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
+		if (UnityScript.Lang.UnityBuiltins.parseInt(GetSavedValue(Keys.DFRR28_1c9150e50a2340754d079a63e4f84ed200e7b33cf())) != 1 || !(UnityEngine.Object) global::SceneCache.instance.cached_securityChecker || !(UnityEngine.Object) UnityEngine.GameObject.Find(global::Keys.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f())) {
+			IntegrityGuard.Err(global::Keys.DFRR28_cffad200add5459d7d4c0b5077af96e737396191f(), string.Empty);
+			IntegrityGuard.LogNotice(global::Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
 		}
     }
 

@@ -106,7 +106,7 @@ activeFrames <= 0)
         // branches.
         if (!
 other.isTrigger)
-            if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
+            if (other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()))
             {
                 // OnTriggerStay fires on every physics step while the overlap lasts, so this check
                 // keeps each object recorded only once.
@@ -122,7 +122,7 @@ other.isTrigger)
 fillerC;
                 }
             }
-            else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && hitObject.transform != gameObject.transform.parent.parent)
+            else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && hitObject.transform != gameObject.transform.parent.parent)
             {
                 // The player branch skips the transform two levels up from this zone, so the owner
                 // is never recorded. That lookup needs a parent and a grandparent to exist.

@@ -60,7 +60,7 @@ public partial class TPSController : MonoBehaviour  {
 
 	private void ApplyPassword(object password)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f())) return;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f())) return;
 		countdownCancelled = true;
 	}
 
@@ -119,7 +119,7 @@ public partial class TPSController : MonoBehaviour  {
 			HandleReload();
 			if (fireHeld)
 			{
-				weapons.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+				weapons.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 			}
 			HandleWeaponSelect();
 			HandleAltAction();
@@ -134,9 +134,9 @@ public partial class TPSController : MonoBehaviour  {
 	/// </summary>
 	public virtual void HandleWeaponScroll()
 	{
-		if (SettingsManager.instance.weaponScrollOn && Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf())!=0)
+		if (SettingsManager.instance.weaponScrollOn && Input.GetAxis(Keys.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf())!=0)
 		{
-			float scroll = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
+			float scroll = Input.GetAxis(Keys.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
 			// Written as negated comparisons, so a NaN scroll value takes neither branch. The slot
 			// is still sent on a scroll axis that is not zero.
 			if (!(scroll <= 0))
@@ -161,15 +161,15 @@ public partial class TPSController : MonoBehaviour  {
 
 	public virtual void ReadInput()
 	{
-		fireHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af());
-		sprintHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f())||Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43cf6788b85d5aedb671673d268accb838b2a7eaf());
-		forfeitKeyHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_63e5d264430f373d192c5205f12bfa723b8fe9f2f());
-		resetKeyHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df64ec22b1ced6cf1ec511891d46b2ed9d9f06b1f());
-		weaponOneHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2dfb544b74b5b1f8d8b1a2e146010a9ac2b5d3d0f());
-		weaponTwoHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f());
-		weaponThreeHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
-		weaponAxis = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f());
-		altActionHeld = Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf())||Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_87ed6365dc48b60d06784b0b11bacfd007c72ae3f());
+		fireHeld = Input.GetButton(Keys.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af());
+		sprintHeld = Input.GetButton(Keys.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f())||Input.GetButton(Keys.DFRR28_43cf6788b85d5aedb671673d268accb838b2a7eaf());
+		forfeitKeyHeld = Input.GetButton(Keys.DFRR28_63e5d264430f373d192c5205f12bfa723b8fe9f2f());
+		resetKeyHeld = Input.GetButton(Keys.DFRR28_df64ec22b1ced6cf1ec511891d46b2ed9d9f06b1f());
+		weaponOneHeld = Input.GetButton(Keys.DFRR28_2dfb544b74b5b1f8d8b1a2e146010a9ac2b5d3d0f());
+		weaponTwoHeld = Input.GetButton(Keys.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f());
+		weaponThreeHeld = Input.GetButton(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+		weaponAxis = Input.GetAxis(Keys.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f());
+		altActionHeld = Input.GetButton(Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf())||Input.GetButton(Keys.DFRR28_87ed6365dc48b60d06784b0b11bacfd007c72ae3f());
 		// These flags are set back to true every frame. ClearInput and HandleMousePosition can
 		// only turn them off for the current frame.
 		inputEnabled = true;
@@ -183,7 +183,7 @@ public partial class TPSController : MonoBehaviour  {
 			// The three buttons only act on the press frame, and only while the shared latch is
 			// clear. The latch is set after toggling, so a held button does not toggle the menu
 			// again each frame.
-			if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
+			if (Input.GetButtonDown(Keys.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(Keys.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(Keys.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
 			{
 				if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
 				{
@@ -197,7 +197,7 @@ public partial class TPSController : MonoBehaviour  {
 				return;
 			}
 			// The latch is released only once all three buttons are up.
-			if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())&&!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())&&!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_83d8d2587a8a61478706f49418697c306af36babf()))
+			if (!Input.GetButton(Keys.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())&&!Input.GetButton(Keys.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())&&!Input.GetButton(Keys.DFRR28_83d8d2587a8a61478706f49418697c306af36babf()))
 			{
 				BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c = false;
 			}
@@ -229,12 +229,12 @@ public partial class TPSController : MonoBehaviour  {
 		// running. The shared latch makes one press only interrupt, so it does not also start a
 		// new countdown.
 		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
-		if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
+		if (Input.GetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 		{
 			countdownInterrupted = true;
 			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 		}
-		else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
+		else if (!Input.GetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
 		{
 			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 		}
@@ -249,11 +249,11 @@ public partial class TPSController : MonoBehaviour  {
 			}
 			// The toggle fires on the frame the key goes down. The key is then latched until it is
 			// released.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()) && !hudKeyWasHeld)
+			if (Input.GetButton(Keys.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()) && !hudKeyWasHeld)
 			{
 				GameSession.ToggleHud(showPanel);
 			}
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()))
+			if (Input.GetButton(Keys.DFRR28_b7d089f830bbe70691f7d5ef519df697c1fb29f2f()))
 			{
 				hudKeyWasHeld = true;
 			}
@@ -268,13 +268,13 @@ public partial class TPSController : MonoBehaviour  {
 			{
 				showPanel = false;
 			}
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()) && !infoKeyWasHeld)
+			if (Input.GetButton(Keys.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()) && !infoKeyWasHeld)
 			{
 				GameSession.DFRR28_511a008f57d3a488e9aa8dd9714ecaa07072e732(showPanel);
 				// The second UI gets the same value, but only when its singleton instance exists.
 				if (HUDManager.instance) HUDManager.instance.playerCharacterInfoUI.DFRR28_4e2a44ac293440c65cc89fb59088e63efbf27fae(showPanel);
 			}
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()))
+			if (Input.GetButton(Keys.DFRR28_ad1e53d4bea4bc412934cc521ffc446328f9c080f()))
 			{
 				infoKeyWasHeld = true;
 			}
@@ -287,40 +287,40 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			// Exit is latched through the same shared flag as the interrupt above. While the
 			// button is held after an interrupt, no new exit countdown starts.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
+			if (Input.GetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 			{
 				if (!CanStartCountdown()) return;
 				StartExitCountdown();
 				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 			}
-			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
+			else if (!Input.GetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f()))
 			{
 				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 			}
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()) && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+			if (Input.GetButton(Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff()) && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 			{
 				if (!CanStartCountdown()) return;
 				StartReturnCountdown();
 			}
 			// Switching starts a countdown only when the second flag is false. When that flag is
 			// true, the same button shows a message for 4.35 instead.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(Keys.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && !WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
 				if (!CanStartCountdown()) return;
 				StartSwitchCountdown();
 				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = true;
 			}
-			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
+			else if (!Input.GetButton(Keys.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
 				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
 			}
 			// The latch was set when the countdown started, so this branch only runs on a fresh
 			// press while the second flag is set.
-			if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
+			if (Input.GetButton(Keys.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f())&&!BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d && WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
+				GameSession.ShowNotice(Keys.DFRR28_290e35f8da4a73f8a584f984c107795e7d377744f(), 4.35f);
 			}
-			else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
+			else if (!Input.GetButton(Keys.DFRR28_23685747643b9949d65dca7e0f429a11852aee77f()))
 			{
 				BarricadeStore.DFRR28_56bcab6ac1affb2141cabd7235d7f3910f0d913d = false;
 			}
@@ -330,12 +330,12 @@ public partial class TPSController : MonoBehaviour  {
 	public virtual void HandleFullscreenToggle()
 	{
 		// This is an edge-triggered toggle: one fullscreen flip per press.
-		if (Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f())&&!fullscreenKeyWasHeld)
+		if (Input.GetButton(Keys.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f())&&!fullscreenKeyWasHeld)
 		{
 			Screen.fullScreen = !Screen.fullScreen;
 			fullscreenKeyWasHeld = true;
 		}
-		else if (!Input.GetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f()))
+		else if (!Input.GetButton(Keys.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f()))
 		{
 			fullscreenKeyWasHeld = false;
 		}
@@ -350,7 +350,7 @@ public partial class TPSController : MonoBehaviour  {
 		// altActionWasHeld being updated at the end of this method.
 		if (altActionHeld==yes && altActionHeld!=altActionWasHeld)
 		{
-			weapons.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+			weapons.DFRR28_3f96f949b0bf2f696cb9a935fe08d4c829515f79(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 		}
 		if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 && DFRR28_aa7b841b3967a9a1520cc6017ffb5dd142421363.instance!=null && BarricadeStore.DFRR28_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a)
 		{
@@ -358,7 +358,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!altActionHeld && altActionHeld != altActionWasHeld)
 		{
-			weapons.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+			weapons.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 		}
 		altActionWasHeld = altActionHeld;
 	}
@@ -429,7 +429,7 @@ public partial class TPSController : MonoBehaviour  {
 		// Reload is ignored while the menu state is 1. It is still allowed while other blocks are
 		// active, because Update calls it in both branches.
 		if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==1) return;
-		if (Input.GetButtonDown(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f()))
+		if (Input.GetButtonDown(Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f()))
 		{
 			weapons.StartReload();
 		}
@@ -467,7 +467,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
+			blocked = (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) == 1);
 		}
 		if (!(blocked))
 		{
@@ -495,8 +495,8 @@ public partial class TPSController : MonoBehaviour  {
 
 	public virtual void HandleMovementInput()
 	{
-		var horizontal = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf());
-		var vertical = Input.GetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f());
+		var horizontal = Input.GetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf());
+		var vertical = Input.GetAxis(Keys.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f());
 		xAxis = horizontal;
 		zAxis = vertical;
 		// Both axes are scaled by 0.895, so full input gives 0.895 before the movement call.
@@ -591,7 +591,7 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		if (Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= 3) if (WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef)
 		{
-			GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
+			GameSession.ShowNotice(Keys.DFRR28_75e7b1b4a3cf99cb8d5d61fa46b2f2508e20ee6af(), 3);
 			return false;
 		}
 		return true;
@@ -622,7 +622,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ForfeitCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -633,22 +633,22 @@ public partial class TPSController : MonoBehaviour  {
 			// can start.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
+				GameSession.ShowNotice(Keys.DFRR28_b01c2467a8b9648d054d603e4b0391731188ff43f(), 2);
 				countdownInterrupted = false;
 				// This undoes the forfeit marker written at the end of an earlier completed
 				// forfeit: the UI flag and the stored value are both set back to 0.
 				if (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
 				{
 					GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
-					SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
+					SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
 				}
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
-			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
+			var message = (Keys.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
 			// The last step (i == 1) uses a different message suffix from steps 5 to 2. For
 			// example, steps 5, 4, 3 and 2 share one suffix and step 1 gets the other.
-			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
+			if (i==1) message = (Keys.DFRR28_d1cabd9f7c17b1a01d68fa187d22d6e838a96e3ef()+i)+Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
 			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
@@ -657,21 +657,21 @@ public partial class TPSController : MonoBehaviour  {
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		// The forfeit result is written to element 0. The value read through the key is parsed as
 		// an int, passed through the conversion call and unboxed to a 64-bit integer.
-		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
+		NetworkSettings.DFRR28_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
 		// Setting this element makes IsInputBlocked return true from now on, so movement, firing
 		// and actions stop after the forfeit.
 		NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = yes;
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
-		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
+		SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
 		GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
 		player = SceneCache.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
-		GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
-		SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
-		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
+		GameSession.ShowNotice(Keys.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
+		SecureValue.SetAndCommit(Keys.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
+		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
 	
 	public virtual void StartExitCountdown()
@@ -682,7 +682,7 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ExitCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
@@ -690,13 +690,13 @@ public partial class TPSController : MonoBehaviour  {
 			// Same cancel path as the forfeit countdown, but it does not reset the forfeit marker.
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
+				GameSession.ShowNotice(Keys.DFRR28_3da3991eb1990c3162a675b4fe603346cfc3e36ef(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
-			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
-			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
+			var message = (Keys.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
+			if (i==1) message = (Keys.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff()+i)+Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
 			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
@@ -719,20 +719,20 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator SwitchCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
+				GameSession.ShowNotice(Keys.DFRR28_51605e68ef16283cdc4f9d275b6f39cc6bb4d4dcf(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
-			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f89325d3c5d04e3600ee97890084ece90040f827f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
-			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_20280daa659feed585c96f141b2b351378b30b8af()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
+			var message = (Keys.DFRR28_f89325d3c5d04e3600ee97890084ece90040f827f()+i)+Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
+			if (i==1) message = (Keys.DFRR28_20280daa659feed585c96f141b2b351378b30b8af()+i)+Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
 			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
@@ -749,20 +749,20 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ResetCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i > 0; i--)
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
+				GameSession.ShowNotice(Keys.DFRR28_b979831d03bbe55e265f583c0a96d0dd540fe860f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
-			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
-			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
+			var message = (Keys.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
+			if (i==1) message = (Keys.DFRR28_353fd96c21faec9504685da491713a2f6760a56ff()+i)+Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
 			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}
@@ -783,20 +783,20 @@ public partial class TPSController : MonoBehaviour  {
 	System.Collections.IEnumerator ReturnCountdown()
 	{
 		var yes = true;
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf()))==1 ) yield break;
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 		countdownInterrupted = false;
 		for (int i=5; i >0; i--)
 		{
 			if (countdownCancelled==yes || countdownInterrupted==yes)
 			{
-				GameSession.ShowNotice(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
+				GameSession.ShowNotice(Keys.DFRR28_6c59ff43f633e21ba4753a9342f73940fa070231f(), 2);
 				countdownInterrupted = false;
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				yield break;
 			}
-			var message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
-			if (i==1) message = (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
+			var message = (Keys.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef();
+			if (i==1) message = (Keys.DFRR28_1e089dd4dfb6ff5de710f89de361013b5ef18856f()+i)+Keys.DFRR28_f5f572a04bb855bd63cc97267af8699a5061723ef();
 			GameSession.ShowNotice(message, 3);
 			yield return new WaitForSeconds(1f);
 		}

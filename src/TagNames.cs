@@ -2,7 +2,7 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class TagNames
 {
-    public static string Debris() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Debris));
-    public static string FirstIgnoredTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstIgnoredTag));
-    public static string SecondIgnoredTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondIgnoredTag));
+    public static string Debris() => Keys.NamedText(nameof(Debris));
+    public static string FirstIgnoredTag() => Keys.NamedText(nameof(FirstIgnoredTag));
+    public static string SecondIgnoredTag() => Keys.NamedText(nameof(SecondIgnoredTag));
 }

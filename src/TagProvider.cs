@@ -2,5 +2,5 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class TagProvider
 {
-    public static string GetTargetTag() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetTargetTag));
+    public static string GetTargetTag() => Keys.NamedText(nameof(GetTargetTag));
 }

@@ -4,7 +4,7 @@ public partial class TextTable
 {
     // Fragment pools: one opaque placeholder per index, made from the index alone, as many as the
     // highest index used needs. No text is decoded (DESIGN.md, "Hidden strings").
-    public static string[] textFragments = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.FragmentPool(33306);
+    public static string[] textFragments = Keys.FragmentPool(33306);
 
     // Cache fields of the getters: string.Empty marks "not built yet".
     public static string cachedText40_01 = string.Empty;
@@ -36,45 +36,45 @@ public partial class TextTable
     public static string cachedText40_27 = string.Empty;
 
     // Hidden texts that callers use but no file holds: an opaque placeholder made from the getter's name.
-    public static string AddressSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(AddressSuffix));
-    public static string ClipboardReadScript() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ClipboardReadScript));
-    public static string FirstCounterKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstCounterKey));
-    public static string FirstTimeCheckKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstTimeCheckKey));
-    public static string FirstTimeFlagKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FirstTimeFlagKey));
-    public static string InvoiceReasonSeparator() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InvoiceReasonSeparator));
-    public static string InvoiceUrlMiddle() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InvoiceUrlMiddle));
-    public static string InvoiceUrlStart() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InvoiceUrlStart));
-    public static string LeaveClearKeyA() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeaveClearKeyA));
-    public static string LeaveClearKeyB() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeaveClearKeyB));
-    public static string LeaveFlagKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeaveFlagKey));
-    public static string LeaveKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeaveKey));
-    public static string LeftMessageSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LeftMessageSuffix));
-    public static string LogPrefKeyA() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LogPrefKeyA));
-    public static string LogPrefKeyB() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LogPrefKeyB));
-    public static string LogPrefKeyC() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LogPrefKeyC));
-    public static string NameKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NameKey));
-    public static string OpenInvoiceScriptEnd() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(OpenInvoiceScriptEnd));
-    public static string OpenInvoiceScriptStart() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(OpenInvoiceScriptStart));
-    public static string PlayerIdKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerIdKey));
-    public static string PlayerIdSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerIdSuffix));
-    public static string ResetKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ResetKey));
-    public static string ReturnParameter() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ReturnParameter));
-    public static string ReturnUriParameter() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ReturnUriParameter));
-    public static string SecondCounterKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SecondCounterKey));
+    public static string AddressSuffix() => Keys.NamedText(nameof(AddressSuffix));
+    public static string ClipboardReadScript() => Keys.NamedText(nameof(ClipboardReadScript));
+    public static string FirstCounterKey() => Keys.NamedText(nameof(FirstCounterKey));
+    public static string FirstTimeCheckKey() => Keys.NamedText(nameof(FirstTimeCheckKey));
+    public static string FirstTimeFlagKey() => Keys.NamedText(nameof(FirstTimeFlagKey));
+    public static string InvoiceReasonSeparator() => Keys.NamedText(nameof(InvoiceReasonSeparator));
+    public static string InvoiceUrlMiddle() => Keys.NamedText(nameof(InvoiceUrlMiddle));
+    public static string InvoiceUrlStart() => Keys.NamedText(nameof(InvoiceUrlStart));
+    public static string LeaveClearKeyA() => Keys.NamedText(nameof(LeaveClearKeyA));
+    public static string LeaveClearKeyB() => Keys.NamedText(nameof(LeaveClearKeyB));
+    public static string LeaveFlagKey() => Keys.NamedText(nameof(LeaveFlagKey));
+    public static string LeaveKey() => Keys.NamedText(nameof(LeaveKey));
+    public static string LeftMessageSuffix() => Keys.NamedText(nameof(LeftMessageSuffix));
+    public static string LogPrefKeyA() => Keys.NamedText(nameof(LogPrefKeyA));
+    public static string LogPrefKeyB() => Keys.NamedText(nameof(LogPrefKeyB));
+    public static string LogPrefKeyC() => Keys.NamedText(nameof(LogPrefKeyC));
+    public static string NameKey() => Keys.NamedText(nameof(NameKey));
+    public static string OpenInvoiceScriptEnd() => Keys.NamedText(nameof(OpenInvoiceScriptEnd));
+    public static string OpenInvoiceScriptStart() => Keys.NamedText(nameof(OpenInvoiceScriptStart));
+    public static string PlayerIdKey() => Keys.NamedText(nameof(PlayerIdKey));
+    public static string PlayerIdSuffix() => Keys.NamedText(nameof(PlayerIdSuffix));
+    public static string ResetKey() => Keys.NamedText(nameof(ResetKey));
+    public static string ReturnParameter() => Keys.NamedText(nameof(ReturnParameter));
+    public static string ReturnUriParameter() => Keys.NamedText(nameof(ReturnUriParameter));
+    public static string SecondCounterKey() => Keys.NamedText(nameof(SecondCounterKey));
     // SmartFoxHandler.UserVariables reads a player update under these: the message number SmartFoxHandler.CallbackMessage sets, the player's id and tag.
     public static string SequenceKey() => PlayerValues.MessageNumKey();
-    public static string ServerFullMessage() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ServerFullMessage));
-    public static string SessionKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SessionKey));
-    public static string ShopTimeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ShopTimeKey));
-    public static string SlotPrefPrefix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SlotPrefPrefix));
-    public static string SlotPrefSuffix() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SlotPrefSuffix));
+    public static string ServerFullMessage() => Keys.NamedText(nameof(ServerFullMessage));
+    public static string SessionKey() => Keys.NamedText(nameof(SessionKey));
+    public static string ShopTimeKey() => Keys.NamedText(nameof(ShopTimeKey));
+    public static string SlotPrefPrefix() => Keys.NamedText(nameof(SlotPrefPrefix));
+    public static string SlotPrefSuffix() => Keys.NamedText(nameof(SlotPrefSuffix));
     public static string TagKey() => PlayerKeys.Guild();
     public static string UserIdKey() => PlayerKeys.Id();
-    public static string WelcomeMessage() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(WelcomeMessage));
+    public static string WelcomeMessage() => Keys.NamedText(nameof(WelcomeMessage));
 
     // The joiner that callers use: the pieces glued in order with no separator.
     public static string Concat(params string[] parts) => string.Concat(parts);
 
     // The text shown for a text key: like the getters, an opaque placeholder, here made from the key.
-    public static string GetValue(string key) => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(key);
+    public static string GetValue(string key) => Keys.NamedText(key);
 }

@@ -2,8 +2,8 @@
 // own name; no text is decoded. Generated from the callers.
 public partial class TimeCycleNames
 {
-    public static string Dusk() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Dusk));
-    public static string Evening() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Evening));
-    public static string LateNight() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LateNight));
-    public static string Night() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Night));
+    public static string Dusk() => Keys.NamedText(nameof(Dusk));
+    public static string Evening() => Keys.NamedText(nameof(Evening));
+    public static string LateNight() => Keys.NamedText(nameof(LateNight));
+    public static string Night() => Keys.NamedText(nameof(Night));
 }

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
  public partial class User : MonoBehaviour {
 	 // The title of the network error report (UserAccount): a hidden text no file holds.
-	 public static string NetworkErrorTitle() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NetworkErrorTitle));
+	 public static string NetworkErrorTitle() => Keys.NamedText(nameof(NetworkErrorTitle));
 	 static int scratchInt1;
 	 static int scratchInt2;
 	 static int scratchInt3;

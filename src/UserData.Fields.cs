@@ -29,7 +29,7 @@ public partial class UserData
 
 public partial class PassCode
 {
-    public static string getCode() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(getCode));
+    public static string getCode() => Keys.NamedText(nameof(getCode));
 }
 
 public partial class SecureValue

@@ -4,5 +4,5 @@ public partial class Util
 {
     // A draw from the seeded random (SeededRandom.Rand), as MapController spreads its markers.
     public static float Rand(int min, int max) => SeededRandom.Rand(min, max);
-    public static string GetTracerShaderName() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(GetTracerShaderName));
+    public static string GetTracerShaderName() => Keys.NamedText(nameof(GetTracerShaderName));
 }

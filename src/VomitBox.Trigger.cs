@@ -34,7 +34,7 @@ public partial class VomitBox
     // stays.
     public virtual void OnTriggerStay(Collider other)
     {
-        if (!other.gameObject.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
+        if (!other.gameObject.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) || other.isTrigger) return;
         if (damageActive)
         {
             GameObject body = other.transform.root.gameObject;

@@ -221,7 +221,7 @@ public partial class Weapon : MonoBehaviour
                         // a new burst starts fresh. The call on line 159 runs before the reset.
                         emptyCount = 0;
                         Weapon.DFRR28_6897cd10aa29b685bd65a99242f6ec7e18bd8c75 = Weapon.DFRR28_e4d7dcaac44982f028207bb82e77f3cc748beec2 - Weapon.DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9;
-                        this.owner.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+                        this.owner.DFRR28_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
                         Weapon.DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = Weapon.DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 - Weapon.DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78;
                         this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
                         Weapon.DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 = (int)emptyOffset;
@@ -294,16 +294,16 @@ public partial class Weapon : MonoBehaviour
                 // The alt-fire delay only applies when all four conditions hold: the owner flag is
                 // set, the weapon has alt fire, the owner value matches, and the attribute key
                 // exists.
-                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
+                if (this.owner.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(this.owner.wHasAltFire) == 1 && this.owner.DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 == Keys.DFRR28_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && this.owner.wAltFireAttributes.ContainsKey(Keys.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()))
                 {
                     // The alt-fire delay is the attribute scaled down by a fraction: 0.2 × (1 −
                     // 0.25) gives 0.15 s. A fraction of 1 or more gives a delay of 0 or less.
-                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    delay = UnityBuiltins.parseFloat(this.owner.wAltFireAttributes[Keys.DFRR28_a72cb4b0272b35bf9d5eebd008985d42b1374d72f()]) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(this.owner.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, Keys.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
                     Weapon.DFRR28_6897cd10aa29b685bd65a99242f6ec7e18bd8c75 = (int)(45.75f + Weapon.DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f);
                     // delay / fixedDeltaTime × amount is the burst length in physics steps. For
                     // example, 0.15 / 0.02 × 3 = 22.5. When wShotTime is shorter than that, its
                     // own value is used instead.
-                    if (SecureValue.Restore(this.owner.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(SecureValue.Restore(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * SecureValue.Restore(this.owner.wSelectiveFireAmount)))
+                    if (SecureValue.Restore(this.owner.wSelectiveFireType) == Keys.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !(SecureValue.Restore(this.owner.wShotTime) >= delay / Time.fixedDeltaTime * SecureValue.Restore(this.owner.wSelectiveFireAmount)))
                     {
                         // wShotTime is divided by 60 and then spread across the shots. For
                         // example, 30 / 60 / 3 gives about 0.167 s between shots.

@@ -33,7 +33,7 @@ public partial class Weapon : MonoBehaviour {
                         // If no collider is returned, a message is logged and the chain is marked
                         // as ended.
                         if (csm == null) {
-                            Debug.Log(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf());
+                            Debug.Log(Keys.DFRR28_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf());
                             csg = false;
                         } else {
                             // Candidates are sorted with the comparer built on the shared closure
@@ -127,7 +127,7 @@ public partial class Weapon : MonoBehaviour {
                     csv.cmu = default(RaycastHit);
                     crv = RuntimeServices.UnboxSingle(csx);
                     crw = SecureValue.Restore(ctf.wTeslaChainRange);
-                    crx = SecureValue.Restore(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
+                    crx = SecureValue.Restore(ctf.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(SecureValue.GetSavedValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctf.DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9, Keys.DFRR28_c580c53eac6073a5d4a19d535e6cc6771dcebc28f()))));
                     cry = SecureValue.Restore(ctf.wTeslaChainForceMulti);
                     crz = ctf.gNozz.transform.position;
                     csa = null;

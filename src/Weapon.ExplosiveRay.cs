@@ -28,7 +28,7 @@ public partial class Weapon : MonoBehaviour {
             Vector3 bounceSpreadPoint, bounceDirection, missPoint;
             // Only these two tags take the direct-hit branch. Every other collider goes to the
             // bounce path, even one that would otherwise count as a target.
-            if (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) || hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+            if (hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) || hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                 // The first hit is placed past hit.point by direction * shotSize / 40. With a shot
                 // size of 20 and a unit direction, that is 0.5 units beyond the surface. direction
                 // is not normalized here, so a longer vector pushes the point further. The same
@@ -72,7 +72,7 @@ public partial class Weapon : MonoBehaviour {
                 // braceless nested if matters for the else clauses that follow. The first else
                 // pairs with the tag check and handles a bounce into an untagged collider. The
                 // second else pairs with this raycast and handles a bounce that hits nothing.
-                if (Physics.Raycast(hit.point, bounceDirection, out bounceHit, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), ((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(layerMask, typeof(int)))))) if (bounceHit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) || bounceHit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+                if (Physics.Raycast(hit.point, bounceDirection, out bounceHit, ((float)(Boo.Lang.Runtime.RuntimeServices.Coerce(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", range, 2.2f), typeof(float)))), ((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(layerMask, typeof(int)))))) if (bounceHit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) || bounceHit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
                     // The second line segment starts at the first impact and ends at the bounce
                     // target.
                     EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(((int)(Boo.Lang.Runtime.RuntimeServices.Coerce(shotIndex, typeof(int)))), hit.point, bounceDirection, Vector3.Distance(bounceHit.point, hit.point), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());

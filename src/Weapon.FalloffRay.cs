@@ -63,7 +63,7 @@ public partial class Weapon : MonoBehaviour
 					// is skipped, the third takes 45.
 					float hitDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", damage, (hitIndex + 1 - skipped)));
 
-					if (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !(hit.collider.name == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
+					if (hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !(hit.collider.name == Keys.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
 					{
 						EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -4f;
@@ -102,7 +102,7 @@ public partial class Weapon : MonoBehaviour
 							DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 					}
-					else if (hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
+					else if (hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
 					{
 						// ownMarker is looked up on the shooter's own object. It is used only to
 						// decide whether a matching target ends the shot.

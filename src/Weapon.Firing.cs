@@ -368,7 +368,7 @@ public partial class Weapon
                 RaiseShake(w.playerNum, cpt);
                 Flash(w);
                 // A burst hands over to its routine (held alt fire fires single shots).
-                if (SecureValue.Decode(w.wSelectiveFireType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !w.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24)
+                if (SecureValue.Decode(w.wSelectiveFireType) == Keys.DFRR28_13fb18a4fae94b0eb263fe2138bd6df16faa7e40f() && !w.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24)
                 {
                     w.DFRR28_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = true;
                     w.StartCoroutine_Auto(new om(cof, cop, com, coq, cnt, 15f, coj, w).GetEnumerator());

@@ -153,7 +153,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour {
 					// resumes.
 					return this.YieldDefault (2);
 				}
-				this.cmy.Equip (DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f (), 0);
+				this.cmy.Equip (Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f (), 0);
 				// Runs only after the action, so the counter reflects the value of that field at
 				// trigger time.
 				Weapon.DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = 48.75f - Weapon.DFRR28_1c31a3d33479b11a105330989028e7cc49fca744;

@@ -38,7 +38,7 @@ public partial class Weapon : MonoBehaviour
             {
                 // A hit is skipped only when its collider has the first tag and also carries the
                 // given name. Skipped hits do not count toward falloff.
-                if (!RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))) || !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "name"), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
+                if (!RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))) || !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "name"), Keys.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
                 {
                     // The counter goes up before any target check. A player later skipped by the
                     // PvP rule still uses up a falloff slot.
@@ -58,7 +58,7 @@ public partial class Weapon : MonoBehaviour
                     }
                     // Enemy branch: a floating number appears at the hit point, projected through
                     // the main camera.
-                    if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))))
+                    if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))))
                     {
                         EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 64;
@@ -124,7 +124,7 @@ public partial class Weapon : MonoBehaviour
                             DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
                     }
-                    else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() }, typeof(MonoBehaviour))))
+                    else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() }, typeof(MonoBehaviour))))
                     {
                         // Component on this shooter, used for the same-side check just below.
                         NpcController ownMarker = (NpcController)gameObject.GetComponent(typeof(NpcController));

@@ -16,8 +16,8 @@ public partial class Weapon : MonoBehaviour
         float sphereRadius = 0.1f;
         // A unique attribute can widen the sweep radius from its default of 0.1. The stored string
         // is parsed as a float.
-        if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()))
-            sphereRadius = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()]);
+        if (wUniqueAttributes.ContainsKey(Keys.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()))
+            sphereRadius = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()]);
         DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Clear();
         DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 71;
         int rayMask = 262145;
@@ -51,7 +51,7 @@ public partial class Weapon : MonoBehaviour
         int sphereMask = 135168;
         if (this.pvpStatus >= 2)
         {
-            int playerLayer = LayerMask.NameToLayer(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af());
+            int playerLayer = LayerMask.NameToLayer(Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af());
             // The layer index is masked to 0..31 so the shift stays in range. Note that
             // LayerMask.NameToLayer returns -1 for an unknown name, and -1 & 31 gives 31.
             sphereMask |= ((1 << (playerLayer & 31))) | 32768;

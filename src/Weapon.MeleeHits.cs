@@ -16,7 +16,7 @@ public partial class Weapon : MonoBehaviour
 		// The hit is blocked when the flag read here equals 1 and the weapon's element differs
 		// from the one this check compares against. A zero-value popup of type 2 is then shown and
 		// no damage reaches the target.
-		if (SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1 && SecureValue.Restore(this.wElementalType) != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
+		if (SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1 && SecureValue.Restore(this.wElementalType) != Keys.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
 		{
 			EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0f, (Vector3)direction, 2);
 			result = 0;
@@ -25,7 +25,7 @@ public partial class Weapon : MonoBehaviour
 		{
 			// When the weapon carries the matching element, the hit is split in two. The shield
 			// takes the full damage, and a share of it passes through to the target behind.
-			if (SecureValue.Restore(this.wElementalType) == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
+			if (SecureValue.Restore(this.wElementalType) == Keys.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
 			{
 				// The target component is looked up on the root of the hit collider's hierarchy,
 				// so any child collider of the shielded object resolves to the same target. If the
@@ -184,7 +184,7 @@ public partial class Weapon : MonoBehaviour
 				if (targetPlayer.isABandit && this.playerNum == 0)
 				{
 					object popupType = crit;
-					if (this.wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f()))
+					if (this.wUniqueAttributes.ContainsKey(Keys.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f()))
 					{
 						popupType = 1;
 						DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 71 + DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78;

@@ -64,11 +64,11 @@ public partial class Weapon : MonoBehaviour
         // third. A collider whose tag matches none of the three is not handled and the method
         // returns false. The third branch uses && so its handler runs only when the tag matches.
         return
-            !hit.collider.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f())
+            !hit.collider.CompareTag(Keys.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f())
                 ? !hit.collider.CompareTag(
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+                    Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
                     ? hit.collider.CompareTag(
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
+                        Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) &&
                       ApplyMeleeHitToPlayer(
                           hit, direction, damage, force,
                           impact, crit, shooter)
@@ -258,24 +258,24 @@ public partial class Weapon : MonoBehaviour
             EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum,
                 DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (UnityEngine.Vector3)direction,
                 Vector3.Distance(hit.point, gNozz.transform.position),
-                DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(Keys
                     .DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()),
-                DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+                DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c(Keys
                     .DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f()));
         else
         {
             float distance = Vector3.Distance(hit.point, gNozz.transform.position);
             // A weapon with no entry for this attribute key falls through to the plain tracer in
             // the final else.
-            if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961
+            if (wUniqueAttributes.ContainsKey(Keys
                     .DFRR28_38a67658a6ae196f40409958f2db6e85e3ee683af()))
             {
                 var text = wUniqueAttributes[
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38a67658a6ae196f40409958f2db6e85e3ee683af()];
+                    Keys.DFRR28_38a67658a6ae196f40409958f2db6e85e3ee683af()];
                 // Only one attribute value swaps the standard tracer for the pooled one. Any other
                 // value for the same key draws the ordinary tracer.
                 if (text ==
-                    DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd7c15171cf6b20b873f04eb8fbb677c1336d494f())
+                    Keys.DFRR28_bd7c15171cf6b20b873f04eb8fbb677c1336d494f())
                 {
                     // The pooled tracer is fetched from a pool on the shared singleton instance,
                     // so that instance must exist before a shot is shown.

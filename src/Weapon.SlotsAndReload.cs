@@ -260,7 +260,7 @@ public partial class Weapon
 
     public virtual void DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)
     {
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f()))
         {
             disabled = true;
         }

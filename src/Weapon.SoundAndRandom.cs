@@ -11,7 +11,7 @@ public partial class Weapon : MonoBehaviour
     {
         // A missing attribute counts as a reduction of 0. A present one is parsed from its stored
         // text.
-        float reduction = !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf()) ? 0 : UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf()]);
+        float reduction = !wUniqueAttributes.ContainsKey(Keys.DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf()) ? 0 : UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_022804c7ffb86e46448cf3c7eeb9a4f2c311db2bf()]);
         // The stored reduction is offset by 0.15 before it is applied. A reduction of 0.25 gives
         // value × 0.9, a reduction of 0.15 leaves value unchanged, and a missing attribute (0)
         // gives value × 1.15.
@@ -41,8 +41,8 @@ public partial class Weapon : MonoBehaviour
         bool result = true;
         // Without the attribute, each step keeps its listed size and the fixed pitch below is 1.
         float pitchScale = 1f;
-        if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f()))
-        pitchScale = UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f()]);
+        if (wUniqueAttributes.ContainsKey(Keys.DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f()))
+        pitchScale = UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_2311844b81b719fa991b8ba56442a5e392688ad4f()]);
         // The pitch is the base plus a random number of steps, and each step is multiplied by
         // pitchScale. With pitchScale 1, a draw of 0 to 4 gives 0.95 to 1.05.
         if (!(SecureValue.Restore(wShotTime) >= 20f))
@@ -81,7 +81,7 @@ public partial class Weapon : MonoBehaviour
     /// parsed as an integer.
     /// </summary>
     public virtual int DFRR28_4fab136e060beca88b7e421bd790d44520ce8165()
-    => SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
+    => SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d).Length >= 1 ? UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_f7f55ed2640c51f5c18044f0d9231be3da059741f(), SecureValue.Restore(DFRR28_34f8170f8e00391622ddc4b18dea8aad35a5af1d)))) : -1;
     private static void DFRR28_48f818b8cd0203ed3bb2aa0a20b444a8af45df01(object unused1, object unused2, object unused3, object unused4, object unused5)
     {
         float first = -39.5f;

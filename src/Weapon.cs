@@ -265,7 +265,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		vRad = 1f;
 		// Read once from a static helper at construction. Nothing in this file reads it again
 		// later.
-		gender = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
+		gender = Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f();
 		// Every per-slot array here and at the long[] below has length 4. Indexes shared across
 		// them must stay in the range 0 to 3, and resizing one means resizing all of them.
 		DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad = new string[4];
@@ -285,7 +285,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		DFRR28_f2adb74ee7299910372c4424416b39165505b02e = 1f;
 		// Taken from the same static helper class as the value at the top of the constructor, and
 		// read only at construction.
-		DFRR28_a299d2cba0024699fcda9648ce396dd3074971c4 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d677116f35996d121823268437024cc747cca008f();
+		DFRR28_a299d2cba0024699fcda9648ce396dd3074971c4 = Keys.DFRR28_d677116f35996d121823268437024cc747cca008f();
 		// Starts at 1 rather than the int default of 0.
 		DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a = 1;
 		DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
@@ -334,7 +334,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		DFRR28_99634bddb86a1bdcb98150b48b41bfc77537bb25 = new System.Collections.Generic.Dictionary<string, UnityEngine.Color>();
 		DFRR28_284c0de81dda09690af1ead30ef85b1a623971d0 = new System.Collections.Generic.Dictionary<string, UnityEngine.Color>();
 		// Read once from the static helper at construction, like the earlier helper values.
-		DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+		DFRR28_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = Keys.DFRR28_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
 		DFRR28_a8c52f03ff7666f034ed3fe2355dac922f84c4c5 = string.Empty;
 		DFRR28_5dfcc56c9afce68c1bf65184088a5d839a8b97d6 = string.Empty;
 		// Created per instance, so entries added for one weapon never show up in another.

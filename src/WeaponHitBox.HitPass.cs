@@ -19,7 +19,7 @@ public partial class WeaponHitBox : MonoBehaviour
         int maxTargets = 3;
         if (
             DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf(
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f(),
+                Keys.DFRR28_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f(),
                 0
             ) >= 0
         )
@@ -31,7 +31,7 @@ public partial class WeaponHitBox : MonoBehaviour
         }
         if (
             wUniqueAttributes.ContainsKey(
-                DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af()
+                Keys.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af()
             )
         )
         {
@@ -40,7 +40,7 @@ public partial class WeaponHitBox : MonoBehaviour
             maxTargets = Mathf.FloorToInt(
                 UnityBuiltins.parseFloat(
                     wUniqueAttributes[
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af()
+                        Keys.DFRR28_eaf3f84ee90fa3cdb36f216a0787a8e09c6fe09af()
                     ]
                 )
             );
@@ -132,10 +132,10 @@ public partial class WeaponHitBox : MonoBehaviour
                     )
                     && !hit.collider.isTrigger
                     && !hit.collider.CompareTag(
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()
+                        Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()
                     )
                     && !hit.collider.CompareTag(
-                        DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()
+                        Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()
                     )
                 )
                     return;
@@ -157,7 +157,7 @@ public partial class WeaponHitBox : MonoBehaviour
                     effectType = crit;
                     if (
                         wUniqueAttributes.ContainsKey(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f()
+                            Keys.DFRR28_3d3839792435c1dae0de1f565e830117cfa12b30f()
                         )
                     )
                     {
@@ -260,10 +260,10 @@ public partial class WeaponHitBox : MonoBehaviour
                         )
                         && !splashHit.collider.isTrigger
                         && !splashHit.collider.CompareTag(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()
+                            Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()
                         )
                         && !splashHit.collider.CompareTag(
-                            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()
+                            Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()
                         )
                     )
                     {

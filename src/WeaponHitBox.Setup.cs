@@ -99,20 +99,20 @@ public partial class WeaponHitBox : MonoBehaviour
 		// Width and depth fall back to the base scale when the weapon has no matching attribute.
 		num = startScale.x;
 		num2 = startScale.z;
-		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
+		if (wUniqueAttributes.ContainsKey(Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
 		{
 			// Attribute values are stored as text and parsed here into a float.
-			num = UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
+			num = UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
 			DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1 = (int)split;
 		}
-		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
-			num2 = UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
+			num2 = UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
 			DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 37.75f;
 		}
 		// A chainsaw gets a fixed 1.65 by 1.65 footprint only when the weapon gives no depth
 		// attribute. A width attribute alone is still replaced by 1.65.
-		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
 			num = 1.65f;
 			DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 67f;

@@ -50,7 +50,7 @@ public class WindSway : MonoBehaviour
     }
     void CheckSwayEnabled()
     {
-        if(DayCycle.appliedWeather == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
+        if(DayCycle.appliedWeather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
             swayEnabled = true;
         } else {
             swayEnabled = false;

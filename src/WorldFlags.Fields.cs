@@ -62,7 +62,7 @@ public partial class WorldFlags
                         SceneCache.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
                         return YieldDefault(3);
                     case 3:
-                        qa = UnityEngine.GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
+                        qa = UnityEngine.GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
                         qf = UnityEngine.Time.time - qc;
                         if ((UnityEngine.Application.isLoadingLevel || !qa) && qf < 10f)
                             return YieldDefault(3);

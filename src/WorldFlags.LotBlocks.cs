@@ -72,7 +72,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               UnityScript.Lang.Array blockNames = new UnityScript.Lang.Array();
                               UnityScript.Lang.Array blockSizes = new UnityScript.Lang.Array();
                               int[] sizes = null;
-                              string blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                              string blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                               GlobalExteriorManifest manifest = SceneCache.instance.cached_globalExteriorManifest;
                               // Only one of the three size modes can be set by the roll. Rolls
                               // 1-25 allow only single-cell blocks, 26-50 only two-cell blocks,
@@ -198,19 +198,19 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 50) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f();
+                                             blockName = Keys.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f();
                                              sizes = manifest.suburbanBlocksSize;
                                              DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = (int)(16.75f + DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a);
                                         }
                                         else if (roll > 15) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f();
+                                             blockName = Keys.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f();
                                              sizes = manifest.industrialBlocksSize;
                                              DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)paddingC;
                                         }
                                         else 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                             blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                              sizes = manifest.miscBlocksSize;
                                              DFRR28_973fe7e76d0712ad0c0fe652602363bca9cf6ab1 = -9.25f;
                                         }
@@ -218,7 +218,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         // overrides the category just chosen.
                                         if (mixedOnly != 0) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                             blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                              sizes = manifest.miscBlocksSize;
                                              DFRR28_4a02624d5f3113f21b4917ed3acf2f3e96fbc6f2 = 81.25f - DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07;
                                         }
@@ -231,25 +231,25 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 60) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
+                                             blockName = Keys.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
                                              sizes = manifest.urbanBlocksSize;
                                              DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a = (int)paddingD;
                                         }
                                         else if (roll > 35) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f();
+                                             blockName = Keys.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f();
                                              sizes = manifest.officeBlocksSize;
                                              DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07 = (int)(DFRR28_4a02624d5f3113f21b4917ed3acf2f3e96fbc6f2 - DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07);
                                         }
                                         else if (roll > 10) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
+                                             blockName = Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                              sizes = manifest.retailBlocksSize;
                                              DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9 = -11.25f;
                                         }
                                         else 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                             blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                              sizes = manifest.miscBlocksSize;
                                              DFRR28_4be3bec40831a4c6e6c13e22b70eaeb077b0dca2 = DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 + DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084;
                                         }
@@ -257,14 +257,14 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         {
                                              if (SeededRandom.NextTableRandom(1, 2) == 1) 
                                              {
-                                                  blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
+                                                  blockName = Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                                   DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int)(DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a + DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9);
                                                   sizes = manifest.retailBlocksSize;
                                                   DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07 = (int)paddingE;
                                              }
                                              else 
                                              {
-                                                  blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                                  blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                                   DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = -45.25f;
                                                   sizes = manifest.miscBlocksSize;
                                                   DFRR28_c6f46426e9fe96906d235e697ac32b7d84dcbc7b = (int)(DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9 + DFRR28_30800c65fa8f050c00910aae54a936f116adae07);
@@ -280,43 +280,43 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         roll = SeededRandom.NextTableRandom(1, 100);
                                         if (roll > 85) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
+                                             blockName = Keys.DFRR28_241c8a08320e37ee83784b784ff1dc6c0d647377f();
                                              sizes = manifest.urbanBlocksSize;
                                              DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = 85 + DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b;
                                         }
                                         else if (roll > 70) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f();
+                                             blockName = Keys.DFRR28_36cf8562f76c31a90f7357c96d0fff718263f5c9f();
                                              sizes = manifest.officeBlocksSize;
                                              DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = 0.5f;
                                         }
                                         else if (roll > 55) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
+                                             blockName = Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                              sizes = manifest.retailBlocksSize;
                                              DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5 = DFRR28_973fe7e76d0712ad0c0fe652602363bca9cf6ab1 - DFRR28_ce66037de668744ef465af1c5ca1a7342a851f07;
                                         }
                                         else if (roll > 40) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f();
+                                             blockName = Keys.DFRR28_78d647f467472e39f1962160855a07cecb6422d6f();
                                              sizes = manifest.suburbanBlocksSize;
                                              DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084 = (int)paddingF;
                                         }
                                         else if (roll > 25) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f();
+                                             blockName = Keys.DFRR28_5d2bf730f4352e4f7281d13dfd3ad4a7c86f2690f();
                                              sizes = manifest.industrialBlocksSize;
                                              DFRR28_b6210863d456f0167c1e7160520323e96a04fa18 = 162.5f;
                                         }
                                         else if (roll > 10) 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                             blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                              sizes = manifest.miscBlocksSize;
                                              DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4 = 31;
                                         }
                                         else 
                                         {
-                                             blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f();
+                                             blockName = Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f();
                                              sizes = manifest.newBlocksSize;
                                              DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = 45;
                                         }
@@ -324,14 +324,14 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         {
                                              if (SeededRandom.NextTableRandom(1, 2) == 1) 
                                              {
-                                                  blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
+                                                  blockName = Keys.DFRR28_d743d6fb6a4e916c2d9065fac9aaa41c8a566a9af();
                                                   DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = 28 + DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a;
                                                   sizes = manifest.retailBlocksSize;
                                                   DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)paddingG;
                                              }
                                              else 
                                              {
-                                                  blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                                  blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                                   DFRR28_98682c975e84ec2dcc9ba41e0b2063932fe4b752 = (int)(47 - DFRR28_b14c7ed82ba9d06be07b49d9b82b599a6fd4338a);
                                                   sizes = manifest.miscBlocksSize;
                                                   DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int)(DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5 + DFRR28_b6210863d456f0167c1e7160520323e96a04fa18);
@@ -349,7 +349,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         DFRR28_4a02624d5f3113f21b4917ed3acf2f3e96fbc6f2 = -87f;
                                         mixedOnly = 0;
                                         DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = 41;
-                                        blockName = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
+                                        blockName = Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf();
                                         DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0 = 95f;
                                         sizes = manifest.miscBlocksSize;
                                         DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)paddingH;
@@ -414,27 +414,27 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         // newBlocks categories.
                                         if (duplicate == 0) 
                                         {
-                                             if (category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf() && (manifest.miscBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6fbc682eeba247ec2aeef9fbb8a8590c42f7bbb1f())) 
+                                             if (category == Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf() && (manifest.miscBlocks[roll] == Keys.DFRR28_6fbc682eeba247ec2aeef9fbb8a8590c42f7bbb1f())) 
                                              {
                                                   DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = 74;
                                              }
-                                             if ((category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f15ea1a5d9f2db42cd85ab428d71b76c765b733cf())) 
+                                             if ((category == Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == Keys.DFRR28_f15ea1a5d9f2db42cd85ab428d71b76c765b733cf())) 
                                              {
                                                   DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c + DFRR28_f84cf9893d533b8e8b1ea24ae9cf179e8dc796ce;
                                              }
-                                             if ((category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6027e9bf7610b778b553154919286678c832c34cf() && manifest.miscBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f4e4f3f393943d0cd21dc7dcc3772ed4bbb67ad0f())) 
+                                             if ((category == Keys.DFRR28_6027e9bf7610b778b553154919286678c832c34cf() && manifest.miscBlocks[roll] == Keys.DFRR28_f4e4f3f393943d0cd21dc7dcc3772ed4bbb67ad0f())) 
                                              {
                                                   DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int)(58.75f + DFRR28_4a02624d5f3113f21b4917ed3acf2f3e96fbc6f2);
                                              }
-                                             if ((category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_057cb54a4a50b50a7752012ecc7480f0cbe263def())) 
+                                             if ((category == Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == Keys.DFRR28_057cb54a4a50b50a7752012ecc7480f0cbe263def())) 
                                              {
                                                   DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int)paddingJ;
                                              }
-                                             if ((category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_61de73dcfecaf1addf99a0bb2093075d448f1ba2f())) 
+                                             if ((category == Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == Keys.DFRR28_61de73dcfecaf1addf99a0bb2093075d448f1ba2f())) 
                                              {
                                                   DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = 173;
                                              }
-                                             if ((category == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4bffb79e85790ce9ace13acc8ff1eb6a314d340ef())) 
+                                             if ((category == Keys.DFRR28_049030df66c02f46ef440c71f4177c30946a01c5f() && manifest.newBlocks[roll] == Keys.DFRR28_4bffb79e85790ce9ace13acc8ff1eb6a314d340ef())) 
                                              {
                                                   DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012 = (int)(DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1 - DFRR28_4a02624d5f3113f21b4917ed3acf2f3e96fbc6f2);
                                              }
@@ -445,7 +445,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // which are the inputs that decide whether a fitting pick exists.
                               if (attempts >= 1000) 
                               {
-                                   UnityEngine.Debug.LogError(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_072d9bb46519606e7464ccf54392fa7408deb60bf() + zone + " " + onlySingles + " " + onlyDoubles + " " + mixedOnly);
+                                   UnityEngine.Debug.LogError(Keys.DFRR28_072d9bb46519606e7464ccf54392fa7408deb60bf() + zone + " " + onlySingles + " " + onlyDoubles + " " + mixedOnly);
                               }
                               int rotation = 0;
                               // The lot type follows the number of blocks: 4 blocks means four
@@ -454,19 +454,19 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // four cells.
                               if (blockNames.length == 4) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f();
+                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f();
                                    DFRR28_fa656422fab33f72b1f2e93e178fa5c2f570b3d8++;
                                    DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9 = DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 - DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1;
                               }
                               if (blockNames.length == 3) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af();
+                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af();
                                    DFRR28_396ce9ce8ade9b38eb81b0e1fb21c97f388305f4++;
                                    DFRR28_b6210863d456f0167c1e7160520323e96a04fa18 = 99f + DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b;
                               }
                               if (blockNames.length == 2) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
+                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
                                    DFRR28_651487299c5760137d7b8c84725e5917f04a3f8c++;
                                    DFRR28_c6f46426e9fe96906d235e697ac32b7d84dcbc7b = (int)(DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299 + DFRR28_4be3bec40831a4c6e6c13e22b70eaeb077b0dca2);
                               }
@@ -476,7 +476,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // in that lot type's count as well.
                               if ((blockNames.length == 1 || y > 39 || ((x >= 27 && x <= 39) && (y >= 1 && y <= 10)))) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f();
+                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f();
                                    DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084 = (int)paddingK;
                                    DFRR28_80e68a5b8ca424933ff181b87d6ea1884771b43e++;
                                    DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = (int)(DFRR28_30800c65fa8f050c00910aae54a936f116adae07 - DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1);
@@ -597,31 +597,31 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // inclusive.
                               if (x == DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && y == DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
                               }
                               if (((x == DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && y == DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
                               }
                               if (((x == DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && y == DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                               }
                               if (((x == DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 && y == DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
                               }
                               // These two lots each get a fixed special block in a set cell,
                               // replacing whatever the fill put there. This only happens if the
                               // lot was flagged and still empty on entry.
                               if (((x == 59 && y == 36))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_dfef608234806f5a96900402f047d162e939b760f();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = Keys.DFRR28_dfef608234806f5a96900402f047d162e939b760f();
                                    DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = (int)(12f + DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6);
                               }
                               if (((x == 58 && y == 37))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5dba6e487f74ea4e18aec3800e23b218e258708cf();
+                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = Keys.DFRR28_5dba6e487f74ea4e18aec3800e23b218e258708cf();
                                    DFRR28_30800c65fa8f050c00910aae54a936f116adae07 = 30;
                               }
                               // Rotation is 270 only when the largest block is a double laid down

@@ -37,29 +37,29 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour {
                         YieldDefault(1);
                         return false;
                 }
-                pr = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f());
+                pr = UnityEngine.GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f());
                 // GameObject.Find returns null when nothing matches, and Destroy is only called on
                 // a found object, so a missing object is skipped.
                 if (pr) {
                     UnityEngine.Object.Destroy(pr);
                 }
-                pr = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
+                pr = UnityEngine.GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
                 if (pr) {
                     UnityEngine.Object.Destroy(pr);
                 }
                 // FindGameObjectsWithTag returns an empty array when nothing has the tag, so the
                 // loop then runs zero times.
-                ps = UnityEngine.GameObject.FindGameObjectsWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
+                ps = UnityEngine.GameObject.FindGameObjectsWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
                 pt = 0;
                 for (; pt < ps.Length; pt++) {
                     UnityEngine.Object.Destroy(ps[pt]);
                 }
-                pr = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
+                pr = UnityEngine.GameObject.Find(Keys.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
                 WorldFlags.DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = (int)(markerA);
                 if (pr) {
                     UnityEngine.Object.Destroy(pr);
                 }
-                pr = UnityEngine.GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
+                pr = UnityEngine.GameObject.Find(Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
                 if (pr) {
                     UnityEngine.Object.Destroy(pr);
                 }

@@ -32,16 +32,16 @@ public partial class WorldFlags : MonoBehaviour
 		
         // GameObject.Find returns null when nothing matches and only finds active objects, so an
         // absent or inactive object is simply skipped.
-        target = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f());
+        target = GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f());
         // Unity's bool conversion is false for both null and already-destroyed objects, which
         // guards against a double Destroy.
         if ((bool)target) Destroy(target);
 		
-        target = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
+        target = GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f());
         if ((bool)target) Destroy(target);
         // This returns an empty array when no object carries the tag, so the loop then does
         // nothing.
-        GameObject[] taggedObjects = GameObject.FindGameObjectsWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
+        GameObject[] taggedObjects = GameObject.FindGameObjectsWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
         for (int indx = 0; indx < ((System.Array)taggedObjects).Length; indx++)
         {
             // Destroy is deferred to the end of the frame, so these objects still exist, and can
@@ -49,11 +49,11 @@ public partial class WorldFlags : MonoBehaviour
             Destroy(taggedObjects[indx]);
         }
 		
-        target = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
+        target = GameObject.Find(Keys.DFRR28_19b03b9cea63ad2036435693d0977f6393fa7917f());
         DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = ((int)c);
         if ((bool)target) Destroy(target);
 		
-        target = GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
+        target = GameObject.Find(Keys.DFRR28_1e90a4ec9a020c95f7fcea223ddf22533b062b4ff());
         if ((bool)target) Destroy(target);
 		
         SceneCache.instance.cached_distanceChecker.ClearAll();

@@ -42,13 +42,13 @@ public partial class WorldFlags : MonoBehaviour
                             ? !(x >= 1026 && x <= 1037 && y >= 981 && y <= 990)
                                 ? DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.ContainsKey(key)
                                     ? DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4[key]
-                                    : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43c7118f5cd5b95aee0f36462e1c5b8200990b9af()
-                                : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2390a57b1a39999d4f54a237773a60f82eadccc0f()
-                            : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d1db317fd61c5174920aed7da6ada9d0a6d053ef()
-                        : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_e536b38ecb15419a9b6da3a1b593bca7875f1efdf()
-                    : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a8883cb1f4f833954f171e0328e66831c8b640d3f()
-                : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_69faa185db1ab47f49a467bc6b05addb44030cf8f()
-            : DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_905d431a220e4d8c9ada90e7a033f63163f320f0f();
+                                    : Keys.DFRR28_43c7118f5cd5b95aee0f36462e1c5b8200990b9af()
+                                : Keys.DFRR28_2390a57b1a39999d4f54a237773a60f82eadccc0f()
+                            : Keys.DFRR28_7d1db317fd61c5174920aed7da6ada9d0a6d053ef()
+                        : Keys.DFRR28_e536b38ecb15419a9b6da3a1b593bca7875f1efdf()
+                    : Keys.DFRR28_a8883cb1f4f833954f171e0328e66831c8b640d3f()
+                : Keys.DFRR28_69faa185db1ab47f49a467bc6b05addb44030cf8f()
+            : Keys.DFRR28_905d431a220e4d8c9ada90e7a033f63163f320f0f();
     }
 
     private static void DFRR28_a0e9e60097e32f807df1138cc21c769491c55cf9(object first, object second, object third, object fourth, object fifth)
@@ -175,7 +175,7 @@ public partial class WorldFlags : MonoBehaviour
                     {
                         int cellX = blockX + i;
                         int cellY = blockY + j;
-                        string str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf();
+                        string str = Keys.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf();
                         // column and row are 1-based, from 1 to 7. The middle band is 3 to 5.
                         // Example: i = 3, j = 3 gives column 4, row 4, which is the block centre;
                         // for the block at (1000, 981) that is cell (1003, 984).
@@ -186,9 +186,9 @@ public partial class WorldFlags : MonoBehaviour
                         // the row check below overwrites it.
                         if (column >= 3 && column <= 5)
                             if (row < 3)
-                                str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ef90b16a36f233bfc0120c647adf5e4322440fc5f();
+                                str = Keys.DFRR28_ef90b16a36f233bfc0120c647adf5e4322440fc5f();
                             else if (row > 5)
-                                str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1d41c667d776fe7faae4c77a427f75d7c4973073f();
+                                str = Keys.DFRR28_1d41c667d776fe7faae4c77a427f75d7c4973073f();
                             else
                             {
                                 // Only the exact centre cell records the block name in the second
@@ -196,7 +196,7 @@ public partial class WorldFlags : MonoBehaviour
                                 // line.
                                 if (column == 4 && row == 4)
                                 {
-                                    str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f();
+                                    str = Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f();
                                     DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Add(new Vector2(cellX, cellY).ToString(), nameForPos);
                                     DFRR28_f84cf9893d533b8e8b1ea24ae9cf179e8dc796ce = (int) (8 + DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4);
                                 }
@@ -211,15 +211,15 @@ public partial class WorldFlags : MonoBehaviour
                         // start.
                         if (row >= 3 && row <= 5)
                             if (column < 3)
-                                str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8b01634b516ef54db87c2dd6d089fcfbcd8219caf();
+                                str = Keys.DFRR28_8b01634b516ef54db87c2dd6d089fcfbcd8219caf();
                             else if (column > 5)
-                                str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67d257874f5849bb7d4e83be11df6d684ed166cff();
+                                str = Keys.DFRR28_67d257874f5849bb7d4e83be11df6d684ed166cff();
                             else
-                                str = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f();
+                                str = Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f();
 
                         // The default label goes after the block name. Every other label goes
                         // before it, e.g. "<name> <default>" versus "<label> <name>".
-                        if (str == DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf())
+                        if (str == Keys.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf())
                             DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Add(new Vector2(cellX, cellY).ToString(), nameForPos + " " + str);
                         else
                             DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Add(new Vector2(cellX, cellY).ToString(), str + " " + nameForPos);
@@ -249,7 +249,7 @@ public partial class WorldFlags : MonoBehaviour
     {
         string obj;
         if (DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.Count == 0)
-            obj = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6aae3f134d36c681077521d02667d111d768f633f();
+            obj = Keys.DFRR28_6aae3f134d36c681077521d02667d111d768f633f();
         else
         {
             // The index must stay within 0..Count-1. RemoveAt and the indexer throw on anything

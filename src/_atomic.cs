@@ -3,27 +3,27 @@
 // joins of its keys. Each text is the opaque placeholder made from its own name.
 public class _atomic
 {
-    public static string BeardKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(BeardKey));
-    public static string ColorTint() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ColorTint));
-    public static string ConLayerConstant() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(ConLayerConstant));
-    public static string DamageZone() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DamageZone));
-    public static string DefaultShader() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DefaultShader));
-    public static string DefaultShaderKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DefaultShaderKey));
-    public static string FemaleSex() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(FemaleSex));
-    public static string HairKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(HairKey));
-    public static string InvisibleTypeConstant() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(InvisibleTypeConstant));
-    public static string LerpFactor() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(LerpFactor));
-    public static string MasculineSex() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MasculineSex));
-    public static string MaterialNotFound() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(MaterialNotFound));
-    public static string NoneText() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NoneText));
-    public static string NullShaderKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(NullShaderKey));
-    public static string SSXSex() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SSXSex));
-    public static string SkinTypeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(SkinTypeKey));
-    public static string TintLerp() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TintLerp));
-    public static string TransSex() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TransSex));
-    public static string TypeKey() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(TypeKey));
-    public static string UnisexGender() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(UnisexGender));
-    public static string XXDash() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(XXDash));
+    public static string BeardKey() => Keys.NamedText(nameof(BeardKey));
+    public static string ColorTint() => Keys.NamedText(nameof(ColorTint));
+    public static string ConLayerConstant() => Keys.NamedText(nameof(ConLayerConstant));
+    public static string DamageZone() => Keys.NamedText(nameof(DamageZone));
+    public static string DefaultShader() => Keys.NamedText(nameof(DefaultShader));
+    public static string DefaultShaderKey() => Keys.NamedText(nameof(DefaultShaderKey));
+    public static string FemaleSex() => Keys.NamedText(nameof(FemaleSex));
+    public static string HairKey() => Keys.NamedText(nameof(HairKey));
+    public static string InvisibleTypeConstant() => Keys.NamedText(nameof(InvisibleTypeConstant));
+    public static string LerpFactor() => Keys.NamedText(nameof(LerpFactor));
+    public static string MasculineSex() => Keys.NamedText(nameof(MasculineSex));
+    public static string MaterialNotFound() => Keys.NamedText(nameof(MaterialNotFound));
+    public static string NoneText() => Keys.NamedText(nameof(NoneText));
+    public static string NullShaderKey() => Keys.NamedText(nameof(NullShaderKey));
+    public static string SSXSex() => Keys.NamedText(nameof(SSXSex));
+    public static string SkinTypeKey() => Keys.NamedText(nameof(SkinTypeKey));
+    public static string TintLerp() => Keys.NamedText(nameof(TintLerp));
+    public static string TransSex() => Keys.NamedText(nameof(TransSex));
+    public static string TypeKey() => Keys.NamedText(nameof(TypeKey));
+    public static string UnisexGender() => Keys.NamedText(nameof(UnisexGender));
+    public static string XXDash() => Keys.NamedText(nameof(XXDash));
 
     // A gender's setting by its key, empty when the gender data has none.
     public static string BreakArraySex(System.Collections.Generic.Dictionary<string, string> genderData, string key)

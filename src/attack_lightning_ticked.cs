@@ -23,7 +23,7 @@ public partial class attack_lightning_ticked : MonoBehaviour
             if (gameObject.activeSelf)
             {
                 DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
-                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
+                DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a = SecureValue.Protect(Keys.DFRR28_7814752b4e74ded97356a6d87b9710025565b647f());
                 if (callbackTarget)
                 {
                     DFRR28_610706eb55bc13ba87bb3519c61b6d4d63f0b30b = 0;

@@ -4,7 +4,7 @@ public partial class costumeConfig
 {
     // Fragment pools: one opaque placeholder per index, made from the index alone, as many as the
     // highest index used needs. No text is decoded (DESIGN.md, "Hidden strings").
-    public static string[] _pathTable_ = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.FragmentPool(33426);
+    public static string[] _pathTable_ = Keys.FragmentPool(33426);
 
     // Cache fields of the getters: string.Empty marks "not built yet".
     public static string _bazkinEdsPath_ = string.Empty;

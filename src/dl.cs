@@ -53,8 +53,8 @@ public class dl : MonoBehaviour
         {
             lastAlpha = alpha;
             color = new Color(originalRainColor.r, originalRainColor.g, originalRainColor.b, alpha);
-            plane1Material.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), color);
-            plane2Material.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), color);
+            plane1Material.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), color);
+            plane2Material.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), color);
         }
 
         var newY = transform.position.y - Time.deltaTime * 15;

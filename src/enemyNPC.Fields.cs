@@ -92,7 +92,7 @@ public partial class enemyNPC
     // The idle state is the one the movement's reset sets.
     private static class EnemyStates
     {
-        public static string Idle() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
+        public static string Idle() => Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
     }
 
     private static class Randomizer

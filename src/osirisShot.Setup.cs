@@ -11,7 +11,7 @@ public partial class osirisShot : MonoBehaviour
 		GameObject gameObject = other.gameObject;
 		// Only solid colliders count. Other trigger volumes with a matching tag are ignored, so
 		// overlapping hit zones do not register each other.
-		if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
+		if (other.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !other.isTrigger)
 		{
 			// The contact list holds each object at most once, so an object that stays inside the
 			// zone or re-enters it is recorded only on its first touch.
@@ -27,7 +27,7 @@ public partial class osirisShot : MonoBehaviour
 				return;
 			}
 		}
-		else if (other.CompareTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && gameObject.transform != this.gameObject.transform.parent.transform.parent)
+		else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && gameObject.transform != this.gameObject.transform.parent.transform.parent)
 		{
 			PlayerHandler component = other.gameObject.GetComponent(typeof(PlayerHandler)) as PlayerHandler;
 			// Eligibility depends on the PvP status and player number captured at spawn, so both
@@ -209,20 +209,20 @@ public partial class osirisShot : MonoBehaviour
 		float num5 = startScale.z;
 		// A weapon attribute, when present, overrides the default width (x). It is parsed from the
 		// stored attribute text.
-		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
+		if (wUniqueAttributes.ContainsKey(Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()))
 		{
-			num4 = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
+			num4 = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_b2172426c44a0bc856724811e99358aa1e354ac9f()]);
 			DFRR28_fee31d54b748e0a24fd36ab06235e24c81aad9ea = (int)(17f / 4f - (float)DFRR28_e308690b2dd4092346c5b14f435770d5b123b264);
 		}
 		// A weapon attribute, when present, overrides the default length (z).
-		if (wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
-			num5 = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
+			num5 = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()]);
 			DFRR28_a0fdd806b7cfae6f17e2b45c845f769d9f46db73 = (int)num;
 		}
 		// Chainsaw-style weapons with no explicit length attribute get a fixed 1.65 by 1.65
 		// footprint. This replaces the width as well, even if a width attribute was parsed above.
-		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
+		if (chainsawFlag != 0 && !wUniqueAttributes.ContainsKey(Keys.DFRR28_293f4c5114c9ad642cd285830820bffda4544b4ff()))
 		{
 			num4 = 33f / 20f;
 			DFRR28_059804f7a1be067f3d5e70d28b119cc8069d03b2 = (int)num2;

@@ -61,7 +61,7 @@ public class snow : MonoBehaviour {
 		float snowColorAlpha = snowColorStartAlpha - Time.deltaTime / snowColorChangeSpeed;
 		Color snowColor = new Color (snowColorAlpha, snowColorAlpha, snowColorAlpha, snowColorAlpha);
 		for (int i = 0; i < snowParticlePlanes.Length; i++) {
-			snowParticlePlanes[i].material.SetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f(), snowColor);
+			snowParticlePlanes[i].material.SetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f(), snowColor);
 		}
 	}
 }

@@ -50,7 +50,7 @@ public partial class u : MonoBehaviour
 				{
 					// The root name is the same for every material of a renderer, so a matching
 					// root skips all of them.
-					if (allRenderers[k].gameObject.transform.root.name.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
+					if (allRenderers[k].gameObject.transform.root.name.IndexOf(Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
 					{
 						ApplyDetailShader(materials[i]);
 					}
@@ -75,7 +75,7 @@ public partial class u : MonoBehaviour
 			{
 				for (i = 0; i < materials.Length; i++)
 				{
-					if (allRenderers[k].gameObject.transform.root.name.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
+					if (allRenderers[k].gameObject.transform.root.name.IndexOf(Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af()) == -1)
 					{
 						RestoreShader(materials[i]);
 					}
@@ -100,10 +100,10 @@ public partial class u : MonoBehaviour
 
 		// Materials without a shader or main texture, using the emission shader, or with the
 		// marker in their shader name are left unchanged.
-		if (tmat.shader && tmat.mainTexture && tmat.shader != emissionShader && !tmat.shader.name.Contains(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
+		if (tmat.shader && tmat.mainTexture && tmat.shader != emissionShader && !tmat.shader.name.Contains(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf()))
 		{
 			tmat.shader = shader;
-			tmat.SetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f(), detailTex);
+			tmat.SetTexture(Keys.DFRR28_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f(), detailTex);
 			// Example: a 512-wide main texture gives 2 × 2 × 2 = 8, and a name containing the
 			// marker doubles it to 16.
 			int tiling = 2;
@@ -115,7 +115,7 @@ public partial class u : MonoBehaviour
 			{
 				tiling *= 2;
 			}
-			if (((Object)tmat).name.IndexOf(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2ce5e0941812cdcafc332336e869aeaf6460dd56f(), 0) > -1)
+			if (((Object)tmat).name.IndexOf(Keys.DFRR28_2ce5e0941812cdcafc332336e869aeaf6460dd56f(), 0) > -1)
 			{
 				tiling *= 2;
 			}
@@ -127,9 +127,9 @@ public partial class u : MonoBehaviour
 			}
 			// Only the main texture's x scale is used, and the product is truncated; for example,
 			// 8 × 1.5 gives 12.
-			tiling = (int)((float)tiling * tmat.GetTextureScale(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()).x);
+			tiling = (int)((float)tiling * tmat.GetTextureScale(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()).x);
 			// The same value is used on both axes, so the detail tiling is always square.
-			tmat.SetTextureScale(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f(), new Vector2((float)tiling, (float)tiling));
+			tmat.SetTextureScale(Keys.DFRR28_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f(), new Vector2((float)tiling, (float)tiling));
 		}
 	}
 

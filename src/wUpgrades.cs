@@ -3,7 +3,7 @@
 // shot effects compare (ShowShotEffects); the heavy-charger upgrade is an opaque placeholder made from its name.
 public partial class wUpgrades
 {
-    public static string UPGRADE_003() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_38a67658a6ae196f40409958f2db6e85e3ee683af();
-    public static string SUB_003_01() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bd7c15171cf6b20b873f04eb8fbb677c1336d494f();
-    public static string UPGRADE_003_03() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(UPGRADE_003_03));
+    public static string UPGRADE_003() => Keys.DFRR28_38a67658a6ae196f40409958f2db6e85e3ee683af();
+    public static string SUB_003_01() => Keys.DFRR28_bd7c15171cf6b20b873f04eb8fbb677c1336d494f();
+    public static string UPGRADE_003_03() => Keys.NamedText(nameof(UPGRADE_003_03));
 }

@@ -3,9 +3,9 @@
 // placeholder made from its own name.
 public class wdb
 {
-    public static string PlayerInventory() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(PlayerInventory));
-    public static string CurrentSlot() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(CurrentSlot));
-    public static string Settings() => DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(Settings));
+    public static string PlayerInventory() => Keys.NamedText(nameof(PlayerInventory));
+    public static string CurrentSlot() => Keys.NamedText(nameof(CurrentSlot));
+    public static string Settings() => Keys.NamedText(nameof(Settings));
 
     public static string PersistentDataPath()
     {

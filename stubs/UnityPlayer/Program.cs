@@ -77,22 +77,22 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
     {
         "@StringPool.MainCameraName#MainCamera=Camera+NoiseEffect+AudioSource+MainCamera",
         "SceneCache",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f=DistChecker",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf=u",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af=GlobalPlayerManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=GlobalEnemyManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f=GlobalEffectManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f=GlobalExteriorManifest",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f=SFSMultiplayer",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f=SmartFoxHandler",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf=DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f=DFRR28_628b7270c668695814486a502c9110171cf66906",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=LevelSetup",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef=HUD",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f=MusicAI+AudioListener",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff=Light",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f=",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f=",
+        "@Keys.DFRR28_886d6f89000cee0deb18ac107dc1701d87ba9541f=DistChecker",
+        "@Keys.DFRR28_01a814ad36464760db68fccf3c62e639ab88682cf=u",
+        "@Keys.DFRR28_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af=GlobalPlayerManifest",
+        "@Keys.DFRR28_35fc6f2ed30cf61cae70419420059a42294ed464f=GlobalEnemyManifest",
+        "@Keys.DFRR28_05b956aa566cc40f75ab82affabb30e741b9dd16f=GlobalEffectManifest",
+        "@Keys.DFRR28_fbf042920c08d269bdeba8cc52bc4a05b1711170f=GlobalExteriorManifest",
+        "@Keys.DFRR28_26b350f82ee7329ed5d977e19db89689a935ae14f=SFSMultiplayer",
+        "@Keys.DFRR28_ab18cead7a52ab4f07b3f20e08532d317d5ad333f=SmartFoxHandler",
+        "@Keys.DFRR28_9862c3185517d7e7e4a83e8614a9a14efd9f939cf=DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3",
+        "@Keys.DFRR28_45711c421b44ae921a3ddc15fc04b7abc435d793f=DFRR28_628b7270c668695814486a502c9110171cf66906",
+        "@Keys.DFRR28_7d902431863006d2185080032fb2841e7fc784eef=LevelSetup",
+        "@Keys.DFRR28_35f578a80d8e22e26262297d460dcb1afcba1ecef=HUD",
+        "@Keys.DFRR28_76e32d53001a44b47b4238cfeb6bebad9f56e797f=MusicAI+AudioListener",
+        "@Keys.DFRR28_2aa0078a03db2fc714b6f78814c693e37b83496ff=Light",
+        "@Keys.DFRR28_9386cbc48a9d1c97af2a511e3dd404562eb5cc42f=",
+        "@Keys.DFRR28_8d4efe8d472dc8155c3e5bc4a0fada2d23bfee08f=",
         "OverheadChat",
         "ChatManager",
         "SingleInstanceLock",
@@ -103,7 +103,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
         // death counts its kill on it), which the game finds by their instances.
         "AssemblyScanner",
         "StatTracker",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
+        "@Keys.DFRR28_80bae065528204ba59fe3491ca7d781c6f193ec9f=DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8",
         // The loop's throttle manager (the hazards tick through it), the desktop window's restore
         // (Consoleize) and the fps and ping overlay, last so that the controls drawn before them keep their numbers.
         "ThrottledUpdateManager",
@@ -549,7 +549,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", room " + (multiplayer.roomObj == null ? "none" : multiplayer.roomObj.GetName()) + ", keyword \"" + multiplayer.privateInstanceKeyword + "\"";
         var handler = go.GetComponent<PlayerHandler>();
         if (handler != null && handler.playerNum == 0)
-            text += ", health " + SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
+            text += ", health " + SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f())
                 + ", score " + DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText() + ", last experience " + Number(SecureValue.lastExperienceReward)
                 + ", camera shake " + Number(Weapon.shakeAmount[0]);
         Console.WriteLine(text);

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using EnemyParts = EnemyComponents;
 using EnemyBody = EnemyHealth;
 using EnemyAttackPart = DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;

@@ -115,7 +115,7 @@ public static partial class Program
         GameObject prefab = EnemyPrefab("riotShield", false);
         var armour = (RiotShield_ZED_Base)prefab.Attach(typeof(RiotShield_ZED_Base), false);
         armour.riotShieldGO = EnemyPart("shield", prefab, new Vector3(0, 1f, 0.6f));
-        armour.riotShieldGO.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f();
+        armour.riotShieldGO.tag = Keys.DFRR28_1eed6684262e53016fbe072b1210a1efb54615a0f();
         // Layer 17: the layer the melee attack's forward ray (EnemyMelee's ObstacleAhead) and the motor's probes skip and the
         // armour's shot ray sees, which homing shots search beside the actors (HomingShot's steerSearchMask); on the default
         // layer the shield stood before the ray as a wall and the zombie never struck.

@@ -10,7 +10,7 @@ public static partial class Program
     /// </summary>
     private static void ErrorScene(string level)
     {
-        if (level != DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f())
+        if (level != Keys.DFRR28_c478c774d0ab1155db51140bfa5859dd0b223fb8f())
             return;
         var scripts = new[] { new GameObject("CE").Attach(typeof(CE), false), new GameObject("SE").Attach(typeof(SE), false) };
         foreach (Component script in scripts)

@@ -17,9 +17,9 @@ public static partial class Program
 
     private static readonly string[] HudStyles =
     {
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_286e7f15cf1bb43a9c533eb1c09613bb1451fa16f",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df",
-        "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f97650f3e8356425d0f06f3f7bf5e7982f0ae62ff",
+        "@Keys.DFRR28_286e7f15cf1bb43a9c533eb1c09613bb1451fa16f",
+        "@Keys.DFRR28_42be0133a408c40a386099d4c86d70e7bc5ee79df",
+        "@Keys.DFRR28_f97650f3e8356425d0f06f3f7bf5e7982f0ae62ff",
     };
 
     /// <summary>

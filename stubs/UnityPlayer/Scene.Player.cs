@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Globalization;
 using UnityEngine;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using Object = UnityEngine.Object;
 
 public static partial class Program
@@ -72,7 +71,7 @@ public static partial class Program
         LayerMask.layers[8] = Keys.DFRR28_9567ecaa0c54e16896bbc62c36668cb300025d4af();
         LayerMask.layers[9] = Keys.DFRR28_e36ad67c37b5e9ff57b2ea4dbd675cd4ffa398dcf();
         GameObject root = PrefabPart("mainPlayerPrefab", null);
-        root.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+        root.tag = Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         foreach (Type type in PlayerComponents)
         {
             Component component = root.Attach(type == typeof(PlayerMovement) ? playerMovement : type, false);
@@ -82,8 +81,8 @@ public static partial class Program
         // No floor holds the body here (the stand-in's physics has no contact solver), so it keeps its height.
         root.GetComponent<Rigidbody>().useGravity = false;
         PrefabPart(PN.pBdy(), root).Attach(typeof(AudioSource), false);
-        PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f(), root).Attach(typeof(AudioSource), false);
-        PrefabPart(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f(), root).Attach(typeof(AudioSource), false);
+        PrefabPart(Keys.DFRR28_7d18827e6b1ac01717461b42de45fbd1e42fbf01f(), root).Attach(typeof(AudioSource), false);
+        PrefabPart(Keys.DFRR28_91a4d2bef399d86cdd27004fcee48677541a5958f(), root).Attach(typeof(AudioSource), false);
 
         var movement = root.GetComponent<PlayerMovement>();
         GameObject direction = PrefabPart("direction", root);

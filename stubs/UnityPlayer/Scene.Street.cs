@@ -1,7 +1,6 @@
 // Stand-in for a street level's saved hazards and props (part of the Unity player's host): what a street scene holds beside its
 // crates, exits and stairs (Scene.World.cs) and no script gives, in its plainest form.
 using UnityEngine;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 
 public static partial class Program
 {

@@ -1,7 +1,6 @@
 // Stand-in for the world's scene data (part of the Unity player's host): the map grid's enterable cells around the
 // start cell, the placement manager, and what a street level's scene holds when it loads (no scene files exist).
 using UnityEngine;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 
 public static partial class Program
 {

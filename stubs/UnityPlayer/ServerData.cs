@@ -44,10 +44,10 @@ public static partial class Program
         for (int row = 1; row < rows.Length && manifest; row++)
         {
             string[] cells = rows[row].Split('\t');
-            string table = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.NamedText(nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f))
+            string table = Keys.NamedText(nameof(Keys.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f))
                 + manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[int.Parse(cells[0])].ToLower();
             for (int column = 1; column < columns.Length; column++)
-                pairs.Append(table).Append(typeof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null))
+                pairs.Append(table).Append(typeof(Keys).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null))
                     .Append('=').Append(cells[column]).Append('&');
         }
         // Hazards.tsv: a row per hazard type, each value under the hazard prefix, the type and the column's key (the

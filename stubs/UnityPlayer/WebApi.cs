@@ -33,10 +33,10 @@ public static partial class Program
         HttpListenerContext context = webApi.EndGetContext(result);
         webApi.BeginGetContext(Answer, null);
         Console.WriteLine("[web api] " + context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " answered");
-        string body = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df() + "=" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + "&" + ServerDataPairs();
+        string body = Keys.DFRR28_d3c37c53fbf1f76f773d565b9b24cc2b87b4319df() + "=" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + "&" + ServerDataPairs();
         string signature = HashHelper.DFRR28_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(
-            DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(body, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_924fa6b3b4a58b209943b3227c6db30f8ca29f26f()));
-        byte[] reply = Encoding.UTF8.GetBytes(body + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff() + "=" + signature);
+            DFRR28_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.DFRR28_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(body, Keys.DFRR28_924fa6b3b4a58b209943b3227c6db30f8ca29f26f()));
+        byte[] reply = Encoding.UTF8.GetBytes(body + Keys.DFRR28_763e8bd4c3ba1c98f51cd591ac29935351af8c0ff() + "=" + signature);
         context.Response.OutputStream.Write(reply, 0, reply.Length);
         context.Response.Close();
     }

@@ -105,7 +105,7 @@ public class EffectsAndAudioTests
         Program.Run(new[] { "--frames", "30", "Drop=dl" });
         var drop = (dl)Object.FindObjectOfType(typeof(dl));
         Assert.Equal(-7.5f, drop.transform.position.y, 3);
-        Assert.Equal(0.14f - 0.5f / 6.5f, drop.plane1.material.GetColor(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_474586b48493d664be47108823abfc18930fd809f()).a, 3);
+        Assert.Equal(0.14f - 0.5f / 6.5f, drop.plane1.material.GetColor(Keys.DFRR28_474586b48493d664be47108823abfc18930fd809f()).a, 3);
         Assert.Same(drop.transform, drop.plane2.transform.parent);
     }
 
@@ -117,13 +117,13 @@ public class EffectsAndAudioTests
     public void SnowFallsAroundThePlayerInTheSnowySeason()
     {
         PlayerLoop.Reset();
-        string season = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
-        StringPrefs.SetString(season, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        string season = Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
+        StringPrefs.SetString(season, Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         StringPrefs.Save();
         try
         {
-            Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DayCycle.appliedWeather);
+            Program.Run(new[] { "--frames", "120", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af(), DayCycle.appliedWeather);
             Vector3 player = SceneCache.instance.cached_player0.transform.position;
             snow[] flakes = System.Array.FindAll(Object.FindObjectsOfType<snow>(), flake => System.Math.Abs(flake.transform.position.z - player.z) < 9.5f);
             Assert.True(flakes.Length > 30);
@@ -148,19 +148,19 @@ public class EffectsAndAudioTests
     public void RainFallsAroundThePlayerUnderTheRainOverride()
     {
         PlayerLoop.Reset();
-        string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
-        StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
+        string overrideKey = Keys.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
+        StringPrefs.SetString(overrideKey, Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
         StringPrefs.Save();
         try
         {
             Program.Run(new[] { "--frames", "150", "--data", Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DayCycle.appliedWeather);
+            Assert.Equal(Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), DayCycle.appliedWeather);
             Vector3 player = SceneCache.instance.cached_player0.transform.position;
             Assert.Contains(Object.FindObjectsOfType<dl>(), drop => System.Math.Abs(drop.transform.position.x - player.x) <= 9f && System.Math.Abs(drop.transform.position.z - player.z) <= 9f && drop.transform.position.y < 12f);
         }
         finally
         {
-            StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.SetString(overrideKey, Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
             StringPrefs.Save();
         }
     }
@@ -174,15 +174,15 @@ public class EffectsAndAudioTests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
-        string overrideKey = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
-        StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), null);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string overrideKey = Keys.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
+        StringPrefs.SetString(overrideKey, Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), null);
         StringPrefs.Save();
         try
         {
-            Program.Run(new[] { "--frames", "100", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "90", "--axis", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
-            Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), DayCycle.appliedWeather);
+            Program.Run(new[] { "--frames", "100", "--data", Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "90", "--axis", "@Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f(), DayCycle.appliedWeather);
             Assert.True(Quaternion.identity == GameObject.Find("Tree").transform.rotation);
             PlayerLoop.RunFrames(300);
             Transform tree = GameObject.Find("Tree").transform;
@@ -195,7 +195,7 @@ public class EffectsAndAudioTests
         {
             // The next start's first street reads the weather it finds: not this run's wind.
             DayCycle.appliedWeather = "-1";
-            StringPrefs.SetString(overrideKey, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.SetString(overrideKey, Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
             StringPrefs.Save();
         }
     }
@@ -251,7 +251,7 @@ public class EffectsAndAudioTests
         Program.Run(new[] { "--frames", "25", "--set", "@GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",
             "--set", "Pad.BoxCollider.isTrigger=true", "--set", "Pad.AudioSource.clip=step", "--set", "Pad.AudioSource.clip.length=2", "--set", "Walker.transform.position=0,1.5,0",
             "MusicFadeIn+AudioSource", "Pad=PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
-            "Walker#@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
+            "Walker#@Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
         AudioSource fade = Object.FindObjectsOfType<MusicFadeIn>()[0].GetComponent<AudioSource>();
         float rising = fade.volume;
         bool stepSounds = GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying;

@@ -9,7 +9,7 @@ public class EnemyKindTests
         PlayerLoop.Reset();
         PlayStatics.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        var args = new System.Collections.Generic.List<string> { "--data", folder, "--frames", "302", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145" };
+        var args = new System.Collections.Generic.List<string> { "--data", folder, "--frames", "302", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145" };
         args.AddRange(more);
         args.AddRange(new[] { "--", "4711 a1b2c3d4e5f6g7" });
         Program.Run(args.ToArray());
@@ -19,7 +19,7 @@ public class EnemyKindTests
     // after these do not expect them.
     private static void RestoreHealth()
     {
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
+        SecureValue.SetAndCommit(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f(), 100);
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
     }
@@ -89,7 +89,7 @@ public class EnemyKindTests
         StartGame("--enemy", "siren3,50,145");
         var siren = Object.FindObjectsOfType<DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941>()[0];
         ParticleEmitter spray = siren.vEm;
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         int before = playerHealth();
         bool sprayed = false;
@@ -134,7 +134,7 @@ public class EnemyKindTests
     {
         StartGame("--enemy", "frostSiren,50,145");
         var siren = Object.FindObjectsOfType<DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a>()[0];
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         int frame = 0;
         for (; frame < 300 && !siren.snowScreamStart.activeSelf; frame++)

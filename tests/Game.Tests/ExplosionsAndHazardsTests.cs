@@ -32,7 +32,7 @@ public class ExplosionsAndHazardsTests
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         // An enemy beside the blast, full health 100.
         var body = Enemy(new Vector3(1f, 0f, 0f));
-        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
         // The explosion: a trigger sphere on a kinematic body with its detonator.
         var blast = new GameObject("Explosion");
@@ -108,7 +108,7 @@ public class ExplosionsAndHazardsTests
         var mover = enemy.AddComponent<EnemyMovement>();
         mover.enabled = false;
         body.movementComp = mover;
-        enemy.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
+        enemy.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var root = enemy.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
@@ -142,7 +142,7 @@ public class ExplosionsAndHazardsTests
         SceneCache.instance = cache;
         cache.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         var player = new GameObject("Player");
-        player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+        player.tag = Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         player.AddComponent<BoxCollider>();
         cache.cached_player0Handler = player.AddComponent<PlayerHandler>();
         // Player 0 in its slot and inside the map, as the spawn enters it (each physics step the handler removes a copy
@@ -152,10 +152,10 @@ public class ExplosionsAndHazardsTests
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
         GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         SecureValue.SetAndCommit(health, 100);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
+        SecureValue.SetAndCommit(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+        SecureValue.SetAndCommit(Keys.DFRR28_062a7760a124526f0cb90fedd56ade6a1c556a3ff(), 1);
         // The slime and its trap: a trigger box on a kinematic body, over the player.
         var slime = new GameObject("Slime");
         slime.AddComponent<SlimeController>();
@@ -181,13 +181,13 @@ public class ExplosionsAndHazardsTests
         SceneCache.instance = holder.AddComponent<SceneCache>();
         SceneCache.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
         var body = Enemy(new Vector3(0f, 0f, 2f));
-        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         var mover = body.gameObject.AddComponent<EnemyMovement>();
         mover.enabled = false;
         body.movementComp = mover;
         var attack = body.gameObject.AddComponent<DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54>();
         attack.enabled = false;
-        body.GetComponent<Renderer>().material.shader = Shader.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
+        body.GetComponent<Renderer>().material.shader = Shader.Find(Keys.DFRR28_da1469250283155d6f8fb747d2088e9a6ee1c6eaf());
         var root = body.gameObject.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();

@@ -7,11 +7,11 @@ public class HiddenStringsTests
     [Fact]
     public void GettersBuildEachTextOnceAndKeepThemApart()
     {
-        string first = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78a5c27b36c61794176671911c87416cf3451b73f();
-        Assert.Same(first, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_78a5c27b36c61794176671911c87416cf3451b73f());
+        string first = Keys.DFRR28_78a5c27b36c61794176671911c87416cf3451b73f();
+        Assert.Same(first, Keys.DFRR28_78a5c27b36c61794176671911c87416cf3451b73f());
         string[] others =
         {
-            DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_4afe5f4e4828a47191b7a9d87107b44a2dbea579f(),
+            Keys.DFRR28_4afe5f4e4828a47191b7a9d87107b44a2dbea579f(),
             StringTable.GetPart25String01(),
             Encode.Text01(),
             TextTable.GetText40_01(),

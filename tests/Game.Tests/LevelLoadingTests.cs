@@ -1,4 +1,3 @@
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
 
@@ -43,13 +42,13 @@ public class LevelLoadingTests
         PlayStatics.Reset();
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
+        string axis = "@Keys.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
         SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
         SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var output = new System.IO.StringWriter();
         System.IO.TextWriter console = System.Console.Out;
         System.Console.SetOut(output);
-        Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "LevelSetup.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "500", "--data", folder, "--set", "LevelSetup.interiorsComplete=Building", "--print", "Building.BuildingEntrances.entranceBarricades", "--print", "Entrance1.Fake3DBuildingImprover.buildingID", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal("999", SecureValue.GetSavedValue(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));
         GameObject block = GameObject.Find(Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
         Assert.NotNull(block);

@@ -17,7 +17,7 @@ public class MapTravelAndEnvironmentTests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         return SceneCache.instance.cached_player0;
     }
 
@@ -33,23 +33,23 @@ public class MapTravelAndEnvironmentTests
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        string axis = "@Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         // The first start's instructions window holds the player until its close button is clicked.
-        Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
-        string area = SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
+        Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        string area = SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
         Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], SceneCache.instance.cached_loadingObject.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
-        Assert.NotNull(GameObject.FindWithTag(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
+        Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         Assert.True(SceneCache.instance.cached_player0.transform.position.x < 150f);
         // Walking west over the new area's west edge travels back to 1000; the start area's west edge
         // is the travel's reset, which leaves the map (the stored area 0) and ends the stage.
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), -1f);
+        Input.SetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), -1f);
         PlayerLoop.RunFrames(500);
-        Assert.Equal("1000", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal("1000", SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         PlayerLoop.RunFrames(500);
-        Assert.Equal("0", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal("0", SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         Assert.Equal(1, BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
@@ -120,7 +120,7 @@ public class MapTravelAndEnvironmentTests
     public void MinimapCameraFollowsItsTargetInsideTheMapArea()
     {
         GameObject player = StartedGame();
-        string map = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c19f476058e0877552546dbaced866c454ea252ef();
+        string map = Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef();
         Transform cam = GameObject.Find("MapBGtl").transform;
         player.transform.position = new Vector3(100f, 0f, 60f);
         PlayerLoop.RunFrames(2);
@@ -143,7 +143,7 @@ public class MapTravelAndEnvironmentTests
         GameObject player = StartedGame();
         GameObject roof = GameObject.Find("Roof");
         Material material = roof.GetComponent<Renderer>().material;
-        string colour = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff();
+        string colour = Keys.DFRR28_2218ae1a41be2c2fce4b9ed90c65fbf6c1995adff();
         player.transform.position = roof.transform.position;
         PlayerLoop.RunFrames(120);
         Assert.InRange(material.GetColor(colour).a, 0.15f, 0.2f);
@@ -305,9 +305,9 @@ public class MapTravelAndEnvironmentTests
     public void SeasonFogStaysOnlyForItsOwnSeason()
     {
         PlayerLoop.Reset();
-        string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
+        string key = Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f();
         string season = StringPrefs.Get(key);
-        StringPrefs.SetString(key, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        StringPrefs.SetString(key, Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         StringPrefs.Save();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
@@ -330,25 +330,25 @@ public class MapTravelAndEnvironmentTests
         PlayStatics.Reset();
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         int cursor = SeededRandom.seed;
-        string season = StringPrefs.Get(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
-        StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
+        string season = StringPrefs.Get(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f());
+        StringPrefs.SetString(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df(), null);
         StringPrefs.Save();
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
-        Program.Run(new[] { "--frames", "450", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        string axis = "@Keys.DFRR28_2a0a1d7d0a4d0a3a9e6d0f030c4302e4416a4029f";
+        Program.Run(new[] { "--frames", "450", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "60,180", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject tile = GameObject.Find(TextKeys.TilePrefix() + TextKeys.CornerSuffix());
         Assert.NotNull(tile);
         Assert.Equal(90f, tile.transform.parent.eulerAngles.y, 2);
         var seasonal = SceneCache.instance.cached_seasonalMaterialEdits;
-        Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
+        Assert.Same(seasonal.winterTextures[0], seasonal.materials[0].GetTexture(Keys.DFRR28_a2f653598d1361d00e19ee00dba04f5d2011ab06f()));
         // The saved season, the seeded draws' place (the tile's seed moved it) and the saved area would outlive
         // this world: later starts would play in winter, with other draws, in the exterior cell.
-        StringPrefs.SetString(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
+        StringPrefs.SetString(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f(), season, null);
         StringPrefs.Save();
         SeededRandom.seed = cursor;
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
     }
 
     // Seeded tiles: a tile's model and turn come from its plot's open sides and a draw seeded by the plot
@@ -356,7 +356,7 @@ public class MapTravelAndEnvironmentTests
     static string LoadTileOnce(int x, int y)
     {
         string loaded = null;
-        PlayerLoop.sceneContents = level => { if (loaded == null) { loaded = level; new GameObject(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()); } };
+        PlayerLoop.sceneContents = level => { if (loaded == null) { loaded = level; new GameObject(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()); } };
         GameObject host = new GameObject("Loader");
         var cache = host.AddComponent<SceneCache>();
         SceneCache.instance = cache;
@@ -366,7 +366,7 @@ public class MapTravelAndEnvironmentTests
         cache.cached_seasonalMaterialEdits.materials = new Material[0];
         cache.cached_mainLoop.StartCoroutine(loadJSON.LoadTileAt(x, y));
         PlayerLoop.RunFrames(3);
-        return loaded + "@" + Mathf.RoundToInt(GameObject.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.eulerAngles.y);
+        return loaded + "@" + Mathf.RoundToInt(GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.eulerAngles.y);
     }
 
     [Fact]

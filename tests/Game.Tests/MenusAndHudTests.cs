@@ -1,5 +1,4 @@
 using Hud = MinimapManager;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using UnityEngine;
 using Xunit;
 
@@ -96,7 +95,7 @@ public class MenusAndHudTests
         NoCountdownRunning();
         Program.Run(new[] { "--frames", "130", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
-            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
+            "--at", "60", "--button", "@Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
         string second = Keys.DFRR28_2f0b6832c6001716be6291d1e191a305ae8d1d4ff();
         Assert.Contains("Label \"" + second + "4" + Keys.DFRR28_e204878732a64f2544077f4838d1f1cf5262c82ef() + "\"", GUIHost.lastFrameText);
         PlayerLoop.RunFrames(600);
@@ -474,7 +473,7 @@ public class MenusAndHudTests
         GameSession.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
         GameSession.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
         Program.Run(new[] { "--frames", "500", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
-            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff", "--", "4711 a1b2c3d4e5f6g7" });
+            "--at", "60", "--button", "@Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
         Assert.True(GameSession.DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
@@ -557,7 +556,7 @@ public class MenusAndHudTests
         PlayerLoop.Reset();
         NoCountdownRunning();
         Program.Run(new[] { "--frames", "380", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
-            "--at", "60", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
+            "--at", "60", "--button", "@Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876);
         GUIHost.Click(Strings.OptionsTitle());
         PlayerLoop.RunFrames(2);
@@ -591,7 +590,7 @@ public class MenusAndHudTests
         PlayerLoop.Reset();
         Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
-            "--at", "30", "--button", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af", "--", "4711 a1b2c3d4e5f6g7" });
+            "--at", "30", "--button", "@Keys.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af", "--", "4711 a1b2c3d4e5f6g7" });
         Assert.Equal(1, GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c);
         GUIHost.Type("hello");
         PlayerLoop.RunFrames(2);

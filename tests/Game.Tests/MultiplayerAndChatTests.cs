@@ -42,9 +42,9 @@ public class MultiplayerAndChatTests
     [Fact]
     public void WebPlayerWhoseServerGivesNoSocketPolicyPlaysOffline()
     {
-        StartGame("--frames", "60", "--web", Keys + "DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f", "--send", Bridge + ".SendUserID=4711", "--send", Bridge + ".SendPassword=a1b2c3d4e5f6g7",
-            "--send", Bridge + ".SendMPServers=nowhere.test", "--send", Bridge + ".SendMPPorts=9339", "--send", Bridge + ".SendCDPorts=843", "--send", Bridge + ".StartGame=", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf");
-        Assert.Contains(Strings.ConnectionFailedText() + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef(), GUIHost.lastFrameText);
+        StartGame("--frames", "60", "--web", KeyText + "DFRR28_44da8629c820913f144e8664808ffb3ad1bb02a7f", "--send", Bridge + ".SendUserID=4711", "--send", Bridge + ".SendPassword=a1b2c3d4e5f6g7",
+            "--send", Bridge + ".SendMPServers=nowhere.test", "--send", Bridge + ".SendMPPorts=9339", "--send", Bridge + ".SendCDPorts=843", "--send", Bridge + ".StartGame=", "--at", "2", "--click", KeyText + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf");
+        Assert.Contains(Strings.ConnectionFailedText() + Keys.DFRR28_9cfb09f2c1d9e23b786ebce86270faac7c64847ef(), GUIHost.lastFrameText);
         Assert.Null(SceneCache.instance.cached_sfsMultiplayer.smartFox);
         Assert.Contains(PlayerLoop.log, line => line == "[Log] Area 1000, 1000 loads (offline)");
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
@@ -103,7 +103,7 @@ public class MultiplayerAndChatTests
         Assert.Equal("second.invalid", multiplayer.smartFox.ipAddress);
         Assert.Equal(9340, multiplayer.smartFox.port);
         CallbackDataHolder callback = multiplayer.callbackQueue.Dequeue();
-        Assert.Equal(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c88cfe36fe4a00fbfe26b873487f1ffa196442fef(), callback.callbackType);
+        Assert.Equal(Keys.DFRR28_c88cfe36fe4a00fbfe26b873487f1ffa196442fef(), callback.callbackType);
         Assert.False(callback.callbackSuccess);
         Assert.Equal("ann", multiplayer.accountName);
         SmartFoxClientAPI.LocalServer.Reset();
@@ -193,7 +193,7 @@ public class MultiplayerAndChatTests
         Assert.Contains("Ping: " + multiplayer.ping, GUIHost.lastFrameText);
     }
 
-    private const string Keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";
+    private const string KeyText = "@" + nameof(Keys) + ".";
 
     // The slot the handler holds a user's updates in, and the x and z it holds there (read with its own game's key).
     private static Vector2 SlotPlace(dynamic handler, string name)
@@ -220,7 +220,7 @@ public class MultiplayerAndChatTests
     [Fact]
     public void StateSyncFromTheHostBothWays()
     {
-        StartGame("--frames", "240", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "100", "--peer", "carol", "--at", "150", "--axis", Keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "230", "--peer-say", "bob=hi there", "--peer-say", "carol=hello bob");
+        StartGame("--frames", "240", "--at", "2", "--click", KeyText + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--at", "100", "--peer", "carol", "--at", "150", "--axis", KeyText + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "230", "--peer-say", "bob=hi there", "--peer-say", "carol=hello bob");
         SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
         dynamic peer = PeerPart(nameof(SmartFoxHandler));
         Vector3 player = SceneCache.instance.cached_player0.transform.position;
@@ -268,7 +268,7 @@ public class MultiplayerAndChatTests
     // window closed.
     private static void StartAndCloseTheOptions(string step, string value, int frames)
     {
-        StartGame("--frames", frames.ToString(), "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
+        StartGame("--frames", frames.ToString(), "--at", "2", "--click", KeyText + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", KeyText + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
             "--at", "360", "--click", "@Strings.OptionsTitle", "--at", "363", step, value, "--at", "366", "--click", "@Strings.CloseLabel");
     }
 
@@ -302,7 +302,7 @@ public class MultiplayerAndChatTests
     {
         try
         {
-            StartGame("--frames", "362", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
+            StartGame("--frames", "362", "--at", "2", "--click", KeyText + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--peer", "bob", "--button", KeyText + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f",
                 "--at", "360", "--click", "@Strings.OptionsTitle");
             var label = System.Text.RegularExpressions.Regex.Match(GUIHost.lastFrameText, "#(\\d+) Label \"" + System.Text.RegularExpressions.Regex.Escape(Strings.SinglePlayerLabel()) + "\"");
             GUIHost.Click("#" + (int.Parse(label.Groups[1].Value) + 1));
@@ -332,7 +332,7 @@ public class MultiplayerAndChatTests
     {
         try
         {
-            StartGame("--frames", "7800", "--at", "2", "--click", Keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", Keys + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f");
+            StartGame("--frames", "7800", "--at", "2", "--click", KeyText + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "40", "--button", KeyText + "DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f");
             SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
             Assert.True(multiplayer.singlePlayerOn);
             Assert.Null(multiplayer.smartFox);

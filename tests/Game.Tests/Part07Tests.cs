@@ -103,7 +103,7 @@ public class Part07Tests
     internal static void StartAndPlacePlayer(int frames, string folder = null)
     {
         folder ??= System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", frames.ToString(), "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+        Program.Run(new[] { "--frames", frames.ToString(), "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
     }
 
@@ -125,9 +125,9 @@ public class Part07Tests
         return weapon;
     }
 
-    static readonly string Equip = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
-    static readonly string Reload = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
-    static readonly string Fire = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
+    static readonly string Equip = Keys.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af();
+    static readonly string Reload = Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f();
+    static readonly string Fire = Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf();
 
     // A press of each button, a frame each.
     static void Press(params string[] buttons)
@@ -152,7 +152,7 @@ public class Part07Tests
     static EnemyHealth EnemyAhead(Weapon weapon)
     {
         var body = ExplosionsAndHazardsTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
-        body.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.gameObject.AddComponent<EnemyMovement>().enabled = false;
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Encode(100f);
         return body;
@@ -207,7 +207,7 @@ public class Part07Tests
         // outlasts its strikes): the held trigger's three rounds and, after a reload's second, a fourth fell it as it
         // closes in, each hit 25 with its number; the kill's experience goes to the run's score (each hit's share of
         // the type's 50, 12, at the account's band: 7), and its corpse, marked as the player's kill, shows its loot marker.
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         SecureValue.SetAndCommit(health, 1000);
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
@@ -258,7 +258,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         // The explosive pistol of slot 3 (explosive 60): its key selects it, the reload key fills its clip.
-        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+        PressAndReload(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         var body = EnemyAhead(weapon);
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -280,7 +280,7 @@ public class Part07Tests
         var weapon = PlacedPlayersWeapon();
         // The import that reloads the player (and selects its unarmed slot) may come after the slots are filled.
         PlayerLoop.RunFrames(60);
-        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+        PressAndReload(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
         var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
@@ -391,11 +391,11 @@ public class Part07Tests
     public void HazardHurtsAndSlowsThePlayerInItEachInterval()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+        Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
         var motor = player.GetComponent<PlayerMovement>();
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         float Health() => float.Parse(SecureValue.GetSavedValue(health));
         float start = Health();
         PlayerLoop.RunFrames(20);
@@ -407,9 +407,9 @@ public class Part07Tests
         Assert.Equal(3f, motor.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
         PlayerLoop.RunFrames(30);
         Assert.Equal(start - 2 * hit, Health());
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1);
+        Input.SetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1);
         PlayerLoop.RunFrames(90);
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 0);
+        Input.SetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 0);
         float left = Health();
         Assert.True(player.transform.position.x > 62);
         PlayerLoop.RunFrames(90);
@@ -422,13 +422,13 @@ public class Part07Tests
     public void HitBelowAQuarterOfHealthShakesThePlayersCamera()
     {
         PlayerLoop.Reset();
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
         Weapon.shakeAmount[0] = 0;
         try {
-            Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
                 "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
             float Health() => float.Parse(SecureValue.GetSavedValue(health));
             Assert.Equal(20f, Health());
@@ -453,7 +453,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         // The burst pistol of slot 2: its key selects it, the reload key fills its clip.
-        PressAndReload(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f());
+        PressAndReload(Keys.DFRR28_07cf0350a39bf82ab9d81a6d19e8e6106571f4c4f());
         Assert.Equal(6, weapon.GetSlotAmount(2));
         // A wide enemy, so the three shots hit it while the player's aim turns.
         var body = EnemyAhead(weapon);

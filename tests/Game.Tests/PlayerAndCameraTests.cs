@@ -11,7 +11,7 @@ public class PlayerAndCameraTests
     public void FollowCameraZoomsAndTurnsAroundThePlayer()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+        Program.Run(new[] { "--frames", "120", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--", "4711 a1b2c3d4e5f6g7" });
         Transform player = SceneCache.instance.cached_player0.transform;
         ScrollScript cam = player.GetComponentInChildren<ScrollScript>();
@@ -246,7 +246,7 @@ public class PlayerAndCameraTests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
-        Transform hat = player.GetComponent<PlayerAnimator>().animationTorsoMale.Find(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01");
+        Transform hat = player.GetComponent<PlayerAnimator>().animationTorsoMale.Find(Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f() + "_hat01");
         Assert.True(hat.gameObject.activeInHierarchy);
         Assert.StartsWith("hat01 red", hat.GetComponent<Renderer>().sharedMaterial.name);
         Assert.Equal(new[] { hat.GetComponent<Renderer>() }, player.GetComponent<PlayerEquipment>().visibleRenderersHats);
@@ -288,7 +288,7 @@ public class PlayerAndCameraTests
         DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 player = new GameObject("Player").AddComponent<DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398>();
         player.playerNum = 0;
         player.gender = "female";
-        manifest.objectVars[DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(player.gender, DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = ragdollPrefab;
+        manifest.objectVars[Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(player.gender, Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf())] = ragdollPrefab;
         player.manifest = manifest;
         player.bodyObject = new GameObject("Voice");
         player.bodyObject.AddComponent<AudioSource>();
@@ -301,7 +301,7 @@ public class PlayerAndCameraTests
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
         player.StartDeathSequence("wrong pass");
         Assert.True(bodies.mainFemale.gameObject.activeSelf);
-        player.StartDeathSequence(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df());
+        player.StartDeathSequence(Keys.DFRR28_9e2c33e3921568d694928d8b3556f9588d6bc02df());
         Assert.False(bodies.mainFemale.gameObject.activeSelf);
         Transform ragdoll = System.Array.Find(Object.FindObjectsOfType<Transform>(), t => t != ragdollPrefab && t.name.StartsWith("Ragdoll"));
         Assert.Equal(new Vector3(4, 0, 7), ragdoll.position);
@@ -364,9 +364,9 @@ public class PlayerAndCameraTests
         }
         void Scroll(int step)
         {
-            Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), step);
+            Input.SetAxis(Keys.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), step);
             PlayerLoop.RunFrame();
-            Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 0);
+            Input.SetAxis(Keys.DFRR28_c4a58726f53ce69a7ee23fdae8b4b7d17b3f3bb5f(), 0);
             PlayerLoop.RunFrame();
         }
         Assert.Equal(0, weapon.currentSlot);
@@ -374,13 +374,13 @@ public class PlayerAndCameraTests
         Assert.Equal(3, weapon.currentSlot);
         Scroll(1);
         Assert.Equal(1, weapon.currentSlot);
-        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+        Press(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
         Assert.Equal(3, weapon.currentSlot);
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
+        Input.SetButton(Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f(), true);
         PlayerLoop.RunFrame();
         Assert.True(weapon.weaponIsReloading);
         bool fullScreen = Screen.fullScreen;
-        Press(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f());
+        Press(Keys.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f());
         Assert.Equal(!fullScreen, Screen.fullScreen);
     }
 
@@ -409,10 +409,10 @@ public class PlayerAndCameraTests
     public void PlacedPlayerWalksSprintsAimsAndIsFollowed()
     {
         PlayerLoop.Reset();
-        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        const string keys = "@Keys.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window holds the player until its close button is clicked.
-        Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "50,50", "--at", "120",
+        Program.Run(new[] { "--frames", "180", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "50,50", "--at", "120",
             "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--mouse", "900,384", "--button", "Jump",
             "--at", "150", "--hold", keys + "DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
@@ -442,7 +442,7 @@ public class PlayerAndCameraTests
     public void PlacedPlayerStopsAtAWall()
     {
         PlayerLoop.Reset();
-        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        const string keys = "@Keys.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "240", "--data", folder, "--first-scene", "Wall=BoxCollider", "--set", "Wall.Transform.position=53,0.5,50",
             "--set", "Wall.BoxCollider.size=1,3,10", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
@@ -458,7 +458,7 @@ public class PlayerAndCameraTests
     public void RunMeterPlayerSprintsItsEnergyDownAndWalksItBack()
     {
         PlayerLoop.Reset();
-        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        const string keys = "@Keys.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "360", "--data", folder, "--movement", "RunMeter", "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "50,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1",
@@ -467,7 +467,7 @@ public class PlayerAndCameraTests
         UnityEngine.UI.Text text = GameObject.Find("playerEnergyText").GetComponent<UnityEngine.UI.Text>();
         Assert.Equal(meter.maxRunEnergy - 6f, meter.runEnergy, 1);
         Assert.EndsWith("90%", text.text);
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f(), false);
+        Input.SetButton(Keys.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f(), false);
         PlayerLoop.RunFrames(300);
         Assert.Equal(meter.maxRunEnergy, meter.runEnergy);
         Assert.EndsWith("100%", text.text);
@@ -483,7 +483,7 @@ public class PlayerAndCameraTests
         PlayerLoop.Reset();
         // The stair state is static: a run that ended on a stair leaves it claimed.
         StairState.currentStair = 0;
-        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        const string keys = "@Keys.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "260", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "53,50", "--at", "120",
@@ -497,9 +497,9 @@ public class PlayerAndCameraTests
         Assert.False(player.GetComponent<Rigidbody>().isKinematic);
         // The roof stair stands inside a building: the follow camera has pulled in straight above the player.
         Assert.True(player.transform.position + new Vector3(0, 11, 0) == Camera.main.transform.position);
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), true);
+        Input.SetButton(Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), true);
         PlayerLoop.RunFrame();
-        Input.SetButton(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), false);
+        Input.SetButton(Keys.DFRR28_2572182093f637eb274a5888e203dec2e57236baf(), false);
         PlayerLoop.RunFrames(5);
         Assert.Equal(53f, player.transform.position.x, 0);
         Assert.Equal(0.1f, player.transform.position.y, 3);
@@ -511,7 +511,7 @@ public class PlayerAndCameraTests
     public void PlacedPlayerStopsAtTheMapEdge()
     {
         PlayerLoop.Reset();
-        const string keys = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.";
+        const string keys = "@Keys.";
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "240", "--data", folder, "--at", "2", "--click", keys + "DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
             "--at", "30", "--player", "190,50", "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--", "4711 a1b2c3d4e5f6g7" });
@@ -533,13 +533,13 @@ public class PlayerAndCameraTests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The run store outlives the run too: the test starts with it holding no health, as a new process does, and puts
         // back what it found.
-        string health = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(IntPrefs).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
         try {
             // The first start's instructions window holds the player until its close button is clicked.
-            Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            Program.Run(new[] { "--frames", "300", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
             // An enemy comes with a rush (Difficulty's, as a scream begins one): one unit, which the main
             // loop's spawn routine hands out around the player, a zombie (the type pick's forced type).
             Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
@@ -569,7 +569,7 @@ public class PlayerAndCameraTests
             Assert.Contains(Object.FindObjectsOfType<QuadTimeout>(), decal => decal.transform.position.y == 0 && Vector3.Distance(decal.transform.position, new Vector3(body.position.x, 0, body.position.z)) < 1);
             // The handler's next frame refresh switches its lights.
             PlayerLoop.RunFrame();
-            Assert.Equal("0", IntPrefs.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+            Assert.Equal("0", IntPrefs.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
             Assert.Equal(1, BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e);
             Assert.True(NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
             Assert.False(body.gameObject.activeSelf);
@@ -581,7 +581,7 @@ public class PlayerAndCameraTests
             // sees the flag drop after the respawn wait and sends the player to the site, which starts the game again.
             DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.DFRR28_11b50681f33ce70435cbba036857f7ebc188877e();
             PlayerLoop.RunFrames(300);
-            string site = "[OpenURL] " + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f() + ServerConnectionData.launchParameter + DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f();
+            string site = "[OpenURL] " + Keys.DFRR28_d1f8ea707e2248c3c8967530e44e20257a8a8877f() + ServerConnectionData.launchParameter + Keys.DFRR28_8820972e726ee1bd555a463cde37797c174d8693f();
             Assert.Contains(site, PlayerLoop.log);
             Assert.True(PlayerLoop.quitRequested);
         } finally {

@@ -70,12 +70,12 @@ public class SavedValuesAndIntegrityTests
     public void AccountValueEditedInPlayerPrefsWipesTheAccount()
     {
         Reset();
-        string key = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f();
+        string key = Keys.DFRR28_67e5223ff42e9f13c12ac75bc6f15d7ee9bd3ff5f();
         AccountPrefs.SetAccount("p02b");
         Assert.True(AccountPrefs.SetAccountValue(key, 5, true));
         Assert.Equal(5, AccountPrefs.GetAccountInt(key, true));
 
-        string stored = AccountPrefs.ResolveKey(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5("p02b", "$"), key);
+        string stored = AccountPrefs.ResolveKey(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5("p02b", "$"), key);
         PlayerPrefs.SetInt(stored, 500);
         Assert.Equal(-1, AccountPrefs.GetAccountInt(key, true));
     }
@@ -89,25 +89,25 @@ public class SavedValuesAndIntegrityTests
         // No earlier run's map mode or unfinished countdown is left on (either holds the player inside the area).
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "119", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "119", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--", "4711 a1b2c3d4e5f6g7" });
         System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("P02bInjected"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
-        Input.SetAxis(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1f);
+        Input.SetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1f);
         // The walk crosses the east edge at frame 301, whose first draw is the level load's: the engine's random seeded
         // with 16 just before it gives that draw the scan's one in seven (the seed 3 of README 2.4 does it from the start).
         PlayerLoop.RunFrames(181);
         Random.InitState(16);
         PlayerLoop.RunFrames(19);
-        Assert.Equal("1001", SecureValue.GetSavedValue(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
+        Assert.Equal("1001", SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         var scanner = AssemblyScanner.instance;
         string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(scanner.BuildReport()));
         Assert.Contains("P02bInjected", report);
 
         scanner.AcknowledgeDetected();
         Assert.Equal(string.Empty, scanner.BuildReport());
-        SecureValue.SetAndCommit(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
+        SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1000);
     }
 
     // Protected event data keeps its values hidden; the visible fields can be changed
@@ -200,7 +200,7 @@ public class SavedValuesAndIntegrityTests
         var state = typeof(RegularArrowShooter).GetField("DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a", BindingFlags.Static | BindingFlags.NonPublic);
         state.SetValue(null, null);
         var player = new GameObject("Hero");
-        player.tag = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
+        player.tag = Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf();
         var body = player.AddComponent<BoxCollider>();
         var other = new GameObject("Crate").AddComponent<BoxCollider>();
         var shooter = new GameObject("Shooter").AddComponent<RegularArrowShooter>();

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Xunit;
 using IntPrefs = SecureValue;
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 
 // Waves and spawns, loot, barricades and score.
 public class SpawningLootAndObjectivesTests
@@ -71,7 +70,7 @@ public class SpawningLootAndObjectivesTests
         StringPrefs.Commit();
         GameSettings.testMode = true;
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
-        Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         // The first units are zombies (the type pick's forced type, put back to -1 for the types below). The player is
         // kept out from the start: a zombie that comes in on the player's line strikes it from afar (the melee's reach
         // takes x from the player and z from the zombie), and where each comes in is the seeded draws' (so any draw
@@ -122,7 +121,7 @@ public class SpawningLootAndObjectivesTests
         System.IO.File.WriteAllLines(account, System.Array.ConvertAll(System.IO.File.ReadAllLines(account), line => line.StartsWith(level) ? level + "20" : line));
         StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "1", null);
         StringPrefs.Commit();
-        Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "30", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         int rolls = 0;
         while (RushManager.rushThreshold == 0 && rolls < 40)
         {
@@ -146,7 +145,7 @@ public class SpawningLootAndObjectivesTests
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "2500", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "2500", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         float saved = EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636;
         float lastRequest = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime;
         EventSettings.DFRR28_84cdb484f7425504e9bd818d22349323b1233636 = 0;
@@ -167,7 +166,7 @@ public class SpawningLootAndObjectivesTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         // The first start's instructions window is closed with its button.
-        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         // The account the start set (its log is kept under it) owns one barricade.
         StringPrefs.SetPendingValue(Texts.BarricadesOwnedKey(), "1", null);
         StringPrefs.SetPendingValue(Texts.BarricadesUsedKey(), "0", null);
@@ -218,7 +217,7 @@ public class SpawningLootAndObjectivesTests
         Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
         try
         {
-            Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+            Program.Run(new[] { "--frames", "60", "--data", folder, "--at", "3", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
             StringPrefs.SetPendingValue(Texts.BarricadesOwnedKey(), "1", null);
             StringPrefs.SetPendingValue(Texts.BarricadesUsedKey(), "0", null);
             StringPrefs.Commit();
@@ -253,7 +252,7 @@ public class SpawningLootAndObjectivesTests
     {
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         StringPrefs.SetPendingValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
         StringPrefs.Commit();
         // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
@@ -370,8 +369,8 @@ public class SpawningLootAndObjectivesTests
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        string axis = "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
-        Program.Run(new[] { "--frames", "330", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "20,135", "--at", "120", "--axis", axis + "=1", "--at", "300", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
+        string axis = "@Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf";
+        Program.Run(new[] { "--frames", "330", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "20,135", "--at", "120", "--axis", axis + "=1", "--at", "300", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         var zone = GameObject.Find("LeaveZone").GetComponent<OutpostLeaveZone>();
         Assert.InRange(zone.leaveTimer, 0.5f, 2.5f);
         Assert.Contains("Label \"" + StringTable.LeavingInText(), GUIHost.lastFrameText);
@@ -407,7 +406,7 @@ public class SpawningLootAndObjectivesTests
         BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--frames", "170", "--data", folder, "--at", "2", "--click", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "30,135", "--hold", "@DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
+        Program.Run(new[] { "--frames", "170", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "60", "--player", "30,135", "--hold", "@Keys.DFRR28_230a8b27c7857a054d38414f9752f4ecbba99926f", "--", "4711 a1b2c3d4e5f6g7" });
         int ended = BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571;
         BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
         Assert.Equal(1, ended);

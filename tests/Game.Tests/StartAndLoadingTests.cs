@@ -1,4 +1,3 @@
-using Keys = DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using SecurePrefs = StringPrefs;
 using System.Collections;
 using System.IO;
@@ -163,7 +162,7 @@ public class StartAndLoadingTests
     [Fact]
     public void ClickRestoresTheStartupScreen()
     {
-        string keys = "@" + nameof(DFRR28_3935c38c7086d3a2bd6da2acc6720108f9f2b961) + ".";
+        string keys = "@" + nameof(Keys) + ".";
         Program.Run(new[] { "--frames", "101", "--data", NewDataFolder(), "--fullscreen", "--at", "2", "--click", keys + nameof(Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf),
             "--at", "30", "--player", "50,50", "--at", "100", "--button", keys + nameof(Keys.DFRR28_9977c791fd1bc6297ab6eb9043c6e2da40c4ec39f), "--", "4711 a1b2c3d4e5f6g7" });
         Assert.False(Screen.fullScreen);

@@ -28,7 +28,7 @@ public partial class GraphicsOptions
 }
 
 // GraphicsOptions' frame sampler as the main loop runs it: every frame hands the frame's rate and time to
-// the sampler (_a47c2172), which steps the level when the averaged rate calls for it.
+// the sampler (AddFrameSample), which steps the level when the averaged rate calls for it.
 public partial class GraphicsOptions
 {
     public static System.Collections.IEnumerator SampleFrames()

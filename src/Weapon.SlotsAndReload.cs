@@ -255,7 +255,7 @@ public partial class Weapon
     }
 
     // The switch-off with the shared password (the dead player's handler tells its components), as the
-    // remote sync (RemotePlayerSync) and the aim cursor (_66d0f442) take it.
+    // remote sync (RemotePlayerSync) and the aim cursor (TPSController) take it.
     public bool disabled;
 
     public virtual void DFRR28_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)

@@ -30,7 +30,7 @@ public partial class WorldFlags
 
     internal sealed partial class j {
         internal sealed partial class k {
-            // The world teardown (_e99bc8f3) while it runs.
+            // The world teardown (ClearSceneRoutine) while it runs.
             private System.Collections.IEnumerator cleanup;
 
             /// <summary>

@@ -2,7 +2,7 @@
 // tile flags and custom tile, and the plot grid, which is WorldFlags' cell grid (1 = a cell the player can enter).
 // Its coroutine wrapper blockYearBlock is CoroutineWithResult (alias). Written from their use here (no file held them):
 // m_count2, m_loadState, Prefs (the saved string values, StringPrefs), WaitForReady, PrepareTile and SpawnObject
-// (WorldFlags' spawn, _e5ef5aa1); the loading object's LoadTile/LoadCustomTile are in its own files and the seasonal
+// (WorldFlags' spawn, SpawnObject); the loading object's LoadTile/LoadCustomTile are in its own files and the seasonal
 // edits' Apply in its own file.
 public partial class loadJSON
 {

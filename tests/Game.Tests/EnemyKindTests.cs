@@ -153,7 +153,7 @@ public class EnemyKindTests
     }
 
     // The riot shield zombie (--enemy riotShield) comes into play with its armour (RiotShield_ZED_Base, the
-    // enemy root's armour _11b5b883) filled from the enemy table (health 60, a hit above 50 breaks it at once) and its
+    // enemy root's armour RiotShield_ZED_Base) filled from the enemy table (health 60, a hit above 50 breaks it at once) and its
     // shield up; a shot the weapon's tag dispatch sends at the shield (the armour tag) goes to the armour: one of 24
     // leaves it standing, 45 more break it and the shield goes; the body keeps its health. Felled (while a zombie handed
     // out after it is in play) and handed out again, the same pooled zombie starts clean: the body's reset re-equips

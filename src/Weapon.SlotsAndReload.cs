@@ -101,12 +101,12 @@ public partial class Weapon
     // The weapon's wake (the steps of its readable copy PlayerShooter.Initialize on the weapon's own fields):
     // the nozzle's sound, the movement and handler of its player, the damage bonuses at their neutral values,
     // the melee hit boxes of the big and small blast objects, the player manifest, the slots empty; and the tracer
-    // colour tables of the elements (WeaponController's, the default key's grey among them).
+    // colour tables of the elements (Weapon.BlastFire.cs's, the default key's grey among them).
     public virtual void Awake()
     {
         if (gNozz) gNozzAudioSource = gNozz.GetComponent<UnityEngine.AudioSource>();
         // The charger the burst, the rail shot and the beam lines leave from is the nozzle: where the burst (om)
-        // stops on a missing charger, its readable repeat (WeaponController.DoBlastFire) stops on a missing gNozz.
+        // stops on a missing charger, its readable repeat (DoBlastFire, Weapon.BlastFire.cs) stops on a missing gNozz.
         DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d = gNozz;
         movementComponent = GetComponent<PlayerMovement>();
         DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<PlayerHandler>();

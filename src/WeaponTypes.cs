@@ -1,4 +1,4 @@
-// Hidden texts that the weapon's readable copy WeaponController uses on WeaponTypes, a class no file holds: the
+// Hidden texts that the weapon's readable part Weapon.BlastFire.cs uses on WeaponTypes, a class no file holds: the
 // colour keys are opaque placeholders made from their own names; the ones the
 // weapon's own code uses are the Keys getters it calls (the default colour key, the burst type, the hyper mode
 // and its attribute and stat, the shared key a burst passes when it runs dry, the stat key join).

@@ -78,7 +78,6 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_f5dde27f37ee3672cae52a22af421f84ed423a26 = 74 + DFRR28_845b86d0e23843b0a7029fcf9e629562ad30f783;
         DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
         DFRR28_e2d8d3023388b8758ed36c9ec62b40f4817d9b26 = -27;
-        chainsawFlag = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         DFRR28_326647d667af91d2a3c17ddec6cd115e4805b5bc = 16 + DFRR28_492fb5031a46a3151af32d07bc2a1ef474bdcac9;
         skipWallCheck = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(secondFlag);
         DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18 = (int)(DFRR28_ef6f52e398bb261323a533ae733098f50df2b0d2 - DFRR28_5d75f671378b606ce3e4012cf2adf7ffc77e8413);

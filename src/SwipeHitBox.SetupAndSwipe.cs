@@ -47,7 +47,6 @@ DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = new System.Collections.Generic
 DFRR28_9777561450f6b4f54285254bdf2b2bd4c6e71cad = (int)(DFRR28_ec592eca42809e82884f4702d45a084196321144 + DFRR28_6542b49da851659fac5874f1eb668cad5a1907d7);
 DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new System.Collections.Generic.List<bool>();
 DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411 = 41 - DFRR28_281706d608890a79de8cd89ea5c95d158d01bde1;
-chainsawFlag = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
 DFRR28_d045ae25d9296a135e668f27471e44f9444203e4 = -20;
 skipWallCheck = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(ignoreWalls);
 DFRR28_ec592eca42809e82884f4702d45a084196321144 = 67 + DFRR28_9cde05cc12a8c7deb29abafcb7e8a41b42b5a487;

@@ -64,7 +64,6 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd = (int)(DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757 - DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79);
 		DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(DFRR28_584e4da2c50cf0f90ad9e567a04eb68ab4806580 + DFRR28_1a08ccdfdbce71a5215171345513d82baa106314);
-		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 + DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1;
 		skipWallCheck = RuntimeServices.UnboxBoolean(secondFlag);
 		DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22 - DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237;

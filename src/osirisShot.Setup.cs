@@ -150,7 +150,6 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = 28 - DFRR28_31444f6dc52075af949f34864e13af0b165714a6;
 		DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<System.Boolean>();
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num3;
-		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
 		DFRR28_b7a85f44adb1d273a7542736d2fab3e39f4e156e = 103f / 2f;
 		skipWallCheck = RuntimeServices.UnboxBoolean(secondFlag);
 		DFRR28_69963941381a38485f69982c2fd02f95f6d4691d = (int)num4;

@@ -19,7 +19,7 @@ public partial class AD_DrifterFrostiger_allied : MonoBehaviour{
 		if(!isAttacking && attackEnabled == expected && vomitEnabled == expected && gameObject.activeSelf && fade >= 1){
 			stateTimer= 0;
 			if(movementComp)movementComp.SetMovementEnabled(false, 0);
-			string previousState = movementComp.state;
+			string previousState = movementComp ? movementComp.state : null;
 			if(attackWhileMoving && movementComp){
 				movementComp.SetMovementEnabled(true, 0);
 				movementComp.state= Keys.AttackMoveState();
@@ -42,7 +42,7 @@ public partial class AD_DrifterFrostiger_allied : MonoBehaviour{
 			noiseG= (6.25f+27.25f);
 			InterruptVomit();
 			noiseD = noiseW+noiseQ;
-			if(!isDead && gameObject.activeSelf){
+			if(!isDead && isAttacking && gameObject.activeSelf){
 				float distVomitNozz = 9999f;
 				float distTargetNozz = 9999f;
 				if(lookNozzle && targetPlayer){

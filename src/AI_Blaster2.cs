@@ -242,7 +242,7 @@ public partial class AI_Blaster2 : MonoBehaviour
                     foreach (float pause in pauses)
                     {
                         yield return new WaitForSeconds(attackTime * pause);
-                        if (targetName == SecureData.Write(targetPlayer.name) && aiEnabled && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer && targetName == SecureData.Write(targetPlayer.name) && aiEnabled && gameObject.activeSelf && !(fade < 1f))
                         {
                             player.hitCounter = 0;
                             player.TakeDamage(SecureData.Read(attackDamage), 1, true, 0, -1, false);

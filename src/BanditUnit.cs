@@ -418,7 +418,7 @@ public partial class BanditUnit : MonoBehaviour{
 			UnityEngine.GUI.color = UnityEngine.Color.red;
 			// Fill width is the health percent divided by 1.6, so full health is 62.5 px inside
 			// the 65 px black frame.
-			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(screenPosition.x - 39, UnityEngine.Screen.height - screenPosition.y + 34, this.currentHP / this.banditStartingHP * 100 / 1.600000f, 2f), GameCache.instance.uiBarTexture);
+			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(screenPosition.x - 39, UnityEngine.Screen.height - screenPosition.y + 34, ValueGuard.Read(this.currentHP) / ValueGuard.Read(this.banditStartingHP) * 100 / 1.600000f, 2f), GameCache.instance.uiBarTexture);
 			UnityEngine.GUI.color = UnityEngine.Color.black;
 			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(screenPosition.x + 27, UnityEngine.Screen.height - screenPosition.y + 32, 13f, 6f), GameCache.instance.uiBarTexture);
 			UnityEngine.GUI.color = UnityEngine.Color.red;

@@ -47,8 +47,7 @@ public partial class BehemothAttack : MonoBehaviour
         }
         if (targetPlayer != null && targetName != SecureStore.Encode(targetPlayer.name))
         {
-            // This is the only early exit after attackInProgress is set, so the flag is cleared
-            // here by hand.
+            // Early exits after attackInProgress is set clear the flag by hand.
             attackInProgress = false;
             integritySteps += 4;
             yield break;
@@ -101,6 +100,12 @@ public partial class BehemothAttack : MonoBehaviour
             if (comboIndex >= SecureStore.Decode(comboLength))
                 comboIndex = 0;
             comboIndex = SecureStore.Encode(comboIndex);
+        }
+        if (!wDbg && string.IsNullOrEmpty(anim))
+        {
+            isAttacking = false;
+            attackInProgress = false;
+            yield break;
         }
         float fade = 1f;
         if (gameController)
@@ -155,9 +160,8 @@ public partial class BehemothAttack : MonoBehaviour
                     float targetDistance = 9999f;
                     if (lookNozzle && targetPlayer)
                     {
-                        // Distance is measured as |dx| + |dz|. The z part uses this enemy's
-                        // transform, not the target's.
-                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                        // Distance is measured as |dx| + |dz| between the target and the nozzle.
+                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         RaycastHit hit;
                         int layerMask = 1793024;
@@ -210,7 +214,7 @@ public partial class BehemothAttack : MonoBehaviour
                 float targetDistance = 9999f;
                 if (lookNozzle && targetPlayer)
                 {
-                    targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                    targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                     RaycastHit hit;
                     int layerMask = 1793024;

@@ -40,9 +40,9 @@ public class BoostWindow : MonoBehaviour
         if (value != 1)
         {
             float result = (value - 1) * 100;
-            // For example, 1.2 gives a result of 20, then Round(5) / 0.5 gives 10. Values near 1,
+            // For example, 1.2 gives a result of 20, then Round(10) / 0.5 gives 20. Values near 1,
             // such as 1.01, round to 0.
-            float stat = Mathf.Round(result * 0.25f) / 0.5f;
+            float stat = Mathf.Round(result * 0.5f) / 0.5f;
 
             // Set the color and texts to make the boost text, i.e. Speed
             text.color = GetColor(stat);

@@ -69,7 +69,7 @@ public class MenusAndHudTests
 
     // The HUD's boost panel (BoostWindow) lists the player's boosts that the saved values give
     // (speed 1.2, experience 1): the main loop's 5 s boost refresh loads them and the next redraw shows the
-    // speed line, rounded to 10 %, in green, and hides the experience line.
+    // speed line, 20 %, in green, and hides the experience line.
     [Fact]
     public void BoostPanelListsTheSavedBoostsThatDifferFromOne()
     {
@@ -81,7 +81,7 @@ public class MenusAndHudTests
         PlayerLoop.RunFrames(660);
         BoostWindow panel = HUDManager.instance.playerBoostsUI;
         Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);
-        Assert.Equal("Speed increased by 10", panel.speedBoostTextPrefab.text);
+        Assert.Equal("Speed increased by 20", panel.speedBoostTextPrefab.text);
         Assert.Equal(HUDManager.instance.Colour_status_green, panel.speedBoostTextPrefab.color);
         Assert.False(panel.expBoostTextPrefab.gameObject.activeSelf);
     }

@@ -24,15 +24,15 @@ public partial class ChompySiren : MonoBehaviour {
 			attacking = true;
 			attackInProgress = true;
 			if (animationMesh[enemyController.vomitAnimation]) animationMesh.CrossFade(enemyController.vomitAnimation);
-			if (fade.GetManager().GetSounds()) fade.GetManager().GetSounds().PlayVomitSound();
+			if (fade && fade.GetManager().GetSounds()) fade.GetManager().GetSounds().PlayVomitSound();
 			theVomit.gameObject.SetActive(true);
 			theVomit.emit = true;
-			// CheckStun clears attackInProgress and stops the spray, but this coroutine keeps
-			// running to the end either way.
+			// CheckStun clears attackInProgress and stops the spray; this coroutine still runs to
+			// the end, but then starts no damage.
 			CheckStun();
 			yield return new WaitForSeconds(0.9f);
 			CheckStun();
-			if (!vomitAfterAttackCheck && gameObject.activeSelf) {
+			if (!vomitAfterAttackCheck && attackInProgress && gameObject.activeSelf) {
 				float wallDistance = 9999f, targetDistance = 9999f;
 				if (lookNozzle && targetPlayer) {
 					// Distances are measured on x and z only (Manhattan), so height differences
@@ -83,7 +83,7 @@ public partial class ChompySiren : MonoBehaviour {
 			}
 			if (movementComp) movementComp.SetCanMove(false, 0);
 			animationMesh.CrossFade(enemyController.screamAnimation);
-			if (fade.GetManager().GetSounds()) fade.GetManager().GetSounds().PlayScreamSound();
+			if (fade && fade.GetManager().GetSounds()) fade.GetManager().GetSounds().PlayScreamSound();
 			if (isFrostbiteSiren) {
 				snowScreamStart.SetActive(false);
 				snowScreamCurrent.SetActive(true);

@@ -84,6 +84,11 @@ public class ColorPicker : MonoBehaviour {
 	public bool showPicker;
 
 	/// <summary>
+	/// Whether the picker was shown on the previous pass.
+	/// </summary>
+	bool pickerOpen;
+
+	/// <summary>
 	/// Awake this instance.
 	/// </summary>
 	void Awake () {
@@ -124,7 +129,8 @@ public class ColorPicker : MonoBehaviour {
 	/// Draws the color picker.
 	/// </summary>
 	void OnGUI(){
-		if(!showPicker) {return;}
+		if(!showPicker) {pickerOpen = false; return;}
+		if(!pickerOpen) {pickerOpen = true; baseColor = setColor; brightness = 0f;}
 		GUI.skin = SkinManager.mainSkin;
 		// Draw Color Picker
 		GUI.Box(new Rect(positionLeft - 15/5, positionTop - 3, textureWidth + 60, textureHeight + 60), string.Empty);

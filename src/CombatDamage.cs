@@ -23,19 +23,19 @@ public partial class CombatDamage: MonoBehaviour {
         fillerE = 125;
         // Rank scaling applies only to hits from an attacker id above zero, e.g. 10 damage at rank
         // 15 becomes 15.
-        if (Progression.rank < 20 && attackerId > 0) {
+        if (Progression.rank >= 12 && Progression.rank < 20 && attackerId > 0) {
             damage *= 1.5f;
             fillerF = (int) (88-fillerG);
-        }else if (Progression.rank < 12 && attackerId > 0) {
+        }else if (Progression.rank >= 6 && Progression.rank < 12 && attackerId > 0) {
             damage *= 2.0f;
             fillerH = (int) (fillerI-fillerJ);
-        }else if (Progression.rank < 6 && attackerId > 0) {
+        }else if (Progression.rank >= 3 && Progression.rank < 6 && attackerId > 0) {
             damage *= 4f;
             fillerK = 95;
-        }else if (Progression.rank < 3 && attackerId > 0) {
+        }else if (Progression.rank >= 2 && Progression.rank < 3 && attackerId > 0) {
             damage *= 8f;
             fillerL = 102.75f;
-        }else if (Progression.rank < 2 && attackerId > 0) {
+        }else if (Progression.rank >= 1 && Progression.rank < 2 && attackerId > 0) {
             damage *= 16f;
             fillerM = (int) col;
         }else if (Progression.rank < 1 && attackerId > 0) {
@@ -256,8 +256,8 @@ public partial class CombatDamage: MonoBehaviour {
                 fillerJ = 67;
             }
             if (newHealthRatio < 0.25f) {
-                if (handler.Avatar() != null) handler.Avatar().SetHurt(true);
-            } else if (handler.Avatar() != null) handler.Avatar().SetHurt(false);
+                if (handler && handler.Avatar() != null) handler.Avatar().SetHurt(true);
+            } else if (handler && handler.Avatar() != null) handler.Avatar().SetHurt(false);
 			stepCounter ++;
             fillerAK = 42;
             // Health lost is divided by the damage factor to get back the pre-factor amount, e.g.

@@ -22,7 +22,7 @@ public partial class CombatFrostbiteSiren : MonoBehaviour {
 			
 			// Saved so the running state forced for attack-while-moving can be put back when the
 			// spray ends.
-			string originalState = movementComp.state;
+			string originalState = movementComp ? movementComp.state : null;
 			if ( attackWhileMoving && movementComp ) {
 				movementComp.DisablePlayerChaseCmdRPC(true, 0);
 				movementComp.state = Tags.runningState;

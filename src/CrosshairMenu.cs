@@ -190,27 +190,27 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
     }
 
     /// <summary>
-    /// A field left empty is set back to "0", so the int.Parse calls later in the frame always get
-    /// at least one digit.
+    /// A field left with no digit is set back to "0", so the int.Parse calls later in the frame
+    /// always get at least one digit.
     /// </summary>
     private void FillEmptyFields(float fieldX) {
-        if (redText == string.Empty) {
+        if (DigitsOnly(redText) == string.Empty) {
             redText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 65f, 35f, 22f), "0", 3);
         }
 
-        if (greenText == string.Empty) {
+        if (DigitsOnly(greenText) == string.Empty) {
             greenText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 35f, 35f, 22f), "0", 3);
         }
 
-        if (blueText == string.Empty) {
+        if (DigitsOnly(blueText) == string.Empty) {
             blueText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 5f, 35f, 22f), "0", 3);
         }
 
-        if (alphaText == string.Empty) {
+        if (DigitsOnly(alphaText) == string.Empty) {
             alphaText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 25f, 35f, 22f), "0", 3);
         }
 
-        if (sizeText == string.Empty) {
+        if (DigitsOnly(sizeText) == string.Empty) {
             // This allows three characters, while the first size field allows two.
             sizeText = GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 55f, 35f, 22f), "0", 3);
         }

@@ -498,7 +498,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               }
                               // A size-4 block takes every cell of the 2x2 grid, indexed [x, y,
                               // row, col].
-                              if (Convert.ToInt32(blockSizes[largest]) == 4) 
+                              if (largest >= 0 && Convert.ToInt32(blockSizes[largest]) == 4) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = (string)blockNames[largest];
@@ -513,7 +513,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // A double is laid either down column 0 with rotation 270, or across
                               // row 0 with rotation 0. The orientation is kept so that a second
                               // double takes the opposite column or row.
-                              if (Convert.ToInt32(blockSizes[largest]) == 2) 
+                              if (largest >= 0 && Convert.ToInt32(blockSizes[largest]) == 2) 
                               {
                                    orientation = SeededRandom.NextTableRandom(1, 2);
                                    if (orientation == 1) 
@@ -533,7 +533,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                         DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = (int)(4.5f + DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5);
                                    }
                               }
-                              if (Convert.ToInt32(blockSizes[largest]) == 1) 
+                              if (largest >= 0 && Convert.ToInt32(blockSizes[largest]) == 1) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
                               }

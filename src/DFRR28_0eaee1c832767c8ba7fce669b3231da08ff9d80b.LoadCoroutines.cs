@@ -175,7 +175,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// The rotation arrives boxed, so it is compared through the Boo runtime
 						// against a boxed 0. Any non-zero value turns the whole loaded root about
 						// a fixed vertical axis at (100.6, 0, 100.1) by that many degrees.
-						if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, (object)(0)))
+						if (loadedRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, (object)(0)))
 						{
 							loadedRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
 						}

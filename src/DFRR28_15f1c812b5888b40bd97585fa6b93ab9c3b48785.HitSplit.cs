@@ -41,13 +41,13 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                         float dirToX = DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position.x-transform.position.x;
                         float dirToZ = DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position.z-transform.position.z;
                         if (Mathf.Abs(dirToX) > Mathf.Abs(dirToZ)) {
-                            // The dominant horizontal axis is set to 1; the other axis carries the
-                            // sign and size of its offset.
-                            dirToX = 1;
+                            // The dominant horizontal axis is set to 1 with its own sign; the other
+                            // axis carries the sign and size of its offset relative to it.
                             dirToZ = dirToZ/Mathf.Abs(dirToX);
+                            dirToX = Mathf.Sign(dirToX);
                         } else {
-                            dirToZ = 1;
-                            dirToX = dirToX/Mathf.Abs(dirToZ);
+                            dirToX = dirToZ != 0 ? dirToX/Mathf.Abs(dirToZ) : 0;
+                            dirToZ = Mathf.Sign(dirToZ);
                         }
                         dirTo = new Vector3(dirToX, 0, dirToZ);
                         // Normal fire pushes along the horizontal direction from the blast with a

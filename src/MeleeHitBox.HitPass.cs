@@ -11,6 +11,7 @@ public partial class MeleeHitBox : MonoBehaviour
 		float maxDistance = 1000f;
 		int nearestIndex = -1;
 		List<GameObject> targets = new List<GameObject> ();
+		List<int> targetIndices = new List<int> ();
 		int maxTargets = 3;
 		if( DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf (Keys.DFRR28_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f (), 0) >= 0 )
 		{
@@ -46,6 +47,7 @@ public partial class MeleeHitBox : MonoBehaviour
 					if( i < maxTargets )
 					{
 						targets.Add (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ i ]);
+						targetIndices.Add (i);
 						DFRR28_326647d667af91d2a3c17ddec6cd115e4805b5bc = DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 + DFRR28_d70504651ec8cfede04f62e23b68714afdcc9926;
 					}
 				}
@@ -111,7 +113,7 @@ public partial class MeleeHitBox : MonoBehaviour
 			}
 			else
 			{
-				if( targets .Count > 0 )
+				if( targets .Count > 0 && pWeapon )
 				{
 					float splashFactor = 1f;
 					int layerMask = 1690624;
@@ -144,7 +146,7 @@ public partial class MeleeHitBox : MonoBehaviour
 							crit = 0;
 							DFRR28_ba7676bf418149a8734c98be6523f97c0b6d9b9d = 32f;
 						}
-						if( !DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 [ index ] )
+						if( !DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 [ targetIndices [ index ] ] )
 						{
 							if( crit == 1 && playerNum == 0 )
 							{

@@ -131,6 +131,7 @@ public partial class EventSettings : MonoBehaviour
                 }
                 else
                 {
+                    if (DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_a63a7e5bf81aaa892015813e2d45c5690d7960b9() > -1 && !RuntimeServices.EqualityOperator(DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_a63a7e5bf81aaa892015813e2d45c5690d7960b9(), etype)) continue;
                     DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_30de17896d88ca7ff7b5f106e57de1909f2429ab(DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[id].DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0() + 1);
                     UnityRuntimeServices.Update(e, id);
                 }

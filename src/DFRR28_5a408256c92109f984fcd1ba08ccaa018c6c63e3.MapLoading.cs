@@ -175,7 +175,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             /// as a float.
             /// </summary>
             private bool PrepareMinimap() {
-                if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) {
+                if (mapRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) {
                     mapRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
                 }
                 if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {

@@ -132,17 +132,20 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 							bno = bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position.z - bnx.transform.position.z;
 							if (!(Mathf.Abs(bnn) <= Mathf.Abs(bno)))
 							{
-								// bnn is set to 1 before the division, so bno is divided by 1 and
-								// keeps its raw offset. Changing the order would change the
-								// result.
-								bnn = 1f;
+								// bno is divided by the larger offset before bnn is reduced to its
+								// sign, so the larger axis becomes 1 or -1. Changing the order would
+								// change the result.
 								bno /= Mathf.Abs(bnn);
+								bnn = Mathf.Sign(bnn);
 								DelayedExplosion.DFRR28_4cf8d5c00b10bf2f3d3f2b2b26827f13f29dc02f = (int)fillerC;
 							}
 							else
 							{
-								bno = 1f;
-								bnn /= Mathf.Abs(bno);
+								if (bno != 0f)
+								{
+									bnn /= Mathf.Abs(bno);
+								}
+								bno = Mathf.Sign(bno);
 								DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 = 42 + DelayedExplosion.DFRR28_6e2dd899a2595d323877ccde971d947d9f1040cf;
 							}
 							bnl = new UnityEngine.Vector3(bnn, 0f, bno);

@@ -213,7 +213,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             int zeroedIndex = SeededRandom.DFRR28_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[]) zeroedKeys, Keys.DFRR28_5c5a9fa91da4484829256e60b31d7efdfa5ad6a7f());
             if (zeroedIndex > -1)
             {
-                RuntimeServices.SetSlice(values, String.Empty, new object[] {zeroedIndex, 0});
+                RuntimeServices.SetSlice(values, String.Empty, new object[] {zeroedIndex, "0"});
             }
 
             object defaultKeys = keys;

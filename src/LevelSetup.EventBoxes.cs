@@ -35,9 +35,8 @@ public partial class LevelSetup : LoadingObject {
 			DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c - DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
 			Application.LoadLevelAdditive(Keys.DFRR28_d2be52c52e5b999fd95506f081afd356845f37a0f());
 			DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 7.75f + DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df; //7.75
-			// The loop runs at most once: it yields one frame, then breaks whether or not loading
-			// has finished. If the additive loads are still in progress after that frame, the door
-			// placement is skipped entirely.
+			// The loop yields one frame at a time until the additive loads have finished, then
+			// places the doors and breaks.
 			while (true) {
 				yield return null;
 				DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 148.75f;
@@ -74,14 +73,14 @@ public partial class LevelSetup : LoadingObject {
 						slamDoor4.transform.position = new Vector3(136.4f, 0.03f, 61f);
 						DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 91.5f - DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c; //91.5
 					}
+					break;
 				}
-				break;
 			}
 		}
 		// Wait until the generator object generated for this level is loaded
 		GameObject generator = null;
-		// As with the door loop, this waits a single frame and breaks regardless, so generator
-		// stays null when loading is still running or the object cannot be found.
+		// As with the door loop, this waits until loading has finished; generator stays null
+		// only when the object cannot be found.
 		while (true) {
 			yield return null;
 			DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)loadStep;
@@ -103,7 +102,7 @@ public partial class LevelSetup : LoadingObject {
 			}
 		}
 		// Spin the generator around based on the parameters if it's not in the parent part of the level
-		if (!RuntimeServices.EqualityOperator(rotation, 0)) generator.transform.RotateAround(new Vector3(100.6f /*100.6*/, 0 /*0*/, 100.1f /*100.1*/), Vector3.up, RuntimeServices.UnboxSingle(rotation));
+		if (generator != null && !RuntimeServices.EqualityOperator(rotation, 0)) generator.transform.RotateAround(new Vector3(100.6f /*100.6*/, 0 /*0*/, 100.1f /*100.1*/), Vector3.up, RuntimeServices.UnboxSingle(rotation));
 		// Turn the eventBox off by default (it will be activated later if it's on)
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 		// Load map square level scene -- this is the bulk of the level

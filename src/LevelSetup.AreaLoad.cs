@@ -226,11 +226,10 @@ public partial class LevelSetup : LoadingObject
                         // rotation is a boxed object, so the comparison with 0 goes through the
                         // Boo runtime's equality operator, not reference equality. A rotation of
                         // exactly 0 skips the rotate.
-                        if (!RuntimeServices.EqualityOperator(rotation, 0))
+                        if (sceneRoot != null && !RuntimeServices.EqualityOperator(rotation, 0))
                         {
-                            // sceneRoot is not null-checked here. If the root was not found and
-                            // rotation is not 0, this line throws and the coroutine stops before
-                            // the level and minimap rebuild. The root turns about the vertical
+                            // The rotate runs only when the root was found, so a missing root
+                            // does not stop the level and minimap rebuild. The root turns about the vertical
                             // axis through (100.6, 0, 100.1) by rotation degrees. For example, 90
                             // turns the whole area a quarter turn about that point.
                             sceneRoot.transform.RotateAround(new Vector3(100.6F, 0, 100.1F), Vector3.up,

@@ -125,14 +125,17 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                         cae = cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position.z - cao.transform.position.z;
                                         if (UnityEngine.Mathf.Abs(cad) > UnityEngine.Mathf.Abs(cae))
                                         {
-                                            cad = 1f;
                                             cae /= UnityEngine.Mathf.Abs(cad);
+                                            cad = UnityEngine.Mathf.Sign(cad);
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_e16872ac93c8d8925c377306a863faa35001cc01 = DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_4478fd56128cb0781ea3728a66061fa7c7f259fb - DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_84ca7eda83d559e81ac27c47203e11f8272da9ee;
                                         }
                                         else
                                         {
-                                            cae = 1f;
-                                            cad /= UnityEngine.Mathf.Abs(cae);
+                                            if (cae != 0f)
+                                            {
+                                                cad /= UnityEngine.Mathf.Abs(cae);
+                                            }
+                                            cae = UnityEngine.Mathf.Sign(cae);
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_8148356a78721abd149d86822a111f4754afaf1c = 91.75f;
                                         }
                                         // The knockback direction has no vertical part, so the

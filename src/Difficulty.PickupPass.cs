@@ -14,6 +14,8 @@ public partial class Difficulty : MonoBehaviour
         // and no pickup.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             return;
+        if (!(bool)(UnityEngine.Object)NetworkSettings.playerObjects[0])
+            return;
         int nearbyPlayers = 0;
         // Slot 0's position is the reference point for every distance test below, including the
         // attraction direction and the pickup box.

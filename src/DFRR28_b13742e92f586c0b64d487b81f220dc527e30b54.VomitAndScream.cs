@@ -28,10 +28,10 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
         if (!DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expected && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff == expected && (gameObject.activeSelf && !(currentFade < 1f)))
         {
             DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
-            // Movement is halted before the previous state is read. The read on the next line uses
-            // movementComp without a null guard.
+            // Movement is halted before the previous state is read. The read on the next line gives
+            // null when movementComp is missing.
             if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-            var previousState = movementComp.state;
+            var previousState = movementComp ? movementComp.state : default;
             // When attacking while moving, movement is switched back on with a different state,
             // and the old state is saved so it can be restored afterwards.
             if (attackWhileMoving && movementComp)
@@ -282,8 +282,8 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
             DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 = 143;
             // Restores the target saved before the stun, so the enemy resumes its chase.
-            // movementComp is used here without a null guard.
-            movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
+            // This is skipped when movementComp is missing.
+            if (movementComp) movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
             DFRR28_43e9e4749b7fa5bb41194f889da6784684df5a36 = 97.25f;
         }
     }

@@ -242,7 +242,7 @@ public partial class Weapon : MonoBehaviour
                     this.owner.DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                 // The centre shot uses the unrotated direction and passes false as the last
                 // argument. The pellets below pass true.
-                this.owner.DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, force, impact, crit, range, layerMask, false);
+                this.owner.DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, shotForce, impact, crit, range, layerMask, false);
                 Weapon.DFRR28_91cc847746b64de3542f8323071e9dded1812286 = 27.25f;
                 // The count starts at 2 because the centre shot already counts as pellet 1. When
                 // wShotsFired is 1 or less, no extra pellets are fired.
@@ -271,7 +271,7 @@ public partial class Weapon : MonoBehaviour
                     // pellet's spread.
                     direction = this.owner.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                     Weapon.DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = -49;
-                    this.owner.DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, force, impact, crit, range, layerMask, true);
+                    this.owner.DFRR28_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, shotForce, impact, crit, range, layerMask, true);
                     Weapon.DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 167;
                     shotIndex++;
                 }

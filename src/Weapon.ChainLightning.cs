@@ -79,7 +79,7 @@ public partial class Weapon : MonoBehaviour {
                                     }
                                     break;
                                 }
-                                if (cst) {
+                                if (cst || csu == csr.Length) {
                                     continue;
                                 }
                                 // The per-hit multiplier is used only while the hit count is
@@ -143,6 +143,9 @@ public partial class Weapon : MonoBehaviour {
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.z, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "z"), ctb))));
                         csc = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                         csc.transform.position = csd;
+                        if (ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
+                            return false;
+                        }
                         csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                         csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                         csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csd), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);

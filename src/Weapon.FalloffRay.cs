@@ -42,11 +42,11 @@ public partial class Weapon : MonoBehaviour
 				if (!(hit.collider == null))
 				{
 					// A default RaycastHit has distance 0, so this test only passes once a hit has
-					// been recorded. A hit is then skipped when this object's collider shares a
+					// been recorded. A hit is then skipped when its collider shares a non-null
 					// parent with the previous hit's collider, or when it lies within 0.28 units
 					// of the previous hit.
 					if (!(lastHit.distance <= 0))
-						if (this.GetComponent<Collider>().transform.parent == lastHit.collider.transform.parent || ((hit.distance - lastHit.distance) <= (0.28f)))
+						if ((hit.collider.transform.parent != null && hit.collider.transform.parent == lastHit.collider.transform.parent) || ((hit.distance - lastHit.distance) <= (0.28f)))
 					{
 						skipped++;
 						// A skipped hit still becomes lastHit. A run of hits spaced 0.28 apart is

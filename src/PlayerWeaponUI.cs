@@ -39,6 +39,8 @@ public class PlayerWeaponUI : MonoBehaviour
     [NonSerialized]
     public int weaponIsMelee;
 
+    private Sprite createdWeaponSprite;
+
     public PlayerWeaponUI()
     {
         weaponNameTexts = new Text[3];
@@ -63,6 +65,20 @@ public class PlayerWeaponUI : MonoBehaviour
         currentWeaponAmmunitionCount = currentAmmunition;
         totalWeaponAmmunitionCount = totalAmmunition;
         weaponIsMelee = isMelee;
+    }
+
+    private void SetWeaponSprite(Texture2D texture)
+    {
+        if (createdWeaponSprite != null && weaponImage.sprite == createdWeaponSprite && createdWeaponSprite.texture == texture && createdWeaponSprite.rect.width == texture.width && createdWeaponSprite.rect.height == texture.height)
+        {
+            return;
+        }
+        if (createdWeaponSprite != null)
+        {
+            Destroy(createdWeaponSprite);
+        }
+        createdWeaponSprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(texture, new Rect(0, 0, texture.width, texture.height), Vector2.zero);
+        weaponImage.sprite = createdWeaponSprite;
     }
 
     private void Update()
@@ -108,27 +124,27 @@ public class PlayerWeaponUI : MonoBehaviour
                 // A selection outside 0 to 3 keeps whatever sprite was last assigned.
                 if (selectedWeapon == 0)
                 {
-                    // A new sprite is built every frame from the whole texture, with its pivot at
-                    // the bottom-left corner.
-                    weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage0, new Rect(0, 0, weaponImage0.width, weaponImage0.height), Vector2.zero);
+                    // A new sprite is built only when the icon changes, from the whole texture,
+                    // with its pivot at the bottom-left corner.
+                    SetWeaponSprite(weaponImage0);
                 }
                 else
                 {
                     if (selectedWeapon == 1)
                     {
-                        weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage1, new Rect(0, 0, weaponImage1.width, weaponImage1.height), Vector2.zero);
+                        SetWeaponSprite(weaponImage1);
                     }
                     else
                     {
                         if (selectedWeapon == 2)
                         {
-                            weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage2, new Rect(0, 0, weaponImage2.width, weaponImage2.height), Vector2.zero);
+                            SetWeaponSprite(weaponImage2);
                         }
                         else
                         {
                             if (selectedWeapon == 3)
                             {
-                                weaponImage.sprite = (Sprite)DFRR28_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage3, new Rect(0, 0, weaponImage3.width, weaponImage3.height), Vector2.zero);
+                                SetWeaponSprite(weaponImage3);
                             }
                         }
                     }

@@ -174,7 +174,10 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 					}
 					// Saved before the attack state is applied so that cleanup can put it back.
-					previousState = owner.movementComp.state;
+					if ((bool)owner.movementComp)
+					{
+						previousState = owner.movementComp.state;
+					}
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
 						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

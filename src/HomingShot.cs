@@ -139,11 +139,13 @@ public void SearchForTarget()
 			{
 				closestEnemyDistance = magnitude;
 				currentTarget = enemyCheck.transform;
-				// Every candidate that improves on the closest so far is recorded, not only the
-				// final pick.
-				previousTargets.Add(currentTarget);
 			}
 		}
+	}
+	// Only the final pick is recorded, not every candidate that improved on the closest so far.
+	if(currentTarget != null)
+	{
+		previousTargets.Add(currentTarget);
 	}
 }
 

@@ -283,7 +283,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         crit = 0;
                         DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1 = (int)padB;
                     }
-                    if (!DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex])
+                    if (!DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5[DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.IndexOf(nearbyTargets[targetIndex])])
                     {
                         // The counter grows only while that field is still 1, which after the
                         // reset above can only happen on slot 0.

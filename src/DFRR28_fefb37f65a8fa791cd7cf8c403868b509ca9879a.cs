@@ -33,9 +33,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
             }
             // The state is captured before the attack-while-moving override below, so the original
-            // state can be put back when the attack ends. Unlike the calls around it, this read
-            // has no null check on movementComp.
-            string previousState = movementComp.state;
+            // state can be put back when the attack ends. Like the calls around it, this read
+            // checks movementComp for null first.
+            string previousState = movementComp != null ? movementComp.state : null;
             // When attacking while moving, movement is switched back on under a different state
             // for the length of the attack.
             if (attackWhileMoving && movementComp != null)
@@ -55,7 +55,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             {
                 animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             }
-            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
+            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
             }
@@ -220,7 +220,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // This CrossFade has no clip check inside the block, because the entry condition
             // already required the clip.
             animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
+            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             }
@@ -327,8 +327,11 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
             DFRR28_22dcbdee093ab7f9eb4d2d4b73575eaa0779121d = 59;
-            // Uses movementComp without a null check, unlike the coroutine that calls this helper.
-            movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
+            // Checks movementComp for null, like the coroutine that calls this helper.
+            if (movementComp != null)
+            {
+                movementComp.target = DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.targetBeforeStun;
+            }
             DFRR28_af21f28d0b6ad28ac8843b96f6a390de3dd37600 = DFRR28_5cc670a65097877c1b44470186f16189833f601d + DFRR28_3242f0d753c3e6c9a04837fe51f84e545fd0e81e;
         }
     }

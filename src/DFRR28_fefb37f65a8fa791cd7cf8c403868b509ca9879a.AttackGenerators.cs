@@ -48,7 +48,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                 // The current state is saved before any switch so it can be put back once the
                 // attack ends.
-                string previousState = owner.movementComp.state;
+                string previousState = owner.movementComp ? owner.movementComp.state : null;
                 if (owner.attackWhileMoving && owner.movementComp)
                 {
                     owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

@@ -16,6 +16,8 @@ public class EnemyAimConeVisualizer : MonoBehaviour
     [NonSerialized]
     public float endWidth;
 
+    private Material coneMaterial;
+
     public EnemyAimConeVisualizer()
     {
         // Low alpha keeps the cone faint.
@@ -34,11 +36,23 @@ public class EnemyAimConeVisualizer : MonoBehaviour
         visualizer.UpdateLine();
     }
 
+    private void OnDestroy()
+    {
+        if (coneMaterial != null)
+        {
+            Destroy(coneMaterial);
+        }
+    }
+
     private void UpdateLine()
     {
         accuracyLineRenderer.receiveShadows = false;
         accuracyLineRenderer.useWorldSpace = true;
-        accuracyLineRenderer.material = new Material(Shader.Find("Unlit/Transparent Colored"));
+        if (coneMaterial == null)
+        {
+            coneMaterial = new Material(Shader.Find("Unlit/Transparent Colored"));
+        }
+        accuracyLineRenderer.material = coneMaterial;
         accuracyLineRenderer.SetPosition(0, transform.position);
         // The far end is 15 units along forward and is recomputed every frame, so the cone follows
         // the enemy.

@@ -157,7 +157,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					if ((bool) lookNozzle && (bool) targetPlayer) {
 						// Distances are Manhattan distances on the x/z plane and ignore height.
 						// For example, offsets of 3 on x and 4 on z give 7.
-						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						Vector3 forward = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						RaycastHit rayHit = default(RaycastHit);
 						int mask = 1793024;
@@ -205,7 +205,7 @@ public partial class EnemyAttack : MonoBehaviour {
 			float hitDistance = 9999.0f;
 			float playerDistance = 9999.0f;
 			if ((bool) lookNozzle && (bool) targetPlayer) {
-				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 				Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 				RaycastHit hit = default(RaycastHit);
 				int layerMask = 1793024;
@@ -262,7 +262,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					scratchIntE = (int) (18f - scratchIntE);
 					// Each follow-up siren hit checks the target again, but it does not check
 					// interruptCount or attackCancelled.
-					if ((targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
+					if (targetPlayer && (targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
 						player.hitCheck = 0;
 						scratchIntG = (int) cxa;
 						player.TakeDamage(SecureValue.Decode((attackDamage)), 1, true, 0, -1, false);
@@ -270,7 +270,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					scratchFloatC = 21.5f - scratchFloatB;
-					if ((targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
+					if (targetPlayer && (targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
 						player.hitCheck = 0;
 						scratchIntB = (int) (90.75f - scratchFloatK);
 						player.TakeDamage(SecureValue.Decode((attackDamage)), 1, true, 0, -1, false);
@@ -278,7 +278,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					}
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					scratchFloatJ = 72f - scratchIntJ;
-					if ((targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
+					if (targetPlayer && (targetName == SecureValue.Encode((targetPlayer.name))) && (canHit == cww) && gameObject.activeSelf && !(alpha < 1f)) {
 						player.hitCheck = 0;
 						scratchFloatC = scratchIntG + scratchFloatC;
 						player.TakeDamage(SecureValue.Decode((attackDamage)), 1, true, 0, -1, false);

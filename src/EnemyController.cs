@@ -152,7 +152,7 @@ public partial class EnemyController : MonoBehaviour
             this; attackCheckCount++; scratch01 
             = 36 + scratch18; if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !(playerIndex <= -1) && !(playerIndex >= ((Array)PlayerStatus.downed).Length) && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && (UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !PlayerStatus.downed[playerIndex] && !PlayerStatus.shielded[playerIndex]) { if (ownerId == SettingsStore.GetId(((UnityEngine.Object)targetPlayer).name) && !isStunned && isAwake == c && !isBusy) { attackCallCount = 0; scratch21 = (int)e; if (!IsPathBlocked(attackRange)) { 
             StartCoroutine_Auto
-            (b.AttackRoutine()); scratch08 = 68; } if (attackCallCount < 1) { IntegrityGuard.Fail(); } } if (isAttacking && attackFollowsPlayer) { UnityEngine.Quaternion a = Quaternion.LookRotation(targetPlayer.transform.position - this.transform.position); transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti)); } } attackCheckCount++; scratch18 = (int)(91.5f + scratch01); screamLocked = false; scratch34 = 29 + scratch35; attackCheckCount++; scratch36 = 60.25f + scratch35;
+            (b.AttackRoutine()); scratch08 = 68; if (attackCallCount < 1) { IntegrityGuard.Fail(); } } } if (isAttacking && attackFollowsPlayer) { UnityEngine.Quaternion a = Quaternion.LookRotation(targetPlayer.transform.position - this.transform.position); transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti)); } } attackCheckCount++; scratch18 = (int)(91.5f + scratch01); screamLocked = false; scratch34 = 29 + scratch35; attackCheckCount++; scratch36 = 60.25f + scratch35;
     }    
     /// <summary>
     /// The ray is cast forward for range * 1.1, so a range of 2 gives 2.2. The inverted mask hits
@@ -245,7 +245,7 @@ public partial class EnemyController : MonoBehaviour
             // and a clear path over theVomitRadius * 1.1. VomitRoutine must raise vomitCallCount
             // before its first yield.
             ; scratch05 = 141.5f; return; }  }if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SettingsStore.GetInt(cooldownKey) <= 0) && !(cooldown > 0) && (UnityEngine.Object)vomitEffect != (UnityEngine.Object)null && (UnityEngine.Object)vomitAudio != (UnityEngine.Object)null && canVomit && !isStunned && isAwake == c && targetPlayer.activeSelf && !((UnityEngine.Object)targetPlayer == (UnityEngine.Object)null) && !PlayerStatus.shielded[playerIndex] && !PlayerStatus.downed[playerIndex] && !isBusy) { vomitCallCount = 0; scratch27 = scratch40 - scratch20; if (!IsPathBlocked(theVomitRadius)) { StartCoroutine_Auto
-            (b.VomitRoutine()); } if (vomitCallCount < 1) { IntegrityGuard.Fail(); } } } } vomitCheckCount++;
+            (b.VomitRoutine()); if (vomitCallCount < 1) { IntegrityGuard.Fail(); } } } } } vomitCheckCount++;
         ; scratch10 = 123;
     }    
     static void Filler5

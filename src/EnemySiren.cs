@@ -5,8 +5,8 @@ using System.Collections;
 public partial class EnemySiren : MonoBehaviour {
 
     /// <summary>
-    /// Coroutine for one attack. Every exit after attackBusy is set clears it again, at 71 or 434,
-    /// so another attack can start. The stunned exit at 36 returns before attackBusy is touched.
+    /// Coroutine for one attack. Every exit after attackBusy is set clears it again, at 71, at 434 and where no attack clip
+    /// is found, so another attack can start. The stunned exit at 36 returns before attackBusy is touched.
     /// </summary>
     private IEnumerator Attack() {
         //Movement state to restore once the attack is over
@@ -182,6 +182,14 @@ public partial class EnemySiren : MonoBehaviour {
             }
 
             //Play attack animation
+            if (!animationMesh[anim])
+            {
+                if (movementComp) movementComp.SetMoving(true, 0);
+                if (attackWhileMoving && movementComp) movementComp.state = lastState;
+                inAttackAnim = false;
+                attackBusy = false;
+                yield break;
+            }
             animationMesh.CrossFade(anim);
             fadeDelay = -22;
             if (!(animSpeed >= 0.5f))
@@ -217,7 +225,7 @@ public partial class EnemySiren : MonoBehaviour {
                     float grabTargetDist = 9999f;
                     if (lookNozzle && targetPlayer)
                     {
-                        grabTargetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                        grabTargetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 grabDirection = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         RaycastHit grabHit;
                         grabHit = default(RaycastHit);
@@ -281,7 +289,7 @@ public partial class EnemySiren : MonoBehaviour {
                 float targetDist = 9999f;
                 if (lookNozzle && targetPlayer)
                 {
-                    targetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                    targetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                     RaycastHit hit;
                     hit = default(RaycastHit);

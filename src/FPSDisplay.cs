@@ -24,8 +24,10 @@ public class FPSDisplay : MonoBehaviour {
  void  OnGUI (){
   if (showFPS) {
    GUI.Label (new Rect(10,55,400,50),("FPS: " + fpsLabel));
+   if (ScreenSerializee.instance != null && ScreenSerializee.instance.cached_sfsMultiplayer != null) {
    GUI.color = ColorCoder.instance.GetPingColor(ScreenSerializee.instance.cached_sfsMultiplayer.ping);
    GUI.Label(new Rect(110, 55, 400, 50), "Ping: " + ScreenSerializee.instance.cached_sfsMultiplayer.ping.ToString());
+   }
    GUI.color = Color.white;
    GUI.Label(new Rect(210,55,400,50), timestr);
   }

@@ -26,7 +26,7 @@ public partial class FastCodes
             case "hab--Civil-Disobedience-reverse":
                 return "habciviidisobedience";
             case "hab--East-Bay":
-                return "habcongressionalaides";
+                return "habeastbay";
             case "hab--East-Bay-reverse":
                 return "habeastbayreverse";
             case "hab--Greetings":

@@ -165,9 +165,9 @@ public class HUD : MonoBehaviour
     {
         HudManager.screenCenterX = (int)((float)Screen.width / 2);
         HudManager.screenCenterY = (int)((float)Screen.height / 2);
-        // Thirty message slots; each timer falls by frame time and keeps going negative, and OnGUI
-        // may run several times in one frame, which speeds the countdown.
-        for (int i = 0; i < 30; i++)
+        // Thirty message slots; each timer falls by frame time and keeps going negative, once per
+        // frame on the repaint event.
+        for (int i = 0; i < 30 && Event.current.type == EventType.Repaint; i++)
         {
             HudManager.messageTimers[i] = HudManager.messageTimers[i] - Time.deltaTime;
         }

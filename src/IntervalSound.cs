@@ -31,8 +31,8 @@ public class IntervalSound : MonoBehaviour
 		if (!this.intervalAudioSource)
 		{
 			this.intervalAudioSource = this.GetComponent<AudioSource>();
-			// Casting truncates the float bounds, so the defaults 0.75 and 1.5 become Rand(0, 1).
-			this.intervalTimer = RandomUtil.Rand((int)this.intervalSoundRateMin, (int)this.intervalSoundRateMax);
+			// Picks a fractional interval between the float bounds.
+			this.intervalTimer = UnityEngine.Random.Range(this.intervalSoundRateMin, this.intervalSoundRateMax);
 		}
 	}
 
@@ -45,8 +45,8 @@ public class IntervalSound : MonoBehaviour
 			this.intervalAudioSource.pitch = 0.95f + RandomUtil.Rand(0, 4) * 0.025f;
 			this.intervalAudioSource.volume = BarricadeStore.ProximityWeight(transform.position) * this.intervalSoundVolMulti;
 			this.intervalAudioSource.PlayOneShot(this.intervalSoundClip);
-			// Uses the same truncated bounds as Start.
-			this.intervalTimer = RandomUtil.Rand((int)this.intervalSoundRateMin, (int)this.intervalSoundRateMax);
+			// Uses the same bounds as Start.
+			this.intervalTimer = UnityEngine.Random.Range(this.intervalSoundRateMin, this.intervalSoundRateMax);
 		}
 	}
 }

@@ -271,9 +271,8 @@ public partial class Main_IG_AssembleScript : MonoBehaviour
 		}
 		tempBlock = new GameObject();
 		extraRot = 178.75f;
-		// The null check looks up the sidewalk tag name but parents the object found by the
-		// sidewalk name, so this throws if only the tag-named object exists.
-		if(GameObject.Find(Main_IG_Constants.worldCompanionTag_Sidewalk())!=null){GameObject.Find(Main_IG_Constants.worldCompanionName_Sidewalk()).transform.parent = tempBlock.transform;}
+		// The sidewalk object is parented only when the object of the sidewalk tag's name is there too.
+		if(GameObject.Find(Main_IG_Constants.worldCompanionTag_Sidewalk())!=null && GameObject.Find(Main_IG_Constants.worldCompanionName_Sidewalk())!=null){GameObject.Find(Main_IG_Constants.worldCompanionName_Sidewalk()).transform.parent = tempBlock.transform;}
 		if(GameObject.Find(Main_IG_Constants.worldCompanionTag_Yard())!=null){GameObject.Find(Main_IG_Constants.worldCompanionTag_Yard()).transform.parent = tempBlock.transform;}
 		// CombineChildren runs on the new holder, which merges sidewalk and yard geometry into one
 		// roads object.

@@ -90,8 +90,8 @@ public partial class MapObjectRegistry : MonoBehaviour
 		{
 			for (int i = 0; i < ids.Length; i++)
 			{
-				// A slot is free while its decoded id is below 1.
-				if (SecureValue.DecodeInt(ids[i]) < 1)
+				// A slot is free while its decoded id is below 1 and no mpnum is mapped to it.
+				if (SecureValue.DecodeInt(ids[i]) < 1 && !slotByMpnum.ContainsValue(i))
 				{
 					slotByMpnum[mpnum] = i;
 					num = i;
@@ -109,7 +109,7 @@ public partial class MapObjectRegistry : MonoBehaviour
 					if (num2 > -1)
 					{
 						groupCounts[num2]++;
-						groups[num] = num2;
+						groups[num] = SecureValue.Encode(num2);
 					}
 					break;
 				}

@@ -71,10 +71,11 @@ public partial class MonsterSync : MonoBehaviour {
                     if (hasSplit) {
                         currentStalkKey = agents.GetAgentValueString(agentId, Keys.StalkPosSync());
                         timer = 5 + agentLocalVelocity;
-                        // Positions travel as tenths of a unit. An x of 12.34 is sent as 123 and
-                        // read back as 12.3.
-                        float stalkX = UnityBuiltins.parseFloat(firstPart) * 0.1f;
-                        float stalkZ = UnityBuiltins.parseFloat(secondPart) * 0.1f;
+                        // Positions travel as tenths of a unit, or fifths on the interior level. An
+                        // x of 12.34 is sent as 123 and read back as 12.3.
+                        float receiveValueMode = currentLevel.sceneName == Keys.InteriorLevel() ? 0.2f : 0.1f;
+                        float stalkX = UnityBuiltins.parseFloat(firstPart) * receiveValueMode;
+                        float stalkZ = UnityBuiltins.parseFloat(secondPart) * receiveValueMode;
                         // x and z are written in separate steps so the stalk point's y is never
                         // changed.
                         Transform stalkTransform = stalkPoint.transform;

@@ -213,7 +213,8 @@ public class MusicAI : MonoBehaviour {
 			if (wwwLoader1 != null) wwwLoader2.Dispose();
 			if (wwwLoader1 != null) wwwLoader3.Dispose();
 		}
-		// On failure loading is never reset, so no further load starts after a failed download.
+		// loading is cleared whether or not the download succeeded, so a later load can start.
+		loading = false;
 		if (!fail) {
 			lowTrackClip = cachedLowClips[level];
 			midTrackClip = cachedMidClips[level];

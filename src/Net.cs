@@ -106,11 +106,10 @@ public partial class Net:MonoBehaviour											{
 		else if ( deviceSlots.ContainsKey(mpnum) )
 			slot = deviceSlots[mpnum];
 		else if (isSim && deviceSlots.Count < slotActive.Length - 10 ) { // Finds next free slot for the subject mp/myo device
-			// A slot counts as free when its slotActive value is below 1; ReleaseDevice does not
-			// reset slotActive, so a released slot stays taken until something stores a value
-			// below 1 there under the matching key.
+			// A slot counts as free when its slotActive value is below 1 and no device is mapped to it; ReleaseDevice
+			// resets neither slotActive nor the device's entry here, so a released slot stays taken.
 			for (sucks i=0; i < slotActive.Length; i++)
-				if (ValueUtil.ToInt(slotActive[i]) < 1) {
+				if (ValueUtil.ToInt(slotActive[i]) < 1 && !deviceSlots.ContainsValue(i)) {
 					deviceSlots[mpnum] = i;
 					slot = i;
 					scratch15 = 85;

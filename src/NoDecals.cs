@@ -8,7 +8,7 @@ public class NoDecals : MonoBehaviour {
 		if (other.CompareTag ("Untagged")){
 			// Colliders under this zone's own root are ignored. Any other untagged probe loses its
 			// parent mark.
-			if (other.transform.root.gameObject != transform.root.gameObject){
+			if (other.transform.parent != null && other.transform.root.gameObject != transform.root.gameObject){
 				Destroy(other.transform.parent.gameObject);		//Queue this decal up for destruction
 			}
 		}

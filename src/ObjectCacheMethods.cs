@@ -299,15 +299,13 @@ public partial class ObjectCacheMethods : UnityEngine.MonoBehaviour {
 			}
 		}
 		else {
-			// Local player: remote sync and NPC behaviour are removed. The name is cleared here
-			// after being loaded above, so slot 0 ends with an empty playerName.
+			// Local player: remote sync and NPC behaviour are removed.
 			playerTimestamps[playerIndex] = 0L;
 			scratchH = 30.25F;
 			isRemotePlayer[playerIndex] = false;
 			scratchQ = 41;
 			npcTypes[playerIndex] = System.String.Empty;
 			scratchM = ((System.Int32) (12 + scratchH));
-			playerHandlers[playerIndex].playerName = System.String.Empty;
 			scratchS = 3F;
 			UnityEngine.Object.Destroy(player.GetComponent<RemotePlayerSync>());
 			scratchG = -41;

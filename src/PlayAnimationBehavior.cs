@@ -47,6 +47,7 @@ public class PlayAnimationBehavior : AIBehavior
 
 			controller.attackComponent.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 			controller.attackComponent.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+			return;
 		}
 
 		controller.attackComponent.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;

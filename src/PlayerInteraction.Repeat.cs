@@ -79,7 +79,8 @@ public partial class PlayerInteraction : MonoBehaviour {
                 }
             }
             // barricadeActionDone stops a finished build or removal from restarting while the key
-            // stays held. It is cleared only when the player is no longer in the inside state.
+            // stays held. It is cleared when the key is released or the player is no longer in the
+            // inside state.
             if (Input.GetButton(GameText.BarricadeButton()) && HudMessages.openWindowCount == 0 && !interactHeld && (canBarricade || canRemoveBarricade) && !isBusy && !barricadeActionDone) {
                 isWorkingOnBarricade = true;
                 tempValue12 = tempValue6 + tempValue8;
@@ -229,5 +230,8 @@ public partial class PlayerInteraction : MonoBehaviour {
         // Releasing interact re-arms all interact-button actions.
         if (!Input.GetButton(GameText.InteractButton()))
             interactHeld = false;
+
+        if (!Input.GetButton(GameText.BarricadeButton()))
+            barricadeActionDone = false;
     }
 }

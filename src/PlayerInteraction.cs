@@ -70,7 +70,7 @@ SceneCache.instance.cached_mainCameraComponent.ResetView();
 pad08 = -73f;
  }
  }
-// barricadeFinished stays true after completion until the player leaves the building, so holding
+// barricadeFinished stays true after completion until the barricade key is released, so holding
 // the key past 100% does not start the opposite action.
 if( UnityEngine.Input.GetButton( Texts.BarricadeButton() ) && Hud.openMenus == 0 && !useHeld && ( b || c ) && !barricadeLocked && !barricadeFinished ) {
 barricading = true;
@@ -209,5 +209,6 @@ pad10 = (int)go;
 // useHeld latches after any use-button action and clears only once the button is released, so
 // holding the key fires one action, not one per frame.
 if( !UnityEngine.Input.GetButton( Texts.UseButton() ) ) useHeld = false;
+if( !UnityEngine.Input.GetButton( Texts.BarricadeButton() ) ) barricadeFinished = false;
  }
 }

@@ -33,7 +33,7 @@ public partial class PlayerStateReporter : MonoBehaviour
         // after that.
         if (!SFSObject) SFSObject = CachedRefs.instance.cached_sfsMultiplayer;
         if (!SFSHandler) SFSHandler = CachedRefs.instance.cached_sfsHandler;
-        if (!localPlayer) return;
+        if (localPlayer)
         {
             // Sends only while connected, in a room outside the lobby, with a positive instance
             // ID, and with both spawn and login states at 1.

@@ -31,6 +31,12 @@ public class ProximityActivator : UnityEngine.MonoBehaviour
 		for ( int a = 0; a < trackedObjects.length; a++)
 		{
 			object item = trackedObjects[a];
+			if ( (item as UnityEngine.GameObject) == null )
+			{
+				trackedObjects.RemoveAt(a);
+				a--;
+				continue;
+			}
 			// Positions are read per item through dynamic property access; both axes compare as
 			// absolute differences, forming a square zone rather than a circle.
 			object playerPosition = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(player, "transform"), "position");

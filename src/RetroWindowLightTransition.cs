@@ -63,6 +63,9 @@ public class RetroWindowLightTransition : MonoBehaviour {
         }
         else {
             windowMaterialColor = new Color(0.5f, 0.5f, 0.5f, 1f);
+            if (windowLight) {
+                windowLightIntensity = 0f;
+            }
         }
     }
 

@@ -131,17 +131,17 @@ yield return new WaitForSeconds(attackDuration*0.3f);
 
 
 
-fillerN=94;if(targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerH=163f;
+fillerN=94;if(targetPlayer&&targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerH=163f;
 
 hitPlayer.TakeDamage(SecureValue.Decode(attackDamage),1,true,0,-1,false);fillerI=(int)(14f+fillerZ);}
 yield return new WaitForSeconds(attackDuration*0.03f);fillerW=170f;
 
-if(targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerG=71;
+if(targetPlayer&&targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerG=71;
 
 hitPlayer.TakeDamage(SecureValue.Decode(attackDamage),1,true,0,-1,false);fillerAA=59.75f;}
 yield return new WaitForSeconds(attackDuration*0.24f);fillerZ=fillerY-fillerF;
 
-if(targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerR=-38.75f;
+if(targetPlayer&&targetNameKey==SecureValue.Encode(targetPlayer.name)&&isVisible==expectedVisible&&gameObject.activeSelf&&!(fade<1f)){hitPlayer.damageCheck=0;fillerR=-38.75f;
 
 hitPlayer.TakeDamage(SecureValue.Decode(attackDamage),1,true,0,-1,false);fillerV=(int)constAdd;}}
 

@@ -52,6 +52,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 									{
 										// The cooldown end handler runs once, on the pass where
 										// the timer crosses zero.
+										cij.cooldownTimers[cii] = SecureValue.FromFloat(0);
 										cij.cooldownFlags[cii] = SecureValue.FromFloat(1);
 										cij.OnCooldownEnd(SecureValue.ToFloat(cij.cooldownIds[cii]));
 									}

@@ -63,7 +63,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour {
         int slot = GameUtils.IndexOf((UnityScript.Lang.Array)(System.Array)slotNames, nameValue);
         if (slot == -1) {
             int previousSlot = GameUtils.IndexOf((UnityScript.Lang.Array)(System.Array)previousSlotNames, nameValue);
-            if (previousSlot == -1 || !RuntimeServices.EqualityOperator(userVars[TextTable.TagKey()], PlayerStore.GetString(TextTable.Concat(TextTable.SlotPrefPrefix(), slot.ToString(), TextTable.SlotPrefSuffix())))) {
+            if (previousSlot == -1 || !RuntimeServices.EqualityOperator(userVars[TextTable.TagKey()], PlayerStore.GetString(TextTable.Concat(TextTable.SlotPrefPrefix(), previousSlot.ToString(), TextTable.SlotPrefSuffix())))) {
                 slot = -1;
                 if (previousSlot > 0) {
                     slot = previousSlot;

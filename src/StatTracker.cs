@@ -127,7 +127,7 @@ public partial class StatTracker : MonoBehaviour
 				UnityRuntimeServices.Update(enumerator3, key3);
 			}
 		}
-		itemCounts.Clear();
+		sentItemCounts.Clear();
 		sentEnemyKills.Clear();
 		sentEventCounts.Clear();
 	}
@@ -142,6 +142,7 @@ public partial class StatTracker : MonoBehaviour
 		// recorded before confirmation; afterwards 2 remain pending.
 		sentEnemyKills = new System.Collections.Generic.Dictionary<int, int>(enemyKills);
 		sentEventCounts = new System.Collections.Generic.Dictionary<string, int>(eventCounts);
+		sentItemCounts = new System.Collections.Generic.Dictionary<string, int>(itemCounts);
 		int key;
 		int item;
 		int num;

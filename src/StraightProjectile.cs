@@ -151,7 +151,7 @@ public class StraightProjectile : MonoBehaviour
                 playerCheckDelay -= Time.deltaTime;
                 // After the delay, players within one unit on x and z of the projectile are tested
                 // by hand, as if their collider overlapped the trigger.
-                if (!(playerCheckDelay > 0))
+                if (!(playerCheckDelay > 0) && projectileCollider.enabled)
                 {
                     for (int i = 0; i < NetworkSettings.playerObjects.Length; i++)
                     {

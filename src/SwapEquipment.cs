@@ -196,7 +196,7 @@ public partial class SwapEquipment : MonoBehaviour
                 int ix;
                 for (ix = 0; ix < visibleRenderersArmours.Count; ix++) visibleRenderers.Add(visibleRenderersArmours[ix]);
                 for (int ix2 = 0; ix2 < materialsToCombineArmours.Count; ix2++) materialsToCombine.Add(materialsToCombineArmours[ix2]);
-                GameObject go = LocateGameObjectManager.FindObject(gender + "_" + path);
+                GameObject go = LocateGameObjectManager.FindObject(gender + "_" + cleanPath);
                 if (go) go.SetActive(true);
                 return;
             }

@@ -65,7 +65,7 @@ public partial class Unity_MouthVomit : UnityEngine.MonoBehaviour
                     owner.disableScript = true;
                     Unity_MouthVomit.quotientVar = (int)(Unity_MouthVomit.headVar - Unity_MouthVomit.residueVar);
                     if ((bool)owner.animationMesh[AnimationNames.Vomit]) owner.animationMesh.CrossFade(AnimationNames.Vomit);
-                    if ((bool)(UnityEngine.Object)owner.soundFader.GetSoundHolder().GetSound()) owner.soundFader.GetSoundHolder().GetSound().PlaySound();
+                    if ((bool)(UnityEngine.Object)owner.soundFader && (bool)(UnityEngine.Object)owner.soundFader.GetSoundHolder().GetSound()) owner.soundFader.GetSoundHolder().GetSound().PlaySound();
                     ((UnityEngine.Component)owner.nozzleEngine).gameObject.SetActive(true);
                     Unity_MouthVomit.lagVar = Unity_MouthVomit.alarmVar - Unity_MouthVomit.alarmVar;
                     owner.nozzleEngine.emit = true;

@@ -245,6 +245,8 @@ public partial class WallBoss_Traps : MonoBehaviour
 
 	public virtual void StopTraps()
 	{
+		enabled = false;
+		StopAllCoroutines();
 		ClearTraps();
 	}
 

@@ -415,7 +415,7 @@ public partial class Weapon : MonoBehaviour
 			float swingPenalty = UnityEngine.Mathf.Clamp(swingSteps * swingPerStep, swingMin, swingMax);
 			// The swing penalty applies only to rows whose melee column is above 0. It slows melee
 			// attacks through the (1 + penalty) factor in wShotTime.
-			if (profDeficit > swingThreshold && UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.MeleeColumn()))) > 0)
+			if (profDeficit > swingThreshold && UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.MeleeColumn()))) > 0 && UnityBuiltins.parseInt(StatReader.Read(StatKeys.Cell(StatKeys.WeaponTable(), weaponRow.ToString(), StatKeys.ChainsawColumn()))) == 0)
 			{
 				this.wFireRatePenalty = SecureValue.Encode(swingPenalty);
 			}

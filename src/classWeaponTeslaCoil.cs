@@ -94,7 +94,7 @@ public partial class classWeaponTeslaCoil : MonoBehaviour{
 									continue;
 								}else{
 									System.Array.Sort(allPhysics,(first,second)=>compareDistanceToOriginFromRaycastHit(first,second));
-									var  wallHit = false;
+									var  wallHit = true;
 									// Walk the ray hits in the order the comparer gives. Already
 									// struck targets are passed through. The first other root that
 									// is not the candidate counts as a wall.
@@ -106,6 +106,7 @@ public partial class classWeaponTeslaCoil : MonoBehaviour{
 											wallHit = true;
 											break;
 										}else{
+											wallHit = false;
 											break;
 										}
 									}

@@ -16,6 +16,7 @@ public partial class curses : MonoBehaviour
 				float cvj = -1.5f;
 				int k = -1;
 				List<GameObject> l = new List<GameObject> ();
+				List<int> lIndex = new List<int> ();
 				int n = 3;
 				// By default up to three targets are hit. The shriek name lowers that to two, and
 				// a swarm attribute overrides both with the floor of its parsed value.
@@ -40,6 +41,7 @@ public partial class curses : MonoBehaviour
 										intervalForSwarm = (int)cve;
 										if (o < n) {
 												l.Add (possibleTargets [o]);
+												lIndex.Add (o);
 												lifePointsToGain = (int)cvf;
 										}
 								}
@@ -122,22 +124,22 @@ public partial class curses : MonoBehaviour
 										if (Physics.Raycast (kickstarts - pWeapon.transform.TransformDirection (new Vector3 (0, 0, 1)) * 0.4f, to.normalized, out boundsBuffer, magnitude + 0.1f, layerMask2) && !boundsBuffer.collider.isTrigger && (!boundsBuffer.collider.CompareTag (Tags.IgnoredTag ()) && !boundsBuffer.collider.CompareTag (Tags.SecondIgnoredTag ())))
 												continue;
 										// Every target after the first takes 1/8 of the damage.
-										// swarmMove is a field and is set to 0 here, so it stays 0
-										// for later targets and later casts.
+										// The local swarm move copy is set to 0 here, so it stays 0
+										// for later targets in this cast.
 										if (o > 0) {
 												num2 = 0.125f;
 												validSpot = gimmeSpot + spotUnique;
-												swarmMove = 0;
+												swarmMove4 = 0;
 												collidersIHit = 43 + spotBonus;
 										}
-										if (!cursed [o]) {
-												// Since swarmMove is zeroed after the first target,
+										if (!cursed [lIndex [o]]) {
+												// Since swarmMove4 is zeroed after the first target,
 												// the hit count rises at most once per cast.
-												if (swarmMove == 1 && playerNum == 0) {
+												if (swarmMove4 == 1 && playerNum == 0) {
 														SafeValues.hitCount = SafeValues.Encode (SafeValues.Decode (SafeValues.hitCount) + 1);
 														lifePointsToGain = (int)cvh;
 												}
-												((Infectable)l [o].GetComponent (typeof(Infectable))).addSpecialTowerModifier (damage * num2, possessedDeathPlayer, (float)willGrantExp, swarmMove, swarmGrow, 1, swarmWasDispellable, true, true, string.Empty, 0f, 0f, wUniqueAttributes, Game.instance.cached_mainCamera.WorldToScreenPoint (l [o].transform.position), effectCounters);
+												((Infectable)l [o].GetComponent (typeof(Infectable))).addSpecialTowerModifier (damage * num2, possessedDeathPlayer, (float)willGrantExp, swarmMove4, swarmGrow, 1, swarmWasDispellable, true, true, string.Empty, 0f, 0f, wUniqueAttributes, Game.instance.cached_mainCamera.WorldToScreenPoint (l [o].transform.position), effectCounters);
 												nextAllow = (int)cvi;
 												if (playerNum == 0) {
 														overlayCapture.queueDispellParticle (l [o].GetComponent<timeCreated> ().c_dispellParticle);

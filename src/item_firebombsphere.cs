@@ -165,13 +165,16 @@ public class item_firebombsphere : MonoBehaviour {
 					float dz = target.transform.position.z - base.transform.position.z;
 					if (Mathf.Abs(dx) > Mathf.Abs(dz))
 					{
-						dx = 1f;
 						dz /= Mathf.Abs(dx);
+						dx = Mathf.Sign(dx);
 					}
 					else
 					{
-						dz = 1f;
-						dx /= Mathf.Abs(dz);
+						if (dz != 0f)
+						{
+							dx /= Mathf.Abs(dz);
+						}
+						dz = Mathf.Sign(dz);
 					}
 					knockDir = new Vector3(dx, 0f, dz);
 					knockForce = this.explosionDamage / 4f;

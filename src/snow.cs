@@ -21,6 +21,8 @@ public class snow : MonoBehaviour {
 	public float snowColorStartAlpha = 0.15f;
 	public float snowColorChangeSpeed = 1.0f;
    
+	private float lastXPingPongOffset;
+   
 	public void SetActive (object isActive) {
 		// Takes an object so a message argument can drive it. Convert throws on strings other than
 		// true or false.
@@ -39,9 +41,11 @@ public class snow : MonoBehaviour {
 	}
    
 	void UpdateSnowMovement () {
-		// The offset is added every frame rather than set, so the snow keeps drifting toward +x.
+		// The previous frame's offset is replaced by the new one, so the snow sways within the X range.
 		// The Z range and speeds go unused.
-		transform.position = new Vector3(transform.position.x + Mathf.PingPong(Time.time * 0.03f, snowXPingPongRange), transform.position.y, transform.position.z);
+		float xOffset = Mathf.PingPong(Time.time * 0.03f, snowXPingPongRange);
+		transform.position = new Vector3(transform.position.x - lastXPingPongOffset + xOffset, transform.position.y, transform.position.z);
+		lastXPingPongOffset = xOffset;
 		float newYValue = transform.position.y - Time.deltaTime * snowFallSpeed;
 		Vector3 position = transform.position;
 		position.y = newYValue;

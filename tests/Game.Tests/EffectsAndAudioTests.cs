@@ -112,7 +112,7 @@ public class EffectsAndAudioTests
     // From the start: with the saved season the snowy one (no file sets it: saved before the start, as the
     // season fog's test has it), the weather the start applies turns to snow and the main loop's ambient routine lets
     // the effect pools' flakes fall around the player (a flake a frame, from 8 up, within 9 of it across z; they
-    // drift east as they fall).
+    // sway a little across x as they fall).
     [Fact]
     public void SnowFallsAroundThePlayerInTheSnowySeason()
     {

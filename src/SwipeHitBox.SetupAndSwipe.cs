@@ -152,7 +152,7 @@ if (target.playerNum == 0 && playerNum != 0 && !(SecureValue.Restore(SecureValue
 // Player 0's own hits are recorded against the target's playerNum. The weapon notification happens
 // only when pWeapon exists.
 target.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(baseDamage * damageFactor, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false); DFRR28_edffc4f295b4078d9037643f0c014a71597029ab = 132; if (playerNum == 0) DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(target.playerNum); if (pWeapon) pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected); } 
-else if (targets.Count > 0) { float factor = 1f; int hitKind = 0; 
+else if (targets.Count > 0 && pWeapon) { float factor = 1f; int hitKind = 0; 
 // Each target gets its own line-of-sight ray at height 1.2. It starts 0.4 behind the weapon along
 // its forward axis and reaches 0.1 past the target, so geometry touching either end still counts.
 // Blocked targets are skipped without using up the first-hit slot. Every target after index 0
@@ -162,7 +162,7 @@ hitKind = crit; int mask = 1690624; mask = ~mask; for (int j = 0; j < targets.Co
 // Only entries whose flag is false are damaged here. Player 0's counter rises only for damage type
 // 1, which index 0 is the only one still able to carry. The weapon is notified only for index 0,
 // and only if that target was not blocked.
-if (!DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5[j]) { if (crit == 1 && playerNum == 0) { SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1); DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = (int)(85 + DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411); }
+if (!DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5[DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.IndexOf(targets[j])]) { if (crit == 1 && playerNum == 0) { SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue.Protect(SecureValue.Restore(SecureValue.DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1); DFRR28_490c9c17188d5085b18ed59ebee089a3cc8937ec = (int)(85 + DFRR28_35c8d98e21cf539a77501a6c3fbc58ace5de1411); }
 ((EnemyHealth)targets[j].GetComponent(typeof(EnemyHealth))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(baseDamage * factor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(targets[j].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222); DFRR28_a6861a3eb669b21d61f382c411b383c936e5953d = 164.25f; if (playerNum == 0) { DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1((targets[j].GetComponent<EnemyMovement>().DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b)); DFRR28_90715d92bebf8a82e3a331d8cc1ce8b16c44604f = (int)(7 + DFRR28_bda695edcb4643d7e80f218c9b5932900e20b43f); } if (pWeapon && j == 0) { pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected); DFRR28_e73f73f1a1b589875425c3ddb78c920d3c016e01 = 35 + DFRR28_0818f779ca4459fc69d5934f7646790c8868eb9d; } } } } }
 // Every path that does not return early ends by hiding the hitbox, so the next Init does not fire
 // it again.

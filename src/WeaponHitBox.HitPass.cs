@@ -223,7 +223,7 @@ public partial class WeaponHitBox : MonoBehaviour
                 if (pWeapon)
                     pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
             }
-            else if (nearbyTargets.Count > 0)
+            else if (nearbyTargets.Count > 0 && pWeapon)
             {
                 splashFactor = 1f;
                 // A different layer mask from the wall check above, again inverted so it excludes

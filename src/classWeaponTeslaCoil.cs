@@ -24,6 +24,9 @@ public partial class classWeaponTeslaCoil : MonoBehaviour{
 			var  impactPos = new Vector3(gNozz.transform.position.x + (((Vector3)direction).x*System.Convert.ToSingle(range)) ,1.5f ,gNozz.transform.position.z + (((Vector3)direction).z*System.Convert.ToSingle(range)));
 			dot = Scores.instance.getPooledObject(Scores.instance.lightningHitPool,Scores.instance.lightningHitPrefab,Scores.instance.lightningHitPoolParent);
 			dot.transform.position = impactPos;
+			if(ownerObject == null){
+				yield break;
+			}
 			tempProj = Scores.instance.getPooledObject(Scores.instance.lightningTracerPool,Scores.instance.lightningTracerPrefab,Scores.instance.lightningTracerPoolParent);
 			tempEffect = (classScriptWeaponEffectTeslaCoil) tempProj.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
 			tempEffect.activate(ownerObject.transform.position,(Vector3)direction,Vector3.Distance(gNozz.transform.position,impactPos),ownerObject.transform);

@@ -384,6 +384,36 @@ public class Part07Tests
         PlayerLoop.RunFrames(200);
         Assert.Equal(reports, IntegrityGuard.reportCount);
     }
+    // An attack area (MeleeHitBox) whose swing touched an enemy since gone, a player the versus rules let it hit and a
+    // zombie: its splash reads each target's own flag, so it passes over the player, the zombie (second in the splash)
+    // takes an eighth of the swing's 20, and the area goes off.
+    [Fact]
+    public void AttackAreaSplashTakesEachTargetsOwnFlag()
+    {
+        PlayerLoop.Reset();
+        var holder = new GameObject("Cache");
+        holder.SetActive(false);
+        SceneCache.instance = holder.AddComponent<SceneCache>();
+        SceneCache.instance.cached_mainCamera = new GameObject("Camera").AddComponent<Camera>();
+        var body = ExplosionsAndHazardsTests.Enemy(new Vector3(0f, 0f, 2f));
+        body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
+        body.gameObject.AddComponent<EnemyMovement>().enabled = false;
+        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        var area = new GameObject("Area").AddComponent<MeleeHitBox>();
+        area.wUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
+        area.wWeaponName = string.Empty;
+        var held = new GameObject("HeldWeapon");
+        held.SetActive(false);
+        area.pWeapon = held.AddComponent<Weapon>();
+        area.Strike(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 0, false, 0, -1, null, 1f);
+        var gone = new GameObject("Gone");
+        area.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.AddRange(new[] { gone, new GameObject("Player"), body.gameObject });
+        area.DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.AddRange(new[] { false, true, false });
+        Object.Destroy(gone);
+        PlayerLoop.RunFrames(5);
+        Assert.False(area.gameObject.activeSelf);
+        Assert.Equal(97.5f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+    }
     // From the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player
     // placed in it once an interval and slows it, and stops once the player has walked out of it.

@@ -414,6 +414,27 @@ public class Part07Tests
         Assert.False(area.gameObject.activeSelf);
         Assert.Equal(97.5f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
     }
+    // A homing shot (HomingShot on its projectile) picks the nearer of two zombies ahead; that one gone, its next
+    // search a second later picks the farther one, off to the side, and it turns toward it.
+    [Fact]
+    public void HomingShotSeeksTheOtherZombieOnceItsTargetIsGone()
+    {
+        PlayerLoop.Reset();
+        var far = ExplosionsAndHazardsTests.Enemy(new Vector3(0f, 0f, 4f));
+        var near = ExplosionsAndHazardsTests.Enemy(new Vector3(2f, 0f, 0f));
+        far.gameObject.layer = near.gameObject.layer = 12;
+        var shot = new GameObject("Shot");
+        shot.layer = 10;
+        shot.AddComponent<BoxCollider>();
+        var mover = shot.AddComponent<StraightProjectile>();
+        mover.enabled = false;
+        mover.projectileMoveDirection = Vector3.right;
+        shot.AddComponent<HomingShot>().seekerVisualTransform = shot.transform;
+        PlayerLoop.RunFrames(5);
+        Object.Destroy(near.gameObject);
+        PlayerLoop.RunFrames(100);
+        Assert.True(mover.projectileMoveDirection.z > 0.9f);
+    }
     // From the start: the street level's acid pool (at 60, 80; its values the server's hazard table's: 5 damage
     // every half second, walk speed 2 and run speed 3), ticked by the first scene's throttle manager, hurts the player
     // placed in it once an interval and slows it, and stops once the player has walked out of it.

@@ -191,6 +191,20 @@ public class SavedValuesAndIntegrityTests
         Assert.Equal(ReportStrings.EventTag() + "jump:1", SecureValue.Scramble(tracker.BuildReport(), 3));
     }
 
+    // An item found after a report is built and before it is confirmed stays for the next report.
+    [Fact]
+    public void StatTrackerKeepsItemsFoundWhileItsReportIsSent()
+    {
+        Reset();
+        SecureValue.SetAndCommit(ReportStrings.KeyName(), 3);
+        var tracker = new GameObject("Stats").AddComponent<StatTracker>();
+        tracker.RecordItem("Potion");
+        tracker.BuildReport();
+        tracker.RecordItem("Potion");
+        tracker.ConfirmReportSent();
+        Assert.Equal(ReportStrings.ItemTag() + "Potion:1", SecureValue.Scramble(tracker.BuildReport(), 3));
+    }
+
     // The arrow shooter's trigger keeps the hidden name of its target player while the
     // player (a solid collider with the player tag) stands in it; another object leaving leaves it.
     [Fact]

@@ -67,6 +67,25 @@ public class MenusAndHudTests
         Assert.DoesNotContain("ColorPicker", GUIHost.lastFrameText);
     }
 
+    // Opened over a colour and closed with OK, nothing picked, the picker keeps that colour.
+    [Fact]
+    public void ColorPickerKeepsItsColourWhenClosedUntouched()
+    {
+        PlayerLoop.Reset();
+        var holder = new GameObject("Picker");
+        holder.SetActive(false);
+        var picker = holder.AddComponent<ColorPicker>();
+        picker.colorPicker = new Texture2D(360, 120) { name = "Palette" };
+        picker.setColor = Color.green;
+        picker.showPicker = true;
+        holder.SetActive(true);
+        PlayerLoop.RunFrame();
+        GUIHost.Click(UiText.OkLabel());
+        PlayerLoop.RunFrame();
+        Assert.False(picker.showPicker);
+        Assert.Equal(Color.green, picker.setColor);
+    }
+
     // The HUD's boost panel (BoostWindow) lists the player's boosts that the saved values give
     // (speed 1.2, experience 1): the main loop's 5 s boost refresh loads them and the next redraw shows the
     // speed line, 20 %, in green, and hides the experience line.

@@ -253,8 +253,8 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         }
 
         // Rotation is skipped when it equals 0. Any other value rotates the root around the
-        // vertical axis through a fixed pivot, and that requires the root to have been found.
-        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0))
+        // vertical axis through a fixed pivot; a root that was not found is not turned.
+        if (levelRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0))
             levelRoot.transform.RotateAround(
                 new Vector3(100.6f, (float)0, 100.1f), Vector3.up,
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));

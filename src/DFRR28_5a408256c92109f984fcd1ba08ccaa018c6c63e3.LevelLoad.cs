@@ -122,9 +122,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         }
         // rotationAngle is boxed; a value equal to 0 skips the turn. The pivot (100.6, 0, 100.1)
         // is a fixed world point, so the level root turns in place around it rather than around
-        // its own origin. If the root was not found, levelRoot is still null here and a nonzero
-        // angle throws.
-        if (!RuntimeServices.EqualityOperator(rotationAngle, 0))
+        // its own origin. A root that was not found is not turned.
+        if (levelRoot != null && !RuntimeServices.EqualityOperator(rotationAngle, 0))
             levelRoot.transform.RotateAround(
                 new Vector3(100.6f, 0, 100.1f),
                 Vector3.up,

@@ -125,9 +125,8 @@ public partial class LoadingObject : MonoBehaviour
                             }
                             sceneRoot = GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                             LoadingObject.DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
-                            // If no root is found, the renaming and tagging are skipped. The
-                            // rotation below still dereferences sceneRoot, so a nonzero angle with
-                            // a missing root throws.
+                            // If no root is found, the renaming and tagging are skipped, and so is
+                            // the rotation below.
                             if (sceneRoot != null)
                             {
                                 sceneRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
@@ -137,7 +136,7 @@ public partial class LoadingObject : MonoBehaviour
                             }
                             // rotationAngle arrives boxed. The Boo runtime compares it with 0 and
                             // unboxes it as a float, so the caller must pass a numeric value.
-                            if (!RuntimeServices.EqualityOperator(rotationAngle, 0))
+                            if (sceneRoot != null && !RuntimeServices.EqualityOperator(rotationAngle, 0))
                             {
                                 // The rotation pivots around a fixed point near (100.6, 0, 100.1)
                                 // on the up axis. That point is roughly the centre of the four

@@ -195,7 +195,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
                 levelRoot = UnityEngine.GameObject.Find(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
                 DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b = 140.5f;
                 // The rename and retag run only when the root is found. If it is not found,
-                // levelRoot stays null, and a rotation other than zero below then dereferences it.
+                // levelRoot stays null and the turn below is skipped.
                 if (levelRoot != null) {
                     levelRoot.name = Keys.DFRR28_8f50b12d5737030a430240714a8ca2cda32ff301f();
                     DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 10 - DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
@@ -208,7 +208,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         // A rotation equal to 0 leaves the root as it is. Any other value turns it about the
         // vertical axis through the fixed point (100.6, 0, 100.1), not about its own pivot. The
         // value must unbox as a float.
-        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
+        if (levelRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
         if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Cleared before generation so that the minimap texture is built again for the newly
         // loaded level.

@@ -131,4 +131,20 @@ public class LevelLoadingTests
         PlayerLoop.RunFrames(30);
         Assert.Equal(1, BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe);
     }
+
+    // An interior whose scene holds no level root, loaded with a turn, still runs the rest of its load: the turn
+    // is skipped, and the minimap is marked to be made anew for it (then the exterior fill and the finish follow).
+    [Fact]
+    public void InteriorWithNoRootLoadedWithATurnStillFinishesItsLoad()
+    {
+        PlayerLoop.Reset();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "40", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
+        var loader = new GameObject("Interiors").AddComponent<DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3>();
+        loader.madeMinimapTexture = true;
+        loader.LoadInterior(3, 4, "Interior9", 90f);
+        PlayerLoop.RunFrames(30);
+        Assert.False(loader.madeMinimapTexture);
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
+    }
 }

@@ -198,6 +198,30 @@ public class SpawningLootAndObjectivesTests
         BarricadeStore.barricadeLog.Clear();
     }
 
+    // Held on past the build the barricade stays (no removal starts while the button is still down); released
+    // and held again in the exit, 5 s take it off.
+    [Fact]
+    public void ReleasedAndHeldAgainInTheExitTheBarricadeComesOff()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "3", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        StringPrefs.SetPendingValue(Texts.BarricadesOwnedKey(), "1", null);
+        StringPrefs.SetPendingValue(Texts.BarricadesUsedKey(), "0", null);
+        StringPrefs.Commit();
+        var exit = GameObject.Find("Exit1").GetComponent<Barricade>();
+        SceneCache.instance.cached_player0.transform.position = exit.transform.position;
+        PlayerLoop.RunFrames(3);
+        Input.SetButton(Texts.BarricadeButton(), true);
+        PlayerLoop.RunFrames(920);
+        Assert.True(exit.isBarricaded);
+        Input.SetButton(Texts.BarricadeButton(), false);
+        PlayerLoop.RunFrame();
+        Input.SetButton(Texts.BarricadeButton(), true);
+        PlayerLoop.RunFrames(310);
+        Assert.False(exit.isBarricaded);
+        BarricadeStore.barricadeLog.Clear();
+    }
+
     // The stage end: in the started game in outpost mode (WorldFlags' flag, which no file sets;
     // the level setup then holds the street's exit as the store's position to defend), with that exit
     // barricaded and the player out of it and no enemy left, the barricade work's object runs the

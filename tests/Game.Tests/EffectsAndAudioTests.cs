@@ -109,6 +109,18 @@ public class EffectsAndAudioTests
         Assert.Same(drop.transform, drop.plane2.transform.parent);
     }
 
+    // A snow flake sways within its x range as it falls (1 here; it starts at 0): its place moves by the sway's
+    // change, not by the whole sway each frame.
+    [Fact]
+    public void SnowFlakeSwaysWithinItsRangeAsItFalls()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "100", "--set", "Flake.snowXPingPongRange=1", "Flake=snow" });
+        var flake = (snow)Object.FindObjectOfType(typeof(snow));
+        Assert.True(flake.transform.position.y < -8f);
+        Assert.InRange(flake.transform.position.x, 0f, 1f);
+    }
+
     // From the start: with the saved season the snowy one (no file sets it: saved before the start, as the
     // season fog's test has it), the weather the start applies turns to snow and the main loop's ambient routine lets
     // the effect pools' flakes fall around the player (a flake a frame, from 8 up, within 9 of it across z; they

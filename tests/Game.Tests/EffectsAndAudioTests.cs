@@ -62,6 +62,27 @@ public class EffectsAndAudioTests
         Assert.Equal(0f, layers[2].volume);
     }
 
+    // A track whose bundles fail to download leaves the music free to load another: with the bundles there, the
+    // weather's next track (its call by name) loads and starts.
+    [Fact]
+    public void MusicLoadsANewTrackAfterAFailedDownload()
+    {
+        PlayerLoop.Reset();
+        string data = Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--frames", "120", "--data", data, "--", "4711 a1b2c3d4e5f6g7" });
+        var music = (MusicAI)Object.FindObjectOfType(typeof(MusicAI));
+        System.Reflection.FieldInfo track = typeof(MusicAI).GetField("track1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        Assert.Null(track.GetValue(music));
+        string folder = Path.Combine(data, "Data", AssetBundleLoaderBase.music);
+        Directory.CreateDirectory(folder);
+        foreach (string layer in new[] { "lowTracks", "midTracks", "highTracks" })
+            for (int number = 0; number < 11; number++)
+                File.WriteAllBytes(Path.Combine(folder, layer + number + StringTable.BundleSuffix() + ServerConnectionData.musicVersion), new byte[] { 1 });
+        music.DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0();
+        PlayerLoop.RunFrames(120);
+        Assert.NotNull(track.GetValue(music));
+    }
+
     private static AudioSource Track(string name)
     {
         var source = new GameObject(name).AddComponent<AudioSource>();

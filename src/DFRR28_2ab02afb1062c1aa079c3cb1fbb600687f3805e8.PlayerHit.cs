@@ -352,12 +352,12 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                     DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e = (int)(DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 + DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22);
                 }
                 if (!(healthRatioAfter < 0.25f)) {
-                    var healthIndicator = SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
+                    var healthIndicator = playerHandler ? SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() : null;
                     if (healthIndicator != null) {
                         healthIndicator.DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
                     }
                 } else {
-                    var healthIndicator = SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830();
+                    var healthIndicator = playerHandler ? SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() : null;
                     if (healthIndicator != null) {
                         healthIndicator.DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
                     }

@@ -388,12 +388,12 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 // otherwise. Unlike the warnings, this is re-applied on every hit.
                 if (!(healthRatioAfter >= 0.25f))
                 {
-                    if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                    if ((bool)(UnityEngine.Object)playerHandler && (bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                     {
                         SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
                     }
                 }
-                else if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                else if ((bool)(UnityEngine.Object)playerHandler && (bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                 {
                     SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
                 }

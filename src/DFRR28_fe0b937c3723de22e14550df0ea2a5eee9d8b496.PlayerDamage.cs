@@ -404,11 +404,11 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // it.
                         if (!(newHealthFraction >= 0.25f))
                             {
-                                if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                                if ((bool)(UnityEngine.Object)playerHandler && (bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                                     SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(true);
                             }
                         else
-                            if ((bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
+                            if ((bool)(UnityEngine.Object)playerHandler && (bool)(UnityEngine.Object)SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830())
                                 SceneCache.instance.cached_player0Handler.DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().DFRR28_8015cf8e880923e4ca3f1ad0e4755d948951e293(false);
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_cc279bac998cb4a988d140afdd045bc95e2d8d15 = 69f + DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843;

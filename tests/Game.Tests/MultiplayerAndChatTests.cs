@@ -67,6 +67,20 @@ public class MultiplayerAndChatTests
         Assert.True(Markers.mapMarkers[slot]);
     }
 
+    // The handler's timer routine counts a slot's cooldown down every 0.1 s: the cooldown ends once (its end handler
+    // logs its id once), not again on every later pass.
+    [Fact]
+    public void SlotsCooldownEndsOnce()
+    {
+        StartGame("--frames", "120", "--at", "40", "--peer", "bob");
+        SmartFoxHandler local = SceneCache.instance.cached_sfsHandler;
+        int slot = System.Array.IndexOf(local.slotUserNames, "bob");
+        local.cooldownIds[slot] = SecureValue.FromFloat(7f);
+        local.cooldownTimers[slot] = SecureValue.FromFloat(0.3f);
+        PlayerLoop.RunFrames(120);
+        Assert.Single(PlayerLoop.log, line => line.EndsWith(Keys.NamedText(nameof(SmartFoxHandler.OnCooldownEnd)) + "7"));
+    }
+
     // The host's --peer needs a name: an empty one is refused before the run starts (no frame, no peer).
     [Fact]
     public void PeerWithNoNameIsRefusedBeforeTheRun()

@@ -496,6 +496,30 @@ public class Part07Tests
             foreach (var entry in before) saved[entry.Key] = entry.Value;
         }
     }
+    // The damage routine's frame-rate steps: an attacker's hit of 4 on the placed player (past the shield) counts 1.5
+    // times below 20 frames a second and twice below 12 (the frame rate the graphics options measure), then the
+    // profile's damage factor (0.8) applies, whole points: 4 of its 20 health, then 6.
+    [Fact]
+    public void AttackersHitCountsTwiceBelowTwelveFramesASecond()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+            "--at", "30", "--player", "40,145", "--", "4711 a1b2c3d4e5f6g7" });
+        float Health() => float.Parse(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
+        float Hit(float frameRate)
+        {
+            float before = Health();
+            GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = frameRate;
+            DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(4, true, 1, 0, "");
+            return before - Health();
+        }
+        try {
+            Assert.Equal(4f, Hit(15));
+            Assert.Equal(6f, Hit(10));
+        } finally {
+            GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = 60;
+        }
+    }
     // A burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's
     // interval (3 fixed steps), the damage shared between them; released, it fires no more.
     [Fact]

@@ -267,9 +267,8 @@ public partial class BlockManager : MonoBehaviour {
 
         temp = new GameObject();
 
-        // Presence is tested on one name but a different object is moved. If the check object
-        // exists while the target does not, this throws.
-        if(GameObject.Find(StringTable.CombineCheckName()))GameObject.Find(StringTable.CombineTargetName()).transform.parent = temp.transform;
+        // Presence is tested on one name but a different object is moved, so both are looked up.
+        if(GameObject.Find(StringTable.CombineCheckName()) && GameObject.Find(StringTable.CombineTargetName()))GameObject.Find(StringTable.CombineTargetName()).transform.parent = temp.transform;
         if(GameObject.Find(StringTable.DetailMeshName()))GameObject.Find(StringTable.DetailMeshName()).transform.parent = temp.transform;
         // CombineChildren is added only after both groups are parented, so it finds them as
         // children of temp.

@@ -318,9 +318,9 @@ public partial class CityGenerator : MonoBehaviour {
         // CombineChildren can merge their meshes.
         blockObject = new GameObject();
         CityGenerator.filler28 = 11 - CityGenerator.filler17;
-        // The existence check looks up one name but reparents a differently named object. Find
-        // returns null if that second object is missing.
-        if ((bool)GameObject.Find(GameStrings.BlockGroupCheckName())) GameObject.Find(GameStrings.BlockGroupName()).transform.parent = blockObject.transform;
+        // The existence check looks up one name but reparents a differently named object, so
+        // both are looked up.
+        if ((bool)GameObject.Find(GameStrings.BlockGroupCheckName()) && (bool)GameObject.Find(GameStrings.BlockGroupName())) GameObject.Find(GameStrings.BlockGroupName()).transform.parent = blockObject.transform;
         if ((bool)GameObject.Find(GameStrings.DetailGroupName())) GameObject.Find(GameStrings.DetailGroupName()).transform.parent = blockObject.transform;
         blockObject.AddComponent(typeof(CombineChildren));
         CityGenerator.filler22 = -40.25f;

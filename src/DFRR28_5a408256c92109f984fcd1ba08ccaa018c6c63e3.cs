@@ -329,8 +329,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         temp = new GameObject();
         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = 11 - DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
         // The name tested here is fetched by a different call from the one that is reparented, so
-        // the existence check and the reparented object may differ.
-        if ((bool)GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
+        // both are looked up.
+        if ((bool)GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()) && (bool)GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()))
             GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
         if ((bool)GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))
             GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()).transform.parent = temp.transform;

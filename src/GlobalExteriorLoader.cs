@@ -253,9 +253,9 @@ public partial class GlobalExteriorLoader : UnityEngine.MonoBehaviour {
         // reparenting so it sees them as children.
         temp = new UnityEngine.GameObject();
         scratch11 = 178.75f;
-        // The presence check uses one name but the object moved uses another; if the first exists
-        // and the second does not, Find returns null and the access throws.
-        if (UnityEngine.GameObject.Find(EncodedStrings.CombineCheckName())) {
+        // The presence check uses one name but the object moved uses another, so both are looked
+        // up.
+        if (UnityEngine.GameObject.Find(EncodedStrings.CombineCheckName()) && UnityEngine.GameObject.Find(EncodedStrings.CombineSourceName())) {
             UnityEngine.GameObject.Find(EncodedStrings.CombineSourceName()).transform.parent = temp.transform;
         }
         if (UnityEngine.GameObject.Find(EncodedStrings.SecondCombineName())) {

@@ -375,11 +375,11 @@ public partial class LoadingObject : MonoBehaviour
         }
 
         // New empty parent for mesh merging. Note that the check and the reparent use different
-        // names, so the reparent can look up an object the check did not test.
+        // names, so both are looked up.
         temp = new GameObject();
         DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = ((int) (DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6 + DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5));
 
-        if (GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()))
+        if (GameObject.Find(Keys.DFRR28_6580fe8ff84944a9bf805bbb01fc007f2b8016a2f()) && GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()))
             GameObject.Find(Keys.DFRR28_cb2a87d3328da57753a8a1ebf00e60f6f19d6ff2f()).transform.parent = temp.transform;
 
         if (GameObject.Find(Keys.DFRR28_6872e076536bebaa650f8167fa44d7c9613fd7eff()))

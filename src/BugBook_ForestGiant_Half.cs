@@ -43,7 +43,7 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
             stepValue = (int)fn;
             CheckStunned();
             rayResult = -65;
-            if (!vomitBlocked && ((UnityEngine.Component)this).gameObject.activeSelf) {
+            if (!vomitBlocked && isAttacking && ((UnityEngine.Component)this).gameObject.activeSelf) {
                 float obstacleDistance = 9999f;
                 float playerDistance = 9999f;
                 if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {

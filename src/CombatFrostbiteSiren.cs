@@ -50,7 +50,7 @@ public partial class CombatFrostbiteSiren : MonoBehaviour {
 			
 			VomitCmd();
 
-			if ( !inSea && gameObject.activeSelf ) {
+			if ( !inSea && attackDisabled && gameObject.activeSelf ) {
 				float nozzleToTargetDist = 9999;
 				float targetToLocalDist = 9999;
 				

@@ -91,7 +91,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_9a23d12593a20ee9289c4c2a4b942d727d32ea94 = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_ad8a80b9b7da4b9ca3bf82ed84e7f73a4da4b07c + DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_2f7df26433455f409ff7207f6af8204499acccb3);
             // The object may have been disabled or flagged during the wait, so the hit is checked
             // again here before any damage.
-            if (!(DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && gameObject.activeSelf)
+            if (!(DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b) && DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && gameObject.activeSelf)
             {
                 float hitDistance = 9999f;
                 float targetDistance = 9999f;

@@ -82,7 +82,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_18818f48f3e77780b7c175397b8d45ae0c8f451e = -65;
 				// State is re-checked after the wait because the enemy may have been deactivated
 				// or changed during those 0.9 seconds.
-				if (!owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && owner.gameObject.activeSelf)
+				if (!owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && owner.gameObject.activeSelf)
 				{
 					// 9999 works as "no hit / no target". With no nozzle or target, targetDistance
 					// stays 9999, which fails the range test below, so no damage is applied.

@@ -61,7 +61,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = (int)(84.25f + DFRR28_5f55e0ef21f4c15614e2f50d372a0fa509933f76);
                         self.DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
                         DFRR28_3a4315fbfbc0fc6a0a278b4ff41fdaff26befc45 = (int)(69f + DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612);
-                        if (!self.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && self.gameObject.activeSelf)
+                        if (!self.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && self.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && self.gameObject.activeSelf)
                         {
                             // 9999 stands for "nothing found". If the raycast hits nothing,
                             // hitDistance stays larger than any real targetDistance, so the path

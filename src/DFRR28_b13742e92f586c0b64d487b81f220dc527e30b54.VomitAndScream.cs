@@ -65,7 +65,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
             DFRR28_3a4315fbfbc0fc6a0a278b4ff41fdaff26befc45 = ((int) (69f + DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612));
             // Skipped when that flag is set or the object was deactivated during the wait.
-            if (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && gameObject.activeSelf)
+            if (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && gameObject.activeSelf)
             {
                 // Both distances start at 9999, so without a nozzle or target the range check
                 // fails and no spray fires.

@@ -71,7 +71,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					// This check runs after the 0.9 s wind-up. If
 					// DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b was set or the object was
 					// deactivated in the meantime, no damage is dealt, but cleanup still follows.
-					if (!owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && ((Component)owner).gameObject.activeSelf)
+					if (!owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && ((Component)owner).gameObject.activeSelf)
 					{
 						hitDistance = 9999f;
 						targetDistance = 9999f;

@@ -119,7 +119,7 @@ public partial class EnemyMelee
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
         yield return new WaitForSeconds(0.9f);
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
-        if (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && gameObject.activeSelf)
+        if (!DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && gameObject.activeSelf)
         {
             // Distances on x and z only; the first solid hit must lie beyond the player.
             float obstacleDistance = 9999f, playerDistance = 9999f;

@@ -29,7 +29,7 @@ public partial class AD_DrifterFrostiger_allied : MonoBehaviour{
 			isAttacking = true;
 			noiseU= (int)63.75f;
 			if(animationMesh[settings.vomitAnimation]) animationMesh.CrossFade(settings.vomitAnimation);
-			if(unitHandle.GetUnit().GetAudio())unitHandle.GetUnit().GetAudio().PlayVomit();
+			if(unitHandle && unitHandle.GetUnit().GetAudio())unitHandle.GetUnit().GetAudio().PlayVomit();
 			vomitEmitter.gameObject.SetActive(true);
 			noiseD= 58f+noiseG;
 			vomitEmitter.emit= true;
@@ -153,7 +153,7 @@ public partial class AD_DrifterFrostiger_allied : MonoBehaviour{
 			}
 			if(movementComp) movementComp.SetMovementEnabled(false, 0);
 			animationMesh.CrossFade(settings.screamAnimation);
-			if(unitHandle.GetUnit().GetAudio())unitHandle.GetUnit().GetAudio().PlayScream();
+			if(unitHandle && unitHandle.GetUnit().GetAudio())unitHandle.GetUnit().GetAudio().PlayScream();
 			noiseCounter++;
 			noiseV = (int)63.25f;
 			if(isFrostbiteSiren){

@@ -30,7 +30,7 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
             isAttacking = true;
             phaseCount = (int)(40.75f - phaseCount);
             if ((bool)(UnityEngine.TrackedReference)animationMesh[enemyManager.vomitAnimation]) animationMesh.CrossFade(enemyManager.vomitAnimation);
-            if ((bool)(UnityEngine.Object)gameManager.GetAudio().GetEnemyAudio()) gameManager.GetAudio().GetEnemyAudio().PlayVomitSound();
+            if ((bool)(UnityEngine.Object)gameManager && (bool)(UnityEngine.Object)gameManager.GetAudio().GetEnemyAudio()) gameManager.GetAudio().GetEnemyAudio().PlayVomitSound();
             ((UnityEngine.Component)vomitEmitter).gameObject.SetActive(true);
             noiseSum = 71 + noiseBase;
             vomitEmitter.emit = true;
@@ -153,7 +153,7 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
             }
             if ((bool)(UnityEngine.Object)movementComp) movementComp.SetMovementEnabled((object)false, (object)0);
             animationMesh.CrossFade(enemyManager.screamAnimation);
-            if ((bool)(UnityEngine.Object)gameManager.GetAudio().GetEnemyAudio()) gameManager.GetAudio().GetEnemyAudio().PlayScreamSound();
+            if ((bool)(UnityEngine.Object)gameManager && (bool)(UnityEngine.Object)gameManager.GetAudio().GetEnemyAudio()) gameManager.GetAudio().GetEnemyAudio().PlayScreamSound();
             screamCounter++;
             screamMix = screamMixBase + markerC;
             if (isFrostbiteSiren) {

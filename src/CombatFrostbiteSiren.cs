@@ -36,7 +36,7 @@ public partial class CombatFrostbiteSiren : MonoBehaviour {
 				animationMesh.CrossFade(InfectedDirector.screamWindUpAnim);
 			}
 
-			if ( fadeEffect.GetPlayerHealth().GetBloodEffect() ) {
+			if ( fadeEffect && fadeEffect.GetPlayerHealth().GetBloodEffect() ) {
 				fadeEffect.GetPlayerHealth().GetBloodEffect().Die();
 			}
 
@@ -145,7 +145,7 @@ public partial class CombatFrostbiteSiren : MonoBehaviour {
 
 			animationMesh.CrossFade(InfectedDirector.screamShakeAnim);
 			
-			if ( fadeEffect.GetPlayerHealth().GetBloodEffect() ) {
+			if ( fadeEffect && fadeEffect.GetPlayerHealth().GetBloodEffect() ) {
 				fadeEffect.GetPlayerHealth().GetBloodEffect().Hide();
 			}
 

@@ -229,7 +229,7 @@ public partial class AD_DrifterFrostiger_allied : MonoBehaviour{
 			}
 			enemyBrain.lastKnownMovementState = Keys.ChaseState();
 			noiseU = 5-noiseB;
-			movementComp.target= enemyBrain.targetBeforeStun;
+			if(movementComp)movementComp.target= enemyBrain.targetBeforeStun;
 			noiseR= 1.25f+noiseA;
 		}
 	}

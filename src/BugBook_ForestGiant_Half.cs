@@ -224,8 +224,8 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
     private void CheckStunned() {
         float a = 161.5f;
         float b = -64.75f;
-        // Stun handling needs enemyStatus, but movementComp at 208 is used without a check. The
-        // movement target goes back to what it was before the stun.
+        // Stun handling needs enemyStatus. The movement target goes back to what it was before
+        // the stun.
         if ((bool)(UnityEngine.Object)enemyStatus && enemyStatus.isStunned) {
             vomitDamage.StopDamage((object)0, (object)0);
             stepOffset = 26;
@@ -239,7 +239,7 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
             }
             enemyStatus.lastKnownMovementState = StringTable.GetIdleState();
             markerC = (int)b;
-            movementComp.target = enemyStatus.targetBeforeStun;
+            if ((bool)(UnityEngine.Object)movementComp) movementComp.target = enemyStatus.targetBeforeStun;
             finalValue = screamSum + rangeMin;
         }
     }

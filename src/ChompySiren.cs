@@ -122,7 +122,7 @@ public partial class ChompySiren : MonoBehaviour {
 				animationMesh.Play(StringTable.StunAnimation());
 			}
 			statusComp.lastKnownMovementState = StringTable.StunnedMovementState();
-			movementComp.target = statusComp.targetBeforeStun;
+			if (movementComp) movementComp.target = statusComp.targetBeforeStun;
 		}
 	}
 }

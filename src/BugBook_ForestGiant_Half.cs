@@ -18,9 +18,8 @@ public partial class BugBook_ForestGiant_Half : MonoBehaviour {
         if (!isAttacking && canAttack == @do && canVomit == @do && ((UnityEngine.Component)this).gameObject.activeSelf && !(currentFade < 1f)) {
             idleTimer = 0;
             if ((bool)(UnityEngine.Object)movementComp) movementComp.SetMovementEnabled((object)false, (object)0);
-            // previousState is read without the null check used on the line above, so movementComp
-            // must be set whenever the attack goes ahead.
-            string previousState = movementComp.state;
+            // Saved so it can be put back after the attack; it stays null without movementComp.
+            string previousState = (bool)(UnityEngine.Object)movementComp ? movementComp.state : null;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
                 movementComp.SetMovementEnabled((object)true, (object)0);
                 movementComp.state = StringTable.GetAttackState();

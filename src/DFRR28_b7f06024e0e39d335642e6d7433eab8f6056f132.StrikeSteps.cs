@@ -260,9 +260,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 cbr.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                 if ((bool)cbr.movementComp)
                     cbr.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                // This reads state without the null check used just above, so a missing movement
-                // component throws here. caz holds the state that is restored in state 15.
-                caz = cbr.movementComp.state;
+                // caz holds the state that is restored in state 15.
+                if ((bool)cbr.movementComp)
+                    caz = cbr.movementComp.state;
                 if (cbr.attackWhileMoving && (bool)cbr.movementComp)
                 {
                     cbr.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

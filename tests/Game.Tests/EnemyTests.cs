@@ -391,6 +391,38 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
     }
 
+    // From the started game: a pooled siren that only vomits, its melee attack finding no root (EnemyRoot, through
+    // which its fade and sounds go) on its object, screams at the player it is alerted to and then moves again with its
+    // attack free (the scream's sound lookup threw on the missing root and the siren stood held, its flags set, for good).
+    [Fact]
+    public void SirenWithoutItsRootScreamsAndMovesOn()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        SecureValue.SetAndCommit(health, 100);
+        GameObject player = SceneCache.instance.cached_player0;
+        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
+        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        siren.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = null;
+        var mover = siren.GetComponent<EnemyMovement>();
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        int frame = 0;
+        for (; frame < 300 && siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0; frame++)
+            PlayerLoop.RunFrame();
+        Assert.Equal(1, siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28);
+        Assert.False(mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897);
+        for (; frame < 600 && !mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897; frame++)
+            PlayerLoop.RunFrame();
+        Assert.True(mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897);
+        Assert.False(siren.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871);
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
+        SecureValue.SetAndCommit(health, 100);
+    }
+
     // From the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
     // attack strikes with the shield up: the attack's forward ray skips the shield's layer (on the default layer the
     // shield, 0.6 ahead of the body, stood before the ray as a wall and no strike came in 2000 frames).

@@ -423,6 +423,31 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
     }
 
+    // From the started game: a pooled siren that only vomits, stunned, still starts its vomit at the player it is alerted
+    // to, but the stun stops the spray and the vomit runs to its end (its cool-down set) without hurting the player (its
+    // box was switched on after the wind-up all the same, and the player lost health to a spray no one saw).
+    [Fact]
+    public void StunnedSirensVomitHurtsNoOne()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        SecureValue.SetAndCommit(health, 100);
+        GameObject player = SceneCache.instance.cached_player0;
+        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
+        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        siren.GetComponent<EnemyHealth>().DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = true;
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        for (int frame = 0; frame < 900 && !(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0); frame++)
+            PlayerLoop.RunFrame();
+        Assert.True(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0);
+        Assert.Equal("100", SecureValue.GetSavedValue(health));
+        SecureValue.SetAndCommit(health, 100);
+    }
+
     // From the host: the riot shield zombie (--enemy riotShield) runs to the player placed beside it and its melee
     // attack strikes with the shield up: the attack's forward ray skips the shield's layer (on the default layer the
     // shield, 0.6 ahead of the body, stood before the ray as a wall and no strike came in 2000 frames).

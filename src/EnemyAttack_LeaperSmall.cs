@@ -110,9 +110,8 @@ public partial class EnemyAttack_LeaperSmall : MonoBehaviour
             interruptCount = 0;
             if (movementComp)
                 movementComp.EnableMovement(false, 0);
-            // The state is read without the null check used on the line above, so movementComp
-            // must exist whenever wDbg is false.
-            previousState = movementComp.state;
+            if (movementComp)
+                previousState = movementComp.state;
             if (attackWhileMoving && movementComp)
             {
                 movementComp.EnableMovement(true, 0);

@@ -32,9 +32,8 @@ public partial class FrostbiteRevenant : MonoBehaviour
             // Movement is locked before the state is captured, so the creature stands still during
             // the spray unless attackWhileMoving re-enables it below.
             if (movementComp) movementComp.SetAllowMoveOverride(false, 0);
-            // The current movement state is kept so it can be put back once the spray ends; this
-            // line reads movementComp without checking it for null.
-            var tempMovementState = movementComp.state;
+            // The current movement state is kept so it can be put back once the spray ends.
+            var tempMovementState = movementComp ? movementComp.state : null;
             // With attackWhileMoving, movement stays allowed but the state is switched to the
             // stunned one for the duration of the attack.
             if (attackWhileMoving && movementComp)
@@ -53,7 +52,7 @@ public partial class FrostbiteRevenant : MonoBehaviour
             if (animationMesh[revenantAttacks.vomitClip])
                 animationMesh.CrossFade(revenantAttacks.vomitClip);
 
-            if (baseStats.GetGlobalDifficulty().GetCreatureSounds())
+            if (baseStats && baseStats.GetGlobalDifficulty().GetCreatureSounds())
                 baseStats.GetGlobalDifficulty().GetCreatureSounds().PlayVomitSound();
             theVomitFX.gameObject.SetActive(true);
             theVomitEmission = theVomitLastCooldown - theVomitLastCooldown;
@@ -251,7 +250,7 @@ public partial class FrostbiteRevenant : MonoBehaviour
 
             animationMesh.CrossFade(revenantAttacks.tentacleClip);
 
-            if (baseStats.GetGlobalDifficulty().GetCreatureSounds()) baseStats.GetGlobalDifficulty().GetCreatureSounds().PlayLungeSound();
+            if (baseStats && baseStats.GetGlobalDifficulty().GetCreatureSounds()) baseStats.GetGlobalDifficulty().GetCreatureSounds().PlayLungeSound();
 
             lungeCounter++;
             walkFly = (int)(8.75f + chaseSpeedLastCooldown);
@@ -332,9 +331,8 @@ public partial class FrostbiteRevenant : MonoBehaviour
             }
             tentacleDoZone.lastKnownMovementState = movementState.lastKnownState();
             theVomitEmission = 52.75f;
-            // The target from before the stun is given back to movementComp, which is used here
-            // without a null check.
-            movementComp.target = tentacleDoZone.targetBeforeStun;
+            // The target from before the stun is given back to movementComp.
+            if (movementComp) movementComp.target = tentacleDoZone.targetBeforeStun;
             theVomitRate = (int)(64.5f + walkFly);
         }
     }

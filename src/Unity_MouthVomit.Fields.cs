@@ -60,7 +60,7 @@ public partial class Unity_MouthVomit
             if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
                 animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
             statusComp.lastKnownMovementState = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
-            movementComp.target = statusComp.targetBeforeStun;
+            if (movementComp) movementComp.target = statusComp.targetBeforeStun;
         }
     }
 

@@ -99,7 +99,7 @@ public partial class Unity_MouthVomit
                 }
                 if (owner.movementComp) owner.movementComp.SetControllable(false, 0);
                 owner.animationMesh.CrossFade(clip);
-                if (owner.soundFader.GetSoundHolder().GetSound()) owner.soundFader.GetSoundHolder().GetSound().PlayScreamSound();
+                if (owner.soundFader && owner.soundFader.GetSoundHolder().GetSound()) owner.soundFader.GetSoundHolder().GetSound().PlayScreamSound();
                 if (owner.isFrostbiteSiren)
                 {
                     owner.snowScreamStart.SetActive(false);

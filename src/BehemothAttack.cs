@@ -264,19 +264,19 @@ public partial class BehemothAttack : MonoBehaviour
                     {
                         multiHit = true;
                         yield return new WaitForSeconds(attackDuration * 0.3f);
-                        if (targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer && targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
                         {
                             player.damageCheck = 0;
                             player.TakeDamage(SecureStore.Decode(damage), 1, true, 0, -1, false);
                         }
                         yield return new WaitForSeconds(attackDuration * 0.03f);
-                        if (targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer && targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
                         {
                             player.damageCheck = 0;
                             player.TakeDamage(SecureStore.Decode(damage), 1, true, 0, -1, false);
                         }
                         yield return new WaitForSeconds(attackDuration * 0.24f);
-                        if (targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer && targetName == SecureStore.Encode(targetPlayer.name) && canDamage && gameObject.activeSelf && !(fade < 1f))
                         {
                             player.damageCheck = 0;
                             player.TakeDamage(SecureStore.Decode(damage), 1, true, 0, -1, false);

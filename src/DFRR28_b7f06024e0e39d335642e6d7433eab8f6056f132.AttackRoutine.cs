@@ -318,7 +318,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					sirenHit = true;
 					yield return new WaitForSeconds(attackDuration * 0.3f);
 					DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58;
-					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
+					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
 						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
@@ -328,7 +328,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
-					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) &&
+					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) &&
 						DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = 41;
@@ -337,7 +337,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					}
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
-					if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
+					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
 						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;

@@ -40,7 +40,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58;
                         // Each follow-up hit repeats the full target check, because the player may
                         // have changed, left or faded during the wait.
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
+                        if ((bool)cbr.targetPlayer && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
@@ -54,7 +54,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         return Yield(7, new WaitForSeconds(cba * 0.03f));
                     case 7:
                         DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
+                        if ((bool)cbr.targetPlayer && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
@@ -66,7 +66,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         return Yield(8, new WaitForSeconds(cba * 0.24f));
                     case 8:
                         DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
-                        if (cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
+                        if ((bool)cbr.targetPlayer && cbr.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
                                 ((UnityEngine.Object)cbr.targetPlayer).name) && cbr.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && cbr.gameObject.activeSelf && !(cay < 1f))
                         {
                             cbp.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;

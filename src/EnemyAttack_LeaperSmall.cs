@@ -281,19 +281,19 @@ public partial class EnemyAttack_LeaperSmall : MonoBehaviour
                     // Each follow-up push checks again that the target is unchanged and still
                     // held, because the player may have changed during the wait. struggleCount is
                     // reset so the push does not count as a struggle.
-                    if (gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
                     {
                         grab.struggleCount = 0;
                         grab.DizzyPush(GameData.Decode(attackPower), 1, true, 0, -1, false);
                     }
                     yield return new WaitForSeconds(animTime * 0.03f);
-                    if (gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
                     {
                         grab.struggleCount = 0;
                         grab.DizzyPush(GameData.Decode(attackPower), 1, true, 0, -1, false);
                     }
                     yield return new WaitForSeconds(animTime * 0.24f);
-                    if (gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && gameNum == GameData.Encode(targetPlayer.name) && hasTargetPlayer && gameObject.activeSelf && !(fade < 1f))
                     {
                         grab.struggleCount = 0;
                         grab.DizzyPush(GameData.Decode(attackPower), 1, true, 0, -1, false);

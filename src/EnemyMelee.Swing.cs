@@ -344,7 +344,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						newFrostbiteLock = true;
 						yield return new WaitForSeconds(attackDuration * 0.3F);
 						DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = -44;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if (((bool) targetPlayer) && (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 81F;
 							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
@@ -352,7 +352,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						}
 						yield return new WaitForSeconds(attackDuration * 0.03F);
 						DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 56 + DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if (((bool) targetPlayer) && (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_f63a13937bb44d137f4f4f8dbae1e41f70c57eb9 = (System.Int32) cxe;
 							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
@@ -360,7 +360,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						}
 						yield return new WaitForSeconds(attackDuration * 0.24F);
 						DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 = 16;
-						if ((DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
+						if (((bool) targetPlayer) && (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityObject) targetPlayer).name)) && (DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == cww) && (gameObject.activeSelf) && (fadeAlpha >= 1F)) {
 							scriptFPCon.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3 = 55.75F - DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
 							scriptFPCon.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Restore(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);

@@ -363,7 +363,7 @@ public partial class EnemySiren : MonoBehaviour {
                         // Each re-grab checks again that the target, teleport state, active state
                         // and fade still hold. If a check fails, that beat is skipped but the
                         // waits go on.
-                        if (securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
+                        if (targetPlayer && securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
                         {
                             // struggleCount is zeroed before every re-grab, so the count at 349
                             // only reflects struggles after the last beat.
@@ -374,7 +374,7 @@ public partial class EnemySiren : MonoBehaviour {
                         }
                         yield return new WaitForSeconds(animWaitTime * 0.03f);
                         releaseDelay = 99 + stunDelay;
-                        if (securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
+                        if (targetPlayer && securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
                         {
                             strikeTarget.struggleCount = 0;
                             stunDelay = (int)holdBase;
@@ -383,7 +383,7 @@ public partial class EnemySiren : MonoBehaviour {
                         }
                         yield return new WaitForSeconds(animWaitTime * 0.24f);
                         frostHoldDelay = holdDelay + strikeDelay;
-                        if (securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
+                        if (targetPlayer && securedTargetName == SecureValues.Write(targetPlayer.name) && isTeleporting == teleportState && gameObject.activeSelf && !(fadeIn < 1f))
                         {
                             strikeTarget.struggleCount = 0;
                             leftArmDelay = -44.75f;

@@ -187,7 +187,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					float targetDistance = 9999f;
 					if ((bool)(UnityEngine.Object)(object)lookNozzle && (bool)(UnityEngine.Object)(object)targetPlayer) {
 						// Distance is the sum of the x and z gaps, with height ignored.
-						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(((UnityEngine.Component)(object)this).transform.position.z -
+						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z -
 							lookNozzle.transform.position.z);
 						UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
 						UnityEngine.RaycastHit rayHit;
@@ -247,7 +247,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			float obstacleDistance = 9999f;
 			float playerDistance = 9999f;
 			if ((bool)(UnityEngine.Object)(object)lookNozzle && (bool)(UnityEngine.Object)(object)targetPlayer) {
-				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(((UnityEngine.Component)(object)this).transform.position.z
+				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z
 					- lookNozzle.transform.position.z);
 				UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
 				UnityEngine.RaycastHit hit;

@@ -315,10 +315,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     cbd = 9999f;
                     if ((bool)cbr.lookNozzle && (bool)cbr.targetPlayer)
                     {
-                        // This distance is measured on the flat plane (x plus z differences). The
-                        // z term is taken from the enemy's own position, not the player's.
+                        // This distance is measured on the flat plane (x plus z differences).
                         cbd = Mathf.Abs(cbr.targetPlayer.transform.position.x - cbr.lookNozzle.transform.position.x) +
-                               Mathf.Abs(cbr.transform.position.z - cbr.lookNozzle.transform.position.z);
+                               Mathf.Abs(cbr.targetPlayer.transform.position.z - cbr.lookNozzle.transform.position.z);
                         cbe =
                                 cbr.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         cbf = default(RaycastHit);
@@ -404,7 +403,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 if ((bool)cbr.lookNozzle && (bool)cbr.targetPlayer)
                 {
                     cbl = Mathf.Abs(cbr.targetPlayer.transform.position.x - cbr.lookNozzle.transform.position.x) +
-                           Mathf.Abs(cbr.transform.position.z - cbr.lookNozzle.transform.position.z);
+                           Mathf.Abs(cbr.targetPlayer.transform.position.z - cbr.lookNozzle.transform.position.z);
                     cbm =
                         cbr.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                     cbn = default(RaycastHit);

@@ -204,7 +204,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
             if (lookNozzle && targetPlayer)
             {
                 Vector3 nozzle = lookNozzle.transform.position;
-                target = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(transform.position.z - nozzle.z);
+                target = Mathf.Abs(targetPlayer.transform.position.x - nozzle.x) + Mathf.Abs(targetPlayer.transform.position.z - nozzle.z);
                 RaycastHit hit;
                 if (Physics.Raycast(nozzle, lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, attackRadius * 1.5f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
                     wall = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);

@@ -203,10 +203,8 @@ public partial class EnemyMelee : MonoBehaviour {
 					var targDist = 9999F;
 					var lnDist = 9999F;
 					if (((bool) lookNozzle) && ((bool) targetPlayer)) {
-						// Distances are summed as |dx| + |dz|, not straight-line distance. For the
-						// target, x comes from the player and z comes from this enemy's own
-						// transform.
-						lnDist = (Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x)) + (Mathf.Abs(transform.position.z - lookNozzle.transform.position.z));
+						// Distances are summed as |dx| + |dz|, not straight-line distance.
+						lnDist = (Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x)) + (Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
 						var dir = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						var hit = new RaycastHit();
 						// The mask is inverted, so the raycast hits every layer except the ones in
@@ -274,7 +272,7 @@ public partial class EnemyMelee : MonoBehaviour {
 				var frontDist = 9999F;
 				var lnDist = 9999F;
 				if (((bool) lookNozzle) && ((bool) targetPlayer)) {
-					lnDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+					lnDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 					Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 					RaycastHit hit;
 					hit = new RaycastHit();

@@ -26,9 +26,9 @@ public partial class EnemyMelee : MonoBehaviour
                 {
                     this.StartCoroutine_Auto(DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37());
                     DFRR28_db0e9184787f9408b18f51c4b9498bc12553c464 = 60.5f + DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
+                    if (this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 < 1)
+                        IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
                 }
-                if (this.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 < 1)
-                    IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
             }
             // The monster only turns toward the player while that flag is set and
             // attackFollowsPlayer is enabled. Otherwise it keeps its current facing.
@@ -125,9 +125,11 @@ public partial class EnemyMelee : MonoBehaviour
                     // theVomitRadius is used as the ray distance, so any solid object within 1.1
                     // times that radius cancels the vomit.
                     if (!this.DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47((object)this.theVomitRadius))
+                    {
                         this.StartCoroutine_Auto(DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d());
-                    if (this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 < 1)
-                        IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                        if (this.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 < 1)
+                            IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
+                    }
                 }
             }
         }

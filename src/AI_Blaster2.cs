@@ -117,6 +117,16 @@ public partial class AI_Blaster2 : MonoBehaviour
                     animationMesh.Play(EnemyStrings.StunnedAnim());
             }
 
+            if (!(bool)animationMesh[anim])
+            {
+                if (movementComp != null)
+                    movementComp.SetMoving(true, 0);
+                if (attackWhileMoving && movementComp != null)
+                    movementComp.state = previousState;
+                inAttack = false;
+                isAttacking = false;
+                yield break;
+            }
             animationMesh.CrossFade(anim);
             if (!(animSpeed >= 0.5f))
                 animSpeed = 0.5f;

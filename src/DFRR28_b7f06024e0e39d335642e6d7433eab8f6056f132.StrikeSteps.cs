@@ -278,6 +278,17 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         DFRR28_dbf85ef1349d2309f8f69d47e7c7b3c9b323c2ad = (int)PlayOffset;
                     }
                 }
+                if (!(bool)cbr.animationMesh[cav])
+                {
+                    if ((bool)cbr.movementComp)
+                        cbr.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                    if (cbr.attackWhileMoving && (bool)cbr.movementComp)
+                        cbr.movementComp.state = caz;
+                    cbr.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
+                    cbr.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+                    YieldDefault(1);
+                    return false;
+                }
                 cbr.animationMesh.CrossFade(cav);
                 DFRR28_d842122fb7538e08f138547c8d9f26ec3a8499f8 = (int)(DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 + DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff);
                 // The speed factor is raised to a minimum of 0.5.

@@ -127,6 +127,13 @@ public partial class EnemyAttack : MonoBehaviour {
 					scratchFloatA = 32.5f - scratchFloatF;
 				}
 			}
+			if (!(bool) animationMesh[anim]) {
+				if ((bool) movementComp) movementComp.SetCanMove(true, 0);
+				if (attackWhileMoving && (bool) movementComp) movementComp.state = savedMoveState;
+				inAttack = false;
+				isAttacking = false;
+				yield break;
+			}
 			animationMesh.CrossFade(anim);
 			scratchIntG = (int) col;
 			// attackSpeed never goes below 0.5.

@@ -125,6 +125,16 @@ public partial class EnemyAttack_LeaperSmall : MonoBehaviour
                     animationMesh.Play(GameStrings.SpecialAttackAnimName());
                 }
             }
+            if (!animationMesh[attackAnim])
+            {
+                if (movementComp)
+                    movementComp.EnableMovement(true, 0);
+                if (attackWhileMoving && movementComp)
+                    movementComp.state = previousState;
+                isSwinging = false;
+                isAttacking = false;
+                yield break;
+            }
             animationMesh.CrossFade(attackAnim);
             // The clamp only touches attackSpeed. The timing below reads the animation state's own
             // speed.

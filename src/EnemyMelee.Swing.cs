@@ -168,6 +168,17 @@ public partial class EnemyMelee : MonoBehaviour {
 					DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = 20;
 				}
 			}
+			if (((bool) animationMesh[anim]) != true) {
+				if (((bool) movementComp)) {
+					movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+				}
+				if ((attackWhileMoving && ((bool) movementComp)) == true) {
+					movementComp.state = savedState;
+				}
+				DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
+				DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+				yield break;
+			}
 			animationMesh.CrossFade(anim);
 			DFRR28_ddb454dd26572810f4358ae51fedb6848787f047 = (System.Int32) cam;
 			if ((DFRR28_62162e22f2b3aa3072c5b5176440252efb71fa4c >= 0.5F) != true) {

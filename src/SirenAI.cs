@@ -46,7 +46,7 @@ float fade=1f;if(gameManager){fade=gameManager.fadeAlpha;fillerL=(int)(5.5f-fill
 
 hitInterrupt=0;if(movementComp)movementComp.SetMovement(false,0);if(movementComp)savedMoveState=movementComp.state;if(attackWhileMoving&&movementComp){movementComp.SetMovement(true,0);movementComp.state=SirenStrings.AttackState();}
 // Normal attacks wait half the clip at its speed. Length 2, speed 1 gives 2/2/1 + 0.025 = 1.025 s.
-if(enemyData&&enemyData.grabbing){anim=SirenStrings.GrabAnim();fillerG=94+fillerAB;if(animationMesh[SirenStrings.GrabAnim()]){animationMesh.Play(SirenStrings.GrabAnim());fillerG=136;}}animationMesh.CrossFade(anim);fillerB=6.5f+fillerD;if(!(speedFactor>=0.5f)){speedFactor=0.5f;fillerL=(int)constAnd;}attackDuration=animationMesh[anim].length/2/animationMesh[anim].speed+0.025f;
+if(enemyData&&enemyData.grabbing){anim=SirenStrings.GrabAnim();fillerG=94+fillerAB;if(animationMesh[SirenStrings.GrabAnim()]){animationMesh.Play(SirenStrings.GrabAnim());fillerG=136;}}if(!animationMesh[anim]){if(movementComp)movementComp.SetMovement(true,0);if(attackWhileMoving&&movementComp)movementComp.state=savedMoveState;attackInProgress=false;isAttacking=false;yield break;}animationMesh.CrossFade(anim);fillerB=6.5f+fillerD;if(!(speedFactor>=0.5f)){speedFactor=0.5f;fillerL=(int)constAnd;}attackDuration=animationMesh[anim].length/2/animationMesh[anim].speed+0.025f;
 
 
 if(isFrostbiteSiren)attackDuration=animationMesh[anim].length/animationMesh[anim].speed+0.025f;

@@ -467,4 +467,29 @@ public class EnemyTests
         Assert.True(((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).riotShieldGO.activeInHierarchy);
         SecureValue.SetAndCommit(health, 100);
     }
+
+    // From the started game: a zombie held still beside the player with a wall right ahead of it: its attack check holds
+    // the swing back (something solid ahead) and reports nothing to the integrity guard.
+    [Fact]
+    public void ZombieHeldBackByAWallReportsNothing()
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        Program.Run(new[] { "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        SecureValue.SetAndCommit(health, 100);
+        GameObject player = SceneCache.instance.cached_player0;
+        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, player.transform.position + new Vector3(-0.8f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        GameObject zombie = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
+        zombie.GetComponent<EnemyMovement>().enabled = false;
+        GameObject wall = GameObject.CreatePrimitive(PrimitiveType.Cube);
+        wall.transform.position = zombie.transform.position + new Vector3(0f, 0f, 0.8f);
+        Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+        int reports = IntegrityGuard.reportCount;
+        PlayerLoop.RunFrames(100);
+        Assert.Same(player, zombie.GetComponent<EnemyMovement>().targetPlayer);
+        Assert.False(zombie.GetComponent<EnemyMelee>().DFRR28_838d60511d010fd626b12ebaee5b0c5110600871);
+        Assert.Equal(reports, IntegrityGuard.reportCount);
+        SecureValue.SetAndCommit(health, 100);
+    }
 }

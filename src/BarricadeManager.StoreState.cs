@@ -49,7 +49,7 @@ public partial class BarricadeManager
     // GameSession's window state, hidden boxes, timed notices and level finish.
     sealed class LevelState
     {
-        public bool isBusy { get { return GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; } }
+        public bool isBusy { get { return GameSession.windowOpen; } }
         public System.Collections.Generic.List<GameObject> hiddenObjects { get { return GameSession.DFRR28_145d41d0930f9fe42204a360d46fedd408a892e2; } }
         public void Broadcast(string text, float seconds) { GameSession.ShowNotice(text, seconds); }
         public void FinishWave() { GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3(); }

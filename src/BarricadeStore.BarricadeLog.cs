@@ -231,7 +231,7 @@ public partial class BarricadeStore : MonoBehaviour
         // Setting DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 to 1 at the end of the stage
         // makes every later call take this branch.
         if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 != 0 ||
-            GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 ||
+            GameSession.windowOpen ||
             DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 ||
             WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected ||
             WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)

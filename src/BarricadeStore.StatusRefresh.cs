@@ -105,7 +105,7 @@ public partial class BarricadeStore : MonoBehaviour
         // GetButton is true on every frame the button is held. This method only sets the flag to
         // true and never clears it.
         if (Input.GetButton(Keys.DFRR28_1fece3a35d3771c69fc7a9d45ea4e65300cd63eaf())
-            && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+            && GameSession.chatState == 0)
             DFRR28_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
     }
 

@@ -137,7 +137,7 @@ public class CrosshairMenu : UnityEngine.MonoBehaviour {
             CrosshairMenu.instance.SaveSettings();
             CrosshairMenu.instance.LoadSettings();
             crosshairMenuOpen = false;
-            GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
+            GameSession.optionsState = 1;
         }
 
         GameSession.DrawStatusLine();

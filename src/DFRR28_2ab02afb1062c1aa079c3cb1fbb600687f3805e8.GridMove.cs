@@ -35,7 +35,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 22;
         // A zero in either of the two checked fields, or a true flag on the checked object, ends
         // the call here, so no cell is read and nothing is stored.
-        if (DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
+        if (DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.windowOpen == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
         {
             return;
         }

@@ -40,7 +40,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6;
         // Nothing moves when either of the two fields is 0 or when the flag on that object equals
         // g, which is always true here.
-        if ( DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0 ) return;
+        if ( DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 0 || GameSession.windowOpen == g || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0 ) return;
         int a = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f()));
         DFRR28_f93bca0a24ebd2ddc3a007480c87fa7d184aa162 = ( int ) ( 31f - DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf );
         int b = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef()));

@@ -99,7 +99,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
             if (SecureValue.Decode(vomitDamage) > 0 && chosen && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.HeadBone.localScale.x > 0.01f
-                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+                && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.windowOpen || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && vomitBox && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
                 StartCoroutine(new hf(this).GetEnumerator());

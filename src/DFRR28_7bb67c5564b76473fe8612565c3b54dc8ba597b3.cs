@@ -424,7 +424,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
                     BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
                     BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
                     GameSession.ResetWindows();
-                    GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+                    GameSession.OpenMainMenu();
                 }
 
                 if (action == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())
@@ -541,7 +541,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
     public virtual void InventoryPopupResult(string blocked)
     {
         if (blocked == "1")
-            GameSession.OnRoundLost();
+            GameSession.OpenPopupBlockedDialog();
         else
             GameSession.DFRR28_e52f100927eb2aeb8145933df357a561039b7c4d();
     }

@@ -165,7 +165,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         float idleValue = 57.75f;
         // If any of these blocking conditions holds, the guard flags are cleared and the check is
         // skipped. The one-time steps then run again on the next completion.
-        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+        if (DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0 || GameSession.windowOpen || DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1 || DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expected || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
             DFRR28_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d = false;
             DFRR28_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;
             DFRR28_737496de773e1675b8725d9e04d349bef2125e6b = (int)resetValue;

@@ -118,7 +118,7 @@ public partial class EnemyAttackController
     // The tutorial running, when the local player is spared the vomit.
     public sealed class TutorialFlag
     {
-        public bool LowHealthScramble => GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        public bool LowHealthScramble => GameSession.windowOpen;
     }
 
     public sealed class Draws

@@ -124,6 +124,6 @@ public partial class EnemyController
 
     private static class TutorialState
     {
-        public static bool isActive => GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        public static bool isActive => GameSession.windowOpen;
     }
 }

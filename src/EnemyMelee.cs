@@ -109,7 +109,7 @@ public partial class EnemyMelee : MonoBehaviour
             {
                 // At index 0, when either condition holds, the method returns early. This skips
                 // the vomit attempt and the trailing counter step.
-                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || SecureValue.Restore(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
+                if (this.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.windowOpen || SecureValue.Restore(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 {
                     DFRR28_e3f0020649397673e0c543240f1b263eb93f1247++;
                     DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 54 - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // GameGUI: the members its options window uses. The window is GameSession's
-// options window (its state _337c40ca: the opener _ae192caa marks it, the crosshair editor's close returns
+// options window (its state optionsState: the opener OpenOptions marks it, the crosshair editor's close returns
 // to it, the frame-rate check waits while it is open); its controls are GameSession's (.21/.22), its values
 // and savers GameSession's options (.12) and the HUD's, its close pair GameSession's window reset and main
 // menu (the way the instructions and the stats window close).
@@ -9,8 +9,8 @@ public partial class GameGUI
 {
     public static int menuPage
     {
-        get { return GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5; }
-        set { GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = value; }
+        get { return GameSession.optionsState; }
+        set { GameSession.optionsState = value; }
     }
 
     // The title screen's variant of the window; nothing in the files sets it.
@@ -21,7 +21,7 @@ public partial class GameGUI
     // A dialog's popup and the chat box block the window's clicks and its Escape, as they block the
     // other windows' (GameSession's instructions window).
     public static int blockingPopup { get { return GameSession.DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428; } }
-    public static int keyBlock { get { return GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c; } }
+    public static int keyBlock { get { return GameSession.chatState; } }
 
     public static SFSMultiplayer MPScript { get { return GameSession.MPScript; } }
     public static Font arialFont { get { return GameSession.arialFont; } }
@@ -67,7 +67,7 @@ public partial class GameGUI
     public static void ShowTitleScreen()
     {
         GameSession.ResetWindows();
-        GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+        GameSession.OpenMainMenu();
     }
 
     // Each option is saved as it changes; closing writes the saved values out.

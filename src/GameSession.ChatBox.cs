@@ -42,7 +42,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         float firstValue = (float)111.25;
         // The box is drawn only while this is 1.
-        DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c = 1;
+        chatState = 1;
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)firstValue;
         UnityEngine.GameObject player = SceneCache.instance.cached_player0;
         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = DFRR28_95150ec799ea996387c42d783669bde414d42026 + DFRR28_d563f1285abaae13e60662eeab606201981373fa;
@@ -51,7 +51,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
         UnlockCursor();
         DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = 25;
-        DFRR28_92551b508eb0ab2874b538570a6d28851d531eec = string.Empty;
+        chatText = string.Empty;
         DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf + DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110;
     }
 
@@ -92,10 +92,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// </summary>
     public static void CloseChat()
     {
-        DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c = 0;
+        chatState = 0;
         DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)((float)98.5 - DFRR28_d563f1285abaae13e60662eeab606201981373fa);
         // The player and cursor are restored only when this flag is false.
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             // This resets the mass to a fixed 20, not to whatever it was before opening.
             if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)20;
@@ -144,12 +144,12 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // so until then the cursor stays visible.
         if (!aimCursor) {
             if ((bool)SceneCache.instance.cached_player0) aimCursor = SceneCache.instance.cached_player0.GetComponent<TPSController>();
-            if ((bool)aimCursor) DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
+            if ((bool)aimCursor) aimCursorFound = true;
         }
-        if (DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975) {
+        if (aimCursorFound) {
             UnityEngine.Screen.showCursor = false;
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = -41;
-            DFRR28_6ff7e5d262978f2f74056a5fbe92ef044b8e5566 = true;
+            cursorLocked = true;
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = (float)19.25;
         }
     }
@@ -190,7 +190,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         float firstValue = (float)116.25;
         UnityEngine.Screen.showCursor = true;
         DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)firstValue;
-        DFRR28_6ff7e5d262978f2f74056a5fbe92ef044b8e5566 = false;
+        cursorLocked = false;
         DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = (float)66;
     }
 
@@ -226,7 +226,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         float firstValue = (float)84.5;
         float secondValue = (float)-28.25;
         float thirdValue = (float)80;
-        if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1) {
+        if (chatState == 1) {
             // GUI.skin is shared by every IMGUI caller, so the font and rich-text settings are
             // saved here and restored further down. Without that, other GUI would keep the Arial
             // font and rich text off.
@@ -252,23 +252,23 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             UnityEngine.GUI.SetNextControlName(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
             DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 75 + DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
             // The field holds at most 200 characters and starts from the text stored last pass.
-            string text = UnityEngine.GUI.TextField(new UnityEngine.Rect(UnityEngine.Screen.width - 255, UnityEngine.Screen.height - 32, 250, 20), DFRR28_92551b508eb0ab2874b538570a6d28851d531eec, 200);
+            string text = UnityEngine.GUI.TextField(new UnityEngine.Rect(UnityEngine.Screen.width - 255, UnityEngine.Screen.height - 32, 250, 20), chatText, 200);
             DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)secondValue;
             // Pipe characters are removed before the text is stored, so the stored text never
             // contains '|'.
             text = text.Replace("|", string.Empty);
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)174;
-            DFRR28_92551b508eb0ab2874b538570a6d28851d531eec = text;
+            chatText = text;
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_95150ec799ea996387c42d783669bde414d42026 + DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049;
             UnityEngine.GUI.FocusControl(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
             DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)((float)67.25 + DFRR28_920d6f1248b22f8702996a761d0b575384de00cb);
             // An empty message greys out the controls that follow. GUI.enabled is set back to true
             // after the Return handling.
-            if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length < 1) UnityEngine.GUI.enabled = false;
+            if (chatText.Length < 1) UnityEngine.GUI.enabled = false;
             // Return sends only non-empty text, and only when the other chat UI instance is
             // missing or its playerChatUI is off. The box closes in either case.
             if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Return)) {
-                if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
+                if (chatText.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(chatText);
                 CloseChat();
                 DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 8.5f + DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
             }
@@ -281,7 +281,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             // the held key from closing it again on later passes. The latch clears once both keys
             // are released.
             if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape) || UnityEngine.Input.GetKey(UnityEngine.KeyCode.F1)) {
-                if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1) {
+                if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && chatState == 1) {
                     CloseChat();
                     DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = 15;
                     BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
@@ -312,7 +312,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             if (UnityEngine.Event.current.type == UnityEngine.EventType.MouseDown) if (!new UnityEngine.Rect(UnityEngine.Screen.width - 260, UnityEngine.Screen.height - 38, 260, 30).Contains(UnityEngine.Event.current.mousePosition)) {
                     CloseChat();
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3;
-                    if (DFRR28_92551b508eb0ab2874b538570a6d28851d531eec.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(DFRR28_92551b508eb0ab2874b538570a6d28851d531eec);
+                    if (chatText.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) MPScript.ChatMessage(chatText);
                 }
             UnityEngine.GUI.depth = 1;
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)((float)48.25 - DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);

@@ -18,7 +18,7 @@ public partial class GameSession : MonoBehaviour  {
         // bottom, so the newest entry sits lowest and older ones are dropped once the 250-pixel
         // budget runs out.
         for (int index = DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b.Count - 1; index >= 0; index--)
-        if (Time.realtimeSinceStartup < DFRR28_87802a659bc462315e5c03b6edd39ce216791554[index] + 30.0F || (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1))
+        if (Time.realtimeSinceStartup < DFRR28_87802a659bc462315e5c03b6edd39ce216791554[index] + 30.0F || (chatState == 1))
         {
             // Each log slot holds two texts, drawn in this order; an empty string skips that half
             // without using any height.
@@ -49,7 +49,7 @@ public partial class GameSession : MonoBehaviour  {
                     // With the value 1, the log is pinned open: entries ignore the 30-second
                     // expiry and the column is lifted 25 pixels (35 instead of 10 from the bottom
                     // edge).
-                    if ((DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1))
+                    if ((chatState == 1))
                     {
                         // Example: at 1920x1080, pinned, with totalHeight 40 and lineHeight 20,
                         // the rect is x 1670, y 1005, width 240, height 20.
@@ -91,7 +91,7 @@ public partial class GameSession : MonoBehaviour  {
                         GUI.color = Color.red;
                         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = (DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf);
                     }
-                    if ((DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1))
+                    if ((chatState == 1))
                     {
                         OutlinedText.DrawOutline(new Rect((Screen.width - 240.0F - 10.0F), Screen.height - 35.0F - totalHeight, 240.0F, lineHeight), DFRR28_6573e8d061f6b1d2c2689d95331f11fa38ea8d7a[index], Color.black, Color.white, 2.0F, style);
                         DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c - DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9);

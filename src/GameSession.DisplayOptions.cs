@@ -225,7 +225,7 @@ public partial class GameSession : MonoBehaviour
     public static void OpenInstructions()
     {
         float value = -42.75f;
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!windowOpen)
         {
             GameObject player = SceneCache.instance.cached_player0;
             // Both the player and its Rigidbody may be missing; either one skips the mass change.
@@ -237,14 +237,14 @@ public partial class GameSession : MonoBehaviour
             // The counter call with 1 happens only when this flag is false.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             // State 1 is what the draw method checks before showing anything. It is set after the
             // flag so both are in place before the next GUI pass.
-            DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 1;
+            instructionsState = 1;
             DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = 96 - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23;
             // This flag is reset on every open, so the draw method takes its else path unless
             // something sets it again while the panel is up.
-            DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = false;
+            instructionsFromMenu = false;
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a + DFRR28_2854a4088a404891dd541d7571916f4636317a9f;
         }
     }
@@ -283,7 +283,7 @@ public partial class GameSession : MonoBehaviour
     public static void DrawInstructions()
     {
         float value = 125.75f;
-        if (DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 1)
+        if (instructionsState == 1)
         {
             // The box is centred with integer division. On 1920x1080 its top-left is (630, 310),
             // size 660x460. The image below sits 10 px in from the sides and 20 px down, at
@@ -303,10 +303,10 @@ public partial class GameSession : MonoBehaviour
                     // The two close paths differ. When the flag is true, two methods are called.
                     // When it is false, a field is set to 1 and 1 is saved before the shared
                     // method runs.
-                    if (DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3)
+                    if (instructionsFromMenu)
                     {
                         ResetWindows();
-                        DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+                        OpenMainMenu();
                         DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = -14.75f;
                     }
                     else
@@ -326,13 +326,13 @@ public partial class GameSession : MonoBehaviour
             {
                 if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
                 {
-                    if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+                    if (chatState == 0)
                     {
-                        if (DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3)
+                        if (instructionsFromMenu)
                         {
                             ResetWindows();
                             DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 27f;
-                            DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+                            OpenMainMenu();
                             DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)(59f - DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c);
                         }
                         else

@@ -131,10 +131,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// does nothing: the mass is raised, the finish is recorded and the outcome is signalled at
     /// most once per flag reset.
     /// </summary>
-    public static void DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac()
+    public static void OpenMainMenu()
     {
         float b = -4.5f;
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!windowOpen)
         {
             UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int) (b);
@@ -152,8 +152,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
                 SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
             // Set after the call above, so the method counts as finished only once every step
             // before it has run.
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
-            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 1;
+            windowOpen = true;
+            mainMenuState = 1;
             DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c;
         }
     }
@@ -187,7 +187,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// </summary>
     public static void DFRR28_3d46d67161188321fab5cbc390db06e724590449()
     {
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!windowOpen)
         {
             UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
@@ -197,7 +197,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 86.25f + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), ((System.Object) (1)));
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             DFRR28_37b5301af580163160684eff9dc2d31f705b29cc = 1;
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c = -64.5f;
         }

@@ -21,9 +21,9 @@ public partial class GameSession : MonoBehaviour
     /// <summary>
     /// Runs its body once; the flag set below turns later calls into no-ops.
     /// </summary>
-    public static void DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94()
+    public static void OpenOptions()
     {
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             var player = SceneCache.instance.cached_player0;
             // Unity's null check also skips a destroyed player. A missing player or Rigidbody
             // skips only the pinning, and the rest still runs.
@@ -33,8 +33,8 @@ public partial class GameSession : MonoBehaviour
             // Shows the overlay only when that flag is false, so a second one is not stacked.
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             // Set after the steps above, so every step runs before later calls are ignored.
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
-            DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
+            windowOpen = true;
+            optionsState = 1;
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 44
                 - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
         }

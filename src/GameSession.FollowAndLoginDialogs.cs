@@ -10,7 +10,7 @@ public partial class GameSession : MonoBehaviour {
 
         // Only the first call does anything. The flag is set further down, after the player is
         // frozen and the dialog state is filled in.
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             GameObject player0 = SceneCache.instance.cached_player0;
             // The huge mass pins the player in place while the dialog is open. This is skipped
             // when there is no player yet or it has no Rigidbody. Nothing in this file sets the
@@ -27,16 +27,16 @@ public partial class GameSession : MonoBehaviour {
                     Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
-            DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 = 1;
+            windowOpen = true;
+            followDialogState = 1;
             DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(DFRR28_95150ec799ea996387c42d783669bde414d42026 - DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
             // Starts the text field with the name that is currently being followed, so reopening
             // the dialog shows the current choice.
-            DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6 = MPScript.MPInstanceFollow;
+            followName = MPScript.MPInstanceFollow;
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)(31 + DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7);
             // Saves the private instance name now. Confirming the dialog writes it back before
             // joining, in case it changes while the dialog is open.
-            DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a = MPScript.privateInstanceName;
+            savedPrivateInstanceName = MPScript.privateInstanceName;
             DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)(78.75f - DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049);
         }
     }
@@ -75,7 +75,7 @@ public partial class GameSession : MonoBehaviour {
         float pos = 84.25f;
         float constVal = 41.5f;
 
-        if (DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 1) {
+        if (followDialogState == 1) {
             // A 300x200 box centred on the screen. On a 1920x1080 screen it starts at (810, 440).
             // Screen.width / 2 is integer division, so odd widths round down.
             GUI.Box(
@@ -99,19 +99,19 @@ public partial class GameSession : MonoBehaviour {
             // typing would be lost on the next pass.
             string tmpInstance = GUI.TextField(
                 new Rect(Screen.width / 2 - 140, Screen.height / 2 - 100 + 20 + 90, 280, 20),
-                DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6,
+                followName,
                 200
             );
 
             DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = 44;
-            DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6 = tmpInstance;
+            followName = tmpInstance;
             DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c = (int)(41 + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
             GUI.FocusControl(Keys.DFRR28_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff());
 
             DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(42 - DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3);
             // Case-insensitive match, so "Bob" and "bob" count as the same name. On a match, the
             // confirm button below is drawn disabled.
-            if (DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6.ToLower() ==
+            if (followName.ToLower() ==
                 StringPrefs.GetSavedValue(
                     Keys.DFRR28_0c010c7a3da8d063a60431a6d805851e758597daf()
                 ).ToLower())
@@ -127,12 +127,12 @@ public partial class GameSession : MonoBehaviour {
                     new Rect(Screen.width / 2 - 50, Screen.height / 2 + 50 - 100 + 100, 100, 40),
                     Keys.DFRR28_0ba8c2d0db7d9d26113195bf5a1d6be8de236a82f()
                 )
-                || (Input.GetKey(KeyCode.Return) && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+                || (Input.GetKey(KeyCode.Return) && chatState == 0)
             ) {
                 // An empty saved name means no private instance to go back to, so the join is
                 // skipped. Only the follow target is stored then.
-                if (DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a != string.Empty) {
-                    MPScript.privateInstanceName = DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a;
+                if (savedPrivateInstanceName != string.Empty) {
+                    MPScript.privateInstanceName = savedPrivateInstanceName;
                     DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
                     SceneCache.instance.cached_sfsMultiplayer.JoinInstance(
                         StringPrefs.GetSavedValue(
@@ -145,7 +145,7 @@ public partial class GameSession : MonoBehaviour {
 
                 // The follow target is saved whether or not a join happened, and the dialog is
                 // then closed.
-                MPScript.SetInstanceFollow(DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6);
+                MPScript.SetInstanceFollow(followName);
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)def;
                 ResetWindows();
                 DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)pos;
@@ -160,7 +160,7 @@ public partial class GameSession : MonoBehaviour {
             // closes once and does nothing more until every such key is released.
             if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1)) {
                 if (!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad
-                    && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+                    && chatState == 0)
                 {
                     ResetWindows();
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 64.25f;
@@ -277,7 +277,7 @@ public partial class GameSession : MonoBehaviour {
     /// dialogs.
     /// </summary>
     public static void OpenLoginDialog() {
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             GameObject player0 = SceneCache.instance.cached_player0;
             if (player0 && player0.GetComponent<Rigidbody>())
                 player0.GetComponent<Rigidbody>().mass = 99999f;
@@ -290,15 +290,15 @@ public partial class GameSession : MonoBehaviour {
                     Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
-            DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f = 1;
+            windowOpen = true;
+            loginWindowState = 1;
             DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = -42.25f;
             // The name and password are cleared each time the dialog opens, so old entries do not
             // show up again.
-            DFRR28_88ba696398423fb69856216a241099f6eb763149 = string.Empty;
+            loginName = string.Empty;
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
                 DFRR28_d563f1285abaae13e60662eeab606201981373fa + DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351;
-            DFRR28_051b7246d95f2d4154073e1a2ffc10b981284afc = string.Empty;
+            loginPassword = string.Empty;
             DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = -33.25f;
         }
     }
@@ -341,7 +341,7 @@ public partial class GameSession : MonoBehaviour {
         float windowX = Screen.width / 2 - wWidth / 2;
         float windowY = Screen.height / 2 - wHeight / 2;
 
-        if (DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f == 1) {
+        if (loginWindowState == 1) {
             GUI.Box(
                 new Rect(windowX, windowY, wWidth, wHeight),
                 Keys.DFRR28_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff()
@@ -363,9 +363,9 @@ public partial class GameSession : MonoBehaviour {
 
             // The name is limited to 200 characters and written straight back to its field on each
             // pass.
-            DFRR28_88ba696398423fb69856216a241099f6eb763149 = GUI.TextField(
+            loginName = GUI.TextField(
                 new Rect(windowX + 30, windowY + 35, 240, 20),
-                DFRR28_88ba696398423fb69856216a241099f6eb763149,
+                loginName,
                 200
             );
 
@@ -384,9 +384,9 @@ public partial class GameSession : MonoBehaviour {
 
             // PasswordField shows the mask character in place of each typed character. The real
             // text is kept in the field.
-            DFRR28_051b7246d95f2d4154073e1a2ffc10b981284afc = GUI.PasswordField(
+            loginPassword = GUI.PasswordField(
                 new Rect(windowX + 30, windowY + 85, 240, 20),
-                DFRR28_051b7246d95f2d4154073e1a2ffc10b981284afc,
+                loginPassword,
                 'È'
             );
 
@@ -449,7 +449,7 @@ public partial class GameSession : MonoBehaviour {
     /// open is dropped, not queued.
     /// </summary>
     public static void OpenMessagePopup(object message) {
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             GameObject player0 = SceneCache.instance.cached_player0;
             DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 111.25f;
 
@@ -466,15 +466,15 @@ public partial class GameSession : MonoBehaviour {
                     Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(),
                     1);
 
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             object text = message;
             // Strings are used as they are. Any other value is converted with the Boo runtime
             // coercion before the cast, so a non-string argument does not fail at the cast.
             if (!(message is string))
                 text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
-            DFRR28_d20f7079cfc6a6856b34299387de435d9905fc0a = (string)text;
+            messageBoxText = (string)text;
             DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 37.75f;
-            DFRR28_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 1;
+            messageBoxState = 1;
             DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 =
                 DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 - DFRR28_2854a4088a404891dd541d7571916f4636317a9f;
         }

@@ -6,23 +6,23 @@ public partial class GameSession
     // Static fields the windows, gauges and menus read and write, typed from their use (literals,
     // assignments, calls); the layout and scratch numbers among them are the game's own.
     public static bool DFRR28_05440928a082e0821c1b952759f63125d7f14dee;
-    public static bool DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3;
+    public static bool instructionsFromMenu;
     public static bool DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124;
     public static bool DFRR28_456c6f777efab822f972d81a4ac005320d0c462e;
-    public static bool DFRR28_6ff7e5d262978f2f74056a5fbe92ef044b8e5566;
+    public static bool cursorLocked;
     public static bool DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b;
     public static bool DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e;
-    public static bool DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
-    public static bool DFRR28_b0c11d985fd4117d2a94c5210a85518275fd8975;
+    public static bool windowOpen;
+    public static bool aimCursorFound;
     public static bool DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f;
     public static bool hideHud;
     public static bool singlePlayerOn;
     public static bool stunter_optionz_enabled;
     public static int Column_height;
     public static int Column_max;
-    public static int DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e;
-    public static int DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1;
-    public static int DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5;
+    public static int instructionsState;
+    public static int followDialogState;
+    public static int optionsState;
     public static int DFRR28_37b5301af580163160684eff9dc2d31f705b29cc;
     public static int DFRR28_5240d074e34740d1194fff9d506ca74379857d8e;
     public static int DFRR28_6b72806070e8ad30ab21d91ff1290ca3b4b14317;
@@ -30,15 +30,15 @@ public partial class GameSession
     public static int DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428;
     public static int DFRR28_bf47e068ae0b0f28b6f6f32776ec4966ae333a46;
     public static int DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73;
-    public static int DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c;
-    public static int DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f;
+    public static int popupBlockedState;
+    public static int loginWindowState;
     public static int DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc;
-    public static int DFRR28_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c;
+    public static int messageBoxState;
     public static int DFRR28_d55be47525eda4fbff38abf00993a2961265efe5;
     public static int DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d;
     public static int DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317;
-    public static int DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876;
-    public static int DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c;
+    public static int mainMenuState;
+    public static int chatState;
     public static int Line_max;
     public static int Line_row;
     public static int Message_level;
@@ -218,5 +218,5 @@ public partial class GameSession
 // player's enemies from vomiting.
 public partial class GameSession
 {
-    public static bool vomitDisabled { get { return DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; } }
+    public static bool vomitDisabled { get { return windowOpen; } }
 }

@@ -316,10 +316,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Handles a lost round. It pins the cached player body in place, then raises the state flags
+	/// Opens the popup-blocked dialog. It pins the cached player body in place, then raises the state flags
 	/// at the end.
 	/// </summary>
-	public static void OnRoundLost()
+	public static void OpenPopupBlockedDialog()
 	{
 		float valueA = 101.75f;
 		float valueB = -23.25f;
@@ -341,8 +341,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)((DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351) - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
 		// The call with the key and the value 1 runs only while that flag is false.
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (((object)(1)) as object));
-		DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = (bool)(true);
-		DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = 1;
+		windowOpen = (bool)(true);
+		popupBlockedState = 1;
 		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)(108.25f);
 	}
 

@@ -1,12 +1,12 @@
 using UnityEngine;
 
-// GameSession: its main menu, which no file draws. The exit countdown's end (_fdfafd78) opens it with the
-// state _e8bb56e2 and the player held; the windows return to it when they close (the instructions and the
-// stats window through _fdfafd78 while their from-the-menu flag is set, the display options' done button
+// GameSession: its main menu, which no file draws. The exit countdown's end (OpenMainMenu) opens it with the
+// state mainMenuState and the player held; the windows return to it when they close (the instructions and the
+// stats window through OpenMainMenu while their from-the-menu flag is set, the display options' done button
 // through the HUD's OpenPauseMenu). Written from those callers: its buttons lead back to the game (the
 // window reset, captioned as the windows' close buttons) and to those windows, each captioned with its
 // window's title and opened as the game opens it (the options and the instructions by their openers
-// _ae192caa and OpenInstructions after the reset, the instructions marked as opened from the menu).
+// OpenOptions and OpenInstructions after the reset, the instructions marked as opened from the menu).
 public partial class GameSession
 {
     // The locks the options window (GameGUI) honours: offline play, a fixed instance, a restricted
@@ -31,7 +31,7 @@ public partial class GameSession
     private void OnGUI()
     {
         DrawMainMenu();
-        DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42();
+        DrawStatsWindow();
         GameGUI.DrawOptionsMenu();
         MenuScript.OnGUI();
         DrawPopupBlockedDialog();
@@ -43,7 +43,7 @@ public partial class GameSession
 
     public static void DrawMainMenu()
     {
-        if (DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 != 1)
+        if (mainMenuState != 1)
             return;
         float x = Screen.width / 2 - 100;
         float y = Screen.height / 2 - 110;
@@ -56,17 +56,17 @@ public partial class GameSession
         if (GUI.Button(new Rect(x, y + 50, 200, 40), Strings.OptionsTitle()))
         {
             ResetWindows();
-            DFRR28_ae192caad7c52183b7863ae3f01cd5a86e350b94();
+            OpenOptions();
         }
         if (GUI.Button(new Rect(x, y + 100, 200, 40), Keys.DFRR28_a4bab6721b2ffd49cedbecf15a52685a9b54713ef()))
         {
             ResetWindows();
             OpenInstructions();
-            DFRR28_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
+            instructionsFromMenu = true;
         }
         if (GUI.Button(new Rect(x, y + 150, 200, 40), Keys.DFRR28_6c35b2d3f20117aba5eb3565d837d8605f6e489bf()))
         {
-            DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            mainMenuState = 0;
             Window_x = 1;
             stunter_optionz_enabled = true;
         }

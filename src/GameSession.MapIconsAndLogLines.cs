@@ -47,7 +47,7 @@ public partial class GameSession : MonoBehaviour
         // Tooltips show on hover only when the flag is set or the map is enlarged.
         if (firstIconRect.Contains(Event.current.mousePosition))
         {
-            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || MinimapManager.instance.enlargedMinimap)
+            if (windowOpen || MinimapManager.instance.enlargedMinimap)
             {
                 showTooltip = true;
                 DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)start;
@@ -86,7 +86,7 @@ public partial class GameSession : MonoBehaviour
 
         if (secondIconRect.Contains(Event.current.mousePosition))
         {
-            if (DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || MinimapManager.instance.enlargedMinimap)
+            if (windowOpen || MinimapManager.instance.enlargedMinimap)
             {
                 showTooltip = true;
                 DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_95150ec799ea996387c42d783669bde414d42026 - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0;

@@ -9,7 +9,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         float negativeValue = -2f;
         // Runs only while the map is closed; the flag is set below, so a second call while open
         // does nothing and the player's mass and marker are not applied twice.
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!windowOpen) {
             UnityEngine.GameObject player = SceneCache.instance.cached_player0;
             // A very large mass keeps the player's rigidbody from being pushed while the map is
             // open. Both null checks are needed: the player may be absent, or have no Rigidbody.
@@ -19,7 +19,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), (object)1);
             // Marks the map as open. It is set before any marker placement, so the placement steps
             // below run once per opening.
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 1;
             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(71.5f - DFRR28_2854a4088a404891dd541d7571916f4636317a9f);
             DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(true);

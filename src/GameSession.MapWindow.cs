@@ -63,7 +63,7 @@ public partial class GameSession : MonoBehaviour
 				if (DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e == true)
 				{
 					ResetWindows();
-					DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+					OpenMainMenu();
 				}
 				else
 				{
@@ -283,10 +283,10 @@ public partial class GameSession : MonoBehaviour
 			bool closeKeyHeld = Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1);
 			// The flag latches after one close, so holding the key down does not close the map
 			// again on every frame. It is cleared only once both keys are released.
-			if (closeKeyHeld && !BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+			if (closeKeyHeld && !BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad && chatState == 0)
 			{
 				ResetWindows();
-				DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+				OpenMainMenu();
 				if (!MinimapManager.instance.mapSnippetToggled)
 				{
 					DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);

@@ -73,7 +73,7 @@ public partial class GameSession : MonoBehaviour {
 				// GetKey is true on every frame the key is held, so this fires repeatedly until
 				// the call changes state. The inner zero test is what gates it.
 				if(Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
-					if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) {
+					if (chatState == 0) {
 					MinimapManager.instance.ToggleEnlargedMinimap();
 					DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)i;
 					ResetWindows();

@@ -29,7 +29,7 @@ public partial class GameSession : MonoBehaviour
   // exactly 1, the enlarged map is off and the blocking flag is false. If any check fails, nothing
   // is touched this frame: the camera rect, the marker positions and the GUI state all stay as
   // they were.
-  if(MinimapManager.instance && MinimapManager.instance.mapSnippetToggled && !hideHud && DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !MinimapManager.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+  if(MinimapManager.instance && MinimapManager.instance.mapSnippetToggled && !hideHud && instructionsState == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !MinimapManager.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
   {
  GUI.color = Colour_white100;
 

@@ -14,7 +14,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         float secondValue = new float();
         firstValue = (float)161;
         secondValue = -33.5f;
-        if (DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c == 1)
+        if (popupBlockedState == 1)
         {
             // Screen.width / 2 is integer division, so an odd width such as 1025 gives 512.
             UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / 2) - 150), (float)((UnityEngine.Screen.height / 2) - 100), (float)300, (float)200), Keys.DFRR28_cc46348f268750c46beaaa5f2039a9d1615ac5ebf());
@@ -62,7 +62,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         UnityEngine.GameObject gameObject;
         // This only runs while that flag is 0, and it sets the flag that makes the dialog in the
         // next method appear.
-        if (DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
+        if (chatState == 0)
         {
             ResetWindows();
             DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = (float)120;
@@ -82,7 +82,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             {
                 SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 1;
             DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = -6.25f;
         }
@@ -127,7 +127,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     {
         // Both entry methods set this flag to true, so once either has run this one does nothing
         // until the flag is cleared.
-        if (!DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!windowOpen)
         {
             UnityEngine.GameObject gameObject;
             gameObject = SceneCache.instance.cached_player0;
@@ -141,7 +141,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
             {
                 SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
             }
-            DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            windowOpen = true;
             DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 1;
             DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = ((int)(27.25f - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e));
             BarricadeStore.DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = true;

@@ -226,14 +226,14 @@ public partial class GameSession : MonoBehaviour
         float boxWidth = 300;
         float boxHeight = 200;
 
-        if (DFRR28_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c == 1)
+        if (messageBoxState == 1)
         {
             // An empty caption gives a plain backing panel for the label drawn on top of it.
             GUI.Box(new Rect(boxX, boxY, boxWidth, boxHeight), string.Empty);
             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)scratch;
             // The label is inset 10 px from the left and 20 px from the top of the box. At 280 px
             // wide it leaves a 10 px margin on each side.
-            GUI.Label(new Rect(boxX + 10, boxY + 20, 280, 150), DFRR28_d20f7079cfc6a6856b34299387de435d9905fc0a);
+            GUI.Label(new Rect(boxX + 10, boxY + 20, 280, 150), messageBoxText);
             DFRR28_a91893e7b29499b4b848c035414f549da695d92c = 50.25f;
         }
     }

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public partial class GameSession : MonoBehaviour {
 	//stunter settings
-	public static void DFRR28_55ac7d09de2ce2916df929083f51af59360f4a42(){
+	public static void DrawStatsWindow(){
 		float temp22 = 82.50F;
 		float temp27 = 153.25F;
 		float temp66 = 8.5F;
@@ -463,7 +463,7 @@ public partial class GameSession : MonoBehaviour {
 						stunter_optionz_enabled = false;
 						Option_unit_name = 106;
 						
-						DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+						OpenMainMenu();
 						Message_level = (int)(Line_row + Option_mode_content);
 					}
 				}
@@ -496,7 +496,7 @@ public partial class GameSession : MonoBehaviour {
 					if(stunter_optionz_enabled == true){
 						stunter_optionz_enabled = false;
 						Message_total_toggle = 128;
-						DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+						OpenMainMenu();
 						Window_option_history = 78 + (Column_total_color);
 					}
 

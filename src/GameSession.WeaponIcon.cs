@@ -147,7 +147,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	{
 		// The caller's GUI colour is restored after the crosshair is drawn, whichever branch runs.
 		UnityEngine.Color previousColor = UnityEngine.GUI.color;
-		if (DFRR28_6ff7e5d262978f2f74056a5fbe92ef044b8e5566)
+		if (cursorLocked)
 		{
 			if (DFRR28_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != null)
 			{

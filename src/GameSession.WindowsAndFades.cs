@@ -32,20 +32,20 @@ public partial class GameSession
     // as the chat's close sets it) and the cursor hidden again.
     public static void ResetWindows()
     {
-        DFRR28_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
+        instructionsState = 0;
         DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
-        DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 = 0;
-        DFRR28_cbbeec8465a3c342e9d761d61f90446d5f61899f = 0;
-        DFRR28_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 0;
-        DFRR28_c9c6293062388b284c44c14a69e7af7f4ad15a2c = 0;
+        followDialogState = 0;
+        loginWindowState = 0;
+        messageBoxState = 0;
+        popupBlockedState = 0;
         DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc = 0;
         DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d = 0;
-        DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+        mainMenuState = 0;
         DFRR28_37b5301af580163160684eff9dc2d31f705b29cc = 0;
-        DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 = 0;
+        optionsState = 0;
         Window_x = 0;
         DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
-        DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+        windowOpen = false;
         SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
         GameObject player = SceneCache.instance ? SceneCache.instance.cached_player0 : null;
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;

@@ -493,13 +493,13 @@ public partial class GameSession : MonoBehaviour
     public static string DFRR28_3524ee0602682d93d5d74d5aeaf5bcf1b9839fab = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_d20f7079cfc6a6856b34299387de435d9905fc0a = string.Empty;
+    public static string messageBoxText = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_88ba696398423fb69856216a241099f6eb763149 = string.Empty;
+    public static string loginName = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_051b7246d95f2d4154073e1a2ffc10b981284afc = string.Empty;
+    public static string loginPassword = string.Empty;
 
     [NonSerialized]
     public static bool DFRR28_03f280bf3137893dd897d8f7746405230ad194c7 = true;
@@ -585,13 +585,13 @@ public partial class GameSession : MonoBehaviour
     public static Vector2 DFRR28_edb1969b1f367833b941b0d7312ca5e47882b5a7 = Vector2.zero;
 
     [NonSerialized]
-    public static string DFRR28_92551b508eb0ab2874b538570a6d28851d531eec = string.Empty;
+    public static string chatText = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_99405ab4c2ac3e29bf5756fbe64435c944ca86b6 = string.Empty;
+    public static string followName = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_2ed82e084b72051a545123c12fbf24e084599b6a = string.Empty;
+    public static string savedPrivateInstanceName = string.Empty;
 
     /// <summary>
     /// UnityScript Array with untyped elements. Values read back are object and need a cast to

@@ -198,7 +198,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 	public static void AdjustToFrameRate (){
 		// Skips the adjustment when either external condition holds. The samples and the countdown
 		// are then left unchanged, so the next frame calls this again straight away.
-		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || GameSession.DFRR28_337c40ca8a55468a8737bf62d17a5e35c537def5 == 1 ) return;
+		if ( BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 0 || GameSession.optionsState == 1 ) return;
 			// Average frame rate over the sample window: summed per-frame values divided by the
 			// number of samples. For example, 300 samples summing to 9000 give 30. If no samples
 			// were taken since the last reset the divisor is zero, and float division then yields

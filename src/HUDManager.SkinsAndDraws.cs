@@ -69,7 +69,7 @@ public partial class HUDManager : MonoBehaviour
 
     // The open windows and menus (HUD's idle timer runs while one is open; 1 = open): the main menu and
     // the map are GameSession's.
-    public static bool pauseMenuOpen { get { return GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 == 1; } set { GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876 = value ? 1 : 0; } }
+    public static bool pauseMenuOpen { get { return GameSession.mainMenuState == 1; } set { GameSession.mainMenuState = value ? 1 : 0; } }
     public static int inventoryOpen;
     public static int mapOpen { get { return GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } set { GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = value; } }
     public static int craftingOpen;

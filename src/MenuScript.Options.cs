@@ -65,7 +65,7 @@ public partial class MenuScript
     public static int menuStatus;
     public static int rotationEulerAnglesY;
     public static int rowHeight;
-    public static int safetyShield { get { return GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c; } }
+    public static int safetyShield { get { return GameSession.chatState; } }
     public static int safetyValue { get { return GameSession.DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428; } }
     public static int subConstForn;
     public static int subConstOffset;

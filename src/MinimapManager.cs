@@ -85,8 +85,8 @@ public partial class MinimapManager : MonoBehaviour
     }
     private void Update()
     {
-        bool isAfk = GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
-        if ( Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 )
+        bool isAfk = GameSession.windowOpen;
+        if ( Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.chatState == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.followDialogState == 0 )
         {
             // The AFK enlarged map ignores the map button here. It is closed by Escape or the map
             // button through the cancel check at the end of Update, which clears
@@ -131,7 +131,7 @@ public partial class MinimapManager : MonoBehaviour
                 mapButtonPressTimer = 0;
             }
         }
-        if ( Input.GetButtonDown( Keys.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.DFRR28_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
+        if ( Input.GetButtonDown( Keys.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.chatState == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.followDialogState == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
         {
             ToggleMapSnippet();
         }
@@ -186,7 +186,7 @@ public partial class MinimapManager : MonoBehaviour
         }
         // Escape or the map button cancels a running AFK countdown. It also clears the AFK view
         // flag, so a later plain toggle shrinks the map normally.
-        if ( GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 )
+        if ( GameSession.chatState == 0 )
         {
             if ( Input.GetKeyDown( KeyCode.Escape ) || Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) )
             {
@@ -312,7 +312,7 @@ public partial class MinimapManager : MonoBehaviour
         // applies.
         GameSession.ShowNotice( string.Empty , (object)3 );
         ToggleEnlargedMinimap();
-        GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+        GameSession.windowOpen = true;
         afkCountdownCancelled = false;
     }
     /// <summary>

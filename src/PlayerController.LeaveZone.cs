@@ -13,7 +13,7 @@ public partial class PlayerController
     // A window is open (GameSession's flag, which the barricade store's stage end also waits out).
     public bool IsBusy()
     {
-        return GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        return GameSession.windowOpen;
     }
 
     // The local player runs: the running flag the player movement keeps in the barricade store (protected).

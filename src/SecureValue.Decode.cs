@@ -80,7 +80,7 @@ public partial class SecureValue : UnityEngine.MonoBehaviour
     static void CheckPlayerActivity()
     {
         // Either switch forces a reset instead of tracking movement.
-        if (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || EventSettings.DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773)
+        if (GameSession.windowOpen || EventSettings.DFRR28_3685b820deeacd0f57e5e626adc1f13caacf4773)
             DFRR28_7b099ed8a131cc023d30f3be70f98f2491da1018();
         else
         {

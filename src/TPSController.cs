@@ -185,7 +185,7 @@ public partial class TPSController : MonoBehaviour  {
 			// again each frame.
 			if (Input.GetButtonDown(Keys.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af())||Input.GetButtonDown(Keys.DFRR28_04e83860fbd87a531bf615438083a8efe9285a84f())||Input.GetButtonDown(Keys.DFRR28_83d8d2587a8a61478706f49418697c306af36babf())) if (!BarricadeStore.DFRR28_c9e3706c3b056d8924d9d37abf676053009f2b6c)
 			{
-				if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+				if (GameSession.chatState==0)
 				{
 					GameSession.OpenChat();
 				}
@@ -208,11 +208,11 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Forfeit requires the forfeit button and either Shift key. It also requires that no
 		// countdown or menu is active.
-		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (forfeitKeyHeld) if (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.chatState==0)
 		{
 			StartForfeitCountdown();
 		}
-		if (resetKeyHeld && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (resetKeyHeld && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.chatState==0)
 		{
 			// A false result here returns from HandleActions, which skips every check after it for
 			// this frame, including the HUD and info toggles.
@@ -228,7 +228,7 @@ public partial class TPSController : MonoBehaviour  {
 		// The same button that starts the exit countdown interrupts whichever countdown is
 		// running. The shared latch makes one press only interrupt, so it does not also start a
 		// new countdown.
-		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==1 || BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==1 || BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e==1) if (GameSession.chatState==0)
 		if (Input.GetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f())&&!BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad)
 		{
 			countdownInterrupted = true;
@@ -238,7 +238,7 @@ public partial class TPSController : MonoBehaviour  {
 		{
 			BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
 		}
-		if (inputEnabled && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (inputEnabled && GameSession.chatState==0)
 		{
 			// The value passed is the inverse of the current hidden state, so each press flips the
 			// HUD.
@@ -283,7 +283,7 @@ public partial class TPSController : MonoBehaviour  {
 				infoKeyWasHeld = false;
 			}
 		}
-		if (inputEnabled && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==0)
+		if (inputEnabled && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964==0 && BarricadeStore.DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571==0 && GameSession.chatState==0)
 		{
 			// Exit is latched through the same shared flag as the interrupt above. While the
 			// button is held after an interrupt, no new exit countdown starts.
@@ -428,7 +428,7 @@ public partial class TPSController : MonoBehaviour  {
 	{
 		// Reload is ignored while the menu state is 1. It is still allowed while other blocks are
 		// active, because Update calls it in both branches.
-		if (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c==1) return;
+		if (GameSession.chatState==1) return;
 		if (Input.GetButtonDown(Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f()))
 		{
 			weapons.StartReload();
@@ -451,11 +451,11 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!(blocked))
 		{
-			blocked = (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == yes);
+			blocked = (GameSession.windowOpen == yes);
 		}
 		if (!(blocked))
 		{
-			blocked = (GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c == 1);
+			blocked = (GameSession.chatState == 1);
 		}
 		if (!(blocked))
 		{
@@ -637,9 +637,9 @@ public partial class TPSController : MonoBehaviour  {
 				countdownInterrupted = false;
 				// This undoes the forfeit marker written at the end of an earlier completed
 				// forfeit: the UI flag and the stored value are both set back to 0.
-				if (GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2==yes)
+				if (GameSession.windowOpen==yes)
 				{
-					GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2=false;
+					GameSession.windowOpen=false;
 					SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 0);
 				}
 				BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
@@ -664,7 +664,7 @@ public partial class TPSController : MonoBehaviour  {
 		// The stored value under this key is set to 1. Every countdown's entry check reads it, so
 		// all of them yield at once while it is 1.
 		SecureValue.SetAndCommit(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf(), 1);
-		GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+		GameSession.windowOpen = true;
 		player = SceneCache.instance.cached_player0;
 		// The player is fetched again rather than using the copy cached in Awake. The unity-object
 		// truthiness check skips the mass change when the player has been destroyed.
@@ -704,7 +704,7 @@ public partial class TPSController : MonoBehaviour  {
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		// The action runs only after all five steps pass without a cancel. The guard flag is
 		// released first.
-		GameSession.DFRR28_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
+		GameSession.OpenMainMenu();
 	}
 	
 	public virtual void StartSwitchCountdown()

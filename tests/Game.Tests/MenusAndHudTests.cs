@@ -561,7 +561,7 @@ public class MenusAndHudTests
         PlayerLoop.RunFrames(2);
         Assert.DoesNotContain(title, GUIHost.lastFrameText);
         Assert.Equal(1, BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475);
-        Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+        Assert.False(GameSession.windowOpen);
         BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 = 0;
         StartGame(data, 2);
         Assert.DoesNotContain(title, GUIHost.lastFrameText);
@@ -576,7 +576,7 @@ public class MenusAndHudTests
         NoCountdownRunning();
         Program.Run(new[] { "--frames", "380", "--data", data, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
             "--at", "60", "--button", "@Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal(1, GameSession.DFRR28_e8bb56e2abdbadd224a525927e7b030f42127876);
+        Assert.Equal(1, GameSession.mainMenuState);
         GUIHost.Click(Strings.OptionsTitle());
         PlayerLoop.RunFrames(2);
         Assert.Contains(Strings.OptionsTitle(), GUIHost.lastFrameText);
@@ -610,14 +610,14 @@ public class MenusAndHudTests
         Program.Run(new[] { "--frames", "40", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
             "--at", "30", "--button", "@Keys.DFRR28_59f96785dbebdedd53c7d7184bc8c73af9dc311af", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal(1, GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c);
+        Assert.Equal(1, GameSession.chatState);
         GUIHost.Type("hello");
         PlayerLoop.RunFrames(2);
         Input.SetKey(KeyCode.Return, true);
         PlayerLoop.RunFrame();
         Input.SetKey(KeyCode.Return, false);
         PlayerLoop.RunFrames(10);
-        Assert.Equal(0, GameSession.DFRR28_fd6ff67b74b02f157f4471663b38981ead355d0c);
+        Assert.Equal(0, GameSession.chatState);
         Assert.Contains(": hello", GUIHost.lastFrameText);
     }
 
@@ -655,7 +655,7 @@ public class MenusAndHudTests
         GUIHost.Click(Strings.CloseLabel());
         PlayerLoop.RunFrames(2);
         Assert.DoesNotContain(Strings.OptionsTitle(), GUIHost.lastFrameText);
-        Assert.False(GameSession.DFRR28_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+        Assert.False(GameSession.windowOpen);
         Assert.True(HUDManager.hideBackpack);
         Assert.Equal(0, QualitySettings.vSyncCount);
         // The frame cap slider, shown once sync is off, saves through the same setter (the host's slider stays put).

@@ -250,15 +250,15 @@ public class DayCycle : MonoBehaviour
         }
         // The ambient value is capped at 1.8 and used as an equal grey on all three channels, with
         // alpha 1.
-        if (!(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f <= 1.8f))
+        if (!(GameSession.ambientBrightness <= 1.8f))
         {
-            GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = 1.8f;
+            GameSession.ambientBrightness = 1.8f;
         }
         if (!(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 >= 0f))
         {
             DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0f;
         }
-        RenderSettings.ambientLight = new Color(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
+        RenderSettings.ambientLight = new Color(GameSession.ambientBrightness, GameSession.ambientBrightness, GameSession.ambientBrightness, 1f);
         if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
         {
             // The eased ambient tint is added on top only when the setting is 0. Adding it to a

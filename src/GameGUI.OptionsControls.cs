@@ -32,9 +32,9 @@ public partial class GameGUI
     public static bool hideBackpack { get { return HUDManager.hideBackpack; } set { HUDManager.hideBackpack = value; } }
     public static bool hideHud { get { return GameSession.hideHud; } set { GameSession.hideHud = value; } }
     public static bool singlePlayerOn { get { return GameSession.singlePlayerOn; } set { GameSession.singlePlayerOn = value; } }
-    public static bool vSyncOn { get { return GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2; } set { GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = value; } }
-    public static int frameRateCap { get { return GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1; } set { GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = value; } }
-    public static float volume { get { return GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f; } set { GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = value; } }
+    public static bool vSyncOn { get { return GameSession.vSyncOn; } set { GameSession.vSyncOn = value; } }
+    public static int frameRateCap { get { return GameSession.frameRateCap; } set { GameSession.frameRateCap = value; } }
+    public static float volume { get { return GameSession.volume; } set { GameSession.volume = value; } }
     public static float mouseSensitivity { get { return GameSettings.mouseSensitivity; } set { GameSettings.mouseSensitivity = value; } }
     public static bool multiplayerOption;
     public static bool audioToggle;
@@ -54,9 +54,9 @@ public partial class GameGUI
     public static bool DrawToggle(Vector3 size, string label, bool value) { return GameSession.LabeledToggle(size, label, value); }
 
     // The savers: GameSession's (sync, frame cap, volume) and the HUD's (backpack, HUD).
-    public static void SetVSync(bool on) { GameSession.DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(on); }
-    public static void SetFrameRateCap(int fps) { GameSession.DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(fps); }
-    public static void SetVolume(double value) { GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93((float)value); }
+    public static void SetVSync(bool on) { GameSession.SetVSync(on); }
+    public static void SetFrameRateCap(int fps) { GameSession.SetFrameRateCap(fps); }
+    public static void SetVolume(double value) { GameSession.SetVolume((float)value); }
     public static void SetHideBackpack(bool hide) { HUDManager.ToggleBackpack(hide); }
     public static void SetHideHud(bool hide) { HUDManager.ToggleHud(hide); }
     public static void SetMouseSensitivity(float sensitivity) { GameSettings.SetMouseSensitivity(sensitivity); }

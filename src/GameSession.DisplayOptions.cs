@@ -17,18 +17,18 @@ public partial class GameSession : MonoBehaviour
 
     
 
-    public static void DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(object on)
+    public static void SetVSync(object on)
     {
-        DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = RuntimeServices.UnboxBoolean(on);
+        vSyncOn = RuntimeServices.UnboxBoolean(on);
         DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 59.25f;
         // Unity ignores targetFrameRate while vSyncCount is non-zero, so turning sync off is what
         // lets the frame cap apply.
-        if (DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2)
+        if (vSyncOn)
             QualitySettings.vSyncCount = 1;
         else
             QualitySettings.vSyncCount = 0;
         // The setting is saved only after it has been applied, using the unboxed bool.
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), vSyncOn);
         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 69.75f - DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
     }
 
@@ -49,15 +49,15 @@ public partial class GameSession : MonoBehaviour
         }
     }
 
-    public static void DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(object fps)
+    public static void SetFrameRateCap(object fps)
     {
-        DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = RuntimeServices.UnboxInt32(fps);
+        frameRateCap = RuntimeServices.UnboxInt32(fps);
         DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)(DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c);
         // The cap is not validated. Unity treats -1 as the platform default, and the same
         // unchecked value is saved.
-        Application.targetFrameRate = DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1;
+        Application.targetFrameRate = frameRateCap;
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = -68;
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_92e9fe543383ee55a441278fa54bf0c51ef0316af(), DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_92e9fe543383ee55a441278fa54bf0c51ef0316af(), frameRateCap);
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 47;
     }
 
@@ -85,7 +85,7 @@ public partial class GameSession : MonoBehaviour
         DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 142;
     }
 
-    public static void DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93(object vol)
+    public static void SetVolume(object vol)
     {
         // The argument is boxed, so the comparison is resolved at run time. Anything below 0.01 is
         // raised to 0.01, which means the listener is never fully muted by this path and the saved
@@ -95,14 +95,14 @@ public partial class GameSession : MonoBehaviour
             vol = 0.01f;
         // The listener is fetched only while the field is null, so the first successful lookup is
         // reused on later calls.
-        if (!(null != DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27))
-            DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27 = SceneCache.instance.cached_musicAIAudioListener;
+        if (!(null != audioListener))
+            audioListener = SceneCache.instance.cached_musicAIAudioListener;
         // The value is unboxed after the clamp, so the listener, the stored field and the saved
         // setting all receive the same clamped number.
         AudioListener.volume = RuntimeServices.UnboxSingle(vol);
-        DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = RuntimeServices.UnboxSingle(vol);
+        volume = RuntimeServices.UnboxSingle(vol);
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 80.5f;
-        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f);
+        DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), volume);
         DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)(27.25f + DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
     }
 
@@ -135,7 +135,7 @@ public partial class GameSession : MonoBehaviour
         DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 66;
     }
 
-    public static void DFRR28_228435208b2989c3f9a5be9bb667bc4a023b6951(float brightness)
+    public static void SetBrightness(float brightness)
     {
         // The check is negated, so NaN also falls into this branch. The replacement is 0.05, not
         // the 0.01 threshold, so input just under the limit jumps up: 0.005 becomes 0.05, while
@@ -148,7 +148,7 @@ public partial class GameSession : MonoBehaviour
         // rebuilds the same sum instead of adding the offset twice.
         if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
             RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
-        DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = brightness;
+        ambientBrightness = brightness;
         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 50.25f;
     }
@@ -177,7 +177,7 @@ public partial class GameSession : MonoBehaviour
         }
     }
 
-    public static void DFRR28_0b884470caaa4cfc11dd06338fcb6d15b504c1ae(object noiseOn)
+    public static void SetNoiseEffect(object noiseOn)
     {
         // The flag is written before the branch reads it, so the camera effect always matches the
         // stored flag.

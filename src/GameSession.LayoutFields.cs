@@ -180,7 +180,7 @@ public partial class GameSession
     public static GameObject mapMarkerPrefab { get { return HudManager.mapMarkerPrefab; } set { HudManager.mapMarkerPrefab = value; } }
     public static Camera DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85;
     public static Camera mapCamera;
-    public static AudioListener DFRR28_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27;
+    public static AudioListener audioListener;
     public static RenderTexture mapTexture;
     public static Texture2D DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2;
     public static Texture2D DFRR28_5b16b32d0fdef4513eb58f294037b8e808b8b1dd;

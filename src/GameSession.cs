@@ -402,10 +402,10 @@ public partial class GameSession : MonoBehaviour
     public static bool DFRR28_61fd2323118a6855c8b113cb524642e5bbca2f8b = true;
 
     [NonSerialized]
-    public static bool DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = true;
+    public static bool vSyncOn = true;
 
     [NonSerialized]
-    public static int DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = 60;
+    public static int frameRateCap = 60;
 
     [NonSerialized]
     public static Color Colour_grey70 = new Color(0.7f, 0.7f, 0.7f, 1);
@@ -551,10 +551,10 @@ public partial class GameSession : MonoBehaviour
     public static Dictionary<string, Texture2D> DFRR28_642350620767041968df0c55cb6c10c2f7972925 = new Dictionary<string, Texture2D>();
 
     [NonSerialized]
-    public static float DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = 1f;
+    public static float volume = 1f;
 
     [NonSerialized]
-    public static float DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f = 0.3f;
+    public static float ambientBrightness = 0.3f;
 
     [NonSerialized]
     public static bool DFRR28_3f8e6714f40baa6957e490d790139d94245bc5a7 = true;

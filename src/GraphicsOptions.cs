@@ -189,7 +189,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
 			DayCycle.ApplyTimeAndWeather(DayCycle.appliedTimeOfDay,DayCycle.appliedWeather,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
 		} else {
-			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,GameSession.DFRR28_e6c82bde0d3d5060ec497357863c4a4ab5be084f,1F);
+			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.ambientBrightness,GameSession.ambientBrightness,GameSession.ambientBrightness,1F);
 			// Only level 0 adds the extra ambient term, which makes up for lights switched off at
 			// this level.
 			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;

@@ -43,9 +43,9 @@ GameGUI.audioToggle=AccountPrefs.GetGlobalBool(Strings.AudioToggleKey(), false);
 GameGUI.extraHudOption=AccountPrefs.GetGlobalBool(Strings.ExtraHudOptionKey(), false);
 // Sync and the frame cap, through GameSession's setters (which apply them and save them under these keys); the cap
 // only once saved (-1: none, so Global's 60 stands).
-GameSession.DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(AccountPrefs.GetGlobalBool(Keys.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), true));
+GameSession.SetVSync(AccountPrefs.GetGlobalBool(Keys.DFRR28_916d9b328a988e732206eeada5dd9a4c8115b9acf(), true));
 int frameRateCap=AccountPrefs.GetGlobalInt(Keys.DFRR28_92e9fe543383ee55a441278fa54bf0c51ef0316af());
-if(frameRateCap!=-1) GameSession.DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(frameRateCap);
+if(frameRateCap!=-1) GameSession.SetFrameRateCap(frameRateCap);
 
 // The level name is lowercased before comparing, so the scene constants must be lowercase for the
 // match to succeed.

@@ -19,7 +19,7 @@ public partial class MenuScript
     public static bool showFps;
     // The session's single-player flag (its screen ticks it and, unticked, holds it off).
     public static bool singlePlayerOn { get { return GameSession.singlePlayerOn; } set { GameSession.singlePlayerOn = value; } }
-    public static bool vSyncOn { get { return GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2; } set { GameSession.DFRR28_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2 = value; } }
+    public static bool vSyncOn { get { return GameSession.vSyncOn; } set { GameSession.vSyncOn = value; } }
     public static float bottomMenuCenter;
     public static float bottomOfTheMenu;
     public static float bottomRowOffset;
@@ -32,7 +32,7 @@ public partial class MenuScript
     public static float horizontalMenuOffset;
     public static float horizontalSpacingBetweenTopMenuRows;
     public static float lowerRowSpacer;
-    public static float masterVolume { get { return GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f; } set { GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = value; } }
+    public static float masterVolume { get { return GameSession.volume; } set { GameSession.volume = value; } }
     public static float menuLayoutOffset;
     public static float menuSpacerBalancer;
     public static float menuSpacing;
@@ -58,7 +58,7 @@ public partial class MenuScript
     public static float topMenuSpacing;
     public static float verticalScrollOffset;
     public static float verticalSpacingBetweenTopMenuRows;
-    public static int frameRateLimit { get { return GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1; } set { GameSession.DFRR28_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1 = value; } }
+    public static int frameRateLimit { get { return GameSession.frameRateCap; } set { GameSession.frameRateCap = value; } }
     public static int lowerMenuRow;
     public static int lowerMenuSpacer;
     public static int menuBottomOffset;
@@ -97,17 +97,17 @@ public partial class MenuScript
     // Sync, frame cap and volume are GameSession's options and savers (its .12 setters).
     public static void SetVSync(bool on)
     {
-        GameSession.DFRR28_2365ecfe41490adcc5bd8ff3a312d2de2fe8d74c(on);
+        GameSession.SetVSync(on);
     }
 
     public static void SetFrameRateLimit(int limit)
     {
-        GameSession.DFRR28_6be7202cd46d6ae09445175fd12d0d8da49ba719(limit);
+        GameSession.SetFrameRateCap(limit);
     }
 
     public static void SaveMasterVolume(double volume)
     {
-        GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93((float)volume);
+        GameSession.SetVolume((float)volume);
     }
 
     public static void SetChatMute(bool mute)

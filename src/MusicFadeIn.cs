@@ -11,7 +11,7 @@ public class MusicFadeIn : MonoBehaviour
 		audioSource = (AudioSource) this.GetComponent(typeof(AudioSource));
 		// Without an AudioSource the fade does nothing.
 		if(!audioSource) { return; }
-		if(!(audioSource.volume <= GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
+		if(!(audioSource.volume <= GameSession.volume))
 		{
 			audioSource.volume = 0;
 		}
@@ -21,7 +21,7 @@ public class MusicFadeIn : MonoBehaviour
 		if(!audioSource) { return; }
 		// Rises by elapsed seconds, so a full 0-to-1 fade takes one second; the last step can
 		// overshoot the target by up to one frame's deltaTime.
-		if(!(audioSource.volume >= GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f))
+		if(!(audioSource.volume >= GameSession.volume))
 		{
 			audioSource.volume = audioSource.volume + Time.deltaTime;
 		}

@@ -65,7 +65,7 @@ public partial class PlayerDataSync
     static class SettingsLoader
     {
         public static void ApplyGameplaySettings() { if (SettingsManager.instance != null) SettingsManager.instance.LoadSettings(); }
-        public static void ApplyAudioSettings() { GameSession.DFRR28_50caecc8827f87a12f52d3a413f56a07ac7bdc93(AccountPrefs.GetGlobalFloat(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), 1f)); }
+        public static void ApplyAudioSettings() { GameSession.SetVolume(AccountPrefs.GetGlobalFloat(Keys.DFRR28_bc4377ed93852f6f00e54c2c662b21d64b23f206f(), 1f)); }
         public static void ApplyVideoSettings() { GraphicsOptions.LoadAndApply(); }
     }
 

@@ -280,8 +280,8 @@ public class EffectsAndAudioTests
         Assert.Same(SceneCache.instance.cached_musicAI.sirenClip, music.clip);
         Assert.True(SceneCache.instance.cached_musicAI.eventMusicIsPlaying);
         PlayerLoop.Reset();
-        float volume = GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f;
-        Program.Run(new[] { "--frames", "25", "--set", "@GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f=0.5",
+        float volume = GameSession.volume;
+        Program.Run(new[] { "--frames", "25", "--set", "@GameSession.volume=0.5",
             "--set", "Pad.BoxCollider.isTrigger=true", "--set", "Pad.AudioSource.clip=step", "--set", "Pad.AudioSource.clip.length=2", "--set", "Walker.transform.position=0,1.5,0",
             "MusicFadeIn+AudioSource", "Pad=PlaySoundOnCollisionEnterAndExit+AudioSource+BoxCollider",
             "Walker#@Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf=BoxCollider+Rigidbody" });
@@ -289,7 +289,7 @@ public class EffectsAndAudioTests
         float rising = fade.volume;
         bool stepSounds = GameObject.Find("Pad").GetComponent<AudioSource>().isPlaying;
         PlayerLoop.RunFrames(10);
-        GameSession.DFRR28_5a02788fbf624e2781c730bb313461f8cd58ed7f = volume;
+        GameSession.volume = volume;
         Assert.Equal(25f / 60f, rising, 3);
         Assert.True(stepSounds);
         Assert.InRange(fade.volume, 0.5f, 0.52f);

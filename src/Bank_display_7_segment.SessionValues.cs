@@ -10,19 +10,19 @@ using UnityEngine;
 // counter the main loop's countdown lowers, its maximum's stat and the third gauge's value as ReactorText says.
 public partial class Bank_display_7_segment
 {
-    static string fuel_rods_percentage { get { return GameSession.DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897; } set { GameSession.DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = value; } }
-    static float bank_fuel_rods_percentage { get { return GameSession.DFRR28_62994744ee6a73d5232f0cc3585478831435bb40; } set { GameSession.DFRR28_62994744ee6a73d5232f0cc3585478831435bb40 = value; } }
-    static string reactor_waste { get { return GameSession.DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050; } set { GameSession.DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = value; } }
-    static float new_bank_value_2 { get { return GameSession.DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c; } set { GameSession.DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c = value; } }
-    static int new_bank_value_3 { get { return GameSession.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df; } set { GameSession.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df = value; } }
-    static string fuel_rods_percentage_display_string { get { return GameSession.DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6; } set { GameSession.DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = value; } }
+    static string fuel_rods_percentage { get { return GameSession.healthText; } set { GameSession.healthText = value; } }
+    static float bank_fuel_rods_percentage { get { return GameSession.health; } set { GameSession.health = value; } }
+    static string reactor_waste { get { return GameSession.maxHealthText; } set { GameSession.maxHealthText = value; } }
+    static float new_bank_value_2 { get { return GameSession.maxHealth; } set { GameSession.maxHealth = value; } }
+    static int new_bank_value_3 { get { return GameSession.healthPercent; } set { GameSession.healthPercent = value; } }
+    static string fuel_rods_percentage_display_string { get { return GameSession.healthPercentText; } set { GameSession.healthPercentText = value; } }
 
-    static int value_for_bottom_line_baceboard { get { return GameSession.DFRR28_048f809931b1ec22dbfc1f272933ab7395a8dcb5; } set { GameSession.DFRR28_048f809931b1ec22dbfc1f272933ab7395a8dcb5 = value; } }
-    static string SIDE { get { return GameSession.DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779; } set { GameSession.DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779 = value; } }
-    static int max_side_value { get { return GameSession.DFRR28_45a18d70b38a0176df330f164ec168a01ce51c11; } set { GameSession.DFRR28_45a18d70b38a0176df330f164ec168a01ce51c11 = value; } }
-    static string side_max_display_string { get { return GameSession.DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee; } set { GameSession.DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee = value; } }
-    static int side_percentage { get { return GameSession.DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812; } set { GameSession.DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 = value; } }
-    static string side_convert { get { return GameSession.DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d; } set { GameSession.DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d = value; } }
+    static int value_for_bottom_line_baceboard { get { return GameSession.food; } set { GameSession.food = value; } }
+    static string SIDE { get { return GameSession.foodText; } set { GameSession.foodText = value; } }
+    static int max_side_value { get { return GameSession.maxFood; } set { GameSession.maxFood = value; } }
+    static string side_max_display_string { get { return GameSession.maxFoodText; } set { GameSession.maxFoodText = value; } }
+    static int side_percentage { get { return GameSession.foodPercent; } set { GameSession.foodPercent = value; } }
+    static string side_convert { get { return GameSession.foodPercentText; } set { GameSession.foodPercentText = value; } }
 
     static string reactor_fuel_percentage { get { return GameSession.DFRR28_40212443754ea626a63e93578cce9b25e7cdec30; } set { GameSession.DFRR28_40212443754ea626a63e93578cce9b25e7cdec30 = value; } }
     static float first_value { get { return GameSession.DFRR28_2fb1112fb45b3a0f34c7ecd56d78b255d3202f44; } set { GameSession.DFRR28_2fb1112fb45b3a0f34c7ecd56d78b255d3202f44 = value; } }

@@ -239,7 +239,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                                 DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 = (int)(DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 - DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_ce550b1d9ef6889f4455c287b4df704a75e35054);
                             }
 
-                            GameSession.DFRR28_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
+                            GameSession.RefreshLevelLine();
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_95ec08324040477145f66f1a4cc1693f8ae656b7 = -78;
                         }
                         break;

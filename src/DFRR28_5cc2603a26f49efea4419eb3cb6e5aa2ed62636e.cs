@@ -52,7 +52,7 @@ public class DFRR28_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e : MonoBehaviour {
 	public virtual void OnMessage(string message) {
 	}
 	public virtual string GetIdentity() {
-		string first = GameSession.DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df.ToString();
+		string first = GameSession.healthPercent.ToString();
 		string second = GameSession.DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString();
 		return Keys.DFRR28_7262e30804a8f4f2f8b95e4d05ee4f584f909079f() + first + "^" + second;
 	}

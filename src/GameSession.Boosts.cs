@@ -1,5 +1,5 @@
 public partial class GameSession : UnityEngine.MonoBehaviour {
-    public static void DFRR28_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd() {
+    public static void RefreshLevelLine() {
         float filler1 = 40.75f;
         float filler2 = -12f;
         float filler3 = 147.75f;
@@ -14,7 +14,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         float filler12 = -60.75f;
         DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 = StringPrefs.GetSavedValue(Keys.DFRR28_4f512ea469b4c41d3e7b9fbc5334f2facab78882f());
         DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 74 + DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b;
-        DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = 100;
+        levelProgress = 100;
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)filler1;
         // The base reward starts as an integer parsed from a stored string. Every multiplier below
         // is applied to this value in turn, and each step truncates to int.
@@ -43,7 +43,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)(63 - DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c);
         // This field tracks the combined multiplier alongside the reward, so it starts from the
         // bonus multiplier and is scaled in step with every later factor.
-        DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 = 1f * multiplier;
+        rewardMultiplier = 1f * multiplier;
         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 + DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd;
         storedValue = StringPrefs.GetSavedValue(Keys.DFRR28_b530639dc20ca66952446f0d576a56eedcec89ecf());
         DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 + DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
@@ -54,14 +54,14 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             // For example, a reward of 120 becomes 180 here. Whatever factor applies here must
             // also be applied to the tracked multiplier on the next line, or the two drift apart.
             reward = (int)(reward * 1.5f);
-            DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 *= 1.5f;
+            rewardMultiplier *= 1.5f;
         } else {
             // For example, a reward of 101 times 0.75 is 75.75, which truncates to 75.
             reward = (int)(reward * 0.75f);
-            DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 *= 0.75f;
+            rewardMultiplier *= 0.75f;
         } else {
             reward = (int)(reward * 0.75f);
-            DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 *= 0.75f;
+            rewardMultiplier *= 0.75f;
         }
         // The scale starts from the value computed for 1. It is replaced only when the stored
         // stats block below is read, so without that block the final rounding step still has a
@@ -188,7 +188,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // A stored level of 9999 or more takes this branch. There the progress field is set to -1
         // and no target experience is read.
         if (UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f())) >= 9999) {
-            DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = -1;
+            levelProgress = -1;
             DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = 44;
         } else {
             // The target experience is looked up by concatenating a key prefix with level + 1. For
@@ -202,19 +202,19 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             // RoundToInt handles the rounding, and the Floor around it has no further effect on an
             // integer value. RoundToInt rounds halves to the even neighbour, so 62.5 becomes 62
             // and 99.5 becomes 100.
-            DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = (int)UnityEngine.Mathf.Floor((float)UnityEngine.Mathf.RoundToInt(progressPercent));
+            levelProgress = (int)UnityEngine.Mathf.Floor((float)UnityEngine.Mathf.RoundToInt(progressPercent));
             DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 4.75f;
             // Progress over 100 is capped. For example, 1500 / 1000 gives 150, which is shown as
             // 100.
-            if (DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 > 100) {
-                DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = 100;
+            if (levelProgress > 100) {
+                levelProgress = 100;
                 DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)filler10;
             }
             // A value that rounded up to 100 without truly reaching 100 is shown as 99. For
             // example, 995 / 1000 gives 99.5, which rounds to 100, so 99 is displayed and a full
             // bar appears only when the target is actually reached.
-            if (DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 == 100 && !(progressPercent >= 100f)) {
-                DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = 99;
+            if (levelProgress == 100 && !(progressPercent >= 100f)) {
+                levelProgress = 99;
                 DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = (int)filler11;
             }
         }
@@ -224,7 +224,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = 54.75f;
         string levelText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_136fa483791f670f41440b1f2b46c5a12e2d8d29f(), StringPrefs.GetSavedValue(Keys.DFRR28_c4258cf4265254b44503d8d41ede9b97c99d8223f()), Keys.DFRR28_1f95db5aa5ace61177dc9d567559cd9f09df569bf());
         DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(68.5f - DFRR28_9539bccdae6485378d65f693d34da118b0b04f48);
-        DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_729b362393c36deb48607a03b015797bfdcf73cff(), DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6.ToString(), Keys.DFRR28_7dab6469ab75cfced2a37784d5669780caa3d54df());
+        levelProgressText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_729b362393c36deb48607a03b015797bfdcf73cff(), levelProgress.ToString(), Keys.DFRR28_7dab6469ab75cfced2a37784d5669780caa3d54df());
         DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)filler12;
         string totalText = null;
         // The same format string is used for the total, the target and the fallback text, so all
@@ -234,34 +234,34 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // appending "K". For example, a nine-character total of 123456789 is shown as its value
         // divided by 1000 in the same format, followed by "K".
         if (UnityScript.Lang.Extensions.get_length(totalText) > 8) {
-            DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = Boo.Lang.Runtime.RuntimeServices.op_Addition((totalXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
+            totalXpText = Boo.Lang.Runtime.RuntimeServices.op_Addition((totalXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
             DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 = 78.5f + DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c;
         } else {
-            DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = totalText;
+            totalXpText = totalText;
             DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = 35;
         }
         string requiredText = null;
         requiredText = requiredXp.ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
         // The target experience follows the same length rule as the total experience.
         if (UnityScript.Lang.Extensions.get_length(requiredText) > 8) {
-            DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = Boo.Lang.Runtime.RuntimeServices.op_Addition((requiredXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
+            requiredXpText = Boo.Lang.Runtime.RuntimeServices.op_Addition((requiredXp / 1000).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()), "K");
             DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed - DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f);
         } else {
-            DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = requiredText;
+            requiredXpText = requiredText;
             DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(48 + DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351);
         }
         // The level text, total, separator, target and progress text are combined into one display
         // string. The fallback below may overwrite it.
-        DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = Keys.DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e(levelText, DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5, Keys.DFRR28_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f(), DFRR28_54785423b4b94928adbd099204c3f068419cd7a7, DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a);
+        levelLine = Keys.DFRR28_b01f23e83f9c854f54f9ef562a967c6c4098199e(levelText, totalXpText, Keys.DFRR28_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f(), requiredXpText, levelProgressText);
         DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9 = -76;
         string fallbackText;
         // The progress field is -1 only after the max-level branch above. In that case the display
         // string becomes the level text followed by the total alone, with no target or progress.
-        if (requiredXp == -1 || DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 == -1) {
+        if (requiredXp == -1 || levelProgress == -1) {
             // The total is recomputed from the stored value plus the reward, unshortened, so the
             // max-level display never uses the "K" suffix.
             fallbackText = (UnityScript.Lang.UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(Keys.DFRR28_bb2c5c91e675bc8f76c9afa8c07e3969f7b52906f())) + reward).ToString(Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af());
-            DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = Boo.Lang.Runtime.RuntimeServices.op_Addition(levelText, fallbackText);
+            levelLine = Boo.Lang.Runtime.RuntimeServices.op_Addition(levelText, fallbackText);
         }
         // This call runs after every display field has been assigned, so it sees the final values.
         DFRR28_2aa7e7b6cea82eedbd768124c04332e85ee2018c();

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public partial class GameSession : MonoBehaviour  {
-    public static void DFRR28_386a3f044fbf2b72fd5e3c772aa20ba76e618990()
+    public static void DrawChatLog()
     {
         float valueA = 2.75F;
         float valueB = 97.75F;
@@ -17,17 +17,17 @@ public partial class GameSession : MonoBehaviour  {
         // Walks the log newest-first (highest index first) and stacks lines upward from the
         // bottom, so the newest entry sits lowest and older ones are dropped once the 250-pixel
         // budget runs out.
-        for (int index = DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b.Count - 1; index >= 0; index--)
-        if (Time.realtimeSinceStartup < DFRR28_87802a659bc462315e5c03b6edd39ce216791554[index] + 30.0F || (chatState == 1))
+        for (int index = chatLines.Count - 1; index >= 0; index--)
+        if (Time.realtimeSinceStartup < chatLineTimes[index] + 30.0F || (chatState == 1))
         {
             // Each log slot holds two texts, drawn in this order; an empty string skips that half
             // without using any height.
-            if (DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b[index].Length > 0)
+            if (chatLines[index].Length > 0)
             {
                 // Height is measured at the 240-pixel draw width so wrapped entries take their
                 // real number of lines; totalHeight is added before drawing so the rect's top edge
                 // is that many pixels above the bottom anchor.
-                lineHeight = style.CalcHeight(new GUIContent(DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b[index]), 240.0F);
+                lineHeight = style.CalcHeight(new GUIContent(chatLines[index]), 240.0F);
                 DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = (int)valueA;
                 totalHeight += lineHeight;
                 DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)valueB;
@@ -37,15 +37,15 @@ public partial class GameSession : MonoBehaviour  {
                 {
                     // White is treated as "no tint": only a non-white entry colour replaces
                     // GUI.color, otherwise the white set after the previous draw stays in effect.
-                    if (DFRR28_820579283deedf1b0c46ac0c9da500e6a47e2382[index] != Color.white)
+                    if (chatLineColours[index] != Color.white)
                     {
-                        GUI.color = DFRR28_820579283deedf1b0c46ac0c9da500e6a47e2382[index];
+                        GUI.color = chatLineColours[index];
                         DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 27.0F - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
                     }
                     // Per-entry flag that turns rich text off for just this line, so tags inside
                     // its text show literally; the style's previous setting is put back right
                     // after the draw.
-                    if (!DFRR28_89acb51fe8b37eaca029a11d405b69861cc9d048[index]) style.richText = false;
+                    if (!chatLineRichText[index]) style.richText = false;
                     // With the value 1, the log is pinned open: entries ignore the 30-second
                     // expiry and the column is lifted 25 pixels (35 instead of 10 from the bottom
                     // edge).
@@ -53,18 +53,18 @@ public partial class GameSession : MonoBehaviour  {
                     {
                         // Example: at 1920x1080, pinned, with totalHeight 40 and lineHeight 20,
                         // the rect is x 1670, y 1005, width 240, height 20.
-                        OutlinedText.DrawOutline(new Rect((Screen.width - 240.0F - 10.0F), Screen.height - 35.0F - totalHeight, 240.0F, lineHeight), DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b[index], Color.black, Color.white, 2.0F, style);
+                        OutlinedText.DrawOutline(new Rect((Screen.width - 240.0F - 10.0F), Screen.height - 35.0F - totalHeight, 240.0F, lineHeight), chatLines[index], Color.black, Color.white, 2.0F, style);
                         DFRR28_2854a4088a404891dd541d7571916f4636317a9f = 165;
                     }
                     else
-                    OutlinedText.DrawOutline(new Rect((Screen.width - 240.0F - 10.0F), Screen.height - 10.0F - totalHeight, 240.0F, lineHeight), DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b[index], Color.black, Color.white, 2.0F, style);
+                    OutlinedText.DrawOutline(new Rect((Screen.width - 240.0F - 10.0F), Screen.height - 10.0F - totalHeight, 240.0F, lineHeight), chatLines[index], Color.black, Color.white, 2.0F, style);
                     // GUI.color is global IMGUI state; resetting it here keeps this entry's tint
                     // from bleeding into the next line.
                     GUI.color = Color.white;
                     DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)valueC;
                     // Restores the value saved before the loop, not plain true, so the style's own
                     // setting survives entries with rich text off.
-                    if (!DFRR28_89acb51fe8b37eaca029a11d405b69861cc9d048[index]) style.richText = previousRichText;
+                    if (!chatLineRichText[index]) style.richText = previousRichText;
                 }
                 else
                 break;
@@ -125,7 +125,7 @@ public partial class GameSession : MonoBehaviour  {
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = (int)(20.25F - DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec);
         DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = (int)(19.0F + DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46);
     }
-    public static void DFRR28_7eb521f25de838b84a7a429e51af40b94c88f9e4()
+    public static void DrawOverheadLines()
     {
         bool requiredActive = true;
         float valueA = 67.75F;
@@ -138,7 +138,7 @@ public partial class GameSession : MonoBehaviour  {
         style.richText = false;
         // Scans the fixed slots 0 to 29; the arrays indexed here must hold at least 30 entries.
         for (int index = 0; index <= 29; index++)
-        if (((Object)NetworkSettings.playerObjects[index] != (Object)null) && (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length > 0) && !(DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index]<= 0) && (NetworkSettings.playerObjects[index].activeSelf == requiredActive))
+        if (((Object)NetworkSettings.playerObjects[index] != (Object)null) && (overheadLines[index].Length > 0) && !(overheadLineTimers[index]<= 0) && (NetworkSettings.playerObjects[index].activeSelf == requiredActive))
         {
             Vector3 screenPoint;
             // Culls objects at or below y = -3 and those 12 or more world units from the camera
@@ -166,7 +166,7 @@ public partial class GameSession : MonoBehaviour  {
                 tintedBlue.b = blue;
                 GUI.color = tintedBlue;
                 DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = 32 - DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd;
-                float alpha = DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[index];
+                float alpha = overheadLineTimers[index];
                 // The fade value may be above 1; it is clamped so alpha stays within 0 to 1.
                 // Values above zero fade the label, the text shadow and the outline together.
                 if (!(alpha <= 1.0F)) alpha = 1.0F;
@@ -178,7 +178,7 @@ public partial class GameSession : MonoBehaviour  {
                 DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int)(93.75F + DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
                 // Texts shorter than 30 characters are centred in the 150-pixel box; longer ones
                 // are left-aligned so wrapped lines read evenly.
-                if (DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index].Length < 30) style.alignment = TextAnchor.UpperCenter;
+                if (overheadLines[index].Length < 30) style.alignment = TextAnchor.UpperCenter;
                 Color shadowColor = Color.black;
                 DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = (int)valueA;
                 shadowColor.a = alpha;
@@ -191,7 +191,7 @@ public partial class GameSession : MonoBehaviour  {
                 // 35-pixel offset pushes the box down from the projected point, and x - 75 centres
                 // the 150-pixel width. Example: a point at (800, 600) on a 1080-high screen gives
                 // a rect starting at (725, 515).
-                OutlinedText.DrawOutline(new Rect(screenPoint.x - 75.0F, Screen.height - screenPoint.y + 35.0F, 150.0F, 200.0F), DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[index], shadowColor, outlineColor, 2.0F, style);
+                OutlinedText.DrawOutline(new Rect(screenPoint.x - 75.0F, Screen.height - screenPoint.y + 35.0F, 150.0F, 200.0F), overheadLines[index], shadowColor, outlineColor, 2.0F, style);
                 DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e + DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c);
             }
         }
@@ -237,8 +237,8 @@ public partial class GameSession : MonoBehaviour  {
         DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 22;
         // Only the exact value 100 switches this line to yellow; the line above has already been
         // drawn in white.
-        if (DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 == 100) GUI.color = Colour_yellow100;
-        OutlinedText.DrawOutline(new Rect(10, 85, 300, 50), DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8, Color.black, Color.white, 2.0F);
+        if (levelProgress == 100) GUI.color = Colour_yellow100;
+        OutlinedText.DrawOutline(new Rect(10, 85, 300, 50), levelLine, Color.black, Color.white, 2.0F);
         DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)valueA;
         GUI.color = Colour_status_yellow;
         DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (30 + DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39);

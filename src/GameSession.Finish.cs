@@ -32,9 +32,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// Stores the two int inputs and their formatted text. Each input must box an int or something
     /// Boo can unbox to Int32, otherwise the unbox throws before any later field is written.
     /// </summary>
-    public static void DFRR28_6d3c92fdde159e0c3237015dd99e762abd0c034c(System.Object firstValue, System.Object secondValue, System.Object melee)
+    public static void UpdateAmmo(System.Object firstValue, System.Object secondValue, System.Object melee)
     {
-        DFRR28_7fb7b06151ea930064adbd93ab76494d5a200e89 = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(firstValue)));
+        ammoInClip = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(firstValue)));
         DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 114f;
         // ToString is resolved at runtime with one argument taken from the other class, so the
         // value's type decides which overload runs.
@@ -42,19 +42,19 @@ public partial class GameSession : UnityEngine.MonoBehaviour
         // A non-string result is coerced through Boo so the field below always holds a string.
         if (!(firstText is string))
             firstText = ((string) (Boo.Lang.Runtime.RuntimeServices.Coerce(firstText, typeof(string))));
-        DFRR28_1dc2b237ed834048b56c0ebbffedab56c45e8a90 = ((string) (firstText));
+        ammoInClipText = ((string) (firstText));
         DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = 127;
-        DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(secondValue)));
+        ammoTotal = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(secondValue)));
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c - DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
         // The difference is worked out as secondValue minus firstValue through Boo's runtime
         // operator, then formatted the same way. For example, 12 and 30 give 18 before formatting.
         System.Object differenceText = UnityScript.Lang.UnityRuntimeServices.Invoke(((System.Object) (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", secondValue, firstValue))), "ToString", new System.Object[] {Keys.DFRR28_3a7c431a1f842d99a2b3cf42add53c054bd4983af()}, typeof(UnityEngine.MonoBehaviour));
         if (!(differenceText is string))
             differenceText = ((string) (Boo.Lang.Runtime.RuntimeServices.Coerce(differenceText, typeof(string))));
-        DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734 = ((string) (differenceText));
+        spareAmmoText = ((string) (differenceText));
         DFRR28_d563f1285abaae13e60662eeab606201981373fa = 88;
         // The third argument must also unbox to Int32.
-        DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(melee)));
+        meleeWeapon = ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(melee)));
         DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 = DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 - DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e;
     }
 
@@ -91,14 +91,14 @@ public partial class GameSession : UnityEngine.MonoBehaviour
     /// The player can be missing or destroyed, so the component lookup runs only when the bool test
     /// passes. It also assumes the player has that component, since the result is used directly.
     /// </summary>
-    public static void DFRR28_6d3c92fdde159e0c3237015dd99e762abd0c034c()
+    public static void UpdateAmmo()
     {
         // Reads the cached player from the shared instance, so that instance must already be set
         // or this line throws.
         UnityEngine.GameObject player = SceneCache.instance.cached_player0;
         DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = 95.75f - DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2;
         if ((((bool) (player))))
-            DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = player.GetComponent<Weapon>().DFRR28_4fab136e060beca88b7e421bd790d44520ce8165();
+            ammoTotal = player.GetComponent<Weapon>().DFRR28_4fab136e060beca88b7e421bd790d44520ce8165();
     }
 
     private static void DFRR28_4b66d822a22de22b73016e69f16c03a4f146224b(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)

@@ -26,15 +26,15 @@ public partial class GameSession
     public static int DFRR28_37b5301af580163160684eff9dc2d31f705b29cc;
     public static int DFRR28_5240d074e34740d1194fff9d506ca74379857d8e;
     public static int DFRR28_6b72806070e8ad30ab21d91ff1290ca3b4b14317;
-    public static int DFRR28_7fb7b06151ea930064adbd93ab76494d5a200e89;
+    public static int ammoInClip;
     public static int DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428;
     public static int DFRR28_bf47e068ae0b0f28b6f6f32776ec4966ae333a46;
-    public static int DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73;
+    public static int slotTotal;
     public static int popupBlockedState;
     public static int loginWindowState;
     public static int DFRR28_d18154a900d4c9604f9085affa35543daf3bc9fc;
     public static int messageBoxState;
-    public static int DFRR28_d55be47525eda4fbff38abf00993a2961265efe5;
+    public static int emptySlots;
     public static int DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d;
     public static int DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317;
     public static int mainMenuState;
@@ -187,7 +187,7 @@ public partial class GameSession
     public static Texture2D DFRR28_626b0f9cc0827a7e12d9c7598f480b2bb2b821c4;
     public static Texture2D DFRR28_6ff5af02a0ff9445715d0eaff4007ea60312cf75;
     public static Texture2D DFRR28_a50f8f0755a588f8d87854d88d610317eac558a3;
-    public static Texture2D DFRR28_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7;
+    public static Texture2D plainCrosshair;
     public static Texture2D DFRR28_dd2e9b9781d318c0c7247ea4f8749ace89820724;
     public static Texture2D DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
     public static Texture2D DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480;

@@ -164,34 +164,34 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			}
 		}
 
-		DFRR28_d55be47525eda4fbff38abf00993a2961265efe5 = (int)(missingCount);
+		emptySlots = (int)(missingCount);
 		DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 30f;
-		DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507 = missingCount.ToString();
+		emptySlotsText = missingCount.ToString();
 		DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)((3) + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
 		// The total is the parsed score slot count plus the clamped chest count, truncated to int.
 		// With 6 score slots and 2 chests, the total is 8. Chest slots are included here even when
 		// the colour index skipped counting them.
-		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
+		slotTotal = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
 		DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 71;
-		DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73.ToString();
+		slotTotalText = slotTotal.ToString();
 		DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a - DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0);
 
 		// A zero or negative total yields 0 rather than a division by zero.
-		if (DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 > 0)
+		if (slotTotal > 0)
 		{
 			// This is the share of slots that are empty, not of slots that are filled. Float
 			// division and then the int cast truncate the result, so 3 empty of 8 gives 37.5 and
 			// is stored as 37.
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * 100f);
+			emptySlotPercent = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / slotTotal) * 100f);
 		}
 		else
 		{
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = 0;
+			emptySlotPercent = 0;
 		}
 
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(valueD);
 		// The text copy must be written after the numeric percentage so that the two agree.
-		DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96 = DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193.ToString();
+		emptySlotPercentText = emptySlotPercent.ToString();
 		DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = (int)((44) - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e);
 	}
 
@@ -246,30 +246,30 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			}
 		}
 
-		DFRR28_d55be47525eda4fbff38abf00993a2961265efe5 = (int)(missingCount);
+		emptySlots = (int)(missingCount);
 		DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 109.75f;
-		DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507 = missingCount.ToString();
+		emptySlotsText = missingCount.ToString();
 		DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)((43) + DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2);
 		// The slot total is formed the same way as in the method above, so both leave the
 		// percentage fields in the same form.
-		DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
+		slotTotal = (int)(UnityScript.Lang.UnityBuiltins.parseFloat((((string)StringPrefs.GetSavedValue(Keys.DFRR28_9c80c30687e7437792a5093aa30135dc331820e8f())))) + chestCount);
 		DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(valueA);
-		DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73.ToString();
+		slotTotalText = slotTotal.ToString();
 		DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)(valueB);
 
 		// A zero total gives 0 instead of dividing by zero. The result truncates, so 1 empty of 3
 		// is stored as 33.
-		if (DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73 > 0)
+		if (slotTotal > 0)
 		{
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73) * 100f);
+			emptySlotPercent = (int)((float)((UnityScript.Lang.UnityBuiltins.parseFloat(missingCount)) / slotTotal) * 100f);
 		}
 		else
 		{
-			DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = 0;
+			emptySlotPercent = 0;
 		}
 
 		DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = (int)((DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee) - DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
-		DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96 = DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193.ToString();
+		emptySlotPercentText = emptySlotPercent.ToString();
 		DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 = (int)((49) - DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843);
 	}
 

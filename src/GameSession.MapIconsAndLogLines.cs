@@ -106,31 +106,31 @@ public partial class GameSession : MonoBehaviour
         }
     }
 
-    public static void DFRR28_75fb7e1b05757e66b3838d76a8ff294bb3b86d42(object name, object message)
+    public static void AddChatLine(object name, object message)
     {
         // Convenience overload defaulting to white.
-        DFRR28_75fb7e1b05757e66b3838d76a8ff294bb3b86d42(name, message, Color.white);
+        AddChatLine(name, message, Color.white);
         DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 168;
     }
 
-    public static void DFRR28_3b476787c1184fd95d05002c8e9b64f2b9f55e59(object name, object message)
+    public static void AddRichChatLine(object name, object message)
     {
-        DFRR28_3b476787c1184fd95d05002c8e9b64f2b9f55e59(name, message, Color.white);
+        AddRichChatLine(name, message, Color.white);
         DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = -4f;
     }
 
     /// <summary>
     /// Coloured variant passing true as the last argument; the other overload passes false.
     /// </summary>
-    public static void DFRR28_3b476787c1184fd95d05002c8e9b64f2b9f55e59(object name, object message, Color color)
+    public static void AddRichChatLine(object name, object message, Color color)
     {
-        DFRR28_75fb7e1b05757e66b3838d76a8ff294bb3b86d42(name, message, color, true);
+        AddChatLine(name, message, color, true);
         DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 - DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed;
     }
 
-    public static void DFRR28_75fb7e1b05757e66b3838d76a8ff294bb3b86d42(object name, object message, Color color)
+    public static void AddChatLine(object name, object message, Color color)
     {
-        DFRR28_75fb7e1b05757e66b3838d76a8ff294bb3b86d42(name, message, color, false);
+        AddChatLine(name, message, color, false);
         DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c = DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e + DFRR28_3887b02182cc111acb73ea4d20c95695a997e626;
     }
 }

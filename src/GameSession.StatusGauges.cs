@@ -31,7 +31,7 @@ public partial class GameSession : MonoBehaviour
         // the lowest band wins because it runs last. For health 20, the 75, 50 and 25 blocks all
         // run, so the gauge ends up red with the third label. Putting the checks in another order
         // would let a higher band overwrite a lower one.
-        if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 75)
+        if (healthPercent < 75)
         {
             label = Keys.DFRR28_51fad86d7b04ef8e8806764ab0c32968ad77b5e7f();
             DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)
@@ -40,7 +40,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 91 + DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23;
         }
 
-        if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 50)
+        if (healthPercent < 50)
         {
             label = Keys.DFRR28_620a26a91391605d4e3e0a857a2fd58dd9229107f();
             DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 143f;
@@ -48,7 +48,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 63.25f;
         }
 
-        if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df < 25)
+        if (healthPercent < 25)
         {
             label = Keys.DFRR28_8079ff0afa3d2a70b7674b3c0dbd5af5b39b5ba9f();
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)criticalOffset;
@@ -58,7 +58,7 @@ public partial class GameSession : MonoBehaviour
 
         // Zero or below keeps red but swaps in its own label, so an empty bar reads differently
         // from a merely critical one.
-        if (DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df <= 0)
+        if (healthPercent <= 0)
         {
             label = Keys.DFRR28_84d022f767abf822bd37d1fc0388fbf180420008f();
             DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 150f;
@@ -67,10 +67,10 @@ public partial class GameSession : MonoBehaviour
         }
 
         HUDLoader.Draw((Vector3) new Vector2((float)5, (float)10), hudHealth,
-            new Vector2((float)1, (float)1), GUI.color, label, (int)DFRR28_62994744ee6a73d5232f0cc3585478831435bb40,
-            DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897, (int)DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c,
-            DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050,
-            (float)DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df, DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6);
+            new Vector2((float)1, (float)1), GUI.color, label, (int)health,
+            healthText, (int)maxHealth,
+            maxHealthText,
+            (float)healthPercent, healthPercentText);
         DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(99f - DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86);
         label = Keys.DFRR28_1817571e2af88036cfdbd8482401a9a7a49869b0f();
         DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c +
@@ -80,7 +80,7 @@ public partial class GameSession : MonoBehaviour
                                                                 DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2);
         // Hunger uses the same 75/50/25 cascade but has no zero band, so 0 shows the same red
         // label as 24.
-        if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 75)
+        if (foodPercent < 75)
         {
             label = Keys.DFRR28_4d90eb6207eed4fb4dfdaaa8419121940ab01ff1f();
             DFRR28_95150ec799ea996387c42d783669bde414d42026 = (int)(DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 -
@@ -90,7 +90,7 @@ public partial class GameSession : MonoBehaviour
                                                               DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c;
         }
 
-        if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 50)
+        if (foodPercent < 50)
         {
             label = Keys.DFRR28_6af94f14643b9c0d56ddbe17d301cbee43cba371f();
             DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(39.5f - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18);
@@ -98,7 +98,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_d563f1285abaae13e60662eeab606201981373fa = 109;
         }
 
-        if (DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 < 25)
+        if (foodPercent < 25)
         {
             label = Keys.DFRR28_7c20fff1390897383aaf56866b13e0a9ab27465cf();
             DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)foodCriticalOffset;
@@ -108,10 +108,10 @@ public partial class GameSession : MonoBehaviour
         }
 
         HUDLoader.Draw((Vector3) new Vector2((float)178, (float)10), hudFood,
-            new Vector2((float)1, (float)1), GUI.color, label, DFRR28_048f809931b1ec22dbfc1f272933ab7395a8dcb5,
-            DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779, DFRR28_45a18d70b38a0176df330f164ec168a01ce51c11,
-            DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee,
-            (float)DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812, DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d);
+            new Vector2((float)1, (float)1), GUI.color, label, food,
+            foodText, maxFood,
+            maxFoodText,
+            (float)foodPercent, foodPercentText);
         DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 150;
         // The extra stat is shown only when its value is above -1 and its icon is a live Unity
         // object. A value of -1 or lower means the stat is absent.
@@ -181,7 +181,7 @@ public partial class GameSession : MonoBehaviour
             GUI.color = Colour_status_green;
             DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 =
                 (int)(57.25f - DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c);
-            if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 75)
+            if (emptySlotPercent < 75)
             {
                 label = Keys.DFRR28_2208f7c64a63c2b95196b839ac7991dc2b304a2ef();
                 DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)backpackLowOffset;
@@ -189,7 +189,7 @@ public partial class GameSession : MonoBehaviour
                 DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)backpackLowAdjust;
             }
 
-            if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 50)
+            if (emptySlotPercent < 50)
             {
                 label = Keys.DFRR28_19f55913fc2f7891d4bb02339d4669624daf824bf();
                 DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 16.5f;
@@ -197,7 +197,7 @@ public partial class GameSession : MonoBehaviour
                 DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 65 + DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
             }
 
-            if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 < 25)
+            if (emptySlotPercent < 25)
             {
                 label = Keys.DFRR28_13cced2bec866f46dacc689190a9bc63c8e662bbf();
                 DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c -
@@ -206,7 +206,7 @@ public partial class GameSession : MonoBehaviour
                 DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = -0.25f;
             }
 
-            if (DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 <= 0)
+            if (emptySlotPercent <= 0)
             {
                 label = Keys.DFRR28_6d3177e84d9342ce619d6960a36edd31537217bef();
                 DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 -= DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296;
@@ -222,10 +222,10 @@ public partial class GameSession : MonoBehaviour
                     Screen.width > 850)
                 {
                     HUDLoader.Draw((Vector3) new Vector2((float)522, (float)10),
-                        hudBackpack, new Vector2((float)1, (float)1), GUI.color, label, DFRR28_d55be47525eda4fbff38abf00993a2961265efe5,
-                        DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507, DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73,
-                        DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1,
-                        (float)DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193, DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96);
+                        hudBackpack, new Vector2((float)1, (float)1), GUI.color, label, emptySlots,
+                        emptySlotsText, slotTotal,
+                        slotTotalText,
+                        (float)emptySlotPercent, emptySlotPercentText);
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 71 + DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;
                 }
                 else
@@ -233,19 +233,19 @@ public partial class GameSession : MonoBehaviour
                     // Narrow screens without an enlarged minimap move the gauge under hunger (178,
                     // 65), because the top row has no room for a fourth gauge.
                     HUDLoader.Draw((Vector3) new Vector2((float)178, (float)65),
-                        hudBackpack, new Vector2((float)1, (float)1), GUI.color, label, DFRR28_d55be47525eda4fbff38abf00993a2961265efe5,
-                        DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507, DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73,
-                        DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1,
-                        (float)DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193, DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96);
+                        hudBackpack, new Vector2((float)1, (float)1), GUI.color, label, emptySlots,
+                        emptySlotsText, slotTotal,
+                        slotTotalText,
+                        (float)emptySlotPercent, emptySlotPercentText);
                     DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 37.5f + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
                 }
             else
             {
                 HUDLoader.Draw((Vector3) new Vector2((float)350, (float)10), hudBackpack,
-                    new Vector2((float)1, (float)1), GUI.color, label, DFRR28_d55be47525eda4fbff38abf00993a2961265efe5,
-                    DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507, DFRR28_c6e62566edac3d839091d58dbe8747155b4e0e73,
-                    DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1, (float)DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193,
-                    DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96);
+                    new Vector2((float)1, (float)1), GUI.color, label, emptySlots,
+                    emptySlotsText, slotTotal,
+                    slotTotalText, (float)emptySlotPercent,
+                    emptySlotPercentText);
                 DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 -
                                                                         DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c);
             }
@@ -294,7 +294,7 @@ public partial class GameSession : MonoBehaviour
             // Fill percentage. With rushSize 30 and a maximum of 40 the result is 75, which stays
             // red. parseFloat gives floats, so a maximum of 0 produces +Infinity instead of an
             // exception, and that also shows red.
-            DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c = UnityBuiltins.parseFloat(Difficulty.rushSize) /
+            rushPercent = UnityBuiltins.parseFloat(Difficulty.rushSize) /
                                                               UnityBuiltins.parseFloat(Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd) * 100f;
             DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)fullOffset;
             GUI.color = Colour_status_red;
@@ -302,25 +302,25 @@ public partial class GameSession : MonoBehaviour
             // This is a cascade of negated tests. Each lower band overwrites the colour set by the
             // one before it, so 60 ends orange and 20 ends green. Keep the checks in descending
             // order.
-            if (!(DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c >= 75))
+            if (!(rushPercent >= 75))
             {
                 GUI.color = Colour_status_orange;
                 DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 125;
             }
 
-            if (!(DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c >= 50))
+            if (!(rushPercent >= 50))
             {
                 GUI.color = Colour_status_yellow;
                 DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = 119;
             }
 
-            if (!(DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c >= 25))
+            if (!(rushPercent >= 25))
             {
                 GUI.color = Colour_status_green;
                 DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)lowOffset;
             }
 
-            if (!(DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c > 0))
+            if (!(rushPercent > 0))
             {
                 GUI.color = Colour_status_green;
                 DFRR28_920d6f1248b22f8702996a761d0b575384de00cb = (int)(DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e -
@@ -346,7 +346,7 @@ public partial class GameSession : MonoBehaviour
                 HUDLoader.Draw((Vector3) new Vector2(Screen.width - margin, margin), new Texture2D(0, 0),
                     new Vector2((float)1, (float)1), GUI.color, Keys.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
                     Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
-                    DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
+                    rushPercent);
                 DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1 - DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c;
             }
             else
@@ -358,7 +358,7 @@ public partial class GameSession : MonoBehaviour
                     new Texture2D(0, 0), new Vector2((float)1, (float)1), GUI.color,
                     Keys.DFRR28_f02398b484ae45e19640720c284618886ef8e32ff(),
                     Difficulty.rushSize, Difficulty.DFRR28_ac5f778a68265353ca7d206fc22c8cbe09a681cd,
-                    DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c);
+                    rushPercent);
                 DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)enlargedOffset;
             }
         }

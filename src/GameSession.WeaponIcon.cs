@@ -1,6 +1,6 @@
 public partial class GameSession : UnityEngine.MonoBehaviour
 {
-	public static void DFRR28_612fbbdec303c856f845c010f48d9dde780db5f7()
+	public static void DrawWeaponPanel()
 	{
 		float seedOne = 182.25f;
 		float seedTwo = 139f;
@@ -18,9 +18,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 			// the next frame.
 			if (playerObject) DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e = playerObject.GetComponent<Weapon>();
 		}
-		if (DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 == 0)
+		if (meleeWeapon == 0)
 		{
-			string statusText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(DFRR28_1dc2b237ed834048b56c0ebbffedab56c45e8a90, Keys.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734);
+			string statusText = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(ammoInClipText, Keys.DFRR28_1a5f6723c82e57d646e259ea374e4dbe81e62716f(), spareAmmoText);
 			if (DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 == 1) statusText = Keys.DFRR28_c7946f47d408ff8e4cfe72739f24ed52df681475f();
 			// The centred alignment applies only to the status line. It is set back to UpperLeft
 			// right after that draw.
@@ -143,7 +143,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = 33;
 	}
 
-	public static void DFRR28_68d82ab2aac6f33e85bbc3db58899a1dc713445b()
+	public static void DrawCrosshair()
 	{
 		// The caller's GUI colour is restored after the crosshair is drawn, whichever branch runs.
 		UnityEngine.Color previousColor = UnityEngine.GUI.color;
@@ -173,7 +173,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				// Without a settings instance, a fixed 15 by 15 white texture is drawn at the aim
 				// point instead of the configured crosshair.
 				UnityEngine.GUI.color = UnityEngine.Color.white;
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(aimCursor.mx - 7, UnityEngine.Screen.height - (aimCursor.my - 7), 15, 15), DFRR28_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(aimCursor.mx - 7, UnityEngine.Screen.height - (aimCursor.my - 7), 15, 15), plainCrosshair);
 				DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = 17;
 			}
 		}

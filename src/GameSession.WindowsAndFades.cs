@@ -4,8 +4,8 @@ using UnityEngine;
 public partial class GameSession
 {
     // The food bar's current and maximum values (the bar draws them with their texts).
-    public static int DFRR28_048f809931b1ec22dbfc1f272933ab7395a8dcb5;
-    public static int DFRR28_45a18d70b38a0176df330f164ec168a01ce51c11 = 100;
+    public static int food;
+    public static int maxFood = 100;
 
     // Cleared when the session's windows are reset.
     public static object DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5;
@@ -22,8 +22,8 @@ public partial class GameSession
     // next line.
     public static void SayLine(int playerNum, string line)
     {
-        DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c[playerNum] = line;
-        DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] = 4f;
+        overheadLines[playerNum] = line;
+        overheadLineTimers[playerNum] = 4f;
     }
 
     // The window reset, the close path of every window and dialog (their draw routines never clear

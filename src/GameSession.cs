@@ -283,7 +283,7 @@ public partial class GameSession : MonoBehaviour
     public static string DFRR28_6657642293c201ffa9072e761b0f5b229299679a = Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf();
 
     [NonSerialized]
-    public static string DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8 = string.Empty;
+    public static string levelLine = string.Empty;
 
     [NonSerialized]
     public static string DFRR28_41529765105aefec8b68d4cc148c8e48846617d0 = string.Empty;
@@ -467,7 +467,7 @@ public partial class GameSession : MonoBehaviour
     public static Color Colour_status_gold = new Color(0.96f, 0.82f, 0.35f);
 
     [NonSerialized]
-    public static float DFRR28_c04c0244aa51594f2972ef5148fc4a6e352b45c3 = 1f;
+    public static float rewardMultiplier = 1f;
 
     [NonSerialized]
     public static string DFRR28_35942467ff3245e411f5bb46a39be3cbcc69afb9 = string.Empty;
@@ -481,13 +481,13 @@ public partial class GameSession : MonoBehaviour
     /// initialised to "0".
     /// </summary>
     [NonSerialized]
-    public static string DFRR28_4a162ff17fc8c2179ce1b3ebf62243d665860507 = "0";
+    public static string emptySlotsText = "0";
 
     [NonSerialized]
     public static string DFRR28_32192715b915d628a6253048644163acab998918 = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_a864b1044ac6fd7a9274e29372f78b5ae8c826f1 = "0";
+    public static string slotTotalText = "0";
 
     [NonSerialized]
     public static string DFRR28_3524ee0602682d93d5d74d5aeaf5bcf1b9839fab = string.Empty;
@@ -505,22 +505,22 @@ public partial class GameSession : MonoBehaviour
     public static bool DFRR28_03f280bf3137893dd897d8f7746405230ad194c7 = true;
 
     [NonSerialized]
-    public static int DFRR28_03b0d283ebfb638af3adc9947bb53650b3a907df = 100;
+    public static int healthPercent = 100;
 
     [NonSerialized]
     public static int DFRR28_b56a11918f7599fae820d82a8f37d40bae0637e1 = 100;
 
     [NonSerialized]
-    public static int DFRR28_9fb3680ce0eb90fc56e9d2232be279c2b4651812 = 100;
+    public static int foodPercent = 100;
 
     [NonSerialized]
-    public static int DFRR28_5d6e452caded27bd68bd8b022a1896a7d66e6193 = 100;
+    public static int emptySlotPercent = 100;
 
     [NonSerialized]
-    public static string DFRR28_b9e4681a3807ec9b386b33d5304cf4c6dadb1d96 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string emptySlotPercentText = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static float DFRR28_a1aa7ddffdfd154a9d23ceb530477534bcc6573c = 100f;
+    public static float rushPercent = 100f;
 
     [NonSerialized]
     public static string DFRR28_beac2813c34c31863b1fc84612b13254268e2a79 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
@@ -529,19 +529,19 @@ public partial class GameSession : MonoBehaviour
     public static int DFRR28_c4e9e4fa14724ba1272324b52f038887e87c496c = 100;
 
     [NonSerialized]
-    public static int DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6 = 100;
+    public static int levelProgress = 100;
 
     [NonSerialized]
-    public static string DFRR28_1dc2b237ed834048b56c0ebbffedab56c45e8a90 = "0";
+    public static string ammoInClipText = "0";
 
     [NonSerialized]
-    public static int DFRR28_0dd7d02e90ea5a1e418f6647ccafb68ee67c4dd7 = 100;
+    public static int ammoTotal = 100;
 
     [NonSerialized]
-    public static string DFRR28_c5f524e03037ff055dab10cf5848316d92ae1734 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string spareAmmoText = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static int DFRR28_b55b6af5f8288033f62a063c502c1eb9b1972266 = 1;
+    public static int meleeWeapon = 1;
 
     /// <summary>
     /// Removing an entry does not destroy the Texture2D it held. A texture destroyed elsewhere
@@ -567,19 +567,19 @@ public partial class GameSession : MonoBehaviour
     public static List<int> DFRR28_141ebc79a008fecc286f5641cd8fc2659d9d80ea = new List<int>();
 
     [NonSerialized]
-    public static List<string> DFRR28_45f1d7a6d758792c0993f23f85f9ab6c1c06be1b = new List<string>();
+    public static List<string> chatLines = new List<string>();
 
     [NonSerialized]
-    public static List<Color> DFRR28_820579283deedf1b0c46ac0c9da500e6a47e2382 = new List<Color>();
+    public static List<Color> chatLineColours = new List<Color>();
 
     [NonSerialized]
-    public static List<float> DFRR28_87802a659bc462315e5c03b6edd39ce216791554 = new List<float>();
+    public static List<float> chatLineTimes = new List<float>();
 
     [NonSerialized]
     public static List<string> DFRR28_6573e8d061f6b1d2c2689d95331f11fa38ea8d7a = new List<string>();
 
     [NonSerialized]
-    public static List<bool> DFRR28_89acb51fe8b37eaca029a11d405b69861cc9d048 = new List<bool>();
+    public static List<bool> chatLineRichText = new List<bool>();
 
     [NonSerialized]
     public static Vector2 DFRR28_edb1969b1f367833b941b0d7312ca5e47882b5a7 = Vector2.zero;
@@ -613,13 +613,13 @@ public partial class GameSession : MonoBehaviour
     public static string[] DFRR28_50c1851d55cd54810037ab175884d11d7d775618 = new string[30];
 
     [NonSerialized]
-    public static string[] DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c = new string[30];
+    public static string[] overheadLines = new string[30];
 
     /// <summary>
     /// Thirty floats, all 0 until assigned.
     /// </summary>
     [NonSerialized]
-    public static float[] DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e = new float[30];
+    public static float[] overheadLineTimers = new float[30];
 
     /// <summary>
     /// Unity's overloaded == makes a destroyed GameObject compare equal to null while it still
@@ -636,13 +636,13 @@ public partial class GameSession : MonoBehaviour
     public static string DFRR28_e2525eeba434d39dd504aee146645c15b8838bf9 = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_0cd27b57e382d09e563354ef99aaf0971bd507f5 = string.Empty;
+    public static string totalXpText = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_54785423b4b94928adbd099204c3f068419cd7a7 = string.Empty;
+    public static string requiredXpText = string.Empty;
 
     [NonSerialized]
-    public static string DFRR28_c58aa3794812acbf316829df06ba1ad9a1c8096a = string.Empty;
+    public static string levelProgressText = string.Empty;
 
     [NonSerialized]
     public static string DFRR28_51a573f4bc98d8addfdbd158a2ae4988b8c023a6 = string.Empty;
@@ -651,28 +651,28 @@ public partial class GameSession : MonoBehaviour
     public static string DFRR28_b09d32f2717ffc18146d47df8ea840e91683dbf7 = string.Empty;
 
     [NonSerialized]
-    public static float DFRR28_62994744ee6a73d5232f0cc3585478831435bb40 = 100f;
+    public static float health = 100f;
 
     [NonSerialized]
-    public static string DFRR28_b89f3b3972aedf3e55747249ccefd876d7532897 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string healthText = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static float DFRR28_26ac8bd4d1513cefdececd669aa8f4b1489f5e3c = 100f;
+    public static float maxHealth = 100f;
 
     [NonSerialized]
-    public static string DFRR28_d29e88a383ce684ea898f1284fccad89c6ac0050 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string maxHealthText = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static string DFRR28_90e6291c336fc4942a88e1db72d27e25186bd0e6 = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
+    public static string healthPercentText = Keys.DFRR28_5aa03dc43298b12e211cda5bf5652dc48057be83f();
 
     [NonSerialized]
-    public static string DFRR28_8523f96024d5d8ea11426080bf2eb3e30d366779 = "0";
+    public static string foodText = "0";
 
     [NonSerialized]
-    public static string DFRR28_8286d72200aab47c5e41f6da766d57e5d82380ee = "0";
+    public static string maxFoodText = "0";
 
     [NonSerialized]
-    public static string DFRR28_07aceefe28fcc636b6b7deff55da6b1953596b4d = "0";
+    public static string foodPercentText = "0";
 
     [NonSerialized]
     public static float DFRR28_c9b2c2ad856eb2644446266c0b39c8361da8f291 = 100f;

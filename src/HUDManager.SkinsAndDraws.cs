@@ -85,7 +85,7 @@ public partial class HUDManager : MonoBehaviour
     // GameSession's overhead-line timers, one a player slot (a character's line shows while its timer is above zero,
     // and the speaker says its next line once it is two seconds past zero); nothing else counted them down.
     public static string[] messages = new string[30];
-    public static float[] messageTimers = GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e;
+    public static float[] messageTimers = GameSession.overheadLineTimers;
 
     // Textures loaded from the image server by key (HUD.LoadRemoteTexture).
     public static System.Collections.Generic.Dictionary<string, Texture2D> loadedTextures = new System.Collections.Generic.Dictionary<string, Texture2D>();
@@ -146,7 +146,7 @@ public partial class HUDManager : MonoBehaviour
     }
 
     // The crosshair: GameSession's, in the crosshair editor's colour and size at the aim point.
-    public static void DrawHudFrame() { GameSession.DFRR28_68d82ab2aac6f33e85bbc3db58899a1dc713445b(); }
+    public static void DrawHudFrame() { GameSession.DrawCrosshair(); }
 
     private static void DrawIcon(Texture2D icon, float x, float y)
     {
@@ -224,10 +224,10 @@ public partial class HUDManager : MonoBehaviour
         outpostPointer.transform.position = player.transform.position + Vector3.up * 2f;
         outpostPointer.transform.LookAt(new Vector3(nearest.transform.position.x, outpostPointer.transform.position.y, nearest.transform.position.z));
     }
-    public static void DrawPlayerNames() { GameSession.DFRR28_7eb521f25de838b84a7a429e51af40b94c88f9e4(); }
-    public static void DrawAmmo() { GameSession.DFRR28_612fbbdec303c856f845c010f48d9dde780db5f7(); }
+    public static void DrawPlayerNames() { GameSession.DrawOverheadLines(); }
+    public static void DrawAmmo() { GameSession.DrawWeaponPanel(); }
     // The held weapon's rounds for the HUD's two ammunition readouts, which nothing else hands them: GameSession's
-    // ammunition line (its setter _6d3c92fd: the clip, the total and the melee flag; its reload flag while the weapon
+    // ammunition line (its setter UpdateAmmo: the clip, the total and the melee flag; its reload flag while the weapon
     // reloads) and the weapon panel (SetWeaponAmmunition), the total as the data import gives the panel.
     public static void DrawWeaponInfo()
     {
@@ -237,14 +237,14 @@ public partial class HUDManager : MonoBehaviour
         int clip = weapon.GetSlotAmount(weapon.currentSlot);
         int total = weapon.GetTotalAmmunition();
         int melee = IntPrefs.Decode(weapon.wMeleeWeapon);
-        GameSession.DFRR28_6d3c92fdde159e0c3237015dd99e762abd0c034c(clip, total, melee);
+        GameSession.UpdateAmmo(clip, total, melee);
         GameSession.DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 = weapon.weaponIsReloading ? 1 : 0;
         if (instance && instance.playerWeaponUI) instance.playerWeaponUI.SetWeaponAmmunition(clip, total, melee);
     }
     public static void DrawDayTime() { GameSession.DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd(); }
     public static void DrawWeather() { }
     public static void DrawNotifications() { GameSession.DFRR28_fd6c7ba3b35fa34338ad227bb4e8561929973f33(); }
-    public static void DrawKillFeed() { GameSession.DFRR28_386a3f044fbf2b72fd5e3c772aa20ba76e618990(); }
+    public static void DrawKillFeed() { GameSession.DrawChatLog(); }
     public static void DrawScore() { GameSession.DFRR28_d5d593e5edc69a62b49619ac88bd807d17464a91(); }
     public static void DrawChat() { GameSession.DrawChatBox(); }
     // A second after a hit (GameSession's hit mark) the blood overlay has faded out.
@@ -264,8 +264,8 @@ public partial class HUDManager : MonoBehaviour
     // progress bars' form under the level line: a faint 200-wide track and its green fill.
     public static void DrawExperienceBar(Texture2D bar)
     {
-        int percent = GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6;
-        if (!bar || hideHud || percent < 0 || string.IsNullOrEmpty(GameSession.DFRR28_2b1bedbd83cc7803dafeb43b219605eff8c52ea8)) return;
+        int percent = GameSession.levelProgress;
+        if (!bar || hideHud || percent < 0 || string.IsNullOrEmpty(GameSession.levelLine)) return;
         Color previous = GUI.color;
         GUI.color = new Color(1f, 1f, 1f, 0.17f);
         GUI.DrawTexture(new Rect(10f, 105f, 200f, 7f), bar);

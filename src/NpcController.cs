@@ -314,7 +314,7 @@ public partial class NpcController : MonoBehaviour
                         lookAngle = sweepMin;
                         sweepSpeed *= -1;
                     }
-                    if ((!(nearPlayer) || !(GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] > 0)))
+                    if ((!(nearPlayer) || !(GameSession.overheadLineTimers[playerNum] > 0)))
                     {
                         movementComponent.DFRR28_7ff4c1624134f1f7414663cecd7fd8438f58a8a7(lookAngle, (float) 0);
                     }
@@ -348,7 +348,7 @@ public partial class NpcController : MonoBehaviour
         SetAttackMode(attackMode);
             if ((nearPlayer == true))
             {
-                if ((!(GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= 0)))
+                if ((!(GameSession.overheadLineTimers[playerNum] <= 0)))
                 {
                     movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(mainPlayer.transform.position, (float) 0);
                 }
@@ -363,7 +363,7 @@ public partial class NpcController : MonoBehaviour
                                 // A line is only delivered after the character has been idle for
                                 // 0.35 s. dialogueIndex moves forward only when a line is actually
                                 // sent.
-                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
+                                if ((GameSession.overheadLineTimers[playerNum] <= -2 && idleTime > 0.35F && UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_e3ff8768aa7ac2a1ce3a59e208d16da37e01bbedf())) != 1))
                                 {
                                     GameSession.SayLine(playerNum, dialogueLines[dialogueIndex]);
                                     dialogueIndex++;
@@ -383,7 +383,7 @@ public partial class NpcController : MonoBehaviour
                         {
                             if ((!(spoke == true)))
                             {
-                                if ((GameSession.DFRR28_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= -2 && idleTime > 1F))
+                                if ((GameSession.overheadLineTimers[playerNum] <= -2 && idleTime > 1F))
                                 {
                                     // The range scales with the step rate so the odds per second
                                     // stay roughly the same. With a 0.02 s step the roll is

@@ -176,7 +176,7 @@ public class EnemyTests
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--data", folder, "--frames", "312", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--at", "310", "--npc", "villager,48,145", "--", "4711 a1b2c3d4e5f6g7" });
         var npc = NetworkSettings.playerObjects[20].GetComponent<NpcController>();
-        string[] said = GameSession.DFRR28_b96a98d98fa16cda765438517c8f0ba149bbe74c;
+        string[] said = GameSession.overheadLines;
         Assert.Equal(2, npc.dialogueLines.Length);
         for (int frame = 0; frame < 200 && said[20] != npc.dialogueLines[0]; frame++)
             PlayerLoop.RunFrame();

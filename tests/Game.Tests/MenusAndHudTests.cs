@@ -271,11 +271,11 @@ public class MenusAndHudTests
         NoCountdownRunning();
         Program.Run(new[] { "--frames", "400", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
             "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal(0, GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6);
+        Assert.Equal(0, GameSession.levelProgress);
         Assert.DoesNotContain("NaN", GUIHost.lastFrameText);
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.AddScore(400);
         PlayerLoop.RunFrames(330);
-        Assert.InRange(GameSession.DFRR28_a2f4b71e8592fd54f6c0c75c7ae57f628c2db2e6, 1, 99);
+        Assert.InRange(GameSession.levelProgress, 1, 99);
     }
 
     // The HUD's ammunition readouts in play, which the HUD's weapon info draw hands the held weapon's rounds:

@@ -25,7 +25,7 @@ public partial class BlockManager
 
     private static class WorldState
     {
-        public static void Refresh() { GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41(); }
+        public static void Refresh() { GameSession.BuildMapTiles(); }
     }
 
     // The rest of a cell load is the loading object's (this copy holds none of it): the

@@ -262,7 +262,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         // Clearing this flag makes the minimap texture get built again for the new level.
         madeMinimapTexture = false;
-        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.BuildMapTiles();
         DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_ede433c19da8223dbd26293f0b306432c00875ce - DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596;
         // The world rebuild runs to completion before the next step.
         yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));

@@ -134,7 +134,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         // Clearing this flag makes the minimap texture get built again for the new layout before
         // the map is reset.
         madeMinimapTexture = false;
-        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.BuildMapTiles();
         DFRR28_15703581986ef5915ddb78d387eb93c7e667022f =
             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
         // Setup must wait for this coroutine to finish. In quarter mode it passes 0 as the last

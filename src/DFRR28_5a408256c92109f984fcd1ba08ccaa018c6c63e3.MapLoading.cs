@@ -184,7 +184,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // Cleared before the rebuild call so the minimap texture is made again for the new
                 // map.
                 owner.madeMinimapTexture = false;
-                GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                GameSession.BuildMapTiles();
                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
                 // State 4 runs only after this owner coroutine has completed.
                 return Yield(4, owner.StartCoroutine_Auto(owner.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true)));

@@ -343,7 +343,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = (int)(88.5f + DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc);
         EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad10;
-        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.BuildMapTiles();
         DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad11;
         // Clearing this flag makes the minimap texture be built again for the new cell.
         madeMinimapTexture = false;

@@ -7,14 +7,14 @@ public partial class GameSession
     // assignments, calls); the layout and scratch numbers among them are the game's own.
     public static bool DFRR28_05440928a082e0821c1b952759f63125d7f14dee;
     public static bool instructionsFromMenu;
-    public static bool DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124;
+    public static bool legendShown;
     public static bool DFRR28_456c6f777efab822f972d81a4ac005320d0c462e;
     public static bool cursorLocked;
-    public static bool DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b;
+    public static bool mapTilesBuilt;
     public static bool DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e;
     public static bool windowOpen;
     public static bool aimCursorFound;
-    public static bool DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f;
+    public static bool mapDragging;
     public static bool hideHud;
     public static bool singlePlayerOn;
     public static bool stunter_optionz_enabled;
@@ -36,7 +36,7 @@ public partial class GameSession
     public static int messageBoxState;
     public static int emptySlots;
     public static int DFRR28_dd200bdcc7178a37b24b7ced8c37b6bb2fd5c92d;
-    public static int DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317;
+    public static int mapState;
     public static int mainMenuState;
     public static int chatState;
     public static int Line_max;
@@ -164,13 +164,13 @@ public partial class GameSession
     public static string Status_line_8;
     public static string Status_line_9;
     public static Vector2 DFRR28_6ad0f8900c4cf0812236e2ab4b341e1e95740be1;
-    public static Vector3 DFRR28_e9df3188cccd6923236cc0c9228ea348effdc4ec;
+    public static Vector3 mapDragStart;
     public static GameObject DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2;
-    public static GameObject DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2;
+    public static GameObject playerMarker;
     public static GameObject DFRR28_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35;
     public static GameObject DFRR28_411f433018e277ca5f6a7caaa647729df036563f;
-    public static GameObject DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741;
-    public static GameObject DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548;
+    public static GameObject bigMapCameraObject;
+    public static GameObject bigMapTiles;
     public static GameObject DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564;
     public static GameObject mapObject;
     public static GameObject DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4;
@@ -178,19 +178,19 @@ public partial class GameSession
     public static GameObject DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7;
     // The map marker the HUD hands on (HUD.Awake sets HudManager's).
     public static GameObject mapMarkerPrefab { get { return HudManager.mapMarkerPrefab; } set { HudManager.mapMarkerPrefab = value; } }
-    public static Camera DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85;
+    public static Camera bigMapCamera;
     public static Camera mapCamera;
     public static AudioListener audioListener;
     public static RenderTexture mapTexture;
-    public static Texture2D DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2;
+    public static Texture2D timeOfDayIcon;
     public static Texture2D DFRR28_5b16b32d0fdef4513eb58f294037b8e808b8b1dd;
     public static Texture2D DFRR28_626b0f9cc0827a7e12d9c7598f480b2bb2b821c4;
     public static Texture2D DFRR28_6ff5af02a0ff9445715d0eaff4007ea60312cf75;
     public static Texture2D DFRR28_a50f8f0755a588f8d87854d88d610317eac558a3;
     public static Texture2D plainCrosshair;
     public static Texture2D DFRR28_dd2e9b9781d318c0c7247ea4f8749ace89820724;
-    public static Texture2D DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
-    public static Texture2D DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480;
+    public static Texture2D mapSnapshot;
+    public static Texture2D weatherIcon;
     public static Texture2D hudBackpack;
     public static Texture2D hudFood;
     public static Texture2D hudHealth;

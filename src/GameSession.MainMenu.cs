@@ -19,7 +19,7 @@ public partial class GameSession
     // empty: the drawing and the speakers read their lengths.
     static GameSession()
     {
-        foreach (string[] texts in new[] { overheadLines, DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19, DFRR28_50c1851d55cd54810037ab175884d11d7d775618 })
+        foreach (string[] texts in new[] { overheadLines, markedCells, DFRR28_50c1851d55cd54810037ab175884d11d7d775618 })
             for (int slot = 0; slot < texts.Length; slot++)
                 texts[slot] = string.Empty;
     }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class GameSession : MonoBehaviour
 {
-    public static void DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd()
+    public static void DrawTimeAndWeatherIcons()
     {
         float start = 144.5f;
         // Drawing is skipped entirely while the HUD is hidden or the map instance is missing, so
@@ -23,7 +23,7 @@ public partial class GameSession : MonoBehaviour
             DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = 49 - DFRR28_2854a4088a404891dd541d7571916f4636317a9f;
         }
 
-        if (DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 == null)
+        if (timeOfDayIcon == null)
             return;
 
         // A fresh copy of the skin's label style, so enabling word wrap does not change other
@@ -35,14 +35,14 @@ public partial class GameSession : MonoBehaviour
 
         // Integer division halves the texture size before the cast, so an odd width or height
         // loses half a pixel (a 61-pixel texture draws 30 wide).
-        Rect firstIconRect = new Rect(Screen.width - (size + 75), 18, (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.width / 2), (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.height / 2));
+        Rect firstIconRect = new Rect(Screen.width - (size + 75), 18, (float)(timeOfDayIcon.width / 2), (float)(timeOfDayIcon.height / 2));
 
         // When enlarged, both icons sit 60 pixels above the centred map's top edge instead of left
         // of the corner minimap.
         if (MinimapManager.instance.enlargedMinimap)
-            firstIconRect = new Rect(Screen.width / 2 - size / 2, Screen.height / 2 - size / 2 - 60, (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.width / 2), (float)(DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2.height / 2));
+            firstIconRect = new Rect(Screen.width / 2 - size / 2, Screen.height / 2 - size / 2 - 60, (float)(timeOfDayIcon.width / 2), (float)(timeOfDayIcon.height / 2));
 
-        GUI.DrawTexture(firstIconRect, DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2);
+        GUI.DrawTexture(firstIconRect, timeOfDayIcon);
 
         // Tooltips show on hover only when the flag is set or the map is enlarged.
         if (firstIconRect.Contains(Event.current.mousePosition))
@@ -70,19 +70,19 @@ public partial class GameSession : MonoBehaviour
 
         // A missing second texture ends the method after the first icon, so the second can never
         // show without the first being checked.
-        if (DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 == null)
+        if (weatherIcon == null)
             return;
 
         // Reset so the first icon's hover cannot open the second tooltip.
         showTooltip = false;
 
         // Stacked 45 pixels below the first icon in the normal layout.
-        Rect secondIconRect = new Rect(Screen.width - (size + 75), 63, (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.width / 2), (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.height / 2));
+        Rect secondIconRect = new Rect(Screen.width - (size + 75), 63, (float)(weatherIcon.width / 2), (float)(weatherIcon.height / 2));
 
         if (MinimapManager.instance.enlargedMinimap)
-            secondIconRect = new Rect(Screen.width / 2 - size / 2 + 40, Screen.height / 2 - size / 2 - 60, (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.width / 2), (float)(DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480.height / 2));
+            secondIconRect = new Rect(Screen.width / 2 - size / 2 + 40, Screen.height / 2 - size / 2 - 60, (float)(weatherIcon.width / 2), (float)(weatherIcon.height / 2));
 
-        GUI.DrawTexture(secondIconRect, DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480);
+        GUI.DrawTexture(secondIconRect, weatherIcon);
 
         if (secondIconRect.Contains(Event.current.mousePosition))
         {

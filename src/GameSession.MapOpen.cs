@@ -4,7 +4,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)(35f + DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1);
         DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a = -2;
     }
-    public static void DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c() {
+    public static void OpenMap() {
         float baseValue = 100.25f;
         float negativeValue = -2f;
         // Runs only while the map is closed; the flag is set below, so a second call while open
@@ -20,16 +20,16 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             // Marks the map as open. It is set before any marker placement, so the placement steps
             // below run once per opening.
             windowOpen = true;
-            DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 1;
+            mapState = 1;
             DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(71.5f - DFRR28_2854a4088a404891dd541d7571916f4636317a9f);
-            DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(true);
+            bigMapTiles.SetActive(true);
             DFRR28_2b93d377e6579ca9ca67c15b4fc6936cdfbfc7fd = 144;
-            ((UnityEngine.Behaviour)DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85).enabled = true;
+            ((UnityEngine.Behaviour)bigMapCamera).enabled = true;
             DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)(DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2 + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
             // Resets the marker to a fixed origin every time the map opens. The offset from the
             // player or stored cell is then added on top, so it never builds up across openings.
             // Each axis adds 0.5 and subtracts 0.025, a net shift of 0.475.
-            DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new UnityEngine.Vector3(19980.5f + (WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
+            playerMarker.transform.position = new UnityEngine.Vector3(19980.5f + (WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
             DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)baseValue;
             if ((bool)(UnityEngine.Object)player) {
                 float x = player.transform.position.x;
@@ -50,14 +50,14 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 }
                 // Maps world units to map units at 0.36 per 78, centred on world x 101 and z 100.
                 // For example, x = 179 gives (179 - 101) / 78 * 0.36 = 0.36.
-                DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new UnityEngine.Vector3((x - 101) / 78f * 0.36f, (float)0, (z - 100) / 78f * 0.36f);
+                playerMarker.transform.position = playerMarker.transform.position + new UnityEngine.Vector3((x - 101) / 78f * 0.36f, (float)0, (z - 100) / 78f * 0.36f);
                 DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = 121;
             }
             // Places the second object 10 units above the marker. It uses the marker's final
             // position, so it must come after the offset is added.
-            DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new UnityEngine.Vector3(0.025f, (float)10, 0.025f);
+            bigMapCameraObject.transform.position = playerMarker.transform.position + new UnityEngine.Vector3(0.025f, (float)10, 0.025f);
             DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)(DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 + DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819);
-            DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = (float)5;
+            bigMapCamera.orthographicSize = (float)5;
             DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 - DFRR28_2854a4088a404891dd541d7571916f4636317a9f;
         }
     }

@@ -219,9 +219,9 @@ public partial class GameSession : MonoBehaviour
 		// The readable texture is created once at the render texture's size and then reused. If
 		// the render texture size differed on a later call, only the part that fits would be
 		// copied.
-		if (!DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
+		if (!mapSnapshot)
 		{
-			DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(mapTexture.width, mapTexture.height, TextureFormat.ARGB32, false);
+			mapSnapshot = new Texture2D(mapTexture.width, mapTexture.height, TextureFormat.ARGB32, false);
 		}
 		// ReadPixels reads from RenderTexture.active, so the capture is made active only for the
 		// copy and the previous active target is put back afterwards.
@@ -229,10 +229,10 @@ public partial class GameSession : MonoBehaviour
 		DFRR28_3887b02182cc111acb73ea4d20c95695a997e626 = (int) (80.75f + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
 		RenderTexture.active = mapTexture;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int) (3.0f - DFRR28_d563f1285abaae13e60662eeab606201981373fa);
-		DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect((float) 0, (float) 0, (float) mapTexture.width, (float) mapTexture.height), 0, 0);
+		mapSnapshot.ReadPixels(new Rect((float) 0, (float) 0, (float) mapTexture.width, (float) mapTexture.height), 0, 0);
 		DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = 42;
 		// Apply uploads the pixels that were read so the copy can be shown as a texture.
-		DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
+		mapSnapshot.Apply();
 		DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 43;
 		RenderTexture.active = previousActive;
 		DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = (int) scratchF;
@@ -240,7 +240,7 @@ public partial class GameSession : MonoBehaviour
 		{
 			// A Texture2D is not a RenderTexture, so this 'as' cast always stores null here. The
 			// render texture itself is passed on in the next call.
-			HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+			HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) mapSnapshot as RenderTexture;
 			DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int) (11 - DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
 			HUDManager.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(mapTexture);
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = (float) 78.5f - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;
@@ -254,7 +254,7 @@ public partial class GameSession : MonoBehaviour
 			Material renderer_material = ((Renderer) mapObject.GetComponent(typeof(Renderer))).material;
 			renderer_material.color = new Color(1.0f, 1.0f, 1.0f, 1.0f);
 			DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = (int) (DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee - DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e);
-			renderer_material.mainTexture = DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+			renderer_material.mainTexture = mapSnapshot;
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = (float) 116.25f;
 		}
 		// Puts back the player object's saved active state. At quality setting 0 it is then hidden

@@ -294,8 +294,8 @@ public partial class GameSession : MonoBehaviour
                 // The CPU-side copy is created once at the render texture's size, ARGB32 without
                 // mipmaps. Because the render texture is also created only once, the two sizes
                 // stay equal.
-                if (!(bool)(UnityEngine.Object)GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8)
-                    GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(GameSession.mapTexture.width, GameSession.mapTexture.height, TextureFormat.ARGB32, false);
+                if (!(bool)(UnityEngine.Object)GameSession.mapSnapshot)
+                    GameSession.mapSnapshot = new Texture2D(GameSession.mapTexture.width, GameSession.mapTexture.height, TextureFormat.ARGB32, false);
                 // ReadPixels reads from whatever RenderTexture is active. The previous active
                 // target is saved here and restored right after the copy so other rendering is not
                 // redirected.
@@ -307,14 +307,14 @@ public partial class GameSession : MonoBehaviour
                     (int) (3f - GameSession.DFRR28_d563f1285abaae13e60662eeab606201981373fa);
                 // Copies the full width x height from the origin; for a 512 target that is the
                 // rect (0, 0, 512, 512) placed at (0, 0) in the texture.
-                GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect(0f, 0f,
+                GameSession.mapSnapshot.ReadPixels(new Rect(0f, 0f,
                     GameSession.mapTexture.width,
                     GameSession.mapTexture.height), 0, 0);
                 GameSession.DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 =
                     42;
                 // ReadPixels only fills the CPU copy. Apply uploads it to the GPU so materials
                 // using it show the new image.
-                GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
+                GameSession.mapSnapshot.Apply();
                 GameSession.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =
                     43;
                 RenderTexture.active = renderTexture;
@@ -324,7 +324,7 @@ public partial class GameSession : MonoBehaviour
                 // the preview surface.
                 if ((UnityEngine.Object) HUDManager.instance != (UnityEngine.Object) null)
                 {
-                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.mapSnapshot as RenderTexture;
                     GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
                         (int) (11 - GameSession.DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
                     // The render texture itself is also handed to the minimap display. It stays
@@ -345,7 +345,7 @@ public partial class GameSession : MonoBehaviour
                         GameSession.DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee -
                         GameSession.DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
                     material.mainTexture =
-                        GameSession.DFRR28_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+                        GameSession.mapSnapshot;
                     GameSession.DFRR28_a91893e7b29499b4b848c035414f549da695d92c =
                         116.25f;
                 }

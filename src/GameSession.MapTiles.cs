@@ -1,5 +1,5 @@
 public partial class GameSession : UnityEngine.MonoBehaviour {
-    public static void DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41() {
+    public static void BuildMapTiles() {
         float scratch1 = 152.75f;
         float scratch2 = 36f;
         float scratch3 = 134.5f;
@@ -39,12 +39,12 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // The static flag makes this a run-once build: any later call returns at once. The flag is
         // set before any tile exists, so if the build throws part-way, a later call will not try
         // again.
-        if (DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b) return;
-        DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = true;
+        if (mapTilesBuilt) return;
+        mapTilesBuilt = true;
         UnityEngine.GameObject tile = null;
         UnityEngine.Renderer tileRenderer = null;
-        DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548 = new UnityEngine.GameObject();
-        DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.name = Keys.DFRR28_e484394d98bf90f94a9491703c0300e48e19e866f();
+        bigMapTiles = new UnityEngine.GameObject();
+        bigMapTiles.name = Keys.DFRR28_e484394d98bf90f94a9491703c0300e48e19e866f();
         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 1.75f + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
         HUD hud = SceneCache.instance.cached_hud;
         DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = 113;
@@ -75,8 +75,8 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         // Each non-empty entry has the form "<a>_<b>" and maps to column a - 1000 + 1 and row b -
         // 1000 + 20. For example, "1005_1003" becomes column 6, row 23. An entry without "_" has
         // no parts[1], so indexing it throws.
-        for (; index < DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19.Length; index++) if (!string.IsNullOrEmpty(DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19[index]) && DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19[index].Length > 0) {
-            parts = DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19[index].Split(new char[]{"_"[0]});
+        for (; index < markedCells.Length; index++) if (!string.IsNullOrEmpty(markedCells[index]) && markedCells[index].Length > 0) {
+            parts = markedCells[index].Split(new char[]{"_"[0]});
             // Both values are stored boxed in untyped arrays. Index i of markedColumns pairs with
             // index i of markedRows, so the two pushes must stay together.
             markedColumns.Push((object)(UnityScript.Lang.UnityBuiltins.parseInt(parts[0]) - 1000 + 1));
@@ -114,7 +114,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                             DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = -1.25f;
                             // Dictionary.Add throws on a duplicate key, so this loop may run only
                             // once per dictionary. The run-once guard above provides that.
-                            DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Add(gridColumn + "," + gridRow, new UnityEngine.Vector3(centerX, centerY, centerZ));
+                            mapCellCentres.Add(gridColumn + "," + gridRow, new UnityEngine.Vector3(centerX, centerY, centerZ));
                             DFRR28_05a7187166c679c67130c6f1fa0ee08aa2bf35d8 = 110f;
                         }
                     }
@@ -398,7 +398,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     // Rotating about the centre keeps the turned tile inside its own cell.
                     backgroundTile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY - 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)outerAngle);
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 - DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee);
-                    backgroundTile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                    backgroundTile.transform.parent = bigMapTiles.transform;
                     DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = -60.75f;
                 }
                 // The inner tile sits 0.001 above the outer tile and turns by the cell's own
@@ -414,7 +414,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(49 - DFRR28_a91893e7b29499b4b848c035414f549da695d92c);
                     tile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.001f, posZ + 0.525f), UnityEngine.Vector3.up, (float)innerAngle);
                     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
-                    tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                    tile.transform.parent = bigMapTiles.transform;
                     DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed = 39 + DFRR28_4926ea728bb63d24e1d9eaddde961071ec87424a;
                     tileRenderer.material.color = tileColor;
                     DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 = 7.5f;
@@ -433,7 +433,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = -52f;
                 tile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY, posZ + 0.525f), UnityEngine.Vector3.up, (float)outerAngle);
                 DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 + DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e;
-                tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                tile.transform.parent = bigMapTiles.transform;
                 DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)(31.5f - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18);
                 tileRenderer.material.color = tileColor;
                 DFRR28_2854a4088a404891dd541d7571916f4636317a9f = (int)(3 - DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
@@ -612,7 +612,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 = 74f;
                         tile.transform.RotateAround(new UnityEngine.Vector3(posX - 1, posY + 0.003f, posZ), UnityEngine.Vector3.up, 0f);
                         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 94.5f;
-                        tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                        tile.transform.parent = bigMapTiles.transform;
                         DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)(DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 - DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7);
                         markerAngle = 90;
                         DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)(DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c - DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7);
@@ -626,7 +626,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = (int)(93.5f - DFRR28_2854a4088a404891dd541d7571916f4636317a9f);
                         tile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f - 0.7f, posY + 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)markerAngle);
                         DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)(DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf - DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2);
-                        tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                        tile.transform.parent = bigMapTiles.transform;
                         DFRR28_a91893e7b29499b4b848c035414f549da695d92c = 22 + DFRR28_95150ec799ea996387c42d783669bde414d42026;
                     } else {
                         tile = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(hud.bigMapQuad);
@@ -638,7 +638,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                         DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee = (int)(48 + DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383);
                         tile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.003f, posZ + 0.525f), UnityEngine.Vector3.up, 0f);
                         DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)(DFRR28_a91893e7b29499b4b848c035414f549da695d92c + DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e);
-                        tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                        tile.transform.parent = bigMapTiles.transform;
                         DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e = (int)(DFRR28_9539bccdae6485378d65f693d34da118b0b04f48 - DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351);
                         markerAngle = 0;
                         DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 8.75f;
@@ -658,51 +658,51 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                         DFRR28_95150ec799ea996387c42d783669bde414d42026 = (int)(71.25f - DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee);
                         tile.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)markerAngle);
                         DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 70f;
-                        tile.transform.parent = DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.transform;
+                        tile.transform.parent = bigMapTiles.transform;
                         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c + DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66;
                     }
                 }
             }
         }
         // The finished map is hidden, so something else must activate it before it shows.
-        DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
+        bigMapTiles.SetActive(false);
         DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = 33 + DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee;
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 = new UnityEngine.GameObject();
+        bigMapCameraObject = new UnityEngine.GameObject();
         DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 99.25f - DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.name = Keys.DFRR28_21b22da2ddee24264bf4a8cd7cfe48d1fead1be5f();
+        bigMapCameraObject.name = Keys.DFRR28_21b22da2ddee24264bf4a8cd7cfe48d1fead1be5f();
         DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 + DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e);
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.AddComponent<UnityEngine.Camera>();
+        bigMapCameraObject.AddComponent<UnityEngine.Camera>();
         DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 56.5f;
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85 = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.GetComponent<UnityEngine.Camera>();
+        bigMapCamera = bigMapCameraObject.GetComponent<UnityEngine.Camera>();
         DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 95.75f;
         // The camera sits 10 units above the map plane at (20000, 20000) and is pitched 90 degrees
         // to look straight down.
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = new UnityEngine.Vector3(20000f, 20010f, 20000f);
+        bigMapCameraObject.transform.position = new UnityEngine.Vector3(20000f, 20010f, 20000f);
         DFRR28_84e2ee28bbb802f1b8ff75e3d1e11843a17dac6b = (int)scratch35;
         cameraPitch = 90;
-        cameraRotation = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.rotation;
+        cameraRotation = bigMapCameraObject.transform.rotation;
         cameraEuler = cameraRotation.eulerAngles;
         cameraEuler.x = cameraPitch;
         cameraRotation.eulerAngles = cameraEuler;
-        DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.rotation = cameraRotation;
+        bigMapCameraObject.transform.rotation = cameraRotation;
         DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 50 + DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographic = true;
+        bigMapCamera.orthographic = true;
         DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)scratch36;
         // An orthographic size of 5 shows 10 world units vertically, about ten cells.
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
+        bigMapCamera.orthographicSize = 5f;
         DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 29.25f + DFRR28_0d14f7ee1d18d9680b881191c9594b55bfb3feee;
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.backgroundColor = UnityEngine.Color.black;
+        bigMapCamera.backgroundColor = UnityEngine.Color.black;
         DFRR28_82014e72ba9ff3343e540034243e20b8a48c1110 = 93 + DFRR28_95150ec799ea996387c42d783669bde414d42026;
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
+        bigMapCamera.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
         DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f = (int)(DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c + DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296);
         // A far clip of 20 reaches the map plane at distance 10 with room to spare.
-        DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.farClipPlane = 20f;
+        bigMapCamera.farClipPlane = 20f;
         DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 67;
         // The marker is placed just off the origin point of the map, 0.1 above the planes, and
         // scaled to 0.075.
-        DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2 = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(mapMarkerPrefab, new UnityEngine.Vector3(19999.975f, 20000.1f, 19999.975f), UnityEngine.Quaternion.identity);
+        playerMarker = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(mapMarkerPrefab, new UnityEngine.Vector3(19999.975f, 20000.1f, 19999.975f), UnityEngine.Quaternion.identity);
         DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = -3.5f;
-        DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.localScale = new UnityEngine.Vector3(0.075f, 0.075f, 0.075f);
+        playerMarker.transform.localScale = new UnityEngine.Vector3(0.075f, 0.075f, 0.075f);
         DFRR28_839db69a9ae302094c2f63a66c7d55bc61da6d39 = (int)(4 + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed);
     }
 }

@@ -6,21 +6,21 @@ public partial class GameSession : MonoBehaviour
 	// Draws the full-size map window with its controls, markers and legend.
 	public static void DrawMapWindow()
 	{
-		if (DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1)
+		if (mapState == 1)
 		{
 			GUI.color = Colour_white100;
 			GUI.Box(new Rect(Screen.width / 2 - 325, Screen.height / 2 - 290, 650, 565), string.Empty);
 
 			// Zoom slider and mouse wheel zoom.
-			DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = GUI.HorizontalSlider(new Rect(Screen.width / 2 - 150, Screen.height / 2 + 300, 300, 20), DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize, 3f, 15f);
+			bigMapCamera.orthographicSize = GUI.HorizontalSlider(new Rect(Screen.width / 2 - 150, Screen.height / 2 + 300, 300, 20), bigMapCamera.orthographicSize, 3f, 15f);
 			// A positive wheel value lowers the orthographic size, which zooms in, by 0.2 per axis
 			// unit.
 			float scroll = Input.GetAxis(Keys.DFRR28_525844d9cf2e1cbb451c42b58db367a5d1ff045cf());
 			if (scroll != 0)
 			{
-				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize - scroll * 0.2f;
+				bigMapCamera.orthographicSize = bigMapCamera.orthographicSize - scroll * 0.2f;
 				// Wheel zoom is held to the same 3 to 15 range as the slider.
-				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = Mathf.Clamp(DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize, 3f, 15f);
+				bigMapCamera.orthographicSize = Mathf.Clamp(bigMapCamera.orthographicSize, 3f, 15f);
 			}
 
 			// Area title.
@@ -43,22 +43,22 @@ public partial class GameSession : MonoBehaviour
 			// top, so the viewport's top edge is flipped. With a 1080-pixel-high screen, viewTop
 			// is 540 - 290 + 20 = 270 and the camera rect starts at y = 1080 - 270 - 450 = 360,
 			// which lines it up with the GUI rect on the next line.
-			DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(viewLeft, Screen.height - viewTop - 450, 600, 450);
+			bigMapCamera.pixelRect = new Rect(viewLeft, Screen.height - viewTop - 450, 600, 450);
 			Rect view = new Rect(viewLeft, viewTop, 600, 450);
 
 			// Close button.
 			if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 275 - 50, 100, 40), Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf()) && DFRR28_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
 				// The close button resets the map zoom and puts the minimap back at size 32.
-				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
+				bigMapCamera.orthographicSize = 2.5f;
 				MinimapManager.instance.minimapOrthagraphicSize = 32;
 				mapCamera.orthographicSize = MinimapManager.instance.minimapOrthagraphicSize;
 				// Both camera and object stay active when the map snippet is toggled on, so the
 				// snippet keeps rendering.
 				if (!MinimapManager.instance.mapSnippetToggled)
 				{
-					DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
-					DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
+					bigMapTiles.SetActive(false);
+					bigMapCamera.enabled = false;
 				}
 				if (DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e == true)
 				{
@@ -72,59 +72,59 @@ public partial class GameSession : MonoBehaviour
 			}
 
 			// Panning sliders.
-			Vector3 rigPosition = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position;
+			Vector3 rigPosition = bigMapCameraObject.transform.position;
 			rigPosition.x = GUI.HorizontalSlider(new Rect(Screen.width / 2 - 325 + 10, Screen.height / 2 + 285 - 50 - 30 - 10, 600, 20), rigPosition.x, 19980.5f, 20039.5f);
-			DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = rigPosition;
+			bigMapCameraObject.transform.position = rigPosition;
 			// The position is read again after the x write, so the z slider works from the value
 			// that was just stored.
-			rigPosition = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position;
+			rigPosition = bigMapCameraObject.transform.position;
 			// The slider runs from the larger z at the top to the smaller z at the bottom, so
 			// moving the thumb up moves the map north.
 			rigPosition.z = GUI.VerticalSlider(new Rect(Screen.width / 2 + 325 - 30, Screen.height / 2 - 285 + 10 + 10, 20, 450), rigPosition.z, 20019.5f, 19959.5f);
-			DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = rigPosition;
+			bigMapCameraObject.transform.position = rigPosition;
 
 			// Visible area around the map centre.
-			float maxX = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x + 6.308f;
-			float minX = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x - 6.308f;
-			float maxZ = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z + 4.648f;
-			float minZ = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z - 4.648f;
+			float maxX = bigMapCameraObject.transform.position.x + 6.308f;
+			float minX = bigMapCameraObject.transform.position.x - 6.308f;
+			float maxZ = bigMapCameraObject.transform.position.z + 4.648f;
+			float minZ = bigMapCameraObject.transform.position.z - 4.648f;
 
 			// Mouse drag panning.
 			if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 			{
-				DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f = true;
-				DFRR28_e9df3188cccd6923236cc0c9228ea348effdc4ec = Event.current.mousePosition;
+				mapDragging = true;
+				mapDragStart = Event.current.mousePosition;
 			}
 			if (Event.current.type == EventType.MouseUp && Event.current.button == 0)
-				DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f = false;
-			if (DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f && Event.current.type == EventType.MouseDrag)
+				mapDragging = false;
+			if (mapDragging && Event.current.type == EventType.MouseDrag)
 			{
 				Vector3 mousePosition = Event.current.mousePosition;
-				Vector3 delta = DFRR28_e9df3188cccd6923236cc0c9228ea348effdc4ec - mousePosition;
+				Vector3 delta = mapDragStart - mousePosition;
 				// Drag speed grows with zoom so the map keeps pace with the cursor. At size 2.5
 				// one pixel moves 0.01 units; at size 15 it moves 0.06 units.
-				float dragScale = 0.01f * DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize / 2.5f;
-				rigPosition = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position;
+				float dragScale = 0.01f * bigMapCamera.orthographicSize / 2.5f;
+				rigPosition = bigMapCameraObject.transform.position;
 				rigPosition.x = rigPosition.x + delta.x * dragScale;
 				// GUI y grows downward while map z grows upward, so the vertical drag is
 				// subtracted.
 				rigPosition.z = rigPosition.z - delta.y * dragScale;
 				// The anchor is updated before clamping, so the next drag event measures only the
 				// new movement, even when this one was cut short by the limits.
-				DFRR28_e9df3188cccd6923236cc0c9228ea348effdc4ec = mousePosition;
+				mapDragStart = mousePosition;
 				// minX/maxX and minZ/maxZ were taken from the rig position before this event. A
 				// single drag event can therefore move the rig at most 6.308 units in x and 4.648
 				// units in z.
 				rigPosition.x = Mathf.Clamp(rigPosition.x, minX, maxX);
 				rigPosition.z = Mathf.Clamp(rigPosition.z, minZ, maxZ);
-				DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = rigPosition;
+				bigMapCameraObject.transform.position = rigPosition;
 
 				// Stop dragging once the view runs into the panning limits.
-				rigPosition = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position;
+				rigPosition = bigMapCameraObject.transform.position;
 				// Mathf.Clamp returns the bound itself, so exact equality reliably shows that a
 				// limit was hit. Dragging then stays off until the next left mouse press.
 				if (rigPosition.x == minX || rigPosition.x == maxX || rigPosition.z == minZ || rigPosition.z == maxZ)
-					DFRR28_ba994806681d9c6725bf6dc0e6f6c2e951c6ca0f = false;
+					mapDragging = false;
 			}
 
 			Font previousFont;
@@ -132,7 +132,7 @@ public partial class GameSession : MonoBehaviour
 			Vector3 screenPos;
 
 			// Points of interest.
-			if (DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Count > 0)
+			if (mapCellCentres.Count > 0)
 			{
 				previousFont = GUI.skin.font;
 				previousLabelFont = GUI.skin.label.font;
@@ -142,9 +142,9 @@ public partial class GameSession : MonoBehaviour
 				GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 				// Point-of-interest labels are hidden at orthographic sizes above 9, while marker
 				// labels are hidden above 7.
-				if (!(DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize > 9f))
+				if (!(bigMapCamera.orthographicSize > 9f))
 				{
-					foreach (KeyValuePair<string, Vector3> entry in DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77)
+					foreach (KeyValuePair<string, Vector3> entry in mapCellCentres)
 					{
 						// Keys must have the form "int,int". A key with fewer than two parts
 						// throws IndexOutOfRangeException, and a part that is not a number throws
@@ -159,7 +159,7 @@ public partial class GameSession : MonoBehaviour
 							labelText = labelText.Replace(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f(), string.Empty);
 						labelText = labelText.Trim();
 						Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(labelText));
-						screenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(entry.Value);
+						screenPos = bigMapCamera.WorldToScreenPoint(entry.Value);
 						// WorldToScreenPoint gives a bottom-up y, so it is flipped into GUI space
 						// and then lifted 20 pixels so the label sits above the point.
 						screenPos.y = Screen.height - screenPos.y - 20;
@@ -215,7 +215,7 @@ public partial class GameSession : MonoBehaviour
 			Color32 subtitleColour = new Color32(0, 255, 255, 255);
 
 			// Marker labels are only shown when zoomed in far enough.
-			if (!(DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize > 7f))
+			if (!(bigMapCamera.orthographicSize > 7f))
 			{
 				DrawMarkerLabels(DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform, Keys.DFRR28_558226f7f4722ac585455b655e959491892f7cc4f(), Keys.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), subtitleColour, view);
 				DrawMarkerLabels(DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.transform, Keys.DFRR28_2cf72f3f7ff07dd883a622eefc2ce64133f0219ef(), Keys.DFRR28_007f449f023b093b0cdd5baeb14e653fdcc4f3d1f(), subtitleColour, view);
@@ -231,10 +231,10 @@ public partial class GameSession : MonoBehaviour
 			int centreButtonY = Screen.height / 2 + 110;
 			if (GUI.Button(new Rect(centreButtonX, centreButtonY, 100, 25), Keys.DFRR28_0c2259d12d15a49e31e3d998dafac10b5557e42bf()))
 			{
-				Vector3 targetPosition = DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position;
-				float rigHeight = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.y;
+				Vector3 targetPosition = playerMarker.transform.position;
+				float rigHeight = bigMapCameraObject.transform.position.y;
 				// Only x and z follow the target; the rig keeps its own height.
-				DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = new Vector3(targetPosition.x, rigHeight, targetPosition.z);
+				bigMapCameraObject.transform.position = new Vector3(targetPosition.x, rigHeight, targetPosition.z);
 			}
 
 			// Help lines.
@@ -255,26 +255,26 @@ public partial class GameSession : MonoBehaviour
 			int swatchHeight = 25;
 			int swatchGap = 2;
 			if (GUI.Button(new Rect(keyX, keyY - 40, 80, 30), Keys.DFRR28_1103214a9bb28efb78b7b98cd414c39912ea983af()))
-				DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124 = !DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124;
-			if (DFRR28_159d1d4c4bc8f7edf4a53c96f2f9ae56f212e124)
+				legendShown = !legendShown;
+			if (legendShown)
 			{
-				for (int row = 0; row < DFRR28_c748ba5de6156e7accedd9d2042951b71a683830.Length; row++)
+				for (int row = 0; row < legendColours.Length; row++)
 				{
-					GUI.color = DFRR28_c748ba5de6156e7accedd9d2042951b71a683830[row];
-					GUI.DrawTexture(new Rect(keyX, keyY + row * (swatchHeight + swatchGap), swatchWidth, swatchHeight), DFRR28_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc);
+					GUI.color = legendColours[row];
+					GUI.DrawTexture(new Rect(keyX, keyY + row * (swatchHeight + swatchGap), swatchWidth, swatchHeight), legendSwatch);
 					GUI.color = Colour_white100;
-					OutlinedText.DrawOutline(new Rect(keyX + swatchWidth + 5, keyY + row * (swatchHeight + swatchGap) + 6, 200, swatchHeight), DFRR28_157924b66646da1edc8d667393d330f5fbfd2f69[row], Color.black, Color.white, 2f);
+					OutlinedText.DrawOutline(new Rect(keyX + swatchWidth + 5, keyY + row * (swatchHeight + swatchGap) + 6, 200, swatchHeight), legendLabels[row], Color.black, Color.white, 2f);
 				}
 				Color32[] extraColours = new Color32[] { DFRR28_dbd1f81fdfec192221b4f7ec882b6dca9c6f5157, DFRR28_da06d00cdae5c8b56cdb82a985f66dd134bbbbc9 };
 				for (int extra = 0; extra < extraColours.Length; extra++)
 				{
 					// Extra rows continue below the colour rows. The label array therefore needs
 					// two more entries than the colour array.
-					int row = DFRR28_c748ba5de6156e7accedd9d2042951b71a683830.Length + extra;
+					int row = legendColours.Length + extra;
 					GUI.color = extraColours[extra];
-					GUI.DrawTexture(new Rect(keyX, keyY + row * (swatchHeight + swatchGap), swatchWidth, swatchHeight), DFRR28_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc);
+					GUI.DrawTexture(new Rect(keyX, keyY + row * (swatchHeight + swatchGap), swatchWidth, swatchHeight), legendSwatch);
 					GUI.color = Colour_white100;
-					OutlinedText.DrawOutline(new Rect(keyX + swatchWidth + 5, keyY + row * (swatchHeight + swatchGap) + 6, 200, swatchHeight), DFRR28_157924b66646da1edc8d667393d330f5fbfd2f69[row], Color.black, Color.white, 2f);
+					OutlinedText.DrawOutline(new Rect(keyX + swatchWidth + 5, keyY + row * (swatchHeight + swatchGap) + 6, 200, swatchHeight), legendLabels[row], Color.black, Color.white, 2f);
 				}
 				GUI.color = Colour_white100;
 			}
@@ -289,13 +289,13 @@ public partial class GameSession : MonoBehaviour
 				OpenMainMenu();
 				if (!MinimapManager.instance.mapSnippetToggled)
 				{
-					DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
-					DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
+					bigMapTiles.SetActive(false);
+					bigMapCamera.enabled = false;
 				}
 				MinimapManager.instance.DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db();
 				// Closing by key leaves the map camera at size 5, while the close button resets it
 				// to 2.5.
-				DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
+				bigMapCamera.orthographicSize = 5f;
 				BarricadeStore.DFRR28_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 			}
 			else if (!closeKeyHeld)
@@ -306,11 +306,11 @@ public partial class GameSession : MonoBehaviour
 			if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 				DrawStatusLine();
 		}
-		else if (DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741)
+		else if (bigMapCameraObject)
 		{
 			// When the window is closed, a zero-size pixel rect stops the map camera from covering
 			// any part of the screen. This is done only while the rig reference is set.
-			DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(0, 0, 0, 0);
+			bigMapCamera.pixelRect = new Rect(0, 0, 0, 0);
 		}
 	}
 
@@ -328,7 +328,7 @@ public partial class GameSession : MonoBehaviour
 	// Projects a world position into GUI space and keeps it inside the viewport margins.
 	static Vector3 ToViewPoint(Vector3 worldPosition, Rect view)
 	{
-		Vector3 screenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(worldPosition);
+		Vector3 screenPos = bigMapCamera.WorldToScreenPoint(worldPosition);
 		// Same flip as for the points of interest: bottom-up screen y becomes top-down GUI y, then
 		// the point is raised 20 pixels.
 		screenPos.y = Screen.height - screenPos.y - 20;

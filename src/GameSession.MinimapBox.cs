@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class GameSession : MonoBehaviour {
 	
 
-	    public static void DFRR28_b939ad4ca6c3cdfe4cdc91f7342c5ff268af96a8()
+	    public static void DrawMinimapBox()
 	    {
 	        float e = 5.75f;
 	float g = 26.00f;
@@ -191,29 +191,29 @@ public partial class GameSession : MonoBehaviour {
 	float c = 111.25f;
 	float e = 112.50f;
 	float g = -20.75f;
-	DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2=null;
+	timeOfDayIcon=null;
 	DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf = (int)c;
-	DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480=null;
+	weatherIcon=null;
 	DFRR28_a91893e7b29499b4b848c035414f549da695d92c = DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 + DFRR28_95150ec799ea996387c42d783669bde414d42026;
 	DFRR28_03237ec8de09e23fa8f0367d61668499035b67e5=null;
 	DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = 155;
 	// Strings are compared by value with ==. An exact match is required, including case.
 	string time = DayCycle.appliedTimeOfDay;
 	if(time == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f()){
-		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.morningDayTimeIcon;
+		timeOfDayIcon = SceneCache.instance.cached_hud.morningDayTimeIcon;
 		DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 63;
 	}else if(time == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f()){
-		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.afternoonDayTimeIcon;
+		timeOfDayIcon = SceneCache.instance.cached_hud.afternoonDayTimeIcon;
 		DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 = 29.25f;
 	}else if(time == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f()){
-		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.eveningDayTimeIcon;
+		timeOfDayIcon = SceneCache.instance.cached_hud.eveningDayTimeIcon;
 		DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int)(51.50f - DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc);
 	}else if(time == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f()){
-		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = SceneCache.instance.cached_hud.nightDayTimeIcon;
+		timeOfDayIcon = SceneCache.instance.cached_hud.nightDayTimeIcon;
 		DFRR28_a2f4b48750d576b11a998a5a2844492df7e2fb7c = 63.25f + DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b;
 	}else{
 		// An unrecognised time of day shows no icon rather than keeping the previous one.
-		DFRR28_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = null;
+		timeOfDayIcon = null;
 		DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)e;
 	}
 	
@@ -221,29 +221,29 @@ public partial class GameSession : MonoBehaviour {
 	// comparison strings were equal the later icon could never be chosen.
 	string weather = DayCycle.appliedWeather;
 	if(weather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.fogWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.fogWeatherIcon;
 		DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3 = 69f + DFRR28_a1de554f3825d3e3ee23922039b32aefcfcbc69c;
 	}else if(weather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.rainWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.rainWeatherIcon;
 		DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = -55;
 	}else if(weather == Keys.DFRR28_1414bc49a62f105e2488c89502bb8879ceb27df4f()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.windyWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.windyWeatherIcon;
 		DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)(DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 + DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383);
 	}else if(weather == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.heatwaveWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.heatwaveWeatherIcon;
 		DFRR28_61d94a581b74edeaeb4515b8311a4328c24e2c6e = (int)g;
 	}else if(weather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.thunderstormWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.thunderstormWeatherIcon;
 		DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = 29f + DFRR28_9539bccdae6485378d65f693d34da118b0b04f48;
 	}else if(weather == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.snowWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.snowWeatherIcon;
 		DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b = (int)(DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 + DFRR28_2854a4088a404891dd541d7571916f4636317a9f);
 	}else if(weather == Keys.DFRR28_b16da728820bf7fc453bd8254e2068193ba02a3ef()){
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = SceneCache.instance.cached_hud.frenzyWeatherIcon;
+		weatherIcon = SceneCache.instance.cached_hud.frenzyWeatherIcon;
 		DFRR28_e4505082c98dd17e7c1be1c6e1e918df7a1fdce2 = 15.50f;
 	}else{
 		// An unrecognised weather value likewise leaves the weather icon null.
-		DFRR28_ed69521f71ec28e18e667016b73cfc8e8074e480 = null;
+		weatherIcon = null;
 		DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)(DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 + DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049);
 	}
 	}

@@ -29,7 +29,7 @@ public partial class GameSession : MonoBehaviour
   // exactly 1, the enlarged map is off and the blocking flag is false. If any check fails, nothing
   // is touched this frame: the camera rect, the marker positions and the GUI state all stay as
   // they were.
-  if(MinimapManager.instance && MinimapManager.instance.mapSnippetToggled && !hideHud && instructionsState == 0 && DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !MinimapManager.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+  if(MinimapManager.instance && MinimapManager.instance.mapSnippetToggled && !hideHud && instructionsState == 0 && mapState == 0 && BarricadeStore.DFRR28_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !MinimapManager.instance.enlargedMinimap && !WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
   {
  GUI.color = Colour_white100;
 
@@ -45,7 +45,7 @@ public partial class GameSession : MonoBehaviour
     // near the top. For example, at 1920x1080 with size 200 the rect starts at (1700, 860) and
     // spans up to (1900, 1060). This must run before any WorldToScreenPoint call below, because
     // those projections use this rect.
-    DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(Screen.width-(MinimapManager.instance.previousMinimapSize+20), Screen.height-(MinimapManager.instance.previousMinimapSize+20), MinimapManager.instance.previousMinimapSize, MinimapManager.instance.previousMinimapSize );
+    bigMapCamera.pixelRect = new Rect(Screen.width-(MinimapManager.instance.previousMinimapSize+20), Screen.height-(MinimapManager.instance.previousMinimapSize+20), MinimapManager.instance.previousMinimapSize, MinimapManager.instance.previousMinimapSize );
     DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f=91;
   int minimapRight = minimapLeft + 600;
     DFRR28_3887b02182cc111acb73ea4d20c95695a997e626=(int)(14.0f-DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec);
@@ -58,13 +58,13 @@ public partial class GameSession : MonoBehaviour
   // The markers are held inside a world-space box of ±6.308 on x and ±4.648 on z around this
   // object's current position. The ratio 6.308/4.648 ≈ 1.36 is close to the 600/450 label box. The
   // y axis is never limited.
-  float maxMarkerX = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x + 6.308f;
+  float maxMarkerX = bigMapCameraObject.transform.position.x + 6.308f;
     DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3=1;
-  float minMarkerX = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x - 6.308f;
+  float minMarkerX = bigMapCameraObject.transform.position.x - 6.308f;
     DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351=DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296+DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1;
-  float maxMarkerZ = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z + 4.648f;
+  float maxMarkerZ = bigMapCameraObject.transform.position.z + 4.648f;
     DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078=DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b-DFRR28_4a7ad170f92bb440ea82ddaa2f802a35908c698f;
-  float minMarkerZ = DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z - 4.648f;
+  float minMarkerZ = bigMapCameraObject.transform.position.z - 4.648f;
     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a=DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66-DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677;
    Font previousFont;
    Font previousLabelFont;
@@ -114,7 +114,7 @@ public partial class GameSession : MonoBehaviour
      // WorldToScreenPoint returns pixels with the origin at the bottom left, in the camera rect
      // set above. If the camera were moved or resized after this line, the label would no longer
      // line up with the marker.
-     Vector3 trackedScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position);
+     Vector3 trackedScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position);
       DFRR28_2854a4088a404891dd541d7571916f4636317a9f=-63;
      // Flips y into IMGUI's top-left origin and lifts the point 20 px above the marker. For
      // example, with a height of 1080 and a projected y of 900, the result is 1080-900-20 = 160.
@@ -221,7 +221,7 @@ public partial class GameSession : MonoBehaviour
     // The screen spots are computed in the same order the markers were moved. Each one is
     // projected only after its marker has been clamped, so a label always follows the clamped
     // position and never the raw target.
-    Vector3 firstScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position);
+    Vector3 firstScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position);
       DFRR28_aaa8a4afa281420a8ef19790709d2bd657add0e9=43;
     // The same bottom-to-top flip and 20 px lift as for the first marker applies here. All five
     // remaining labels use it so that they line up with one another.
@@ -232,7 +232,7 @@ public partial class GameSession : MonoBehaviour
     if(firstScreenPos.x<leftEdge+70){firstScreenPos.x=leftEdge+70;}
     if(firstScreenPos.y>minimapBottom-35){firstScreenPos.y=minimapBottom-35;}
     if(firstScreenPos.y<topEdge+35){firstScreenPos.y=topEdge+35;}
-    Vector3 secondScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position);
+    Vector3 secondScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position);
       DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18=(int)(fillerJuliet);
     secondScreenPos.y=Screen.height-secondScreenPos.y-20;
       DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383=57.75f;
@@ -240,7 +240,7 @@ public partial class GameSession : MonoBehaviour
     if(secondScreenPos.x<leftEdge+70){secondScreenPos.x=leftEdge+70;}
     if(secondScreenPos.y>minimapBottom-35){secondScreenPos.y=minimapBottom-35;}
     if(secondScreenPos.y<topEdge+35){secondScreenPos.y=topEdge+35;}
-    Vector3 thirdScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position);
+    Vector3 thirdScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position);
       DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed=-43.75f;
     thirdScreenPos.y=Screen.height-thirdScreenPos.y-20;
       DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078=DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819-DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e;
@@ -248,7 +248,7 @@ public partial class GameSession : MonoBehaviour
     if(thirdScreenPos.x<leftEdge+70){thirdScreenPos.x=leftEdge+70;}
     if(thirdScreenPos.y>minimapBottom-35){thirdScreenPos.y=minimapBottom-35;}
     if(thirdScreenPos.y<topEdge+35){thirdScreenPos.y=topEdge+35;}
-    Vector3 fourthScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position);
+    Vector3 fourthScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position);
       DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46=(int)(DFRR28_f3cb7ce1eb0f1562905ae6595b4d34f7b8f7537b+DFRR28_a91893e7b29499b4b848c035414f549da695d92c);
     fourthScreenPos.y=Screen.height-fourthScreenPos.y-20;
       DFRR28_41e3a668ca9c930fdd09c05d3e09966e4fd42fd2=DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e-DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a;
@@ -256,7 +256,7 @@ public partial class GameSession : MonoBehaviour
     if(fourthScreenPos.x<leftEdge+70){fourthScreenPos.x=leftEdge+70;}
     if(fourthScreenPos.y>minimapBottom-35){fourthScreenPos.y=minimapBottom-35;}
     if(fourthScreenPos.y<topEdge+35){fourthScreenPos.y=topEdge+35;}
-    Vector3 fifthScreenPos = DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position);
+    Vector3 fifthScreenPos = bigMapCamera.WorldToScreenPoint(DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position);
       DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7=102.25f;
     fifthScreenPos.y=Screen.height-fifthScreenPos.y-20;
       DFRR28_fcf1aa711ecca9566fdcd6745d759cdba69ab35e=(int)(fillerKilo);

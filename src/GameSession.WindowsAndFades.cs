@@ -33,7 +33,7 @@ public partial class GameSession
     public static void ResetWindows()
     {
         instructionsState = 0;
-        DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
+        mapState = 0;
         followDialogState = 0;
         loginWindowState = 0;
         messageBoxState = 0;

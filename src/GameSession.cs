@@ -181,7 +181,7 @@ public partial class GameSession : MonoBehaviour
     public static Vector2 DFRR28_6065b89d700600265b03d3df3e473b3f2e80c551 = new Vector2(1680f, 1050f);
 
     [NonSerialized]
-    public static Dictionary<string, Vector3> DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77 = new Dictionary<string, Vector3>();
+    public static Dictionary<string, Vector3> mapCellCentres = new Dictionary<string, Vector3>();
 
     [NonSerialized]
     public static string DFRR28_76b176649adccd65ea66b2ba0fff2a8bfb420950 = string.Empty;
@@ -393,7 +393,7 @@ public partial class GameSession : MonoBehaviour
     /// Thirty slots, indices 0 to 29. Elements start null.
     /// </summary>
     [NonSerialized]
-    public static string[] DFRR28_96db9810d015bc0c6c04e4f7c0d0d4ce7e199b19 = new string[30];
+    public static string[] markedCells = new string[30];
 
     [NonSerialized]
     public static string DFRR28_07ed69fde020ebcc7a30654c0eed17ec023742d9 = string.Empty;
@@ -695,7 +695,7 @@ public partial class GameSession : MonoBehaviour
     /// (20,45,95) becomes about (0.078, 0.176, 0.373).
     /// </summary>
     [NonSerialized]
-    private static Color32[] DFRR28_c748ba5de6156e7accedd9d2042951b71a683830 =
+    private static Color32[] legendColours =
      {
        new Color32((byte)20,(byte)45,(byte)95,(byte)255),
        new Color32((byte)25,(byte)95,(byte)20,(byte)255),
@@ -712,7 +712,7 @@ public partial class GameSession : MonoBehaviour
     /// Adding or removing an entry shifts the index at which every later entry is found.
     /// </summary>
     [NonSerialized]
-    private static string[] DFRR28_157924b66646da1edc8d667393d330f5fbfd2f69 =
+    private static string[] legendLabels =
      {
        Keys.DFRR28_d1760ba470cc33f29ee37261af994c98ea3ffb35f(), 
        Keys.DFRR28_c3997c1e919ebe770a2a92b7419ecfd15b82e993f(), 
@@ -741,5 +741,5 @@ public partial class GameSession : MonoBehaviour
     /// loads do not recreate it.
     /// </summary>
     [NonSerialized]
-    private static Texture2D DFRR28_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc = new Texture2D(25, 25, TextureFormat.RGBA32, false);
+    private static Texture2D legendSwatch = new Texture2D(25, 25, TextureFormat.RGBA32, false);
 }

@@ -71,7 +71,7 @@ public partial class HUDManager : MonoBehaviour
     // the map are GameSession's.
     public static bool pauseMenuOpen { get { return GameSession.mainMenuState == 1; } set { GameSession.mainMenuState = value ? 1 : 0; } }
     public static int inventoryOpen;
-    public static int mapOpen { get { return GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } set { GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = value; } }
+    public static int mapOpen { get { return GameSession.mapState; } set { GameSession.mapState = value; } }
     public static int craftingOpen;
     public static int menuState;
     public static int dialogState;
@@ -140,7 +140,7 @@ public partial class HUDManager : MonoBehaviour
     {
         if (!mapCamera) return;
         if (showBigMap) mapCamera.pixelRect = new Rect(0f, 0f, Screen.width, Screen.height);
-        GameSession.DFRR28_b939ad4ca6c3cdfe4cdc91f7342c5ff268af96a8();
+        GameSession.DrawMinimapBox();
         GameSession.DFRR28_f16493ca04eeb2c18949a9acd365b5239d18cd39();
         GameSession.DrawMapWindow();
     }
@@ -241,7 +241,7 @@ public partial class HUDManager : MonoBehaviour
         GameSession.DFRR28_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3 = weapon.weaponIsReloading ? 1 : 0;
         if (instance && instance.playerWeaponUI) instance.playerWeaponUI.SetWeaponAmmunition(clip, total, melee);
     }
-    public static void DrawDayTime() { GameSession.DFRR28_bc354d1f51e726acbb888475f1ee46bc85578cfd(); }
+    public static void DrawDayTime() { GameSession.DrawTimeAndWeatherIcons(); }
     public static void DrawWeather() { }
     public static void DrawNotifications() { GameSession.DFRR28_fd6c7ba3b35fa34338ad227bb4e8561929973f33(); }
     public static void DrawKillFeed() { GameSession.DrawChatLog(); }

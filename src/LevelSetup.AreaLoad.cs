@@ -242,7 +242,7 @@ public partial class LevelSetup : LoadingObject
                         // Clearing this flag makes the minimap texture get built again for the
                         // newly loaded and possibly rotated area.
                         owner.madeMinimapTexture = false;
-                        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                        GameSession.BuildMapTiles();
                         LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                             76 +
                             LevelSetup

@@ -107,7 +107,7 @@ public partial class LevelSetup : LoadingObject {
 		if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 		// Load map square level scene -- this is the bulk of the level
 		madeMinimapTexture = false;
-		GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+		GameSession.BuildMapTiles();
 		DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = 76 + DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c; //76
 		// The coroutine is awaited so the square scene is fully in place before the build below
 		// starts.

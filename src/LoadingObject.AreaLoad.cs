@@ -150,7 +150,7 @@ public partial class LoadingObject : MonoBehaviour
                             // The flag is cleared before the build call that follows, so the
                             // minimap texture is made again for the new area.
                             owner.madeMinimapTexture = false;
-                            GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                            GameSession.BuildMapTiles();
                             LoadingObject.DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)c;
                             // This step waits for the started coroutine (with true) to finish
                             // before moving to state 4. Yielding a Coroutine makes Unity resume

@@ -306,7 +306,7 @@ float fillerL = 65.0f;
 				DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 27.25f;
 				EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
 				DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 48f;
-				GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+				GameSession.BuildMapTiles();
 				DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 139f;
 				// Clearing this flag makes the minimap texture be rebuilt for the new map.
 				tv.madeMinimapTexture = false;

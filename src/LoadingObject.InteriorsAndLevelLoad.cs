@@ -213,7 +213,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         // Cleared before generation so that the minimap texture is built again for the newly
         // loaded level.
         madeMinimapTexture = false;
-        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.BuildMapTiles();
         DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)secondValue;
         // Generation waits for this coroutine to finish first.
         yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));

@@ -392,7 +392,7 @@ public partial class LoadingObject : MonoBehaviour
         DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 27.25F;
         EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
         DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = 48F;
-        GameSession.DFRR28_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        GameSession.BuildMapTiles();
         DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13 = 139F;
         // Cleared so the minimap texture is rebuilt for the new tile.
         madeMinimapTexture = false;

@@ -86,7 +86,7 @@ public partial class MinimapManager : MonoBehaviour
     private void Update()
     {
         bool isAfk = GameSession.windowOpen;
-        if ( Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.chatState == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.followDialogState == 0 )
+        if ( Input.GetButtonDown( Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef() ) && ! isAfk && GameSession.chatState == 0 && GameSession.mapState == 0 && GameSession.followDialogState == 0 )
         {
             // The AFK enlarged map ignores the map button here. It is closed by Escape or the map
             // button through the cancel check at the end of Update, which clears
@@ -131,7 +131,7 @@ public partial class MinimapManager : MonoBehaviour
                 mapButtonPressTimer = 0;
             }
         }
-        if ( Input.GetButtonDown( Keys.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.chatState == 0 && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && GameSession.followDialogState == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
+        if ( Input.GetButtonDown( Keys.DFRR28_4ff225960b597d20c73625efe17eb0ea1d989163f() ) && GameSession.chatState == 0 && GameSession.mapState == 0 && GameSession.followDialogState == 0 && ! enlargeMinimapAFKVersion && ! enlargedMinimap )
         {
             ToggleMapSnippet();
         }
@@ -156,12 +156,12 @@ public partial class MinimapManager : MonoBehaviour
                 minimapSize = 0;
             }
         }
-        if ( mapSnippetToggled && ! enlargeMinimapAFKVersion && GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 )
+        if ( mapSnippetToggled && ! enlargeMinimapAFKVersion && GameSession.mapState == 0 )
         {
             // The snippet camera is moved back to its base point every frame and then offset by
             // the player position. The offset is added to this base, so skipping the reset would
             // make the position drift frame by frame.
-            GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            GameSession.playerMarker.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = SceneCache.instance.cached_player0;
             if ( (bool)player )
             {
@@ -178,11 +178,11 @@ public partial class MinimapManager : MonoBehaviour
                 }
                 // Each world unit moves the snippet by 0.36/78 units relative to the point (101,
                 // 100). For example, X=179 moves it 0.36 on x.
-                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.playerMarker.transform.position = GameSession.playerMarker.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
             }
             // In Update the second object sits 15 above the snippet camera. When the snippet is
             // turned on it is placed at 10 instead, so the height changes after the first frame.
-            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , 15f , 0.025f );
+            GameSession.bigMapCameraObject.transform.position = GameSession.playerMarker.transform.position + new Vector3( 0.025f , 15f , 0.025f );
         }
         // Escape or the map button cancels a running AFK countdown. It also clears the AFK view
         // flag, so a later plain toggle shrinks the map normally.
@@ -226,7 +226,7 @@ public partial class MinimapManager : MonoBehaviour
     /// </summary>
     public virtual void ToggleEnlargedMinimap()
     {
-        if ( GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
+        if ( GameSession.mapState == 1 )
         {
             return;
         }
@@ -321,7 +321,7 @@ public partial class MinimapManager : MonoBehaviour
     /// </summary>
     public virtual void ToggleMapSnippet()
     {
-        if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1 )
+        if ( enlargedMinimap || WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 || GameSession.mapState == 1 )
         {
             return;
         }
@@ -335,9 +335,9 @@ public partial class MinimapManager : MonoBehaviour
             // The current size is saved so that turning the snippet off restores it exactly.
             previousMinimapSize = minimapSize;
             minimapSize = 0;
-            GameSession.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( true );
-            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
-            GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
+            GameSession.bigMapTiles.SetActive( true );
+            GameSession.bigMapCamera.enabled = true;
+            GameSession.playerMarker.transform.position = new Vector3( 19980.5f + ( WorldFlags.DFRR28_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1 ) - 0.025f + 0.5f , 20000.1f , 20019.5f + - WorldFlags.DFRR28_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f );
             GameObject player = SceneCache.instance.cached_player0;
             if ( (bool)player )
             {
@@ -349,22 +349,22 @@ public partial class MinimapManager : MonoBehaviour
                     playerX = Mathf.Floor( UnityBuiltins.parseFloat( mapCell ) / 1000f );
                     playerZ = UnityBuiltins.parseFloat( mapCell ) % 1000f;
                 }
-                GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
+                GameSession.playerMarker.transform.position = GameSession.playerMarker.transform.position + new Vector3( ( playerX - 101 ) / 78f * 0.36f , 0f , ( playerZ - 100 ) / 78f * 0.36f );
             }
-            GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = GameSession.DFRR28_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3( 0.025f , 10f , 0.025f );
-            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
+            GameSession.bigMapCameraObject.transform.position = GameSession.playerMarker.transform.position + new Vector3( 0.025f , 10f , 0.025f );
+            GameSession.bigMapCamera.orthographicSize = 2.5f;
         }
         else if ( ! mapSnippetToggled )
         {
             minimapSize = previousMinimapSize;
-            GameSession.DFRR28_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive( false );
-            GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
-            if ( (bool)GameSession.DFRR28_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 )
+            GameSession.bigMapTiles.SetActive( false );
+            GameSession.bigMapCamera.enabled = false;
+            if ( (bool)GameSession.bigMapCameraObject )
             {
                 // A zero pixelRect stops the snippet camera from drawing into any screen area
                 // while it is hidden.
-                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect( 0f , 0f , 0f , 0f );
-                GameSession.DFRR28_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
+                GameSession.bigMapCamera.pixelRect = new Rect( 0f , 0f , 0f , 0f );
+                GameSession.bigMapCamera.orthographicSize = 5f;
             }
         }
     }

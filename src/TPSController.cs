@@ -803,6 +803,6 @@ public partial class TPSController : MonoBehaviour  {
 		GameSession.ShowNotice(string.Empty, 3);
 		BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 		GameSession.DFRR28_9cf7b056d3804040be291b29068aa9c4b403629e = false;
-		GameSession.DFRR28_2e933cc254e751e8c50d9be11b83fd18a6ffad0c();
+		GameSession.OpenMap();
 	}
 }

@@ -489,11 +489,11 @@ public class MenusAndHudTests
     {
         PlayerLoop.Reset();
         NoCountdownRunning();
-        GameSession.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
-        GameSession.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
+        GameSession.mapTilesBuilt = false;
+        GameSession.mapCellCentres.Clear();
         Program.Run(new[] { "--frames", "500", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(),
             "--at", "60", "--button", "@Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff", "--", "4711 a1b2c3d4e5f6g7" });
-        Assert.Equal(1, GameSession.DFRR28_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+        Assert.Equal(1, GameSession.mapState);
         Assert.True(GameSession.DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
     }

@@ -72,8 +72,8 @@ public class PlayerAndCameraTests
     public void MapPointersTurnLevelTowardTheirAims()
     {
         PlayerLoop.Reset();
-        GameSession.DFRR28_847baa23b4ad2e9fb419107a9a46863c3eab5d2b = false;
-        GameSession.DFRR28_bad614c1915bc32dcd9d99eef1ca6ba7c6747d77.Clear();
+        GameSession.mapTilesBuilt = false;
+        GameSession.mapCellCentres.Clear();
         Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
         LookAtAimPoint[] pointers = System.Array.FindAll(Object.FindObjectsOfType<LookAtAimPoint>(), pointer => pointer.aimX != 0f);
         Assert.NotEmpty(pointers);

@@ -10,7 +10,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
 		// Only the first stair with a matching number is used. If none matches, nothing is loaded
 		// and the camera is left as it was.
 		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
-			SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+			SceneCache.instance.cached_loadingObject.MoveTo(stairs[index]);
 			// The camera refresh runs after the load call, so it sees the stair that was just
 			// loaded.
 			SceneCache.instance.cached_mainCameraComponent.stairs();
@@ -29,7 +29,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
 	private static void LoadStairOfSecondKind (int stairNum) {
 		AltStairCheckerScript[] stairs = UnityEngine.Object.FindObjectsOfType<AltStairCheckerScript>();
 		for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNum) {
-			SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+			SceneCache.instance.cached_loadingObject.MoveTo(stairs[index]);
 			SceneCache.instance.cached_mainCameraComponent.stairs();
 			break;
 		}

@@ -38,7 +38,7 @@ public partial class BlockManager
 
     public void ResetMinimap()
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+        SceneCache.instance.cached_loadingObject.RefreshInteriors();
     }
 
     public System.Collections.IEnumerator LoadSurroundingsRoutine(int x, int y, object cars, object misc, object items, object extras, object spare)

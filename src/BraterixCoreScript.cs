@@ -69,7 +69,7 @@ public partial class BraterixCoreScript : MonoBehaviour
 			{
 				// The loading object is moved before the camera refreshes, so the refreshed view
 				// shows the new stair.
-				MainCameraScript.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+				MainCameraScript.instance.cached_loadingObject.MoveTo(stairs[index]);
 				scratchIntL = (int)valueA;
 				MainCameraScript.instance.cached_mainCameraComponent.stairs();
 				scratchIntI = (int)valueB;
@@ -135,7 +135,7 @@ public partial class BraterixCoreScript : MonoBehaviour
 		{
 			if (stairs[index].stairNum == stairNum)
 			{
-				MainCameraScript.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(stairs[index]);
+				MainCameraScript.instance.cached_loadingObject.MoveTo(stairs[index]);
 				scratchIntG = -65;
 				MainCameraScript.instance.cached_mainCameraComponent.stairs();
 				scratchIntI = (int)value;

@@ -15,7 +15,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		var num = 45f;
 		var num2 = 44.75f;
 		var mapId = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
-		DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+		eventBoxesActivated = 0;
 		var list = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995;
 		if (list.Count > 0)
 		{
@@ -89,7 +89,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3 = 117.75f;
 			exteriorTeleporter.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 			DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9 = DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d + DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9;
-			DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(list3[num4]);
+			activatedEventBoxes.Add(list3[num4]);
 			DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = (int)num2;
 			// A copy that is being activated leaves the tracked list, so the cleanup at the start
 			// of the next run does not destroy visible exteriors.
@@ -100,7 +100,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			DFRR28_d94e3ae7ddb87b89266e52bca231a7788958908c = DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece + DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156;
 			// Counts how many exteriors were activated in this run; it is reset to zero at the top
 			// of the coroutine.
-			DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef++;
+			eventBoxesActivated++;
 			DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 + DFRR28_4671ed795797079af875b6ed408fdc5950837dc5;
 		}
 		// Copies left in the pool are destroyed unless the tracked list still holds them; the kept

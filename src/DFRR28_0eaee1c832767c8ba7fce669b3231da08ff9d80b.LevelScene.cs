@@ -30,7 +30,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             int activated = 0;
             if (string.IsNullOrEmpty(storedValue) || storedValue == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 result = 0;
-            else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef)
+            else if (targetCount <= eventBoxesActivated)
                 result = 0;
             else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
                 result = 0;
@@ -38,7 +38,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             {
                 // The loop runs target minus running total times. For example, a target of 5 with
                 // 2 already on gives 3 passes. Each pass switches on at most one object.
-                for (int step = 0; step < targetCount - DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef; step = step + 1)
+                for (int step = 0; step < targetCount - eventBoxesActivated; step = step + 1)
                 {
                     // Both bounds are passed as indexes, 0 and Count - 1, so the random helper is
                     // expected to include its upper bound. If it excluded it, the last entry could
@@ -82,14 +82,14 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     // Every object switched on is recorded in a second list, and it stays in the
                     // candidate list. It is only dropped later when it is picked again and found
                     // already active.
-                    DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidate);
+                    activatedEventBoxes.Add(candidate);
                     DFRR28_d2eeff3328c9d5ec305d6034c231f493c97c904c = 59.5f - DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee;
                     activated = activated + 1;
                     DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = 87.5f;
                 }
                 // The running total only grows, so later calls switch on just the difference to a
                 // newly stored target.
-                DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef += activated;
+                eventBoxesActivated += activated;
                 DFRR28_64159ca7026420a1832ba5ceba26fb278bdb293b = (int)resetValue;
                 result = activated;
             }
@@ -155,7 +155,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     {
         float loadMarker = 167.25f;
         float waitMarker = 20f;
-        DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+        loadedSceneName = sceneName;
         DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908 = -46;
         // LoadLevelAdditive finishes loading on a later frame, which is why both blocks below
         // yield first and then poll isLoadingLevel.

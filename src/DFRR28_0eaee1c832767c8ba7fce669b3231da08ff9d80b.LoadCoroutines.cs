@@ -85,7 +85,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 				{
 					default:
 					{
-						self.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+						self.loadedSceneName = sceneName;
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908 = -46;
 						UnityEngine.Application.LoadLevelAdditive(sceneName);
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e = (int)(b);
@@ -311,7 +311,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						exteriorKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 						// The placed counter is reset here and counts up once per object placed in
 						// state 3.
-						self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+						self.eventBoxesActivated = 0;
 						if (self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
 						{
 							clearIndex = 0;
@@ -416,7 +416,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3 = 117.75f;
 							component.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9 = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_09fdae991ad3d3fdb42727c50a117d3cd2ab0ad9;
-							self.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pickIndex]);
+							self.activatedEventBoxes.Add(candidates[pickIndex]);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = (int)(c);
 							// A placed object is taken out of the pool so that the pool only holds
 							// copies that were not placed.
@@ -428,7 +428,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 							// twice.
 							candidates.RemoveAt(pickIndex);
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d94e3ae7ddb87b89266e52bca231a7788958908c = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_0b08dff01276d1fe801e8a17692bf3a689545156;
-							self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = self.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+							self.eventBoxesActivated = self.eventBoxesActivated + 1;
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5;
 							placedCount++;
 						}

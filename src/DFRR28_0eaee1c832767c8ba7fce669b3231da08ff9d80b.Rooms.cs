@@ -12,7 +12,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 	/// Waits 1.5 seconds, then polls once per frame until the flag reads 1, so the object stays
 	/// frozen until that signal.
 	/// </summary>
-	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject target)
+	protected internal override IEnumerator FinishWarp(GameObject target)
 	{
 		Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		yield return new WaitForSeconds(1.5f);
@@ -105,7 +105,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		{
 			// Builds a new order only when keepOrder is false. Otherwise the field keeps the
 			// previous call's order, which must have at least as many entries as this list.
-			DFRR28_749909f574d87398e52afb09be72f20eadbe6be8 = new int[Extensions.get_length((System.Array)mats)];
+			materialPermutation = new int[Extensions.get_length((System.Array)mats)];
 			bool[] infoTaken = new bool[Extensions.get_length((System.Array)mats)];
 			for (int i = 0; i < Extensions.get_length((System.Array)mats); i++)
 			{
@@ -114,10 +114,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 				// length minus 1.
 				while (true)
 				{
-					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = SeededRandom.NextTableRandom(0, Extensions.get_length((System.Array)mats) - 1);
-					if (!infoTaken[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
+					materialPermutation[i] = SeededRandom.NextTableRandom(0, Extensions.get_length((System.Array)mats) - 1);
+					if (!infoTaken[materialPermutation[i]])
 					{
-						infoTaken[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]] = true;
+						infoTaken[materialPermutation[i]] = true;
 						break;
 					}
 				}
@@ -136,7 +136,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 					// The material at list index k becomes the one at the shuffled index. For
 					// example, with list [A,B,C] and order [2,0,1], A becomes C, B becomes A and C
 					// becomes B, the same for every renderer in this call.
-					RuntimeServices.SetProperty((object)RuntimeServices.GetSlice(renderers, string.Empty, new object[] { (object)i }), "sharedMaterial", (object)mats[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[infoIndex]]);
+					RuntimeServices.SetProperty((object)RuntimeServices.GetSlice(renderers, string.Empty, new object[] { (object)i }), "sharedMaterial", (object)mats[materialPermutation[infoIndex]]);
 				}
 			}
 		}

@@ -23,7 +23,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
     }
 
     // The travel routine the area travel entry starts is, in this loader, fh.
-    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    public override System.Collections.IEnumerator TravelRoutine(object fade, object x, object z, object angle, object extra)
     {
         return new fh(fade, x, z, angle, extra, this).GetEnumerator();
     }

@@ -49,7 +49,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
         // Only the yaw is passed on, so the shared placement code gets a heading and never the
         // object's pitch or roll. The same range is handed on along with the computed start point.
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
+        MovePlayerTo(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
     }
     
     static void MixState2(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -73,7 +73,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // The y value of 0.1 plus yHeightBonus replaces the object's height, and the offset
         // follows the object's facing.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
+        MovePlayerTo(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
     }
     
     static void MixState3(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -97,7 +97,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // The spawn point is the object's x and z at height 0.1 plus yHeightBonus, moved sideways
         // along the object's local x axis.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
+        MovePlayerTo(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
     }
     
     static void MixState4(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -133,7 +133,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // Because the direction is turned by TransformDirection, the same x gives a different
         // world position when the object faces a different way.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
+        MovePlayerTo(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
     }
     
     static void MixState5(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -159,7 +159,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         var x = UnityBuiltins.parseFloat((((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000))));
         // The height again ignores the object's own y and uses 0.1 plus yHeightBonus.
         Vector3 startPos = (new Vector3(((Component) (obj)).transform.position.x, (0.1f + obj.yHeightBonus), ((Component) (obj)).transform.position.z) + ((Component) (obj)).transform.TransformDirection(new Vector3(x, ((float) (0)), ((float) (0)))));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
+        MovePlayerTo(startPos, player, range, ((Component) (obj)).transform.eulerAngles.y);
         DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = (78 - DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908);
     }
     
@@ -252,7 +252,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This is the entry point that starts the spawner's placement routines. It runs the start call
     /// first, and only after that sets the field.
     /// </summary>
-    public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
+    public override void RefreshPlacementBounds()
     {
         float counterValue = 164.25f;
         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b target = this;

@@ -162,7 +162,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // The coroutine's first step runs synchronously inside this call, before control returns
         // here. So anything it reads from the shared static fields sees their values from before
         // the assignment below.
-        StartCoroutine_Auto(self.DFRR28_d15613443eed4f18f6ea72523770406df7d97513(fade, x, z, angle, DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b));
+        StartCoroutine_Auto(self.TravelRoutine(fade, x, z, angle, DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b));
         // (int)82f is exactly 82. This write happens after the coroutine has started, and it
         // changes a static that every instance shares.
         DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908 = (int) value;

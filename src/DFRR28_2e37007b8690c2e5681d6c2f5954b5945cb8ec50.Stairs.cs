@@ -53,7 +53,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
 			{
 				// Loading is started before the camera is reset, and both happen only for the
 				// matched stair.
-				SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as StairCheckerScript);
+				SceneCache.instance.cached_loadingObject.MoveTo((object)c[b] as StairCheckerScript);
 				DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)(13.5f - DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca);
 				SceneCache.instance.cached_mainCameraComponent.stairs();
 				DFRR28_96ae997442823b48ce2797e6d624cd050d189212 = (int)(8.75f - DFRR28_5b931f8d7f0ee24f45e7aaff8e7631f2b4f507cf);
@@ -104,7 +104,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             AltStairCheckerScript[] c = a;
             for (int e = ((System.Array)c).Length; b < e; b++) if (c[b].stairNum == stairNumber)
 			{
-				SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee((object)c[b] as AltStairCheckerScript);
+				SceneCache.instance.cached_loadingObject.MoveTo((object)c[b] as AltStairCheckerScript);
 				DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 87.25f;
 				SceneCache.instance.cached_mainCameraComponent.stairs();
 				DFRR28_7bc71fb61d355b1b052ff97c549a3ad304578668 = 120;

@@ -38,7 +38,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3
     }
 
     // The travel routine the area travel entry starts is, in this loader, hj.
-    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    public override System.Collections.IEnumerator TravelRoutine(object fade, object x, object z, object angle, object extra)
     {
         return new hj(fade, x, z, angle, extra, this).GetEnumerator();
     }

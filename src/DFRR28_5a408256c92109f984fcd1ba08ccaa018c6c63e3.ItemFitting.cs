@@ -77,7 +77,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // The follow-up starts even when player is null or destroyed, so that
                         // routine must cope with a missing figure. It is fire-and-forget: nothing
                         // here waits for it.
-                        owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+                        owner.StartCoroutine_Auto(owner.FinishWarp(player));
                         // Example: 42.25 minus 2.25 gives 40.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = 42.25f - global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc;
                         // This records state 1 but still returns false, so the routine ends here.
@@ -152,7 +152,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         }
 
                         // Started whether or not a figure was found.
-                        owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+                        owner.StartCoroutine_Auto(owner.FinishWarp(player));
                         // Set on every run that reaches state 2, with or without a figure.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = 55;
                         YieldDefault(1);
@@ -221,7 +221,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = (int)(global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f + global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f);
                         }
 
-                        owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+                        owner.StartCoroutine_Auto(owner.FinishWarp(player));
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = 11;
                         YieldDefault(1);
                         return false;
@@ -290,7 +290,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = (int)(v);
                         }
 
-                        owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+                        owner.StartCoroutine_Auto(owner.FinishWarp(player));
                         // Set after the follow-up has started, whether or not a figure was found.
                         // ig adds this value when it computes its own field.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 41.75f;
@@ -362,7 +362,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc + 52.25f;
                         }
 
-                        owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+                        owner.StartCoroutine_Auto(owner.FinishWarp(player));
                         // This overwrites what ii writes to the same field. Whichever routine
                         // reaches state 2 last decides the value, 28 or 137.
                         global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = (int)(v);

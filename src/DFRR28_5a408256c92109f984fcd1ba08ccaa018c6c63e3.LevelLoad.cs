@@ -20,7 +20,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         object rotationAngle
     )
     {
-        DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+        loadedSceneName = sceneName;
         DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 14.5f;
         Application.LoadLevelAdditive(sceneName);
         DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc =
@@ -291,7 +291,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             // Each of these cases returns 0.
             if (string.IsNullOrEmpty(savedFlag) || savedFlag == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
                 r = 0;
-            else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef)
+            else if (targetCount <= eventBoxesActivated)
                 r = 0;
             else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
                 r = 0;
@@ -301,7 +301,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // example, with a target of 5 and 3 already counted, the loop runs twice. The
                 // total grows by the number actually switched on, so the next call fills only what
                 // is still missing.
-                for (int index = 0; index < targetCount - DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef; index++)
+                for (int index = 0; index < targetCount - eventBoxesActivated; index++)
                 {
                     // The random pick uses the inclusive range 0 to Count - 1. This call only runs
                     // when the list holds at least one entry.
@@ -351,7 +351,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         DFRR28_ab756350fd28890541bd47326c66017cef4cafec - DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
                     box.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
                     DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = (int)173.75f;
-                    DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidate);
+                    activatedEventBoxes.Add(candidate);
                     DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa =
                         DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf - DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b;
                     activated++;
@@ -359,7 +359,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         45.25f + DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff
                     );
                 }
-                DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef += activated;
+                eventBoxesActivated += activated;
                 DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = (int)(
                     72 - DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040
                 );

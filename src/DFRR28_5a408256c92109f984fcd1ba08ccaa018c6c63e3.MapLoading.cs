@@ -66,7 +66,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 switch (_state) {
                     case 0:
                         // The owner gets the level name before the additive load starts.
-                        owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = levelName;
+                        owner.loadedSceneName = levelName;
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = 14.5f;
                         // An additive load keeps the scenes that are already open. It does not
                         // finish within this call, which is why later states poll isLoadingLevel.
@@ -272,7 +272,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // The key is read once at the start, and the same key is used by every
                         // later state of this run.
                         exteriorKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
-                        owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+                        owner.eventBoxesActivated = 0;
                         // Props from an earlier run are destroyed, skipping entries that are
                         // already destroyed, and the list is then emptied.
                         if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0) {
@@ -354,7 +354,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = 120f;
                             eventComponent.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = -28;
-                            owner.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(available[pick]);
+                            owner.activatedEventBoxes.Add(available[pick]);
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)thirdValue;
                             // An activated prop is taken off the retained list, so that list holds
                             // only inactive props.
@@ -365,7 +365,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int)fourthValue;
                             // The owner's counter was reset to 0 in state 0 and counts the props
                             // activated in this run.
-                            owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+                            owner.eventBoxesActivated = owner.eventBoxesActivated + 1;
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_ab756350fd28890541bd47326c66017cef4cafec = 1 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa;
                         }
                         // Unpicked props are destroyed unless they are on the retained list. For

@@ -7,7 +7,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 	/// Moves the player to position, turns it to angle and restarts its physics body there. range
 	/// is not read here.
 	/// </summary>
-	public override void DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81( UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle )
+	public override void MovePlayerTo( UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle )
 	{
 		float c = 24.5f;
         NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
@@ -50,7 +50,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		// stays sideways to the way the object faces. The object's scale does not stretch it.
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
 		// The player takes the object's yaw as its heading.
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
 	/// <summary>
@@ -62,7 +62,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( StairCheckerScript obj, UnityEngine.GameObject player, float range )
@@ -70,7 +70,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range )
@@ -78,7 +78,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
 	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( PlayerSpawnPoint obj, UnityEngine.GameObject player, float range )
@@ -86,7 +86,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
 		UnityEngine.Vector3 direcVector2 = obj.transform.TransformDirection(new UnityEngine.Vector3(RandomForwardPosition, 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 22 + DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567;
 	}
 	
@@ -100,7 +100,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		return new DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.hw( x, y, cars, misc, data, state, this ).GetEnumerator();
 	}
 	
-	public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
+	public override void RefreshPlacementBounds()
 	{
 		DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 _context = this;
 		_context.FindPlacementBounds();

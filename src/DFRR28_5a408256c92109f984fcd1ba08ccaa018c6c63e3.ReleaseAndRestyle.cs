@@ -26,7 +26,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		}
 		// Started without being yielded, so this coroutine ends while the release sequence
 		// continues on its own.
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+		StartCoroutine(FinishWarp(player));
 		DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = (int)num;
 	}
 
@@ -51,7 +51,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 	/// another call, then poll once per frame until a flag equals 1. Only after that is the
 	/// player's Rigidbody made non-kinematic.
 	/// </summary>
-	protected internal override IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
+	protected internal override IEnumerator FinishWarp(GameObject player)
 	{
 		Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
 		DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 = DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267;
@@ -306,7 +306,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		{
 			// The permutation is kept in a field, not a local, so that a later call with
 			// keepShuffle can apply the same order to another material list.
-			DFRR28_749909f574d87398e52afb09be72f20eadbe6be8 = new int[mats.Length];
+			materialPermutation = new int[mats.Length];
 			var array2 = new bool[mats.Length];
 			for (int i = 0; i < mats.Length; i++)
 			{
@@ -315,11 +315,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 					// Redraws until it gets an index not yet taken. The draw assumes an inclusive
 					// range of 0 to mats.Length - 1. If the upper bound is exclusive, the last
 					// index can never be drawn and this loop never ends on the final slot.
-					DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = SeededRandom.NextTableRandom(0, mats.Length - 1);
+					materialPermutation[i] = SeededRandom.NextTableRandom(0, mats.Length - 1);
 					DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = -17;
-					if (!array2[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
+					if (!array2[materialPermutation[i]])
 					{
-						array2[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]] = true;
+						array2[materialPermutation[i]] = true;
 						break;
 					}
 				}
@@ -340,7 +340,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 				// Assigning sharedMaterial changes the material on the asset used by every
 				// renderer that shares it, not only this instance. Example: with mats [A, B, C]
 				// and permutation [2, 0, 1], a renderer using B (index 1) gets mats[0] = A.
-				RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial", mats[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[num]]);
+				RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial", mats[materialPermutation[num]]);
 				DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 164;
 			}
 		}

@@ -10,7 +10,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
     /// </summary>
     public IEnumerator Generate(int chunkX, int chunkZ, bool spawnVehicles, bool spawnMisc, bool spawnBodies, bool spawnInterior)
     {
-        this.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
+        this.RefreshPlacementBounds();
         var manifest = SceneCache.instance.cached_globalExteriorManifest;
 
         // Manhattan distance from the section at (0, 20), clamped to 30..70. Example: chunk (10,
@@ -293,7 +293,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 
                 SeededRandom.SeedTable(savedSeed);
                 SpawnRandom(manifest.ashwoodsCabins, cabinCount, 0);
-                this.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+                this.RefreshInteriors();
                 yield return null;
 
                 var carType = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
@@ -473,7 +473,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             int count = 250 + distance * 5;
             // The count is passed through blj before use. The same adjustment is applied to the
             // interior and body counts.
-            count = (int)this.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(count);
+            count = (int)this.ScaleCountByArea(count);
             for (int i = 1; i <= count; i++)
             {
                 if (RandomRange(1, 50) == 1)
@@ -488,7 +488,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         if (spawnInterior)
         {
             int count = 250 + distance * 5;
-            count = (int)this.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(count);
+            count = (int)this.ScaleCountByArea(count);
             for (int i = 1; i <= count; i++)
             {
                 if (RandomRange(1, 50) == 1)
@@ -503,7 +503,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         if (spawnBodies)
         {
             int count = 100 + distance * 5;
-            count = (int)this.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(count);
+            count = (int)this.ScaleCountByArea(count);
             for (int i = 1; i <= count; i++)
             {
                 if (RandomRange(1, 50) == 1)

@@ -9,7 +9,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
     /// merges the result and runs the follow-up loading steps; x and y index the per-cell tables,
     /// and rotationAngle must hold a boxed single because it is unboxed with UnboxSingle.
     /// </summary>
-    protected override IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string sceneName, object rotationAngle)
+    protected override IEnumerator LoadTileRoutine(int x, int y, string sceneName, object rotationAngle)
     {
         float pad1 = 32.5f;
         float pad2 = 95.25f;
@@ -348,7 +348,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         // Clearing this flag makes the minimap texture be built again for the new cell.
         madeMinimapTexture = false;
         DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = (int)pad12;
-        DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+        RefreshInteriors();
         DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(35f - DFRR28_ab756350fd28890541bd47326c66017cef4cafec);
         // The two follow-up coroutines are awaited in order, so the second starts only after the
         // first has finished.

@@ -86,7 +86,7 @@ public partial class FarewellToDev : MonoBehaviour
             {
                 // The loader runs before the camera call, so the camera is reset after the stage
                 // object has been handed over.
-                GeneralSupremeLearningGround.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(
+                GeneralSupremeLearningGround.instance.cached_loadingObject.MoveTo(
                     inheritancePurchaseTransferFindProfessionalArray_[i] as InheritancePurchaseTransferFindProfessional);
                 bulbMathsEarth = 10;
                 GeneralSupremeLearningGround.instance.cached_mainCameraComponent.stairs();
@@ -177,7 +177,7 @@ public partial class FarewellToDev : MonoBehaviour
             // the break below.
             if (cobwebScalesForgivenessArray_[i].stairNum == secondDeanery)
             {
-                GeneralSupremeLearningGround.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(
+                GeneralSupremeLearningGround.instance.cached_loadingObject.MoveTo(
                     cobwebScalesForgivenessArray_[i] as CobwebScalesForgiveness);
 
                 sandyGodDo = 169;

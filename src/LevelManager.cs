@@ -88,7 +88,7 @@ public static class LevelManager
         terrainReady = 1;
         objectsReady = 1;
         spawnReady = 1;
-        UnityEngine.Debug.Log("Level " + loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 + " loaded; its setup runs");
+        UnityEngine.Debug.Log("Level " + loader.loadedSceneName + " loaded; its setup runs");
         // The level setup names the game's room (LevelSetup.SetupStages: the private instance and keyword, the map cell), which
         // the game's own start joins as its network routine logs in after the level; this start joined the area's
         // room before the level, so once the room is named the game moves there. After a travel (its flag, which the

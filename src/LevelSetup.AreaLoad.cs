@@ -89,7 +89,7 @@ public partial class LevelSetup : LoadingObject
                 {
                     case 0:
                     {
-                        owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+                        owner.loadedSceneName = sceneName;
                         LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 21.75F;
                         // LoadLevelAdditive keeps the objects already loaded, so the area scene is
                         // added beside them. Its objects only exist after a later frame, which is
@@ -419,7 +419,7 @@ public partial class LevelSetup : LoadingObject
                         prefabKey =
                             StringPrefs.GetSavedValue(
                                 Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
-                        owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
+                        owner.eventBoxesActivated =
                             0;
                         // Destroyed entries compare false under Unity's bool conversion, so they
                         // are skipped. Destroy only takes effect at the end of the frame, which is
@@ -576,7 +576,7 @@ public partial class LevelSetup : LoadingObject
                             // A placed box goes into the owner's second list. It is also taken out
                             // of the kept list, so the final cleanup treats it as a placed box and
                             // not as a spare.
-                            owner.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pickIndex]);
+                            owner.activatedEventBoxes.Add(candidates[pickIndex]);
                             LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f =
                                 (int)
                                 (LevelSetup
@@ -597,8 +597,8 @@ public partial class LevelSetup : LoadingObject
                             // This counter, reset in state 0, ends up equal to the number of boxes
                             // actually placed. That can be fewer than spawnCount when the pool
                             // runs out.
-                            owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef =
-                                owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef +
+                            owner.eventBoxesActivated =
+                                owner.eventBoxesActivated +
                                 1;
                             LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 =
                                 (int)

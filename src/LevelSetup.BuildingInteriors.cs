@@ -30,7 +30,7 @@ public partial class LevelSetup
     /// <summary>
     /// Public entry point that reapplies the open and closed state of every building interior.
     /// </summary>
-    public override void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(
+    public override void RefreshInteriors(
         )
     {
         LevelSetup self =
@@ -343,7 +343,7 @@ public partial class LevelSetup
     /// Apart from the loading object's entry (new): callers through the scene cache reach the base's, whose level
     /// load names, tags and turns the level and runs its setup; this one starts this class's own load (LevelSetup.RoutineState.cs).
     /// </summary>
-    public new virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(
+    public new virtual void LoadLevel(
         object x,
         object y,
         object interiorName,

@@ -57,7 +57,7 @@ public partial class LevelSetup : LoadingObject
 						// and runs the whole setup again from scratch.
 						default:
 							{
-								bxy.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
+								bxy.RefreshPlacementBounds();
 								DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = 69;
 								bwd = SceneCache.instance.cached_globalExteriorManifest;
 								// The distance score is |bxs| + |bxt - 20|, clamped to 30..70. For
@@ -519,7 +519,7 @@ public partial class LevelSetup : LoadingObject
 												{
 													WorldFlags.SpawnObject(bwd.ashwoodsCabins[SeededRandom.NextTableRandom(0, UnityScript.Lang.Extensions.get_length((System.Array)bwd.ashwoodsCabins) - 1)], (object)0, (object)false);
 												}
-												bxy.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+												bxy.RefreshInteriors();
 												DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(40.5f + DFRR28_a713803792f414c01f5834bf932ef3325fee83d6);
 												return YieldDefault(6);
 											}
@@ -1000,7 +1000,7 @@ public partial class LevelSetup : LoadingObject
 								// the clamped range. For bwe = 40 it is 450 before bxy adjusts it.
 								bxr = 250 + bwe * 5;
 								DFRR28_5a2b112a043dc576b05866496837f09170168016 = (int)presetE;
-								bxr = (int)bxy.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c((object)(bxr));
+								bxr = (int)bxy.ScaleCountByArea((object)(bxr));
 								DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 58.25f + DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
 								bwx = 1;
 								step = miscLoop;
@@ -1040,7 +1040,7 @@ public partial class LevelSetup : LoadingObject
 								// pass but are adjusted separately, so the two totals can differ.
 								bxr = 250 + bwe * 5;
 								DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 54.75f;
-								bxr = (int)bxy.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c((object)(bxr));
+								bxr = (int)bxy.ScaleCountByArea((object)(bxr));
 								DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)presetF;
 								bwx = 1;
 								step = interiorLoop;
@@ -1079,7 +1079,7 @@ public partial class LevelSetup : LoadingObject
 								// adjustment. For bwe = 40 it is 300.
 								bxr = 100 + bwe * 5;
 								DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = -38.25f;
-								bxr = (int)bxy.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c((object)(bxr));
+								bxr = (int)bxy.ScaleCountByArea((object)(bxr));
 								DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)presetG;
 								bwx = 1;
 								step = bodiesLoop;

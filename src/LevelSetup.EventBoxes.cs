@@ -17,7 +17,7 @@ public partial class LevelSetup : LoadingObject {
 		nameStep = 23.75f; //23.75
 		decorStep = 164.75f; //164.75
 		finalStep = 35f; //35
-		this.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+		this.loadedSceneName = sceneName;
 		// Load the parent generator object
 		DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = 21.75f;
 		Application.LoadLevelAdditive(sceneName);
@@ -207,14 +207,14 @@ public partial class LevelSetup : LoadingObject {
 			activated = 0;
 			if (string.IsNullOrEmpty(eventName) || eventName == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) {
 				result = 0;
-			} else if (targetCount <= DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef) {
+			} else if (targetCount <= eventBoxesActivated) {
 				result = 0;
 			} else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
 				result = 0;
 			} else {
 				// Only the shortfall is activated. For example, a target of 5 with 2 already
 				// counted runs 3 iterations.
-				for (int index = 0; index < targetCount - DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef; index++) {
+				for (int index = 0; index < targetCount - eventBoxesActivated; index++) {
 					int pick;
 					GameObject box;
 					// Both bounds are passed as 0 and Count - 1, so the random call must treat its
@@ -249,12 +249,12 @@ public partial class LevelSetup : LoadingObject {
 					DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 105.75f; //105.75
 					// The activated box remains in the candidate list, but it is active now, so
 					// the while loop removes it if it is picked again.
-					DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(box);
+					activatedEventBoxes.Add(box);
 					DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 175.5f; //175.5
 					activated += 1;
 					DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 114.75f; //114.75
 				}
-				DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef += activated;
+				eventBoxesActivated += activated;
 				DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 + DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
 				result = activated;
 			}

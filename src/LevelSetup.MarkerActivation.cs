@@ -67,7 +67,7 @@ public partial class LevelSetup : LoadingObject
 						}
 						// The follow-up routine is started even when the player check failed, so
 						// it can receive null or a destroyed object.
-						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+						owner.StartCoroutine_Auto(owner.FinishWarp(player));
 						LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 162f;
 						// YieldDefault(1) sets the state to 1 and returning false ends the
 						// generator, so this routine never resumes.
@@ -135,7 +135,7 @@ public partial class LevelSetup : LoadingObject
 							// num is 54f, so the cast stores exactly 54.
 							LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)num;
 						}
-						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+						owner.StartCoroutine_Auto(owner.FinishWarp(player));
 						LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = -13;
 						YieldDefault(1);
 						return false;
@@ -196,7 +196,7 @@ public partial class LevelSetup : LoadingObject
 							// branch ran.
 							LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b + LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3);
 						}
-						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+						owner.StartCoroutine_Auto(owner.FinishWarp(player));
 						// Truncation toward zero: if the added field holds 5.5, 43 + 5.5 = 48.5
 						// stores 48.
 						LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(43 + LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af);
@@ -256,7 +256,7 @@ public partial class LevelSetup : LoadingObject
 							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
 							LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = -22;
 						}
-						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+						owner.StartCoroutine_Auto(owner.FinishWarp(player));
 						LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 48.75f;
 						YieldDefault(1);
 						return false;
@@ -318,7 +318,7 @@ public partial class LevelSetup : LoadingObject
 							// the value routine A may have set. For example, 7.25 - (-53) = 60.25.
 							LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 7.25f - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
 						}
-						owner.StartCoroutine_Auto(owner.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+						owner.StartCoroutine_Auto(owner.FinishWarp(player));
 						// If routine D has set the subtracted field to -22, this gives 73.75 + 22
 						// = 95.75. Routine C reads this field in its last step.
 						LevelSetup.DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 73.75f - LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;

@@ -10,7 +10,7 @@ public partial class LevelSetup : LoadingObject
         // above ground level rather than at the source's height.
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         // Passing the source's yaw makes the placed item face the same way as the source.
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     /// <summary>
@@ -21,28 +21,28 @@ public partial class LevelSetup : LoadingObject
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
     public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
         // This overload alone also sets this field after placing, at 27 above the other field's
         // current value.
         DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = 27 + DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;
@@ -67,7 +67,7 @@ public partial class LevelSetup : LoadingObject
     public override System.Collections.IEnumerator DFRR28_4e5fca955714281465e7bd9e84093c59751956db()
     => new LevelSetup.jq(this).GetEnumerator();
 
-    public override void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0()
+    public override void RefreshPlacementBounds()
     {
         // This call comes before the field below is set.
         FindPlacementBounds();

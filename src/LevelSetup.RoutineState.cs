@@ -122,7 +122,7 @@ public partial class LevelSetup
                 switch (_state)
                 {
                     case 0:
-                        owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = text;
+                        owner.loadedSceneName = text;
                         UnityEngine.Application.LoadLevelAdditive(text);
                         return Yield(2, null);
                     case 2:
@@ -138,7 +138,7 @@ public partial class LevelSetup
     }
 
     // The travel routine the area travel entry starts is, in this loader, jk (its readable entry is TeleportPlayer).
-    public override System.Collections.IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    public override System.Collections.IEnumerator TravelRoutine(object fade, object x, object z, object angle, object extra)
     {
         return new jk(fade, x, z, angle, extra, this).GetEnumerator();
     }

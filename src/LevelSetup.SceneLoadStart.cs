@@ -29,7 +29,7 @@ public partial class LevelSetup : LoadingObject
         // The routine runs synchronously up to its first yield before StartCoroutine_Auto returns,
         // so that part runs before the assignment below. Unity stops it if this object is
         // destroyed or its GameObject is deactivated.
-        StartCoroutine_Auto(DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(xValue, yValue, (string) text, extra));
+        StartCoroutine_Auto(LoadTileRoutine(xValue, yValue, (string) text, extra));
         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = 118.25f;
     }
     private static void AdjustCounters(object first, object second, object third, object fourth, object fifth)

@@ -135,7 +135,7 @@ public partial class LevelSetup : LoadingObject
                             }
                             // A box that bux's check flags is dropped outright and is never
                             // offered as a spare.
-                            if (bux.DFRR28_377ee4bcb88b50abf2f5ac324288f68aaafbf770(btu))
+                            if (bux.IsSearchRefused(btu))
                             {
                                 btv = false;
                                 DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = -49;
@@ -480,7 +480,7 @@ public partial class LevelSetup : LoadingObject
                                 buo = 500;
                             if (WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef || WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
                                 buo = 250;
-                            buo = (int)(bux.DFRR28_d579b8ffedfcba3d3c8e72542cd135e747c34171((int)(buo)));
+                            buo = (int)(bux.ClampWaveSize((int)(buo)));
                             DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 14 - DFRR28_5a2b112a043dc576b05866496837f09170168016;
                             Difficulty.DFRR28_d70752200494e7db0fdbcdf615f270ce06f3ab15(buo);
                             DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 = (int)(52 - DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a);
@@ -545,7 +545,7 @@ public partial class LevelSetup : LoadingObject
                             // is stamped first, before the room change is requested.
                             if (BarricadeStore.DFRR28_98869f90546d71e1e2d5492716191d5614ea7d6b == nk && !GameSession.singlePlayerOn && SceneCache.instance.cached_sfsMultiplayer.isConnected)
                             {
-                                bux.DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28 = UnityEngine.Time.realtimeSinceStartup;
+                                bux.lastRoomChangeTime = UnityEngine.Time.realtimeSinceStartup;
                                 DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f + DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_95cffb8f657bb7b58bb83c6cecffda3e4230ec25();
                                 DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)(22 + DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970);
@@ -754,7 +754,7 @@ public partial class LevelSetup : LoadingObject
                         bti = false;
                         // bti is true when bux's value matches any of the listed keys. It is
                         // passed on only when buw is true.
-                        if (bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_74d19bfd9b29bfd8da4914d619792ca07415bb49f() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_dd869485b8eadb44b43db2ff4f34c2d459f86d99f() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_8e57423f16c40c8c1481874b8c6cce852039c41ff() || bux.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af())
+                        if (bux.loadedSceneName == Keys.DFRR28_07904f61b29383e0a00d33de0a9a9f05b946d2fff() || bux.loadedSceneName == Keys.DFRR28_07c9be79bffdff1a72b89de990d17c6c36e9c8a5f() || bux.loadedSceneName == Keys.DFRR28_f337f1ec591540527fb3892e5ea26ee8aed40dc1f() || bux.loadedSceneName == Keys.DFRR28_a4ae698332385c79b696576e19a2896deee52a5bf() || bux.loadedSceneName == Keys.DFRR28_5037a9f367841ff5a2cb2f7e96a70b9dfa50703bf() || bux.loadedSceneName == Keys.DFRR28_74d19bfd9b29bfd8da4914d619792ca07415bb49f() || bux.loadedSceneName == Keys.DFRR28_dd869485b8eadb44b43db2ff4f34c2d459f86d99f() || bux.loadedSceneName == Keys.DFRR28_f1965fc0b76c22fc597f662ca0253aca3624d877f() || bux.loadedSceneName == Keys.DFRR28_8e57423f16c40c8c1481874b8c6cce852039c41ff() || bux.loadedSceneName == Keys.DFRR28_9e938362ca201a924a4a09891e3057b4f29db98af())
                         {
                             bti = true;
                         }

@@ -47,7 +47,7 @@ public partial class LoadingObject : MonoBehaviour {
                 var presetJ = 44.25f;
                 var presetK = 122.5f;
 
-                aaf.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0();
+                aaf.RefreshPlacementBounds();
                 LoadingObject.DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 + LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1;
                 yk = SceneCache.instance.cached_globalExteriorManifest;
                 // yl is a distance-style score: |zz| plus |aaa - 20|, kept within 30..70. For
@@ -329,7 +329,7 @@ public partial class LoadingObject : MonoBehaviour {
                         LoadingObject.DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = 22 + LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                         ze = 1;
                         for (;ze <= zs;ze++) WorldFlags.SpawnObject(yk.ashwoodsCabins[SeededRandom.NextTableRandom(0, yk.ashwoodsCabins.Length - 1)], 0, false);
-                        aaf.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+                        aaf.RefreshInteriors();
                         LoadingObject.DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 25 - LoadingObject.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96;
                         yield return null;
                         LoadingObject.DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int)(83 + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
@@ -558,7 +558,7 @@ public partial class LoadingObject : MonoBehaviour {
                     // of iterations.
                     zy = 250 + yl * 5;
                     LoadingObject.DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = (int)(LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de + LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7);
-                    zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
+                    zy = (int)aaf.ScaleCountByArea(zy);
                     LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)presetH;
                     for (ze = 1; ze <= zy; ze++)
                     {
@@ -574,7 +574,7 @@ public partial class LoadingObject : MonoBehaviour {
                     // Same base count as the misc pass, 250 + 5 * yl, also passed through aaf.
                     zy = 250 + yl * 5;
                     LoadingObject.DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = (int)(43.25f - LoadingObject.DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e);
-                    zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
+                    zy = (int)aaf.ScaleCountByArea(zy);
                     LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)presetI;
                     for (ze = 1; ze <= zy; ze++)
                     {
@@ -591,7 +591,7 @@ public partial class LoadingObject : MonoBehaviour {
                     // = 30 and 450 when yl = 70, before the aaf adjustment.
                     zy = 100 + yl * 5;
                     LoadingObject.DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)presetJ;
-                    zy = (int)aaf.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(zy);
+                    zy = (int)aaf.ScaleCountByArea(zy);
                     LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int)(LoadingObject.DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - LoadingObject.DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a);
                     for (ze = 1; ze <= zy; ze++)
                     {

@@ -206,7 +206,7 @@ public partial class LoadingObject : MonoBehaviour
                         }
                     default:
                         {
-                            owner.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+                            owner.loadedSceneName = sceneName;
                             LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 84 - LoadingObject.DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
                             // Setting the owner's scene field before LoadLevelAdditive means code
                             // that runs while the load is in progress already sees the new scene
@@ -369,7 +369,7 @@ public partial class LoadingObject : MonoBehaviour
                                 LoadingObject.DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int)(LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + LoadingObject.DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98);
                                 box.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
                                 LoadingObject.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)c;
-                                owner.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pick]);
+                                owner.activatedEventBoxes.Add(candidates[pick]);
                                 LoadingObject.DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 = LoadingObject.DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 + LoadingObject.DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
                                 // An activated box is taken out of the reserve list. Otherwise the
                                 // cleanup below, or the next run's clearing, could destroy a box
@@ -382,7 +382,7 @@ public partial class LoadingObject : MonoBehaviour
                                 // be picked twice.
                                 candidates.RemoveAt(pick);
                                 LoadingObject.DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int)(LoadingObject.DFRR28_ecf2e6bace4a768e0bbd019ae75144e4f814f01c - LoadingObject.DFRR28_c553934b300eedff1e2813bdbea986ec32d755f5);
-                                owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+                                owner.eventBoxesActivated = owner.eventBoxesActivated + 1;
                                 LoadingObject.DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = (int)(1 + LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
                                 placed++;
                             }
@@ -413,7 +413,7 @@ public partial class LoadingObject : MonoBehaviour
                             // The pool counter is reset to 0 before the rebuild, and it counts up
                             // once for each box that gets activated in state 3.
                             prefabKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
-                            owner.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+                            owner.eventBoxesActivated = 0;
                             if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
                             {
                                 // Pool entries that were already destroyed test false and are

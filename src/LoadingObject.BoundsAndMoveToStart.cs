@@ -1,6 +1,6 @@
 [System.Serializable]
 public partial class LoadingObject : UnityEngine.MonoBehaviour {
-    public virtual void DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0() {
+    public virtual void RefreshPlacementBounds() {
         FindBounds();
     }
     private void FindBounds() {
@@ -38,7 +38,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
             WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
         }
     }
-    public virtual float DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(object value) {
+    public virtual float ScaleCountByArea(object value) {
         return ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
     }
     private float ScaleByArea(float value) {
@@ -61,19 +61,19 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
     /// Every overload hands its object to the same coroutine. It runs over later frames and is
     /// stopped if this component's object is disabled or destroyed.
     /// </summary>
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(Barricade obj) {
+    public virtual void MoveTo(Barricade obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(StairCheckerScript obj) {
+    public virtual void MoveTo(StairCheckerScript obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(AltStairCheckerScript obj) {
+    public virtual void MoveTo(AltStairCheckerScript obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj) {
+    public virtual void MoveTo(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
-    public virtual void DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(PlayerSpawnPoint obj) {
+    public virtual void MoveTo(PlayerSpawnPoint obj) {
         StartCoroutine_Auto(DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
     }
 }

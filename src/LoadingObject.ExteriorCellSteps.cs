@@ -311,7 +311,7 @@ float fillerL = 65.0f;
 				// Clearing this flag makes the minimap texture be rebuilt for the new map.
 				tv.madeMinimapTexture = false;
 				DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 - DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
-				tv.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+				tv.RefreshInteriors();
 				DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 - DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8;
 				// State 5 runs only after this coroutine finishes, and state 6 only after the next
 				// one.

@@ -12,7 +12,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
     /// Public entry point that re-applies the open or closed state of every interior now in the
     /// scene.
     /// </summary>
-    public virtual void DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680() {
+    public virtual void RefreshInteriors() {
         RefreshBuildingInteriors();
         DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -36.75f;
     }
@@ -103,7 +103,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
     /// Public entry point that starts loading a level. x and y must unbox as ints and rotation as a
     /// float, since the coroutine unboxes them later.
     /// </summary>
-    public virtual void DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(object x, object y, object levelName, object rotation) {
+    public virtual void LoadLevel(object x, object y, object levelName, object rotation) {
         object xValue = x;
         object yValue = y;
         object levelNameValue = levelName;
@@ -134,7 +134,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
     private System.Collections.IEnumerator LoadLevelRoutine(object x, object y, string levelName, object rotation) {
         float firstValue = 93.25f;
         float secondValue = 36.25f;
-        DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = levelName;
+        loadedSceneName = levelName;
         DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 84 - DFRR28_e948fcf616820436b6010b0b3e59a70bf1cd2095;
         // LoadLevelAdditive finishes on a later frame and leaves the current scene in place.
         // Objects from the new level therefore cannot be found until isLoadingLevel turns false,

@@ -19,7 +19,7 @@ public partial class LoadingObject : MonoBehaviour {
 		}
 		// The follow-up starts even when there is no player, so it receives null or a destroyed
 		// object. It is not awaited; it runs alongside this routine.
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580 (player));
+		StartCoroutine(FinishWarp (player));
 		DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb = 147.75f;
 		// Ends this routine one frame later.
 		yield return null;
@@ -34,7 +34,7 @@ public partial class LoadingObject : MonoBehaviour {
 			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
 			DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 - DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
 		}
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580 (player));
+		StartCoroutine(FinishWarp (player));
 		DFRR28_4657811ae124bdc741ba6c02595ea06e7817ca0a = -34.5f;
 		yield return null;
 	}
@@ -50,7 +50,7 @@ public partial class LoadingObject : MonoBehaviour {
 			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
 			DFRR28_13b95890ad24642842839d6600afeaa458f25761 = 0x29;
 		}
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580 (player));
+		StartCoroutine(FinishWarp (player));
 		DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 - DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698;
 		yield return null;
 	}
@@ -65,7 +65,7 @@ public partial class LoadingObject : MonoBehaviour {
 			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
 			DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)(DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
 		}
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580 (player));
+		StartCoroutine(FinishWarp (player));
 		// The cast truncates toward zero, so -9.25 becomes -9, not -10. This assignment runs after
 		// the one inside the player check, so the field ends up -9 whether or not a player exists.
 		DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)value;
@@ -83,7 +83,7 @@ public partial class LoadingObject : MonoBehaviour {
 			// The cast truncates 34.25 to 34.
 			DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)value;
 		}
-		StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580 (player));
+		StartCoroutine(FinishWarp (player));
 		DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = (int)(64f + DFRR28_339d980c84c33e232ce1b85787584172b88f2d73);
 		yield return null;
 	}

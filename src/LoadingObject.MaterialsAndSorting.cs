@@ -20,7 +20,7 @@ using UnityEngine;
                 // so every material maps to a different one. Skipped when keepOrder is truthy,
                 // leaving the previous mapping in place, which must then already exist and be at
                 // least mats.Length long.
-                DFRR28_749909f574d87398e52afb09be72f20eadbe6be8 = new int[mats.Length];
+                materialPermutation = new int[mats.Length];
                 used = new bool[mats.Length];
                 i = 0;
                 // Rejection sampling: each slot redraws until it hits an unused index. Later slots
@@ -28,13 +28,13 @@ using UnityEngine;
                 // value. An empty mats array skips the loop entirely.
                 for (; i < mats.Length; i++) for (;;)
                 {
-                    DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i] = SeededRandom.NextTableRandom(0, mats.Length - 1);
+                    materialPermutation[i] = SeededRandom.NextTableRandom(0, mats.Length - 1);
                     DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e = (int)(73.25f + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
                     // Only the first unused draw is kept, which guarantees no two slots share a
                     // material.
-                    if (!used[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]])
+                    if (!used[materialPermutation[i]])
                     {
-                        used[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[i]] = true;
+                        used[materialPermutation[i]] = true;
                         break;
                     }
                 }
@@ -56,7 +56,7 @@ using UnityEngine;
                         // material still share one afterwards, and distinct ones stay distinct.
                         // Setting sharedMaterial changes the asset reference for every user of
                         // that renderer, not a per-instance copy.
-                        RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[DFRR28_749909f574d87398e52afb09be72f20eadbe6be8[index]]);
+                        RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[materialPermutation[index]]);
                         DFRR28_5e19547ddf71cbfbbfe6f17ab9d8534a03d3bbca = 70 - DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4;
                     }
                 }

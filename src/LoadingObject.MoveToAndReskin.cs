@@ -30,7 +30,7 @@ public partial class LoadingObject : MonoBehaviour
         
         // Started rather than awaited, so this coroutine ends at once while the release wait runs
         // independently. It receives the player even when that is null.
-        StartCoroutine( DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player) );
+        StartCoroutine( FinishWarp(player) );
         
         DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (value));
     }
@@ -80,7 +80,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
         
         // Not awaited; the caller gets control back while the release wait continues in the
         // background.
-        StartCoroutine( DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player) );
+        StartCoroutine( FinishWarp(player) );
 
         DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351 = ((int) (64f + DFRR28_339d980c84c33e232ce1b85787584172b88f2d73));
     }
@@ -108,7 +108,7 @@ private static  void DFRR28_e363dc098a6d4df3031dd759e081867772030d4c (object fir
     /// the flag read below becomes 1. The player may be null; both uses are guarded, so the wait
     /// and flag handshake still run without one.
     /// </summary>
-    protected internal virtual IEnumerator DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(GameObject player)
+    protected internal virtual IEnumerator FinishWarp(GameObject player)
     {
         float value = -38.5f;
 

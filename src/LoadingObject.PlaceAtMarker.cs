@@ -81,7 +81,7 @@ public partial class LoadingObject : MonoBehaviour
 	/// a Rigidbody and both components used below, otherwise the GetComponent results are null and
 	/// the calls throw.
 	/// </summary>
-	public virtual void DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(Vector3 position, GameObject player, float range, float angle)
+	public virtual void MovePlayerTo(Vector3 position, GameObject player, float range, float angle)
 	{
 		NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
 		DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 32.5f - DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e;
@@ -163,7 +163,7 @@ public partial class LoadingObject : MonoBehaviour
 		// offset is 250 * 0.008 = 2 units. TransformDirection turns it into the spawn object's
 		// local x axis, so the offset runs across the spawn direction, not along the world x axis.
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void DFRR28_bd866c8e52bb2446f9ab87178ddb28dfc9652a62(object first, object second, object third, object fourth, object fifth)
@@ -199,7 +199,7 @@ public partial class LoadingObject : MonoBehaviour
 	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void DFRR28_5473600ec10430ebfbe97daf695611351573bcc0(object first, object second, object third, object fourth, object fifth)
@@ -227,7 +227,7 @@ public partial class LoadingObject : MonoBehaviour
 	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void DFRR28_feae2c4e26e65f5373082e511a730478856f77a2(object first, object second, object third, object fourth, object fifth)
@@ -249,7 +249,7 @@ public partial class LoadingObject : MonoBehaviour
 	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void DFRR28_ac9e516a463810d288826e6a670587d696ad3230(object first, object second, object third, object fourth, object fifth)
@@ -287,7 +287,7 @@ public partial class LoadingObject : MonoBehaviour
 		// This overload also writes a fixed value to a field after placing the player, which the
 		// other spawn overloads do not do.
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
-		DFRR28_d0ef1db0629b5660feb349189130f96c2cfcba81(position, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
 		DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = -21;
 	}
 

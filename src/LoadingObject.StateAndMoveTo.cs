@@ -11,9 +11,9 @@ public partial class LoadingObject
     // Spawn-type searchables placed and not yet opened; each one opened takes one off, never below 0.
     public int pendingObjects;
     [System.NonSerialized]
-    public int DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
+    public int eventBoxesActivated;
     public int spawnedPropCount;
-    public int[] DFRR28_749909f574d87398e52afb09be72f20eadbe6be8;
+    public int[] materialPermutation;
     public static float DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880;
     public static float DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9;
     public static float DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
@@ -66,7 +66,7 @@ public partial class LoadingObject
     /// <summary>
     /// This starts as an empty string, not null, so string operations on it need no null check.
     /// </summary>
-    public string DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6 = string.Empty;
+    public string loadedSceneName = string.Empty;
     internal sealed partial class ab {
         // The exterior cell routine (the readable copies call it buildExterior): street scene,
         // crossroads, up to four blocks, merge and refreshes. Its arguments are kept here and
@@ -186,7 +186,7 @@ public partial class LoadingObject
     [System.NonSerialized]
     public List<GameObject> DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995 = new List<GameObject>();
     [System.NonSerialized]
-    public List<GameObject> DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727 = new List<GameObject>();
+    public List<GameObject> activatedEventBoxes = new List<GameObject>();
     public Material[] carpetFloorMaterials;
     public Material[] tileFloorMaterials;
     public Material[] woodenFloorMaterials;
@@ -228,7 +228,7 @@ public partial class LoadingObject
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
-        StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+        StartCoroutine(FinishWarp(player));
     }
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(StairCheckerScript obj)
@@ -236,7 +236,7 @@ public partial class LoadingObject
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
-        StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+        StartCoroutine(FinishWarp(player));
     }
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(AltStairCheckerScript obj)
@@ -244,7 +244,7 @@ public partial class LoadingObject
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
-        StartCoroutine(DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player));
+        StartCoroutine(FinishWarp(player));
     }
 
     /// <summary>
@@ -335,11 +335,11 @@ public partial class LoadingObject
     /// </summary>
     public virtual void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object mode)
     {
-        StartCoroutine_Auto(DFRR28_d15613443eed4f18f6ea72523770406df7d97513(fade, x, z, angle, mode));
+        StartCoroutine_Auto(TravelRoutine(fade, x, z, angle, mode));
     }
 
     /// <summary>The travel routine: a fresh FadeGenerator enumerator on each call.</summary>
-    public virtual IEnumerator DFRR28_d15613443eed4f18f6ea72523770406df7d97513(object fade, object x, object z, object angle, object extra)
+    public virtual IEnumerator TravelRoutine(object fade, object x, object z, object angle, object extra)
     {
         return new FadeGenerator(fade, x, z, angle, extra, this).GetEnumerator();
     }
@@ -347,7 +347,7 @@ public partial class LoadingObject
     // routine (as the level-setup loader's exterior entry _7395c916 starts it), turned by the tile's angle.
     public void LoadTile(int x, int y, string path, int angle)
     {
-        StartCoroutine_Auto(DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(x, y, path, angle));
+        StartCoroutine_Auto(LoadTileRoutine(x, y, path, angle));
     }
     public void LoadCustomTile(int x, int y, string name, int angle) { LoadTile(x, y, name, angle); }
 
@@ -365,10 +365,10 @@ public partial class LoadingObject
 
     // When the last room change was asked for (realtimeSinceStartup).
     [System.NonSerialized]
-    public float DFRR28_f6de42c50d43208e1fe2058ea73c0f217f191d28;
+    public float lastRoomChangeTime;
 
     // A box is dropped outright when it is spent and locked (a refused search request marks it so).
-    public virtual bool DFRR28_377ee4bcb88b50abf2f5ac324288f68aaafbf770(SearchableItemScript box)
+    public virtual bool IsSearchRefused(SearchableItemScript box)
     {
         return box.searchRefused;
     }
@@ -381,12 +381,12 @@ public partial class LoadingObject
     }
 
     // The wave size is kept within the 0..500 that the level setup passes on to Difficulty.
-    public virtual int DFRR28_d579b8ffedfcba3d3c8e72542cd135e747c34171(int size)
+    public virtual int ClampWaveSize(int size)
     {
         return UnityEngine.Mathf.Clamp(size, 0, 500);
     }
 
-    // The first step of every loader's placement entry (_7aa1a494: the base runs its bounds search
+    // The first step of every loader's placement entry (RefreshPlacementBounds: the base runs its bounds search
     // there, the loaders call this): the placement bounds from the scene's corner markers.
     public virtual void FindPlacementBounds()
     {

@@ -14,7 +14,7 @@ public partial class LoadingObject : MonoBehaviour
     /// each scene load is waited out a frame at a time, so the tile is only complete once the final
     /// nested coroutines finish.
     /// </summary>
-    protected virtual IEnumerator DFRR28_8754778e271a7f049fd7718c048c18678f5806d3(int x, int y, string levelName, object rotation)
+    protected virtual IEnumerator LoadTileRoutine(int x, int y, string levelName, object rotation)
     {
         float a = 9.5F;
         float b = 101.25F;
@@ -397,7 +397,7 @@ public partial class LoadingObject : MonoBehaviour
         // Cleared so the minimap texture is rebuilt for the new tile.
         madeMinimapTexture = false;
         DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 - DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
-        DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+        RefreshInteriors();
         DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 - DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8;
         // The two nested coroutines run to completion, in this order, before the final update
         // call, which therefore sees their results.

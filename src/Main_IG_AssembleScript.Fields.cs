@@ -69,7 +69,7 @@ public partial class Main_IG_AssembleScript
 
     public void PrepareMinimap()
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
+        SceneCache.instance.cached_loadingObject.RefreshInteriors();
     }
 
     public System.Collections.IEnumerator createBlock(int x, int y, object cars, object misc, object items, object extras, object spare)

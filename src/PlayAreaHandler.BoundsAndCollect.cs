@@ -5,11 +5,11 @@ using UnityEngine;
 
 public partial class PlayAreaHandler
 {
-    System.Collections.IEnumerator CollectRoutine(CoinReward obj) { SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(obj); yield break; }
-    System.Collections.IEnumerator CollectRoutine(GemReward obj) { SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(obj); yield break; }
-    System.Collections.IEnumerator CollectRoutine(LifeReward obj) { SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(obj); yield break; }
-    System.Collections.IEnumerator CollectRoutine(SpinReward obj) { SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(obj); yield break; }
-    System.Collections.IEnumerator CollectRoutine(MultiplierReward obj) { SceneCache.instance.cached_loadingObject.DFRR28_918b75b74ef8cd641b3093713eb12e9714e1a1ee(obj); yield break; }
+    System.Collections.IEnumerator CollectRoutine(CoinReward obj) { SceneCache.instance.cached_loadingObject.MoveTo(obj); yield break; }
+    System.Collections.IEnumerator CollectRoutine(GemReward obj) { SceneCache.instance.cached_loadingObject.MoveTo(obj); yield break; }
+    System.Collections.IEnumerator CollectRoutine(LifeReward obj) { SceneCache.instance.cached_loadingObject.MoveTo(obj); yield break; }
+    System.Collections.IEnumerator CollectRoutine(SpinReward obj) { SceneCache.instance.cached_loadingObject.MoveTo(obj); yield break; }
+    System.Collections.IEnumerator CollectRoutine(MultiplierReward obj) { SceneCache.instance.cached_loadingObject.MoveTo(obj); yield break; }
 
     static class PlayArea
     {

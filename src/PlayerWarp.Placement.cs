@@ -1,6 +1,6 @@
 // PlayerWarp, the readable copy of the loading object's move-to (its Warp overloads are _a89eea43, PrepareWarp its
 // prepare step PrepareWarp, which runs this copy's steps): the members it uses and no file holds. The placement and the
-// release are the scene's loading object's (_6bdc792c, _90ffb7bc); the filler fields are scratch values.
+// release are the scene's loading object's (_6bdc792c, FinishWarp); the filler fields are scratch values.
 using System.Collections;
 using UnityEngine;
 
@@ -25,7 +25,7 @@ public partial class PlayerWarp
 
     IEnumerator FinishWarp(GameObject player)
     {
-        return Loader.DFRR28_90ffb7bcbdf2cb65a7ee9bc27ab049982e2ba580(player);
+        return Loader.FinishWarp(player);
     }
 }
 

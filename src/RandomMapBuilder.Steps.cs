@@ -82,9 +82,9 @@ public partial class RandomMapBuilder
     }
 
     // The loading object's steps the routine asks its builder for.
-    public virtual void ResetSpaceObjects() { SceneCache.instance.cached_loadingObject.DFRR28_7aa1a4948413951d915c30b524db9a974c03b4e0(); }
-    public virtual void ArrangeForestTrees() { SceneCache.instance.cached_loadingObject.DFRR28_ca8d69e32d06d55a41c5b1231c73aef675bd8680(); }
-    public virtual float GenerateRoadBlockTrees(object count) { return SceneCache.instance.cached_loadingObject.DFRR28_2095d3767e65c8b113293a53d97b63a79c43c10c(count); }
+    public virtual void ResetSpaceObjects() { SceneCache.instance.cached_loadingObject.RefreshPlacementBounds(); }
+    public virtual void ArrangeForestTrees() { SceneCache.instance.cached_loadingObject.RefreshInteriors(); }
+    public virtual float GenerateRoadBlockTrees(object count) { return SceneCache.instance.cached_loadingObject.ScaleCountByArea(count); }
 
     // Spawns count props picked at random from a list (the spawn flag passed on), returning the last.
     static UnityEngine.GameObject SpawnRandom(UnityEngine.GameObject[] list, int count, int spawn)

@@ -59,7 +59,7 @@ public partial class WorldFlags
                         // loads its level.
                         if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
                             return Yield(3, qh.GetComponent<LoadingObject>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
-                        SceneCache.instance.cached_loadingObject.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
+                        SceneCache.instance.cached_loadingObject.LoadLevel(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
                         return YieldDefault(3);
                     case 3:
                         qa = UnityEngine.GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());

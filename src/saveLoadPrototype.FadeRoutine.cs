@@ -9,6 +9,6 @@ public partial class saveLoadPrototype
     /// </summary>
     public virtual IEnumerator FadeToPositionRoutine(object fade, object x, object z, object angle, object target)
     {
-        return SceneCache.instance.cached_loadingObject.DFRR28_d15613443eed4f18f6ea72523770406df7d97513(fade, x, z, angle, target);
+        return SceneCache.instance.cached_loadingObject.TravelRoutine(fade, x, z, angle, target);
     }
 }

@@ -20,7 +20,7 @@ public class LevelLoadingTests
         GameObject root = new GameObject(Keys.DFRR28_ba022fbb5fab428ce6a464f93412c39b462a0825f());
         root.transform.position = new Vector3(110.6f, 0, 100.1f);
         var loader = (LoadingObject)Object.FindObjectOfType(typeof(LoadingObject));
-        loader.DFRR28_efdfc1fee44f6115bf99c953dc942c4ecb39c213(3, 4, "Level7", 90f);
+        loader.LoadLevel(3, 4, "Level7", 90f);
         PlayerLoop.RunFrames(30);
         Assert.Contains("Level7", loads);
         Assert.False(kept == null);
@@ -97,7 +97,7 @@ public class LevelLoadingTests
         var loader = SceneCache.instance.cached_loadingObject;
         loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
         PlayerLoop.RunFrames(60);
-        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.DFRR28_6692fff6d99c75608e28294bbe6161c6686764d6);
+        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.loadedSceneName);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));

@@ -361,10 +361,10 @@ public class SpawningLootAndObjectivesTests
         StringPrefs.SetPendingValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f(), "3", null);
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         var loader = (LevelSetup)SceneCache.instance.cached_loadingObject;
-        Assert.Equal(3, loader.DFRR28_f093d7f35c9994aa34b9d465ad25af0ab38626ef);
-        Assert.Equal(3, loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Count);
+        Assert.Equal(3, loader.eventBoxesActivated);
+        Assert.Equal(3, loader.activatedEventBoxes.Count);
         var eventGroup = (System.Collections.Generic.List<SearchableItemScript>)typeof(BoxGroups).GetField("firstBoxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-        foreach (GameObject box in loader.DFRR28_9b25dafb120b2da38e4e7f4608f5a8f631ce8727)
+        foreach (GameObject box in loader.activatedEventBoxes)
         {
             Assert.True(box.activeSelf);
             Assert.Equal(SceneCache.instance.cached_globalExteriorManifest.christmas2025_seasonalBox.name, box.name);

@@ -6,9 +6,9 @@ public partial class BlockManager
     // CityGenerator reads the world flags and tables through BlockManager; they are WorldFlags'.
     public static bool loadingDisabled { get { return WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8; } }
     public static bool placementDisabled { get { return WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef; } }
-    public static string[,] intersectionLevels { get { return WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
+    public static string[,] intersectionLevels { get { return WorldFlags.streetScenes; } }
     public static string[,,,] blockLayout { get { return WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
-    public static int[,] intersectionRotations { get { return WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41; } }
+    public static int[,] intersectionRotations { get { return WorldFlags.streetRotations; } }
 
     /// <summary>The seeded draws and the list search this copy uses: SeededRandom's.</summary>
     private static class Utils

@@ -155,18 +155,18 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 	/// </summary>
 	public override bool IsOutOfBounds(SearchableItemScript teleporter)
 	{
-		var result = teleporter.transform.position.x < WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+		var result = teleporter.transform.position.x < WorldFlags.placementMinX;
 		if (!result)
 		{
-			result = teleporter.transform.position.x > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+			result = teleporter.transform.position.x > WorldFlags.placementMaxX;
 		}
 		if (!result)
 		{
-			result = teleporter.transform.position.z < WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
+			result = teleporter.transform.position.z < WorldFlags.placementMinZ;
 		}
 		if (!result)
 		{
-			result = teleporter.transform.position.z > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+			result = teleporter.transform.position.z > WorldFlags.placementMaxZ;
 		}
 		return result;
 	}

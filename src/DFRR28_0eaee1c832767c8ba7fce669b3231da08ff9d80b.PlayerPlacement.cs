@@ -316,7 +316,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                 // that component's GameObject is disabled or destroyed. aqe holds a boxed int at
                 // this point, so UnboxInt32 receives an int.
                 aqi.StartCoroutine(
-                    WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(
+                    WorldFlags.LoadAreaRoutine(
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32( aqe ),
                         aqc
                     )

@@ -86,7 +86,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
         while (true)
         {
             if (double.TryParse(StringPrefs.GetSavedValue(Keys.DFRR28_17b917b776b65f57c694c4bf6c4fb2cb16a8158af()), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out serverTime))
-                WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
+                WorldFlags.UpdateTimeAndWeather();
             yield return new UnityEngine.WaitForSeconds(60);
         }
     }

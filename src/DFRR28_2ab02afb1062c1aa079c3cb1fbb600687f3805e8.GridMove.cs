@@ -136,7 +136,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // A move is allowed only into a cell holding exactly 1. Every other value returns
             // here, before any position, scene or spawn entry is written, so the stored cell stays
             // as it was.
-            if (WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[c, e] != 1)
+            if (WorldFlags.enterableCells[c, e] != 1)
             {
                 return;
             }

@@ -122,7 +122,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             // this check comes before every write, a refused move leaves the stored position,
             // scene and entrance values untouched. Indices outside the grid's bounds throw instead
             // of returning.
-            if ( WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[c,e] != 1 ) return;
+            if ( WorldFlags.enterableCells[c,e] != 1 ) return;
             DFRR28_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
             DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b = 21;
             DFRR28_5cbaabf8767403ca33a916f30e54a4315fec0ee0 = 0;

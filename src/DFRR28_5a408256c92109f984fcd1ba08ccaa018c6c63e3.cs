@@ -49,7 +49,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             // This second scene is loaded only while the flag checked above is false, and the wait
             // loop that follows runs either way, so it can finish on the first frame when nothing
             // was loaded.
-            Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[(x), (y)]);
+            Application.LoadLevelAdditive(WorldFlags.streetScenes[(x), (y)]);
             DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(DFRR28_15703581986ef5915ddb78d387eb93c7e667022f - DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037);
         }
         Vector3 basePosition;
@@ -321,7 +321,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         {
             // The cell-wide turn for this x and y is applied to the anchor object last, after the
             // blocks were placed from its unturned position.
-            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, (float)WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[(x), (y)]);
+            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, (float)WorldFlags.streetRotations[(x), (y)]);
             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
         }
         // New empty parent for the combined pieces; the two objects found below become its

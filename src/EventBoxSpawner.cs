@@ -176,10 +176,10 @@ public partial class EventBoxSpawner : MonoBehaviour
     {
         // The comparisons are strict, so a box exactly on minX, maxX, minZ or maxZ counts as
         // inside. The y position is never checked.
-        bool outside = target.transform.position.x < WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
-        if (!(outside)) outside = target.transform.position.x > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
-        if (!(outside)) outside = target.transform.position.z < WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
-        if (!(outside)) outside = target.transform.position.z > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+        bool outside = target.transform.position.x < WorldFlags.placementMinX;
+        if (!(outside)) outside = target.transform.position.x > WorldFlags.placementMaxX;
+        if (!(outside)) outside = target.transform.position.z < WorldFlags.placementMinZ;
+        if (!(outside)) outside = target.transform.position.z > WorldFlags.placementMaxZ;
         return outside;
     }
 

@@ -157,7 +157,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
             row = 1;
             // Only cells whose explored value is above zero get tiles. The neighbour checks below
             // read the array at column ± 1 and row ± 1, so it must cover indices 0..60 by 0..56.
-            for (; row <= 55; row++) if (WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[column, row] > 0) {
+            for (; row <= 55; row++) if (WorldFlags.enterableCells[column, row] > 0) {
                 // Band = Manhattan distance from cell (1, 20), integer-divided by 10. Because the
                 // division is already integer, Floor changes nothing. For example, (26, 35) gives
                 // 25 + 15 = 40, which is band 4.
@@ -209,19 +209,19 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     linkPrevColumn = 1;
                     DFRR28_afc26526bc540a06840f3008b0cf2e07152eb677 = (int)scratch5;
                 }
-                if (column < 59 && WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[column + 1, row] > 0) {
+                if (column < 59 && WorldFlags.enterableCells[column + 1, row] > 0) {
                     linkNextColumn = 1;
                     DFRR28_86b14f51b23ad974afb601f2f4fe15a4a5e92296 = DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 + DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18;
                 }
-                if (column > 1 && WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[column - 1, row] > 0) {
+                if (column > 1 && WorldFlags.enterableCells[column - 1, row] > 0) {
                     linkPrevColumn = 1;
                     DFRR28_aa7eea69807c387e602aa2ff043670afb843a5f1 = (int)(DFRR28_99f0414a948b380bd1be8a42039334fcc45e1d5c - DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351);
                 }
-                if (row < 55 && WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[column, row + 1] > 0) {
+                if (row < 55 && WorldFlags.enterableCells[column, row + 1] > 0) {
                     linkNextRow = 1;
                     DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = 89 - DFRR28_920d6f1248b22f8702996a761d0b575384de00cb;
                 }
-                if (row > 1 && WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[column, row - 1] > 0) {
+                if (row > 1 && WorldFlags.enterableCells[column, row - 1] > 0) {
                     linkPrevRow = 1;
                     DFRR28_e13323e41717508a41929ff5ef3a45b1c6cf1e0c = (int)scratch6;
                 }
@@ -319,9 +319,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     outerAngle = 270;
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = (int)(DFRR28_1b1dc40a4c7044eb355bbdebfa36c6a963273843 - DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23);
                 }
-                innerShape = WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[column, row];
+                innerShape = WorldFlags.streetScenes[column, row];
                 DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec = 86;
-                innerAngle = WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[column, row];
+                innerAngle = WorldFlags.streetRotations[column, row];
                 DFRR28_777b7b00ee40d3731438b6d1321b060ba141dc46 = (int)scratch17;
                 if (innerShape == Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f()) innerMaterial = hud.InnerPlan2Double;
                 if (innerShape == Keys.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af()) innerMaterial = hud.InnerPlan2Single1Double;
@@ -491,7 +491,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                 }
                 // Outpost cells come from stored coordinates. If two outposts share a cell, the
                 // later check overwrites the material and the key.
-                if (column == WorldFlags.DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && row == WorldFlags.DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101) {
+                if (column == WorldFlags.fortPastorX && row == WorldFlags.fortPastorY) {
                     outpostMaterial = hud.fortPastorMat;
                     DFRR28_b0b8737c263a9d2291892be527985e67af5c97d0 = (int)scratch25;
                     outpostKey = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
@@ -512,7 +512,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     ((DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f)DFRR28_85963457c65ab5bc567188e9ef67fc18bec12564.GetComponent(typeof(DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f))).aimZ = DFRR28_06575ea5d95a3053700b04fd24b4ceca56fc8528;
                     DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383 = 26f;
                 }
-                if (column == WorldFlags.DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && row == WorldFlags.DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429) {
+                if (column == WorldFlags.precinct13X && row == WorldFlags.precinct13Y) {
                     outpostMaterial = hud.precinct13Mat;
                     DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 + DFRR28_43c0b689a83bf07bcd43067cab36db2652a186d3);
                     outpostKey = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
@@ -533,7 +533,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     ((DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f)DFRR28_f9f5abb8efb3999be4503afb6e6ba26593c175f7.GetComponent(typeof(DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f))).aimZ = DFRR28_a2ea8aa55d404aa903a0b36b14220102e7692863;
                     DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c = 134.75f;
                 }
-                if (column == WorldFlags.DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && row == WorldFlags.DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f) {
+                if (column == WorldFlags.doggsStockadeX && row == WorldFlags.doggsStockadeY) {
                     outpostMaterial = hud.doggsStockadeMat;
                     DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078 = 43 + DFRR28_77006fa7bb6b6a61ae2effb856fbd9f3891f8383;
                     outpostKey = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
@@ -554,7 +554,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                     ((DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f)DFRR28_02768ef18c0c70cb3fb76153607458413c6d96c2.GetComponent(typeof(DFRR28_bb61190daec0f5527c5d0563ed027d97681d7b5f))).aimZ = DFRR28_ce5607a28aee932c9fd13d2ac2cde462ebc3af27;
                     DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 91;
                 }
-                if (column == WorldFlags.DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 && row == WorldFlags.DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69) {
+                if (column == WorldFlags.secronomX && row == WorldFlags.secronomY) {
                     outpostMaterial = hud.secronomMat;
                     DFRR28_d563f1285abaae13e60662eeab606201981373fa = (int)scratch30;
                     outpostKey = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();

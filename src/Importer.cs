@@ -81,7 +81,7 @@ public class Importer : MonoBehaviour
 		// If the key is absent, TryGetValue leaves biome at 0, which falls through to
 		// defaultBiomeTextures.
 		int biome = 0;
-		WorldFlags.DFRR28_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
+		WorldFlags.forestBiomes.TryGetValue(WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
 		for (int i = 0; i < biomeMaterials.Length; i++)
 		{
 			if (biome == 2)

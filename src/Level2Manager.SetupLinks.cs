@@ -65,7 +65,7 @@ public partial class Level2Manager
         public static bool isMiniBossLevel => WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef;
         public static bool wait { set { WorldFlags.DFRR28_742155cd4a38ccbda27b53ba81fdfd1b34b255df = value; } }
         public static int respawnLayer { set { WorldFlags.DFRR28_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = value; } }
-        public static System.Collections.IEnumerator CallCheckpointCam(int x, int y) { return WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y); }
+        public static System.Collections.IEnumerator CallCheckpointCam(int x, int y) { return WorldFlags.LoadAreaRoutine(x, y); }
     }
 
     private static class StoryBasedData

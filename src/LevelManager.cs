@@ -84,7 +84,7 @@ public static class LevelManager
         while (!request.IsFinished())
             yield return null;
         LoadingObject loader = SceneCache.instance.cached_loadingObject;
-        yield return loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(x, y));
+        yield return loader.StartCoroutine(WorldFlags.LoadAreaRoutine(x, y));
         terrainReady = 1;
         objectsReady = 1;
         spawnReady = 1;

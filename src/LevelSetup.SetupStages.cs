@@ -124,13 +124,13 @@ public partial class LevelSetup : LoadingObject
                             DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 81.25F;
                             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                             {
-                                WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 0;
+                                WorldFlags.placementMinX = 0;
                                 DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 11 + DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
-                                WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 0;
+                                WorldFlags.placementMinZ = 0;
                                 DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(mx);
-                                WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 200;
+                                WorldFlags.placementMaxX = 200;
                                 DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 1.5F;
-                                WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 200;
+                                WorldFlags.placementMaxZ = 200;
                                 DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(15.5F + DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd);
                             }
                             // A box that bux's check flags is dropped outright and is never
@@ -144,13 +144,13 @@ public partial class LevelSetup : LoadingObject
                             }
                             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
                             {
-                                WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20;
+                                WorldFlags.placementMinX = 20;
                                 DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 10.75F - DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706;
-                                WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20;
+                                WorldFlags.placementMinZ = 20;
                                 DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = 166;
-                                WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180;
+                                WorldFlags.placementMaxX = 180;
                                 DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)(my);
-                                WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180;
+                                WorldFlags.placementMaxZ = 180;
                                 DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = (int)(22.25F - DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c);
                             }
                             // Outside both flagged modes, a box sitting in the square band 41..159
@@ -586,7 +586,7 @@ public partial class LevelSetup : LoadingObject
                         // settings apply with detail already chosen.
                         UnityEngine.QualitySettings.SetQualityLevel((int)(GraphicsOptions.DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65));
                         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 - DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
-                        WorldFlags.DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b();
+                        WorldFlags.UpdateTimeAndWeather();
                         DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_5a2b112a043dc576b05866496837f09170168016;
                         if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0 || WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
                             SceneCache.instance.cached_mainCameraComponent.SetInside();
@@ -638,22 +638,22 @@ public partial class LevelSetup : LoadingObject
                         // line 624. Position 1000,1000 sets only the flag and keeps btc.
                         btc = nk;
                         WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 = false;
-                        if (bus == WorldFlags.DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 + 1000 - 1 && but == WorldFlags.DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101 + 1000 - 20)
+                        if (bus == WorldFlags.fortPastorX + 1000 - 1 && but == WorldFlags.fortPastorY + 1000 - 20)
                         {
                             btc = false;
                             WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 = true;
                         }
-                        if (bus == WorldFlags.DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd + 1000 - 1 && but == WorldFlags.DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f + 1000 - 20)
+                        if (bus == WorldFlags.doggsStockadeX + 1000 - 1 && but == WorldFlags.doggsStockadeY + 1000 - 20)
                         {
                             btc = false;
                             WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 = true;
                         }
-                        if (bus == WorldFlags.DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 + 1000 - 1 && but == WorldFlags.DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429 + 1000 - 20)
+                        if (bus == WorldFlags.precinct13X + 1000 - 1 && but == WorldFlags.precinct13Y + 1000 - 20)
                         {
                             btc = false;
                             WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 = true;
                         }
-                        if (bus == WorldFlags.DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 + 1000 - 1 && but == WorldFlags.DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69 + 1000 - 20)
+                        if (bus == WorldFlags.secronomX + 1000 - 1 && but == WorldFlags.secronomY + 1000 - 20)
                         {
                             btc = false;
                             WorldFlags.DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 = true;

@@ -341,7 +341,7 @@ public partial class LevelSetup : LoadingObject
                 // The follow-up is started on owner, so it runs only while that MonoBehaviour is
                 // alive and enabled. x unboxes cleanly here because it was reassigned from
                 // parseInt.
-                owner.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), storedZ));
+                owner.StartCoroutine(WorldFlags.LoadAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), storedZ));
                 LevelSetup.DFRR28_7f3bf89c07c697ba836981465687252fe8d7e63b = 21 - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                 // State 1 makes any later MoveNext return false at once. Returning false ends this
                 // run now.

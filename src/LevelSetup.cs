@@ -339,7 +339,7 @@ public partial class LevelSetup : LoadingObject
       }
       // The area load is started as a separate coroutine on this component. This routine does not
       // wait for it to finish.
-      this.StartCoroutine((IEnumerator) WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(RuntimeServices.UnboxInt32(x), y));
+      this.StartCoroutine((IEnumerator) WorldFlags.LoadAreaRoutine(RuntimeServices.UnboxInt32(x), y));
       scratchInt5 = 21 - scratchInt4;
     }
   }

@@ -5,37 +5,37 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
     }
     private void FindBounds() {
         // These defaults give a 160 × 160 area when no corner markers are found.
-        WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
-        WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
-        WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
-        WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+        WorldFlags.placementMinX = 20f;
+        WorldFlags.placementMinZ = 20f;
+        WorldFlags.placementMaxX = 180f;
+        WorldFlags.placementMaxZ = 180f;
         AreaMinCorner[] firstCorners = (AreaMinCorner[])UnityEngine.Object.FindObjectsOfType(typeof(AreaMinCorner));
         // If several markers exist, the last live one in the returned order wins. With none, the
         // defaults stay.
         foreach (AreaMinCorner corner in firstCorners) {
             if (corner) {
-                WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = corner.transform.position.x;
-                WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = corner.transform.position.z;
+                WorldFlags.placementMinX = corner.transform.position.x;
+                WorldFlags.placementMinZ = corner.transform.position.z;
             }
         }
         AreaMaxCorner[] secondCorners = (AreaMaxCorner[])UnityEngine.Object.FindObjectsOfType(typeof(AreaMaxCorner));
         foreach (AreaMaxCorner corner in secondCorners) {
             if (corner) {
-                WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = corner.transform.position.x;
-                WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = corner.transform.position.z;
+                WorldFlags.placementMaxX = corner.transform.position.x;
+                WorldFlags.placementMaxZ = corner.transform.position.z;
             }
         }
         // The swaps keep the first pair as the minimum and the second as the maximum, whatever the
         // order the markers were placed in, so the width and depth below are never negative.
-        if (WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 > WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800) {
-            float swapX = WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
-            WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800;
-            WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = swapX;
+        if (WorldFlags.placementMinX > WorldFlags.placementMaxX) {
+            float swapX = WorldFlags.placementMinX;
+            WorldFlags.placementMinX = WorldFlags.placementMaxX;
+            WorldFlags.placementMaxX = swapX;
         }
-        if (WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 > WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) {
-            float swapZ = WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5;
-            WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
-            WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
+        if (WorldFlags.placementMinZ > WorldFlags.placementMaxZ) {
+            float swapZ = WorldFlags.placementMinZ;
+            WorldFlags.placementMinZ = WorldFlags.placementMaxZ;
+            WorldFlags.placementMaxZ = swapZ;
         }
     }
     public virtual float ScaleCountByArea(object value) {
@@ -49,7 +49,7 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         // The measured area is used only when this flag is set, and it carries a 1.5 weight. With
         // default corners it gives 38400 and a factor of 1.5. With corners at (0,0) and (100,100)
         // it gives 15000, so 10 scales to round(5.86) = 6.
-        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) area = (int)((WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 - WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) * (WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f - WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5) * 1.5f);
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6) area = (int)((WorldFlags.placementMaxX - WorldFlags.placementMinX) * (WorldFlags.placementMaxZ - WorldFlags.placementMinZ) * 1.5f);
         float factor = UnityScript.Lang.UnityBuiltins.parseFloat(area) / UnityScript.Lang.UnityBuiltins.parseFloat(defaultArea);
         value = UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(value) * factor);
         // Negative results, results that round to zero and NaN all fail this test and become 0, so

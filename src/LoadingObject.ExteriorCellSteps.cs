@@ -35,7 +35,7 @@ float fillerL = 65.0f;
 						}
 						GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(tu));
 						if (WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8 == false) {
-							Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[tq, ts]);
+							Application.LoadLevelAdditive(WorldFlags.streetScenes[tq, ts]);
 							DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int) (fillerA);
 						}
 						return YieldDefault(3);
@@ -287,7 +287,7 @@ float fillerL = 65.0f;
 				if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f())) {
 					// The district is rotated about the same pivot as the blocks, after all of
 					// them are placed, so blocks and layout turn together.
-					GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[tq, ts]));
+					GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(WorldFlags.streetRotations[tq, ts]));
 					DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 16;
 				}
 				// The new parent gathers the placed geometry so CombineChildren can merge it under

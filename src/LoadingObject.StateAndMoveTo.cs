@@ -316,10 +316,10 @@ public partial class LoadingObject
     {
         public bool propsReady { get { return WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838; } set { WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = value; } }
         public bool exteriorPropsEnabled { get { return WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77; } }
-        public float minX { get { return WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295; } }
-        public float maxX { get { return WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800; } }
-        public float minZ { get { return WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5; } }
-        public float maxZ { get { return WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f; } }
+        public float minX { get { return WorldFlags.placementMinX; } }
+        public float maxX { get { return WorldFlags.placementMaxX; } }
+        public float minZ { get { return WorldFlags.placementMinZ; } }
+        public float maxZ { get { return WorldFlags.placementMaxZ; } }
 
         public GameObject SpawnObject(GameObject prefab, object spawn, object isPlacementObject)
         {

@@ -55,7 +55,7 @@ public partial class LoadingObject : MonoBehaviour
         // below also requires it false, so with it set, neither the base nor any block is loaded.
         if (!WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
         {
-            Application.LoadLevelAdditive(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y]);
+            Application.LoadLevelAdditive(WorldFlags.streetScenes[x, y]);
             DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (a));
         }
 
@@ -370,7 +370,7 @@ public partial class LoadingObject : MonoBehaviour
         // blocks keep the orientation given above and do not follow this turn.
         if (GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()))
         {
-            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, (float) WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
+            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6F, 0f, 100.1F), Vector3.up, (float) WorldFlags.streetRotations[x, y]);
             DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = 16;
         }
 

@@ -13,10 +13,10 @@ public partial class PlayAreaHandler
 
     static class PlayArea
     {
-        public static float minX { get { return WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295; } set { WorldFlags.DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = value; } }
-        public static float minZ { get { return WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5; } set { WorldFlags.DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = value; } }
-        public static float maxX { get { return WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800; } set { WorldFlags.DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = value; } }
-        public static float maxZ { get { return WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f; } set { WorldFlags.DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = value; } }
+        public static float minX { get { return WorldFlags.placementMinX; } set { WorldFlags.placementMinX = value; } }
+        public static float minZ { get { return WorldFlags.placementMinZ; } set { WorldFlags.placementMinZ = value; } }
+        public static float maxX { get { return WorldFlags.placementMaxX; } set { WorldFlags.placementMaxX = value; } }
+        public static float maxZ { get { return WorldFlags.placementMaxZ; } set { WorldFlags.placementMaxZ = value; } }
         public static bool hasBounds { get { return WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6; } }
     }
 }

@@ -4,7 +4,7 @@ public partial class WorldFlags
 {
     // GridOverlay's names for the map grid (GridData is this class): the cell flags (1 = a cell the player can
     // enter) and the block name of each quadrant of each cell.
-    public static int[,] cube { get { return DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
+    public static int[,] cube { get { return enterableCells; } }
     public static string[,,,] fromCoord { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
     // Placement_script's count of the placement objects standing (PlacementManager is this class).
     public static int placedObjectCount { get { return DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788; } set { DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788 = value; } }
@@ -59,7 +59,7 @@ public partial class WorldFlags
                         // loads its level.
                         if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
                             return Yield(3, qh.GetComponent<LoadingObject>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
-                        SceneCache.instance.cached_loadingObject.LoadLevel(qd, qj, DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[qd, qj], (float)DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[qd, qj]);
+                        SceneCache.instance.cached_loadingObject.LoadLevel(qd, qj, streetScenes[qd, qj], (float)streetRotations[qd, qj]);
                         return YieldDefault(3);
                     case 3:
                         qa = UnityEngine.GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f());
@@ -89,13 +89,13 @@ public partial class WorldFlags
     public static bool blocksDisabled { get { return DFRR28_45f8006a0a4be789a545282a20c77543aad660ef; } set { DFRR28_45f8006a0a4be789a545282a20c77543aad660ef = value; } }
     public static bool isBaseWorldLoaded { get { return DFRR28_45f8006a0a4be789a545282a20c77543aad660ef; } set { DFRR28_45f8006a0a4be789a545282a20c77543aad660ef = value; } }
     /// <summary>The street (crossroads) scene of each cell.</summary>
-    public static string[,] blockScenes { get { return DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
-    public static string[,] streetLevels { get { return DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
-    public static string[,] regionSceneNames { get { return DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
+    public static string[,] blockScenes { get { return streetScenes; } }
+    public static string[,] streetLevels { get { return streetScenes; } }
+    public static string[,] regionSceneNames { get { return streetScenes; } }
     /// <summary>The block name of each quadrant of each cell.</summary>
     public static string[,,,] subBlockNames { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
     public static string[,,,] blockGrid { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
     /// <summary>The rotation of each cell's street scene, in degrees.</summary>
-    public static int[,] blockRotations { get { return DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41; } }
-    public static int[,] regionRotations { get { return DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41; } }
+    public static int[,] blockRotations { get { return streetRotations; } }
+    public static int[,] regionRotations { get { return streetRotations; } }
 }

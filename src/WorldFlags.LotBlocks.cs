@@ -41,11 +41,11 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
           {
                for (int y = 1; y <= 55; y++) 
                {
-                    if (DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[x,y] == 1) 
+                    if (enterableCells[x,y] == 1) 
                     {
                          // Only lots whose type is still " " are filled, so a lot that already has
                          // a type is left alone.
-                         if (DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] == " ") 
+                         if (streetScenes[x,y] == " ") 
                          {
                               // Distance from the centre is measured per axis from column and row
                               // 20, scaled so 19 steps gives 100 and truncated to a whole number.
@@ -101,7 +101,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // single-cell blocks there ensures that the random cell the landmark
                               // overwrites holds a block of its own and not one half of a larger
                               // block.
-                              if (DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 == x && DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101 == y) 
+                              if (fortPastorX == x && fortPastorY == y) 
                               {
                                    onlySingles = 1;
                                    onlyDoubles = 0;
@@ -109,7 +109,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    mixedOnly = 0;
                                    DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = (int)paddingA;
                               }
-                              if ((DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 == x && DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429 == y)) 
+                              if ((precinct13X == x && precinct13Y == y)) 
                               {
                                    onlySingles = 1;
                                    onlyDoubles = 0;
@@ -117,7 +117,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    mixedOnly = 0;
                                    DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5 = 184.25f;
                               }
-                              if ((DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd == x && DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f == y)) 
+                              if ((doggsStockadeX == x && doggsStockadeY == y)) 
                               {
                                    onlySingles = 1;
                                    onlyDoubles = 0;
@@ -125,7 +125,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    mixedOnly = 0;
                                    DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = 72 - DFRR28_9802186818113f101defb67e43e0d28bfa53fa8a;
                               }
-                              if ((DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 == x && DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69 == y)) 
+                              if ((secronomX == x && secronomY == y)) 
                               {
                                    onlySingles = 1;
                                    onlyDoubles = 0;
@@ -454,19 +454,19 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // four cells.
                               if (blockNames.length == 4) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f();
+                                   streetScenes[x,y] = Keys.DFRR28_60aa91f398774381f2ba442b0cee3bfa83734c41f();
                                    DFRR28_fa656422fab33f72b1f2e93e178fa5c2f570b3d8++;
                                    DFRR28_6c3985e25325bd749f7ddaf11a16d9cab2ba1eb9 = DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 - DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1;
                               }
                               if (blockNames.length == 3) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af();
+                                   streetScenes[x,y] = Keys.DFRR28_045b501566b7218ccdfa779d53dde6580b849b1af();
                                    DFRR28_396ce9ce8ade9b38eb81b0e1fb21c97f388305f4++;
                                    DFRR28_b6210863d456f0167c1e7160520323e96a04fa18 = 99f + DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b;
                               }
                               if (blockNames.length == 2) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
+                                   streetScenes[x,y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
                                    DFRR28_651487299c5760137d7b8c84725e5917f04a3f8c++;
                                    DFRR28_c6f46426e9fe96906d235e697ac32b7d84dcbc7b = (int)(DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299 + DFRR28_4be3bec40831a4c6e6c13e22b70eaeb077b0dca2);
                               }
@@ -476,7 +476,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // in that lot type's count as well.
                               if ((blockNames.length == 1 || y > 39 || ((x >= 27 && x <= 39) && (y >= 1 && y <= 10)))) 
                               {
-                                   DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x,y] = Keys.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f();
+                                   streetScenes[x,y] = Keys.DFRR28_070e03e6ac73933a771d802f378789701ede8ad8f();
                                    DFRR28_8b19a45ba64eda58f2a6f5c908312a8699ae3084 = (int)paddingK;
                                    DFRR28_80e68a5b8ca424933ff181b87d6ea1884771b43e++;
                                    DFRR28_b220b12818d859a4d1f594dfa56c58ae68af1a94 = (int)(DFRR28_30800c65fa8f050c00910aae54a936f116adae07 - DFRR28_b0199c918ea6f80e7526c8d903d3e403e5bac9b1);
@@ -595,19 +595,19 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // The landmarks go in after the normal fill and overwrite one random
                               // cell of the 2x2 grid. Both indices are rolled from 0 to 1
                               // inclusive.
-                              if (x == DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && y == DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101) 
+                              if (x == fortPastorX && y == fortPastorY) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
                               }
-                              if (((x == DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && y == DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429))) 
+                              if (((x == precinct13X && y == precinct13Y))) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
                               }
-                              if (((x == DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && y == DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f))) 
+                              if (((x == doggsStockadeX && y == doggsStockadeY))) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                               }
-                              if (((x == DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 && y == DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69))) 
+                              if (((x == secronomX && y == secronomY))) 
                               {
                                    DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
                               }
@@ -626,7 +626,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               }
                               // Rotation is 270 only when the largest block is a double laid down
                               // column 0. In every other case it is 0.
-                              DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x,y] = rotation;
+                              streetRotations[x,y] = rotation;
                               DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5 = 13 - DFRR28_b6210863d456f0167c1e7160520323e96a04fa18;
                          }
                     }

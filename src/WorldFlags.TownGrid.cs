@@ -40,8 +40,8 @@ public partial class WorldFlags : MonoBehaviour
                     ? !(x == 1026 && y == 984)
                         ? !(x == 1038 && y == 986)
                             ? !(x >= 1026 && x <= 1037 && y >= 981 && y <= 990)
-                                ? DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.ContainsKey(key)
-                                    ? DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4[key]
+                                ? cellLabels.ContainsKey(key)
+                                    ? cellLabels[key]
                                     : Keys.DFRR28_43c7118f5cd5b95aee0f36462e1c5b8200990b9af()
                                 : Keys.DFRR28_2390a57b1a39999d4f54a237773a60f82eadccc0f()
                             : Keys.DFRR28_7d1db317fd61c5174920aed7da6ada9d0a6d053ef()
@@ -155,7 +155,7 @@ public partial class WorldFlags : MonoBehaviour
                 // A fixed name wins if any entry's position falls inside this block. When several
                 // entries match, the first one found by dictionary enumeration is used and the
                 // rest are ignored.
-                foreach (KeyValuePair<Vector2, string> entry in DFRR28_e5aabacb848b2e1efb1e9e9711771f8c42f5a643)
+                foreach (KeyValuePair<Vector2, string> entry in fixedBlockNames)
                 {
                     Vector2 position = entry.Key;
                     if (position.x < blockX || position.x >= blockX + 7 || position.y < blockY ||
@@ -197,7 +197,7 @@ public partial class WorldFlags : MonoBehaviour
                                 if (column == 4 && row == 4)
                                 {
                                     str = Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f();
-                                    DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Add(new Vector2(cellX, cellY).ToString(), nameForPos);
+                                    blockCentreNames.Add(new Vector2(cellX, cellY).ToString(), nameForPos);
                                     DFRR28_f84cf9893d533b8e8b1ea24ae9cf179e8dc796ce = (int) (8 + DFRR28_19489f55b9eeb4a376f4f5ebec7e550d5b3133c4);
                                 }
 
@@ -220,9 +220,9 @@ public partial class WorldFlags : MonoBehaviour
                         // The default label goes after the block name. Every other label goes
                         // before it, e.g. "<name> <default>" versus "<label> <name>".
                         if (str == Keys.DFRR28_839d946b389f8c34bf662a82ce6ba2a26e53094cf())
-                            DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Add(new Vector2(cellX, cellY).ToString(), nameForPos + " " + str);
+                            cellLabels.Add(new Vector2(cellX, cellY).ToString(), nameForPos + " " + str);
                         else
-                            DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Add(new Vector2(cellX, cellY).ToString(), str + " " + nameForPos);
+                            cellLabels.Add(new Vector2(cellX, cellY).ToString(), str + " " + nameForPos);
                     }
                 }
             }
@@ -248,7 +248,7 @@ public partial class WorldFlags : MonoBehaviour
     public static string DrawBlockName()
     {
         string obj;
-        if (DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.Count == 0)
+        if (blockNamePool.Count == 0)
             obj = Keys.DFRR28_6aae3f134d36c681077521d02667d111d768f633f();
         else
         {
@@ -256,9 +256,9 @@ public partial class WorldFlags : MonoBehaviour
             // outside that range.
             int index =
                 SeededRandom.NextTableRandom(0,
-                    DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.Count - 1);
-            string name = DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70[index];
-            DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70.RemoveAt(index);
+                    blockNamePool.Count - 1);
+            string name = blockNamePool[index];
+            blockNamePool.RemoveAt(index);
             obj = name;
         }
 

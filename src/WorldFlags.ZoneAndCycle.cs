@@ -59,7 +59,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 		return false;
 	}
 
-	public static void DFRR28_c066732e96183b2c0326b14869d4b72a2e2dc67b()
+	public static void UpdateTimeAndWeather()
 	{
 		float filler = 17.75f;
 		string contentKey = Keys.DFRR28_3da109343cf5d629464ee13bf3cb9e90d3639023f();
@@ -140,7 +140,7 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
 	/// <summary>
 	/// Wraps x and y in an enumerator so the caller can run it as a coroutine.
 	/// </summary>
-	public static System.Collections.IEnumerator DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(int x, int y)
+	public static System.Collections.IEnumerator LoadAreaRoutine(int x, int y)
 	{
 		return new WorldFlags.j(x, y).GetEnumerator();
 	}

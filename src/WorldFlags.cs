@@ -137,28 +137,28 @@ public partial class WorldFlags : MonoBehaviour
     public static bool DFRR28_7020bebf284b7257b97719f1528ad56b7c4e79a9;
 
     [NonSerialized]
-    public static int DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8;
+    public static int fortPastorX;
 
     [NonSerialized]
-    public static int DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101;
+    public static int fortPastorY;
 
     [NonSerialized]
-    public static int DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85;
+    public static int secronomX;
 
     [NonSerialized]
-    public static int DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69;
+    public static int secronomY;
 
     [NonSerialized]
-    public static int DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd;
+    public static int doggsStockadeX;
 
     [NonSerialized]
-    public static int DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f;
+    public static int doggsStockadeY;
 
     [NonSerialized]
-    public static int DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975;
+    public static int precinct13X;
 
     [NonSerialized]
-    public static int DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429;
+    public static int precinct13Y;
 
     [NonSerialized]
     public static bool DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065;
@@ -274,16 +274,16 @@ public partial class WorldFlags : MonoBehaviour
     /// index of 60 valid there throws IndexOutOfRangeException here.
     /// </summary>
     [NonSerialized]
-    public static int[,] DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41 = new int[60, 57];
+    public static int[,] streetRotations = new int[60, 57];
 
     [NonSerialized]
-    public static int[,] DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb = new int[61, 57];
+    public static int[,] enterableCells = new int[61, 57];
 
     /// <summary>
     /// Cells start as null. Callers must check for null before using string members.
     /// </summary>
     [NonSerialized]
-    public static string[,] DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6 = new string[61, 57];
+    public static string[,] streetScenes = new string[61, 57];
 
     /// <summary>
     /// The last two dimensions allow only indices 0 and 1. Every entry starts as null, not empty
@@ -309,41 +309,41 @@ public partial class WorldFlags : MonoBehaviour
     /// be missing.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<string, int> DFRR28_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4 = new Dictionary<string, int>();
+    public static Dictionary<string, int> forestBiomes = new Dictionary<string, int>();
 
     [NonSerialized]
     public static string DFRR28_45cc16f1bc5d556adbcb63ca628eb45b608a5a99 = string.Empty;
 
     [NonSerialized]
-    public static float DFRR28_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
+    public static float placementMinX = 20f;
 
     [NonSerialized]
-    public static float DFRR28_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
+    public static float placementMinZ = 20f;
 
     /// <summary>
     /// Both angles start at 180. Sizes at 282 and 285 start at 20.
     /// </summary>
     [NonSerialized]
-    public static float DFRR28_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
+    public static float placementMaxX = 180f;
 
     [NonSerialized]
-    public static float DFRR28_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+    public static float placementMaxZ = 180f;
 
     [NonSerialized]
-    public static List<string> DFRR28_7829e94e0f16ab3c09302bf7511da75464184e70 = new List<string>();
+    public static List<string> blockNamePool = new List<string>();
 
     /// <summary>
     /// Keys are compared by exact float value. A position that differs by rounding, such as
     /// 1.0000001 against 1, is not found.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<Vector2, string> DFRR28_e5aabacb848b2e1efb1e9e9711771f8c42f5a643 = new Dictionary<Vector2, string>();
+    public static Dictionary<Vector2, string> fixedBlockNames = new Dictionary<Vector2, string>();
 
     [NonSerialized]
-    public static Dictionary<string, string> DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4 = new Dictionary<string, string>();
+    public static Dictionary<string, string> cellLabels = new Dictionary<string, string>();
 
     [NonSerialized]
-    public static Dictionary<string, string> DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f = new Dictionary<string, string>();
+    public static Dictionary<string, string> blockCentreNames = new Dictionary<string, string>();
 
     /// <summary>
     /// Parameters are never read. Running it twice can change the result, because line 318 runs

@@ -48,7 +48,7 @@ public partial class loadJSON
     static bool m_specialTileE;
     static bool m_specialTileF;
     static bool m_specialTileG;
-    static int[,] plot { get { return WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
+    static int[,] plot { get { return WorldFlags.enterableCells; } }
     // Two tile counters the tile routine resets at its start.
     public class TileCounters { public int counter; public int counter2; }
     static TileCounters m_count2 = new TileCounters();

@@ -16,9 +16,9 @@ public static partial class Program
         for (int x = 1; x <= 3; x++)
             for (int y = 19; y <= 21; y++)
             {
-                WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
-                WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
-                WorldFlags.DFRR28_b82a113d91baefba9bda43d69a39142b3a797f41[x, y] = 0;
+                WorldFlags.enterableCells[x, y] = 1;
+                WorldFlags.streetScenes[x, y] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
+                WorldFlags.streetRotations[x, y] = 0;
             }
         // The outposts the big map points at, on cells of their own east of these (none of them next to another
         // enterable cell): the four whose cells WorldFlags keeps (the map data's, which no file writes: fort,
@@ -26,17 +26,17 @@ public static partial class Program
         int[,] outposts = { { 5, 20 }, { 6, 20 }, { 7, 20 }, { 8, 20 }, { 33, 5 } };
         for (int i = 0; i < outposts.GetLength(0); i++)
         {
-            WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb[outposts[i, 0], outposts[i, 1]] = 1;
-            WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[outposts[i, 0], outposts[i, 1]] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
+            WorldFlags.enterableCells[outposts[i, 0], outposts[i, 1]] = 1;
+            WorldFlags.streetScenes[outposts[i, 0], outposts[i, 1]] = Keys.DFRR28_05ed8635508415a53fb02c55c302e72dd671a636f();
         }
-        WorldFlags.DFRR28_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 = 5;
-        WorldFlags.DFRR28_5d55fe0f4f89f95d9768b76990116ea6e1932101 = 20;
-        WorldFlags.DFRR28_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 = 6;
-        WorldFlags.DFRR28_ea605d7ac3cc0906c72c45b6eea548914afb2429 = 20;
-        WorldFlags.DFRR28_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd = 7;
-        WorldFlags.DFRR28_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f = 20;
-        WorldFlags.DFRR28_137fbc43de25e3fb863034642e1ae7c0967bee85 = 8;
-        WorldFlags.DFRR28_8e3d575ee6d673bae702deb7c10e251240866e69 = 20;
+        WorldFlags.fortPastorX = 5;
+        WorldFlags.fortPastorY = 20;
+        WorldFlags.precinct13X = 6;
+        WorldFlags.precinct13Y = 20;
+        WorldFlags.doggsStockadeX = 7;
+        WorldFlags.doggsStockadeY = 20;
+        WorldFlags.secronomX = 8;
+        WorldFlags.secronomY = 20;
         // The cell north of the start (1, 19: the stored area 1000, 999) is an exterior: its lot holds one
         // block over its four quadrants (one of the game's fixed blocks), as the city layout lays a lot.
         for (int x = 0; x <= 1; x++)

@@ -69,13 +69,13 @@ public class LevelLoadingTests
     public void AreaPanelShowsTheTownGridLabelOfTheSavedCell()
     {
         PlayerLoop.Reset();
-        WorldFlags.DFRR28_83d2ac8a460c4748e4a75a26660e2ce83f7928b4.Clear();
-        WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f.Clear();
+        WorldFlags.cellLabels.Clear();
+        WorldFlags.blockCentreNames.Clear();
         WorldFlags.BuildTownGrid();
         SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1003);
         SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 984);
         var panel = new GameObject("Panel").AddComponent<MinimapManager>();
-        string blockName = WorldFlags.DFRR28_48b3e7901bd9b94fa990938e39b3502dc3eac62f[new Vector2(1003, 984).ToString()];
+        string blockName = WorldFlags.blockCentreNames[new Vector2(1003, 984).ToString()];
         Assert.Equal(Keys.DFRR28_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f() + " " + blockName, panel.areaTypeText);
     }
 
@@ -95,9 +95,9 @@ public class LevelLoadingTests
         SecureValue.SetAndCommit(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f(), 1001);
         SecureValue.SetAndCommit(Keys.DFRR28_fd0b829013e841fc80856f838d7f65dcd893a8cef(), 1000);
         var loader = SceneCache.instance.cached_loadingObject;
-        loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        loader.StartCoroutine(WorldFlags.LoadAreaRoutine(1001, 1000));
         PlayerLoop.RunFrames(60);
-        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], loader.loadedSceneName);
+        Assert.Equal(WorldFlags.streetScenes[2, 20], loader.loadedSceneName);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         var kept = System.Linq.Enumerable.Select(Object.FindObjectsOfType<SearchableItemScript>(), b => b.transform.parent.name);
         Assert.Equal(new[] { "Box0_0", "Box1_0", "Box2_0", "Box3_0", "Box4_0", "Box5_0" }, System.Linq.Enumerable.OrderBy(kept, n => n));

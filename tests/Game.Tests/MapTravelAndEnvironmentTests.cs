@@ -40,7 +40,7 @@ public class MapTravelAndEnvironmentTests
         Program.Run(new[] { "--frames", "600", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "180,60", "--at", "120", "--axis", axis + "=1", "--at", "400", "--axis", axis + "=0", "--", "4711 a1b2c3d4e5f6g7" });
         string area = SecureValue.GetSavedValue(Keys.DFRR28_de6438e93ac2a0d5267a277d28578da8f5e111b8f());
         Assert.Equal("1001", area);
-        Assert.Equal(WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[2, 20], SceneCache.instance.cached_loadingObject.loadedSceneName);
+        Assert.Equal(WorldFlags.streetScenes[2, 20], SceneCache.instance.cached_loadingObject.loadedSceneName);
         Assert.NotNull(GameObject.FindWithTag(Keys.DFRR28_43713d3deea7c1e0caa4ce454065d03799fde7e9f()));
         Assert.True(SceneCache.instance.cached_player0.transform.position.x < 150f);
         // Walking west over the new area's west edge travels back to 1000; the start area's west edge
@@ -376,7 +376,7 @@ public class MapTravelAndEnvironmentTests
         int cursor = SeededRandom.seed;
         StringPrefs.SetString(TextKeys.SeedKey(), "4711", null);
         StringPrefs.Save();
-        int[,] plot = WorldFlags.DFRR28_813fb8752a4dd01873ecd867e91b4754157df2eb;
+        int[,] plot = WorldFlags.enterableCells;
         System.Array.Clear(plot, 0, plot.Length);
         // Plot (5,20) open only to the east: the dead-end model "1" at 90 degrees, whatever the seed.
         plot[6, 20] = 1;

@@ -174,7 +174,7 @@ public class MultiplayerAndChatTests
         Assert.True(multiplayer.isLoggedIn);
         Assert.True(multiplayer.isInRoom);
         Assert.Contains(PlayerLoop.log, line => line.StartsWith("[Log] Area ") && line.EndsWith("(room " + Catalog.GetLevelName(0) + " joined)"));
-        Assert.Contains("[Log] Level " + WorldFlags.DFRR28_115ab0ce2064c285d74d601e04562cbffedeeae6[1, 20] + " loaded; its setup runs", PlayerLoop.log);
+        Assert.Contains("[Log] Level " + WorldFlags.streetScenes[1, 20] + " loaded; its setup runs", PlayerLoop.log);
     }
 
     // From the host: another player (--peer) logs in with its own client and handler, joins the lobby and

@@ -323,7 +323,7 @@ public class SpawningLootAndObjectivesTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "10", "--player", "100,60", "--", "4711 a1b2c3d4e5f6g7" });
-        SceneCache.instance.cached_loadingObject.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        SceneCache.instance.cached_loadingObject.StartCoroutine(WorldFlags.LoadAreaRoutine(1001, 1000));
         PlayerLoop.RunFrames(60);
         GameObject crate = GameObject.Find("Box0_0");
         SearchableItemScript box = crate.GetComponentInChildren<SearchableItemScript>();
@@ -376,7 +376,7 @@ public class SpawningLootAndObjectivesTests
         Assert.True(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
         StringPrefs.SetPendingValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
         StringPrefs.Commit();
-        loader.StartCoroutine(WorldFlags.DFRR28_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1001, 1000));
+        loader.StartCoroutine(WorldFlags.LoadAreaRoutine(1001, 1000));
         PlayerLoop.RunFrames(60);
         Assert.False(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
     }

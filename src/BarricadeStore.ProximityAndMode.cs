@@ -26,7 +26,7 @@ public partial class BarricadeStore : MonoBehaviour {
         }
 		return weight;
 	}
-	public static void DFRR28_7b93cde4dda784afcc85a6a7b87ee6e55714224a() {
+	public static void TrackSearchedObject() {
         string firstSetting = StringPrefs.GetSavedValue(Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f());
         string secondSetting = StringPrefs.GetSavedValue(Keys.DFRR28_3985061e8a6b0b058c9a473a4f8051eb26f8a664f());
         // Each object is added to the list at most once; the Contains check keeps repeated calls

@@ -11,7 +11,7 @@ public partial class BarricadeStore
 
     // The player-damage entry under its second name (PlayerDeath's overload without the mobile-enemy
     // flag).
-    public static void DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(float damage, bool replaceMobileEnemy, int enemySense, int playerNum, string name)
+    public static void DamagePlayer(float damage, bool replaceMobileEnemy, int enemySense, int playerNum, string name)
     {
         DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replaceMobileEnemy, enemySense, playerNum, name);
     }
@@ -42,7 +42,7 @@ public partial class BarricadeStore
 
     // The experience earned and not yet committed, as text (the status display and the character
     // panel parse it): the run's score (AddScore adds to it, the main loop clears it at a run's start).
-    public static string DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591()
+    public static string GetPendingExperienceText()
     {
         return DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText();
     }

@@ -100,7 +100,7 @@ public partial class BarricadeStore : MonoBehaviour
         DFRR28_637965e9fbbc69d39edd765600e26c9f665083f9 = (int)limit;
     }
 
-    public static void DFRR28_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff()
+    public static void PollFinishButton()
     {
         // GetButton is true on every frame the button is held. This method only sets the flag to
         // true and never clears it.

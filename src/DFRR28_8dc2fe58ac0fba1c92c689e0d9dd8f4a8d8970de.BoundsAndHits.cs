@@ -265,7 +265,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
             DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 97 + DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
             // Damage goes out with false for the flag the other hit method passes through,
             // together with the player number and object name to identify the target.
-            BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16
+            BarricadeStore.DamagePlayer
             (DFRR28_196c018745dc006fc7b04f8d60f94791804a987b, false, DFRR28_45a99145bfcbbaa511cdc0d39727b7012adf8933, this.playerNum,
              ((UnityEngine.Object)this.gameObject).name);
             DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = 88 + DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064;

@@ -18,7 +18,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
         DFRR28_82d5a65326f5de74351a143d65e5ddb40d2acf66 = (int)filler1;
         // The base reward starts as an integer parsed from a stored string. Every multiplier below
         // is applied to this value in turn, and each step truncates to int.
-        int reward = UnityScript.Lang.UnityBuiltins.parseInt(BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
+        int reward = UnityScript.Lang.UnityBuiltins.parseInt(BarricadeStore.GetPendingExperienceText());
         DFRR28_b3bbaf943b283824cd90f2b32042f7722a79b82a = 15;
         float multiplier = 1f;
         DFRR28_fd85d45eb646aa07fb9869b3eba4efa89b6c594e = (int)(15 + DFRR28_1de0eb3326985192fb74d44ad15b7a079f469a9c);

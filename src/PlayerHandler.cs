@@ -203,7 +203,7 @@ public partial class PlayerHandler : MonoBehaviour
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_04250b82870e09d6c67a02e3db8f4b3a5b838669 = (int)(DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269 - DFRR28_aceab1ed077aa3bbfaa96251e96c3d16dc022b12);
                 // This overload always passes false where the other passes replaceMobileEnemy.
-                BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(damage, false, enemySenseToPlayer, playerNum, gameObject.name);
+                BarricadeStore.DamagePlayer(damage, false, enemySenseToPlayer, playerNum, gameObject.name);
                 DFRR28_bf63c4658b7abff633f3070d326f580634a1fa6f = DFRR28_620afad353937a11c0d5c78bc50316bfc597f441 + DFRR28_5eaeb048695b09b3fde568596dce44bca2d24269;
                 // The follow-up call runs only while the counter that was reset above is still
                 // below 8.

@@ -13,7 +13,7 @@ public partial class PlayerInteraction
     public virtual void Update()
     {
         UpdateInteractionPrompts();
-        BarricadeStore.DFRR28_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff();
+        BarricadeStore.PollFinishButton();
         BarricadeStore.CheckStageClear();
     }
 

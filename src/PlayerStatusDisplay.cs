@@ -13,7 +13,7 @@ public partial class PlayerStatusDisplay : UnityEngine.MonoBehaviour {
         // Pending experience goes through four steps in a fixed order: percent bonus, boost flag,
         // multiplier, then rounding. Reordering changes the result because the first steps
         // truncate and only the last one rounds.
-        int pendingXp = UnityScript.Lang.UnityBuiltins.parseInt(BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
+        int pendingXp = UnityScript.Lang.UnityBuiltins.parseInt(BarricadeStore.GetPendingExperienceText());
         float bonusMultiplier = 1f;
         string bonusPercent = StringPrefs.GetSavedValue(Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_22e0d63de68b3756376e98bc2bc0f9bbc5846dd9f(), StringPrefs.GetSavedValue(Keys.DFRR28_ee0bf977c3d13a20e68207da3056716310521d4df()).ToLower(), Keys.DFRR28_b56c808a2ce9dda3900b4cf3ebc2dd30989aa16bf()));
         // The bonus applies only when the stored value parses to something other than -1 and 0.

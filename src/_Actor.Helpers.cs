@@ -87,7 +87,7 @@ public partial class _Actor
         public static int effectLength { get { return BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3; } set { BarricadeStore.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = value; } }
         public static object ToValue(float value) { return BarricadeStore.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
         public static float LogVol(Vector3 position) { return BarricadeStore.ProximityWeight(position); }
-        public static void SendDamageToActor(float damage, bool replace, int enemySense, int player, string name) { BarricadeStore.DFRR28_2faf251e12d9ecf4583643c3b19eafab390a9a16(damage, replace, enemySense, player, name); }
+        public static void SendDamageToActor(float damage, bool replace, int enemySense, int player, string name) { BarricadeStore.DamagePlayer(damage, replace, enemySense, player, name); }
         public static void SendDamageToActorHit(float damage, bool replace, int enemySense, int player, string name) { BarricadeStore.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(damage, replace, enemySense, player, name); }
     }
 

@@ -289,7 +289,7 @@ public class SpawningLootAndObjectivesTests
         Assert.Equal("24", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
         Assert.Equal(24, IntPrefs.lastExperienceReward);
         bandit.TakeDamage(1900);
-        Assert.Equal("48", BarricadeStore.DFRR28_c2c01f04d29a3a2cffee84795b86b51d35d99591());
+        Assert.Equal("48", BarricadeStore.GetPendingExperienceText());
         Assert.DoesNotContain("_", IntPrefs.GetSavedValue(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
         // The run's task counters: an event counts the task of its type only (three of type 4, none of
         // type 5); the count reaching the event's target (3) completes the task, which saves the progress to

@@ -64,12 +64,12 @@ public partial class CityGenerator
 
     public System.Collections.IEnumerator setupIntersection(int x, int y, object cars, object misc, object items, object extras, object spare)
     {
-        return SceneCache.instance.cached_loadingObject.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, cars, misc, items, extras, spare);
+        return SceneCache.instance.cached_loadingObject.FillAreaRoutine(x, y, cars, misc, items, extras, spare);
     }
 
     public System.Collections.IEnumerator editIntersectionTile(object data)
     {
-        return SceneCache.instance.cached_loadingObject.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(data);
+        return SceneCache.instance.cached_loadingObject.PlacePlayerRoutine(data);
     }
 
     public void setupExteriorCurve(object x, object y, object first, object second, object third)

@@ -265,12 +265,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         GameSession.BuildMapTiles();
         DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_ede433c19da8223dbd26293f0b306432c00875ce - DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596;
         // The world rebuild runs to completion before the next step.
-        yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
+        yield return StartCoroutine_Auto(PlacePlayerRoutine(true));
         DFRR28_9e1a21d816ed2cd43aa3324ca70cbcf8c244ecc6 = 98 - DFRR28_31c10a32e6a58843b0fbad655f9a2c02f00fe1dd;
         // The two branches pass different flags to the same routine. Without the gate flag, the
         // saved value read from storage is passed as the last argument.
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-            yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+            yield return StartCoroutine_Auto(FillAreaRoutine(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,
                 true, true, false, 0));
         else
@@ -279,7 +279,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                 UnityBuiltins.parseInt(
                     SecureValue.GetSavedValue(
                         Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-            yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+            yield return StartCoroutine_Auto(FillAreaRoutine(
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false,
                 false, true, true, savedValue));
         }

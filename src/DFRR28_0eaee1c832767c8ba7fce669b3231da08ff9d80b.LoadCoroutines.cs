@@ -188,7 +188,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						self.madeMinimapTexture = false;
 						GameSession.BuildMapTiles();
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_ede433c19da8223dbd26293f0b306432c00875ce - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e89b5a11f6463ede1e9e4b28fea38806fa801596;
-						return Yield(4, self.StartCoroutine_Auto(self.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05((object)(true))));
+						return Yield(4, self.StartCoroutine_Auto(self.PlacePlayerRoutine((object)(true))));
 					}
 					case 4:
 					{
@@ -198,12 +198,12 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// is parsed from stored text and passed along.
 						if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 						{
-							return Yield(5, self.StartCoroutine_Auto(self.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(true), (object)(true), (object)(false), (object)(0))));
+							return Yield(5, self.StartCoroutine_Auto(self.FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(true), (object)(true), (object)(false), (object)(0))));
 						}
 						// parseInt comes from UnityScript. What it returns for missing or
 						// non-numeric text is defined there.
 						savedCount = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-						return Yield(6, self.StartCoroutine_Auto(self.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(false), (object)(true), (object)(true), (object)(savedCount))));
+						return Yield(6, self.StartCoroutine_Auto(self.FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (object)(false), (object)(false), (object)(true), (object)(true), (object)(savedCount))));
 					}
 					case 5:
 					case 6:

@@ -34,7 +34,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b
         return GridRoutine(x, y, argument1, argument2, argument3);
     }
 
-    // The argument routine (_f8a18f54): no file of this loader holds its steps; they are the loading
+    // The argument routine (PlacePlayerRoutine): no file of this loader holds its steps; they are the loading
     // object's own routine (aj), run for this loader.
     [System.Serializable]
     internal sealed class fs : Boo.Lang.GenericGenerator<object>

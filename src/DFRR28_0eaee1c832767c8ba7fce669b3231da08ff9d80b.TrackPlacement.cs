@@ -35,7 +35,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d = (67 - DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d);
     }
     
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, GameObject player, float range)
+    public override void PlacePlayerAtMarker(Barricade obj, GameObject player, float range)
     {
         // The roll minus 500 is centred on zero, and range/1000 scales it, so the offset stays
         // within about half of range on either side. For example, with range 10 a roll of 750
@@ -65,7 +65,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This is the same placement as the overload above, for a different track object type. It
     /// draws its own random roll, so each call gets a fresh sideways offset.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, GameObject player, float range)
+    public override void PlacePlayerAtMarker(AltStairCheckerScript obj, GameObject player, float range)
     {
         // The roll minus 500 keeps the sideways offset between about -range/2 and +range/2. For
         // example, with range 20 a roll of 500 gives 0 and a roll of 1000 gives 10.
@@ -89,7 +89,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This overload places a third object type. Its offset, height and yaw rules are the same as
     /// in the overloads above.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, GameObject player, float range)
+    public override void PlacePlayerAtMarker(StairCheckerScript obj, GameObject player, float range)
     {
         // The offset is the roll minus 500, times range/1000, so it is spread around zero within
         // about half the range.
@@ -125,7 +125,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This overload places a fourth object type. It follows the same rules: a random sideways
     /// offset, a fixed height above the bonus, and the yaw passed on.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, GameObject player, float range)
+    public override void PlacePlayerAtMarker(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, GameObject player, float range)
     {
         // The offset is symmetric around the object's line. A negative result puts the spawn point
         // on the object's local left side.
@@ -152,7 +152,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This overload places a fifth object type. After the shared placement call it also sets a
     /// field.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, GameObject player, float range)
+    public override void PlacePlayerAtMarker(PlayerSpawnPoint obj, GameObject player, float range)
     {
         // The sideways offset spans about -range/2 to +range/2. For example, with range 8 a roll
         // of 250 gives -2.
@@ -193,7 +193,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This returns a new enumerator on each call, built around the given argument and this
     /// spawner. The caller has to run it as a coroutine for any placement to happen.
     /// </summary>
-    public override IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(object DFRR28_c27095d8f49b1d5233ab6d4db3677c693e2d724f)
+    public override IEnumerator PlacePlayerRoutine(object DFRR28_c27095d8f49b1d5233ab6d4db3677c693e2d724f)
     {
         // Passing this lets the routine reach this spawner's members while it steps.
         return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fs(DFRR28_c27095d8f49b1d5233ab6d4db3677c693e2d724f, this).GetEnumerator();
@@ -228,7 +228,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This starts the placement routine for grid size x by y, with the car and misc sets. Each
     /// call builds a fresh routine object, so two calls give two routines that run on their own.
     /// </summary>
-    public override IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object DFRR28_c9c442d53bf174b55045a561b402535e8604b012, object DFRR28_e3f368b2d11f2afb2cbb61ef6e5d08fc3f647946, object DFRR28_cd41612aff1a3c23b512d60e309b8cae3bd76176)
+    public override IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object DFRR28_c9c442d53bf174b55045a561b402535e8604b012, object DFRR28_e3f368b2d11f2afb2cbb61ef6e5d08fc3f647946, object DFRR28_cd41612aff1a3c23b512d60e309b8cae3bd76176)
     {
         return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fu(x, y, cars, misc, DFRR28_c9c442d53bf174b55045a561b402535e8604b012, DFRR28_e3f368b2d11f2afb2cbb61ef6e5d08fc3f647946, this).GetEnumerator();
     }

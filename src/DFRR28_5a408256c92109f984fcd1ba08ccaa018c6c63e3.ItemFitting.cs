@@ -68,7 +68,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         {
                             // The final argument 1f is passed the same way by every item type in
                             // this file.
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+                            owner.PlacePlayerAtMarker(target, player, 1f);
                             // Updated only when the item was fitted. With the other field at 10
                             // this becomes 39.
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = 49 - global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
@@ -146,7 +146,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // the update below are skipped.
                         if (player)
                         {
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+                            owner.PlacePlayerAtMarker(target, player, 1f);
                             // Updated only when the item was fitted.
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 - global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f;
                         }
@@ -216,7 +216,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+                            owner.PlacePlayerAtMarker(target, player, 1f);
                             // The int/float sum is cast toward zero. 137 plus 41.75 gives 178.
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = (int)(global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f + global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f);
                         }
@@ -283,7 +283,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+                            owner.PlacePlayerAtMarker(target, player, 1f);
                             // Casting 137.25 to int gives 137, since the fraction is dropped.
                             // Other routines here read this field, so their results depend on
                             // which item ran last.
@@ -356,7 +356,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         player = global::SceneCache.instance.cached_player0;
                         if (player)
                         {
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+                            owner.PlacePlayerAtMarker(target, player, 1f);
                             // Updated only when the item was fitted. With the other field at 2.25
                             // this becomes 54.5.
                             global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = global::DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc + 52.25f;

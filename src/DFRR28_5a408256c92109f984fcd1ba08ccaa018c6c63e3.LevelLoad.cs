@@ -140,11 +140,11 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         // Setup must wait for this coroutine to finish. In quarter mode it passes 0 as the last
         // argument. In the other mode it passes a stored value, which becomes 0 if the saved text
         // does not parse.
-        yield return StartCoroutine(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
+        yield return StartCoroutine(PlacePlayerRoutine(true));
         DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)89.75f;
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             yield return StartCoroutine(
-                DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+                FillAreaRoutine(
                     RuntimeServices.UnboxInt32(x),
                     RuntimeServices.UnboxInt32(y),
                     false,
@@ -162,7 +162,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 )
             );
             yield return StartCoroutine(
-                DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+                FillAreaRoutine(
                     RuntimeServices.UnboxInt32(x),
                     RuntimeServices.UnboxInt32(y),
                     false,

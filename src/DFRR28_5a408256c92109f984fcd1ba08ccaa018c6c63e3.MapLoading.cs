@@ -145,12 +145,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
                             // Waits for the started coroutine to finish before going to state 5.
                             // This branch passes fixed flags and a last argument of 0.
-                            return Yield(5, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
+                            return Yield(5, owner.StartCoroutine_Auto(owner.FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
                         }
                         // The last argument here comes from a stored setting read through
                         // parseInt, unlike the fixed 0 in the branch above.
                         parsedSetting = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-                        return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, parsedSetting)));
+                        return Yield(6, owner.StartCoroutine_Auto(owner.FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, parsedSetting)));
                     // Both follow-up paths end the same way, through FinishLoading.
                     case 5:
                     case 6:
@@ -187,7 +187,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 GameSession.BuildMapTiles();
                 DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
                 // State 4 runs only after this owner coroutine has completed.
-                return Yield(4, owner.StartCoroutine_Auto(owner.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true)));
+                return Yield(4, owner.StartCoroutine_Auto(owner.PlacePlayerRoutine(true)));
             }
 
             /// <summary>

@@ -37,7 +37,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 4.75f - DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( Barricade obj, UnityEngine.GameObject player, float range )
+	public override void PlacePlayerAtMarker( Barricade obj, UnityEngine.GameObject player, float range )
 	{
 		// Picks a sideways offset of (Rand(1, 1000) - 500) * range / 1000, which puts the spot
 		// within about half of range on either side of the object. For example, a draw of 750 with
@@ -57,7 +57,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 	/// Same placement as the overload above, for another object type. Keep these bodies in step
 	/// when changing one.
 	/// </summary>
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( AltStairCheckerScript obj, UnityEngine.GameObject player, float range )
+	public override void PlacePlayerAtMarker( AltStairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -65,7 +65,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( StairCheckerScript obj, UnityEngine.GameObject player, float range )
+	public override void PlacePlayerAtMarker( StairCheckerScript obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -73,7 +73,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range )
+	public override void PlacePlayerAtMarker( DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -81,7 +81,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		MovePlayerTo(hitPosition2 + direcVector2, player, range, obj.transform.eulerAngles.y);
 	}
 	
-	public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585( PlayerSpawnPoint obj, UnityEngine.GameObject player, float range )
+	public override void PlacePlayerAtMarker( PlayerSpawnPoint obj, UnityEngine.GameObject player, float range )
 	{
 		float RandomForwardPosition = UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		UnityEngine.Vector3 hitPosition2 = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z);
@@ -90,12 +90,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f = 22 + DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567;
 	}
 	
-	public override System.Collections.IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05( object argument )
+	public override System.Collections.IEnumerator PlacePlayerRoutine( object argument )
 	{
 		return new DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.hu( argument, this ).GetEnumerator();
 	}
 	
-	public override System.Collections.IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object data, object state, object extra )
+	public override System.Collections.IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object data, object state, object extra )
 	{
 		return new DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.hw( x, y, cars, misc, data, state, this ).GetEnumerator();
 	}

@@ -21,7 +21,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 		// release sequence below still starts and guards against a missing player itself.
 		if (player)
 		{
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+			PlacePlayerAtMarker(obj, player, 1f);
 			DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = (float)(52.25 + DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc);
 		}
 		// Started without being yielded, so this coroutine ends while the release sequence

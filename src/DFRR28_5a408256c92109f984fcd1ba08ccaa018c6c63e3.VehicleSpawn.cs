@@ -136,7 +136,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
                                 {
                                     this.spread = 1f;
-                                    this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
+                                    this.owner.PlacePlayerAtMarker(
                                         this.exit,
                                         this.player,
                                         this.spread);
@@ -177,7 +177,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                         this.entranceList[this.entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
                                     {
                                         this.spread = 1f;
-                                        this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
+                                        this.owner.PlacePlayerAtMarker(
                                             this.entranceList[this.entranceIndex],
                                             this.player,
                                             this.spread);
@@ -232,7 +232,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                         this.placed = true;
                                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(
                                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a);
-                                        this.owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(
+                                        this.owner.PlacePlayerAtMarker(
                                             this.spawnList[this.spawnLoopIndex],
                                             this.player,
                                             this.spread);

@@ -352,9 +352,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(35f - DFRR28_ab756350fd28890541bd47326c66017cef4cafec);
         // The two follow-up coroutines are awaited in order, so the second starts only after the
         // first has finished.
-        yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, true, true, true, false, 0));
+        yield return StartCoroutine_Auto(FillAreaRoutine(x, y, true, true, true, false, 0));
         DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = 84 - DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b;
-        yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(false));
+        yield return StartCoroutine_Auto(PlacePlayerRoutine(false));
         DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)pad13;
         // This last step is called directly, not awaited, so the coroutine may end before any work
         // it starts has finished.

@@ -3,7 +3,7 @@
 // is WorldFlags' (the exit and entrance entered by, the building, the quick travel flag), the random-spawn switch
 // the barricade store's, its finders the store's exits, its placement the loading object's, and the steps around
 // the move NetworkSettings'. Its exterior loader's enumerator has no steps in this file: they are the loading
-// object's same-shaped routine (the cell's props, cars and misc, _c0b40445), run with this routine's values.
+// object's same-shaped routine (the cell's props, cars and misc, FillAreaRoutine), run with this routine's values.
 public partial class DaggerfallEnemy
 {
     static float oldY, spawnHeight, currentSeconds, baseSeconds, extraSeconds, timer, stage, stageOffset, spawnDelay;
@@ -12,17 +12,17 @@ public partial class DaggerfallEnemy
 
     public virtual void PlaceAtTarget(DaggerfallBlockExit target, UnityEngine.GameObject player, float range)
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, range);
+        SceneCache.instance.cached_loadingObject.PlacePlayerAtMarker(target, player, range);
     }
 
     public virtual void PlaceAtTarget(DaggerfallBlockEntranceTo target, UnityEngine.GameObject player, float range)
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, range);
+        SceneCache.instance.cached_loadingObject.PlacePlayerAtMarker(target, player, range);
     }
 
     public virtual void PlaceAtTarget(PlayerSpawnPoint target, UnityEngine.GameObject player, float range)
     {
-        SceneCache.instance.cached_loadingObject.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, range);
+        SceneCache.instance.cached_loadingObject.PlacePlayerAtMarker(target, player, range);
     }
 
     static class TransitionState
@@ -57,7 +57,7 @@ public partial class DaggerfallEnemy
             public override bool MoveNext()
             {
                 if (steps == null)
-                    steps = SceneCache.instance.cached_loadingObject.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, cars, misc, extras, flags, null);
+                    steps = SceneCache.instance.cached_loadingObject.FillAreaRoutine(x, y, cars, misc, extras, flags, null);
                 if (!steps.MoveNext())
                 {
                     YieldDefault(1);

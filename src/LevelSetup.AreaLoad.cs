@@ -249,7 +249,7 @@ public partial class LevelSetup : LoadingObject
                                 .DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c;
                         // The owner runs a nested coroutine with true, and this one resumes in
                         // state 4 only after that coroutine has finished.
-                        return Yield(4, owner.StartCoroutine_Auto(owner.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(
+                        return Yield(4, owner.StartCoroutine_Auto(owner.PlacePlayerRoutine(
                             (object)
                             true)));
                     }
@@ -264,7 +264,7 @@ public partial class LevelSetup : LoadingObject
                         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
                             return Yield(5,
-                                owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+                                owner.StartCoroutine_Auto(owner.FillAreaRoutine(
                                     RuntimeServices.UnboxInt32(areaX), RuntimeServices.UnboxInt32(areaY), (object)false,
                                     (object)true, (object)true, (object)false, 0)));
                         }
@@ -275,7 +275,7 @@ public partial class LevelSetup : LoadingObject
                                 SecureValue.GetSavedValue(
                                     Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                         return Yield(6,
-                            owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(
+                            owner.StartCoroutine_Auto(owner.FillAreaRoutine(
                                 RuntimeServices.UnboxInt32(areaX), RuntimeServices.UnboxInt32(areaY), (object)false,
                                 (object)false, (object)true, (object)true, savedSeed)));
                     }

@@ -111,19 +111,19 @@ public partial class LevelSetup : LoadingObject {
 		DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = 76 + DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c; //76
 		// The coroutine is awaited so the square scene is fully in place before the build below
 		// starts.
-		yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
+		yield return StartCoroutine_Auto(PlacePlayerRoutine(true));
 		DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 144.25f; //144.25
 		// If it is a predefined square, build it as usual instead:
 		if (RuntimeServices.EqualityOperator(WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9, true)) {
 			// x and y must box ints; UnboxInt32 does not convert floats or strings. The final
 			// argument is 0 because a predefined square needs no generated index.
-			yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
+			yield return StartCoroutine_Auto(FillAreaRoutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		} else {
 			int squareIndex;
 			// The square index is parsed from a stored string. The build call that follows uses
 			// this index to choose a generated layout.
 			squareIndex = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-			yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, squareIndex));
+			yield return StartCoroutine_Auto(FillAreaRoutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, squareIndex));
 		}
 		// Frame timing is set only after the build coroutine has finished, so the build runs with
 		// the previous maximumDeltaTime.

@@ -60,7 +60,7 @@ public partial class LevelSetup : LoadingObject
 						// missing or destroyed.
 						if ((bool)player)
 						{
-							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+							owner.PlacePlayerAtMarker(target, player, 1f);
 							// num2 is -53.75f; the cast truncates toward zero, giving -53. This is
 							// written only when the player check passes.
 							LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)num2;
@@ -131,7 +131,7 @@ public partial class LevelSetup : LoadingObject
 						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
-							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+							owner.PlacePlayerAtMarker(target, player, 1f);
 							// num is 54f, so the cast stores exactly 54.
 							LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = (int)num;
 						}
@@ -190,7 +190,7 @@ public partial class LevelSetup : LoadingObject
 						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
-							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+							owner.PlacePlayerAtMarker(target, player, 1f);
 							// The float sum is truncated toward zero. For example, 10.5 + 2.75 =
 							// 13.25 stores 13. Line 182 then overwrites this field even when this
 							// branch ran.
@@ -253,7 +253,7 @@ public partial class LevelSetup : LoadingObject
 						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
-							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+							owner.PlacePlayerAtMarker(target, player, 1f);
 							LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = -22;
 						}
 						owner.StartCoroutine_Auto(owner.FinishWarp(player));
@@ -313,7 +313,7 @@ public partial class LevelSetup : LoadingObject
 						player = SceneCache.instance.cached_player0;
 						if ((bool)player)
 						{
-							owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(target, player, 1f);
+							owner.PlacePlayerAtMarker(target, player, 1f);
 							// The subtraction happens only when the player exists, and it reads
 							// the value routine A may have set. For example, 7.25 - (-53) = 60.25.
 							LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = 7.25f - LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;

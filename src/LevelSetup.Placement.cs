@@ -1,6 +1,6 @@
 public partial class LevelSetup : LoadingObject
 {
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, UnityEngine.GameObject player, float range)
+    public override void PlacePlayerAtMarker(Barricade obj, UnityEngine.GameObject player, float range)
     {
         // Rand(1, 1000) minus 500 gives -499..500, scaled by range/1000, so the offset stays
         // within about half the range either way; e.g. range 20 and a roll of 750 gives 250 * 0.02
@@ -17,28 +17,28 @@ public partial class LevelSetup : LoadingObject
     /// Same placement as the other overloads; only the source type differs, so a change to the
     /// offset or height rule has to be made in every overload to keep them alike.
     /// </summary>
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, UnityEngine.GameObject player, float range)
+    public override void PlacePlayerAtMarker(AltStairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, UnityEngine.GameObject player, float range)
+    public override void PlacePlayerAtMarker(StairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range)
+    public override void PlacePlayerAtMarker(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
         MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
     }
 
-    public override void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
+    public override void PlacePlayerAtMarker(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
@@ -52,13 +52,13 @@ public partial class LevelSetup : LoadingObject
     /// The routine body runs in ju; nothing runs until the caller steps the returned enumerator,
     /// usually through StartCoroutine.
     /// </summary>
-    public override System.Collections.IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(object target)
+    public override System.Collections.IEnumerator PlacePlayerRoutine(object target)
     => new LevelSetup.ju(target, this).GetEnumerator();
 
     /// <summary>
     /// Cell x, y and the cars and misc sets are handed to jw; the last argument is not passed on.
     /// </summary>
-    public override System.Collections.IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object extra, object extraState, object ignored)
+    public override System.Collections.IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object extra, object extraState, object ignored)
     => new LevelSetup.jw(x, y, cars, misc, extra, extraState, this).GetEnumerator();
 
     /// <summary>

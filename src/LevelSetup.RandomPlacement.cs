@@ -92,7 +92,7 @@ public partial class LevelSetup : LoadingObject {
                         exit = (Barricade)item;
                         if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
                             delay = 1f;
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, delay);
+                            owner.PlacePlayerAtMarker(exit, player, delay);
                             // Writes the current exit back through the enumerator, as UnityScript
                             // loops do after their loop variable is used.
                             UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, (object)exit);
@@ -111,7 +111,7 @@ public partial class LevelSetup : LoadingObject {
                     // going after a match, so with duplicates the last one wins.
                     for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
                             delay = 1f;
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, delay);
+                            owner.PlacePlayerAtMarker(entranceArray[entranceIndex], player, delay);
                             LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)valueB;
                             placed = true;
                             LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 70f;
@@ -138,7 +138,7 @@ public partial class LevelSetup : LoadingObject {
                             if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) delay = 0.5f;
                             placed = true;
                             LevelSetup.DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = -82;
-                            owner.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(spawnArray[spawnLoopIndex], player, delay);
+                            owner.PlacePlayerAtMarker(spawnArray[spawnLoopIndex], player, delay);
                             LevelSetup.DFRR28_5a2b112a043dc576b05866496837f09170168016 = 29;
                             break;
                     }

@@ -15,7 +15,7 @@ public partial class LevelSetup : LoadingObject
         DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 + DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
         DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 38.5f;
     }
-    public virtual void DFRR28_7395c916470236a820136b8e1b0aca2bf2eaac35(object x, object y, object label, object extra)
+    public virtual void LoadExteriorTile(object x, object y, object label, object extra)
     {
         // UnboxInt32 accepts boxed numbers of other types as well as int; both values are
         // converted before the routine starts.

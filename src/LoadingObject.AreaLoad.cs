@@ -155,20 +155,20 @@ public partial class LoadingObject : MonoBehaviour
                             // This step waits for the started coroutine (with true) to finish
                             // before moving to state 4. Yielding a Coroutine makes Unity resume
                             // only after it completes.
-                            return Yield(4, owner.StartCoroutine_Auto(owner.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true)));
+                            return Yield(4, owner.StartCoroutine_Auto(owner.PlacePlayerRoutine(true)));
                         }
                     case 4:
                         {
                             LoadingObject.DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(27 + LoadingObject.DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13);
                             if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                             {
-                                return Yield(5, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
+                                return Yield(5, owner.StartCoroutine_Auto(owner.FillAreaRoutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
                             }
                             // Off the world-map path, the value read through the key helper is
                             // parsed with parseInt and passed as the last argument of the section
                             // builder. The other branch passes 0 in that position instead.
                             loadedValue = UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-                            return Yield(6, owner.StartCoroutine_Auto(owner.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, loadedValue)));
+                            return Yield(6, owner.StartCoroutine_Auto(owner.FillAreaRoutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, loadedValue)));
                         }
                     case 5:
                     case 6:

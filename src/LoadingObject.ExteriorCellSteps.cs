@@ -88,7 +88,7 @@ float fillerL = 65.0f;
 						break;
 					case 5:
 						DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = -21;
-						return Yield(6, tv.StartCoroutine_Auto(tv.DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(false)));
+						return Yield(6, tv.StartCoroutine_Auto(tv.PlacePlayerRoutine(false)));
 					case 6:
 						DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = -38;
 						tv.SetupExteriorCurve(tq, ts, true, true, false);
@@ -315,7 +315,7 @@ float fillerL = 65.0f;
 				DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 - DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8;
 				// State 5 runs only after this coroutine finishes, and state 6 only after the next
 				// one.
-				return Yield(5, tv.StartCoroutine_Auto(tv.DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(tq, ts, true, true, true, false, 0)));
+				return Yield(5, tv.StartCoroutine_Auto(tv.FillAreaRoutine(tq, ts, true, true, true, false, 0)));
 			}
 		}
 	}

@@ -216,14 +216,14 @@ public partial class LoadingObject : UnityEngine.MonoBehaviour {
         GameSession.BuildMapTiles();
         DFRR28_7d64e7895206fefe349198b63215050ecc92dbce = (int)secondValue;
         // Generation waits for this coroutine to finish first.
-        yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true));
+        yield return StartCoroutine_Auto(PlacePlayerRoutine(true));
         DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25 = (int)(27 + DFRR28_3d3ea261058bc98c4fa216b23127fbdfc258ab13);
         // In edit mode, generation takes x and y as boxed ints and gets a fixed 0 as its last
         // value. In normal play, it gets the stored setting parsed with parseInt instead, and the
         // boolean flags differ.
-        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)); else {
+        if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto(FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, true, true, false, 0)); else {
             int storedValue = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue(Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-            yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue));
+            yield return StartCoroutine_Auto(FillAreaRoutine(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue));
         }
         if (WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
             // Edit mode allows a longer maximum frame step, 0.33 seconds, than normal play, 0.1

@@ -12,7 +12,7 @@ public partial class LoadingObject : MonoBehaviour {
 		// Unity's bool conversion treats a destroyed player object as false as well as a null one,
 		// so linking is skipped in both cases.
 		if (player) {
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
+			PlacePlayerAtMarker (target, player, 1f);
 			// The sum is truncated toward zero after adding, so a field value of 1.5 gives
 			// (int)58.25 = 58.
 			DFRR28_f709e283d5da401fd3cdeef57d1baaa836d4f6f4 = (int)(56.75f + DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a);
@@ -31,7 +31,7 @@ public partial class LoadingObject : MonoBehaviour {
 		DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = (int)(DFRR28_8207c36597b043fc0d8a614a32aeb268357202a8 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728);
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
+			PlacePlayerAtMarker (target, player, 1f);
 			DFRR28_41386e33415972dffd22a7defee13f7e644f162a = DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 - DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
 		}
 		StartCoroutine(FinishWarp (player));
@@ -47,7 +47,7 @@ public partial class LoadingObject : MonoBehaviour {
 		DFRR28_dff5b608df644458d6bba9244db84aa48bba5d24 = (int)(DFRR28_41b06cb6b91162913e94b30a2f8694ceb5f8987c + DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689);
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
+			PlacePlayerAtMarker (target, player, 1f);
 			DFRR28_13b95890ad24642842839d6600afeaa458f25761 = 0x29;
 		}
 		StartCoroutine(FinishWarp (player));
@@ -62,7 +62,7 @@ public partial class LoadingObject : MonoBehaviour {
 		DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 52.75f + DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e;
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
+			PlacePlayerAtMarker (target, player, 1f);
 			DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int)(DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de);
 		}
 		StartCoroutine(FinishWarp (player));
@@ -79,7 +79,7 @@ public partial class LoadingObject : MonoBehaviour {
 		DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int)(56f - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101);
 		var player = SceneCache.instance.cached_player0;
 		if (player) {
-			DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585 (target, player, 1f);
+			PlacePlayerAtMarker (target, player, 1f);
 			// The cast truncates 34.25 to 34.
 			DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int)value;
 		}

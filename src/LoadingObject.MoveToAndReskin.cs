@@ -24,7 +24,7 @@ public partial class LoadingObject : MonoBehaviour
         // Without a player, the call below is skipped, but the release coroutine still starts.
         if (player)
         {
-            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+            PlacePlayerAtMarker(obj, player, 1f);
             DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (DFRR28_ac57d48920ec3bbb19f3c5ee5398454d5eb970b7 + DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de));
         }
         
@@ -74,7 +74,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
         
         if (player)
         {
-            DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+            PlacePlayerAtMarker(obj, player, 1f);
             DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = ((int) (value));
         }
         

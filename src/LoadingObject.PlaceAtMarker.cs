@@ -156,7 +156,7 @@ public partial class LoadingObject : MonoBehaviour
 	/// point's yaw. The overloads for the other spawn types repeat the same formula, so a change
 	/// here has to be copied to each of them.
 	/// </summary>
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(Barricade obj, GameObject player, float range)
+	public virtual void PlacePlayerAtMarker(Barricade obj, GameObject player, float range)
 	{
 		// The sideways offset is (Rand(1, 1000) - 500) * range / 1000, so it spans roughly half of
 		// range to either side of the spawn point. For example, with range 8 and a roll of 750 the
@@ -196,7 +196,7 @@ public partial class LoadingObject : MonoBehaviour
 		DFRR28_0d262d94d5e483d7f33ad3311d06587e7bf1e834 = 16.25f;
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(AltStairCheckerScript obj, GameObject player, float range)
+	public virtual void PlacePlayerAtMarker(AltStairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
 		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
@@ -224,7 +224,7 @@ public partial class LoadingObject : MonoBehaviour
 		DFRR28_0c7d8e387b2a4720ccb037cb13faf7467b8ce7f6 = DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 + DFRR28_72702d285455e870502de25c41a714f6b8f5273a;
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(StairCheckerScript obj, GameObject player, float range)
+	public virtual void PlacePlayerAtMarker(StairCheckerScript obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
 		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
@@ -246,7 +246,7 @@ public partial class LoadingObject : MonoBehaviour
 		DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = -40f;
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, GameObject player, float range)
+	public virtual void PlacePlayerAtMarker(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, GameObject player, float range)
 	{
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)), 0, 0));
 		MovePlayerTo(position, player, range, obj.transform.eulerAngles.y);
@@ -282,7 +282,7 @@ public partial class LoadingObject : MonoBehaviour
 		}
 	}
 
-	public virtual void DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(PlayerSpawnPoint obj, GameObject player, float range)
+	public virtual void PlacePlayerAtMarker(PlayerSpawnPoint obj, GameObject player, float range)
 	{
 		// This overload also writes a fixed value to a field after placing the player, which the
 		// other spawn overloads do not do.
@@ -327,7 +327,7 @@ public partial class LoadingObject : MonoBehaviour
 	/// Returns a new enumerator on each call. Its body runs only when the caller drives it, for
 	/// example by passing it to StartCoroutine on this behaviour.
 	/// </summary>
-	public virtual IEnumerator DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(object data)
+	public virtual IEnumerator PlacePlayerRoutine(object data)
 	{
 		return new LoadingObject.aj(data, this).GetEnumerator();
 	}
@@ -356,7 +356,7 @@ public partial class LoadingObject : MonoBehaviour
 	/// Returns a new coroutine enumerator on each call; nothing runs until it is started or
 	/// iterated. The instance passes itself in, so the coroutine works on this object's state.
 	/// </summary>
-	public virtual IEnumerator DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(int x, int y, object cars, object misc, object items, object extras, object spare)
+	public virtual IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object items, object extras, object spare)
 	{
 		return new LoadingObject.al(x, y, cars, misc, items, extras, this).GetEnumerator();
 	}

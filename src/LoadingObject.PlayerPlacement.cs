@@ -120,7 +120,7 @@ public partial class LoadingObject : MonoBehaviour
 							if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
 							{
 								force = 1f;
-								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, force);
+								self.PlacePlayerAtMarker(exit, player, force);
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
 								LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(20 - LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245);
 								placed = true;
@@ -141,7 +141,7 @@ public partial class LoadingObject : MonoBehaviour
 							if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
 							{
 								force = 1f;
-								self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, force);
+								self.PlacePlayerAtMarker(entranceArray[entranceIndex], player, force);
 								LoadingObject.DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 49 - LoadingObject.DFRR28_9aba1c8e998d5f9b6e635f387f13317b68287351;
 								placed = true;
 								LoadingObject.DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535 = 7 + LoadingObject.DFRR28_bb7b73a27535804a390cdbb2e31adc10f6098afb;
@@ -180,7 +180,7 @@ public partial class LoadingObject : MonoBehaviour
 									}
 									placed = true;
 									LoadingObject.DFRR28_339d980c84c33e232ce1b85787584172b88f2d73 = 18;
-									self.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(pointArray[pointIndex], player, force);
+									self.PlacePlayerAtMarker(pointArray[pointIndex], player, force);
 									LoadingObject.DFRR28_72702d285455e870502de25c41a714f6b8f5273a = -33.75f;
 									// The loop stops at the first match so only one spawn point
 									// places the vehicle.

@@ -227,7 +227,7 @@ public partial class LoadingObject
     {
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
-        if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+        if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));
     }
 
@@ -235,7 +235,7 @@ public partial class LoadingObject
     {
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
-        if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+        if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));
     }
 
@@ -243,7 +243,7 @@ public partial class LoadingObject
     {
         yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
         GameObject player = SceneCache.instance.cached_player0;
-        if (player) DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, 1f);
+        if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));
     }
 
@@ -344,7 +344,7 @@ public partial class LoadingObject
         return new FadeGenerator(fade, x, z, angle, extra, this).GetEnumerator();
     }
     // loadJSON's tile loads: the random map's tile for the plot (x, y) is the outdoor scene of the loader's exterior
-    // routine (as the level-setup loader's exterior entry _7395c916 starts it), turned by the tile's angle.
+    // routine (as the level-setup loader's exterior entry LoadExteriorTile starts it), turned by the tile's angle.
     public void LoadTile(int x, int y, string path, int angle)
     {
         StartCoroutine_Auto(LoadTileRoutine(x, y, path, angle));

@@ -401,9 +401,9 @@ public partial class LoadingObject : MonoBehaviour
         DFRR28_e3b91bf1295145a7fde4a37bd34e33d26887b573 = DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 - DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8;
         // The two nested coroutines run to completion, in this order, before the final update
         // call, which therefore sees their results.
-        yield return StartCoroutine_Auto(DFRR28_c0b4044507a3b4790528123f7f6216e900612bcc(x, y, true, true, true, false, 0));
+        yield return StartCoroutine_Auto(FillAreaRoutine(x, y, true, true, true, false, 0));
         DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = -21;
-        yield return StartCoroutine_Auto(DFRR28_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(false));
+        yield return StartCoroutine_Auto(PlacePlayerRoutine(false));
         DFRR28_db5d65ee1f5aec8e46f50543305e6892037d7e5e = -38;
         SetupExteriorCurve(x, y, true, true, false);
         DFRR28_a18a474aede137bbd57a61949a379f5c79ead245 = 24.25F;

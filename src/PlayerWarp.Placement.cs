@@ -1,6 +1,6 @@
 // PlayerWarp, the readable copy of the loading object's move-to (its Warp overloads are _a89eea43, PrepareWarp its
 // prepare step PrepareWarp, which runs this copy's steps): the members it uses and no file holds. The placement and the
-// release are the scene's loading object's (_6bdc792c, FinishWarp); the filler fields are scratch values.
+// release are the scene's loading object's (PlacePlayerAtMarker, FinishWarp); the filler fields are scratch values.
 using System.Collections;
 using UnityEngine;
 
@@ -17,11 +17,11 @@ public partial class PlayerWarp
         get { return SceneCache.instance.cached_loadingObject; }
     }
 
-    void PlacePlayer(PortalA obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }
-    void PlacePlayer(PortalB obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }
-    void PlacePlayer(PortalC obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }
-    void PlacePlayer(PortalD obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }
-    void PlacePlayer(PortalE obj, GameObject player, float range) { Loader.DFRR28_6bdc792c4b72c2a6f34dc34d166f0be22368a585(obj, player, range); }
+    void PlacePlayer(PortalA obj, GameObject player, float range) { Loader.PlacePlayerAtMarker(obj, player, range); }
+    void PlacePlayer(PortalB obj, GameObject player, float range) { Loader.PlacePlayerAtMarker(obj, player, range); }
+    void PlacePlayer(PortalC obj, GameObject player, float range) { Loader.PlacePlayerAtMarker(obj, player, range); }
+    void PlacePlayer(PortalD obj, GameObject player, float range) { Loader.PlacePlayerAtMarker(obj, player, range); }
+    void PlacePlayer(PortalE obj, GameObject player, float range) { Loader.PlacePlayerAtMarker(obj, player, range); }
 
     IEnumerator FinishWarp(GameObject player)
     {

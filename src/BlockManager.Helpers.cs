@@ -7,7 +7,7 @@ public partial class BlockManager
     public static bool loadingDisabled { get { return WorldFlags.DFRR28_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8; } }
     public static bool placementDisabled { get { return WorldFlags.DFRR28_45f8006a0a4be789a545282a20c77543aad660ef; } }
     public static string[,] intersectionLevels { get { return WorldFlags.streetScenes; } }
-    public static string[,,,] blockLayout { get { return WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
+    public static string[,,,] blockLayout { get { return WorldFlags.lotBlocks; } }
     public static int[,] intersectionRotations { get { return WorldFlags.streetRotations; } }
 
     /// <summary>The seeded draws and the list search this copy uses: SeededRandom's.</summary>

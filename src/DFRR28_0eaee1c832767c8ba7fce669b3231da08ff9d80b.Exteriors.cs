@@ -31,7 +31,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		yield return null;
 		DFRR28_3baaf84d8f8ecf55668f07e6d41a4404868e7a6f = -4.5f;
 		if (string.IsNullOrEmpty(mapId) || mapId == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) yield break;
-		if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) yield break;
+		if (!WorldFlags.eventBoxesEnabled) yield break;
 		// Number of exteriors to show, parsed from a looked-up string; zero or a negative value
 		// leaves every copy hidden.
 		var num3 = UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
@@ -110,7 +110,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		yield return null;
 		DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 54.25f - DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 		// Set only when the coroutine runs to the end, not on any of the early exits above.
-		WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+		WorldFlags.eventBoxesPlaced = true;
 		DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int)(29.75f + DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e);
 	}
 

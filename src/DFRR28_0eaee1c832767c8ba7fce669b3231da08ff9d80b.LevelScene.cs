@@ -17,9 +17,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     {
         float resetValue = 5.5f;
         int result;
-        if (!(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838))
+        if (!(WorldFlags.eventBoxesPlaced))
             result = 0;
-        else if (!(WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77))
+        else if (!(WorldFlags.eventBoxesEnabled))
             result = 0;
         else
         {

@@ -348,7 +348,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						{
 							return false;
 						}
-						if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+						if (!WorldFlags.eventBoxesEnabled)
 						{
 							return false;
 						}
@@ -451,7 +451,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 54.25f - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 						// This flag is only reached when spawning ran to the end. None of the
 						// early returns set it.
-						WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+						WorldFlags.eventBoxesPlaced = true;
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int)(29.75f + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_38d9b87996f2e11e32da8b4c1d83645212e2673e);
 						YieldDefault(1);
 						return false;

@@ -27,11 +27,11 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
         // These three entrance fields are cleared on every call, before the guard, so even a call
         // that returns early leaves them at 0. Later, at most one of the two entrance fields
         // receives entranceNum, and the other keeps this 0.
-        WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
+        WorldFlags.arrivalExitNum = 0;
         DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = 41.25f;
-        WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
+        WorldFlags.arrivalEntranceNum = 0;
         DFRR28_eafc33f47a308422e9b95b1b128f3af522a5c261 = 61.25f + DFRR28_026099af742c8fa1da0c8e6156c179aa03036229;
-        WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = 0;
+        WorldFlags.arrivalBuildingId = 0;
         DFRR28_8d3b631bc2e392cfbc0d4a6304abee5da0c43c22 = 22;
         // A zero in either of the two checked fields, or a true flag on the checked object, ends
         // the call here, so no cell is read and nothing is stored.
@@ -220,14 +220,14 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                                                 0
                                                                                                               )))
             {
-                WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+                WorldFlags.arrivalExitNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
             }
             else
             {
                 // This reads the same entry that targetSpawn is written to further down, so it
                 // captures the spawn from before this move. Moving it after that write would make
                 // it return the new target instead.
-                WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(
+                WorldFlags.arrivalBuildingId = UnityScript.Lang.UnityBuiltins.parseInt(
                                                                                                                                                         SecureValue.
                                                                                                                                                                                                           GetSavedValue
                                                                                                                                                                                                             (
@@ -237,7 +237,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                                                                                                                                                                                                                                                                  )
                                                                                                                                                                                                             )
                                                                                                                                                       );
-                WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+                WorldFlags.arrivalEntranceNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
                 DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268 = DFRR28_24df98abfaedc279d056c1439fe5200985016b3b - DFRR28_42e95fc142fcff3317ebb8f45a16fda136dc645e;
             }
             // targetScene, targetSpawn and targetExtra are stored on both paths, including when

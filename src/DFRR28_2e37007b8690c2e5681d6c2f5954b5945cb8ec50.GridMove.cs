@@ -32,11 +32,11 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         DFRR28_2f149c371a119a42135648566d7eb78d4e6cf639 = DFRR28_9e2021d2446ea43e17b87373df0c78850f67e6f8 + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
         // These three fields are cleared before the early-return checks, so they end up 0 even
         // when the move is refused at either return.
-        WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
+        WorldFlags.arrivalExitNum = 0;
         DFRR28_afc1243fa884ae97ce286cd1c22ddec44d145b28 = 141f;
-        WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
+        WorldFlags.arrivalEntranceNum = 0;
         DFRR28_4b7ddb8e0897694bd57ac77ec1e1500037f6683e = 2;
-        WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = 0;
+        WorldFlags.arrivalBuildingId = 0;
         DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = DFRR28_3f976f9ed55d2e1b93edfeaac427e6d5a7f25ac2 - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6;
         // Nothing moves when either of the two fields is 0 or when the flag on that object equals
         // g, which is always true here.
@@ -158,12 +158,12 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_1a59a8671ab198369e934efe148637fc3eba4c9a = 125.25f;
             // A non-empty sceneName stores entranceNum in one field. An empty one instead keeps
             // the previous scene id in a second field and stores entranceNum in a third.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(sceneName, "Length"), (object)0))) WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);else {
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(sceneName, "Length"), (object)0))) WorldFlags.arrivalExitNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);else {
                 // This reads the value stored under the same key that sceneId overwrites further
                 // down, so it captures the previous value. Moved after that write, it would copy
                 // the new sceneId instead.
-                WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139 = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
-                WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+                WorldFlags.arrivalBuildingId = UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetSavedValue( Keys.DFRR28_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                WorldFlags.arrivalEntranceNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
                 DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = -35.25f;
             }
             UnityScript.Lang.UnityRuntimeServices.Invoke (typeof(SecureValue), "SetPendingValue" , new object[]  {Keys.DFRR28_6172dc2baea4f2b42f019d2ca22b9239b86f4845f(),sceneName},typeof(UnityEngine.MonoBehaviour));

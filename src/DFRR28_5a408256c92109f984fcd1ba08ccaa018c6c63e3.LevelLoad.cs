@@ -269,9 +269,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
     public int DFRR28_2195efb54d73540b7aec31d3c01034a9c1856b1c()
     {
         int r;
-        if (!WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838)
+        if (!WorldFlags.eventBoxesPlaced)
             r = 0;
-        else if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+        else if (!WorldFlags.eventBoxesEnabled)
             r = 0;
         else
         {

@@ -291,7 +291,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)firstValue;
                         // Nothing is spawned when the key is null or empty, equals the value from
                         // the lookup, or the flag is unset.
-                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
+                        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.eventBoxesEnabled) {
                             return false;
                         }
                         // parseInt sets how many props will be activated. A value of zero or less
@@ -380,7 +380,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     case 4:
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
                         // Set after a one-frame wait, once the prop pool has been set up.
-                        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+                        WorldFlags.eventBoxesPlaced = true;
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 87.25f;
                         // Moves to state 1, which falls to the default case, so the coroutine ends
                         // here.

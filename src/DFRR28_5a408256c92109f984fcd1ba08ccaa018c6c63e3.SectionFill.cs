@@ -181,7 +181,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     // range includes its upper bound, the same as SpawnOne's use of 0..Length-1.
                     // exitPoints must not be empty.
                     var exitPoint = exitPoints[RandomRange(1, exitPoints.Length) - 1];
-                    object prefab = WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[exitPoint];
+                    object prefab = WorldFlags.prefabsByName[exitPoint];
                     if (!(prefab is GameObject))
                     {
                         prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(GameObject));

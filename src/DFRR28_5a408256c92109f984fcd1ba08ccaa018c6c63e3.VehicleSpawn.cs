@@ -113,7 +113,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         this.spread = 0f;
                         // A saved exit number above zero takes precedence, and entrances are only
                         // checked when it is zero or less.
-                        if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+                        if (WorldFlags.arrivalExitNum > 0)
                         {
                             this.exits = EntryRegistry.GetPrimaryEntries();
                             this.exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)this.exits);
@@ -133,7 +133,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 
                                 exit = (Barricade)temp;
                                 // Spread 1 keeps the vehicle close to the exit it used.
-                                if (this.exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+                                if (this.exit.exitNum == WorldFlags.arrivalExitNum)
                                 {
                                     this.spread = 1f;
                                     this.owner.PlacePlayerAtMarker(
@@ -154,7 +154,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         }
                         else
                         {
-                            if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
+                            if (WorldFlags.arrivalEntranceNum > 0)
                             {
                                 // Entrances are searched across all loaded objects of their type,
                                 // not only the ones under this vehicle.
@@ -173,8 +173,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                      this.entranceIndex < this.entranceCount;
                                      this.entranceIndex++)
                                 {
-                                    if (this.entranceList[this.entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e &&
-                                        this.entranceList[this.entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+                                    if (this.entranceList[this.entranceIndex].entranceNum == WorldFlags.arrivalEntranceNum &&
+                                        this.entranceList[this.entranceIndex].buildingID == WorldFlags.arrivalBuildingId)
                                     {
                                         this.spread = 1f;
                                         this.owner.PlacePlayerAtMarker(

@@ -86,7 +86,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             {
                 for (int ty = 0; ty <= 1; ty++)
                 {
-                    string blockId = WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (tx), (ty)];
+                    string blockId = WorldFlags.lotBlocks[(x), (y), (tx), (ty)];
                     // A block id that is already in loadedBlocks is skipped, so a block that fills
                     // more than one quadrant is loaded once, from the first quadrant that names
                     // it.
@@ -163,7 +163,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)(DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040);
                             rotationPivot = new Vector3((float)64.8486, 0f, (float)136.0201);
                             DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = -59.5f;
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (1), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)pad3;
@@ -172,7 +172,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
                                 DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = 67 + DFRR28_ab756350fd28890541bd47326c66017cef4cafec;
                             }
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (0), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 80.5f + DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
@@ -193,7 +193,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 25f;
                             rotationPivot = new Vector3((float)136.7946, 0f, (float)136.0201);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)pad4;
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (0), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = 43 - DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
@@ -202,7 +202,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
                                 DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 46.25f;
                             }
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (1), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad5;
@@ -219,7 +219,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8;
                             rotationPivot = new Vector3((float)64.8486, 0f, (float)63.9866);
                             DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 + DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (0)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (0), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 41;
@@ -228,7 +228,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 rotationAmount = 90;
                                 DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = DFRR28_ab756350fd28890541bd47326c66017cef4cafec - DFRR28_6bff038c59236987439e4dcc51455b3571a3297c;
                             }
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (1)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (1), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = (int)pad7;
@@ -252,7 +252,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = (int)(77 + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f);
                             rotationPivot = new Vector3((float)136.7946, 0f, (float)63.9866);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)(DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b - DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974);
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (1), (0)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (1), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 116;
@@ -261,7 +261,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 rotationAmount = 180;
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 66.5f;
                             }
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[(x), (y), (0), (1)] == blockId)
+                            if (WorldFlags.lotBlocks[(x), (y), (0), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;

@@ -27,9 +27,9 @@ public partial class DaggerfallEnemy
 
     static class TransitionState
     {
-        public static int portalExit { get { return WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2; } }
-        public static int portalEntrance { get { return WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e; } }
-        public static int currentBuildingID { get { return WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139; } }
+        public static int portalExit { get { return WorldFlags.arrivalExitNum; } }
+        public static int portalEntrance { get { return WorldFlags.arrivalEntranceNum; } }
+        public static int currentBuildingID { get { return WorldFlags.arrivalBuildingId; } }
         public static bool fastTransition { get { return WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9; } }
     }
 

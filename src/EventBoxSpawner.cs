@@ -32,7 +32,7 @@ public partial class EventBoxSpawner : MonoBehaviour
         // An empty key or the disabled value ends the routine after the old pool has been cleared,
         // so no boxes remain and eventBoxesPlaced is left unchanged.
         if (string.IsNullOrEmpty(prefabKey) || prefabKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf()) yield break;
-        if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) yield break;
+        if (!WorldFlags.eventBoxesEnabled) yield break;
         // If the stored count parses to zero or less, the placement loop never runs and every
         // candidate ends up pooled or destroyed.
         int boxCount = UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.Get(Keys.DFRR28_bd19c0aa7351826b3d2427646bcadd042e583ae4f()));
@@ -106,7 +106,7 @@ public partial class EventBoxSpawner : MonoBehaviour
         padding14 = padding15 + padding15;
         // Only reached when the routine runs to the end, after the leftover destroys have had a
         // frame to complete.
-        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+        WorldFlags.eventBoxesPlaced = true;
         padding16 = 87.25f;
     }
 

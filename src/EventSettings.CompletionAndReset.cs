@@ -29,7 +29,7 @@ public partial class EventSettings
     // has placed the event's boxes, which it does only while the event is on (its box kind saved, the boxes' switch on).
     public static void DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c()
     {
-        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = false;
+        WorldFlags.eventBoxesPlaced = false;
     }
 
     // The value of a setting (the prop pool's readable copy RandomLoot reads its prop kind and count here):

@@ -645,10 +645,10 @@ public partial class GameSession : UnityEngine.MonoBehaviour {
                         // The marker angle follows which corner slot of the cell's 2 x 2 table
                         // holds this outpost's key. Later checks win, and if no slot matches, the
                         // angle stays 0.
-                        if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[column, row, 0, 0] == outpostKey) markerAngle = 270;
-                        if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[column, row, 1, 0] == outpostKey) markerAngle = 0;
-                        if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[column, row, 1, 1] == outpostKey) markerAngle = 90;
-                        if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[column, row, 0, 1] == outpostKey) markerAngle = 180;
+                        if (WorldFlags.lotBlocks[column, row, 0, 0] == outpostKey) markerAngle = 270;
+                        if (WorldFlags.lotBlocks[column, row, 1, 0] == outpostKey) markerAngle = 0;
+                        if (WorldFlags.lotBlocks[column, row, 1, 1] == outpostKey) markerAngle = 90;
+                        if (WorldFlags.lotBlocks[column, row, 0, 1] == outpostKey) markerAngle = 180;
                         tile = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(hud.bigMapQuad);
                         tileRenderer = tile.GetComponent<UnityEngine.Renderer>();
                         DFRR28_bafce02c569007fd09b8cc82f971cf6bf53b3ee7 += DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86;

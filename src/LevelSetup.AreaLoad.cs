@@ -460,7 +460,7 @@ public partial class LevelSetup : LoadingObject
                         {
                             return false;
                         }
-                        if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+                        if (!WorldFlags.eventBoxesEnabled)
                         {
                             return false;
                         }
@@ -626,7 +626,7 @@ public partial class LevelSetup : LoadingObject
                             LevelSetup.DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504;
                         // This flag is set only when the coroutine gets through placement. The
                         // early returns in state 2 leave it unchanged.
-                        WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 =
+                        WorldFlags.eventBoxesPlaced =
                             true;
                         LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 =
                             (int)

@@ -300,7 +300,7 @@ public partial class LevelSetup : LoadingObject
 								// The lookup can return a non-GameObject value, which is coerced
 								// before the cast. If coercion fails, the cast throws and the
 								// coroutine stops.
-								object extraPrefab = WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[(object)bxe];
+								object extraPrefab = WorldFlags.prefabsByName[(object)bxe];
 								if (!(extraPrefab is UnityEngine.GameObject))
 								{
 									extraPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(extraPrefab, typeof(UnityEngine.GameObject));

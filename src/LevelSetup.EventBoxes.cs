@@ -192,9 +192,9 @@ public partial class LevelSetup : LoadingObject {
 		float fallbackValue;
 		int result;
 		fallbackValue = 75.25f; //75.25
-		if (!WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) {
+		if (!WorldFlags.eventBoxesPlaced) {
 			result = 0;
-		} else if (!WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77) {
+		} else if (!WorldFlags.eventBoxesEnabled) {
 			result = 0;
 		} else {
 			string eventName;

@@ -80,7 +80,7 @@ public partial class LevelSetup : LoadingObject {
                 delay = 0;
                 // A positive exit number takes priority over a building entrance; the entrance
                 // branch is checked only when the exit number is zero or less.
-                if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0) {
+                if (WorldFlags.arrivalExitNum > 0) {
                     exits = EntryRegistry.GetPrimaryEntries();
                     exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
                     // The loop does not stop at the first match, so if several exits share the
@@ -90,7 +90,7 @@ public partial class LevelSetup : LoadingObject {
                         object item = exitEnumerator.Current;
                         if (!(item is Barricade)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(Barricade));
                         exit = (Barricade)item;
-                        if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
+                        if (exit.exitNum == WorldFlags.arrivalExitNum) {
                             delay = 1f;
                             owner.PlacePlayerAtMarker(exit, player, delay);
                             // Writes the current exit back through the enumerator, as UnityScript
@@ -102,14 +102,14 @@ public partial class LevelSetup : LoadingObject {
                         }
                     }
                 }
-                else if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0) {
+                else if (WorldFlags.arrivalEntranceNum > 0) {
                     entrances = (DFRR28_b2e42236afd185923f1808d7646adcc73a721527[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_b2e42236afd185923f1808d7646adcc73a721527));
                     entranceIndex = 0;
                     entranceArray = entrances;
                     entranceCount = ((System.Array)entranceArray).Length;
                     // An entrance must match both its number and the building ID. The loop keeps
                     // going after a match, so with duplicates the last one wins.
-                    for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
+                    for (; entranceIndex < entranceCount; entranceIndex++) if (entranceArray[entranceIndex].entranceNum == WorldFlags.arrivalEntranceNum && entranceArray[entranceIndex].buildingID == WorldFlags.arrivalBuildingId) {
                             delay = 1f;
                             owner.PlacePlayerAtMarker(entranceArray[entranceIndex], player, delay);
                             LevelSetup.DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = (int)valueB;

@@ -588,7 +588,7 @@ public partial class LevelSetup : LoadingObject
                         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 - DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                         WorldFlags.UpdateTimeAndWeather();
                         DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_5a2b112a043dc576b05866496837f09170168016;
-                        if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0 || WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+                        if (WorldFlags.arrivalEntranceNum > 0 || WorldFlags.arrivalExitNum > 0)
                             SceneCache.instance.cached_mainCameraComponent.SetInside();
                         // Waits 5 s of scaled game time before the last step. A paused game delays
                         // it.

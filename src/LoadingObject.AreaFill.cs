@@ -182,7 +182,7 @@ public partial class LoadingObject : MonoBehaviour {
                             // table. The -1 shifts the random result down by one to form the
                             // index.
                             zl = zb[SeededRandom.NextTableRandom(1, zb.Length) - 1];
-                            zm = WorldFlags.SpawnObject(WorldFlags.DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[zl] as GameObject, 0, true, yp, yq, yr);
+                            zm = WorldFlags.SpawnObject(WorldFlags.prefabsByName[zl] as GameObject, 0, true, yp, yq, yr);
                             // When anchoring is wanted but no anchor exists yet, the first object
                             // placed successfully becomes the anchor, with 20 as the third value.
                             // After the wait it is checked again, because the object can be gone

@@ -299,7 +299,7 @@ public partial class LoadingObject : MonoBehaviour
                             // The coroutine stops without doing anything if the key is null or
                             // empty, equals the excluded value, or the feature flag is off. The
                             // same happens below if the manifest has no prefab under this key.
-                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77)
+                            if (string.IsNullOrEmpty(prefabKey) || prefabKey == Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf() || !WorldFlags.eventBoxesEnabled)
                             {
                                 return false;
                             }
@@ -403,7 +403,7 @@ public partial class LoadingObject : MonoBehaviour
                             // This flag is raised only after the pool has been built and the
                             // unused instances removed, so it marks that the whole setup is
                             // complete.
-                            WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = true;
+                            WorldFlags.eventBoxesPlaced = true;
                             LoadingObject.DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42 = -27;
                             YieldDefault(1);
                             return false;

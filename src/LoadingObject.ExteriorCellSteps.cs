@@ -107,7 +107,7 @@ float fillerL = 65.0f;
 					// so the walk resumes at the next slot instead of restarting at (0,0).
 					for (; tf <= 1; tf++) {
 						for (; tg <= 1; tg++) {
-							th = WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, tf, tg];
+							th = WorldFlags.lotBlocks[tq, ts, tf, tg];
 							// td holds the names already placed. A block spanning several slots
 							// appears in each of them but loads once, from the first slot reached
 							// in the order (0,0), (0,1), (1,0), (1,1).
@@ -173,7 +173,7 @@ float fillerL = 65.0f;
 									// anchored at slot (0,0). It then turns a fixed amount about
 									// the district pivot (100.6, 0, 100.1), not the slot's own
 									// pivot.
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 0] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 1, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 63 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
 										tn = 0;
@@ -181,7 +181,7 @@ float fillerL = 65.0f;
 										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = (int) (93.5f - DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535);
 									}
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 0, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = -51;
 										tn = 270;
@@ -196,7 +196,7 @@ float fillerL = 65.0f;
 									DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a = -5.0f;
 									to = new Vector3(136.7946f, 0f, 136.0201f);
 									DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = fillerI - DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 0, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = (int) (fillerD);
 										tn = 0;
@@ -204,7 +204,7 @@ float fillerL = 65.0f;
 										to = new Vector3(100.6f, 0f, 100.1f);
 										DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
 									}
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 1, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (33.0f + DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880);
 										to = new Vector3(100.6f, 0f, 100.1f);
@@ -219,7 +219,7 @@ float fillerL = 65.0f;
 									DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 = (int) (DFRR28_b830fe84e5a869ee3e5af2d1686ea7b4a41a97c1 - DFRR28_b55f7d0760cf388523c1ef3d78f24fb600c54f2b);
 									to = new Vector3(64.8486f, 0f, 63.9866f);
 									DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = (int) (fillerG);
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 0, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 20 - DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25;
 										to = new Vector3(100.6f, 0f, 100.1f);
@@ -227,7 +227,7 @@ float fillerL = 65.0f;
 										tn = 90;
 										DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = 38 - DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
 									}
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 1, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 156.25f;
 										to = new Vector3(100.6f, 0f, 100.1f);
@@ -244,7 +244,7 @@ float fillerL = 65.0f;
 									DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = (int) (fillerI);
 									to = new Vector3(136.7946f, 0f, 63.9866f);
 									DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = (int) (80.75f - DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42);
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 0] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 1, 0] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = (int) (DFRR28_72702d285455e870502de25c41a714f6b8f5273a + DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e);
 										to = new Vector3(100.6f, 0f, 100.1f);
@@ -252,7 +252,7 @@ float fillerL = 65.0f;
 										tn = 180;
 										DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = (int) (fillerJ);
 									}
-									if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th) {
+									if (WorldFlags.lotBlocks[tq, ts, 0, 1] == th) {
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = 56;
 										to = new Vector3(100.6f, 0f, 100.1f);

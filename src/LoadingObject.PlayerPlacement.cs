@@ -103,7 +103,7 @@ public partial class LoadingObject : MonoBehaviour
 					LoadingObject.DFRR28_ad94a1ca57c8a9c144f8eba33763e1f9ff4ed698 = (int)num3;
 					placed = false;
 					force = 0f;
-					if (WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+					if (WorldFlags.arrivalExitNum > 0)
 					{
 						exits = EntryRegistry.GetPrimaryEntries();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -117,7 +117,7 @@ public partial class LoadingObject : MonoBehaviour
 							exit = (Barricade)current;
 							// The loop does not stop at a match. If several exits share the
 							// number, each one places the vehicle and the last match wins.
-							if (exit.exitNum == WorldFlags.DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+							if (exit.exitNum == WorldFlags.arrivalExitNum)
 							{
 								force = 1f;
 								self.PlacePlayerAtMarker(exit, player, force);
@@ -128,7 +128,7 @@ public partial class LoadingObject : MonoBehaviour
 							}
 						}
 					}
-					else if (WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
+					else if (WorldFlags.arrivalEntranceNum > 0)
 					{
 						entrances = (DFRR28_b2e42236afd185923f1808d7646adcc73a721527[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_b2e42236afd185923f1808d7646adcc73a721527));
 						entranceIndex = 0;
@@ -138,7 +138,7 @@ public partial class LoadingObject : MonoBehaviour
 						{
 							// An entrance must match both its number and its building ID, since
 							// entrance numbers can repeat across buildings.
-							if (entranceArray[entranceIndex].entranceNum == WorldFlags.DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == WorldFlags.DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+							if (entranceArray[entranceIndex].entranceNum == WorldFlags.arrivalEntranceNum && entranceArray[entranceIndex].buildingID == WorldFlags.arrivalBuildingId)
 							{
 								force = 1f;
 								self.PlacePlayerAtMarker(entranceArray[entranceIndex], player, force);

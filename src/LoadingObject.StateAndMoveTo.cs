@@ -314,8 +314,8 @@ public partial class LoadingObject
     /// </summary>
     internal sealed class ExteriorWorld
     {
-        public bool propsReady { get { return WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838; } set { WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838 = value; } }
-        public bool exteriorPropsEnabled { get { return WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77; } }
+        public bool propsReady { get { return WorldFlags.eventBoxesPlaced; } set { WorldFlags.eventBoxesPlaced = value; } }
+        public bool exteriorPropsEnabled { get { return WorldFlags.eventBoxesEnabled; } }
         public float minX { get { return WorldFlags.placementMinX; } }
         public float maxX { get { return WorldFlags.placementMaxX; } }
         public float minZ { get { return WorldFlags.placementMinZ; } }

@@ -108,7 +108,7 @@ public partial class LoadingObject : MonoBehaviour
 
                 while (ty <= 1)
                 {
-                    string blockKey = WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, tx, ty];
+                    string blockKey = WorldFlags.lotBlocks[x, y, tx, ty];
 
                     // The search returns -1 when blockKey is not yet in loadedBlocks, so duplicate
                     // keys never load the same scene twice. Pushing before the load marks the key
@@ -196,7 +196,7 @@ public partial class LoadingObject : MonoBehaviour
                             pivot = new Vector3(64.8486F, 0f, 136.0201F);
                             DFRR28_a4d6464ad5c7774803f0d45f6fc62270a4247bf8 = ((int) (c));
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_4e97287fe517b781ccd5e7818f1841a0e1201e84 = 63 - DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728;
@@ -206,7 +206,7 @@ public partial class LoadingObject : MonoBehaviour
                                 DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = ((int) (93.5F - DFRR28_21e6c12b1cbf9f365fcf5eca034a581998b3b535));
                             }
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_826ab6b446d8cabd571ffd65c89ebfa7f9e7563e = -51;
@@ -228,7 +228,7 @@ public partial class LoadingObject : MonoBehaviour
                             pivot = new Vector3(136.7946F, 0f, 136.0201F);
                             DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 72.75F - DFRR28_e232cf7c42ee3ba0b202e141c24670b340c2f0a6;
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = ((int) (e));
@@ -238,7 +238,7 @@ public partial class LoadingObject : MonoBehaviour
                                 DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96 = DFRR28_59f6df967a91f01d36401e078b755f7b28e73c5a - DFRR28_41386e33415972dffd22a7defee13f7e644f162a;
                             }
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_c1cae28f021ae01c11ee607eb79e659674373eb8 = ((int) (33F + DFRR28_0a5244b794fab93e28d1ef89c1ac0d8c3bcd1880));
@@ -257,7 +257,7 @@ public partial class LoadingObject : MonoBehaviour
                             pivot = new Vector3(64.8486F, 0f, 63.9866F);
                             DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 = ((int) (i));
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101 = 20 - DFRR28_10c94df035fffd5694ba756318d7c3087fb31b25;
@@ -267,7 +267,7 @@ public partial class LoadingObject : MonoBehaviour
                                 DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98 = 38 - DFRR28_bbeb21d8ebbc421e268d150d52a802bf232dda98;
                             }
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = 156.25F;
@@ -290,7 +290,7 @@ public partial class LoadingObject : MonoBehaviour
                             pivot = new Vector3(136.7946F, 0f, 63.9866F);
                             DFRR28_0a92e3820fe15c274254faeb143544d28995a9e9 = ((int) (80.75F - DFRR28_5b572d749ef9ce4bc98c8739e88b22d6ff505b42));
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_c5541615cbc81d6ded21a3a5b5b75959aeef5728 = ((int) (DFRR28_72702d285455e870502de25c41a714f6b8f5273a + DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e));
@@ -300,7 +300,7 @@ public partial class LoadingObject : MonoBehaviour
                                 DFRR28_8f5d0be1c7190aa23dea29bc6c5e0f626b0754ee = ((int) (t));
                             }
 
-                            if (WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (WorldFlags.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5F + basePosition.x, 0.03F, 21.36634F + basePosition.z);
                                 DFRR28_68be1ae9a0722ba2e87ab1303cde5ab76a89621e = 56;

@@ -5,7 +5,7 @@ public partial class WorldFlags
     // GridOverlay's names for the map grid (GridData is this class): the cell flags (1 = a cell the player can
     // enter) and the block name of each quadrant of each cell.
     public static int[,] cube { get { return enterableCells; } }
-    public static string[,,,] fromCoord { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
+    public static string[,,,] fromCoord { get { return lotBlocks; } }
     // Placement_script's count of the placement objects standing (PlacementManager is this class).
     public static int placedObjectCount { get { return DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788; } set { DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788 = value; } }
 
@@ -57,7 +57,7 @@ public partial class WorldFlags
                         // seeded by the plot and the saved seed, and has the loading object's exterior
                         // routine build it (the tile, the lot, its blocks, the merge). Any other cell
                         // loads its level.
-                        if (DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[qd, qj, 0, 0] != null)
+                        if (lotBlocks[qd, qj, 0, 0] != null)
                             return Yield(3, qh.GetComponent<LoadingObject>().StartCoroutine(loadJSON.LoadTileAt(qm, qn)));
                         SceneCache.instance.cached_loadingObject.LoadLevel(qd, qj, streetScenes[qd, qj], (float)streetRotations[qd, qj]);
                         return YieldDefault(3);
@@ -93,8 +93,8 @@ public partial class WorldFlags
     public static string[,] streetLevels { get { return streetScenes; } }
     public static string[,] regionSceneNames { get { return streetScenes; } }
     /// <summary>The block name of each quadrant of each cell.</summary>
-    public static string[,,,] subBlockNames { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
-    public static string[,,,] blockGrid { get { return DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
+    public static string[,,,] subBlockNames { get { return lotBlocks; } }
+    public static string[,,,] blockGrid { get { return lotBlocks; } }
     /// <summary>The rotation of each cell's street scene, in degrees.</summary>
     public static int[,] blockRotations { get { return streetRotations; } }
     public static int[,] regionRotations { get { return streetRotations; } }

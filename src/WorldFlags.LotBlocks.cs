@@ -500,12 +500,12 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // row, col].
                               if (largest >= 0 && Convert.ToInt32(blockSizes[largest]) == 4) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = (string)blockNames[largest];
+                                   lotBlocks[x,y,0,0] = (string)blockNames[largest];
+                                   lotBlocks[x,y,1,0] = (string)blockNames[largest];
                                    DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = (int)paddingL;
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = (string)blockNames[largest];
+                                   lotBlocks[x,y,0,1] = (string)blockNames[largest];
                                    DFRR28_4be3bec40831a4c6e6c13e22b70eaeb077b0dca2 = 42 + DFRR28_a7e6f8b60a1da18a03ed8638effdeba978e051b0;
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,1] = (string)blockNames[largest];
+                                   lotBlocks[x,y,1,1] = (string)blockNames[largest];
                                    DFRR28_b6210863d456f0167c1e7160520323e96a04fa18 = 26.50f;
                               }
                               rotation = 0;
@@ -519,23 +519,23 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                    if (orientation == 1) 
                                    {
                                         rotation = 270;
-                                        DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
+                                        lotBlocks[x,y,0,0] = (string)blockNames[largest];
                                         DFRR28_973fe7e76d0712ad0c0fe652602363bca9cf6ab1 = 70.75f + DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5;
-                                        DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = (string)blockNames[largest];
+                                        lotBlocks[x,y,0,1] = (string)blockNames[largest];
                                         DFRR28_308537c7aa59389693de63a064b8bc3f6d88fc07 = DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 - DFRR28_2a34e8ce0abdc8b9254b57aa1d64833fa017c299;
                                    }
                                    else 
                                    {
                                         rotation = 0;
-                                        DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
+                                        lotBlocks[x,y,0,0] = (string)blockNames[largest];
                                         DFRR28_30800c65fa8f050c00910aae54a936f116adae07 = -5.25f;
-                                        DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = (string)blockNames[largest];
+                                        lotBlocks[x,y,1,0] = (string)blockNames[largest];
                                         DFRR28_ba91dcbbeff44a23ec0f31c4bd90ede068dc490c = (int)(4.5f + DFRR28_a09fe97829bad0a2801b4e026ae6d0269e1628f5);
                                    }
                               }
                               if (largest >= 0 && Convert.ToInt32(blockSizes[largest]) == 1) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,0] = (string)blockNames[largest];
+                                   lotBlocks[x,y,0,0] = (string)blockNames[largest];
                               }
                               // The remaining blocks fill what is left. A second double takes the
                               // other half in the same orientation. A single takes the first empty
@@ -551,15 +551,15 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                              // [0,1] and [1,1]).
                                              if (orientation == 1) 
                                              {
-                                                  DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = (string)blockNames[index];
+                                                  lotBlocks[x,y,1,0] = (string)blockNames[index];
                                                   DFRR28_5aa40394ca16dc90d81ce96b895ceba4bd48ea18 = (int)(DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 - DFRR28_b6210863d456f0167c1e7160520323e96a04fa18);
-                                                  DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,1] = (string)blockNames[index];
+                                                  lotBlocks[x,y,1,1] = (string)blockNames[index];
                                                   DFRR28_b14c7ed82ba9d06be07b49d9b82b599a6fd4338a = 36.5f;
                                              }
                                              else 
                                              {
-                                                  DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = (string)blockNames[index];
-                                                  DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,1] = (string)blockNames[index];
+                                                  lotBlocks[x,y,0,1] = (string)blockNames[index];
+                                                  lotBlocks[x,y,1,1] = (string)blockNames[index];
                                                   DFRR28_98682c975e84ec2dcc9ba41e0b2063932fe4b752 = (int)paddingM;
                                              }
                                         }
@@ -573,9 +573,9 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                                                        // Empty cells are found with IsNullOrEmpty, so this
                                                        // relies on the lot's cells being null or empty
                                                        // before the lot is filled.
-                                                       if (String.IsNullOrEmpty(DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,row,col])) 
+                                                       if (String.IsNullOrEmpty(lotBlocks[x,y,row,col])) 
                                                        {
-                                                            DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,row,col] = (string)blockNames[index];
+                                                            lotBlocks[x,y,row,col] = (string)blockNames[index];
                                                             placed = 1;
                                                             DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int)paddingN;
                                                             break;
@@ -597,31 +597,31 @@ public partial class WorldFlags : UnityEngine.MonoBehaviour
                               // inclusive.
                               if (x == fortPastorX && y == fortPastorY) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
+                                   lotBlocks[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
                               }
                               if (((x == precinct13X && y == precinct13Y))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
+                                   lotBlocks[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_6dbdfb8201627379b0f355f1c60804be7538bf71f();
                               }
                               if (((x == doggsStockadeX && y == doggsStockadeY))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
+                                   lotBlocks[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                               }
                               if (((x == secronomX && y == secronomY))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
+                                   lotBlocks[x,y,SeededRandom.NextTableRandom(0,1),SeededRandom.NextTableRandom(0,1)] = Keys.DFRR28_afb436247a50d1b1ad175d949f2985818c687a54f();
                               }
                               // These two lots each get a fixed special block in a set cell,
                               // replacing whatever the fill put there. This only happens if the
                               // lot was flagged and still empty on entry.
                               if (((x == 59 && y == 36))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,0,1] = Keys.DFRR28_dfef608234806f5a96900402f047d162e939b760f();
+                                   lotBlocks[x,y,0,1] = Keys.DFRR28_dfef608234806f5a96900402f047d162e939b760f();
                                    DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6 = (int)(12f + DFRR28_eb2a991a4d8c5bd4d0782055c08484cc3f8264c6);
                               }
                               if (((x == 58 && y == 37))) 
                               {
-                                   DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x,y,1,0] = Keys.DFRR28_5dba6e487f74ea4e18aec3800e23b218e258708cf();
+                                   lotBlocks[x,y,1,0] = Keys.DFRR28_5dba6e487f74ea4e18aec3800e23b218e258708cf();
                                    DFRR28_30800c65fa8f050c00910aae54a936f116adae07 = 30;
                               }
                               // Rotation is 270 only when the largest block is a double laid down

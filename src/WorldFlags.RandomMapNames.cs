@@ -15,7 +15,7 @@ public partial class WorldFlags
 
     public static int trackRandomMapStep { get { return DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f; } set { DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = value; } }
     public static int placedPathways { get { return DFRR28_12886e931ccaa7eeb2842e259ddcbfa03c414788; } }
-    public static System.Collections.Hashtable prefabs { get { return DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8; } }
+    public static System.Collections.Hashtable prefabs { get { return prefabsByName; } }
     public static string forestType { get { return DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b; } }
     public static bool generateDeathRow { get { return DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f; } }
     public static bool generateWastelands { get { return DFRR28_1bb5239bdc52597b5125e335646931d7322d9435; } }

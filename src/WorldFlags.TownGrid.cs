@@ -406,7 +406,7 @@ public partial class WorldFlags : MonoBehaviour
     /// </summary>
     public static void RegisterPrefab(GameObject obj)
     {
-        DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8[obj.name] = obj;
+        prefabsByName[obj.name] = obj;
         DFRR28_68970006a71bfb87fcb2560cfc926f639bdff97b = (int) (46.75f - DFRR28_c9cbd2a097b1710031c50459e92ae86050ba0012);
     }
 

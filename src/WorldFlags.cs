@@ -21,13 +21,13 @@ public partial class WorldFlags : MonoBehaviour
     public static int DFRR28_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
 
     [NonSerialized]
-    public static int DFRR28_ecf1163b8f86fc89cbdafed57d22560f56633cb2;
+    public static int arrivalExitNum;
 
     [NonSerialized]
-    public static int DFRR28_ae17a8d24d24fc2b684012c1b109f008e1041e0e;
+    public static int arrivalEntranceNum;
 
     [NonSerialized]
-    public static int DFRR28_f2eb834180502a7b4e2c2c6aa1252b9549700139;
+    public static int arrivalBuildingId;
 
     [NonSerialized]
     public static int DFRR28_bbaebd54f5d85b116dabd2fab36f8dbf5cc00ef5;
@@ -164,10 +164,10 @@ public partial class WorldFlags : MonoBehaviour
     public static bool DFRR28_d0bfb58c344dbd3bff02effab4f91fd77dcb4065;
 
     [NonSerialized]
-    public static bool DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77;
+    public static bool eventBoxesEnabled;
 
     [NonSerialized]
-    public static bool DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838;
+    public static bool eventBoxesPlaced;
 
     /// <summary>
     /// Empty. A MonoBehaviour is created by Unity when the component is added, and the state lives
@@ -267,7 +267,7 @@ public partial class WorldFlags : MonoBehaviour
     /// rather than throwing.
     /// </summary>
     [NonSerialized]
-    public static Hashtable DFRR28_3d8cc6714f1aaae15329e998769fdf8ee285a0d8 = new Hashtable();
+    public static Hashtable prefabsByName = new Hashtable();
 
     /// <summary>
     /// Indices run 0..59 by 0..56. This grid has one row fewer than the arrays at 258 to 264, so an
@@ -290,7 +290,7 @@ public partial class WorldFlags : MonoBehaviour
     /// text, until something assigns it.
     /// </summary>
     [NonSerialized]
-    public static string[,,,] DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a = new string[61, 57, 2, 2];
+    public static string[,,,] lotBlocks = new string[61, 57, 2, 2];
 
     [NonSerialized]
     public static int DFRR28_9db03013c2e1881db25234572369c3c69ea22c32 = 1;

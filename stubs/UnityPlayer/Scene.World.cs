@@ -41,7 +41,7 @@ public static partial class Program
         // block over its four quadrants (one of the game's fixed blocks), as the city layout lays a lot.
         for (int x = 0; x <= 1; x++)
             for (int y = 0; y <= 1; y++)
-                WorldFlags.DFRR28_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[1, 19, x, y] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
+                WorldFlags.lotBlocks[1, 19, x, y] = Keys.DFRR28_7557f3de1aec82a764d805c7432d07feca12a997f();
         PlayerLoop.sceneContents += StreetContents;
         // The barricade work's prompts and timers run on their own object.
         new GameObject("PlayerInteraction").AddComponent<PlayerInteraction>();
@@ -76,7 +76,7 @@ public static partial class Program
             if (field.FieldType == typeof(GameObject[]))
                 field.SetValue(exterior, new[] { PlacementChecked(Prefab(field.Name)) });
         // Its seasonal boxes (the event boxes' prefabs, blank) hold the placement check and a search box on a child
-        // trigger, as the event box routines look it up; the world's event boxes are switched on (WorldFlags _ccbc73bb,
+        // trigger, as the event box routines look it up; the world's event boxes are switched on (WorldFlags.eventBoxesEnabled,
         // which the game's event data sets and no file holds), so a level places an event's boxes while its box kind
         // and count are saved.
         foreach (GameObject seasonalBox in exterior.seasonalBoxes.Values)
@@ -88,7 +88,7 @@ public static partial class Program
             search.AddComponent<BoxCollider>().isTrigger = true;
             search.Attach(typeof(SearchableItemScript), false);
         }
-        WorldFlags.DFRR28_ccbc73bbdeb16fd54e2add775631aece7e380b77 = true;
+        WorldFlags.eventBoxesEnabled = true;
         foreach (GameObject gore in new[] { manifest.goreArm, manifest.goreLeg, manifest.goreHead, manifest.goreTorso })
         {
             GameObject body = Prefab("body");

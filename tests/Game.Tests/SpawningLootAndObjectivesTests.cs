@@ -373,12 +373,12 @@ public class SpawningLootAndObjectivesTests
         }
         Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
         Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
-        Assert.True(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
+        Assert.True(WorldFlags.eventBoxesPlaced);
         StringPrefs.SetPendingValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
         StringPrefs.Commit();
         loader.StartCoroutine(WorldFlags.LoadAreaRoutine(1001, 1000));
         PlayerLoop.RunFrames(60);
-        Assert.False(WorldFlags.DFRR28_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838);
+        Assert.False(WorldFlags.eventBoxesPlaced);
     }
 
     // The leave: in the started game the player walks into the street level's outpost leave zone

@@ -16,7 +16,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		var num2 = 44.75f;
 		var mapId = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
 		eventBoxesActivated = 0;
-		var list = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995;
+		var list = eventBoxPool;
 		if (list.Count > 0)
 		{
 			// Unity objects that are already destroyed compare as false, so the bool cast skips
@@ -24,7 +24,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			for (var index = 0; index < list.Count; index++)
 				if ((bool)list[index]) Destroy(list[index].gameObject);
 		}
-		DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+		eventBoxPool.Clear();
 		DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 = DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 - DFRR28_4671ed795797079af875b6ed408fdc5950837dc5;
 		// Yields a frame so that the Destroy calls above, which take effect at the end of the
 		// frame, finish before new copies are made.
@@ -63,8 +63,8 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 + DFRR28_d94e3ae7ddb87b89266e52bca231a7788958908c;
 			// At most 41 hidden copies enter the tracked list, since the check passes while Count
 			// is 40 or less; these are the ones destroyed at the start of the next run.
-			if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
-				DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[j]);
+			if (eventBoxPool.Count <= 40)
+				eventBoxPool.Add(spawned[j]);
 		}
 		for (var i2 = 0; i2 < num3; i2++)
 		{
@@ -93,7 +93,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 			DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = (int)num2;
 			// A copy that is being activated leaves the tracked list, so the cleanup at the start
 			// of the next run does not destroy visible exteriors.
-			if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(list3[num4])) DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(list3[num4]);
+			if (eventBoxPool.Contains(list3[num4])) eventBoxPool.Remove(list3[num4]);
 			// Removing the chosen copy shrinks the pool by one per pass; once it is empty the loop
 			// above stops early even if num3 has not been reached.
 			list3.RemoveAt(num4);
@@ -106,7 +106,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 		// Copies left in the pool are destroyed unless the tracked list still holds them; the kept
 		// ones stay hidden and are removed on the next call.
 		for (var i3 = 0; i3 < list3.Count; i3++)
-			if (!DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(list3[i3])) Destroy(list3[i3]);
+			if (!eventBoxPool.Contains(list3[i3])) Destroy(list3[i3]);
 		yield return null;
 		DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = 54.25f - DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41;
 		// Set only when the coroutine runs to the end, not on any of the early exits above.

@@ -32,7 +32,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                 result = 0;
             else if (targetCount <= eventBoxesActivated)
                 result = 0;
-            else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
+            else if (eventBoxPool.Count <= 0)
                 result = 0;
             else
             {
@@ -43,26 +43,26 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                     // Both bounds are passed as indexes, 0 and Count - 1, so the random helper is
                     // expected to include its upper bound. If it excluded it, the last entry could
                     // never be picked.
-                    int pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
-                    GameObject candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+                    int pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, eventBoxPool.Count - 1);
+                    GameObject candidate = eventBoxPool[pick];
                     // Destroyed objects and ones already active are removed from the list for good
                     // and a new pick is drawn. This way a single pass cannot switch on the same
                     // object twice.
                     while (!(bool)candidate || candidate.activeSelf)
                     {
-                        DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt(pick);
+                        eventBoxPool.RemoveAt(pick);
                         DFRR28_64159ca7026420a1832ba5ceba26fb278bdb293b = (int)(DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf + DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a);
                         // When the list runs out partway through, the method returns the count so
                         // far. It does this before the running total below is updated, so that
                         // early exit leaves the total short by the objects switched on in this
                         // call.
-                        if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
+                        if (eventBoxPool.Count <= 0)
                         {
                             return activated;
                         }
-                        pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+                        pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, eventBoxPool.Count - 1);
                         DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2 = 133.75f;
-                        candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+                        candidate = eventBoxPool[pick];
                         DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2 = 16.25f + DFRR28_a0787780e9196cf8a00052aaba25e8f44c45b68d;
                     }
                     // The object is activated before its trigger component is looked up. Inactive

@@ -312,22 +312,22 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 						// The placed counter is reset here and counts up once per object placed in
 						// state 3.
 						self.eventBoxesActivated = 0;
-						if (self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+						if (self.eventBoxPool.Count > 0)
 						{
 							clearIndex = 0;
-							for( ; clearIndex < self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count; clearIndex++)
+							for( ; clearIndex < self.eventBoxPool.Count; clearIndex++)
 							{
 								// Entries can already be destroyed by the time this runs. The
 								// Unity bool check skips those instead of touching a dead object.
-								if ((bool)self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex])
+								if ((bool)self.eventBoxPool[clearIndex])
 								{
-									UnityEngine.Object.Destroy(self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex].gameObject);
+									UnityEngine.Object.Destroy(self.eventBoxPool[clearIndex].gameObject);
 								}
 							}
 						}
 						// The list is emptied even when it held nothing. The pool only ever
 						// refills from this run's spawns.
-						self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+						self.eventBoxPool.Clear();
 						DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d06acf1cd079ca0c2ebf3104a3465a65cf79db41 = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_e60df556d96e99c7030c5485efffa6a3b2e46675 - DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5;
 						// Yielding one frame here lets the Destroy calls above take effect before
 						// new copies are made.
@@ -391,9 +391,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d = DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d58ca4ee5eef03b2c11a30cdeafcfd087f8dd265 + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_d94e3ae7ddb87b89266e52bca231a7788958908c;
 							// The test is Count <= 40, so an add is still allowed at 40 and the
 							// pool can hold at most 41 objects.
-							if (self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
+							if (self.eventBoxPool.Count <= 40)
 							{
-								self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[checkIndex]);
+								self.eventBoxPool.Add(spawned[checkIndex]);
 							}
 						}
 						placedCount = 0;
@@ -420,9 +420,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 							DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = (int)(c);
 							// A placed object is taken out of the pool so that the pool only holds
 							// copies that were not placed.
-							if (self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[pickIndex]))
+							if (self.eventBoxPool.Contains(candidates[pickIndex]))
 							{
-								self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(candidates[pickIndex]);
+								self.eventBoxPool.Remove(candidates[pickIndex]);
 							}
 							// Removing the pick from the candidate list means no object is chosen
 							// twice.
@@ -439,7 +439,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 							// inactive. All others are destroyed. In the 700 and 5 example, up to
 							// 41 stay pooled minus any that were picked, and the rest of the 695
 							// leftovers are destroyed.
-							if (!self.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[destroyIndex]))
+							if (!self.eventBoxPool.Contains(candidates[destroyIndex]))
 							{
 								UnityEngine.Object.Destroy(candidates[destroyIndex]);
 							}

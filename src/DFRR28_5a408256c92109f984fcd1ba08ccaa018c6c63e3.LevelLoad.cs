@@ -293,7 +293,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 r = 0;
             else if (targetCount <= eventBoxesActivated)
                 r = 0;
-            else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
+            else if (eventBoxPool.Count <= 0)
                 r = 0;
             else
             {
@@ -308,19 +308,19 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                     int pick =
                         SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                             0,
-                            DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1
+                            eventBoxPool.Count - 1
                         );
-                    GameObject candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+                    GameObject candidate = eventBoxPool[pick];
                     // Entries that were destroyed or are already active are dropped from the
                     // candidate list for good, so a box is never picked twice. The list shrinks as
                     // it is used, and an empty list ends the call early.
                     while (!candidate || candidate.activeSelf)
                     {
-                        DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt(pick);
+                        eventBoxPool.RemoveAt(pick);
                         DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 = (int)(
                             DFRR28_6bff038c59236987439e4dcc51455b3571a3297c + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af
                         );
-                        if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0)
+                        if (eventBoxPool.Count <= 0)
                         {
                             // Returning here skips the total update below, so boxes switched on in
                             // earlier passes of this call are not added to the running total,
@@ -330,12 +330,12 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         pick =
                             SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(
                                 0,
-                                DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1
+                                eventBoxPool.Count - 1
                             );
                         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int)(
                             4 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040
                         );
-                        candidate = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+                        candidate = eventBoxPool[pick];
                         DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)127.75f;
                     }
                     candidate.SetActive(true);

@@ -275,14 +275,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         owner.eventBoxesActivated = 0;
                         // Props from an earlier run are destroyed, skipping entries that are
                         // already destroyed, and the list is then emptied.
-                        if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0) {
-                            for (index = 0; index < owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count; index++) {
-                                if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[index]) {
-                                    UnityEngine.Object.Destroy(owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[index].gameObject);
+                        if (owner.eventBoxPool.Count > 0) {
+                            for (index = 0; index < owner.eventBoxPool.Count; index++) {
+                                if (owner.eventBoxPool[index]) {
+                                    UnityEngine.Object.Destroy(owner.eventBoxPool[index].gameObject);
                                 }
                             }
                         }
-                        owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+                        owner.eventBoxPool.Clear();
                         DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = -9.25f;
                         // Destroy takes effect at the end of the frame, so spawning waits one
                         // frame.
@@ -328,8 +328,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_6bff038c59236987439e4dcc51455b3571a3297c = (int)(60.25f + DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_70c596355aa9456033d0b2090f356d74ae270abe);
                             // Deactivated instances are added to the owner's list while it holds
                             // 40 or fewer, so it reaches at most 41 here.
-                            if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40) {
-                                owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[spawnedIndex]);
+                            if (owner.eventBoxPool.Count <= 40) {
+                                owner.eventBoxPool.Add(spawned[spawnedIndex]);
                             }
                         }
                         // Stops early once the pool is empty. With 700 spawned and an active count
@@ -358,8 +358,8 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_f3069d48484481ade4c2fe18e23f590888b94325 = (int)thirdValue;
                             // An activated prop is taken off the retained list, so that list holds
                             // only inactive props.
-                            if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[pick])) {
-                                owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(available[pick]);
+                            if (owner.eventBoxPool.Contains(available[pick])) {
+                                owner.eventBoxPool.Remove(available[pick]);
                             }
                             available.RemoveAt(pick);
                             DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3.DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int)fourthValue;
@@ -372,7 +372,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // example, with 700 spawned, 41 retained and 10 activated from outside the
                         // retained ones, 690 stay unpicked and 649 of them are destroyed.
                         for (leftoverIndex = 0; leftoverIndex < available.Count; leftoverIndex++) {
-                            if (!owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[leftoverIndex])) {
+                            if (!owner.eventBoxPool.Contains(available[leftoverIndex])) {
                                 UnityEngine.Object.Destroy(available[leftoverIndex]);
                             }
                         }

@@ -424,22 +424,22 @@ public partial class LevelSetup : LoadingObject
                         // Destroyed entries compare false under Unity's bool conversion, so they
                         // are skipped. Destroy only takes effect at the end of the frame, which is
                         // one reason a yield follows.
-                        if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count >
+                        if (owner.eventBoxPool.Count >
                             0)
                         {
                             clearIndex = 0;
-                            for (; clearIndex < owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count; clearIndex++)
+                            for (; clearIndex < owner.eventBoxPool.Count; clearIndex++)
                             {
-                                if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex])
+                                if (owner.eventBoxPool[clearIndex])
                                 {
                                     UnityEngine.Object.Destroy(
-                                        owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex].gameObject);
+                                        owner.eventBoxPool[clearIndex].gameObject);
                                 }
                             }
                         }
                         // Clearing the list after the destroys means the list is empty whether or
                         // not any entries were still alive.
-                        owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+                        owner.eventBoxPool.Clear();
                         LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 =
                             66.25F;
                         return YieldDefault(2);
@@ -528,9 +528,9 @@ public partial class LevelSetup : LoadingObject
                             // The check is <= 40, so up to 41 inactive candidates are kept in the
                             // owner's list, counting from an empty list. Kept candidates are not
                             // destroyed at the end of this state.
-                            if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
+                            if (owner.eventBoxPool.Count <= 40)
                             {
-                                owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[filterIndex]);
+                                owner.eventBoxPool.Add(spawned[filterIndex]);
                             }
                         }
                         placedCount = 0;
@@ -582,9 +582,9 @@ public partial class LevelSetup : LoadingObject
                                 (LevelSetup
                                      .DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 -
                                 LevelSetup.DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a);
-                            if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[pickIndex]))
+                            if (owner.eventBoxPool.Contains(candidates[pickIndex]))
                             {
-                                owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(candidates[pickIndex]);
+                                owner.eventBoxPool.Remove(candidates[pickIndex]);
                             }
                             // Removing the pick means it cannot be chosen twice. Each pass shrinks
                             // the pool by one, so the loop always ends.
@@ -611,7 +611,7 @@ public partial class LevelSetup : LoadingObject
                             // Spares that are not kept in the owner's list are destroyed. For
                             // example, with 700 live instances and 10 placed, 690 remain, up to 41
                             // of those are kept, and the rest are destroyed.
-                            if (!owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[destroyIndex]))
+                            if (!owner.eventBoxPool.Contains(candidates[destroyIndex]))
                             {
                                 UnityEngine.Object.Destroy(candidates[destroyIndex]);
                             }

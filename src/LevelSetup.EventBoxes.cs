@@ -209,7 +209,7 @@ public partial class LevelSetup : LoadingObject {
 				result = 0;
 			} else if (targetCount <= eventBoxesActivated) {
 				result = 0;
-			} else if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+			} else if (eventBoxPool.Count <= 0) {
 				result = 0;
 			} else {
 				// Only the shortfall is activated. For example, a target of 5 with 2 already
@@ -219,21 +219,21 @@ public partial class LevelSetup : LoadingObject {
 					GameObject box;
 					// Both bounds are passed as 0 and Count - 1, so the random call must treat its
 					// upper bound as inclusive, or the last entry can never be picked.
-					pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
-					box = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+					pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, eventBoxPool.Count - 1);
+					box = eventBoxPool[pick];
 					// Destroyed boxes and boxes that are already active are dropped from the list
 					// and another pick is made. The list therefore shrinks permanently. If it
 					// empties, the method returns early and skips the counter update below, so
 					// those activations are not added to the running total.
 					while (!box || box.activeSelf) {
-						DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt(pick);
+						eventBoxPool.RemoveAt(pick);
 						DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 = (int)fallbackValue; //75.25
-						if (DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+						if (eventBoxPool.Count <= 0) {
 							return activated;
 						}
-						pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+						pick = SeededRandom.DFRR28_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, eventBoxPool.Count - 1);
 						DFRR28_f29a380591d492b7710b7542f73bc97b372517b3 = -25.25f; //-25.25
-						box = DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+						box = eventBoxPool[pick];
 						DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 + DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f;
 					}
 					box.SetActive(true);

@@ -342,9 +342,9 @@ public partial class LoadingObject : MonoBehaviour
                                 LoadingObject.DFRR28_0d66f975f28f9bcd3b9845bcf4a8a07e7045b3de = (int)(28f + LoadingObject.DFRR28_7485d40b58ca0ed47c315e5da8d343bb249e5b96);
                                 // The check is <= 40, so the reserve list can reach 41 entries. It
                                 // is filled in spawn order, before any box is chosen.
-                                if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
+                                if (owner.eventBoxPool.Count <= 40)
                                 {
-                                    owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[candidateIndex]);
+                                    owner.eventBoxPool.Add(spawned[candidateIndex]);
                                 }
                             }
                             placed = 0;
@@ -374,9 +374,9 @@ public partial class LoadingObject : MonoBehaviour
                                 // An activated box is taken out of the reserve list. Otherwise the
                                 // cleanup below, or the next run's clearing, could destroy a box
                                 // that is in use.
-                                if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[pick]))
+                                if (owner.eventBoxPool.Contains(candidates[pick]))
                                 {
-                                    owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(candidates[pick]);
+                                    owner.eventBoxPool.Remove(candidates[pick]);
                                 }
                                 // Removing the chosen candidate means the same instance can never
                                 // be picked twice.
@@ -390,7 +390,7 @@ public partial class LoadingObject : MonoBehaviour
                             // list. The reserve list keeps up to 41 inactive instances alive.
                             for (cleanupIndex = 0; cleanupIndex < candidates.Count; cleanupIndex++)
                             {
-                                if (!owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[cleanupIndex]))
+                                if (!owner.eventBoxPool.Contains(candidates[cleanupIndex]))
                                 {
                                     UnityEngine.Object.Destroy(candidates[cleanupIndex]);
                                 }
@@ -414,19 +414,19 @@ public partial class LoadingObject : MonoBehaviour
                             // once for each box that gets activated in state 3.
                             prefabKey = StringPrefs.GetSavedValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f());
                             owner.eventBoxesActivated = 0;
-                            if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+                            if (owner.eventBoxPool.Count > 0)
                             {
                                 // Pool entries that were already destroyed test false and are
                                 // skipped. Clear then runs whether or not the list was empty.
-                                for (poolIndex = 0; poolIndex < owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count; poolIndex++)
+                                for (poolIndex = 0; poolIndex < owner.eventBoxPool.Count; poolIndex++)
                                 {
-                                    if (owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[poolIndex])
+                                    if (owner.eventBoxPool[poolIndex])
                                     {
-                                        UnityEngine.Object.Destroy(owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995[poolIndex].gameObject);
+                                        UnityEngine.Object.Destroy(owner.eventBoxPool[poolIndex].gameObject);
                                     }
                                 }
                             }
-                            owner.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+                            owner.eventBoxPool.Clear();
                             LoadingObject.DFRR28_30b1e9736318fc195fe52dbf00c5fba452be4689 = LoadingObject.DFRR28_de2d878d06cca9a5f3b4e43c732bc452c07938b1 - LoadingObject.DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb;
                             return YieldDefault(2);
                         }

@@ -184,7 +184,7 @@ public partial class LoadingObject
     // fields: the base's code read its own, the loader's code, the scene and --set filled the other): one each.
     public string[] interiorsComplete = new string[0];
     [System.NonSerialized]
-    public List<GameObject> DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995 = new List<GameObject>();
+    public List<GameObject> eventBoxPool = new List<GameObject>();
     [System.NonSerialized]
     public List<GameObject> activatedEventBoxes = new List<GameObject>();
     public Material[] carpetFloorMaterials;

@@ -371,8 +371,8 @@ public class SpawningLootAndObjectivesTests
             Assert.True(box.GetComponentInChildren<SearchableItemScript>().eventBox);
             Assert.Contains(box.GetComponentInChildren<SearchableItemScript>(), eventGroup);
         }
-        Assert.Equal(41, loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995.Count);
-        Assert.All(loader.DFRR28_fa8a7d99185a71d81458efc50b98108502f1b995, box => Assert.False(box.activeSelf));
+        Assert.Equal(41, loader.eventBoxPool.Count);
+        Assert.All(loader.eventBoxPool, box => Assert.False(box.activeSelf));
         Assert.True(WorldFlags.eventBoxesPlaced);
         StringPrefs.SetPendingValue(Keys.DFRR28_41e7fbd9bd871d9bf32a98841ba2556a6dec5041f(), Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
         StringPrefs.Commit();

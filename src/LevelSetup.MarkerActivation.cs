@@ -77,7 +77,7 @@ public partial class LevelSetup : LoadingObject
 						// First MoveNext: starts the target routine and yields its Coroutine, so a
 						// caller that yields this generator waits for it before the state-2 body
 						// runs.
-						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
 				}
 			}
 		}
@@ -140,7 +140,7 @@ public partial class LevelSetup : LoadingObject
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
 				}
 			}
 		}
@@ -203,7 +203,7 @@ public partial class LevelSetup : LoadingObject
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
 				}
 			}
 		}
@@ -261,7 +261,7 @@ public partial class LevelSetup : LoadingObject
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
 				}
 			}
 		}
@@ -325,7 +325,7 @@ public partial class LevelSetup : LoadingObject
 						YieldDefault(1);
 						return false;
 					default:
-						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(((Component)target).transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.PrepareWarp(target.transform)));
 				}
 			}
 		}

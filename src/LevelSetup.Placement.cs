@@ -8,9 +8,9 @@ public partial class LevelSetup : LoadingObject
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         // Height ignores the source's own y and uses 0.1 plus yHeightBonus, so the item sits just
         // above ground level rather than at the source's height.
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, 0f, 0f));
         // Passing the source's yaw makes the placed item face the same way as the source.
-        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        MovePlayerTo(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
 
     /// <summary>
@@ -20,29 +20,29 @@ public partial class LevelSetup : LoadingObject
     public override void PlacePlayerAtMarker(AltStairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, 0f, 0f));
+        MovePlayerTo(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
 
     public override void PlacePlayerAtMarker(StairCheckerScript obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, 0f, 0f));
+        MovePlayerTo(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
 
     public override void PlacePlayerAtMarker(DFRR28_b2e42236afd185923f1808d7646adcc73a721527 obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, 0f, 0f));
+        MovePlayerTo(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
 
     public override void PlacePlayerAtMarker(PlayerSpawnPoint obj, UnityEngine.GameObject player, float range)
     {
         float lateralOffset = UnityScript.Lang.UnityBuiltins.parseFloat((SeededRandom.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(((UnityEngine.Component)obj).transform.position.x, 0.1f + obj.yHeightBonus, ((UnityEngine.Component)obj).transform.position.z) + ((UnityEngine.Component)obj).transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, (float)0, (float)0));
-        MovePlayerTo(spawnPosition, player, range, ((UnityEngine.Component)obj).transform.eulerAngles.y);
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new UnityEngine.Vector3(lateralOffset, 0f, 0f));
+        MovePlayerTo(spawnPosition, player, range, obj.transform.eulerAngles.y);
         // This overload alone also sets this field after placing, at 27 above the other field's
         // current value.
         DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = 27 + DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6;

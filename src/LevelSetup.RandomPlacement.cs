@@ -63,7 +63,7 @@ public partial class LevelSetup : LoadingObject {
                     if (!(lastPosition.y >= 0.2f)) lastPosition.y = 0.2f;
                     // The player is parked far above the scene while it settles, so nothing in the
                     // new level touches them before placement.
-                    player.transform.position = new UnityEngine.Vector3((float)50, (float)999, (float)50);
+                    player.transform.position = new UnityEngine.Vector3(50f, 999f, 50f);
                     LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 5 - LevelSetup.DFRR28_f29a380591d492b7710b7542f73bc97b372517b3;
                     playerBody = (UnityEngine.Rigidbody)(object)player.GetComponent(typeof(UnityEngine.Rigidbody));
                     LevelSetup.DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)valueA;

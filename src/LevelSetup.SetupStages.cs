@@ -114,9 +114,9 @@ public partial class LevelSetup : LoadingObject
                                 btv = false;
                                 DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = (int)(DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 - DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce);
                             }
-                            btx = ((UnityEngine.Component)(btu)).transform.position.x;
+                            btx = btu.transform.position.x;
                             UnityScript.Lang.UnityRuntimeServices.Update(bue, (object)(btu));
-                            bty = ((UnityEngine.Component)(btu)).transform.position.z;
+                            bty = btu.transform.position.z;
                             UnityScript.Lang.UnityRuntimeServices.Update(bue, (object)(btu));
                             // Spacing restarts from btl for every box, so the multipliers below
                             // never build up from one box to the next.
@@ -233,7 +233,7 @@ public partial class LevelSetup : LoadingObject
                                     // entry can match and the box stays unflagged.
                                     if ((bool)((UnityEngine.Object)(btu)))
                                     {
-                                        bud = (SearchBox)(((UnityEngine.Component)(btu)).GetComponent(typeof(SearchBox)));
+                                        bud = (SearchBox)btu.GetComponent(typeof(SearchBox));
                                         UnityScript.Lang.UnityRuntimeServices.Update(bue, (object)(btu));
                                         buc = bud.searchType;
                                         DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 97.25F + DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
@@ -309,7 +309,7 @@ public partial class LevelSetup : LoadingObject
                             if (!btv || !btc || bth)
                                 if (!btw)
                                 {
-                                    UnityEngine.Object.Destroy((UnityEngine.Object)(((UnityEngine.Component)(btu)).gameObject));
+                                    UnityEngine.Object.Destroy(btu.gameObject);
                                     UnityScript.Lang.UnityRuntimeServices.Update(bue, (object)(btu));
                                 }
                                 else
@@ -391,8 +391,8 @@ public partial class LevelSetup : LoadingObject
                             else
                             {
                                 buj = true;
-                                buk = ((UnityEngine.Component)(btp[bui])).transform.position.x;
-                                bul = ((UnityEngine.Component)(btp[bui])).transform.position.z;
+                                buk = btp[bui].transform.position.x;
+                                bul = btp[bui].transform.position.z;
                                 bum = 0;
                                 // Spares use half the spacing, so they may sit twice as close as
                                 // first-pass boxes. btt is the value left by the last box in stage
@@ -414,9 +414,9 @@ public partial class LevelSetup : LoadingObject
                                     DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660 = 76.75F;
                                     btp[bui].DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c();
                                     DFRR28_fb6e109bec4fc3c73eb14536ef0ba4ed0269be25 = (int)(tr);
-                                    btj.Add(((UnityEngine.Component)(btp[bui])).transform.position.x);
+                                    btj.Add(btp[bui].transform.position.x);
                                     DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce = 133;
-                                    btk.Add(((UnityEngine.Component)(btp[bui])).transform.position.z);
+                                    btk.Add(btp[bui].transform.position.z);
                                     DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd = 75 - DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a;
                                 }
                                 else
@@ -424,7 +424,7 @@ public partial class LevelSetup : LoadingObject
                                     // Rejected spares are removed right away with
                                     // DestroyImmediate, not at the end of the frame like the
                                     // leftovers below.
-                                    UnityEngine.Object.DestroyImmediate((UnityEngine.Object)(((UnityEngine.Component)(btp[bui])).gameObject));
+                                    UnityEngine.Object.DestroyImmediate(btp[bui].gameObject);
                                 }
                                 // Each pick leaves the pool whether it was kept or not, so the
                                 // loop always moves toward an empty pool.
@@ -440,7 +440,7 @@ public partial class LevelSetup : LoadingObject
                         for (; bun < btp.Count; bun++)
                             if ((bool)((UnityEngine.Object)(btp[bun])))
                             {
-                                UnityEngine.Object.Destroy((UnityEngine.Object)(((UnityEngine.Component)(btp[bun])).gameObject));
+                                UnityEngine.Object.Destroy(btp[bun].gameObject);
                             }
                         return YieldDefault(4);
                     }
@@ -691,7 +691,7 @@ public partial class LevelSetup : LoadingObject
                                 if (!(currentBarricade is Barricade))
                                     currentBarricade = Boo.Lang.Runtime.RuntimeServices.Coerce(currentBarricade, typeof(Barricade));
                                 btf = (Barricade)(currentBarricade);
-                                BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[bte] = ((UnityEngine.Component)(btf)).gameObject;
+                                BarricadeStore.DFRR28_c7bf7d35a716cff03a20f2c423c319011e616575[bte] = btf.gameObject;
                                 UnityScript.Lang.UnityRuntimeServices.Update(btg, (object)(btf));
                                 bte++;
                                 DFRR28_895ab141e713ccc143260964d9ea26998c2644f5 = 12 + DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706;

@@ -14,7 +14,7 @@ public partial class LoadingObject : MonoBehaviour
 
         // yield return on StartCoroutine suspends this coroutine until the inner one finishes, so
         // the player lookup below sees the state after that step.
-        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(obj.transform));
         
         DFRR28_43a723890fece1b64e425eb80053cc167d3cf676 = (52.75f + DFRR28_5cf8019be902d805a54f75e552c4310135bc9e8e);
 
@@ -66,7 +66,7 @@ private static  void DFRR28_216fac261a492ca71dedd6e0f52e37d66cc62252 (object fir
 
         // The inner coroutine must finish before the player is touched; reordering would let the
         // player step run while it is still in progress.
-        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(obj.transform));
         
         DFRR28_0ae0b35126b2fb56e3dc076add61134dd74834fb = ((int) ((56f - DFRR28_0b9b56c0b0b2fc685bc15c2c9ecadd72b9dcc101)));
         

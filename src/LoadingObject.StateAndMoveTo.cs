@@ -225,7 +225,7 @@ public partial class LoadingObject
     // step at the target, move the cached player to it, then start the release wait.
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(Barricade obj)
     {
-        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(obj.transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));
@@ -233,7 +233,7 @@ public partial class LoadingObject
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(StairCheckerScript obj)
     {
-        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(obj.transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));
@@ -241,7 +241,7 @@ public partial class LoadingObject
 
     private IEnumerator DFRR28_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(AltStairCheckerScript obj)
     {
-        yield return StartCoroutine(PrepareWarp(((Component) (obj)).transform));
+        yield return StartCoroutine(PrepareWarp(obj.transform));
         GameObject player = SceneCache.instance.cached_player0;
         if (player) PlacePlayerAtMarker(obj, player, 1f);
         StartCoroutine(FinishWarp(player));

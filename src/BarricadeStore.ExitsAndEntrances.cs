@@ -40,7 +40,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
             // fails here rather than when the position is read.
             if (!(firstItem is StairCheckerScript)) firstItem = Boo.Lang.Runtime.RuntimeServices.Coerce(firstItem, typeof(StairCheckerScript));
             firstPoint = (StairCheckerScript)firstItem;
-            pointPosition = ((UnityEngine.Component)firstPoint).transform.position;
+            pointPosition = firstPoint.transform.position;
             // Update writes the item back through the enumerator; it comes right after the
             // transform is read in each pass.
             UnityScript.Lang.UnityRuntimeServices.Update(firstEnumerator, (object)firstPoint);
@@ -57,7 +57,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
                 nearestX = pointPosition.x;
                 nearestZ = pointPosition.z;
                 DFRR28_ce626448199d3783df6985677380ee6e52ae3917 = (int)firstFiller;
-                nearestRotation = ((UnityEngine.Component)firstPoint).transform.eulerAngles.y;
+                nearestRotation = firstPoint.transform.eulerAngles.y;
                 UnityScript.Lang.UnityRuntimeServices.Update(firstEnumerator, (object)firstPoint);
                 DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 = (int)(DFRR28_075e2387b30263636de29f193db5b1a34d5a9c1d - DFRR28_5032aca58946798bf3715c31aafe96de2187abb9);
                 nearestDistance = distance;
@@ -74,7 +74,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
             object secondItem = secondEnumerator.Current;
             if (!(secondItem is StairCheckerScript)) secondItem = Boo.Lang.Runtime.RuntimeServices.Coerce(secondItem, typeof(StairCheckerScript));
             secondPoint = (StairCheckerScript)secondItem;
-            pointPosition = ((UnityEngine.Component)secondPoint).transform.position;
+            pointPosition = secondPoint.transform.position;
             UnityScript.Lang.UnityRuntimeServices.Update(secondEnumerator, (object)secondPoint);
             distance = UnityEngine.Mathf.Abs(pointPosition.x - playerPosition.x) + UnityEngine.Mathf.Abs(pointPosition.z - playerPosition.z);
             DFRR28_9f2a8d6696208dc16d9e83b7fd1a40edb0eca4f3 = (int)(DFRR28_e9e0fad250f0ebd7e6bad2dec5d8b9eec58453ff + DFRR28_0cdc97df1efd6c92c42571f8bd9194e76bb9acdb);
@@ -83,7 +83,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
                 nearestX = pointPosition.x;
                 nearestZ = pointPosition.z;
                 DFRR28_25ba6085b5a972dc14d794537a678ca257dd7aa8 = (int)(DFRR28_6b29e3d1fe7e9992ec78bfcbd5a35beb228f1044 - DFRR28_651acd2cd2f80c03867114167643df73b9e27789);
-                nearestRotation = ((UnityEngine.Component)secondPoint).transform.eulerAngles.y;
+                nearestRotation = secondPoint.transform.eulerAngles.y;
                 UnityScript.Lang.UnityRuntimeServices.Update(secondEnumerator, (object)secondPoint);
                 DFRR28_3210473909e285971909d95710af2f345d1c92f1 = 87 + DFRR28_8e26d8cb7ccd996b0a67ef753760cb3b5db73072;
                 nearestDistance = distance;
@@ -104,7 +104,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
             // door is never chosen as the nearest point.
             if (StringPrefs.ToInt(door.isBarricaded) != 1)
             {
-                pointPosition = ((UnityEngine.Component)door).transform.position;
+                pointPosition = door.transform.position;
                 UnityScript.Lang.UnityRuntimeServices.Update(doorEnumerator, (object)door);
                 distance = UnityEngine.Mathf.Abs(pointPosition.x - playerPosition.x) + UnityEngine.Mathf.Abs(pointPosition.z - playerPosition.z);
                 DFRR28_67dc0721f0459d1191547a880d3f86d3fb9e06d0 = 75;
@@ -113,7 +113,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour
                     nearestX = pointPosition.x;
                     nearestZ = pointPosition.z;
                     DFRR28_5032aca58946798bf3715c31aafe96de2187abb9 = 92.75F + DFRR28_4773669d722e11ea1609c82054a302731aea5c03;
-                    nearestRotation = ((UnityEngine.Component)door).transform.eulerAngles.y;
+                    nearestRotation = door.transform.eulerAngles.y;
                     UnityScript.Lang.UnityRuntimeServices.Update(doorEnumerator, (object)door);
                     DFRR28_642bfbc510e91341d17d99e0e8a35d585d1d6e8b = (int)secondFiller;
                     nearestDistance = distance;

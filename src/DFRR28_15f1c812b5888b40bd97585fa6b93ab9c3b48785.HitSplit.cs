@@ -114,7 +114,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                             // Bandits take the enemy formula at half. For example explosionDamage
                             // 10 and multi 0.4 give 10*5*0.4*0.5 = 10.
                             targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage*5*multi*additional, 0,false,memberID, playerNum, false);
-                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
+                            EffectPools.ShowDamageNumber(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.position), explosionDamage*5*multi*additional, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].transform.forward*-1f, 0);
                         }
                         else targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage/5*additional, 0,false,memberID, playerNum, false);
                     }

@@ -245,11 +245,11 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 // all. Each hit has radius 4 and happens only when the scaled damage is above
                 // zero.
                 if (!(SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    EffectPools.SpawnWinterBloodExplosion(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
                     if (!(SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                        EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        EffectPools.SpawnWinterBloodExplosion(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     yield return new WaitForSeconds(pulseInterval);
                 }
             }

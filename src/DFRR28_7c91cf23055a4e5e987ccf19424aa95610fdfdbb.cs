@@ -102,7 +102,7 @@ using System;
          if (!Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
          // The hit number is placed at the hit point projected to screen space through the cached
          // main camera, so it appears where the shot landed.
-         EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
+         EffectPools.ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));
          scratchValue12 = (int)(scratchValue26 - scratchValue28);
          // The counter is raised only when the hit type is 1 and the source is 0. It is read,
          // incremented and stored back through the same conversion pair.

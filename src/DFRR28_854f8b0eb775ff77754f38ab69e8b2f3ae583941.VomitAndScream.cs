@@ -238,13 +238,13 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// still happens.
 					if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 					{
-						EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+						EffectPools.SpawnWinterBloodExplosion(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					}
 					for (int burstIndex = 0; burstIndex < 4; burstIndex++)
 					{
 						if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
 						{
-							EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+							EffectPools.SpawnWinterBloodExplosion(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 						}
 						yield return new UnityEngine.WaitForSeconds(burstInterval);
 					}

@@ -259,7 +259,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                             // position, facing back from the target.
                                             cal.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cao.explosionDamage * 5 * bzu * can, ((int) (int) 0), ((bool) (bool) false), ((int) cao.memberID), ((int) cao.playerNum), ((bool) (bool) false));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_a553ad594875deaae183ec46d4e91f807dd49173 = 81.5f;
-                                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(((int) cao.playerNum), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * -1f, ((int) 0));
+                                            EffectPools.ShowDamageNumber(((int) cao.playerNum), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.position), cao.explosionDamage * 5 * bzu * can, cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[caa].transform.forward * -1f, ((int) 0));
                                             DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.DFRR28_78bfd2d7b2775864df06c7dce4ddf3c6be0432be = 142.5f;
                                         }
                                         else

@@ -157,7 +157,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                     )
                 )
                     EffectPools
-                        .DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(
+                        .SpawnWinterBloodExplosion(
                             ajx.transform.position,
                             0,
                             SecureValue

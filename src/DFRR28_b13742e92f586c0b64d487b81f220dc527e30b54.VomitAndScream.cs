@@ -200,10 +200,10 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 yield return new UnityEngine.WaitForSeconds(0.15f);
                 // An opening blast fires before the loop, so the frost siren hits 5 times in
                 // total. Each blast fires only when the resolved damage is positive.
-                if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.SpawnWinterBloodExplosion(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 for (int pulse = 0;pulse < 4;pulse++)
                 {
-                    if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) EffectPools.SpawnWinterBloodExplosion(transform.position, 0, SecureValue.Restore(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     yield return new UnityEngine.WaitForSeconds(pulseDelay);
                 }
             }

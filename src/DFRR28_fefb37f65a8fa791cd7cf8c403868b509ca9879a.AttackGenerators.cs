@@ -222,10 +222,10 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     // One blast fires before the loop and four more inside it, five in all, each
                     // centred on the siren. A damage value of zero or less skips the blast but not
                     // the wait after it.
-                    if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) EffectPools.SpawnWinterBloodExplosion(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     for (int blast = 0; blast < 4; blast++)
                     {
-                        if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        if (!(SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) EffectPools.SpawnWinterBloodExplosion(owner.transform.position, 0, SecureValue.Restore(owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                         yield return new WaitForSeconds(blastInterval);
                     }
                 }

@@ -247,7 +247,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 								bnv.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(bnx.explosionDamage * 5 * bne * bnw, 0, false, bnx.memberID, bnx.playerNum, false);
 								DelayedExplosion.DFRR28_ab57b27f2cec4f09d5b18d7e1e60f72b094b957f = (int)(DelayedExplosion.DFRR28_0415d7fa75f9b0070578eee04284483e286ac5d2 + DelayedExplosion.DFRR28_d6aeed294049cf4222b3d153e45f0f6a286ea73d);
 								// Shows the bandit damage number at the target's screen position.
-								EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bnx.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
+								EffectPools.ShowDamageNumber(bnx.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.position), bnx.explosionDamage * 5 * bne * bnw, bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[bnk].transform.forward * -1f, 0);
 								DelayedExplosion.DFRR28_d1eb52bfaa1a7459becd3f69d90146698ca9fdf8 = (int)fillerH;
 							}
 							else

@@ -23,13 +23,13 @@ public partial class EffectPools : MonoBehaviour
 	public static QuadTimeout[] bloodDecalTimeout;
 
 	[NonSerialized]
-	public static int DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93;
+	public static int bloodEmitterIndex;
 
 	[NonSerialized]
-	public static int DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a;
+	public static int bloodDecalIndex;
 
 	[NonSerialized]
-	public static float DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a;
+	public static float lastBloodSprayTime;
 
 	[NonSerialized]
 	public static GameObject[] rainDrop;
@@ -192,49 +192,49 @@ public partial class EffectPools : MonoBehaviour
 	{
 	}
 
-	public static void DFRR28_8a41badc8502194727df8df8a3a6bd774c4754c5(Vector3 position, string searchType)
+	public static void SpawnCosmeticExplosion(Vector3 position, string searchType)
 	{
 		// The first substring that matches wins, in the order checked here. Any searchType with no
 		// match falls through to the cryo burst.
-		if (searchType.Contains(Keys.DFRR28_42b3cda9cc9d9a8dcb82e79d5b24cfff89f17269f())) DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(position); else if (searchType.Contains(Keys.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())) DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(position); else if (searchType.Contains(Keys.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f())) DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(position); else DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(position);
+		if (searchType.Contains(Keys.DFRR28_42b3cda9cc9d9a8dcb82e79d5b24cfff89f17269f())) SpawnCosmeticEasterExplosion(position); else if (searchType.Contains(Keys.DFRR28_989db5d77a9b7f7a674980de93026948bfb9cb1cf())) SpawnCosmeticSandExplosion(position); else if (searchType.Contains(Keys.DFRR28_f4d323daa99c78abf4a03cae6caf3f37229833d4f())) SpawnCosmeticHalloweenExplosion(position); else SpawnCosmeticCryoExplosion(position);
 	}
 
-	public static void DFRR28_4353d1286c66e2571d8814ead923dc3b7c9165e3(Vector3 position)
+	public static void SpawnCosmeticCryoExplosion(Vector3 position)
 	{
 		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryoExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
-	public static void DFRR28_14760f9e487f83054166d13c57b579dfc71473a3(Vector3 position)
+	public static void SpawnCosmeticEasterExplosion(Vector3 position)
 	{
 		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticEasterExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
-	public static void DFRR28_d0096c653ee779d581f4f31e360bce2cd90f3c50(Vector3 position)
+	public static void SpawnCosmeticSandExplosion(Vector3 position)
 	{
 		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticSandExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
-	public static void DFRR28_b4c41de2749d462cf3046e42f728e0785d22ea18(Vector3 position)
+	public static void SpawnCosmeticHalloweenExplosion(Vector3 position)
 	{
 		GameObject explosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticHalloweenExplosion"), position, Quaternion.identity), typeof(GameObject));
 		SmallExplosion cosmetic = explosion.GetComponent<SmallExplosion>();
 		cosmetic.Explode();
 	}
 
-	public static void DFRR28_0a92f186d0c7a81e63f46bad2117a04bf49186e9(Vector3 position)
+	public static void SpawnCosmeticCryostormExplosion(Vector3 position)
 	{
 		// The cryostorm burst lies flat (90 degrees on x, 180 on z) with a random spin about y.
 		// Nothing else is set up on it.
 		Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "cosmeticCryostormExplosion"), position, Quaternion.Euler(90f, UnityEngine.Random.Range(0f, 360f), 180f)), typeof(GameObject));
 	}
 
-	public static void DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
+	public static void SpawnGrenadeExplosion(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
 	{
 		// Prefab choice is layered: base or heavy first, then the elemental type, then unique
 		// attributes. Each later match overrides the earlier ones, so a unique-attribute match
@@ -301,7 +301,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 	}
 
-	public static void DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
+	public static void SpawnBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
@@ -317,7 +317,7 @@ public partial class EffectPools : MonoBehaviour
 		component.TriggerExplosion(0, 0);
 	}
 
-	public static void DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
+	public static void SpawnWinterBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
 		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
@@ -331,7 +331,7 @@ public partial class EffectPools : MonoBehaviour
 		component.TriggerExplosion(0, 0);
 	}
 
-	public static void DFRR28_a8e7efbf06007e66f2edecae56773c1132839eb6(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
+	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
 		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
@@ -358,7 +358,7 @@ public partial class EffectPools : MonoBehaviour
 		float spread = range / 10f;
 		// Stores the real time of the latest blood spray. realtimeSinceStartup keeps counting
 		// while the game is paused or time-scaled.
-		DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a = UnityEngine.Time.realtimeSinceStartup;
+		lastBloodSprayTime = UnityEngine.Time.realtimeSinceStartup;
 		int sprayCount = 1;
 		if (crit == 1)
 		{
@@ -374,15 +374,15 @@ public partial class EffectPools : MonoBehaviour
 			Vector3 sprayPosition = new Vector3(position.x + SeededRandom.Rand(1, 10) * spread - 5 * spread, position.y + SeededRandom.Rand(1, 10) * spread - 5 * spread, position.z + SeededRandom.Rand(1, 10) * spread - 5 * spread);
 			// Spray emitters are a ring buffer. The oldest one is reused without checking whether
 			// it is still emitting.
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
-			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
+			bloodEmitter[bloodEmitterIndex].SetActive(true);
+			bloodEmitter[bloodEmitterIndex].transform.position = sprayPosition;
+			bloodEmitter[bloodEmitterIndex].transform.rotation = rotation;
+			bloodEmitterEffect[bloodEmitterIndex].SetDelay((float)spray);
 			// Only the first spray passes true to Emit. It is also the only spray that places a
 			// ground decal.
-			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
-			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
-			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(bloodEmitter)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			bloodEmitterEffect[bloodEmitterIndex].StartCoroutine(bloodEmitterEffect[bloodEmitterIndex].Emit(spray == 1));
+			bloodEmitterIndex++;
+			if (bloodEmitterIndex == UnityScript.Lang.Extensions.get_length(bloodEmitter)) bloodEmitterIndex = 0;
 			if (spray == 1)
 			{
 				// rotation is a by-value copy, so flattening it here also changes the rotation
@@ -399,23 +399,23 @@ public partial class EffectPools : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
+				bloodDecalTimeout[bloodDecalIndex].SetActive(true);
 				// The decal goes on the ground plane at y 0 under the first spray, whatever the
 				// spray's height.
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
-				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
-				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
-				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
+				bloodDecal[bloodDecalIndex].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
+				bloodDecal[bloodDecalIndex].transform.rotation = rotation;
+				bloodDecalTimeout[bloodDecalIndex].ResetTimer();
+				bloodDecalIndex++;
+				if (bloodDecalIndex == UnityScript.Lang.Extensions.get_length(bloodDecal)) bloodDecalIndex = 0;
 			}
 		}
 	}
 
-	public static void DFRR28_496456eea10f10ec99666f0bfd34b8714ab5c870(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
+	public static void SpawnWideBloodSpray(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
 	{
 		if (!GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
 		float spread = range / 5f;
-		DFRR28_4378b6632671cf7668cb995cd19fa9b73641296a = UnityEngine.Time.realtimeSinceStartup;
+		lastBloodSprayTime = UnityEngine.Time.realtimeSinceStartup;
 		int sprayCount = 1;
 		if (crit == 1)
 		{
@@ -429,13 +429,13 @@ public partial class EffectPools : MonoBehaviour
 			// 7*spread with spread = range/5. For range 1 and Rand in 1 to 15, that is -1.2 to
 			// +1.6 per axis.
 			Vector3 sprayPosition = new Vector3(position.x + SeededRandom.Rand(1, 15) * spread - 7 * spread, position.y + SeededRandom.Rand(1, 15) * spread - 7 * spread, position.z + SeededRandom.Rand(1, 15) * spread - 7 * spread);
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetActive(true);
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.position = sprayPosition;
-			bloodEmitter[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].transform.rotation = rotation;
-			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].SetDelay((float)spray);
-			bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].StartCoroutine(bloodEmitterEffect[DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93].Emit(spray == 1));
-			DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93++;
-			if (DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 == UnityScript.Lang.Extensions.get_length(bloodEmitter)) DFRR28_3bb2d8b96bdc8d75ec31a6919057bea3536eaf93 = 0;
+			bloodEmitter[bloodEmitterIndex].SetActive(true);
+			bloodEmitter[bloodEmitterIndex].transform.position = sprayPosition;
+			bloodEmitter[bloodEmitterIndex].transform.rotation = rotation;
+			bloodEmitterEffect[bloodEmitterIndex].SetDelay((float)spray);
+			bloodEmitterEffect[bloodEmitterIndex].StartCoroutine(bloodEmitterEffect[bloodEmitterIndex].Emit(spray == 1));
+			bloodEmitterIndex++;
+			if (bloodEmitterIndex == UnityScript.Lang.Extensions.get_length(bloodEmitter)) bloodEmitterIndex = 0;
 			if (spray == 1)
 			{
 				// rotation is a by-value copy, so flattening it here also changes the rotation
@@ -451,17 +451,17 @@ public partial class EffectPools : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].SetActive(true);
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
-				bloodDecal[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].transform.rotation = rotation;
-				bloodDecalTimeout[DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a].ResetTimer();
-				DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a++;
-				if (DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a == UnityScript.Lang.Extensions.get_length(bloodDecal)) DFRR28_cedb287e3f5406d1c8a102bf4dd89adf4b645d4a = 0;
+				bloodDecalTimeout[bloodDecalIndex].SetActive(true);
+				bloodDecal[bloodDecalIndex].transform.position = new Vector3(sprayPosition.x, 0f, sprayPosition.z);
+				bloodDecal[bloodDecalIndex].transform.rotation = rotation;
+				bloodDecalTimeout[bloodDecalIndex].ResetTimer();
+				bloodDecalIndex++;
+				if (bloodDecalIndex == UnityScript.Lang.Extensions.get_length(bloodDecal)) bloodDecalIndex = 0;
 			}
 		}
 	}
 
-	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_c7af82d8eebd25a022119d9a76002114f5c02917(GameObject obj, float width, float length)
+	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 SpawnShotFlash(GameObject obj, float width, float length)
 	{
 		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "shotFlash");
 		// Spawned at the origin with the owner's rotation. It is scaled first, then moved onto the
@@ -483,7 +483,7 @@ public partial class EffectPools : MonoBehaviour
 		return flash.GetComponent<DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749>();
 	}
 
-	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 DFRR28_e13c23e923a768605dd602d30b8790e5ce031a31(GameObject obj, float width, float length)
+	public static DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749 SpawnFrostShotFlash(GameObject obj, float width, float length)
 	{
 		object flashPrefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "shotFlashFrost");
 		// Frost variant of the muzzle flash, with the same scale and parenting rules.
@@ -502,7 +502,7 @@ public partial class EffectPools : MonoBehaviour
 		return flash.GetComponent<DFRR28_164fd89a628133cb4d6f0ed56b118f9e4a16b749>();
 	}
 
-	public static DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 DFRR28_9354e44041ed7ff38613f579625fd987cadf7223(Transform origin)
+	public static DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 SpawnSmokeSystem(Transform origin)
 	{
 		// The position is set again after instantiating, even though it matches origin. The smoke
 		// is not parented, so it stays where the shot was.
@@ -512,7 +512,7 @@ public partial class EffectPools : MonoBehaviour
 		return smoke.GetComponent<DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274>();
 	}
 
-	public static GameObject DFRR28_4ec7bc601e27bcd6502acd22847d85cbd4b44188(Transform origin)
+	public static GameObject SpawnBloodSmoke(Transform origin)
 	{
 		GameObject bloodSmoke = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodSmokePrefab"), origin.position, Quaternion.identity), typeof(GameObject));
 		Transform smokeTransform = bloodSmoke.transform;
@@ -520,7 +520,7 @@ public partial class EffectPools : MonoBehaviour
 		return bloodSmoke;
 	}
 
-	public static GameObject DFRR28_90a8de64cdc99c603902d0d7f00b77df97dd3bd5(GameObject source)
+	public static GameObject SpawnSmokeSystemObject(GameObject source)
 	{
 		// Uses the source's rotation and only its position at this moment. It does not follow the
 		// source afterwards.
@@ -529,7 +529,7 @@ public partial class EffectPools : MonoBehaviour
 		return smoke;
 	}
 
-	public static void DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(int playerNum, Vector3 screenPosition, float damageValue, Vector3 damageDirection, int damageType)
+	public static void ShowDamageNumber(int playerNum, Vector3 screenPosition, float damageValue, Vector3 damageDirection, int damageType)
 	{
 		// Damage numbers are shown only for player 0, only when both singletons exist, and only
 		// when the option is on. If the pool gives back null, the number is dropped.
@@ -547,13 +547,13 @@ public partial class EffectPools : MonoBehaviour
 		}
 	}
 
-	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor)
+	public static void ShowTracer(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor)
 	{
 		// Without a locked origin, the tracer draws between the fixed start and end points.
-		DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, end, duration, tracerStartColor, tracerEndColor, (Transform)null);
+		ShowTracer(playerNum, start, end, duration, tracerStartColor, tracerEndColor, (Transform)null);
 	}
 
-	public static void DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
+	public static void ShowTracer(int playerNum, Vector3 start, Vector3 end, float duration, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
 	{
 		// Tracers follow the same rule: player 0 only, both singletons present, option on.
 		if (playerNum == 0 && ObjectPooling.instance != null && SettingsManager.instance != null && SettingsManager.instance.tracersOn)
@@ -567,7 +567,7 @@ public partial class EffectPools : MonoBehaviour
 		}
 	}
 
-	public static void DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(object shotType, object hitCollider, object hitPoint, object direction, object weaponName)
+	public static void PlaceCrossbowBolt(object shotType, object hitCollider, object hitPoint, object direction, object weaponName)
 	{
 		// Only shotType 1 leaves a bolt, and only when the collider lacks the first excluded tag.
 		if (ObjectPooling.instance != null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shotType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[]{Keys.DFRR28_3f66346cfab2fb4100dd514efacd15fe26aaa38df()}, typeof(MonoBehaviour))))

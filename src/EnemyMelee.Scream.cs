@@ -131,7 +131,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // No explosion is spawned when the computed damage is zero or negative.
                 if (SecureValue.Restore(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                 {
-                    EffectPools.DFRR28_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(bbt.transform.position, 0, SecureValue.Restore(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    EffectPools.SpawnWinterBloodExplosion(bbt.transform.position, 0, SecureValue.Restore(bbt.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 }
             }
 

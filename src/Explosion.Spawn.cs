@@ -4,6 +4,6 @@ public partial class Explosion
 {
     public static void spawn(object position, object delay, object damage, object range, object damagesInfected, EnemyRoot enemyHandler)
     {
-        EffectPools.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(position, delay, damage, range, damagesInfected, enemyHandler);
+        EffectPools.SpawnBloodExplosion(position, delay, damage, range, damagesInfected, enemyHandler);
     }
 }

@@ -52,7 +52,7 @@ public partial class GoliathLeaper : SpawnableBehaviour
         goliathLeaperSac1.localScale = Vector3.zero;
         goliathLeaperSac2.localScale = Vector3.zero;
         volatileExplosionReady = false;
-        EffectPools.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, SecureValue.Restore(GLe.explodeDamage), 3.5f, false, self_deathBehaviour);
+        EffectPools.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, SecureValue.Restore(GLe.explodeDamage), 3.5f, false, self_deathBehaviour);
     }
 
     private void UpdateLogic() {

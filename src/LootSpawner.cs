@@ -13,7 +13,7 @@ public class LootSpawner : UnityEngine.MonoBehaviour
     // effect pools' burst of that type, at the box's place.
     public static void Spawn(UnityEngine.Vector3 position, string searchType)
     {
-        EffectPools.DFRR28_8a41badc8502194727df8df8a3a6bd774c4754c5(position, searchType);
+        EffectPools.SpawnCosmeticExplosion(position, searchType);
     }
 
     // Empty: no file reads a bandit's dropped items or spawns a pickup by item id (searched: the one caller, BanditUnit's

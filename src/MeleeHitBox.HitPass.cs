@@ -90,7 +90,7 @@ public partial class MeleeHitBox : MonoBehaviour
 						hitFlag = 1;
 						DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = 56;
 					}
-					EffectPools. DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d ( playerNum, SceneCache. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), baseDamage * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
+					EffectPools. ShowDamageNumber ( playerNum, SceneCache. instance.cached_mainCamera.WorldToScreenPoint (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.position), baseDamage * damageFactor, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 [ nearestIndex ].transform.forward * (-1f), hitFlag );
 					DFRR28_ce54b7c829c542defd58b5f00de305c24744ab93 = 1 - DFRR28_232be3641b53731ae0077ad00c87cab6bca03d18;
 				}
 				// This is a time gate. It runs only when the stored time is earlier than now. It

@@ -293,7 +293,7 @@ public partial class PlayerWeapon
     {
         public void SpawnExplosion(object position, object delay, object damage, object willGrantExp, object range, object pNum, object memberID, object pvp, object maxDamStamp, object isHeavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object explodeAltFire, object explodeDirection, object knockbackSource)
         {
-            EffectPools.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, delay, damage, willGrantExp, range, pNum, memberID, pvp, maxDamStamp, isHeavy, wSelected, pWeapon, isABandit, elementalType, elementalAmount, elementalDuration, wUniqueAttributes, explodeAltFire, explodeDirection, knockbackSource);
+            EffectPools.SpawnGrenadeExplosion(position, delay, damage, willGrantExp, range, pNum, memberID, pvp, maxDamStamp, isHeavy, wSelected, pWeapon, isABandit, elementalType, elementalAmount, elementalDuration, wUniqueAttributes, explodeAltFire, explodeDirection, knockbackSource);
         }
     }
 

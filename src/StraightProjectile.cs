@@ -455,7 +455,7 @@ public class StraightProjectile : MonoBehaviour
                         {
                             critValue = 1;
                         }
-                        EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
+                        EffectPools.ShowDamageNumber(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
                     }
                     DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayer.playerNum);
                     sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);

@@ -240,7 +240,7 @@ public partial class WallBoss_Traps : MonoBehaviour
 	private void ExplodeBomb(GameObject bomb)
 	{
 		// The explosion is centred at height 1 above the bomb's landing point on the ground plane.
-		EffectPools.DFRR28_9b1cba2808aafaef3c59600ddd853cdca566287f(new Vector3(bomb.transform.position.x, 1f, bomb.transform.position.z), 0, 50, 2.5f, false, owner);
+		EffectPools.SpawnBloodExplosion(new Vector3(bomb.transform.position.x, 1f, bomb.transform.position.z), 0, 50, 2.5f, false, owner);
 	}
 
 	public virtual void StopTraps()

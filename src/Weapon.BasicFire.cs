@@ -60,7 +60,7 @@ public partial class Weapon : MonoBehaviour {
 	
 	void SpawnProjectile(Vector3 target, object damage, object damageType)
 	{
-		EffectPools.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(
+		EffectPools.SpawnGrenadeExplosion(
 			target,
 			UnityBuiltins.parseFloat(SecureValue.Decode(wExplosive)) / 60f,
 			damage,

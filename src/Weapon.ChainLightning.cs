@@ -99,7 +99,7 @@ public partial class Weapon : MonoBehaviour {
                                 // The target is recorded before the next resume, so it cannot be
                                 // chosen again in this shot.
                                 ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csm[cso].transform.root.gameObject);
-                                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                                EffectPools.ShowTracer(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                                 csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                                 csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
                                 csb.ShowLine(csh, csq, Vector3.Distance(csh, css.point));
@@ -174,7 +174,7 @@ public partial class Weapon : MonoBehaviour {
                     csf.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                     // The first target is recorded so that no jump returns to it.
                     ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csv.cmu.collider.transform.root.gameObject);
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                    EffectPools.ShowTracer(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
                     csg = true;
                     csh = csv.cmu.point;
                     // The hit amount limits the total number of bodies struck. The first bolt

@@ -65,7 +65,7 @@ public partial class Weapon : MonoBehaviour
 
 					if (hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f()) && !(hit.collider.name == Keys.DFRR28_3e3524fb21d030d0cbcbd775d29dddbe36d84bbcf()))
 					{
-						EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+						EffectPools.ShowDamageNumber( playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -4f;
 
 						// crit is boxed, so it is compared through the runtime equality operator.
@@ -121,7 +121,7 @@ public partial class Weapon : MonoBehaviour
 
 						if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "isABandit" )) && (playerNum == (0)))
 						{
-							EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d( playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+							EffectPools.ShowDamageNumber( playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 							DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = (int)(fourthValue);
 						}
 
@@ -168,7 +168,7 @@ public partial class Weapon : MonoBehaviour
 						// An impact effect is spawned for every hit with neither tag, and the loop
 						// then carries on to farther hits. The same position, direction and range
 						// are passed for each one.
-						EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c( playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+						EffectPools.ShowTracer( playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
 						DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 134;
 					}
 				}

@@ -436,7 +436,7 @@ public partial class Weapon
             // One blast of the alt fire at a point, with the weapon's element.
             void Blast(Weapon w, Vector3 at)
             {
-                EffectPools.DFRR28_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
+                EffectPools.SpawnGrenadeExplosion(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
             }
         }
     }

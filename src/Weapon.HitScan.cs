@@ -60,7 +60,7 @@ public partial class Weapon : MonoBehaviour
                     // the main camera.
                     if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f() }, typeof(MonoBehaviour))))
                     {
-                        EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                        EffectPools.ShowDamageNumber(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                         DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 64;
                         // Only shooter 0 adds to the crit counter, and only when crit is exactly
                         // 1.
@@ -140,7 +140,7 @@ public partial class Weapon : MonoBehaviour
                         // Shooter 0 gets a floating number when the target is flagged isABandit.
                         if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(target, "isABandit")) && playerNum == 0)
                         {
-                            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                            EffectPools.ShowDamageNumber(playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(hitList[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                             DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 111.25f;
                         }
                         // The PvP rule is checked only when the static isABandit flag is false.
@@ -197,7 +197,7 @@ public partial class Weapon : MonoBehaviour
                         // Any counted hit that is neither an enemy nor a player draws a trace from
                         // the muzzle over the full range. This happens once per such hit, so one
                         // shot can draw several traces.
-                        EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                        EffectPools.ShowTracer(playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                         DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b = DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75 + DFRR28_e412dd8937d03fcf4127be028888e267c36004e7;
                     }
                 }

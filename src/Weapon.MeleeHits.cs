@@ -18,7 +18,7 @@ public partial class Weapon : MonoBehaviour
 		// no damage reaches the target.
 		if (SecureValue.Restore(DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1 && SecureValue.Restore(this.wElementalType) != Keys.DFRR28_ff02f128769355d7f0022416fffa6d2a9b880d62f())
 		{
-			EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0f, (Vector3)direction, 2);
+			EffectPools.ShowDamageNumber(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0f, (Vector3)direction, 2);
 			result = 0;
 		}
 		else
@@ -34,7 +34,7 @@ public partial class Weapon : MonoBehaviour
 				target.TakeShieldHit(damage);
 				// The popup shows the part the shield keeps: damage - damage * amount / 100. For
 				// example, damage 80 with elemental amount 25 shows 80 - 20 = 60.
-				EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Restore(this.wElementalAmount) / 100f))), (Vector3)direction, 2);
+				EffectPools.ShowDamageNumber(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Restore(this.wElementalAmount) / 100f))), (Vector3)direction, 2);
 				DFRR28_767d0393dbf8f57efbb523a52fb20faa131efaec = DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 - DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9;
 				// The bypassing share is damage * amount / 100, which is 20 in the example above.
 				// It is passed on with the current shot count, the hit point and this weapon's
@@ -47,7 +47,7 @@ public partial class Weapon : MonoBehaviour
 				((RiotShield_ZED_Base)((Object)hit.collider.transform.root.GetComponent(typeof(RiotShield_ZED_Base)))).TakeShieldHit(damage);
 				// Without a matching element, the full damage goes to the shield and the popup
 				// shows the whole value.
-				EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
+				EffectPools.ShowDamageNumber(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
 				DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = (int)(DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad - DFRR28_3b841151bdf268f787aa39068924d879a69dbf6d);
 			}
 			result = 1;
@@ -189,7 +189,7 @@ public partial class Weapon : MonoBehaviour
 						popupType = 1;
 						DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f = 71 + DFRR28_524d9bfce38a6bc19d66db8089e51bb7f3c1ed78;
 					}
-					EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, damageScale)), (Vector3)direction, RuntimeServices.UnboxInt32(popupType));
+					EffectPools.ShowDamageNumber(this.playerNum, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, damageScale)), (Vector3)direction, RuntimeServices.UnboxInt32(popupType));
 					DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 90;
 				}
 				// Damage is dealt when the flag read here marks a bandit, or when the PvP check

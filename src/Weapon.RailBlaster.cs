@@ -14,7 +14,7 @@ public partial class Weapon : MonoBehaviour {
         // When isCrypt is true the round is always networked, even if the frost upgrade is
         // present.
         if(isCrypt) {
-            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+            EffectPools.ShowTracer(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
             DFRR28_ede952de2795efa36e3e9809343755cd95c0c8ad = -59f;
         } else {
             // Only the SUB_003_01 choice of UPGRADE_003 swaps the networked round for a local
@@ -39,11 +39,11 @@ public partial class Weapon : MonoBehaviour {
                         DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = 24;
                     }
                 } else {
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                    EffectPools.ShowTracer(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                     DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972 = (int)(DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 - DFRR28_3b841151bdf268f787aa39068924d879a69dbf6d);
                 }
             } else {
-                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
+                EffectPools.ShowTracer(playerNum, origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                 DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = -22.5f;
             }
         }

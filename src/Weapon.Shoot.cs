@@ -247,7 +247,7 @@ public partial class Weapon : MonoBehaviour
         // The impact effect at the hit point is always drawn first, whatever tracer branch runs
         // after it.
         EffectPools
-            .DFRR28_faa2c65caa2e38b0623e7b4be8d532a6fff935c8(
+            .PlaceCrossbowBolt(
                 SecureValue.Restore(
                     DFRR28_1b6db0f98bed377a9f42331d7d6fbb1b63438b15), hit.collider, hit.point, direction,
                 DFRR28_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
@@ -255,7 +255,7 @@ public partial class Weapon : MonoBehaviour
         // The flag is converted with Boo's truthiness rules rather than a strict bool unbox, so
         // non-bool values are also accepted.
         if (RuntimeServices.ToBool(useTagged))
-            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum,
+            EffectPools.ShowTracer(playerNum,
                 DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (UnityEngine.Vector3)direction,
                 Vector3.Distance(hit.point, gNozz.transform.position),
                 DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(Keys
@@ -306,7 +306,7 @@ public partial class Weapon : MonoBehaviour
                 }
                 else
                 {
-                    EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
+                    EffectPools.ShowTracer(
                         playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                         (UnityEngine.Vector3)direction, distance,
                         DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),
@@ -316,7 +316,7 @@ public partial class Weapon : MonoBehaviour
             }
             else
             {
-                EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(
+                EffectPools.ShowTracer(
                     playerNum, DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position,
                     (UnityEngine.Vector3)direction, distance,
                     DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(),

@@ -131,7 +131,7 @@ public partial class Weapon
     {
         if (!Boo.Lang.Runtime.RuntimeServices.ToBool(EffectPools.effectManifest) || !gNozz) return;
         if (!DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot])
-            DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot] = EffectPools.DFRR28_9354e44041ed7ff38613f579625fd987cadf7223(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);
-        if (!shotFlash) shotFlash = EffectPools.DFRR28_c7af82d8eebd25a022119d9a76002114f5c02917(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526(), 1f, 1f);
+            DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot] = EffectPools.SpawnSmokeSystem(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);
+        if (!shotFlash) shotFlash = EffectPools.SpawnShotFlash(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526(), 1f, 1f);
     }
 }

@@ -166,7 +166,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         effectType = 1;
                         DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)padA;
                     }
-                    EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(
+                    EffectPools.ShowDamageNumber(
                         playerNum,
                         SceneCache.instance.cached_mainCamera.WorldToScreenPoint(
                             DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[foundIndex].transform.position

@@ -44,12 +44,12 @@ public partial class classWeaponTeslaCoil
     {
         public static void weaponMuzzleEffects(int player, Vector3 start, Vector3 direction, float length, Color startColor, Color endColor)
         {
-            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(player, start, direction, length, startColor, endColor);
+            EffectPools.ShowTracer(player, start, direction, length, startColor, endColor);
         }
 
         public static void weaponMuzzleEffects(int player, Vector3 start, Vector3 direction, float length, Color startColor, Color endColor, Transform origin)
         {
-            EffectPools.DFRR28_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(player, start, direction, length, startColor, endColor, origin);
+            EffectPools.ShowTracer(player, start, direction, length, startColor, endColor, origin);
         }
     }
 

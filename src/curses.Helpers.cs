@@ -48,7 +48,7 @@ public partial class curses
     {
         public static void cloudCastSwarmTendrilParticlesForTarget(int player, Vector3 screenPoint, float amount, Vector3 direction, int kind)
         {
-            EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(player, screenPoint, amount, direction, kind);
+            EffectPools.ShowDamageNumber(player, screenPoint, amount, direction, kind);
         }
     }
 

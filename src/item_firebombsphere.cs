@@ -252,7 +252,7 @@ public class item_firebombsphere : MonoBehaviour {
 					if (playerHealth.isABandit)
 					{
 						playerHealth.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(this.explosionDamage * 5 * damageMulti * friendlyMulti, 0, false, this.memberID, this.playerNum, false);
-						EffectPools.DFRR28_1751e2acebe602cc9662f59d0b9a91a16c6a009d(this.playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), this.explosionDamage * 5 * damageMulti * friendlyMulti, target.transform.forward * -1f, 0);
+						EffectPools.ShowDamageNumber(this.playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), this.explosionDamage * 5 * damageMulti * friendlyMulti, target.transform.forward * -1f, 0);
 					}
 					else
 					{

@@ -28,7 +28,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
             int aiAmount = DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count;
             // Same cap of five as multiMax, so the weapon never sees more than five hits.
             if (aiAmount > 5) aiAmount = 5;
-            pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(aiAmount, wSelected);
+            pWeapon.ReportHitsLanded(aiAmount, wSelected);
         }
         for (int i = 0; i < DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count; i++) {
             if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i] && DFRR28_1d3f7061e133d3d443c0429cf544932928abae38[i].activeSelf) {

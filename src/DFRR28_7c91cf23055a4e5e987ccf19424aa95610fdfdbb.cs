@@ -131,7 +131,7 @@ using System;
          scratchValue29 = 166;
          // Called after the hit count is incremented, so the method sees the updated count. It is
          // invoked by name on a MonoBehaviour with 1 and the weapons object's own property value.
-         UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71", new object[] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a") }, typeof(MonoBehaviour));
+         UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "AddHitsLanded", new object[] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a") }, typeof(MonoBehaviour));
          scratchValue24 = (int)newsTitle;
      }
      public virtual void Main()

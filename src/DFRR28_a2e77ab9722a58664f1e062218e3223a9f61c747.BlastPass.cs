@@ -99,7 +99,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                             bzz = cao.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count;
                             if (bzz > 5)
                                 bzz = 5;
-                            cao.pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(((int) bzz), cao.wSelected);
+                            cao.pWeapon.ReportHitsLanded(((int) bzz), cao.wSelected);
                         }
                         caa = 0;
                         // The loop walks the full list, not just the first five, so every target

@@ -105,7 +105,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 					{
 						bnj = 5;
 					}
-					bnx.pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(bnj, bnx.wSelected);
+					bnx.pWeapon.ReportHitsLanded(bnj, bnx.wSelected);
 				}
 
 				for (bnk = 0; bnk < bnx.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Count; bnk++)

@@ -109,7 +109,7 @@ public partial class MeleeHitBox : MonoBehaviour
 				if( playerNum == 0 )
 					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3 (target .playerNum);
 				if( pWeapon )
-					pWeapon . DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e (1, wSelected);
+					pWeapon . ReportHitsLanded (1, wSelected);
 			}
 			else
 			{
@@ -163,7 +163,7 @@ public partial class MeleeHitBox : MonoBehaviour
 							// The weapon hook fires at most once, and only when entry 0 is hit.
 							if( pWeapon && index == 0 )
 							{
-								pWeapon . DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e (1, wSelected);
+								pWeapon . ReportHitsLanded (1, wSelected);
 								DFRR28_2261bddc3fb41edf30bf8d31896dc6871073fc1b = 76f;
 							}
 						}

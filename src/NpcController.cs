@@ -698,7 +698,7 @@ public partial class NpcController : MonoBehaviour
         }
             if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mode, 0) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mode, lastAttackMode)))
             {
-                weaponComponent.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+                weaponComponent.StopFire(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
             }
         lastAttackMode = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mode);
     }

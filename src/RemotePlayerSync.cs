@@ -341,7 +341,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 		}
 		if ((int)actionState == 0 &&
 			!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33))
-			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
+			DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.StopFire((object)Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), (object)(0));
 		// Store the state only after both edge checks, because both compare against the previous
 		// value.
 		DFRR28_0ff0f2fe5b6d54e9e1f1ec3421a784a265184b33 = (object)(actionState);

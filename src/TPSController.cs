@@ -358,7 +358,7 @@ public partial class TPSController : MonoBehaviour  {
 		}
 		if (!altActionHeld && altActionHeld != altActionWasHeld)
 		{
-			weapons.DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
+			weapons.StopFire(Keys.DFRR28_2a875841e17830de4d847b59ce8490ff8060c510f(), 0);
 		}
 		altActionWasHeld = altActionHeld;
 	}

@@ -70,7 +70,7 @@ public partial class Weapon : MonoBehaviour {
 			memberID,
 			pvpStatus,
 			SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1,
-			DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2,
+			heavyGrenade,
 			DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a,
 			this,
 			DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit,
@@ -97,7 +97,7 @@ public partial class Weapon : MonoBehaviour {
 	
 	void FireWeaponPassThrough(object direction, object damage, object force, object damageType, object crit, object range, object DEF_TYPED_DMGMOD, object layerMask, object DEF_TYPED_entityTag)
 	{
-		DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Clear();
+		damagedRoots.Clear();
 		RaycastHit[] hits = Physics.RaycastAll(gNozz.transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask));
 		
 		// RaycastAll returns hits in no set order; sorting nearest first makes piercing run front
@@ -119,10 +119,10 @@ public partial class Weapon : MonoBehaviour {
 				primaryHitDistance = hits[i].distance;
 				// Several colliders on one object share a root, so each object is damaged at most
 				// once per shot.
-				if(DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Contains(hits[i].collider.transform.root.gameObject))
+				if(damagedRoots.Contains(hits[i].collider.transform.root.gameObject))
 					continue;
 				primaryHit = hits[i];
-				DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(hits[i].collider.transform.root.gameObject);
+				damagedRoots.Add(hits[i].collider.transform.root.gameObject);
 				// Each later target takes damage times the multiplier at its hit index. Past the
 				// end of the array the last computed damage carries over, and with an empty array
 				// every target takes full damage.
@@ -137,7 +137,7 @@ public partial class Weapon : MonoBehaviour {
 			}
 		}
 		// The effect is drawn with a hit only when at least one object was damaged.
-		if(DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Count <= 0)
+		if(damagedRoots.Count <= 0)
 			Shoot(direction, range, true);
 		else
 			ShowShotEffects(primaryHit, direction, true);

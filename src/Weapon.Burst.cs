@@ -144,7 +144,7 @@ public partial class Weapon : MonoBehaviour
                 // A changed weapon name, or a null reference on the owner, aborts the burst. The
                 // shot counter, the second counter and the firing flag are reset so the next burst
                 // starts from zero.
-                if (startWeaponName != this.owner.DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || this.owner.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
+                if (startWeaponName != this.owner.DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[this.owner.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || this.owner.railCharger == null)
                 {
                     this.owner.DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
                     Weapon.DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2 = 87.25f - Weapon.DFRR28_0c43d431194307f5090308e8acb1e27cf27e060a;

@@ -24,7 +24,7 @@ public partial class Weapon : MonoBehaviour {
                     // Stops the chain when the value read for the current index no longer equals
                     // the one saved at the first hit, or when the object the tracer starts from is
                     // gone. Clearing the shared flag also stops any later resume.
-                    if (csk != ctf.DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
+                    if (csk != ctf.DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || ctf.railCharger == null) {
                         ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = false;
                     } else {
                         // The sphere centre is raised by half the range above the last hit point.
@@ -45,7 +45,7 @@ public partial class Weapon : MonoBehaviour {
                             for (cso = 0; cso < csm.Length && !csn; cso++) {
                                 // Targets are compared by their root object, so a body with
                                 // several colliders is hit only once per shot.
-                                if (ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Contains(csm[cso].transform.root.gameObject)) {
+                                if (ctf.damagedRoots.Contains(csm[cso].transform.root.gameObject)) {
                                     continue;
                                 }
                                 csp = Vector3.Distance(crz, csm[cso].transform.position);
@@ -71,7 +71,7 @@ public partial class Weapon : MonoBehaviour {
                                 // in css and is used as the impact point.
                                 for (csu = 0; csu < csr.Length; csu++) {
                                     css = csr[csu];
-                                    if (ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Contains(csr[csu].collider.transform.root.gameObject)) {
+                                    if (ctf.damagedRoots.Contains(csr[csu].collider.transform.root.gameObject)) {
                                         continue;
                                     }
                                     if (csr[csu].collider.transform.root.gameObject != csm[cso].transform.root.gameObject) {
@@ -98,7 +98,7 @@ public partial class Weapon : MonoBehaviour {
                                 cse.transform.position = new Vector3(css.collider.transform.position.x, 1.5f, css.collider.transform.position.z);
                                 // The target is recorded before the next resume, so it cannot be
                                 // chosen again in this shot.
-                                ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csm[cso].transform.root.gameObject);
+                                ctf.damagedRoots.Add(csm[cso].transform.root.gameObject);
                                 EffectPools.ShowTracer(ctf.playerNum, csh, csq, Vector3.Distance(csh, css.point), ctf.DFRR28_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctf.DFRR28_d91768555c918fd76442ba1f1df3d81bede8870c());
                                 csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                                 csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
@@ -122,7 +122,7 @@ public partial class Weapon : MonoBehaviour {
                     // pause is shortened by a fraction drawn from another table, so a 0.5 pause
                     // with a fraction of 0.2 becomes 0.4.
                     csv = new ob();
-                    ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Clear();
+                    ctf.damagedRoots.Clear();
                     cru = 0;
                     csv.cmu = default(RaycastHit);
                     crv = RuntimeServices.UnboxSingle(csx);
@@ -148,7 +148,7 @@ public partial class Weapon : MonoBehaviour {
                         }
                         csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                         csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
-                        csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csd), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                        csb.ShowLine(ctf.railCharger.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csd), ctf.railCharger.transform);
                         return false;
                     }
                     if (ctf.DFRR28_8c1319017c7381e88c9c0c547e0795ddc826c585.Length > 0 && ctf.currentWeaponHitCount < ctf.DFRR28_8c1319017c7381e88c9c0c547e0795ddc826c585.Length) {
@@ -156,12 +156,12 @@ public partial class Weapon : MonoBehaviour {
                     }
                     // No tracer source means nothing is drawn, and the shot ends after the first
                     // hit.
-                    if (ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
+                    if (ctf.railCharger == null) {
                         return false;
                     }
                     csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);
                     csb = (classScriptWeaponEffectTeslaCoil)csa.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
-                    csb.ShowLine(ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csv.cmu.collider.transform.position), ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                    csb.ShowLine(ctf.railCharger.transform.position, (Vector3)csw, Vector3.Distance(ctf.gNozz.transform.position, csv.cmu.collider.transform.position), ctf.railCharger.transform);
                     // A refused first hit still shows an effect, but it does not start a chain.
                     if (!ctf.DFRR28_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(csv.cmu, csw, crv, csy, csz, cta, ctb, ctc, ctd, cte)) {
                         cse = null;
@@ -173,8 +173,8 @@ public partial class Weapon : MonoBehaviour {
                     csf = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                     csf.transform.position = new Vector3(csv.cmu.collider.transform.position.x, 1.5f, csv.cmu.collider.transform.position.z);
                     // The first target is recorded so that no jump returns to it.
-                    ctf.DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csv.cmu.collider.transform.root.gameObject);
-                    EffectPools.ShowTracer(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                    ctf.damagedRoots.Add(csv.cmu.collider.transform.root.gameObject);
+                    EffectPools.ShowTracer(ctf.playerNum, crz, (Vector3)csw, Vector3.Distance(crz, csv.cmu.point), Color.blue, Color.blue, ctf.railCharger.transform);
                     csg = true;
                     csh = csv.cmu.point;
                     // The hit amount limits the total number of bodies struck. The first bolt

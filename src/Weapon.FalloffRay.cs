@@ -89,7 +89,7 @@ public partial class Weapon : MonoBehaviour
 							if (playerNum == (0))
 								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
-							DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
+							AddHitsLanded( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 						else
 						{
@@ -99,7 +99,7 @@ public partial class Weapon : MonoBehaviour
 							if (playerNum == (0))
 								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
-							DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
+							AddHitsLanded( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
 					}
 					else if (hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()))
@@ -159,7 +159,7 @@ public partial class Weapon : MonoBehaviour
 							// these five values.
 							UnityScript.Lang.UnityRuntimeServices.Invoke( targetPlayer , "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa" , new object[] { (UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage)) * damageScale , crit , true , memberID , playerNum }, typeof(MonoBehaviour) );
 							DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 = 50.25f - DFRR28_91cc847746b64de3542f8323071e9dded1812286;
-							DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+							ReportHitsLanded(1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 							DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 = 66 - DFRR28_0ef6bd3c62ccbe8654e4837ef05ef095edf26a75;
 						}
 					}

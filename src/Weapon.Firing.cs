@@ -53,7 +53,7 @@ public partial class Weapon
     // it unparented, where the shot was), puffs (the flash is fired beside it).
     public virtual void DFRR28_478fd17608b527ec931643791e2f14512ba793d6()
     {
-        DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 smoke = DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[currentSlot];
+        DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 smoke = slotSmoke[currentSlot];
         if (!smoke || !smoke.smokeParticleSystem) return;
         smoke.transform.position = DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
         smoke.EmitSmoke(1);
@@ -90,22 +90,22 @@ public partial class Weapon
         if (!isEquipped || disabled) return;
         if (isFiring || DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398)
         {
-            if (DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b < 3f)
+            if (fireBlend < 3f)
             {
-                DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b += Time.fixedDeltaTime + (1 + SecureValue.Decode(wDxB) / 2) * Time.fixedDeltaTime;
-                if (!(DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b < 0.15f)) DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b = 8f;
+                fireBlend += Time.fixedDeltaTime + (1 + SecureValue.Decode(wDxB) / 2) * Time.fixedDeltaTime;
+                if (!(fireBlend < 0.15f)) fireBlend = 8f;
             }
         }
-        else if (DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b > 0 && !weaponIsReloading)
+        else if (fireBlend > 0 && !weaponIsReloading)
         {
-            DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b -= Time.fixedDeltaTime;
-            if (!(DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b > 0))
+            fireBlend -= Time.fixedDeltaTime;
+            if (!(fireBlend > 0))
             {
-                DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b = 0;
+                fireBlend = 0;
                 if (animationMesh && !string.IsNullOrEmpty(fireAnimation)) animationMesh.Blend(fireAnimation, 0, .15f);
             }
         }
-        if (!(shotCooldown > 0) && !(DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b < 0.15f) && (isFiring || DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398) && !weaponIsReloading && !DFRR28_e8acddcf1233a14a2c4839bdf67b3ad080d38913)
+        if (!(shotCooldown > 0) && !(fireBlend < 0.15f) && (isFiring || DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398) && !weaponIsReloading && !DFRR28_e8acddcf1233a14a2c4839bdf67b3ad080d38913)
         {
             DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398 = false;
             if (GetSlotAmount(currentSlot) > 0 || SecureValue.Decode(wMeleeWeapon) != 0)
@@ -166,11 +166,11 @@ public partial class Weapon
                     // Alternating swing flips between the two swing animations instead of the random pick.
                     if (w.wUniqueAttributes.ContainsKey(StringTable.AlternatingSwingKey()) && UnityBuiltins.parseInt(w.wUniqueAttributes[StringTable.AlternatingSwingKey()]) == 1)
                     {
-                        cnv = w.DFRR28_9b94769eb31df54570d7645bc13c65b10f895812 ? 2 : 1;
-                        w.DFRR28_9b94769eb31df54570d7645bc13c65b10f895812 = !w.DFRR28_9b94769eb31df54570d7645bc13c65b10f895812;
+                        cnv = w.secondSwingNext ? 2 : 1;
+                        w.secondSwingNext = !w.secondSwingNext;
                     }
-                    string swing = cnv == 1 ? w.DFRR28_330c80fbef87b92d419bcd787cbd7c1133b82d51 : w.DFRR28_69ef34706a8f0c85e58ccbe0976d54f5ce19ba25;
-                    cnu = cnv == 1 ? w.DFRR28_9d5e7c7f29da43ae2e6f98f847710d76d4235ab9 : w.DFRR28_f2adb74ee7299910372c4424416b39165505b02e;
+                    string swing = cnv == 1 ? w.firstSwingAnimation : w.secondSwingAnimation;
+                    cnu = cnv == 1 ? w.firstSwingFade : w.secondSwingFade;
                     if (w.animationMesh.IsPlaying(swing)) w.animationMesh.Stop(swing);
                     w.animationMesh.CrossFade(swing, cnu);
                 }
@@ -199,9 +199,9 @@ public partial class Weapon
                     cnz = Mathf.FloorToInt(cnw / cny);
                     coa = Mathf.CeilToInt((100 - cnw) / cny);
                     cob = cnz + coa;
-                    coc = SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) % cob;
+                    coc = SecureValue.Decode(w.slotShotCounters[w.currentSlot]) % cob;
                     if (coc >= coa) cnt = 1;
-                    w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot] = SecureValue.Protect(SecureValue.Decode(w.DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5[w.currentSlot]) + 1L);
+                    w.slotShotCounters[w.currentSlot] = SecureValue.Protect(SecureValue.Decode(w.slotShotCounters[w.currentSlot]) + 1L);
                 }
                 w.DFRR28_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(w.currentSlot);
                 // The nozzle's yaw goes back to its parent's, clearing the last shot's spread.
@@ -267,13 +267,13 @@ public partial class Weapon
                 MeleeHitBox box;
                 if (cot)
                 {
-                    if (!w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd && w.bMB) w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = w.bMB.GetComponent<MeleeHitBox>();
-                    box = cou = w.DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd;
+                    if (!w.bigMeleeHitBox && w.bMB) w.bigMeleeHitBox = w.bMB.GetComponent<MeleeHitBox>();
+                    box = cou = w.bigMeleeHitBox;
                 }
                 else
                 {
-                    if (!w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 && w.sMB) w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = w.sMB.GetComponent<MeleeHitBox>();
-                    box = cov = w.DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
+                    if (!w.smallMeleeHitBox && w.sMB) w.smallMeleeHitBox = w.sMB.GetComponent<MeleeHitBox>();
+                    box = cov = w.smallMeleeHitBox;
                 }
                 if (!box) return;
                 box.pWeapon = w;
@@ -436,7 +436,7 @@ public partial class Weapon
             // One blast of the alt fire at a point, with the weapon's element.
             void Blast(Weapon w, Vector3 at)
             {
-                EffectPools.SpawnGrenadeExplosion(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
+                EffectPools.SpawnGrenadeExplosion(at, cpj, cop, coq, cpk, w.playerNum, w.memberID, w.pvpStatus, SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, w.heavyGrenade, w.currentSlot, w, w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && w.DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, SecureValue.Decode(w.wElementalType), SecureValue.Decode(w.wElementalAmount), SecureValue.Decode(w.wElementalDuration), w.wUniqueAttributes, false, Vector3.zero, 1f);
             }
         }
     }

@@ -96,7 +96,7 @@ public partial class Weapon : MonoBehaviour
                             {
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
-                            DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                            AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
                         else
                         {
@@ -121,7 +121,7 @@ public partial class Weapon : MonoBehaviour
                             {
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
-                            DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                            AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
                     }
                     else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "CompareTag", new object[1] { Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() }, typeof(MonoBehaviour))))
@@ -189,7 +189,7 @@ public partial class Weapon : MonoBehaviour
                         // number.
                         UnityRuntimeServices.Invoke(target, "DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[5] { UnityBuiltins.parseFloat(hitDamage) * damageScale, crit, true, memberID, playerNum }, typeof(MonoBehaviour));
                         DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = 126;
-                        DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                        ReportHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = -17;
                     }
                     else

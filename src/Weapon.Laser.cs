@@ -18,10 +18,10 @@ public partial class Weapon : MonoBehaviour
         // is parsed as a float.
         if (wUniqueAttributes.ContainsKey(Keys.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()))
             sphereRadius = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[Keys.DFRR28_36c44e4f902dd55680212e839d8f83e8776b3c5cf()]);
-        DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e.Clear();
+        damagedRoots.Clear();
         DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 71;
         int rayMask = 262145;
-        Vector3 origin = DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position;
+        Vector3 origin = railCharger.transform.position;
         // RaycastAll returns hits in no guaranteed order. The sort below puts them in order for
         // the obstacle count.
         RaycastHit[] rayHits = UnityEngine.Physics.RaycastAll(origin, (Vector3)direction, ((float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range)), (int)rayMask);
@@ -168,7 +168,7 @@ public partial class Weapon : MonoBehaviour
             DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = (int)scratchE;
             classScriptWeaponEffectTeslaCoil tracerComponent = (classScriptWeaponEffectTeslaCoil)tracer.GetComponent(typeof(classScriptWeaponEffectTeslaCoil));
             tracer.transform.position = origin;
-            tracerComponent.ShowLine(origin, (Vector3)direction, (float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+            tracerComponent.ShowLine(origin, (Vector3)direction, (float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), railCharger.transform);
             DFRR28_f73299b8cb78b5bc973c3608b051041d288fa404 = DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
             Shoot(direction, range, true);
             DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c = DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 - DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0;
@@ -186,7 +186,7 @@ public partial class Weapon : MonoBehaviour
             // The tracer length is the straight distance to that end point. For example, a target
             // hit 12 units away gives a tracer 12 long, even if range is 100.
             float tracerLength = UnityEngine.Vector3.Distance(origin, endPoint);
-            tracerLine.ShowLine(origin, (Vector3)direction, tracerLength, DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+            tracerLine.ShowLine(origin, (Vector3)direction, tracerLength, railCharger.transform);
             DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = (int)(DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee + DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9);
         }
     }

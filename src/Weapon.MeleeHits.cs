@@ -118,7 +118,7 @@ public partial class Weapon : MonoBehaviour
 				// this record unchanged.
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
-			DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+			AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
 		else
 		{
@@ -127,7 +127,7 @@ public partial class Weapon : MonoBehaviour
 			{
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
-			DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+			AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
 		// The weapon hit count only advances for weapons whose configured hit amount is positive.
 		// This keeps the count at zero for weapons that do not track hits.
@@ -216,7 +216,7 @@ public partial class Weapon : MonoBehaviour
 					// attacker's member ID and player number travel with the damage.
 					targetPlayer.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), damageScale)), RuntimeServices.UnboxInt32(crit), true, this.memberID, this.playerNum, false);
 					DFRR28_eaa604e2f7b4aea0dba59cae077da93d15ab816f = DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee + DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41;
-					DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+					ReportHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 					DFRR28_b3f14531bb953c0108a61002d48df5d2cb856133 = (int)(DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439);
 					// As with enemies, the weapon hit count only advances when the weapon's hit
 					// amount is positive.

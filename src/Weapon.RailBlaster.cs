@@ -68,13 +68,13 @@ public partial class Weapon : MonoBehaviour {
         // Without UPGRADE_003_03 the counter is left untouched, and wGetRailCharger then ignores
         // it.
         if(wUniqueAttributes.ContainsKey(wUpgrades.UPGRADE_003_03())) {
-            DFRR28_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2++;
+            railChargerTurn++;
             DFRR28_62ec5b5f5d9cd1f0b6fa4a264f02d5db9d482d9f = DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 - DFRR28_24a5f583bd95bcd7988d3f10cbfde5322dd2092f;
             // The counter runs 0, 1, then wraps to 0 on the next call, so it is never above 1
             // between calls. With the upgrade, successive shots take the heavy, normal, heavy
             // charger in turn.
-            if(DFRR28_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 > 1) {
-                DFRR28_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 = 0;
+            if(railChargerTurn > 1) {
+                railChargerTurn = 0;
                 DFRR28_e3e77fefd5d1aaaf0b9a2c0dbcce2e09804f551b = DFRR28_1cde6f03c23960b273840360a0a2760f02e3455f + DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370;
             }
         }
@@ -107,9 +107,9 @@ public partial class Weapon : MonoBehaviour {
         // Without upgrade UPGRADE_003_03 the normal charger is always used. With it, the heavy
         // charger is used only while the counter advanced by wWeaponHeavyAdvance is nonzero, so
         // shots alternate between the two chargers.
-        if(!wUniqueAttributes.ContainsKey(wUpgrades.UPGRADE_003_03())) return DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;
-        else if(DFRR28_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 != 0) return DFRR28_b56d82a042a8db76dcec95e738bd75be58cd6b17;
-        else return DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;
+        if(!wUniqueAttributes.ContainsKey(wUpgrades.UPGRADE_003_03())) return railCharger;
+        else if(railChargerTurn != 0) return heavyRailCharger;
+        else return railCharger;
     }
 
     static void wRailBlasterHeavySpecial(object velocity, object enabled, object trigger

@@ -289,7 +289,7 @@ public partial class Weapon : MonoBehaviour
                                                                       DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399;
                     // The pooled tracer is placed at the transform below, not at the helper
                     // position the standard tracer uses.
-                    gameObject.transform.position = DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position;
+                    gameObject.transform.position = railCharger.transform.position;
                     DFRR28_1c31a3d33479b11a105330989028e7cc49fca744 = (int)(DFRR28_9e86505fd27a9adfef4f82496008d3889df7c399 +
                                                                             DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee);
                     var component = (classScriptWeaponEffectTeslaCoil)gameObject.GetComponent(
@@ -299,8 +299,8 @@ public partial class Weapon : MonoBehaviour
                     if (component != null)
                     {
                         component.ShowLine(
-                            DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position,
-                            (UnityEngine.Vector3)direction, distance, DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+                            railCharger.transform.position,
+                            (UnityEngine.Vector3)direction, distance, railCharger.transform);
                         DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 = 92;
                     }
                 }

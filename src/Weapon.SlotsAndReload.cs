@@ -85,7 +85,7 @@ public partial class Weapon
     // Hits landed per weapon slot: each hit on an enemy adds to its slot (shots, explosions, melee boxes).
     public System.Collections.Generic.Dictionary<int, int> slotHitsLanded = new System.Collections.Generic.Dictionary<int, int>();
 
-    public virtual void DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(int hits, int slot)
+    public virtual void AddHitsLanded(int hits, int slot)
     {
         int landed;
         slotHitsLanded.TryGetValue(slot, out landed);
@@ -93,9 +93,9 @@ public partial class Weapon
     }
 
     // The explosions' and melee boxes' report of their hits, counted like the shots' own.
-    public virtual void DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(int hits, int slot)
+    public virtual void ReportHitsLanded(int hits, int slot)
     {
-        DFRR28_80145e1903e90aab38ed913aaf4671c5164b3e71(hits, slot);
+        AddHitsLanded(hits, slot);
     }
 
     // The weapon's wake (the steps of its readable copy PlayerShooter.Initialize on the weapon's own fields):
@@ -107,14 +107,14 @@ public partial class Weapon
         if (gNozz) gNozzAudioSource = gNozz.GetComponent<UnityEngine.AudioSource>();
         // The charger the burst, the rail shot and the beam lines leave from is the nozzle: where the burst (om)
         // stops on a missing charger, its readable repeat (DoBlastFire, Weapon.BlastFire.cs) stops on a missing gNozz.
-        DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d = gNozz;
+        railCharger = gNozz;
         movementComponent = GetComponent<PlayerMovement>();
         DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<PlayerHandler>();
         wDB = SecureValue.Encode(1f);
         wCDB = SecureValue.Encode(1f);
         wDxB = SecureValue.Encode(0f);
-        if (bMB) DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd = bMB.GetComponent<MeleeHitBox>();
-        if (sMB) DFRR28_240f71e545a11191da7bbef78ace83448ad57487 = sMB.GetComponent<MeleeHitBox>();
+        if (bMB) bigMeleeHitBox = bMB.GetComponent<MeleeHitBox>();
+        if (sMB) smallMeleeHitBox = sMB.GetComponent<MeleeHitBox>();
         if (SceneCache.instance) globalManifest = SceneCache.instance.cached_globalPlayerManifest;
         fAccuracy = SecureValue.Encode(0);
         // SetupWeapons: a slot the loadout has not filled holds no weapon (an empty id and name).
@@ -248,7 +248,7 @@ public partial class Weapon
         StartFire(password, temp);
     }
 
-    public virtual void DFRR28_5f0c028fa8d9e494f161dc0da48350b113dcbeae(object password, object temp)
+    public virtual void StopFire(object password, object temp)
     {
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, Strings.AccessKey())) return;
         isFiring = false;

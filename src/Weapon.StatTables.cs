@@ -130,8 +130,8 @@ public partial class Weapon
     void SetupMuzzleEffects(int slot)
     {
         if (!Boo.Lang.Runtime.RuntimeServices.ToBool(EffectPools.effectManifest) || !gNozz) return;
-        if (!DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot])
-            DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8[slot] = EffectPools.SpawnSmokeSystem(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);
+        if (!slotSmoke[slot])
+            slotSmoke[slot] = EffectPools.SpawnSmokeSystem(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);
         if (!shotFlash) shotFlash = EffectPools.SpawnShotFlash(DFRR28_d0f394f226ec07f99b175f5cce7cb18904d3a526(), 1f, 1f);
     }
 }

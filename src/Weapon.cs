@@ -47,25 +47,25 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	public int[] DFRR28_375fcf76f6d81daad65b0d00e95655f0b88ac2bc;
 	int[] DFRR28_36e8dedf4e50c01779cddd395d79be20357e85a4;
 	int[] DFRR28_a7acdfa6d85a43e6fccc09fe97d4320859cda567;
-	bool DFRR28_220d4c14b2898bf74266f4253245f814ea97ced2;
-	string DFRR28_330c80fbef87b92d419bcd787cbd7c1133b82d51;
-	string DFRR28_69ef34706a8f0c85e58ccbe0976d54f5ce19ba25;
+	bool heavyGrenade;
+	string firstSwingAnimation;
+	string secondSwingAnimation;
 	string DFRR28_3b7339b901a34dc4bf0036f0ceeb628f3fa3b9f1;
 	string DFRR28_196406eb1006dfb5c868f37f080dad44595ccbd2;
-	float DFRR28_9d5e7c7f29da43ae2e6f98f847710d76d4235ab9;
-	float DFRR28_f2adb74ee7299910372c4424416b39165505b02e;
+	float firstSwingFade;
+	float secondSwingFade;
 	string DFRR28_a299d2cba0024699fcda9648ce396dd3074971c4;
 	[System.NonSerialized]
 	public int DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a;
 	[System.NonSerialized]
 	public bool isFiring;
 	bool DFRR28_e02c5129b24547e50f4f98c8317efb8050df8398;
-	float DFRR28_21c01d50f23c02e5144873674dc3f0a433c5138b;
+	float fireBlend;
 	float DFRR28_2515d94c95b82fceb129c837d6cf91a491e9065e;
 	float DFRR28_83bd319b5c2296bef00d003cd93308f3ef84a1e7;
 	float DFRR28_5162e9ff3c92290508e4bc9edfa46e3ff61b6d7a;
 	float DFRR28_c49613672fdf72cec0418a3e56d0564e6cf0ae79;
-	bool DFRR28_9b94769eb31df54570d7645bc13c65b10f895812;
+	bool secondSwingNext;
 	string DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190;
 	string DFRR28_9953930efcf8345a0582da664b78e23a67254b6a;
 	string DFRR28_e5ab69dcec79c48c969be489e6a6877c1cba8003;
@@ -127,7 +127,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	float wDB;
 	float wCDB;
 	float wDxB;
-	long[] DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5;
+	long[] slotShotCounters;
 	[System.NonSerialized]
 	public float weaponHitAmount;
 	[System.NonSerialized]
@@ -201,8 +201,8 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	public string DFRR28_1d09f040c008cb4cc09989ef9e725d64e6e70d92;
 	public UnityEngine.GameObject gNozz;
 	public UnityEngine.GameObject bMB;
-	MeleeHitBox DFRR28_30593ca98e1dd39bc4f2195152df51c94b6883fd;
-	MeleeHitBox DFRR28_240f71e545a11191da7bbef78ace83448ad57487;
+	MeleeHitBox bigMeleeHitBox;
+	MeleeHitBox smallMeleeHitBox;
 	public UnityEngine.GameObject sMB;
 	[System.NonSerialized]
 	public bool skipWallCheck;
@@ -212,7 +212,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	/// assigned, so readers must handle a null slot.
 	/// </summary>
 	UnityEngine.GameObject[] DFRR28_f1d5e083a6151bd577f3f92e0909d35cf699e3c5 = new UnityEngine.GameObject[4];
-	DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274[] DFRR28_d78f2c93ddff809961881db237c6de4d0b8533b8 = new DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274[4];
+	DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274[] slotSmoke = new DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274[4];
 	DFRR28_a1a6378bcf24d8b37a13ab4c94c69b8740768274 DFRR28_092da93f73e7ba86ed1bfc05d7ff639d03f8761e;
 	UnityEngine.GameObject DFRR28_e71c71773308a23fcccf595e4e8739109d2384bc;
 	/// <summary>
@@ -233,9 +233,9 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	public GlobalPlayerManifest globalManifest;
 	char DFRR28_013b9288c5158025943b4efaa57c6f30b704a9bc;
 	int DFRR28_e0fad22ebff64b1487ed7ae4208c33e93654fefe;
-	UnityEngine.GameObject DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;
-	UnityEngine.GameObject DFRR28_b56d82a042a8db76dcec95e738bd75be58cd6b17;
-	int DFRR28_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2;
+	UnityEngine.GameObject railCharger;
+	UnityEngine.GameObject heavyRailCharger;
+	int railChargerTurn;
 	UnityEngine.GameObject DFRR28_5673c5931a1b431342fb175b6b5526d60fb8a00d;
 	UnityEngine.Animator DFRR28_92ce57c4b7f881a680570964d02b7d96521976bd;
 	UnityEngine.AudioSource DFRR28_75a14bd8155feab49638afc4c727f97a4cf291b6;
@@ -253,7 +253,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	/// <summary>
 	/// A set stores each GameObject once, so adding the same object twice leaves one entry.
 	/// </summary>
-	System.Collections.Generic.HashSet<UnityEngine.GameObject> DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e;
+	System.Collections.Generic.HashSet<UnityEngine.GameObject> damagedRoots;
 
 	/// <summary>
 	/// Unity calls this constructor when it creates the component and before it restores serialized
@@ -277,12 +277,12 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		DFRR28_a7acdfa6d85a43e6fccc09fe97d4320859cda567 = new int[4];
 		// string.Empty rather than null, so Length, comparisons and concatenation work on a fresh
 		// instance without null checks.
-		DFRR28_330c80fbef87b92d419bcd787cbd7c1133b82d51 = string.Empty;
-		DFRR28_69ef34706a8f0c85e58ccbe0976d54f5ce19ba25 = string.Empty;
+		firstSwingAnimation = string.Empty;
+		secondSwingAnimation = string.Empty;
 		DFRR28_3b7339b901a34dc4bf0036f0ceeb628f3fa3b9f1 = string.Empty;
 		DFRR28_196406eb1006dfb5c868f37f080dad44595ccbd2 = string.Empty;
-		DFRR28_9d5e7c7f29da43ae2e6f98f847710d76d4235ab9 = 1f;
-		DFRR28_f2adb74ee7299910372c4424416b39165505b02e = 1f;
+		firstSwingFade = 1f;
+		secondSwingFade = 1f;
 		// Taken from the same static helper class as the value at the top of the constructor, and
 		// read only at construction.
 		DFRR28_a299d2cba0024699fcda9648ce396dd3074971c4 = Keys.DFRR28_d677116f35996d121823268437024cc747cca008f();
@@ -312,7 +312,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		DFRR28_d261d682a97231c461f0d0f2431fdc76ee4a646a = 1f;
 		DFRR28_457bad0d9acc4a4931885da0b60cdcfa3a97ee72 = 1f;
 		// Each long is 0 at start, the default for a new array.
-		DFRR28_28f9491f98a2b97a1b41c484ae55b186a975beb5 = new long[4];
+		slotShotCounters = new long[4];
 		weaponHitAmount = 1f;
 		DFRR28_63df623fa6ab8d2fc018dde038d6bd7bab389679 = string.Empty;
 		wElementalType = string.Empty;
@@ -338,6 +338,6 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		DFRR28_a8c52f03ff7666f034ed3fe2355dac922f84c4c5 = string.Empty;
 		DFRR28_5dfcc56c9afce68c1bf65184088a5d839a8b97d6 = string.Empty;
 		// Created per instance, so entries added for one weapon never show up in another.
-		DFRR28_191db1e467871b190b2b0e6d5f3473dd5967742e = new System.Collections.Generic.HashSet<UnityEngine.GameObject>();
+		damagedRoots = new System.Collections.Generic.HashSet<UnityEngine.GameObject>();
 	}
 }

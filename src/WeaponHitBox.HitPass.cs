@@ -221,7 +221,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         targetUnit.playerNum
                     );
                 if (pWeapon)
-                    pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
+                    pWeapon.ReportHitsLanded(1, wSelected);
             }
             else if (nearbyTargets.Count > 0 && pWeapon)
             {
@@ -332,7 +332,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         // not blocked.
                         if (pWeapon && targetIndex == 0)
                         {
-                            pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
+                            pWeapon.ReportHitsLanded(1, wSelected);
                             DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79 = 95.5f;
                         }
                     }

@@ -2,7 +2,7 @@
 // (_a2e77ab9's): its enemy targets are enemy bodies (Infectable, whose modifier is the body's hit entry), its player and
 // bandit targets player handlers (SolidColor, whose modifier is the handler's hit entry), its tendril particles the effect
 // pools' hit numbers, its damage overlay the map travel class's hit flash, its player hit stamp and damage tally the
-// saved values' protected pair (SafeValues), its weapon the weapon (its imbue count _a37ac59a); its seeded draws
+// saved values' protected pair (SafeValues), its weapon the weapon (its imbue count ReportHitsLanded); its seeded draws
 // (seedRandom, magic) run on the seeded random's table and cursor. The rest (its targets, flags, scratch values) is
 // its own, typed from its use. Nothing casts it.
 using System.Collections.Generic;
@@ -82,7 +82,7 @@ public partial class Weapon
 {
     public virtual void accountForImbueNotFiringOnTowers(int count, int slot)
     {
-        DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(count, slot);
+        ReportHitsLanded(count, slot);
     }
 }
 

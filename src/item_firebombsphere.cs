@@ -144,7 +144,7 @@ public class item_firebombsphere : MonoBehaviour {
 			{
 				hitsToReport = 5;
 			}
-			this.pWeapon.DFRR28_a37ac59aa96b8349d31477a1923193cf39b0e12e(hitsToReport, this.wSelected);
+			this.pWeapon.ReportHitsLanded(hitsToReport, this.wSelected);
 		}
 
 		for (int i = 0; i < this.attackedEnemies.Count; i++)

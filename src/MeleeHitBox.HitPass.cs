@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class MeleeHitBox : MonoBehaviour
 {
-	internal void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
+	internal void ApplyHit ()
 	{
 		bool expectedFlag = true;
 		float cooldownShift = -23.25f;
@@ -153,7 +153,7 @@ public partial class MeleeHitBox : MonoBehaviour
 								SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb = SecureValue . Protect (SecureValue . Restore (SecureValue . DFRR28_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
 								DFRR28_74a6555f8d05469dd491866330a8c5bd52c3f167 = DFRR28_515b2657c0fa53bd8bbeda3752930db25c12389e - DFRR28_8c05082dc85cd41e02af7e24f6312c905fe6b7a3;
 							}
-							((EnemyHealth)targets [ index ].GetComponent (typeof(EnemyHealth))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+							((EnemyHealth)targets [ index ].GetComponent (typeof(EnemyHealth))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * splashFactor, knockbackForce, willGrantExp, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, hitMultiplier, true, true, string.Empty, 0f, 0f, wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint (targets [ index ].transform.position), knockbackFactor);
 							DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)damageShift;
 							if( playerNum == 0 )
 							{

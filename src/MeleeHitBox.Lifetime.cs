@@ -52,7 +52,7 @@ public partial class MeleeHitBox
     public float baseDamage;
     public static float DFRR28_ba7676bf418149a8734c98be6523f97c0b6d9b9d;
     public static float DFRR28_bc933c341cde96114f677691ed6290a5f204595f;
-    public float DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222;
+    public float knockbackFactor;
     public static float DFRR28_ce54b7c829c542defd58b5f00de305c24744ab93;
     public UnityEngine.Vector3 startScale;
     public static float DFRR28_d70504651ec8cfede04f62e23b68714afdcc9926;
@@ -94,7 +94,7 @@ public partial class MeleeHitBox
         {
             if (gameObject.activeSelf)
             {
-                DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+                ApplyHit();
                 transform.localScale = startScale;
                 transform.localPosition = startPosition;
             }
@@ -153,8 +153,8 @@ public partial class MeleeHitBox
         area.knockbackForce = position;
         area.willGrantExp = willGrantExp;
         area.hitMultiplier = rate;
-        area.DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = factor;
-        area.DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+        area.knockbackFactor = factor;
+        area.ApplyHit();
         kind = area.crit;
         return area;
     }

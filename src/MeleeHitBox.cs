@@ -42,7 +42,7 @@ public partial class MeleeHitBox : MonoBehaviour
         // object skips it and is then switched on further down.
         if(gameObject.activeSelf == expectedActive)
         {
-            DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+            ApplyHit();
             DFRR28_8a93258aab7681f7e84d4fb3f08cfac3df732a70 = 159;
         }
         // Dimensions are applied before the other arguments below are stored; the chainsaw flag
@@ -87,7 +87,7 @@ public partial class MeleeHitBox : MonoBehaviour
         DFRR28_e2d8d3023388b8758ed36c9ec62b40f4817d9b26 = (int)(DFRR28_326647d667af91d2a3c17ddec6cd115e4805b5bc - DFRR28_ef6f52e398bb261323a533ae733098f50df2b0d2);
         wSelected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wsel);
         DFRR28_22bf404417b00ab4a88c8040ee58cd388f893099 = (int)secondValue;
-        DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(factor);
+        knockbackFactor = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(factor);
         DFRR28_ecaa4f6dbfb8b8a88869d68edff76808ac85904a = 26.75F;
         // A multiplier of -1 means "not supplied" and becomes a neutral 1. Any other value must
         // box a float, or unboxing fails.

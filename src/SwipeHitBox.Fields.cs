@@ -44,7 +44,7 @@ public partial class SwipeHitBox
     public static float DFRR28_b1e574de62a9147dccced530a0818fa1f490e1f4;
     public static float DFRR28_b6a53807234a32adaad05522f983c65320d2da7b;
     public static int DFRR28_bda695edcb4643d7e80f218c9b5932900e20b43f;
-    public float DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222;
+    public float knockbackFactor;
     public static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e;
     public static float DFRR28_cd373553575671d58d60788123cbffebd6b40956;
     public static float DFRR28_d045ae25d9296a135e668f27471e44f9444203e4;
@@ -66,7 +66,7 @@ public partial class SwipeHitBox
 
     // Clears the targets collected this activation (the readable copy DefaultAxisControl's ClearTriggers): at the
     // end of its life, after its own hit pass (PerformSwipe), and when it is set up again while still active.
-    private void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
+    private void ClearTargets ()
     {
         if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 != null) DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Clear();
         if (DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 != null) DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Clear();

@@ -85,7 +85,7 @@ activeFrames <= 0)
             {
                 PerformSwipe();
                 DFRR28_7932a7fbde7c1b66cb309c8b52a5a7ba77eecf3b = -48;
-                DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+                ClearTargets();
                 DFRR28_0a4c938f6ad59b4297d42f2e161623f9d0a2ee51 = (int)(3.25f - DFRR28_cd373553575671d58d60788123cbffebd6b40956);
             }
             gameObject.SetActive(false);

@@ -35,7 +35,7 @@ public partial class WeaponHitBox
     public static float DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957;
     public static float DFRR28_b63765eb8d48c4e97ae5e6331ff8535bf41bf51b;
     public static float DFRR28_bc1fc39bdd053d76ac0759217ffbdb6991c62e79;
-    public float DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222;
+    public float knockbackFactor;
     public static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e;
     public UnityEngine.Vector3 startScale;
     public static float DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757;
@@ -57,7 +57,7 @@ public partial class WeaponHitBox
 
     // Clears the targets collected this activation (the readable copy DefaultAxisControl's ClearTriggers): at the
     // end of its life, after its own hit pass (ApplyHit), and when it is set up again while still active.
-    private void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
+    private void ClearTargets ()
     {
         if (DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 != null) DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Clear();
         if (DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5 != null) DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Clear();

@@ -317,7 +317,7 @@ public partial class WeaponHitBox : MonoBehaviour
                             SceneCache.instance.cached_mainCamera.WorldToScreenPoint(
                                 nearbyTargets[targetIndex].transform.position
                             ),
-                            DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222
+                            knockbackFactor
                         );
                         DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747 = 86 + DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22;
                         if (playerNum == 0)

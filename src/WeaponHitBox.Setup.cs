@@ -28,7 +28,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		// further down.
 		if (gameObject.activeSelf == flag)
 		{
-			DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+			ClearTargets();
 			DFRR28_af185a621930d07eac83a70cd99df51960a06b20 = 94.75f - DFRR28_d8b1e23ab3f2e9e1a741f219e60ffec4130ba757;
 		}
 		// Scaling runs before the other unboxed arguments below are stored; the chainsaw flag it
@@ -71,7 +71,7 @@ public partial class WeaponHitBox : MonoBehaviour
 		DFRR28_5143f17ed9150a2b3d227a7ca700adb32536b3e1 = (int)(DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca + DFRR28_e581ac63091e29fd1e98f73c4cb0576b3dfd7e9c);
 		wSelected = RuntimeServices.UnboxInt32(wsel);
 		DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)(52.25f + DFRR28_8105077a4d6438d9fb319045c21fc8271d917fd1);
-		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(factor);
+		knockbackFactor = RuntimeServices.UnboxSingle(factor);
 		DFRR28_b63765eb8d48c4e97ae5e6331ff8535bf41bf51b = (int)(DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 + DFRR28_a6ef9b5a671e505e46e6dd61ed9bc4e1c7a91198);
 		// A multiplier of -1 means "not given" and becomes 1, so later scaling leaves values
 		// unchanged.

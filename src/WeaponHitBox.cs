@@ -26,7 +26,7 @@ public partial class WeaponHitBox : MonoBehaviour {
 	/// active, which stops a second run once it has been hidden. SetActive(false) runs on every
 	/// expired step either way.
 	/// </summary>
-	private void TickLifetime() { float noise = -70.5f; bool expectedActive = true; activeFrames--; DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)noise; if (activeFrames <= 0) { if (gameObject.activeSelf == expectedActive) { ApplyHit(); DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 83f; DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6(); DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 37.75f; } gameObject.SetActive(false); DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 18; } }
+	private void TickLifetime() { float noise = -70.5f; bool expectedActive = true; activeFrames--; DFRR28_1a08ccdfdbce71a5215171345513d82baa106314 = (int)noise; if (activeFrames <= 0) { if (gameObject.activeSelf == expectedActive) { ApplyHit(); DFRR28_b36a1d9c6042cb7fef029c1b093e2753b95b0957 = 83f; ClearTargets(); DFRR28_6b73c60e1c2dab77a82dffb69e34495212332237 = 37.75f; } gameObject.SetActive(false); DFRR28_630e6e060e3c94e571589bc4b73f03841407715b = 18; } }
 	public virtual void OnTriggerStay(UnityEngine.Collider other) { HandleTriggerContact(other); DFRR28_502aefe9e57fe495bef23a1b0dc65270d56cf8ae = (int)(25.5f + DFRR28_fc8b6df1e84a4637645427b0281c427ae0e2aabd); }
 	/// <summary>
 	/// The target list and the bool list grow together, one entry each, so index i of the bool list

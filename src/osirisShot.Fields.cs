@@ -50,7 +50,7 @@ public partial class osirisShot
     public static int DFRR28_c2794818b8b83a033eefc292d3b706a74c385ccb;
     public static int DFRR28_c2966fa4616485111779e07476757c8a58e4b101;
     public static float DFRR28_c35a8ad5f8dd1deb971d5d260645b3daafe83c9b;
-    public float DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222;
+    public float knockbackFactor;
     public UnityEngine.Vector3 startScale;
     public static float DFRR28_d9f27deb8b1a6090af4f077d5c9be88bca666b4b;
     public static float DFRR28_da79aeb36590f102e00873913a9c6c16244e5fd6;
@@ -78,8 +78,8 @@ public partial class osirisShot
     // The hit pass over the collected targets is the attack area MeleeHitBox's, run over this projectile's fields.
     private MeleeHitBox hitPass;
 
-    private void DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 ()
+    private void ApplyHit ()
     {
-        hitPass = MeleeHitBox.HitPass(hitPass, gameObject, DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190, wUniqueAttributes, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, wallCheckOrigin, skipWallCheck, DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5, ref crit, playerNum, baseDamage, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, pWeapon, wSelected, knockbackForce, willGrantExp, hitMultiplier, DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222);
+        hitPass = MeleeHitBox.HitPass(hitPass, gameObject, DFRR28_cfb4c85301847ddb84f1cc37e3a7feb6bd312190, wUniqueAttributes, DFRR28_1d3f7061e133d3d443c0429cf544932928abae38, wallCheckOrigin, skipWallCheck, DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5, ref crit, playerNum, baseDamage, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, pWeapon, wSelected, knockbackForce, willGrantExp, hitMultiplier, knockbackFactor);
     }
 }

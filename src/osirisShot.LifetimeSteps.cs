@@ -12,7 +12,7 @@ public partial class osirisShot
 
     private void ReleaseShot()
     {
-        DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+        ApplyHit();
     }
 
     private void RestoreTransform()

@@ -116,7 +116,7 @@ public partial class osirisShot : MonoBehaviour
 		// on further down regardless.
 		if (this.gameObject.activeSelf == flag)
 		{
-			DFRR28_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
+			ApplyHit();
 			DFRR28_8ecb6400b949f0f562ff3ec65016a1c142309af2 = DFRR28_8320c4a5bb535e9d7ec47c4358c90b197dd09d9f - DFRR28_3ef3fb113991ab39264567e3cadcb75f23aeedbe;
 		}
 		chainsawFlag = RuntimeServices.UnboxInt32(chainsaw);
@@ -157,7 +157,7 @@ public partial class osirisShot : MonoBehaviour
 		DFRR28_ed27882d4a92f9f88daf98492a91d784035e3b97 = (int)num5;
 		wSelected = RuntimeServices.UnboxInt32(wsel);
 		DFRR28_b8bafe4a92029032af92d25fc39c8fbec1a66de3 = (int)(125.5f / 2f + (float)DFRR28_bf2f10b9f10075932478622e695dbabad3fa6311);
-		DFRR28_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(factor);
+		knockbackFactor = RuntimeServices.UnboxSingle(factor);
 		DFRR28_e308690b2dd4092346c5b14f435770d5b123b264 = (int)num6;
 		// A value of -1 means "not given" and falls back to 1. Any other value must unbox as a
 		// float.

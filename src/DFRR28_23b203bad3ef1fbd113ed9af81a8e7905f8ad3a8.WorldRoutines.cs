@@ -128,7 +128,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     public virtual System.Collections.IEnumerator SpawnRoutine(object first, object second)
     {
         if (Difficulty.DFRR28_32a8cbe7c813fcacc298427779fbd73559426880[0] == null)
-            Difficulty.DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02();
+            Difficulty.BuildPools();
         while (true)
         {
             yield return new UnityEngine.WaitForSeconds(2);

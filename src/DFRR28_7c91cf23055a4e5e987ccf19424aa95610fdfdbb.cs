@@ -99,7 +99,7 @@ using System;
          EnemyRoot hitTarget = null;
          // An object not registered in the lookup table is ignored: no hit number, counters,
          // damage or weapon update happens for it.
-         if (!Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
+         if (!Difficulty.enemyRootsInPlay.TryGetValue(objectAsGameObject.GetInstanceID(), out hitTarget)) return;
          // The hit number is placed at the hit point projected to screen space through the cached
          // main camera, so it appears where the shot landed.
          EffectPools.ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationSource), SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(penetrationHitType));

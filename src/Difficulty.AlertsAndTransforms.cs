@@ -62,14 +62,14 @@ public partial class Difficulty : MonoBehaviour
         {
             // A null or destroyed slot is skipped; Unity's bool conversion on an Object treats a
             // destroyed object as false.
-            if (DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i])
+            if (enemiesInPlay[i])
             {
-                EnemyMovement zombie = DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i];
+                EnemyMovement zombie = enemyMovementsInPlay[i];
                 // Enemies already in the state compared here are left alone, as are those whose
                 // flag is set, so repeated alerts do not restart them.
                 if (((zombie.state != Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()) && !zombie.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd))
                 {
-                    Vector3 other = DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i].transform.position;
+                    Vector3 other = enemiesInPlay[i].transform.position;
                     float magnitude = (other - position).sqrMagnitude;
                     // The bound is inclusive: an enemy exactly at the radius is alerted.
                     if ((magnitude <= rangeSquared))
@@ -78,7 +78,7 @@ public partial class Difficulty : MonoBehaviour
                         // in other states keep whatever target they had.
                         if ((zombie.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()))
                         {
-                            ((DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[i].GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54))).DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
+                            ((DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)enemiesInPlay[i].GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54))).DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
                             zombie.targetPlayer = player;
                             DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada = -50.5f;
                             zombie.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 = pnum;

@@ -14,24 +14,24 @@ public partial class Difficulty
     /// switched on, faded in from invisible.
     /// With none of its type left parked (or the active tables full), nothing comes into play.
     /// </summary>
-    public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, double hp)
+    public static void HandOutEnemy(int unitType, Vector3 position, Quaternion rotation, string state, int ownerId, bool reserved, double hp)
     {
-        GameObject[] objects = DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[unitType];
+        GameObject[] objects = pooledEnemies[unitType];
         int slot = System.Array.FindIndex(objects, o => !o.activeSelf);
-        int activeIndex = System.Array.FindIndex(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => !o);
+        int activeIndex = System.Array.FindIndex(enemiesInPlay, o => !o);
         if (slot < 0 || activeIndex < 0)
             return;
         GameObject zombie = objects[slot];
-        EnemyRoot root = DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[unitType][slot];
-        EnemyMovement movement = DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[unitType][slot];
-        EnemyHealth body = DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[unitType][slot];
+        EnemyRoot root = pooledEnemyRoots[unitType][slot];
+        EnemyMovement movement = pooledEnemyMovements[unitType][slot];
+        EnemyHealth body = pooledEnemyHealths[unitType][slot];
         root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
         root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
         root.DFRR28_7d08224770c747bca9904b24f03a190895515d0c = activeIndex;
         movement.DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031 = activeIndex;
-        DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[activeIndex] = zombie;
-        DFRR28_e1da673acef6500833df8c9c6892a3440278db98[activeIndex] = movement;
-        DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[zombie.GetInstanceID()] = root;
+        enemiesInPlay[activeIndex] = zombie;
+        enemyMovementsInPlay[activeIndex] = movement;
+        enemyRootsInPlay[zombie.GetInstanceID()] = root;
         zombie.transform.position = new Vector3(position.x, 0.3f, position.z);
         zombie.transform.rotation = rotation;
         movement.ResetForReuse();
@@ -48,7 +48,7 @@ public partial class Difficulty
         // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
         root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
-        DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).Length;
+        DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(enemiesInPlay, o => o).Length;
         zombie.SetActive(true);
         root.DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6();
     }

@@ -442,7 +442,7 @@ public partial class Difficulty : MonoBehaviour
                             // The position and rotation passed on are taken at this point. The
                             // position comes from the start of the iteration, and the rotation is
                             // read from the transform now.
-                            DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(
+                            HandOutEnemy(
                                 DFRR28_6085f8238cf637099a1916942b01af63f8b8d99b[index],
                                 itemPosition,
                                 itemTransform.rotation,

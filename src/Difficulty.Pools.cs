@@ -13,7 +13,7 @@ public partial class Difficulty : MonoBehaviour
     /// zombie prefab, and 20 each of arm, leg, torso and head pieces. Everything is left inactive
     /// so it can be handed out later.
     /// </summary>
-    internal static void DFRR28_4f1091db3d50150a82a8e729539d7f1e7e6f4a02()
+    internal static void BuildPools()
     {
         var constantA = 143.5F;
         var constantB = 3.25F;
@@ -68,13 +68,13 @@ public partial class Difficulty : MonoBehaviour
                 objects[slot].SetActive(false);
                 DFRR28_9655b6e8ab0b9c44a06c9500ddb7e03419c5916a = 11 - DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada;
             }
-            DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[prefabIndex] = objects;
+            pooledEnemies[prefabIndex] = objects;
             DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada = 39.75F;
-            DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0[prefabIndex] = mainComponents;
+            pooledEnemyRoots[prefabIndex] = mainComponents;
             DFRR28_184e7aa29333338e624e39dca4fd98fa6629de0b = ((int)constantC);
-            DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6[prefabIndex] = secondComponents;
+            pooledEnemyMovements[prefabIndex] = secondComponents;
             DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50 = ((int)(DFRR28_9a0333ac0d129b7793f5c71ddfac65acdd5615a2 + DFRR28_c7cb3430f13325ef8a7e143e477651a1175d9f31));
-            DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78[prefabIndex] = thirdComponents;
+            pooledEnemyHealths[prefabIndex] = thirdComponents;
             DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 22.75F;
         }
         // The body-part pools are fixed at 20 per kind. The getter's loop relies on that same
@@ -127,21 +127,21 @@ public partial class Difficulty : MonoBehaviour
         }
         // The object table and the piece table are stored under the same key for each kind. The
         // getter looks up both with one key, so these keys must stay paired.
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armObjects;
+        bodyPieceObjects[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armObjects;
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 47;
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legObjects;
+        bodyPieceObjects[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legObjects;
         DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = DFRR28_aa276c9014ad11d0b987fdd79865e30d33b26368 - DFRR28_cda3cba97ab7bf9cfe530fa84ddbd18009cffa50;
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoObjects;
+        bodyPieceObjects[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoObjects;
         DFRR28_499ffdb6c972bcc8d2cecd882dc9c778c5df8e74 = ((int)constantE);
-        DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headObjects;
+        bodyPieceObjects[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headObjects;
         DFRR28_69ececfe954554757c3b9fa176d07f42cf753f50 = ((int)constantF);
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armPieces;
+        bodyPieces[Keys.DFRR28_104336ea88a5168dacd7762bcae829b6f85da673f()] = armPieces;
         DFRR28_b8c7f789c12931fc20edf35b40a75b8fbd61238f = 82.75F;
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legPieces;
+        bodyPieces[Keys.DFRR28_231ad8ddaeee023b843fd582ec8ac657433398cff()] = legPieces;
         DFRR28_184e7aa29333338e624e39dca4fd98fa6629de0b = ((int)(53f + DFRR28_52fd6d9cd3d1c7226217508c3fa0b120c6428217));
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoPieces;
+        bodyPieces[Keys.DFRR28_4a53cbe53d1b30bba5fe30cabaf7fdbd884aff8af()] = torsoPieces;
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = 56;
-        DFRR28_62d038a3c66d89427e08b876c691420efc712d59[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headPieces;
+        bodyPieces[Keys.DFRR28_eb90b301d5b67a692dfbacf36c9e78e612646d08f()] = headPieces;
         DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99 = 64.25F;
         BarricadeStore.DFRR28_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
         DFRR28_31cd33a2b0c97062a78afb56b715645ae940dff4 = 87.0F;
@@ -176,7 +176,7 @@ public partial class Difficulty : MonoBehaviour
     /// Public entry point for taking a body piece from the pool. It returns null when every piece
     /// of that kind is active.
     /// </summary>
-    public static LimbHitbox DFRR28_aa2147b4a82b9f721a4a160287f39f31e739424f(object poolKey) => DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(poolKey);
+    public static LimbHitbox TakeBodyPiece(object poolKey) => TakeFreeBodyPiece(poolKey);
 
     static void DFRR28_e469c03ea8b3ef3bc1881405b0d7edecf330a69e(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -212,12 +212,12 @@ public partial class Difficulty : MonoBehaviour
     /// Hands out a free body piece of the kind named by poolKey and activates it before returning.
     /// poolKey is coerced to a string, so it must match one of the keys stored during setup.
     /// </summary>
-    static LimbHitbox DFRR28_a5c0c4f58ed796cbfc45586e29b1d02c7173bb87(object poolKey)
+    static LimbHitbox TakeFreeBodyPiece(object poolKey)
     {
         // Both lookups use the same coerced key, so the object array and the piece array for one
         // kind are read together and indexed by the same slot.
-        GameObject[] objects = DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
-        LimbHitbox[] pieces = DFRR28_62d038a3c66d89427e08b876c691420efc712d59[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
+        GameObject[] objects = bodyPieceObjects[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
+        LimbHitbox[] pieces = bodyPieces[((string)RuntimeServices.Coerce(poolKey, typeof(string)))];
         // The bound of 20 must match the size of the arrays built in the setup method. A larger
         // pool there would leave the extra slots unreachable, and a smaller one would overrun.
         for (int slot = 0; slot < 20; slot++)
@@ -261,7 +261,7 @@ public partial class Difficulty : MonoBehaviour
     /// </summary>
     public static void DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(EnemyRoot zombie)
     {
-        DFRR28_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(zombie);
+        ReturnToPool(zombie);
         DFRR28_b0d89ae6b9d17bf83b56bf9e6402eca68c61c169 = (float)DFRR28_675df90cf735c2bd09d31cc075fef487dea1755d + DFRR28_8d2cac073bb0220d97732edc7f473f3111351f99;
     }
 
@@ -283,7 +283,7 @@ public partial class Difficulty : MonoBehaviour
     /// active index assigned when it was handed out. Stale or wrong values deactivate or clear
     /// another zombie's entry instead.
     /// </summary>
-    static void DFRR28_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(EnemyRoot zombie)
+    static void ReturnToPool(EnemyRoot zombie)
     {
         var constantA = 154.25F;
         var slot = zombie.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd;
@@ -291,17 +291,17 @@ public partial class Difficulty : MonoBehaviour
         var activeIndex = zombie.DFRR28_7d08224770c747bca9904b24f03a190895515d0c;
         // The object is deactivated through the pool table rather than through the zombie's own
         // GameObject. The stored indices therefore decide which instance goes back to the pool.
-        DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[prefabIndex][slot].SetActive(false);
+        pooledEnemies[prefabIndex][slot].SetActive(false);
         DFRR28_cda3cba97ab7bf9cfe530fa84ddbd18009cffa50 = ((int)constantA);
         // Clearing the active entry leaves a null hole in that table, not a shifted list.
         // Releasing the same zombie twice just writes null again.
-        DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[activeIndex] = null;
+        enemiesInPlay[activeIndex] = null;
         DFRR28_665f9a9cce329c72cf7baf858398a8165fef26d3 = ((int)(87 - DFRR28_6d1ded3dfcf2eebe1253f50dec09fbfc34ff7b05));
         // A zombie with no entry under its instance id can still be released. In that case only
         // the deactivation and the active-table clear take effect.
-        if (DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.ContainsKey(zombie.gameObject.GetInstanceID()))
+        if (enemyRootsInPlay.ContainsKey(zombie.gameObject.GetInstanceID()))
         {
-            DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Remove(zombie.gameObject.GetInstanceID());
+            enemyRootsInPlay.Remove(zombie.gameObject.GetInstanceID());
         }
     }
 

@@ -226,14 +226,14 @@ public partial class Difficulty
 
     // The hand-out with no health kept (a fresh unit, 0: full health), as the registration's shorter
     // overload passes hp 0. The enemy manifest passes its caller's state object through: its text is the state.
-    public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, object state, int ownerId, bool reserved)
+    public static void HandOutEnemy(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, object state, int ownerId, bool reserved)
     {
-        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state == null ? null : state.ToString(), ownerId, reserved);
+        HandOutEnemy(unitType, position, rotation, state == null ? null : state.ToString(), ownerId, reserved);
     }
 
-    public static void DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved)
+    public static void HandOutEnemy(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int ownerId, bool reserved)
     {
-        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state, ownerId, reserved, 0.0);
+        HandOutEnemy(unitType, position, rotation, state, ownerId, reserved, 0.0);
     }
 
     // A type counts when the level's slot table lists it; with strict set, that slot must also
@@ -377,7 +377,7 @@ public partial class Difficulty
 
     public static void SpawnNear(int unitType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, string state, int mpnum, bool reserved)
     {
-        DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(unitType, position, rotation, state, mpnum, reserved);
+        HandOutEnemy(unitType, position, rotation, state, mpnum, reserved);
         MarkSeen(mpnum);
     }
 

@@ -222,10 +222,10 @@ public partial class Difficulty : MonoBehaviour {
     /// different size from the 500-entry tables above.
     /// </summary>
     [NonSerialized]
-    public static GameObject[] DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = new GameObject[100];
+    public static GameObject[] enemiesInPlay = new GameObject[100];
 
     [NonSerialized]
-    public static EnemyMovement[] DFRR28_e1da673acef6500833df8c9c6892a3440278db98 = new EnemyMovement[100];
+    public static EnemyMovement[] enemyMovementsInPlay = new EnemyMovement[100];
 
     [NonSerialized]
     public static EnemyRoot[] DFRR28_abba7f0b99f28b94f98b6041e4791d52ced30aa1 = new EnemyRoot[100];
@@ -235,7 +235,7 @@ public partial class Difficulty : MonoBehaviour {
     /// key, and TryGetValue avoids that.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<int, EnemyRoot> DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d = new Dictionary<int, EnemyRoot>();
+    public static Dictionary<int, EnemyRoot> enemyRootsInPlay = new Dictionary<int, EnemyRoot>();
 
     [NonSerialized]
     public static int DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
@@ -426,26 +426,26 @@ public partial class Difficulty : MonoBehaviour {
     /// dictionary grows past it on its own.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<int, GameObject[]> DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a = new Dictionary<int, GameObject[]>( 150 );
+    public static Dictionary<int, GameObject[]> pooledEnemies = new Dictionary<int, GameObject[]>( 150 );
 
     [NonSerialized]
-    public static Dictionary<int, EnemyRoot[]> DFRR28_bc1ad752fa01e957d9a9264c38ba589e653f75c0 = new Dictionary<int, EnemyRoot[]>( 150 );
+    public static Dictionary<int, EnemyRoot[]> pooledEnemyRoots = new Dictionary<int, EnemyRoot[]>( 150 );
 
 	[NonSerialized]
-	public static Dictionary<int, EnemyMovement[]> DFRR28_2a15b4a24fd27f178941c4e2147b5fcd4a7d82a6 = new Dictionary<int, EnemyMovement[]>( 150 );
+	public static Dictionary<int, EnemyMovement[]> pooledEnemyMovements = new Dictionary<int, EnemyMovement[]>( 150 );
 
 	[NonSerialized]
-	public static Dictionary<int, EnemyHealth[]> DFRR28_d8ea68df45878f562172887a5fef17cdbf51bf78 = new Dictionary<int, EnemyHealth[]>( 150 );
+	public static Dictionary<int, EnemyHealth[]> pooledEnemyHealths = new Dictionary<int, EnemyHealth[]>( 150 );
 
     /// <summary>
     /// String keys compare by exact, case-sensitive match with the default comparer, so "A" and "a"
     /// are different entries.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<string, GameObject[]> DFRR28_69b89e8c7af23a888b69e85e09abf4b890c89435 = new Dictionary<string, GameObject[]>();
+    public static Dictionary<string, GameObject[]> bodyPieceObjects = new Dictionary<string, GameObject[]>();
 
     [NonSerialized]
-    public static Dictionary<string, LimbHitbox[]> DFRR28_62d038a3c66d89427e08b876c691420efc712d59 = new Dictionary<string, LimbHitbox[]>();
+    public static Dictionary<string, LimbHitbox[]> bodyPieces = new Dictionary<string, LimbHitbox[]>();
 
     [NonSerialized]
 	public static Dictionary<string, GameObject[]> DFRR28_0ebff03b5f927a038fc10a8d072f1e7d6ef26625 = new Dictionary<string, GameObject[]>();

@@ -179,7 +179,7 @@ public partial class GlobalEnemyManifest : MonoBehaviour {
         }
         // The caller's state object is passed through unchanged along with the chosen spot and
         // rotation.
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(EnemySpawnDirector.Pick(), spawnPosition, spawnRotation, state, 0, false);
+        Difficulty.HandOutEnemy(EnemySpawnDirector.Pick(), spawnPosition, spawnRotation, state, 0, false);
     }
     private void ConfigureDecoder() {
         SecureValue.DFRR28_483bd03abe32d9148c4a62376182f2656267122a = 19;

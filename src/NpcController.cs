@@ -743,7 +743,7 @@ public partial class NpcController : MonoBehaviour
         retargetTimer = 0.5F;
         float range = 10F;
         int best = -1;
-        GameObject[] candidates = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] candidates = Difficulty.enemiesInPlay;
             if ((Boo.Lang.Runtime.RuntimeServices.ToBool(banditMode)))
             {
                 candidates = NetworkSettings.playerObjects;

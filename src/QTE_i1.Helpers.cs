@@ -69,10 +69,10 @@ public partial class QTE_i1
             get
             {
                 var inPlay = new Dictionary<int, Enemy>();
-                GameObject[] objects = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+                GameObject[] objects = Difficulty.enemiesInPlay;
                 for (int i = 0; objects != null && i < objects.Length; i++)
                     if (objects[i])
-                        inPlay[objects[i].GetInstanceID()] = new Enemy(objects[i], Difficulty.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[i]);
+                        inPlay[objects[i].GetInstanceID()] = new Enemy(objects[i], Difficulty.enemyMovementsInPlay[i]);
                 return inPlay;
             }
         }

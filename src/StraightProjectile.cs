@@ -374,11 +374,11 @@ public class StraightProjectile : MonoBehaviour
             EnemyMovement enemyInfo = null;
             // A hit on an enemy sub-collider is redirected to the enemy's main collider, so the
             // recorded name is the main one and duplicates are caught.
-            if (other.gameObject.name == GameStrings.EnemySubColliderName() && Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
+            if (other.gameObject.name == GameStrings.EnemySubColliderName() && Difficulty.enemyRootsInPlay.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
             {
                 other = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetCollider();
             }
-            if (!(bool) enemyReference && !Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
+            if (!(bool) enemyReference && !Difficulty.enemyRootsInPlay.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
             {
                 return;
             }

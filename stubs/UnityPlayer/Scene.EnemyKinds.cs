@@ -142,6 +142,6 @@ public static partial class Program
         if (parts.Length != 3 || type < 0 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
             throw new ArgumentException("--enemy needs KIND,X,Z (a prefab the enemy manifest links): " + value);
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
+        Difficulty.HandOutEnemy(type, new Vector3(x, 0, z), Quaternion.identity, "", 0, false, 0);
     }
 }

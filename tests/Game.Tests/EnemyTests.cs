@@ -67,12 +67,12 @@ public class EnemyTests
         Program.Run(new[] { "--data", folder, "--frames", "302", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "300", "--player", "46,145", "--rush", "1", "--", "4711 a1b2c3d4e5f6g7" });
         GameObject player = SceneCache.instance.cached_player0;
         SecureValue.SetAndCommit(health, 100);
-        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.enemiesInPlay;
         for (int frame = 0; frame < 200 && System.Array.FindIndex(inPlay, o => o) < 0; frame++)
             PlayerLoop.RunFrame();
         int index = System.Array.FindIndex(inPlay, o => o);
         GameObject zombie = inPlay[index];
-        var mover = Difficulty.DFRR28_e1da673acef6500833df8c9c6892a3440278db98[index];
+        var mover = Difficulty.enemyMovementsInPlay[index];
         Assert.True(zombie.activeSelf);
         Assert.Same(zombie, mover.gameObject);
         Assert.Null(mover.targetPlayer);
@@ -278,12 +278,12 @@ public class EnemyTests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.enemiesInPlay;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         try
         {
             Program.Run(new[] { "--data", folder, "--frames", "200", "--first-scene", "--set", "npc.position=50,0.5,145", "--set", "npc.Rigidbody.useGravity=false",
-                "--set", "@Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d=npc",
+                "--set", "@Difficulty.enemiesInPlay=npc",
                 "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--at", "30", "--player", "46,145",
                 "npc=Rigidbody+CapsuleCollider+EnemyRoot+DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54+EnemyHealth+EnemySounds+EnemyMelee+EnemyComponents+enemyNPC",
                 "--", "4711 a1b2c3d4e5f6g7" });
@@ -294,7 +294,7 @@ public class EnemyTests
         }
         finally
         {
-            Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = inPlay;
+            Difficulty.enemiesInPlay = inPlay;
         }
     }
     // From the started game: a siren's prefab sets its scream flag (cCall) and its scream begins a rush of
@@ -316,7 +316,7 @@ public class EnemyTests
             "--at", "120", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=1", "--at", "400", "--axis", keys + "DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf=0",
             "--at", "450", "--player", "46,145", "--at", "460", "--enemy", "vomitSiren,52,145", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.SetAndCommit(health, 100);
-        GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] inPlay = Difficulty.enemiesInPlay;
         System.Func<int> count = () => System.Array.FindAll(inPlay, o => o).Length;
         var siren = Assert.Single(inPlay, o => o).GetComponent<EnemyMelee>();
         for (int frame = 0; frame < 300 && siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0; frame++)
@@ -343,8 +343,8 @@ public class EnemyTests
         var legs = player.GetComponent<PlayerMovement>();
         float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
         Assert.True(walk > 2f);
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        GameObject siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o && o.GetComponent<EnemyMelee>().vBx);
+        Difficulty.HandOutEnemy(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        GameObject siren = System.Array.Find(Difficulty.enemiesInPlay, o => o && o.GetComponent<EnemyMelee>().vBx);
         Assert.NotNull(siren);
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
@@ -372,8 +372,8 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         bool sprayed = false;

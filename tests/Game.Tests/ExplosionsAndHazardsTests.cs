@@ -113,8 +113,8 @@ public class ExplosionsAndHazardsTests
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
-        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
-        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[enemy.GetInstanceID()] = root;
+        Difficulty.enemyRootsInPlay.Clear();
+        Difficulty.enemyRootsInPlay[enemy.GetInstanceID()] = root;
         // The shooter's weapon (held, not running) keeps the hit counts; slot 2 is in hand.
         var held = new GameObject("Weapon");
         held.SetActive(false);
@@ -192,8 +192,8 @@ public class ExplosionsAndHazardsTests
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
-        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Clear();
-        Difficulty.DFRR28_d15ddf4f960d4c22f881398bc42b95b5e210e03d[body.gameObject.GetInstanceID()] = root;
+        Difficulty.enemyRootsInPlay.Clear();
+        Difficulty.enemyRootsInPlay[body.gameObject.GetInstanceID()] = root;
         // The zone under its player's weapon: a trigger box on a kinematic body, hidden by its wake.
         var player = new GameObject("Player");
         var mount = new GameObject("Weapon");

@@ -210,8 +210,8 @@ public class Part07Tests
         string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         SecureValue.SetAndCommit(health, 1000);
         int score = int.Parse(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
-        GameObject zombie = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
+        Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.identity, "", 0, false, 0);
+        GameObject zombie = System.Array.Find(Difficulty.enemiesInPlay, o => o);
         Input.SetButton(Fire, true);
         for (int frame = 0; frame < 120 && weapon.GetSlotAmount(1) > 0; frame++)
             PlayerLoop.RunFrame();
@@ -241,7 +241,7 @@ public class Part07Tests
         PlayerLoop.Reset();
         var weapon = PlacedPlayersWeapon();
         PressAndReload(Equip);
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
+        Difficulty.HandOutEnemy(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
         var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<EnemyHealth>();
         Input.SetButton(Fire, true);
         for (int frame = 0; frame < 10 && weapon.GetSlotAmount(1) == 3; frame++) PlayerLoop.RunFrame();
@@ -281,7 +281,7 @@ public class Part07Tests
         // The import that reloads the player (and selects its unarmed slot) may come after the slots are filled.
         PlayerLoop.RunFrames(60);
         PressAndReload(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
+        Difficulty.HandOutEnemy(22, weapon.transform.position + weapon.gNozz.transform.forward * 3f, Quaternion.LookRotation(-weapon.gNozz.transform.forward), "", 0, false, 0);
         var body = ((RiotShield_ZED_Base)Object.FindObjectOfType(typeof(RiotShield_ZED_Base))).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
@@ -310,8 +310,8 @@ public class Part07Tests
         var weapon = PlacedPlayersWeapon(folder);
         PressAndReload(Equip);
         // A zombie of the enemy pool handed out 4 ahead, held still.
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyHealth>();
+        Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
+        var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(10);
@@ -368,8 +368,8 @@ public class Part07Tests
         var weapon = PlacedPlayersWeapon(folder);
         PressAndReload(Equip);
         // A zombie of the enemy pool handed out 1.5 ahead, held still.
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyHealth>();
+        Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
+        var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
         body.GetComponent<EnemyMovement>().enabled = false;
         Input.SetButton(Fire, true);
         PlayerLoop.RunFrames(5);

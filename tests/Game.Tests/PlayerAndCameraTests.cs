@@ -551,7 +551,7 @@ public class PlayerAndCameraTests
             Assert.Equal("20", IntPrefs.GetSavedValue(health));
             var seen = new System.Collections.Generic.List<string>();
             var frames = new System.Collections.Generic.List<int>();
-            GameObject[] inPlay = Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+            GameObject[] inPlay = Difficulty.enemiesInPlay;
             for (int pass = 0; pass < 5 && System.Array.FindIndex(inPlay, o => o) < 0; pass++)
                 Difficulty.DFRR28_d479caec476ef36e0a338d7e357f8ce1739141f8(0, 500);
             Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);

@@ -81,7 +81,7 @@ public class SpawningLootAndObjectivesTests
         StringPrefs.SetPendingValue(StringTable.RushUnlockedKey(), "0", null);
         Assert.Equal(6 * (5 + 3 * Difficulty.DFRR28_7a55858596c6322c9496b6e012161e0dd95d949c), Difficulty.rushSize);
         GameObject player = SceneCache.instance.cached_player0;
-        var spawned = System.Array.FindAll(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, go => go);
+        var spawned = System.Array.FindAll(Difficulty.enemiesInPlay, go => go);
         Assert.Equal(2, spawned.Length);
         foreach (GameObject enemy in spawned)
         {
@@ -94,7 +94,7 @@ public class SpawningLootAndObjectivesTests
         for (int frame = 0; frame < 3600 && (types.Count < 4 || !(types.Contains(1) || types.Contains(5))); frame++)
         {
             PlayerLoop.RunFrame();
-            foreach (var row in Difficulty.DFRR28_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a)
+            foreach (var row in Difficulty.pooledEnemies)
                 if (System.Array.Exists(row.Value, enemy => enemy.activeSelf))
                     types.Add(row.Key);
         }

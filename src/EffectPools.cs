@@ -80,7 +80,7 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// Pooled objects are created far below the level (y -100000) and deactivated. Any
 			// frame in which they are briefly active happens out of view.
-			bloodEmitter[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodEffectEmitter"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			bloodEmitter[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodEffectEmitter"), new Vector3(0f, -100000f, 0f), Quaternion.identity), typeof(GameObject));
 			bloodEmitterEffect[i] = bloodEmitter[i].GetComponent<ParticleSoundEffect>();
 			// Emission is turned off before deactivating, so a reactivated spray stays silent
 			// until its own Emit coroutine starts it.
@@ -92,7 +92,7 @@ public partial class EffectPools : MonoBehaviour
 		{
 			// Each decal slot takes one bloodDecal variant, picked at random once at creation. The
 			// mix of variants is fixed for the life of the pool.
-			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(SeededRandom.Rand(0, 2))}), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			bloodDecal[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)Boo.Lang.Runtime.RuntimeServices.GetSlice(effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(SeededRandom.Rand(0, 2))}), new Vector3(0f, -100000f, 0f), Quaternion.identity), typeof(GameObject));
 			bloodDecalTimeout[i] = bloodDecal[i].GetComponent<QuadTimeout>();
 			bloodDecal[i].SetActive(false);
 		}
@@ -108,7 +108,7 @@ public partial class EffectPools : MonoBehaviour
 		rainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(rainDrop); i++)
 		{
-			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "rainDrop"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			rainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "rainDrop"), new Vector3(0f, -100000f, 0f), Quaternion.identity), typeof(GameObject));
 			rainDropScript[i] = rainDrop[i].GetComponent<dl>();
 			rainDrop[i].SetActive(false);
 		}
@@ -116,7 +116,7 @@ public partial class EffectPools : MonoBehaviour
 		toxicRainDropScript = new dl[100];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(toxicRainDrop); i++)
 		{
-			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "toxicRainDrop"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			toxicRainDrop[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "toxicRainDrop"), new Vector3(0f, -100000f, 0f), Quaternion.identity), typeof(GameObject));
 			toxicRainDropScript[i] = toxicRainDrop[i].GetComponent<dl>();
 			toxicRainDrop[i].SetActive(false);
 		}
@@ -132,7 +132,7 @@ public partial class EffectPools : MonoBehaviour
 		snowFlakeScript = new DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb[200];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length(snowFlake); i++)
 		{
-			snowFlake[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather"), new Vector3(0f, (float)(-100000), 0f), Quaternion.identity), typeof(GameObject));
+			snowFlake[i] = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather"), new Vector3(0f, -100000f, 0f), Quaternion.identity), typeof(GameObject));
 			snowFlakeScript[i] = (DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb)snowFlake[i].GetComponent(typeof(DFRR28_14ae0c3a4ed1bb3865dcdb9f978249ee7c3974cb));
 			snowFlake[i].SetActive(false);
 		}

@@ -59,7 +59,7 @@ public partial class Weapon : MonoBehaviour
         // The sphere starts 0.55 units behind this transform along the normalized direction. This
         // lets it catch colliders that already overlap the muzzle, because SphereCastAll does not
         // report colliders that overlap the start of the sweep in a useful way.
-        Vector3 sphereOrigin = ((Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", transform.position, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), (float)0.55)));
+        Vector3 sphereOrigin = ((Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", transform.position, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), 0.55f)));
         // This sweep uses its own mask and the sphereRadius read earlier. It is separate from the
         // ray pass, which only places effects and counts obstacles.
         RaycastHit[] sphereHits = UnityEngine.Physics.SphereCastAll(sphereOrigin, sphereRadius, (Vector3)direction, (float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), sphereMask);
@@ -78,7 +78,7 @@ public partial class Weapon : MonoBehaviour
                     filteredHits.Add(candidateHits[filterIndex]);    
     
             sphereHits = filteredHits.ToArray();
-            DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = (float)30.5;
+            DFRR28_1b321d5e91cfe656c230a71d8044b698ca30dbee = 30.5f;
         }
         System.Array.Sort<RaycastHit>(sphereHits, new Comparison<RaycastHit>(cmr));
         DFRR28_a98ea0d2f7e457dd0aa653056a5dab2a603af2a9 = (int)scratchA;
@@ -113,7 +113,7 @@ public partial class Weapon : MonoBehaviour
         // divides by zero, but the loop below then never runs, so the result is not used.
         float damagePerTarget = ((float)Boo.Lang.Runtime.RuntimeServices.UnboxSingle(!Boo.Lang.Runtime.RuntimeServices.ToBool(piercing) ? damage : Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", damage, targetHits.Count)));
         DFRR28_7dc2528abe54b8412b656359cfdb2b62a9224439 = DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 + DFRR28_e412dd8937d03fcf4127be028888e267c36004e7;
-        float pvpFalloff = (float)0.5;
+        float pvpFalloff = 0.5f;
         System.Collections.IEnumerator targetEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(targetHits);
         while (targetEnumerator.MoveNext())
         {

@@ -25,7 +25,7 @@ public partial class Weapon : MonoBehaviour {
                     // the one saved at the first hit, or when the object the tracer starts from is
                     // gone. Clearing the shared flag also stops any later resume.
                     if (csk != ctf.DFRR28_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || ctf.railCharger == null) {
-                        ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = false;
+                        ctf.chainLightningActive = false;
                     } else {
                         // The sphere centre is raised by half the range above the last hit point.
                         // For a range of 6 the centre sits 3 units up, with radius 6.
@@ -180,7 +180,7 @@ public partial class Weapon : MonoBehaviour {
                     // The hit amount limits the total number of bodies struck. The first bolt
                     // counts as one, so at most hit amount minus 1 jumps follow.
                     csi = (int)SecureValue.Restore(ctf.weaponHitAmount);
-                    ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = true;
+                    ctf.chainLightningActive = true;
                     csj = ctf.DFRR28_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[ctf.DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
                     // The value saved here is what the check in state 2 compares against, to tell
                     // whether the state it belongs to has changed.
@@ -189,13 +189,13 @@ public partial class Weapon : MonoBehaviour {
                 }
                 // A jump is scheduled only while the jump limit is not reached, the last step hit
                 // something, and the shared flag is still set.
-                if (csl < csi - 1 && csg && ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e) {
+                if (csl < csi - 1 && csg && ctf.chainLightningActive) {
                     return Yield(2, new WaitForSeconds(crx));
                 }
                 // Every path through here resets the hit counter and the shared flag. The early
                 // returns above skip this reset.
                 ctf.currentWeaponHitCount = 0;
-                ctf.DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e = false;
+                ctf.chainLightningActive = false;
                 return false;
             }
         }

@@ -110,7 +110,7 @@ public partial class Weapon : MonoBehaviour
 		// hits on those parts would find nothing to damage.
 		if ((Object)hit.collider.transform.parent)
 		{
-			((EnemyHealth)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyHealth)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
+			((EnemyHealth)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyHealth)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(meleeKnockbackFactor));
 			DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = 57.25f;
 			if (this.playerNum == 0)
 			{
@@ -122,7 +122,7 @@ public partial class Weapon : MonoBehaviour
 		}
 		else
 		{
-			((EnemyHealth)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyHealth)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(DFRR28_09a57d236a85951cdded1bab98753432576672f0));
+			((EnemyHealth)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyHealth)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(meleeKnockbackFactor));
 			if (this.playerNum == 0)
 			{
 				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);

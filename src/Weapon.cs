@@ -108,7 +108,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	float DFRR28_1f97cc16313c7451313d1391c66f8841c3e9480f;
 	[System.NonSerialized]
 	public float wTurnSpeedMulti;
-	float DFRR28_985c3dd43d7d67f4631897d1c7893a7981316f0a;
+	float grenadeKnockbackMulti;
 	[System.NonSerialized]
 	public int wMeleeWeapon;
 	[System.NonSerialized]
@@ -121,7 +121,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	float DFRR28_d261d682a97231c461f0d0f2431fdc76ee4a646a;
 	int DFRR28_a8df7af99f3824905ee08cf110c1d4cecc060628;
 	int DFRR28_0f8204d08a862c0c737c8b7deb571ca96704a035;
-	float DFRR28_09a57d236a85951cdded1bab98753432576672f0;
+	float meleeKnockbackFactor;
 	float DFRR28_457bad0d9acc4a4931885da0b60cdcfa3a97ee72;
 	int DFRR28_acd42806f9c9a1b368af80c5401c3c39621dc99b;
 	float wDB;
@@ -174,7 +174,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 	float DFRR28_e388787694d44970519925e7bcb39130fa18f0e7;
 	bool DFRR28_e8acddcf1233a14a2c4839bdf67b3ad080d38913;
 	int DFRR28_02f84c89f45dd7a8b264fe85413bd240cdb008f2;
-	bool DFRR28_366672d6f09559bd947c7a1e297bb01f55a9a03e;
+	bool chainLightningActive;
 	[System.NonSerialized]
 	public float wTeslaChainDelay;
 	[System.NonSerialized]
@@ -307,7 +307,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
 		wShotSize = 20;
 		DFRR28_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7 = 1f;
 		wTurnSpeedMulti = 1f;
-		DFRR28_985c3dd43d7d67f4631897d1c7893a7981316f0a = 1f;
+		grenadeKnockbackMulti = 1f;
 		wMeleeWeapon = 1;
 		DFRR28_d261d682a97231c461f0d0f2431fdc76ee4a646a = 1f;
 		DFRR28_457bad0d9acc4a4931885da0b60cdcfa3a97ee72 = 1f;

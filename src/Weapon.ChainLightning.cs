@@ -143,7 +143,7 @@ public partial class Weapon : MonoBehaviour {
                             RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", ctf.gNozz.transform.position.z, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csw, "z"), ctb))));
                         csc = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningHitPool, ObjectPooling.instance.lightningHitPrefab, ObjectPooling.instance.lightningHitPoolHolder);
                         csc.transform.position = csd;
-                        if (ctf.DFRR28_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null) {
+                        if (ctf.railCharger == null) {
                             return false;
                         }
                         csa = ObjectPooling.instance.TakeFromPool(ObjectPooling.instance.lightningTracerPool, ObjectPooling.instance.lightningTracerPrefab, ObjectPooling.instance.lightningTracerPoolHolder);

@@ -405,8 +405,8 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
         siren.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = null;
         var mover = siren.GetComponent<EnemyMovement>();
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
@@ -437,8 +437,8 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o).GetComponent<EnemyMelee>();
+        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
         siren.GetComponent<EnemyHealth>().DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = true;
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         for (int frame = 0; frame < 900 && !(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0); frame++)
@@ -479,8 +479,8 @@ public class EnemyTests
         Program.Run(new[] { "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
-        Difficulty.DFRR28_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(0, player.transform.position + new Vector3(-0.8f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        GameObject zombie = System.Array.Find(Difficulty.DFRR28_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, o => o);
+        Difficulty.HandOutEnemy(0, player.transform.position + new Vector3(-0.8f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        GameObject zombie = System.Array.Find(Difficulty.enemiesInPlay, o => o);
         zombie.GetComponent<EnemyMovement>().enabled = false;
         GameObject wall = GameObject.CreatePrimitive(PrimitiveType.Cube);
         wall.transform.position = zombie.transform.position + new Vector3(0f, 0f, 0.8f);

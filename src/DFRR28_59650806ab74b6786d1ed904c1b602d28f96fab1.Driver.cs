@@ -40,8 +40,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         {
             DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = stats.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
             vomitDamage = stats.vomitDamage;
-            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Encode(stats.DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8());
-            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Encode(stats.DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9());
+            DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Encode(stats.GetSlowWalkSpeed());
+            DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Encode(stats.GetSlowRunSpeed());
         }
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
         StartCoroutine(DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717());

@@ -34,7 +34,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
     {
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
         {
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])

@@ -120,7 +120,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 // radius. If nothing was hit, hitDistance stays at 9999, so only the range test
                 // decides.
                 if (!(hitDistance <= targetDistance) && !(targetDistance >= (theVomitRadius * 2.5f)))
-                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
+                    vomitBox.EnableDamage(SecureValue.Restore(vomitDamage), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
             int num3 = (16 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22);
@@ -137,7 +137,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_30b4130ce7e60514aebfaf790491e7fc4762ad1b = ((int)resetValue);
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e = ((int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_12b491003d01b169610b87c53478d62ad0e82f2c + DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_a089fe9fc60c19ae370c0e9dc82567aa5ffed53e));
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_aa45dd35e4fb780f4ccb591de324e8e3b76be800 = 74;
             // Emission is stopped here, but the particle object is left active.
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;

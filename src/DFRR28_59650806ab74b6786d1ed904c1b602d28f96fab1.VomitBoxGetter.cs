@@ -4,5 +4,5 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 	/// <summary>
 	/// Virtual, so a subclass can return a different reference instead of vBx.
 	/// </summary>
-	public virtual VomitBox DFRR28_3a9b98976995c21c5820fbe284f4b69a3b274b43() { return vBx; }
+	public virtual VomitBox GetVomitBox() { return vBx; }
 }

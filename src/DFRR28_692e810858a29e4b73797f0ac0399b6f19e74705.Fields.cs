@@ -18,7 +18,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705
     static int tablePosition { get { return SeededRandom.tablePosition; } set { SeededRandom.tablePosition = value; } }
     public static float DFRR28_959cd136851c7f5329aff86a15e3b8b4d6a21c64;
     static int[] randomTable => SeededRandom.randomTable;
-    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attack;
     public int DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6;
     public int DFRR28_e3a85b2d7e0608036a4a69767494dd0730f90e97;
     public float DFRR28_e2146f296542ccc6111f79ca13864a0888d45e04;

@@ -7,7 +7,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     float initialValue = 17f;
     gameObject.layer = 10;
     DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6 = (int) initialValue;
-    DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54) transform.parent.gameObject.GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
+    attack = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54) transform.parent.gameObject.GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
     DFRR28_e23becc0b2222805ecc2d762d2be9ccc247169f6 = (int) (DFRR28_02c837eb4195fa901470a774fe5a41ed1da8c346 - DFRR28_f42e81c326b3c73fadd9532336ee5735a291780d);
     DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (EnemyMovement) transform.parent.gameObject.GetComponent(typeof(EnemyMovement));
     DFRR28_1eb6c28d37e1f5447270a92effc932def460798f = 33;
@@ -24,7 +24,7 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_2c518593eb796e588bf483c542bba4b9c3afd28f = -51;
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = true;
+        attack.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = true;
         DFRR28_3cac0adeab9e772ff11ab3add35effdedb244c4d = 68;
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_00361756bf975d1a7083a9d72845fe613b1ded46 = 115.5f;
@@ -47,10 +47,10 @@ public partial class DFRR28_692e810858a29e4b73797f0ac0399b6f19e74705 : MonoBehav
     if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && other.gameObject == DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099.targetPlayer) {
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_6f07a3884b0e62bdddcc82436f171b5f82e3067b = (int) firstValue;
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
+        attack.DFRR28_085430efaf10259a9d645fc8a58b73e721ebbf54 = false;
         DFRR28_3734a5bec71ecc475d58218addde7e5467205783 = 119.25f;
         // Leaving clears both flags, though entering sets only the first.
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
+        attack.DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = false;
         DFRR28_12e2a1d64cd3de5cd2d2c8b24636da9fd29b7add = (int) secondValue;
         DFRR28_881b9182dbcbc1ee706221921bb8390b4c74513e++;
         DFRR28_959cd136851c7f5329aff86a15e3b8b4d6a21c64 = 131.25f;

@@ -114,7 +114,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// target's distance blocks the hit.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 					{
-						owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
+						owner.vomitBox.EnableDamage(SecureValue.Restore(owner.vomitDamage), 0);
 					}
 				}
 				owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
@@ -134,7 +134,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_61ad99bbd3f4275fe90cf61d544d9b2a0b8f8c90 = (int)(DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_f0fa93846bb8dca65ac5bc539b4ed17dabc01b0f + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_cb8f92328b6ea0b14756d3d84e1880782fc0271d);
 				owner.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = owner.DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_97c009ad33982e2c6da6ec7f7789e5b09573a4e2 = 58.25f + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_f0b0c0bb1f5db0c635f17352af52b964ceb2fd50;
-				owner.vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+				owner.vomitBox.DisableDamage(0, 0);
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_dfb0b580a384d1ab41d8dd41dddfc9d5bf1a170e = 174;
 				// The emitter is stopped but the object stays active, so particles already emitted
 				// finish on their own.

@@ -97,7 +97,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             // under 10 units away.
                             if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                             {
-                                self.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(self.vomitDamage), 0);
+                                self.vomitBox.EnableDamage(SecureValue.Restore(self.vomitDamage), 0);
                             }
                         }
 
@@ -117,7 +117,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = (int)(DFRR28_d51e531c3eef93b3d5a0b60f1d8ef62edf88839e - DFRR28_63abaa12f6ae2856ad5d8abf46988f5f545a9e9c);
                         self.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = self.DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
                         DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246 = 28;
-                        self.vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+                        self.vomitBox.DisableDamage(0, 0);
                         DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6 = 7.25f;
                         self.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
                         DFRR28_cd653499d956caa3d53d74e265a6297575c559d1 = DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 - DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612;

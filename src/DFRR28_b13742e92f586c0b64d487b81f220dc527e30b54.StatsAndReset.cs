@@ -33,7 +33,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54
     public static float DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597;
 
     // The vomit box of this siren, as the other sirens hand theirs out.
-    public virtual VomitBox DFRR28_3a9b98976995c21c5820fbe284f4b69a3b274b43()
+    public virtual VomitBox GetVomitBox()
     {
         return vBx;
     }
@@ -50,26 +50,26 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54
     }
 
     // The two attack stats the enemy root sets when the type has them (as the siren _becd3b61
-    // stores them): each kept protected, with its encoded ghost copy.
-    public virtual void DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(float value)
+    // stores them), the walk and run speeds a struck player is slowed to: each kept protected, with its encoded ghost copy.
+    public virtual void SetSlowWalkSpeed(float value)
     {
         DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Protect(value);
         DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
-    public virtual void DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(float value)
+    public virtual void SetSlowRunSpeed(float value)
     {
         DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Protect(value);
         DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
     // The two attack stats read back (plain), as the siren _becd3b61 hands out its own.
-    public virtual float DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8()
+    public virtual float GetSlowWalkSpeed()
     {
         return SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
     }
 
-    public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()
+    public virtual float GetSlowRunSpeed()
     {
         return SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3);
     }

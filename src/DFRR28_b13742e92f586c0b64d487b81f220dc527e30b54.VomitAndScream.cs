@@ -98,7 +98,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
                 // the player is closer than 2.5 times the vomit radius. With no ray hit,
                 // obstacleDistance stays at 9999 and only the range check applies. Example: radius
                 // 4 gives a cutoff of 10, so a player at distance 7 is hit.
-                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
+                if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius*2.5f)) vomitBox.EnableDamage(SecureValue.Restore(vomitDamage), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
             DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 = 123;
@@ -111,7 +111,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = ((int) (DFRR28_d51e531c3eef93b3d5a0b60f1d8ef62edf88839e - DFRR28_63abaa12f6ae2856ad5d8abf46988f5f545a9e9c));
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
             DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246 = 28;
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6 = 7.25f;
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_cd653499d956caa3d53d74e265a6297575c559d1 = DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 - DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612;
@@ -265,7 +265,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
         // The null check comes first, so a missing component never reaches the flag read.
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
         {
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_548b81adbf5281ce8f9335875cec3ec808d7589b = ((int) (54.25f + DFRR28_cd653499d956caa3d53d74e265a6297575c559d1));
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_548b81adbf5281ce8f9335875cec3ec808d7589b = ((int) (DFRR28_b4427ed875df88deeda092187a6cb6bde052b3ea + DFRR28_8975a0ca016855fe46051f2e4719f94cac6ad182));

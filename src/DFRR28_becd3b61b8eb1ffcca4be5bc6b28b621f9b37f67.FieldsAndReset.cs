@@ -74,7 +74,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     {
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
         {
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
@@ -97,7 +97,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     {
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
-        if (vomitBox) vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        if (vomitBox) vomitBox.DisableDamage(0, 0);
         if (DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af) DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         if (movementComp) movementComp.ResetForReuse();
     }

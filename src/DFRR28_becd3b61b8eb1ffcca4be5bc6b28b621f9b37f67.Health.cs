@@ -2,13 +2,14 @@ using UnityEngine;
 
 public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehaviour
 {
-    public virtual VomitBox DFRR28_3a9b98976995c21c5820fbe284f4b69a3b274b43()
+    public virtual VomitBox GetVomitBox()
     {
         return vBx;
     }
 
-    // The health setters and getters run under the names its readable copy SirenFrostbiteAgent overrides them by.
-    public virtual void DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(float value) { SetHealth(value); }
+    // The slowed walk and run speeds' setters and getters (as the siren _b13742e9 holds them) run under the names its readable
+    // copy SirenFrostbiteAgent overrides them by (its health setters and getters).
+    public virtual void SetSlowWalkSpeed(float value) { SetHealth(value); }
 
     public virtual void SetHealth(float value)
     {
@@ -23,7 +24,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_a62034e7ed04c18ec0b55a45b739d54f167fc424 = 3f - DFRR28_3d3da5b5028e5f870ec83959c315ef6b540649be;
     }
 
-    public virtual void DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(float value) { SetMaxHealth(value); }
+    public virtual void SetSlowRunSpeed(float value) { SetMaxHealth(value); }
 
     public virtual void SetMaxHealth(float value)
     {
@@ -33,14 +34,14 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_1d59b8367d0570ed207925e6a4695521b56e2df6 = -46.25f;
     }
 
-    public virtual float DFRR28_a8e782eb920ef911c5a05d18bc27c34760369ce8() { return GetHealth(); }
+    public virtual float GetSlowWalkSpeed() { return GetHealth(); }
 
     public virtual float GetHealth()
     {
         return SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c);
     }
 
-    public virtual float DFRR28_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9() { return GetMaxHealth(); }
+    public virtual float GetSlowRunSpeed() { return GetMaxHealth(); }
 
     public virtual float GetMaxHealth()
     {

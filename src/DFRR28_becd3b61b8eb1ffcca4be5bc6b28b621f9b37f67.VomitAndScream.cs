@@ -104,7 +104,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 						// stays 9999 and only the range test applies.
 						if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 						{
-							owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
+							owner.vomitBox.EnableDamage(SecureValue.Restore(owner.vomitDamage), 0);
 						}
 					}
 					owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
@@ -125,7 +125,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_fdb2d102f8e40da36968f4400f6ac35a26dfa04f = 118.25f;
 					owner.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = owner.DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_715d0546fbe68b19240955fae6e698bcca6727a4 = (int)(98.25f - DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_849d3e10ab7c3e1008012edfa7470038c39c2f73);
-					owner.vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+					owner.vomitBox.DisableDamage(0, 0);
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_4303991decdd186224055eef72fe05717be65e2a = 13 + DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_7d67402e238dad228939a07a4848d50ce3a60671;
 					owner.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_e75642873e3560e8767ee70d645ad5b53a86e05a = 45;

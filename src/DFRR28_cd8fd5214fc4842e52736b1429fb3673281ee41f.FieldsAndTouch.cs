@@ -22,7 +22,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f
     public static float DFRR28_b062f8e67a5ffe1c48cc20b34b3a8da093a08884;
     public static float DFRR28_ba10dcff6d53b71a575630aa14d60297303c1a01;
     public static float DFRR28_bd055b8f533cd1faa0ba803e4ed40c0bc3abe548;
-    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attack;
     static string[] DFRR28_cc6f000a051db5264346a86a0644473fe971641e = new string[7];
     public static int DFRR28_df159271f28dc113e1f04e7e74395917b9a2b684;
     public bool damageActive;

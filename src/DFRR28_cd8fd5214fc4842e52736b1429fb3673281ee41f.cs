@@ -59,7 +59,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
             (int)(43.5f - DFRR28_a24cadf4395241320fa931128eb5a01dd2cd785c);
         // Awake needs a parent transform or it throws. GetComponent returns null when the parent
         // lacks the component.
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a =
+        attack =
             (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)transform.parent.gameObject.GetComponent(
                 typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
         DFRR28_a24cadf4395241320fa931128eb5a01dd2cd785c =
@@ -87,7 +87,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         DFRR28_ba10dcff6d53b71a575630aa14d60297303c1a01 = 6.5f;
     }
 
-    public virtual void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(
+    public virtual void EnableDamage(
         object value,
         object temp
     )
@@ -115,7 +115,7 @@ public partial class DFRR28_cd8fd5214fc4842e52736b1429fb3673281ee41f : MonoBehav
         DFRR28_085be8af1713bb6bd163395682a5c8eb40c735e0 = 12 - DFRR28_5e44e3b650ef1b9f992b5039bb5ea49783b92559;
     }
 
-    public virtual void DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(
+    public virtual void DisableDamage(
         object first,
         object second
     )

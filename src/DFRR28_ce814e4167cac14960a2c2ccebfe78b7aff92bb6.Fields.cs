@@ -21,7 +21,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6
     public GameObject[] hitBodies;
     public static int DFRR28_a819e30fd8dcc561c811d59ed7f1736ea53e4f6a;
     public int DFRR28_aca0742ce3123fbf9fab9ed59cd5825566a752ba;
-    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attack;
     public float DFRR28_c1d78b66a58501f2d57c9b1919404e92fd3aa3e7;
     public float DFRR28_dc6bddffd0d4211a19d2639eec3d10cad9f8317a;
     public int DFRR28_eea6bd5b8a5f6b60b61d86a2a6fced6922a1fa5b;

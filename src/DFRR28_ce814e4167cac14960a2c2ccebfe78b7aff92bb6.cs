@@ -13,7 +13,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         DFRR28_464d52c0d106027a15eb650bf496ece39284f339 = 16;
         // Both lookups assume a parent object holding these components; with no parent, Awake
         // throws.
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)) as DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
+        attack = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)) as DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54;
         DFRR28_74eea179e9a8810bbe258f03f0c474c9d22f6cb3 = 119;
         DFRR28_7b556bd38536a82c99e9a8890aec932d9d39c099 = (this.transform.parent.gameObject as GameObject).GetComponent(typeof(EnemyMovement)) as EnemyMovement;
         DFRR28_02b76535a048cebe68f1ef3153ff36366061a8e4 = (int)(initialValue);
@@ -32,7 +32,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         damageActive = false;
         DFRR28_45046c73e92984942df881e54b6bce79b74acb78 = (int)(secondValue);
     }
-    public void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(object amount, object temp)
+    public void EnableDamage(object amount, object temp)
     {
         Activate(amount, temp);
         DFRR28_2c84fbe05463a9c9f57080abbdd509cdfa8b252d = (int)(8 - DFRR28_aca0742ce3123fbf9fab9ed59cd5825566a752ba);
@@ -51,7 +51,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
         vomitDamage = (float)(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount));
         DFRR28_eea6bd5b8a5f6b60b61d86a2a6fced6922a1fa5b = (int)(value);
     }
-    public void DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(object source, object data)
+    public void DisableDamage(object source, object data)
     {
         // Switching off leaves the hit list as is; only a later switch-on or reset clears it.
         damageActive = false;
@@ -112,7 +112,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
             // The parent flag is set on any player body contact, even when switched off or already
             // hit, and FixedUpdate clears it each physics step; the flag is true only while some
             // body stays in the trigger.
-            DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_cd12ed6e23c7a9fbe57bfbb1ff890a41d5402c2a = true;
+            attack.DFRR28_cd12ed6e23c7a9fbe57bfbb1ff890a41d5402c2a = true;
             DFRR28_3e63a7ffb93ad5741c3c346b8f046dbef3032c35 = 34 + DFRR28_167498f83fda6e6ea05eca278498b508e4b621ec;
         }
     }
@@ -120,7 +120,7 @@ public partial class DFRR28_ce814e4167cac14960a2c2ccebfe78b7aff92bb6 : MonoBehav
     {
         // Clearing here relies on physics running FixedUpdate before the trigger callbacks of the
         // same step.
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_cd12ed6e23c7a9fbe57bfbb1ff890a41d5402c2a = false;
+        attack.DFRR28_cd12ed6e23c7a9fbe57bfbb1ff890a41d5402c2a = false;
         DFRR28_3e63a7ffb93ad5741c3c346b8f046dbef3032c35 = 22 + DFRR28_f128b58be251bca4265770031bef3b5075cf058e;
     }
     public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0()

@@ -110,7 +110,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                     // 4 the reach is 10. A target at 7 behind a wall at 5 is spared, and the same
                     // target with the wall at 8 is hit. A target exactly at the obstacle distance
                     // takes nothing.
-                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(owner.vomitDamage), 0);
+                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitBox.EnableDamage(SecureValue.Restore(owner.vomitDamage), 0);
                 }
                 owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_993d3b4544a551384733306a65d089abe1f9e801 = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;
@@ -129,7 +129,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c = 91 + DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c;
                 owner.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = owner.DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_5c73f70eef683721277f82da182585137fe2280c = (int)(75.75f + DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_7b49bcf715be8e8f39ddeef2371734d6337ce171);
-                owner.vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+                owner.vomitBox.DisableDamage(0, 0);
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_d43688b5ef0045a21bbce44be7c0a98f8d45c740 = -37;
                 owner.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e0281b3d06cabc713fb0d8e5da3885c4991ebd5d = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_2bf649fa7f6b23ffe47048dde4c7f4ae3beca2f8 + DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;

@@ -109,7 +109,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // stays at 9999 and does not block.
                 if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f))
                 {
-                    vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
+                    vomitBox.EnableDamage(SecureValue.Restore(vomitDamage), 0);
                 }
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
@@ -129,7 +129,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c = 91 + DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c;
             DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
             DFRR28_5c73f70eef683721277f82da182585137fe2280c = (int)(75.75f + DFRR28_7b49bcf715be8e8f39ddeef2371734d6337ce171);
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_d43688b5ef0045a21bbce44be7c0a98f8d45c740 = -37;
             // The spray is turned off before movement is restored, so it does not keep emitting
             // while the siren walks.
@@ -313,7 +313,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
         float playedValue = 92f;
         if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 != null && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
         {
-            vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+            vomitBox.DisableDamage(0, 0);
             DFRR28_88d043bf6874d83b04bd709313f2d8a436555ff9 = (int)(11f + DFRR28_5cc670a65097877c1b44470186f16189833f601d);
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
             DFRR28_5a6316e27d13ff5e8b964e81aee80877da1c9402 = 8;

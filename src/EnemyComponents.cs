@@ -102,7 +102,7 @@ public partial class EnemyComponents : MonoBehaviour
         {
             // boxComponent is only obtained through secondComponent, never from this GameObject
             // directly.
-            boxComponent = secondComponent.DFRR28_3a9b98976995c21c5820fbe284f4b69a3b274b43();
+            boxComponent = secondComponent.GetVomitBox();
         }
     }
 

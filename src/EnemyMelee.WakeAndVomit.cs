@@ -132,12 +132,12 @@ public partial class EnemyMelee
                     obstacleDistance = Mathf.Abs(hit.point.x - nozzle.x) + Mathf.Abs(hit.point.z - nozzle.z);
             }
             if (obstacleDistance > playerDistance && playerDistance < theVomitRadius * 2.5f)
-                vomitBox.DFRR28_95a17c582a93d845b831ef868b710598a9240a71(SecureValue.Restore(vomitDamage), 0);
+                vomitBox.EnableDamage(SecureValue.Restore(vomitDamage), 0);
         }
         yield return new WaitForSeconds(animationMesh[clip] ? animationMesh[clip].length - 0.35f : 1f);
         DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
         DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 = DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
-        vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        vomitBox.DisableDamage(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         if (attackWhileMoving && movementComp) movementComp.state = previousState;
         if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
@@ -151,7 +151,7 @@ public partial class EnemyMelee
     {
         if (!DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 || !DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
             return;
-        vomitBox.DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+        vomitBox.DisableDamage(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
         if (animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])

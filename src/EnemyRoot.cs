@@ -225,8 +225,8 @@ public partial class EnemyRoot : MonoBehaviour
         // negative value leaves the attack component as it was.
         if (!(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())) <= 0))
         {
-            attackComponent.DFRR28_f70a7f31b34ec0ebe026ccc5e7c443b9a54140d3(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())));
-            attackComponent.DFRR28_06317f9ba887b495f1bcdfc929990e239930574d(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_a21e2954a38f8e98fa8c0469473202639761e0b7f())));
+            attackComponent.SetSlowWalkSpeed(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_23f27bd2c5917895d148446176993aa5d598a69df())));
+            attackComponent.SetSlowRunSpeed(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_a21e2954a38f8e98fa8c0469473202639761e0b7f())));
         }
 
         // The rate multiplier is only overwritten when the stat is neither -1 nor empty, so

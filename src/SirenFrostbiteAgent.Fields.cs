@@ -1,5 +1,6 @@
 // SirenFrostbiteAgent: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
-// the siren _becd3b61's health setters and getters (_f70a7f31, _06317f9b, _a8e782eb, _657df44b), its start
+// the siren _becd3b61's setters and getters of the slowed walk and run speeds (SetSlowWalkSpeed, SetSlowRunSpeed,
+// GetSlowWalkSpeed, GetSlowRunSpeed, which it holds as health setters and getters), its start
 // (_618c8caf) and its reset (ResetForReuse). Its base is that siren (its file names none), which declares the members it
 // overrides virtual under these names (its getters and setters run through them; its Start runs its Main, as the player
 // runs it where a class has no Start) and holds the fields both read under these names (the frost switch, scream rate

@@ -63,7 +63,7 @@ public partial class VomitBox
     public GameObject[] hitBodies = new GameObject[5];
     public int hitBodyIndex;
 
-    public virtual void DFRR28_95a17c582a93d845b831ef868b710598a9240a71(object amount, object temp)
+    public virtual void EnableDamage(object amount, object temp)
     {
         for (int i = 0; i < 5; i++) hitBodies[i] = null;
         hitBodyIndex = 0;
@@ -71,22 +71,22 @@ public partial class VomitBox
         vomitDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(amount);
     }
 
-    public virtual void DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(object first, object second)
+    public virtual void DisableDamage(object first, object second)
     {
         damageActive = false;
     }
 }
 
-// The names the readable siren copies give the vomit box's damage start _95a17c58 and stop _cc79857c.
+// The names the readable siren copies give the vomit box's damage start EnableDamage and stop DisableDamage.
 public partial class VomitBox
 {
-    public void StartDamage(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
-    public void StopDamage(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
-    public void StartVomit(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
-    public void StopVomit(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
-    public void spawnEntityInWorld(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
-    public void StopEmitting(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
-    public void EmitParticle(object amount, object temp) { DFRR28_95a17c582a93d845b831ef868b710598a9240a71(amount, temp); }
-    public void ResetEmission(object first, object second) { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(first, second); }
-    public void StopAttack() { DFRR28_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0); }
+    public void StartDamage(object amount, object temp) { EnableDamage(amount, temp); }
+    public void StopDamage(object first, object second) { DisableDamage(first, second); }
+    public void StartVomit(object amount, object temp) { EnableDamage(amount, temp); }
+    public void StopVomit(object first, object second) { DisableDamage(first, second); }
+    public void spawnEntityInWorld(object amount, object temp) { EnableDamage(amount, temp); }
+    public void StopEmitting(object first, object second) { DisableDamage(first, second); }
+    public void EmitParticle(object amount, object temp) { EnableDamage(amount, temp); }
+    public void ResetEmission(object first, object second) { DisableDamage(first, second); }
+    public void StopAttack() { DisableDamage(0, 0); }
 }

@@ -8,7 +8,7 @@ using Boo.Lang.Runtime;
 	{
 		public virtual void  FixedUpdate ()
 		{
-			DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = false;
+			attack.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = false;
 			DFRR28_d69e7efe56112d35334e2188cf96a50104722417 = 38f;
 		}
 		

@@ -9,7 +9,7 @@ public partial class VomitBox
     /// whichever attack script holds the box (the melee attack, or the siren attack a siren kind holds in its place),
     /// reached by name as UnityScript reaches an untyped value.
     /// </summary>
-    public dynamic DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a;
+    public dynamic attack;
 
     static readonly System.Type[] attackScripts =
     {
@@ -23,8 +23,8 @@ public partial class VomitBox
         gameObject.layer = 10;
         foreach (System.Type script in attackScripts)
         {
-            DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a = transform.parent.gameObject.GetComponent(script);
-            if (DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a != null)
+            attack = transform.parent.gameObject.GetComponent(script);
+            if (attack != null)
                 break;
         }
     }
@@ -52,6 +52,6 @@ public partial class VomitBox
                 }
             }
         }
-        DFRR28_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = true;
+        attack.DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = true;
     }
 }
